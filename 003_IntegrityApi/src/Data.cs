@@ -68,6 +68,14 @@ namespace IntegrityApi {
         public DynamicProperty[] propSet;
     }
     
+    [XmlInclude(typeof(BaselineInfo[]))]
+    [XmlInclude(typeof(SoftwareUpdateInfo[]))]
+    [XmlInclude(typeof(SoftwareUpdateURL[]))]
+    [XmlInclude(typeof(ConfigSpec))]
+    [XmlInclude(typeof(BaselineComplianceStatus[]))]
+    [XmlInclude(typeof(UpgradeReleaseManagerUpgradeRelease[]))]
+    [XmlInclude(typeof(UpgradeProductManagerUpgradeProduct[]))]
+    [XmlInclude(typeof(VumElementDescription[]))]
     [XmlType(Namespace="urn:integrity")]
     public partial class DynamicProperty {
         public string name;

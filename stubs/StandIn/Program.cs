@@ -19,6 +19,7 @@ namespace EvteTo.StandIn
             yield return new CisServer();
             yield return new SddcManagerServer();
             yield return new VimServer();
+            yield return new UpdateManagerServer();
         }
 
         /// <summary>

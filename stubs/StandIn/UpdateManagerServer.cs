@@ -1,0 +1,604 @@
+// Stand-in for the update manager's SOAP service (settings kind "UpdateManager"; SOAP 1.1, namespace urn:integrity)
+// that the update manager module (parts 021 and 033) reaches through its IntegrityPortType. It logs in with a session
+// of the virtualisation manager (checked there with SessionIsActive), keeps the baselines it is sent, the patches the
+// settings seed, the baselines attached to inventory objects, and the compliance that scan, stage and remediation
+// tasks work out.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml;
+using System.Xml.Linq;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Configuration;
+
+namespace EvteTo.StandIn
+{
+    /// <summary>
+    /// The update manager service. Settings: "Path" (SOAP endpoint, default /vci/sdk), "VimUrl" (the virtualisation
+    /// manager's SOAP endpoint that checks the sessions, default http://127.0.0.1:9092/sdk), "Updates" (the patches:
+    /// Id, IdByVendor, Title, Vendor, Product, Severity, Category, TargetType, ReleaseDate, Description).
+    /// </summary>
+    public sealed class UpdateManagerServer : IServerKind
+    {
+        private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        private static readonly XNamespace Ns = "urn:integrity";
+        private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
+
+        private readonly object _lock = new object();
+        private readonly Dictionary<string, string> _sessions = new Dictionary<string, string>();
+        private readonly SortedDictionary<int, Baseline> _baselines = new SortedDictionary<int, Baseline>();
+        private readonly SortedDictionary<int, XElement> _updates = new SortedDictionary<int, XElement>();
+        private readonly Dictionary<string, HashSet<int>> _attached = new Dictionary<string, HashSet<int>>();
+        private readonly Dictionary<string, HashSet<int>> _installed = new Dictionary<string, HashSet<int>>();
+        private readonly Dictionary<string, HashSet<int>> _staged = new Dictionary<string, HashSet<int>>();
+        private readonly Dictionary<string, Dictionary<int, string>> _compliance = new Dictionary<string, Dictionary<int, string>>();
+        private readonly Dictionary<string, string> _collectors = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> _tasks = new Dictionary<string, string>();
+        private int _nextBaseline = 1;
+        private int _nextObject = 1;
+        private KindSettings _settings;
+        private string _vimUrl;
+
+        /// <inheritdoc/>
+        public string Name => "UpdateManager";
+
+        /// <inheritdoc/>
+        public void Map(WebApplication app, KindSettings settings)
+        {
+            _settings = settings;
+            _vimUrl = settings.Get("VimUrl", "http://127.0.0.1:9092/sdk");
+            foreach (IConfigurationSection update in settings.Section.GetSection("Updates").GetChildren())
+            {
+                int id = int.Parse(update["Id"], CultureInfo.InvariantCulture);
+                _updates[id] = UpdateInfo(id, update);
+            }
+            app.MapPost(settings.Get("Path", "/vci/sdk"), HandleAsync);
+        }
+
+        private sealed class Baseline
+        {
+            public int Id;
+            public XElement Spec;
+            public string ContentType;
+            public bool Builtin;
+            public DateTime LastUpdate;
+        }
+
+        private sealed class VciFault : Exception
+        {
+            public VciFault(string type, string message) : base(message)
+            {
+                Type = type;
+            }
+
+            public string Type { get; }
+        }
+
+        private async Task HandleAsync(HttpContext context)
+        {
+            XElement call;
+            try
+            {
+                XDocument request = await XDocument.LoadAsync(context.Request.Body, LoadOptions.None, context.RequestAborted);
+                call = request.Root?.Element(Soap + "Body")?.Elements().FirstOrDefault();
+            }
+            catch (XmlException)
+            {
+                call = null;
+            }
+            XElement body;
+            if (call == null)
+            {
+                body = Fault("InvalidRequest", "The request is not a SOAP envelope.");
+            }
+            else
+            {
+                try
+                {
+                    string op = call.Name.LocalName;
+                    XElement[] returns = op == "VciLogin" ? await LoginAsync(call) : Dispatch(op, call);
+                    body = new XElement(Ns + (op + "Response"), returns);
+                }
+                catch (VciFault fault)
+                {
+                    body = Fault(fault.Type, fault.Message);
+                }
+            }
+            var envelope = new XElement(Soap + "Envelope",
+                new XAttribute(XNamespace.Xmlns + "soapenv", Soap.NamespaceName),
+                new XAttribute(XNamespace.Xmlns + "xsd", "http://www.w3.org/2001/XMLSchema"),
+                new XAttribute(XNamespace.Xmlns + "xsi", Xsi.NamespaceName),
+                new XElement(Soap + "Body", body));
+            context.Response.StatusCode = body.Name == Soap + "Fault" ? 500 : 200;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            await context.Response.WriteAsync(envelope.ToString(SaveOptions.DisableFormatting));
+        }
+
+        private static XElement Fault(string type, string message)
+        {
+            return new XElement(Soap + "Fault",
+                new XElement("faultcode", "ServerFaultCode"),
+                new XElement("faultstring", message),
+                new XElement("detail", new XElement(Ns + (type + "Fault"), new XAttribute(Xsi + "type", type))));
+        }
+
+        #region Login
+
+        private async Task<XElement[]> LoginAsync(XElement call)
+        {
+            string userName = Arg(call, "userName");
+            string sessionId = Arg(call, "sessionId");
+            if (string.IsNullOrEmpty(sessionId) || !await IsVimSessionActiveAsync(sessionId, userName))
+            {
+                throw new VciFault("InvalidLogin", "The session of the virtualisation manager is not valid.");
+            }
+            string key = "vci-" + Guid.NewGuid().ToString("N");
+            lock (_lock)
+            {
+                _sessions[key] = userName;
+            }
+            return Return(new XElement(Ns + "returnval",
+                new XElement(Ns + "key", key),
+                new XElement(Ns + "userName", userName),
+                new XElement(Ns + "locale", Arg(call, "locale") ?? "en")));
+        }
+
+        private async Task<bool> IsVimSessionActiveAsync(string sessionId, string userName)
+        {
+            XNamespace v = "urn:vim25";
+            using (var client = new HttpClient(new HttpClientHandler { UseCookies = true }))
+            {
+                async Task<XElement> CallAsync(XElement request)
+                {
+                    var envelope = new XElement(Soap + "Envelope", new XElement(Soap + "Body", request));
+                    using (var content = new StringContent(envelope.ToString(), Encoding.UTF8, "text/xml"))
+                    using (HttpResponseMessage response = await client.PostAsync(_vimUrl, content))
+                    {
+                        XDocument doc = XDocument.Parse(await response.Content.ReadAsStringAsync());
+                        return doc.Root.Element(Soap + "Body").Elements().First();
+                    }
+                }
+
+                XElement login = await CallAsync(new XElement(v + "Login",
+                    new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
+                    new XElement(v + "userName", _settings.User),
+                    new XElement(v + "password", _settings.Password)));
+                if (login.Name == Soap + "Fault")
+                {
+                    return false;
+                }
+                XElement active = await CallAsync(new XElement(v + "SessionIsActive",
+                    new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
+                    new XElement(v + "sessionID", sessionId),
+                    new XElement(v + "userName", userName)));
+                return (bool?)active.Element(v + "returnval") ?? false;
+            }
+        }
+
+        #endregion
+
+        private XElement[] Dispatch(string op, XElement call)
+        {
+            lock (_lock)
+            {
+                switch (op)
+                {
+                    case "RetrieveVcIntegrityContent":
+                        return Return(new XElement(Ns + "returnval",
+                            Ref("sessionManager", "SessionManager", "Integrity.SessionManager"),
+                            Ref("optionManager", "IntegrityOptionManager", "Integrity.OptionManager"),
+                            Ref("updateManager", "VcIntegrityUpdateManager", "Integrity.UpdateManager"),
+                            Ref("baselineManager", "BaselineManager", "Integrity.BaselineManager"),
+                            Ref("complianceStatusManager", "ComplianceStatusManager", "Integrity.ComplianceStatusManager"),
+                            Ref("upgradeReleaseManager", "UpgradeReleaseManager", "Integrity.UpgradeReleaseManager"),
+                            Ref("upgradeProductManager", "UpgradeProductManager", "Integrity.UpgradeProductManager"),
+                            Ref("propertyCollector", "PropertyCollector", "Integrity.PropertyCollector")));
+                    case "VciCheckSessionActive":
+                        return Return(new XElement(Ns + "returnval", _sessions.ContainsKey(Arg(call, "sessionID") ?? string.Empty)));
+                    case "VciLogout":
+                        return Return();
+                    case "RetrieveProperties":
+                        return call.Elements(Ns + "specSet").SelectMany(Retrieve).ToArray();
+                    case "CreateBaseline":
+                        return Return(new XElement(Ns + "returnval", CreateBaseline(call.Element(Ns + "spec"))));
+                    case "GetBaselineInfo":
+                        return Ints(call, "id").Where(_baselines.ContainsKey).Select(id => BaselineInfo(_baselines[id], "returnval")).ToArray();
+                    case "SetBaselineInfo":
+                        SetBaselineInfo(call.Element(Ns + "baseline"));
+                        return Return();
+                    case "DeleteBaseline":
+                        DeleteBaseline(int.Parse(Arg(call, "id"), CultureInfo.InvariantCulture));
+                        return Return();
+                    case "AssignBaselinesToEntity":
+                        foreach (int id in Ints(call, "baseline"))
+                        {
+                            FindBaseline(id);
+                            Set(_attached, EntityKey(call.Element(Ns + "entity"))).Add(id);
+                        }
+                        return Return();
+                    case "RemoveBaselinesFromEntity":
+                        Set(_attached, EntityKey(call.Element(Ns + "entity"))).ExceptWith(Ints(call, "baseline"));
+                        return Return();
+                    case "QueryBaselinesForEntity":
+                        return QueryBaselinesForEntity(call.Element(Ns + "entity"));
+                    case "QueryAssignedEntityForBaseline":
+                        return Ints(call, "baseline").Select(id => new XElement(Ns + "returnval",
+                            new XElement(Ns + "baseline", id),
+                            _attached.Where(a => a.Value.Contains(id)).Select(a => EntityRef("entity", a.Key)))).ToArray();
+                    case "QueryUpdates":
+                        return Ints(call, "baseline").Where(_baselines.ContainsKey).Select(id => new XElement(Ns + "returnval",
+                            new XElement(Ns + "baselineId", id),
+                            CurrentUpdates(_baselines[id]).Select(u => new XElement(Ns + "updateId", u)))).ToArray();
+                    case "QueryBaselinesForUpdate":
+                        return Ints(call, "update").Select(u => new XElement(Ns + "returnval",
+                            new XElement(Ns + "update", u),
+                            _baselines.Values.Where(b => CurrentUpdates(b).Contains(u)).Select(b => new XElement(Ns + "baseline", b.Id)))).ToArray();
+                    case "SearchUpdate":
+                        return Search(call.Element(Ns + "spec")).Select(u => new XElement(Ns + "returnval", u)).ToArray();
+                    case "GetSoftwareUpdate":
+                        return Ints(call, "updateId").Where(_updates.ContainsKey).Select(u => new XElement(Ns + "returnval",
+                            Info(_updates[u], "info"),
+                            new XElement(Ns + "detail", new XElement(Ns + "description", (string)_updates[u].Element(Ns + "description"))))).ToArray();
+                    case "GetComplianceStatus":
+                        string collector = "Integrity.StatusCollector-" + _nextObject++;
+                        _collectors[collector] = EntityKey(call.Element(Ns + "entity"));
+                        return Return(new XElement(Ns + "returnval", new XAttribute("type", "ComplianceStatusCollector"), collector));
+                    case "RemoveStatusCollector":
+                        _collectors.Remove(call.Element(Ns + "_this")?.Value ?? string.Empty);
+                        return Return();
+                    case "QueryUpdateStatus":
+                        return QueryUpdateStatus(EntityKey(call.Element(Ns + "entity")), Ints(call, "baseline"));
+                    case "Scan_Task":
+                        return RunTask(call, Scan);
+                    case "Stage_Task":
+                        return RunTask(call, entity => Set(_staged, entity).UnionWith(Applicable(entity, call)));
+                    case "Remediate_Task":
+                        return RunTask(call, entity =>
+                        {
+                            Set(_installed, entity).UnionWith(Applicable(entity, call));
+                            Scan(entity);
+                        });
+                    case "DownloadUpdateSignatures_Task":
+                        return Return(TaskRef(NewTask("success")));
+                    default:
+                        throw new VciFault("NotImplemented", "The operation " + op + " is not implemented by the stand-in.");
+                }
+            }
+        }
+
+        #region Baselines
+
+        private int CreateBaseline(XElement spec)
+        {
+            string name = (string)spec?.Element(Ns + "name");
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                throw new VciFault("InvalidArgument", "A baseline needs a name.");
+            }
+            if (_baselines.Values.Any(b => string.Equals((string)b.Spec.Element(Ns + "name"), name, StringComparison.OrdinalIgnoreCase)))
+            {
+                throw new VciFault("DuplicateName", "A baseline with the name '" + name + "' already exists.");
+            }
+            var baseline = new Baseline { Id = _nextBaseline++, Spec = Named(spec, "spec"), LastUpdate = DateTime.UtcNow };
+            baseline.ContentType = ContentType(baseline.Spec);
+            _baselines[baseline.Id] = baseline;
+            return baseline.Id;
+        }
+
+        private void SetBaselineInfo(XElement info)
+        {
+            Baseline baseline = FindBaseline((int?)info?.Element(Ns + "key") ?? -1);
+            if (baseline.Builtin)
+            {
+                throw new VciFault("ReadOnlyObject", "The baseline is defined by the server.");
+            }
+            baseline.Spec = Named(info.Element(Ns + "spec"), "spec");
+            baseline.ContentType = ContentType(baseline.Spec);
+            baseline.LastUpdate = DateTime.UtcNow;
+        }
+
+        private void DeleteBaseline(int id)
+        {
+            Baseline baseline = FindBaseline(id);
+            if (baseline.Builtin)
+            {
+                throw new VciFault("ReadOnlyObject", "The baseline is defined by the server.");
+            }
+            _baselines.Remove(id);
+            foreach (HashSet<int> attached in _attached.Values)
+            {
+                attached.Remove(id);
+            }
+            foreach (Dictionary<int, string> compliance in _compliance.Values)
+            {
+                compliance.Remove(id);
+            }
+        }
+
+        private Baseline FindBaseline(int id)
+        {
+            Baseline baseline;
+            if (!_baselines.TryGetValue(id, out baseline))
+            {
+                throw new VciFault("NotFound", "No baseline with ID " + id + " exists.");
+            }
+            return baseline;
+        }
+
+        private static string ContentType(XElement spec)
+        {
+            XElement updates = spec.Element(Ns + "updates");
+            return updates?.Element(Ns + "query") == null ? "Static" : "Dynamic";
+        }
+
+        private XElement BaselineInfo(Baseline baseline, string name)
+        {
+            string type = (string)baseline.Spec.Attribute(Xsi + "type") ?? "UpdateBaselineSpec";
+            return new XElement(Ns + name,
+                new XAttribute(Xsi + "type", type.Replace("Spec", "Info")),
+                new XElement(Ns + "key", baseline.Id),
+                new XElement(Ns + "contentType", baseline.ContentType),
+                new XElement(Ns + "lastUpdateTime", baseline.LastUpdate.ToString("o", CultureInfo.InvariantCulture)),
+                new XElement(baseline.Spec),
+                new XElement(Ns + "builtin", baseline.Builtin));
+        }
+
+        private IEnumerable<int> CurrentUpdates(Baseline baseline)
+        {
+            XElement updates = baseline.Spec.Element(Ns + "updates");
+            if (updates == null)
+            {
+                return Enumerable.Empty<int>();
+            }
+            var result = new SortedSet<int>(updates.Elements(Ns + "updateId").Select(e => (int)e));
+            XElement query = updates.Element(Ns + "query");
+            if (query != null)
+            {
+                result.UnionWith(Search(query));
+            }
+            result.ExceptWith(updates.Elements(Ns + "excludedUpdateId").Select(e => (int)e));
+            return result.Where(_updates.ContainsKey);
+        }
+
+        private XElement[] QueryBaselinesForEntity(XElement entity)
+        {
+            HashSet<int> attached;
+            _attached.TryGetValue(EntityKey(entity), out attached);
+            return Return(new XElement(Ns + "returnval",
+                Named(entity, "entity"),
+                (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey).OrderBy(i => i).Select(i => new XElement(Ns + "baselineId", i))));
+        }
+
+        #endregion
+
+        #region Updates
+
+        private static XElement UpdateInfo(int id, IConfigurationSection update)
+        {
+            return new XElement(Ns + "info",
+                new XElement(Ns + "key", id),
+                new XElement(Ns + "idByVendor", update["IdByVendor"]),
+                new XElement(Ns + "title", update["Title"]),
+                new XElement(Ns + "vendor", update["Vendor"]),
+                new XElement(Ns + "language", "en"),
+                new XElement(Ns + "severity", update["Severity"]),
+                new XElement(Ns + "hostUpdateCategory", update["Category"]),
+                new XElement(Ns + "targetType", update["TargetType"] ?? "Host"),
+                new XElement(Ns + "bundleType", update["BundleType"] ?? "Patch"),
+                new XElement(Ns + "os", new XElement(Ns + "displayName", update["Product"]), new XElement(Ns + "version", update["ProductVersion"])),
+                new XElement(Ns + "releaseDate", DateTime.Parse(update["ReleaseDate"] ?? "2026-01-01", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal).ToString("o", CultureInfo.InvariantCulture)),
+                new XElement(Ns + "description", update["Description"]));
+        }
+
+        private static XElement Info(XElement update, string name)
+        {
+            return new XElement(Ns + name, update.Elements().Where(e => e.Name != Ns + "description"));
+        }
+
+        private IEnumerable<int> Search(XElement spec)
+        {
+            string[] L(string name) => spec?.Elements(Ns + name).Select(e => e.Value).ToArray() ?? System.Array.Empty<string>();
+            string[] targetTypes = L("targetType"), severities = L("severity"), categories = L("hostUpdateCategory"), vendors = L("vendor"), products = L("product");
+            string phrase = (string)spec?.Element(Ns + "searchPhrases");
+            DateTime? start = (DateTime?)spec?.Element(Ns + "startTime"), end = (DateTime?)spec?.Element(Ns + "endTime");
+            bool In(string[] set, string value) => set.Length == 0 || set.Contains(value, StringComparer.OrdinalIgnoreCase);
+            foreach (KeyValuePair<int, XElement> update in _updates)
+            {
+                XElement info = update.Value;
+                DateTime released = (DateTime)info.Element(Ns + "releaseDate");
+                if (In(targetTypes, (string)info.Element(Ns + "targetType")) && In(severities, (string)info.Element(Ns + "severity"))
+                    && In(categories, (string)info.Element(Ns + "hostUpdateCategory")) && In(vendors, (string)info.Element(Ns + "vendor"))
+                    && In(products, (string)info.Element(Ns + "os").Element(Ns + "displayName"))
+                    && (string.IsNullOrEmpty(phrase) || ((string)info.Element(Ns + "title") ?? string.Empty).IndexOf(phrase, StringComparison.OrdinalIgnoreCase) >= 0)
+                    && (start == null || released >= start.Value.ToUniversalTime()) && (end == null || released <= end.Value.ToUniversalTime()))
+                {
+                    yield return update.Key;
+                }
+            }
+        }
+
+        #endregion
+
+        #region Compliance and tasks
+
+        private HashSet<int> Applicable(string entity, XElement call)
+        {
+            XElement spec = call.Element(Ns + "spec");
+            HashSet<int> attached;
+            _attached.TryGetValue(entity, out attached);
+            IEnumerable<int> baselineIds = spec?.Elements(Ns + "baselineId").Select(e => (int)e).ToList();
+            if (baselineIds == null || !baselineIds.Any())
+            {
+                baselineIds = attached ?? new HashSet<int>();
+            }
+            var result = new HashSet<int>(baselineIds.Where(_baselines.ContainsKey).SelectMany(id => CurrentUpdates(_baselines[id])));
+            result.ExceptWith(spec?.Elements(Ns + "excludedUpdateId").Select(e => (int)e) ?? Enumerable.Empty<int>());
+            return result;
+        }
+
+        private void Scan(string entity)
+        {
+            HashSet<int> attached;
+            _attached.TryGetValue(entity, out attached);
+            HashSet<int> installed = Set(_installed, entity);
+            var statuses = new Dictionary<int, string>();
+            foreach (int id in (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey))
+            {
+                statuses[id] = CurrentUpdates(_baselines[id]).All(installed.Contains) ? "Compliant" : "NotCompliant";
+            }
+            _compliance[entity] = statuses;
+        }
+
+        private XElement[] RunTask(XElement call, Action<string> work)
+        {
+            foreach (XElement entity in call.Elements(Ns + "entity"))
+            {
+                work(EntityKey(entity));
+            }
+            return Return(TaskRef(NewTask("success")));
+        }
+
+        private string NewTask(string state)
+        {
+            string id = "task-vci-" + _nextObject++;
+            _tasks[id] = state;
+            return id;
+        }
+
+        private static XElement TaskRef(string id)
+        {
+            return new XElement(Ns + "returnval", new XAttribute("type", "Task"), id);
+        }
+
+        private XElement[] QueryUpdateStatus(string entity, IEnumerable<int> baselineIds)
+        {
+            HashSet<int> installed = Set(_installed, entity), staged = Set(_staged, entity);
+            return baselineIds.Where(_baselines.ContainsKey).Select(id =>
+            {
+                int[] updates = CurrentUpdates(_baselines[id]).ToArray();
+                return new XElement(Ns + "returnval",
+                    new XElement(Ns + "baselineId", id),
+                    new XElement(Ns + "updateStatus",
+                        updates.Where(installed.Contains).Select(u => new XElement(Ns + "installedUpdate", u)),
+                        updates.Where(u => !installed.Contains(u)).Select(u => new XElement(Ns + "missingUpdate", u)),
+                        updates.Where(u => staged.Contains(u) && !installed.Contains(u)).Select(u => new XElement(Ns + "stagedUpdate", u))));
+            }).ToArray();
+        }
+
+        #endregion
+
+        #region Property collector
+
+        private IEnumerable<XElement> Retrieve(XElement filter)
+        {
+            foreach (XElement objectSpec in filter.Elements(Ns + "objectSet"))
+            {
+                XElement obj = objectSpec.Element(Ns + "obj");
+                var properties = filter.Elements(Ns + "propSet").SelectMany(p => p.Elements(Ns + "pathSet")).Select(p => p.Value)
+                    .Select(path => new XElement(Ns + "propSet", new XElement(Ns + "name", path), Property(obj, path)));
+                yield return new XElement(Ns + "returnval", Named(obj, "obj"), properties);
+            }
+        }
+
+        private XElement Property(XElement obj, string path)
+        {
+            string type = (string)obj.Attribute("type");
+            switch (type + "." + path)
+            {
+                case "BaselineManager.baseline":
+                    return Array("BaselineInfo", _baselines.Values.Select(b => BaselineInfo(b, "BaselineInfo")));
+                case "VcIntegrityUpdateManager.update":
+                case "VcIntegrityUpdateManager.hostUpdate":
+                    return Array("SoftwareUpdateInfo", _updates.Values.Select(u => Info(u, "SoftwareUpdateInfo")));
+                case "VcIntegrityUpdateManager.updateVendors":
+                    return Array("VumElementDescription", Distinct("vendor", e => e.Value));
+                case "VcIntegrityUpdateManager.supportedUpdateProduct":
+                    return Array("VumElementDescription", Distinct("os", e => (string)e.Element(Ns + "displayName")));
+                case "ComplianceStatusCollector.status":
+                    string entity;
+                    if (!_collectors.TryGetValue(obj.Value, out entity))
+                    {
+                        throw new VciFault("ManagedObjectNotFound", "The status collector does not exist.");
+                    }
+                    Dictionary<int, string> statuses;
+                    _compliance.TryGetValue(entity, out statuses);
+                    return Array("BaselineComplianceStatus", (statuses ?? new Dictionary<int, string>()).Where(s => _baselines.ContainsKey(s.Key))
+                        .Select(s => new XElement(Ns + "BaselineComplianceStatus", new XElement(Ns + "key", s.Key), new XElement(Ns + "status", s.Value))));
+                default:
+                    throw new VciFault("InvalidProperty", "The property " + path + " of " + type + " is not known to the stand-in.");
+            }
+        }
+
+        private IEnumerable<XElement> Distinct(string element, Func<XElement, string> key)
+        {
+            return _updates.Values.Select(u => key(u.Element(Ns + element))).Where(k => !string.IsNullOrEmpty(k)).Distinct(StringComparer.OrdinalIgnoreCase)
+                .Select(k => new XElement(Ns + "VumElementDescription", new XElement(Ns + "label", k), new XElement(Ns + "summary", k), new XElement(Ns + "key", k)));
+        }
+
+        private static XElement Array(string itemType, IEnumerable<XElement> items)
+        {
+            return new XElement(Ns + "val", new XAttribute(Xsi + "type", "ArrayOf" + itemType), items);
+        }
+
+        #endregion
+
+        #region Helpers
+
+        private static XElement[] Return(params XElement[] values)
+        {
+            return values;
+        }
+
+        private static string Arg(XElement call, string name)
+        {
+            return (string)call.Element(Ns + name);
+        }
+
+        private static IEnumerable<int> Ints(XElement call, string name)
+        {
+            return call.Elements(Ns + name).Select(e => (int)e).ToList();
+        }
+
+        private static XElement Ref(string name, string type, string value)
+        {
+            return new XElement(Ns + name, new XAttribute("type", type), value);
+        }
+
+        private static XElement EntityRef(string name, string key)
+        {
+            int dash = key.IndexOf(':');
+            return new XElement(Ns + name, new XAttribute("type", key.Substring(0, dash)), key.Substring(dash + 1));
+        }
+
+        private static string EntityKey(XElement moRef)
+        {
+            if (moRef == null || string.IsNullOrEmpty(moRef.Value))
+            {
+                throw new VciFault("InvalidArgument", "An inventory object is needed.");
+            }
+            return (string)moRef.Attribute("type") + ":" + moRef.Value;
+        }
+
+        private static XElement Named(XElement element, string name)
+        {
+            return new XElement(element) { Name = Ns + name };
+        }
+
+        private static HashSet<int> Set(Dictionary<string, HashSet<int>> sets, string key)
+        {
+            HashSet<int> set;
+            if (!sets.TryGetValue(key, out set))
+            {
+                sets[key] = set = new HashSet<int>();
+            }
+            return set;
+        }
+
+        #endregion
+    }
+}
