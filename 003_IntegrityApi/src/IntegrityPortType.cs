@@ -4,7 +4,6 @@ namespace IntegrityApi {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ServiceModel.ServiceContractAttribute(Namespace="urn:integrity", ConfigurationName="IntegrityApi.IntegrityPortType")]
     public interface IntegrityPortType {
         
