@@ -51,7 +51,7 @@ namespace EvteTo.VumAutomation.Client40
          _missingAssembly = args.Name;
          // Looks only in the folder of this assembly, taking the simple name plus ".dll". Culture,
          // version and token play no part in choosing the file; they are checked afterwards.
-         String filename = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + inAssemblyName.Name + ".dll";
+         String filename = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), inAssemblyName.Name + ".dll");
          if (File.Exists(filename))
          {
             // LoadFrom loads the file even when it turns out not to match. That load is not undone
