@@ -9,15 +9,15 @@ namespace IntegrityApi {
         }
         
         public IntegrityPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                this(endpointConfigurationName, (System.ServiceModel.EndpointAddress)null) {
         }
         
         public IntegrityPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public IntegrityPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(new System.ServiceModel.BasicHttpBinding { Name = endpointConfigurationName }, remoteAddress) {
         }
         
         public IntegrityPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -25,6 +25,7 @@ namespace EvteTo.StandIn
             yield return new SrmServer();
             yield return new OpsServer();
             yield return new RbdServer();
+            yield return new UpdateManagerServer();
         }
 
         /// <summary>

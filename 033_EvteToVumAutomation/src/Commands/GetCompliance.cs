@@ -10,7 +10,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VumAutomation.Commands.Impl;
 using EvteTo.VumAutomation.Types;
 using EvteTo.VumAutomation.Types.ServiceInterfaces;
 
@@ -259,7 +258,7 @@ namespace EvteTo.VumAutomation.Commands
 
             // While this scope is active, errors raised for child entities go to ErrorCallback,
             // which produces a single warning instead of one error each.
-            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
+            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
             {
                 try
                 {
@@ -302,7 +301,7 @@ namespace EvteTo.VumAutomation.Commands
 
             // Same error scope as for VMs; the warning flag is shared, so at most one warning
             // appears across all three child queries.
-            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
+            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
             {
                 try
                 {
@@ -341,7 +340,7 @@ namespace EvteTo.VumAutomation.Commands
             List<EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.TemplateInterop> templates = new List<EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.TemplateInterop>();
 
             // Same error scope as for VMs and hosts.
-            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
+            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
             {
                 try
                 {
