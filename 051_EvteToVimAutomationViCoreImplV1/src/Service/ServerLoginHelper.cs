@@ -18,6 +18,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Vcf.Sso.Interop.V1;
 using EvteTo.Vcf.Sso.Types;
+using EvteTo.VimAutomation.Cis.Core.Util10;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
