@@ -6,9 +6,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using System.Threading;
    using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
+   using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10;
-   using EvteTo.VimAutomation.Sdk.Util10.BaseCmdlet;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
    using EvteTo.VimAutomation.ViCore.Interop.V1;

@@ -20,8 +20,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Converts an error of the server or of the transport into a module error with the given id. A
-      /// module error is returned as it is; a rejected login becomes a connection error.
+      /// Converts an error of the server or of the transport into a non-terminating module error with the given id,
+      /// whose message is the id's resource formatted with the server's message. A module error is returned as it is.
       /// </summary>
       public SdkVimException ConvertRawServerException(string errorId, Exception ex)
       {
@@ -30,7 +30,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return vimException;
          }
          ErrorCategory category = ErrorCategory.NotSpecified;
-         Type exceptionType = typeof(ViError);
          string faultName = null;
          if (ex is EvteTo.Vim.VimException serverFault)
          {
@@ -40,7 +39,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                case "InvalidLogin":
                case "NotAuthenticated":
                   category = ErrorCategory.AuthenticationError;
-                  exceptionType = typeof(ViServerConnectionException);
                   break;
                case "NoPermission":
                   category = ErrorCategory.PermissionDenied;
@@ -60,8 +58,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             category = ErrorCategory.ConnectionError;
          }
-         return ExceptionHelper.CreateServerWrapperException(errorId, category, null, ex, exceptionType, Strings.ResourceManager,
-            _client.ConnectionId, ex.Message, faultName);
+         return new ViError(errorId, category, ExceptionHelper.FormatMessage(Strings.ResourceManager, errorId, ex.Message),
+            VimExceptionSeverity.NonTerminating, null, ex, null, _client.ConnectionId);
       }
 
       /// <summary>

@@ -58,7 +58,9 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         Error,
         Terminating,
         Critical,
-        Fatal
+        Fatal,
+        Informational,
+        Debug
     }
 
     /// <summary>
