@@ -15,7 +15,14 @@
         'EvteTo.VimAutomation.ViCore.Interop.dll',
         'EvteTo.VimAutomation.License.Interop.dll',
         'EvteTo.Sdk.Vcf.SddcManager.dll',
-        'EvteTo.Vcf.SddcManager.Commands.dll'
+        'EvteTo.Vcf.SddcManager.Commands.dll',
+        'EvteTo.Sdk.Vr.dll',
+        'EvteTo.Sdk.Vcf.CloudBuilder.dll',
+        'EvteTo.Sdk.Vcf.Installer.dll',
+        'EvteTo.Sdk.Srm.dll',
+        'EvteTo.Sdk.Vcf.Ops.dll',
+        'EvteTo.VimAutomation.Vpc.Types.V1.dll',
+        'EvteTo.VimAutomation.Vpc.Interop.V1.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

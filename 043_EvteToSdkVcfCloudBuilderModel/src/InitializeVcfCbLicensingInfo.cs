@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a LicensingInfo; ResourceType is required, and the other fields are copied only when
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicensingInfo))]
     public class InitializeVcfCbLicensingInfo : PSCmdlet
     {

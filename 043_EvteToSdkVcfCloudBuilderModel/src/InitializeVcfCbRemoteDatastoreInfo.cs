@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds a RemoteDatastoreInfo. Both fields are optional, and each is copied only if bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRemoteDatastoreInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRemoteDatastoreInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RemoteDatastoreInfo))]
     public class InitializeVcfCbRemoteDatastoreInfo : PSCmdlet 
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a Resource. ResourceId and Type are mandatory, while Fqdn, Name and Sans are
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Resource))]
     public class InitializeVcfCbResource : PSCmdlet 
     {

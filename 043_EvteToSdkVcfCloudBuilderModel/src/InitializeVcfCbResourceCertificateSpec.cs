@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceCertificateSpec. All five fields are optional, so an empty spec reaches
     /// Validate, which decides whether it is acceptable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCertificateSpec))]
     public class InitializeVcfCbResourceCertificateSpec : PSCmdlet 
     {

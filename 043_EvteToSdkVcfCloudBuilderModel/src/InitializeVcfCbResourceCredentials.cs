@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds ResourceCredentials. ResourceType and Credentials are mandatory, while ResourceName
     /// and ResourceId are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCredentials))]
     public class InitializeVcfCbResourceCredentials : PSCmdlet 
     {

@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Security;
     using EvteTo.Sdk;
     using EvteTo.Sdk.Vcf.CloudBuilder;
-    using EvteTo.Sdk.Vcf.CloudBuilder.Runtime;
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Bindings.Vcf.CloudBuilder;
 
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanEsaConfig</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanEsaConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanEsaConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanEsaConfig))]
     public class InitializeVcfCbVsanEsaConfig : PSCmdlet
     {

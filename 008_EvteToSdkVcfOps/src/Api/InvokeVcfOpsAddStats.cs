@@ -5,10 +5,10 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.Util;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that pushes metric samples for one resource. ConfirmImpact High means PowerShell
     /// prompts by default before the push.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsAddStats",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsAddStats",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsAddStats : OpenApiInvokeCmdlet2<ResourceApi>
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         /// <summary>

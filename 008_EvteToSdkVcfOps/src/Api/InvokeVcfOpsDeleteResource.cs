@@ -5,7 +5,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.Util;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Binding.OpenApi.Client;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Deletes a resource by Id. ConfirmImpact High means a confirmation prompt appears unless the
     /// caller suppresses it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteResource",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteResource",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteResource : OpenApiInvokeCmdlet2<ResourceApi>
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,25 +4,22 @@ using System.Collections;
 using System.Collections.Generic;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.Vcf.Ops.Testbeds;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers.Attributes;
-using EvteTo.Vim.Common.Vapi.Core.Commands;
 
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Exports content described by a ContentExport object and writes the resulting ContentExport.
     /// The input can be piped in as an object or as a JSON string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsExportContent", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsExportContent", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(ContentExport)})]    
     public class InvokeVcfOpsExportContent : OpenApiInvokeCmdlet2<ContentManagementApi> {
@@ -58,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         }
     
         protected override EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration, null);
         }
                 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi api) {

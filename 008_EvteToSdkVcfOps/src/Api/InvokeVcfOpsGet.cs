@@ -4,14 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.Vcf.Ops.Testbeds;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers.Attributes;
-using EvteTo.Vim.Common.Vapi.Core.Commands;
 
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Api;
@@ -21,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Invokes the "Get" operation against one or more connected servers and writes the returned
     /// string. Path is the only input and can come from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGet", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGet", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(string)})]    
     public class InvokeVcfOpsGet : OpenApiInvokeCmdlet2<ConfigurationManagementApi> {
@@ -50,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         }
     
         protected override EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi(client, client, configuration, null);
         }
                 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi api) {

@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -15,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// OutputType void.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsModifyUserGroup",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

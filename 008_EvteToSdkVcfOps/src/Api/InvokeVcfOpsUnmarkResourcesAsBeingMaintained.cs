@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Api;
 using Newtonsoft.Json;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Validation;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.Vcf.Ops.Types;
@@ -20,7 +19,7 @@ using System.Management.Automation;
 /// Operation's SDK methods<br/>
 /// <ul><li>unmarkResourcesAsBeingMaintained</li></ul>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "VcfOpsUnmarkResourcesAsBeingMaintained",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUnmarkResourcesAsBeingMaintained",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
 public class InvokeVcfOpsUnmarkResourcesAsBeingMaintained: OpenApiInvokeCmdlet2<ResourcesApi>
 {

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using System.Runtime.InteropServices;
     using EvteTo.VimAutomation.Common;
-    using EvteTo.VimAutomation.Common.Serialization;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.Binding.OpenApi;
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ErrorRecord = System.Management.Automation.ErrorRecord;
     /// <summary>
     /// Builds one AuthSource. Name and SourceType are mandatory, and the other fields are set only
     /// when bound.

@@ -7,16 +7,13 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using Newtonsoft.Json;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
     using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Util10.Validation;
-    using Json = EvteTo.VimAutomation.Sdk.Types.V1.PSJson;
 
     /// <summary>
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.ContentExport object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.ContentExport))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscontentexport", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscontentexport", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsContentExport : PSCmdlet
     {
         

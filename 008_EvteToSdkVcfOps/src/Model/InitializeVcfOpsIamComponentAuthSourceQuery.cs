@@ -3,6 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
@@ -11,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Response to call to get list of registered component authentication sources (vcops
     /// inteernal api)
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsIamComponentAuthSourceQuery", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsIamComponentAuthSourceQuery", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.IamComponentAuthSourceQuery))]
     public partial class InitializeVcfOpsIamComponentAuthSourceQuery : PSCmdlet
     {

@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -27,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an SsoRealmCreationRequest from the bound parameters, validates it and writes it to
     /// the pipeline; nothing is sent anywhere.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsSsoRealmCreationRequest")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsSsoRealmCreationRequest")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.SsoRealmCreationRequest))]
     public class InitializeVcfOpsSsoRealmCreationRequest : PSCmdlet
     {

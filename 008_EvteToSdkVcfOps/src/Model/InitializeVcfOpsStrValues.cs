@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Wraps an optional list of strings into a StrValues object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstrvalues")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstrvalues")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StrValues))]
     public class InitializeVcfOpsStrValues : PSCmdlet
     {

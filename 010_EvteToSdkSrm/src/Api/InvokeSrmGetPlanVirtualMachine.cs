@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     /// Fetches one protected virtual machine from a recovery plan; unlike the list commands it
     /// takes no filter or paging.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetPlanVirtualMachine",
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPlanVirtualMachine",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RecoveryPlanVmInfoDrResponseEntity))]
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Srm.Api
 
         protected override RecoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new RecoveryApi(client, client, configuration);
+            return new RecoveryApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(RecoveryApi api)

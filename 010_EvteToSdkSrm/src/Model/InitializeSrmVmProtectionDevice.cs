@@ -5,13 +5,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Common.PsCmdLet;
-using EvteTo.Sdk.OpenApi.Runtime.Client;
 
 using EvteTo.Bindings.Srm.Model;
 using EvteTo.Sdk.Srm;
@@ -24,7 +21,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a VmProtectionDevice from the parameters given, validates it, and writes it to the
     /// pipeline. If validation fails, nothing is written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionDevice")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmProtectionDevice")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmProtectionDevice))]
     public class InitializeSrmVmProtectionDevice : PSCmdlet
     {

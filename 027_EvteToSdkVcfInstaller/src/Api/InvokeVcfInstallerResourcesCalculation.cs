@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
    /// <summary>
    /// This sends a specification to the service, yet prompts are still suppressed below.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "VcfInstallerResourcesCalculation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfInstallerResourcesCalculation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.CapacityValidation))]
    public class InvokeVcfInstallerResourcesCalculation: OpenApiInvokeCmdlet2<VCFInstallerApi> {
       [ServerByNameTransformation(typeof(VcfInstallerServer))]
@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
       protected override VCFInstallerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VCFInstallerApi(client, client, configuration);
+         return new VCFInstallerApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VCFInstallerApi api) {

@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfAutomationSpec. Only the properties whose parameters were bound are copied, so
     /// any property left unset keeps whatever default the model gives it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfAutomationSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfAutomationSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationSpec))]
 public class InitializeVcfInstallerVcfAutomationSpec : PSCmdlet
 {

@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds the management network spec. NetworkName, SubnetMask and Gateway are mandatory. The
     /// IPv6 settings are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfManagementComponentsNetworkSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfManagementComponentsNetworkSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfManagementComponentsNetworkSpec))]
 public class InitializeVcfInstallerVcfManagementComponentsNetworkSpec : PSCmdlet
 {

@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfOperationsNodeInfo. All of its parameters are optional, so calling it with no
     /// arguments still produces a spec, provided Validate accepts it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsNodeInfo")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsNodeInfo")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsNodeInfo))]
 public class InitializeVcfInstallerVcfOperationsNodeInfo : PSCmdlet
 {
