@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Security;
 using evteto.vapi.bindings;
 using evteto.vcenter.identity;
+using EvteTo.VimAutomation.Cis.Core.Util10;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
@@ -18,7 +19,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Vcf.Sso.Interop.V1;
 using EvteTo.Vcf.Sso.Types;
-using EvteTo.VimAutomation.Cis.Core.Util10;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
