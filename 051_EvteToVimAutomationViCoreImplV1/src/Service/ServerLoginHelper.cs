@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Security;
 using evteto.vapi.bindings;
 using evteto.vcenter.identity;
+using EvteTo.VimAutomation.Cis.Core.Util10;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
