@@ -1,5 +1,4 @@
 using System;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

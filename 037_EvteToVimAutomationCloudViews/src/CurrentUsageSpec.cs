@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 namespace EvteTo.VimAutomation.Cloud.Views {
 using System.Security.Permissions;
-using System.Web.Services;
 using System.Xml.Serialization;
 
 

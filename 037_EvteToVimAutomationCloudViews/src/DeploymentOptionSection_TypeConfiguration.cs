@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Interop.Utils;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Interop.Utils;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

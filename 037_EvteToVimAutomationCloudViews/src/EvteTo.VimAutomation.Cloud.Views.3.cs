@@ -1,7 +1,5 @@
 namespace EvteTo.VimAutomation.Cloud.Views
 {
-    using EvteTo.VimAutomation.Cloud.Interop.V1;
-    using EvteTo.VimAutomation.Cloud.Views.Utilities;
     
     
     /// <summary>Specifies provider vDC pool for NSX-T geneve networks.</summary>

@@ -1,6 +1,5 @@
 using System;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Types.Interop;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

@@ -2,7 +2,6 @@ using System;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using System.Management.Automation;               // PowerShell API.
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.ThirdParty;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

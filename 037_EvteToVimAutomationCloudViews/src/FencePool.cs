@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         #region View Overriden Methods
 
         /// <inheritDoc/>
-        object ViewBaseMirroredObject.GetVIView(params string[] properties)
+        object ViewBaseMirroredObject.GetVIView(string[] properties)
         {
             // This returns the server-side view of the backing switch, or null when this pool has
             // no switch reference.

@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Cloud.Interop.V1.Cmdlets.Models;
 
 #pragma warning disable 1591
 

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Net.Http;
-using EvteTo.VimAutomation.Cloud.Views.Interfaces;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

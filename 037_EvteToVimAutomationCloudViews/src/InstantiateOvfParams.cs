@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Net.Http;
-using EvteTo.VimAutomation.Cloud.Views.Interfaces;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

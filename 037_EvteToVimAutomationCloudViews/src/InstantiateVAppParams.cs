@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Net.Http;
-using EvteTo.VimAutomation.Cloud.Views.Interfaces;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

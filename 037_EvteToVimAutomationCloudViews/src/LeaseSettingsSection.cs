@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 
 
 namespace EvteTo.VimAutomation.Cloud.Views

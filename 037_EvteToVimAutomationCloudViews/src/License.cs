@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 
 
 namespace EvteTo.VimAutomation.Cloud.Views

@@ -1,8 +1,5 @@
 using System;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.ExtensionService.Common.Util;
-using EvteTo.VimAutomation.Cloud.Views.Grouping;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

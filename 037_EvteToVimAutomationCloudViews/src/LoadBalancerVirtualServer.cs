@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.ExtensionService.Common.Util;
-using EvteTo.VimAutomation.Cloud.Views.Grouping;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

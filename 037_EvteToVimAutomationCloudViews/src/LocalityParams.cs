@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Cloud.Views.Util;
 namespace EvteTo.VimAutomation.Cloud.Views {
     using System.Runtime.CompilerServices;
 
-using AttributeOperation = Util.AttributeOperation;
     
    /// <summary>
    /// Placement parameters listing the resource entities an object can be associated with; converts

@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Cloud.Views.Util;
 namespace EvteTo.VimAutomation.Cloud.Views {
     using System.Runtime.CompilerServices;
 
-using AttributeOperation = Util.AttributeOperation;
     
    /// <summary>
    /// Retired lookup-service parameters carrying user name, password and vCenter URL on top of the

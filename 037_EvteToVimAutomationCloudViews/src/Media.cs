@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Cloud.Views.Util;
 namespace EvteTo.VimAutomation.Cloud.Views {
     using System.Runtime.CompilerServices;
 
-using AttributeOperation = Util.AttributeOperation;
     
    /// <summary>
    /// Media image view: type, size in bytes, owner and storage profile, with metadata, owner,

@@ -6,7 +6,6 @@ using EvteTo.VimAutomation.Cloud.Views.Util;
 namespace EvteTo.VimAutomation.Cloud.Views {
     using System.Runtime.CompilerServices;
 
-using AttributeOperation = Util.AttributeOperation;
     
    /// <summary>
    /// Request body naming the media to insert into or eject from a device.

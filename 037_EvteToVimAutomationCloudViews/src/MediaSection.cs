@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Cloud.Views.Util;
 namespace EvteTo.VimAutomation.Cloud.Views {
     using System.Runtime.CompilerServices;
 
-using AttributeOperation = Util.AttributeOperation;
     
    /// <summary>
    /// Virtual hardware section listing the media settings of each removable media device.

@@ -1,6 +1,4 @@
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.RestAdapters;
-using EvteTo.VimAutomation.Cloud.Views.ExtensionHelperMethods;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

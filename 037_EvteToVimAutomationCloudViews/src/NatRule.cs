@@ -1,7 +1,5 @@
 using System;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.RestAdapters;
-using EvteTo.VimAutomation.Cloud.Views.ExtensionHelperMethods;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

@@ -7,10 +7,6 @@ namespace EvteTo.VimAutomation.Cloud.Views
    using System.Xml;
    using System.Xml.Serialization;
    using EvteTo.VimAutomation.Cloud.Schema;
-   using EvteTo.VimAutomation.ExtensionService.Common;
-   using EvteTo.VimAutomation.Sdk.Reflection;
-   using EvteTo.VimAutomation.Cloud.Views.Common;
-   using EvteTo.VimAutomation.Cloud.Interop.V1.Binding;
    
    
    ///<summary>

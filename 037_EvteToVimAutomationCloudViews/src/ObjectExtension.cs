@@ -1,6 +1,5 @@
 using System;
 using Schema = EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.AnnotationTypes;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 
 namespace EvteTo.VimAutomation.Cloud.Views

@@ -1,6 +1,5 @@
 using System;
 using Schema = EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.AnnotationTypes;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

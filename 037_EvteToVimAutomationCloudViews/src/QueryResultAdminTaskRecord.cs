@@ -1,11 +1,7 @@
 using System;
 using System.Xml;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Schema.Service;
-using EvteTo.VimAutomation.Cloud.Services;
-using EvteTo.VimAutomation.Cloud.Services.Helper;
 using System.Net.Http;
-using EvteTo.VimAutomation.Cloud.Views.Common;
 
 namespace EvteTo.VimAutomation.Cloud.Views
    {

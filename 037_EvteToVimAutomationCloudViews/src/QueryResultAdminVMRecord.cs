@@ -1,5 +1,4 @@
 using System;
-using EvteTo.VimAutomation.Cloud.Views.Utils;
 
 namespace EvteTo.VimAutomation.Cloud.Views {
 

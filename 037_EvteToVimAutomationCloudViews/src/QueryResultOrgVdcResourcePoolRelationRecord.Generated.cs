@@ -1,7 +1,6 @@
 namespace EvteTo.VimAutomation.Cloud.Views {
     using System;
     using System.Xml;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Util;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.Vim;
     

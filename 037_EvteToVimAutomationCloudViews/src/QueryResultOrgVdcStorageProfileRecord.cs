@@ -1,6 +1,5 @@
 namespace EvteTo.VimAutomation.Cloud.Views {
 
-    using EvteTo.VimAutomation.Cloud.Interop.V1.Schema;
     
     /// <summary>
     /// Represents the <c>query record</c> element.

@@ -1,6 +1,5 @@
 namespace EvteTo.VimAutomation.Cloud.Views {
     
-    using EvteTo.VimAutomation.Cloud.Interop.V1.Schema;
     
     /// <summary>
     /// <para>Added in API version 1.5.</para>

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.Cloud.Views.Extensions;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

@@ -3,7 +3,6 @@ namespace EvteTo.VimAutomation.Cloud.Views
     using System;
     using System.Linq;
     using EvteTo.VimAutomation.Cloud.Schema;
-    using EvteTo.VimAutomation.Cloud.Views.Extensions;
     using EvteTo.VimAutomation.Cloud.Views.Util;
     using schema = EvteTo.VimAutomation.Cloud.Schema;
 

@@ -1,5 +1,3 @@
-using EvteTo.VimAutomation.Cloud.Types.V1;
-using EvteTo.VimAutomation.Cloud.Views.Extensions;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

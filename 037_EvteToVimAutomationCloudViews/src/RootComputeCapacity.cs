@@ -1,5 +1,4 @@
 using System;
-using EvteTo.VimAutomation.Cloud.Views.Extensions;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

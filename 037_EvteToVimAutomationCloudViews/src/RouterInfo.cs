@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Cloud.Views.Extensions;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

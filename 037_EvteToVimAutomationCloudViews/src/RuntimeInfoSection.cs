@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Xml;
-using EvteTo.VimAutomation.Cloud.Views.Extensions;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

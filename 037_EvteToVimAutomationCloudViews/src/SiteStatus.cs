@@ -1,9 +1,7 @@
 using System;
 using EvteTo.VimAutomation.Cloud.Schema;
 using EvteTo.VimAutomation.Cloud.Views.Util;
-using EvteTo.VimAutomation.Cloud.Views.V29;
 using System.Xml;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

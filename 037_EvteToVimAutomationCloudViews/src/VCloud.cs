@@ -4,9 +4,8 @@ using System.Xml;
 
 using ViewUtil = EvteTo.VimAutomation.Cloud.Views.Util.CommonUtils;
 
-using VCloudClientNetUtil = EvteTo.VimAutomation.Cloud.Views.Util.VCloudClientNetUtil;
 using ViewUriUtil = EvteTo.VimAutomation.Cloud.Views.Util.CommonUtils;
-using ExceptionUtil = EvteTo.VimAutomation.Cloud.Views.Util.ExceptionHelper;
+using ExceptionUtil = EvteTo.VimAutomation.Cloud.Views.ExceptionUtil;
 using DeprecationWarningWriter = EvteTo.VimAutomation.Cloud.Views.Util.DeprecationWarningWriter;
 namespace EvteTo.VimAutomation.Cloud.Views
 {

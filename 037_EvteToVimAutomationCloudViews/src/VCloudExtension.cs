@@ -1,9 +1,8 @@
 using System.Xml.Serialization;
 using ViewUtil = EvteTo.VimAutomation.Cloud.Views.Util.CommonUtils;
 
-using VCloudClientNetUtil = EvteTo.VimAutomation.Cloud.Views.Util.VCloudClientNetUtil;
 using ViewUriUtil = EvteTo.VimAutomation.Cloud.Views.Util.CommonUtils;
-using ExceptionUtil = EvteTo.VimAutomation.Cloud.Views.Util.ExceptionHelper;
+using ExceptionUtil = EvteTo.VimAutomation.Cloud.Views.ExceptionUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Views {
     /// <summary>

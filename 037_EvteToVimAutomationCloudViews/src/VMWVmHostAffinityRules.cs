@@ -1,7 +1,5 @@
 using System;
-using Relax = Iaas.VCloudClient.Schema.Relax;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.Extensions;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.Vim;

@@ -2,9 +2,8 @@ using System;
 using System.Xml.Serialization;
 
 using ViewUtil = EvteTo.VimAutomation.Cloud.Views.Util.CommonUtils;
-using VCloudClientNetUtil = EvteTo.VimAutomation.Cloud.Views.Util.VCloudClientNetUtil;
 using ViewUriUtil = EvteTo.VimAutomation.Cloud.Views.Util.CommonUtils;
-using ExceptionUtil = EvteTo.VimAutomation.Cloud.Views.Util.ExceptionHelper;
+using ExceptionUtil = EvteTo.VimAutomation.Cloud.Views.ExceptionUtil;
 
 
 namespace EvteTo.VimAutomation.Cloud.Views

@@ -2,9 +2,6 @@ using System;
 using EvteTo.VimAutomation.Cloud.Schema;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Schema;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 
 namespace EvteTo.VimAutomation.Cloud.Views {
     public partial class Vdc : Entity {

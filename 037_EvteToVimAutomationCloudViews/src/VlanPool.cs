@@ -2,7 +2,6 @@ using System;
 using EvteTo.VimAutomation.Cloud.Schema;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views.Util;
-using EvteTo.VimAutomation.Cloud.Views.Internal;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {

@@ -1,7 +1,5 @@
 using System;
-using Relax = Iaas.VCloudClient.Schema.Relax;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.Extensions;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 
 namespace EvteTo.VimAutomation.Cloud.Views {

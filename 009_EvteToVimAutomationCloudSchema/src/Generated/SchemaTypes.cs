@@ -4,6 +4,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     using System.Xml.Serialization;
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class API
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class AbsoluteTimeType : TimeType
     {
         [XmlAttribute]
@@ -19,9 +24,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool DateCreatedSpecified { get; set; }
 
-        public string[] Items { get; set; }
+        public Section_Type[] Items { get; set; }
 
-        public string VAppParent { get; set; }
+        public ReferenceType VAppParent { get; set; }
 
         [XmlAttribute]
         public bool deployed { get; set; }
@@ -87,7 +92,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Namespace { get; set; }
 
-        public string SupportedApiVersions { get; set; }
+        public VersionsType SupportedApiVersions { get; set; }
 
     }
 
@@ -244,7 +249,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool ResourceGuaranteedMemorySpecified { get; set; }
 
-        public string[] ResourcePoolRefs { get; set; }
+        public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
         public ReferenceType UniversalNetworkPoolReference { get; set; }
 
@@ -282,8 +287,13 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Name { get; set; }
 
-        public string Polarity { get; set; }
+        public AffinityRuleTypePolarity Polarity { get; set; }
 
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class AffinityRuleTypePolarity
+    {
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -518,6 +528,21 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class AutomaticRecoveryAction : cimAnySimpleType
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class AutomaticShutdownAction : cimAnySimpleType
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class AutomaticStartupAction : cimAnySimpleType
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class AvailableNetworksType : VCloudExtensibleType
     {
         public ReferenceType[] Network { get; set; }
@@ -590,6 +615,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool instanceIdSpecified { get; set; }
 
+        [XmlAttribute]
+        public string type { get; set; }
+
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
@@ -652,6 +680,128 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class CIM_ResourceAllocationSettingData_Type
+    {
+        public cimString Address { get; set; }
+
+        public cimString AddressOnParent { get; set; }
+
+        public cimString AllocationUnits { get; set; }
+
+        [XmlAnyElement]
+        public XmlElement[] Any { get; set; }
+
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        public cimBoolean AutomaticAllocation { get; set; }
+
+        public cimBoolean AutomaticDeallocation { get; set; }
+
+        public Caption Caption { get; set; }
+
+        public ChangeableType ChangeableType { get; set; }
+
+        public cimString ConfigurationName { get; set; }
+
+        public cimString[] Connection { get; set; }
+
+        public ConsumerVisibility ConsumerVisibility { get; set; }
+
+        public cimString Description { get; set; }
+
+        public cimString ElementName { get; set; }
+
+        public cimUnsignedLong Generation { get; set; }
+
+        public cimString[] HostResource { get; set; }
+
+        public cimString InstanceID { get; set; }
+
+        public cimUnsignedLong Limit { get; set; }
+
+        public MappingBehavior MappingBehavior { get; set; }
+
+        public cimString OtherResourceType { get; set; }
+
+        public cimString Parent { get; set; }
+
+        public cimString PoolID { get; set; }
+
+        public cimUnsignedLong Reservation { get; set; }
+
+        public cimString ResourceSubType { get; set; }
+
+        public ResourceType1 ResourceType { get; set; }
+
+        public cimUnsignedLong VirtualQuantity { get; set; }
+
+        public cimString VirtualQuantityUnits { get; set; }
+
+        public cimUnsignedInt Weight { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class CIM_VirtualSystemSettingData_Type
+    {
+        [XmlAnyElement]
+        public XmlElement[] Any { get; set; }
+
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        public AutomaticRecoveryAction AutomaticRecoveryAction { get; set; }
+
+        public AutomaticShutdownAction AutomaticShutdownAction { get; set; }
+
+        public AutomaticStartupAction AutomaticStartupAction { get; set; }
+
+        public cimDateTime AutomaticStartupActionDelay { get; set; }
+
+        public cimUnsignedShort AutomaticStartupActionSequenceNumber { get; set; }
+
+        public Caption1 Caption { get; set; }
+
+        public ChangeableType1 ChangeableType { get; set; }
+
+        public cimString ConfigurationDataRoot { get; set; }
+
+        public cimString ConfigurationFile { get; set; }
+
+        public cimString ConfigurationID { get; set; }
+
+        public cimString ConfigurationName { get; set; }
+
+        public cimDateTime CreationTime { get; set; }
+
+        public cimString Description { get; set; }
+
+        public cimString ElementName { get; set; }
+
+        public cimUnsignedLong Generation { get; set; }
+
+        public cimString InstanceID { get; set; }
+
+        public cimString LogDataRoot { get; set; }
+
+        public cimString[] Notes { get; set; }
+
+        public cimString RecoveryFile { get; set; }
+
+        public cimString SnapshotDataRoot { get; set; }
+
+        public cimString SuspendDataRoot { get; set; }
+
+        public cimString SwapFileDataRoot { get; set; }
+
+        public cimString VirtualSystemIdentifier { get; set; }
+
+        public cimString VirtualSystemType { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class CapabilitiesType : VCloudExtensibleType
     {
         public SupportedHardwareVersionsType SupportedHardwareVersions { get; set; }
@@ -695,6 +845,16 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool UsedSpecified { get; set; }
 
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class Caption : cimString
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class Caption1 : cimString
+    {
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -820,7 +980,12 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class ChangeableType
+    public partial class ChangeableType : cimUnsignedShort
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class ChangeableType1 : cimUnsignedShort
     {
     }
 
@@ -961,6 +1126,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class ConsumerVisibility : cimUnsignedShort
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ContainerType : ResourceType
     {
         [XmlAttribute]
@@ -993,11 +1163,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
-        public string Info { get; set; }
+        public Msg_Type Info { get; set; }
 
-        public string[] Items { get; set; }
+        public Section_Type[] Items { get; set; }
 
-        public string Name { get; set; }
+        public Msg_Type Name { get; set; }
 
         [XmlAttribute]
         public string id { get; set; }
@@ -1026,14 +1196,8 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     [XmlType(Namespace = "http://www.evteto.com/schema/ovf")]
     [XmlRoot("CoresPerSocket", Namespace = "http://www.evteto.com/schema/ovf", IsNullable = false)]
-    public partial class CoresPerSocket_Type
+    public partial class CoresPerSocket_Type : cimUnsignedInt
     {
-        [XmlAnyAttribute]
-        public XmlAttribute[] AnyAttr { get; set; }
-
-        [XmlText]
-        public uint Value { get; set; }
-
         [XmlAttribute]
         public bool required { get; set; }
 
@@ -1074,7 +1238,33 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("CpuCompatibilitySection", Namespace = "http://www.evteto.com/schema/ovf", IsNullable = false)]
     public partial class CpuCompatibilitySection_Type : Section_Type
     {
-        public string[] Level { get; set; }
+        public CpuCompatibilitySection_TypeLevel[] Level { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class CpuCompatibilitySection_TypeLevel
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlAttribute]
+        public string eax { get; set; }
+
+        [XmlAttribute]
+        public string ebx { get; set; }
+
+        [XmlAttribute]
+        public string ecx { get; set; }
+
+        [XmlAttribute]
+        public string edx { get; set; }
+
+        [XmlAttribute]
+        public string level { get; set; }
+
+        [XmlAttribute]
+        public string vendor { get; set; }
 
     }
 
@@ -1130,7 +1320,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool ResourceGuaranteedMemorySpecified { get; set; }
 
-        public string[] ResourcePoolRefs { get; set; }
+        public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
         public bool UsesFastProvisioning { get; set; }
 
@@ -1243,8 +1433,16 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public bool CustomizeOnInstantiate { get; set; }
 
+        public LinkType[] Link { get; set; }
+
         [XmlAttribute]
         public bool goldMaster { get; set; }
+
+        [XmlAttribute]
+        public string href { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
 
     }
 
@@ -1264,7 +1462,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool EnabledSpecified { get; set; }
 
-        public string[] Members { get; set; }
+        public VimObjectRefType1[] Members { get; set; }
 
         public string MountDirectory { get; set; }
 
@@ -1328,7 +1526,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string VcDisplayName { get; set; }
 
-        public VimObjectRefType VimObjectRef { get; set; }
+        public VimObjectRefType1 VimObjectRef { get; set; }
 
         [XmlAttribute]
         public string vimPropertyPageUrl { get; set; }
@@ -1360,8 +1558,30 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public string[] Configuration { get; set; }
+        public DeploymentOptionSection_TypeConfiguration[] Configuration { get; set; }
 
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class DeploymentOptionSection_TypeConfiguration
+    {
+        public bool @default { get; set; }
+
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        public Msg_Type Description { get; set; }
+
+        public Msg_Type Label { get; set; }
+
+        [XmlAttribute]
+        public string id { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class Description
+    {
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -1418,15 +1638,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     }
 
-    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class DiskDatastoreType
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
+    public partial class DiskDatastoreType : VimObjectRefType1
     {
-        public string MoRef { get; set; }
-
-        public string VimObjectType { get; set; }
-
-        public ReferenceType VimServerRef { get; set; }
-
         [XmlAttribute]
         public string instanceId { get; set; }
 
@@ -1613,7 +1827,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
-        public string[] Items { get; set; }
+        public Section_Type1[] Items { get; set; }
 
         [XmlAttribute]
         public string id { get; set; }
@@ -1629,7 +1843,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public Content_Type Item { get; set; }
 
-        public object[] Items { get; set; }
+        public Section_Type[] Items { get; set; }
 
         public References_Type References { get; set; }
 
@@ -1652,7 +1866,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public Entity_Type[] Entity { get; set; }
 
-        public string[] Items { get; set; }
+        public Section_Type1[] Items { get; set; }
 
         [XmlAttribute]
         public string id { get; set; }
@@ -1694,10 +1908,21 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class EventPropertiesTypeEventProperty
+    {
+        [XmlAttribute]
+        public string name { get; set; }
+
+        [XmlAttribute]
+        public string value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     [XmlRoot("Event", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class EventType : VCloudExtensibleType
     {
-        public string[] EventProperties { get; set; }
+        public EventPropertiesTypeEventProperty[] EventProperties { get; set; }
 
         public ReferenceType Owner { get; set; }
 
@@ -1724,6 +1949,17 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ExtensionServices", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class ExtensionServicesType : ResourceType
     {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class ExternalNatIpMapTypeEntry
+    {
+        [XmlAttribute]
+        public string destinationNatIp { get; set; }
+
+        [XmlAttribute]
+        public string sourceNatIp { get; set; }
+
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -1763,7 +1999,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool UsedNetworksCountSpecified { get; set; }
 
-        public string VimSwitchRef { get; set; }
+        public VimObjectRefType1 VimSwitchRef { get; set; }
 
         public int VlanId { get; set; }
 
@@ -1880,9 +2116,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool IsEnabledSpecified { get; set; }
 
-        public string Item { get; set; }
+        public VmSelectionType Item { get; set; }
 
-        public string Item1 { get; set; }
+        public VmSelectionType Item1 { get; set; }
 
         public bool MatchOnTranslate { get; set; }
 
@@ -1896,7 +2132,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool PortSpecified { get; set; }
 
-        public string Protocols { get; set; }
+        public FirewallRuleTypeProtocols Protocols { get; set; }
 
         public int SourcePort { get; set; }
 
@@ -1904,6 +2140,15 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         [XmlIgnore]
         public bool SourcePortSpecified { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class FirewallRuleTypeProtocols
+    {
+        public bool?[] Items { get; set; }
+
+        public ItemsChoiceType[] ItemsElementName { get; set; }
 
     }
 
@@ -1945,6 +2190,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class FlexVdcTemplateSpecificationType : VdcTemplateSpecificationType
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class Gateway
     {
     }
 
@@ -2406,6 +2656,8 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool JoinDomainEnabledSpecified { get; set; }
 
+        public LinkType[] Link { get; set; }
+
         public string MachineObjectOU { get; set; }
 
         public bool ResetPasswordRequired { get; set; }
@@ -2419,6 +2671,12 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         public bool UseOrgSettingsSpecified { get; set; }
 
         public string VirtualMachineId { get; set; }
+
+        [XmlAttribute]
+        public string href { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
 
     }
 
@@ -2491,18 +2749,12 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     }
 
-    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class HostObjectRefType
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
+    public partial class HostObjectRefType : VimObjectRefType1
     {
-        public string MoRef { get; set; }
-
         public string Password { get; set; }
 
         public string Username { get; set; }
-
-        public string VimObjectType { get; set; }
-
-        public ReferenceType VimServerRef { get; set; }
 
     }
 
@@ -2808,7 +3060,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool CoresPerSocketSpecified { get; set; }
 
-        public DiskType[] Disk { get; set; }
+        public InstantiateVmHardwareCustomizationParamsTypeDisk[] Disk { get; set; }
 
         public long MemorySize { get; set; }
 
@@ -2819,6 +3071,19 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         [XmlIgnore]
         public bool NumberOfCpusSpecified { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class InstantiateVmHardwareCustomizationParamsTypeDisk : VCloudExtensibleType
+    {
+        public long Size { get; set; }
+
+        [XmlIgnore]
+        public bool SizeSpecified { get; set; }
+
+        [XmlAttribute]
+        public string instanceId { get; set; }
 
     }
 
@@ -3295,6 +3560,8 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool DeploymentLeaseInSecondsSpecified { get; set; }
 
+        public LinkType[] Link { get; set; }
+
         public System.DateTime StorageLeaseExpiration { get; set; }
 
         [XmlIgnore]
@@ -3304,6 +3571,12 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         [XmlIgnore]
         public bool StorageLeaseInSecondsSpecified { get; set; }
+
+        [XmlAttribute]
+        public string href { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
 
     }
 
@@ -3408,7 +3681,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ManagedServer", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class LicensingManagedServerType
     {
-        public VimObjectRefType VimObjectRef { get; set; }
+        public VimObjectRefType1 VimObjectRef { get; set; }
 
         [XmlAttribute]
         public int cpu { get; set; }
@@ -3460,7 +3733,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VirtualMachine", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class LicensingVirtualMachineType
     {
-        public VimObjectRefType VimObjectRef { get; set; }
+        public VimObjectRefType1 VimObjectRef { get; set; }
 
         [XmlAttribute]
         public int cpu { get; set; }
@@ -3573,6 +3846,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class MappingBehavior : cimUnsignedShort
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class MediaSectionType : VCloudExtensibleType
     {
         public MediaSettingsType[] MediaSettings { get; set; }
@@ -3626,6 +3904,22 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class MetadataBooleanValue : MetadataTypedValue
+    {
+        [XmlText]
+        public bool Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class MetadataDateTimeValue : MetadataTypedValue
+    {
+        [XmlText]
+        public System.DateTime Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class MetadataDomainTagType
     {
         [XmlText]
@@ -3643,8 +3937,24 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Key { get; set; }
 
-        public string TypedValue { get; set; }
+        public MetadataTypedValue TypedValue { get; set; }
 
+        public string Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class MetadataNumberValue : MetadataTypedValue
+    {
+        [XmlText]
+        public long Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class MetadataStringValue : MetadataTypedValue
+    {
+        [XmlText]
         public string Value { get; set; }
 
     }
@@ -3658,12 +3968,17 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class MetadataTypedValue
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     [XmlRoot("MetadataValue", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class MetadataValueType : ResourceType
     {
         public MetadataDomainTagType Domain { get; set; }
 
-        public string TypedValue { get; set; }
+        public MetadataTypedValue TypedValue { get; set; }
 
         public string Value { get; set; }
 
@@ -3678,7 +3993,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool PinToDatastoreSpecified { get; set; }
 
-        public string ResourcePoolRef { get; set; }
+        public VimObjectRefType1 ResourcePoolRef { get; set; }
 
         public ReferenceType[] VmRef { get; set; }
 
@@ -3872,7 +4187,15 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        public LinkType[] Link { get; set; }
+
         public VAppNetworkConfigurationType[] NetworkConfig { get; set; }
+
+        [XmlAttribute]
+        public string href { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
 
     }
 
@@ -3944,12 +4267,20 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        public LinkType[] Link { get; set; }
+
         public NetworkConnectionType[] NetworkConnection { get; set; }
 
         public int PrimaryNetworkConnectionIndex { get; set; }
 
         [XmlIgnore]
         public bool PrimaryNetworkConnectionIndexSpecified { get; set; }
+
+        [XmlAttribute]
+        public string href { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
 
     }
 
@@ -4019,7 +4350,20 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public NetworkType[] Network { get; set; }
+        public NetworkSection_TypeNetwork[] Network { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class NetworkSection_TypeNetwork
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        public Msg_Type Description { get; set; }
+
+        [XmlAttribute]
+        public string name { get; set; }
 
     }
 
@@ -4059,6 +4403,17 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     public partial class NetworksType : VCloudExtensibleType
     {
         public ReferenceType[] Network { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class NicIpMapTypeEntry
+    {
+        [XmlAttribute]
+        public string destinationNicIp { get; set; }
+
+        [XmlAttribute]
+        public string sourceNicIp { get; set; }
 
     }
 
@@ -4140,9 +4495,17 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Namespace { get; set; }
 
-        public string[] Selectors { get; set; }
+        public ObjectExtensionTypeSelector[] Selectors { get; set; }
 
         public string Vendor { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class ObjectExtensionTypeSelector
+    {
+        [XmlAttribute]
+        public string name { get; set; }
 
     }
 
@@ -4687,7 +5050,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("OrganizationResourcePoolSet", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class OrganizationResourcePoolSetType : ResourceType
     {
-        public string[] ResourcePoolVimObjectRef { get; set; }
+        public VimObjectRefType1[] ResourcePoolVimObjectRef { get; set; }
 
     }
 
@@ -4696,6 +5059,17 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     public partial class OrgsType : ResourceType
     {
         public ReferenceType[] Org { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class OvfToVdcNetworkMapTypeEntry
+    {
+        [XmlAttribute]
+        public string ovfNetwork { get; set; }
+
+        [XmlAttribute]
+        public string vdcNetwork { get; set; }
 
     }
 
@@ -4728,35 +5102,46 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     }
 
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class PhasesTypePhase
+    {
+        [XmlAttribute]
+        public string name { get; set; }
+
+        [XmlAttribute]
+        public bool optional { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
+
+    }
+
     [XmlType(Namespace = "http://schemas.dmtf.org/ovf/environment/1")]
     [XmlRoot("PlatformSection", Namespace = "http://schemas.dmtf.org/ovf/environment/1", IsNullable = false)]
-    public partial class PlatformSection_Type
+    public partial class PlatformSection_Type : Section_Type1
     {
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        [XmlAnyAttribute]
-        public XmlAttribute[] AnyAttr { get; set; }
+        public cimString Kind { get; set; }
 
-        public string Kind { get; set; }
-
-        public string Locale { get; set; }
+        public cimString Locale { get; set; }
 
         public int Timezone { get; set; }
 
         [XmlIgnore]
         public bool TimezoneSpecified { get; set; }
 
-        public string Vendor { get; set; }
+        public cimString Vendor { get; set; }
 
-        public string Version { get; set; }
+        public cimString Version { get; set; }
 
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
     public partial class PortGroupPoolType : VMWNetworkPoolType
     {
-        public string[] PortGroupRefs { get; set; }
+        public VimObjectRefType1[] PortGroupRefs { get; set; }
 
         public int UsedNetworksCount { get; set; }
 
@@ -4794,26 +5179,84 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public string AppUrl { get; set; }
+        public cimString AppUrl { get; set; }
 
-        public string FullVersion { get; set; }
+        public cimString FullVersion { get; set; }
 
-        public string[] Icon { get; set; }
+        public ProductSection_TypeIcon[] Icon { get; set; }
 
         public object[] Items { get; set; }
 
         public Msg_Type Product { get; set; }
 
-        public string ProductUrl { get; set; }
+        public cimString ProductUrl { get; set; }
 
         public Msg_Type Vendor { get; set; }
 
-        public string VendorUrl { get; set; }
+        public cimString VendorUrl { get; set; }
 
-        public string Version { get; set; }
+        public cimString Version { get; set; }
 
         [XmlAttribute]
         public string instance { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class ProductSection_TypeIcon
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlAttribute]
+        public string fileRef { get; set; }
+
+        [XmlAttribute]
+        public ushort height { get; set; }
+
+        [XmlIgnore]
+        public bool heightSpecified { get; set; }
+
+        [XmlAttribute]
+        public string mimeType { get; set; }
+
+        [XmlAttribute]
+        public ushort width { get; set; }
+
+        [XmlIgnore]
+        public bool widthSpecified { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class ProductSection_TypeProperty
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        public Msg_Type Description { get; set; }
+
+        public Msg_Type Label { get; set; }
+
+        public PropertyConfigurationValue_Type[] Value { get; set; }
+
+        [XmlAttribute]
+        public string key { get; set; }
+
+        [XmlAttribute]
+        public bool password { get; set; }
+
+        [XmlAttribute]
+        public string qualifiers { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
+
+        [XmlAttribute]
+        public bool userConfigurable { get; set; }
+
+        [XmlAttribute]
+        public string value { get; set; }
 
     }
 
@@ -4836,15 +5279,26 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     [XmlType(Namespace = "http://schemas.dmtf.org/ovf/environment/1")]
     [XmlRoot("PropertySection", Namespace = "http://schemas.dmtf.org/ovf/environment/1", IsNullable = false)]
-    public partial class PropertySection_Type
+    public partial class PropertySection_Type : Section_Type1
     {
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        public PropertySection_TypeProperty[] Property { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class PropertySection_TypeProperty
+    {
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
-        public PropertyType[] Property { get; set; }
+        [XmlAttribute]
+        public string key { get; set; }
+
+        [XmlAttribute]
+        public string value { get; set; }
 
     }
 
@@ -9566,66 +10020,8 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     [XmlRoot("Item", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
-    public partial class RASD_Type
+    public partial class RASD_Type : CIM_ResourceAllocationSettingData_Type
     {
-        public string Address { get; set; }
-
-        public string AddressOnParent { get; set; }
-
-        public string AllocationUnits { get; set; }
-
-        [XmlAnyElement]
-        public XmlElement Any { get; set; }
-
-        [XmlAnyAttribute]
-        public XmlAttribute[] AnyAttr { get; set; }
-
-        public string AutomaticAllocation { get; set; }
-
-        public string AutomaticDeallocation { get; set; }
-
-        public string Caption { get; set; }
-
-        public ChangeableType ChangeableType { get; set; }
-
-        public string ConfigurationName { get; set; }
-
-        public string[] Connection { get; set; }
-
-        public string ConsumerVisibility { get; set; }
-
-        public string Description { get; set; }
-
-        public string ElementName { get; set; }
-
-        public string Generation { get; set; }
-
-        public string[] HostResource { get; set; }
-
-        public string InstanceID { get; set; }
-
-        public string Limit { get; set; }
-
-        public string MappingBehavior { get; set; }
-
-        public string OtherResourceType { get; set; }
-
-        public string Parent { get; set; }
-
-        public string PoolID { get; set; }
-
-        public string Reservation { get; set; }
-
-        public string ResourceSubType { get; set; }
-
-        public string ResourceType { get; set; }
-
-        public string VirtualQuantity { get; set; }
-
-        public string VirtualQuantityUnits { get; set; }
-
-        public string Weight { get; set; }
-
         [XmlAttribute]
         public string bound { get; set; }
 
@@ -9729,15 +10125,15 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("RegisterVAppParams", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class RegisterVAppParamsType : ParamsType
     {
-        public string[] ExternalNatIpMap { get; set; }
+        public ExternalNatIpMapTypeEntry[] ExternalNatIpMap { get; set; }
 
-        public string[] NicIpMap { get; set; }
+        public NicIpMapTypeEntry[] NicIpMap { get; set; }
 
         public string Ovf { get; set; }
 
-        public string[] OvfToVdcNetworkMap { get; set; }
+        public OvfToVdcNetworkMapTypeEntry[] OvfToVdcNetworkMap { get; set; }
 
-        public string[] VsToVmxMap { get; set; }
+        public VsToVmxMapTypeEntry[] VsToVmxMap { get; set; }
 
     }
 
@@ -9894,7 +10290,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ResourcePoolType : EntityType
     {
-        public string[] DataStoreRefs { get; set; }
+        public VimObjectRefType1[] DataStoreRefs { get; set; }
 
         public string MoRef { get; set; }
 
@@ -9929,6 +10325,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAttribute]
         public string type { get; set; }
 
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class ResourceType1 : cimUnsignedShort
+    {
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -10017,7 +10418,15 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public string EvteToTools { get; set; }
+        public RuntimeInfoSectionTypeEvteToTools EvteToTools { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class RuntimeInfoSectionTypeEvteToTools
+    {
+        [XmlAttribute]
+        public string version { get; set; }
 
     }
 
@@ -10058,13 +10467,22 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     [XmlType(Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
     [XmlRoot("Section", Namespace = "http://schemas.dmtf.org/ovf/envelope/1", IsNullable = false)]
-    public partial class Section_Type : ResourceType
+    public partial class Section_Type
     {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
         public Msg_Type Info { get; set; }
 
         [XmlAttribute]
         public bool required { get; set; }
 
+    }
+
+    [XmlType(Namespace = "http://schemas.dmtf.org/ovf/environment/1")]
+    [XmlRoot("Section", Namespace = "http://schemas.dmtf.org/ovf/environment/1", IsNullable = false)]
+    public partial class Section_Type1 : ResourceType
+    {
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -10078,7 +10496,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string ObjectExtensionId { get; set; }
 
-        public string[] Phases { get; set; }
+        public PhasesTypePhase[] Phases { get; set; }
 
         public string Priority { get; set; }
 
@@ -10101,6 +10519,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Username { get; set; }
 
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class Service
+    {
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
@@ -10294,7 +10717,15 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        public LinkType[] Link { get; set; }
+
         public SnapshotType Snapshot { get; set; }
+
+        [XmlAttribute]
+        public string href { get; set; }
+
+        [XmlAttribute]
+        public string type { get; set; }
 
     }
 
@@ -10395,7 +10826,48 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public string[] Item { get; set; }
+        public StartupSection_TypeItem[] Item { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class StartupSection_TypeItem
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        public string Id { get; set; }
+
+        public ushort Order { get; set; }
+
+        public string StartAction { get; set; }
+
+        public ushort StartDelay { get; set; }
+
+        public string StopAction { get; set; }
+
+        public ushort StopDelay { get; set; }
+
+        [XmlAttribute]
+        public string id { get; set; }
+
+        [XmlAttribute]
+        public ushort order { get; set; }
+
+        [XmlAttribute]
+        public string startAction { get; set; }
+
+        [XmlAttribute]
+        public ushort startDelay { get; set; }
+
+        [XmlAttribute]
+        public string stopAction { get; set; }
+
+        [XmlAttribute]
+        public ushort stopDelay { get; set; }
+
+        [XmlAttribute]
+        public bool waitingForGuest { get; set; }
 
     }
 
@@ -10426,7 +10898,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("StorageGroupSection", Namespace = "http://www.evteto.com/schema/ovf", IsNullable = false)]
     public partial class StorageGroupSection_Type : Section_Type
     {
-        public string[] Items { get; set; }
+        public Description[] Items { get; set; }
 
     }
 
@@ -10434,6 +10906,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("StorageSection", Namespace = "http://www.evteto.com/schema/ovf", IsNullable = false)]
     public partial class StorageSection_Type : Section_Type
     {
+        [XmlAttribute]
+        public string type { get; set; }
+
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
@@ -10460,7 +10935,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string ErrorMessage { get; set; }
 
-        public VimObjectRefType VimObjectRef { get; set; }
+        public VimObjectRefType1 VimObjectRef { get; set; }
 
         [XmlAttribute]
         public string name { get; set; }
@@ -10474,13 +10949,27 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
-        public string[] Msg { get; set; }
+        public Strings_TypeMsg[] Msg { get; set; }
 
         [XmlAttribute]
         public string fileRef { get; set; }
 
         [XmlAttribute]
         public string lang { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class Strings_TypeMsg
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlText]
+        public string Value { get; set; }
+
+        [XmlAttribute]
+        public string msgid { get; set; }
 
     }
 
@@ -10912,7 +11401,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("UpdateResourcePoolSetParams", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class UpdateResourcePoolSetParamsType : ParamsType
     {
-        public string[] AddItem { get; set; }
+        public VimObjectRefType1[] AddItem { get; set; }
 
         public ReferenceType[] DeleteItem { get; set; }
 
@@ -11207,7 +11696,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VMWDiscoveredResourcePoolType : ResourceType
     {
-        public string ResourcePoolVimObjectRef { get; set; }
+        public VimObjectRefType1 ResourcePoolVimObjectRef { get; set; }
 
         [XmlAttribute]
         public string name { get; set; }
@@ -11243,9 +11732,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWExternalNetwork", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWExternalNetworkType : NetworkType
     {
-        public string VimPortGroupRef { get; set; }
+        public VimObjectRefType1 VimPortGroupRef { get; set; }
 
-        public string[] VimPortGroupRefs { get; set; }
+        public VimObjectRefType1[] VimPortGroupRefs { get; set; }
 
     }
 
@@ -11323,7 +11812,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType NsxTManagerReference { get; set; }
 
-        public string[] ResourcePoolRefs { get; set; }
+        public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
         public string[] StorageProfile { get; set; }
 
@@ -11365,7 +11854,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType ResourcePoolRef { get; set; }
 
-        public string ResourcePoolVimObjectRef { get; set; }
+        public VimObjectRefType1 ResourcePoolVimObjectRef { get; set; }
 
         [XmlAttribute]
         public bool primary { get; set; }
@@ -11379,7 +11868,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWProviderVdcStorageProfile", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWProviderVdcStorageProfileType : ProviderVdcStorageProfileType
     {
-        public string VimStorageProfile { get; set; }
+        public VimObjectRefType1 VimStorageProfile { get; set; }
 
     }
 
@@ -11391,7 +11880,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string ComputeProviderScope { get; set; }
 
-        public string[] DataStoreRefs { get; set; }
+        public VimObjectRefType1[] DataStoreRefs { get; set; }
 
         public string HighestSupportedHardwareVersion { get; set; }
 
@@ -11399,7 +11888,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType NsxTManagerReference { get; set; }
 
-        public string[] ResourcePoolRefs { get; set; }
+        public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
         public ReferenceType[] VimServer { get; set; }
 
@@ -11416,7 +11905,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string[] Capabilities { get; set; }
 
-        public string[] DataStoreRefs { get; set; }
+        public VimObjectRefType1[] DataStoreRefs { get; set; }
 
         public double FreeStorageMb { get; set; }
 
@@ -11561,62 +12050,8 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class VSSD_Type
+    public partial class VSSD_Type : CIM_VirtualSystemSettingData_Type
     {
-        [XmlAnyElement]
-        public XmlElement Any { get; set; }
-
-        [XmlAnyAttribute]
-        public XmlAttribute[] AnyAttr { get; set; }
-
-        public string AutomaticRecoveryAction { get; set; }
-
-        public string AutomaticShutdownAction { get; set; }
-
-        public string AutomaticStartupAction { get; set; }
-
-        public string AutomaticStartupActionDelay { get; set; }
-
-        public string AutomaticStartupActionSequenceNumber { get; set; }
-
-        public string Caption { get; set; }
-
-        public string ChangeableType { get; set; }
-
-        public string ConfigurationDataRoot { get; set; }
-
-        public string ConfigurationFile { get; set; }
-
-        public string ConfigurationID { get; set; }
-
-        public string ConfigurationName { get; set; }
-
-        public string CreationTime { get; set; }
-
-        public string Description { get; set; }
-
-        public string ElementName { get; set; }
-
-        public string Generation { get; set; }
-
-        public string InstanceID { get; set; }
-
-        public string LogDataRoot { get; set; }
-
-        public string[] Notes { get; set; }
-
-        public string RecoveryFile { get; set; }
-
-        public string SnapshotDataRoot { get; set; }
-
-        public string SuspendDataRoot { get; set; }
-
-        public string SwapFileDataRoot { get; set; }
-
-        public string VirtualSystemIdentifier { get; set; }
-
-        public string VirtualSystemType { get; set; }
-
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
@@ -11916,7 +12351,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VdsContextType
     {
-        public VdsContextType VdsContext { get; set; }
+        public VimObjectRefType1 VdsContext { get; set; }
 
     }
 
@@ -11982,16 +12417,33 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     }
 
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class VersionsType1 : VersionsType
+    {
+    }
+
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
     [XmlRoot("VimObjectRefList", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VimObjectRefListType : ResourceType
     {
-        public string[] VimObjectRefs { get; set; }
+        public VimObjectRefType1[] VimObjectRefs { get; set; }
 
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VimObjectRefType
+    {
+        public string MoRef { get; set; }
+
+        public string VimObjectType { get; set; }
+
+        public ReferenceType VimServerRef { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
+    [XmlRoot("VimObjectRef", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
+    public partial class VimObjectRefType1
     {
         public string MoRef { get; set; }
 
@@ -12262,7 +12714,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool UsedNetworksCountSpecified { get; set; }
 
-        public string VimSwitchRef { get; set; }
+        public VimObjectRefType1 VimSwitchRef { get; set; }
 
         public NumericRangeType[] VlanRange { get; set; }
 
@@ -12321,15 +12773,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     }
 
-    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class VmObjectRefType
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
+    public partial class VmObjectRefType : VimObjectRefType1
     {
-        public string MoRef { get; set; }
-
-        public string VimObjectType { get; set; }
-
-        public ReferenceType VimServerRef { get; set; }
-
         [XmlAttribute]
         public string name { get; set; }
 
@@ -12470,15 +12916,15 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VmVimInfo", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VmVimInfoType
     {
-        public string DatastoreVimObjectRef { get; set; }
+        public VimObjectRefType1 DatastoreVimObjectRef { get; set; }
 
-        public string HostVimObjectRef { get; set; }
+        public VimObjectRefType1 HostVimObjectRef { get; set; }
 
         public int VirtualDisksMaxChainLength { get; set; }
 
         public DiskDatastoreType[] VmDiskDatastores { get; set; }
 
-        public string VmVimObjectRef { get; set; }
+        public VimObjectRefType1 VmVimObjectRef { get; set; }
 
     }
 
@@ -12490,6 +12936,20 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     }
 
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class VsToVmxMapTypeEntry
+    {
+        [XmlAttribute]
+        public string biosUuid { get; set; }
+
+        [XmlAttribute]
+        public string datastorePath { get; set; }
+
+        [XmlAttribute]
+        public string storageProfile { get; set; }
+
+    }
+
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
     public partial class VxlanPoolType : VMWNetworkPoolType
     {
@@ -12498,7 +12958,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool PromiscuousModeSpecified { get; set; }
 
-        public string TransportZoneRef { get; set; }
+        public VimObjectRefType1 TransportZoneRef { get; set; }
 
         public int UsedNetworksCount { get; set; }
 
@@ -12507,7 +12967,130 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public VdsContextType[] VdsContexts { get; set; }
 
-        public string VimSwitchRef { get; set; }
+        public VimObjectRefType1 VimSwitchRef { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimAnySimpleType
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlText]
+        public string Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimBoolean
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlText]
+        public bool Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimChar16 : cimString
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimDateTime
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        public string Item { get; set; }
+
+        public ItemChoiceType ItemElementName { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimReference
+    {
+        [XmlAnyElement]
+        public XmlElement[] Any { get; set; }
+
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimString
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlText]
+        public string Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimUnsignedInt
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlText]
+        public uint Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimUnsignedLong
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlText]
+        public ulong Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class cimUnsignedShort
+    {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+
+        [XmlText]
+        public ushort Value { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class qualifierBoolean : cimBoolean
+    {
+        [XmlAttribute]
+        public bool qualifier { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class qualifierSArray : qualifierString
+    {
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class qualifierString : cimString
+    {
+        [XmlAttribute]
+        public bool qualifier { get; set; }
+
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public partial class qualifierUInt32 : cimUnsignedInt
+    {
+        [XmlAttribute]
+        public bool qualifier { get; set; }
 
     }
 }

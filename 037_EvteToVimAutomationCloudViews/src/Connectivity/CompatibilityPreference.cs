@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Reflection;
-using EvteTo.VimAutomation.Sdk.Types.Interop;
 
 namespace EvteTo.VimAutomation.Cloud.Views.Connectivity
 {

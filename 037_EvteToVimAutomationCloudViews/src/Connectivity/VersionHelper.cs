@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Text.RegularExpressions;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 
 namespace EvteTo.VimAutomation.Cloud.Views.Connectivity
 {

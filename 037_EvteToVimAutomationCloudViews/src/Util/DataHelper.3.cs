@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Cloud.Schema.Api;
-using EvteTo.VimAutomation.Cloud.Schema.Common;
-using EvteTo.VimAutomation.Cloud.Schema.Extension;
-using EvteTo.VimAutomation.Cloud.Schema.EvteTo;
 
 namespace EvteTo.VimAutomation.Cloud.Views.Util
 {

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using EvteTo.VimAutomation.Cloud.Schema.DataContracts;
-using EvteTo.VimAutomation.Cloud.Schema.DataContracts.Common;
-using ContractsVen = EvteTo.VimAutomation.Cloud.Schema.DataContracts.Vendor;
-using ContractsCom = EvteTo.VimAutomation.Cloud.Schema.DataContracts.Compute;
 
 namespace EvteTo.VimAutomation.Cloud.Views.Util
 {

@@ -1,0 +1,134 @@
+using System.Collections.Generic;
+
+namespace EvteTo.Vim
+{
+    /// <summary>
+    /// A reference to a managed object of a vSphere server: its type and value.
+    /// </summary>
+    public class ManagedObjectReference
+    {
+        /// <summary>
+        /// Gets or sets the type of the object.
+        /// </summary>
+        public string Type { get; set; }
+
+        /// <summary>
+        /// Gets or sets the value (the id) of the object.
+        /// </summary>
+        public string Value { get; set; }
+
+        /// <summary>
+        /// Returns the reference as "Type-Value".
+        /// </summary>
+        public override string ToString()
+        {
+            return Type + "-" + Value;
+        }
+    }
+
+    /// <summary>
+    /// The view of a managed object of a vSphere server.
+    /// </summary>
+    public class ViewBase
+    {
+        /// <summary>
+        /// Gets or sets the reference of the object.
+        /// </summary>
+        public ManagedObjectReference MoRef { get; set; }
+    }
+}
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1
+{
+    /// <summary>
+    /// An object that mirrors a managed object of a vSphere server.
+    /// </summary>
+    public interface ViewBaseMirroredObject
+    {
+        /// <summary>
+        /// Returns the server view, with only the requested properties filled in.
+        /// </summary>
+        object GetVIView(string[] properties);
+    }
+}
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1
+{
+    using EvteTo.Vim;
+
+    /// <summary>
+    /// Reads managed object views from a vSphere server.
+    /// </summary>
+    public interface MoService
+    {
+        /// <summary>
+        /// Gets the view of one managed object.
+        /// </summary>
+        T GetViNetView<T>(string moRef, string[] properties) where T : ViewBase;
+
+        /// <summary>
+        /// Gets the views of every managed object of a type, under a root and matching a filter.
+        /// </summary>
+        IEnumerable<ViewBase> GetViNetEntityView(string viewType, string rootMoRef, IDictionary<string, string> filter, string[] properties);
+    }
+
+    /// <summary>
+    /// The client of a vSphere connection.
+    /// </summary>
+    public interface VIAutomation
+    {
+        /// <summary>
+        /// Gets the managed object service of the client.
+        /// </summary>
+        MoService MoService { get; }
+    }
+
+    /// <summary>
+    /// A connection to a vSphere server.
+    /// </summary>
+    public interface VIServerInterop
+    {
+        /// <summary>
+        /// Gets the instance id of the server.
+        /// </summary>
+        string InstanceUuid { get; }
+
+        /// <summary>
+        /// Gets the client of the connection.
+        /// </summary>
+        VIAutomation GetClient();
+    }
+
+    /// <summary>
+    /// The connections to vSphere servers.
+    /// </summary>
+    public class ViCoreClientManager
+    {
+        /// <summary>
+        /// Gets the connected servers.
+        /// </summary>
+        public List<VIServerInterop> ConnectedServerList { get; } = new List<VIServerInterop>();
+    }
+
+    /// <summary>
+    /// The vSphere core service: its connection registry.
+    /// </summary>
+    public class ViCoreServiceInterop
+    {
+        /// <summary>
+        /// Gets the connections to vSphere servers.
+        /// </summary>
+        public ViCoreClientManager ClientManager { get; } = new ViCoreClientManager();
+    }
+
+    /// <summary>
+    /// Gives the vSphere core service to the other modules.
+    /// </summary>
+    public static class ViCoreServiceFactory
+    {
+        /// <summary>
+        /// Gets or sets the vSphere core service.
+        /// </summary>
+        public static ViCoreServiceInterop ViCoreService { get; set; } = new ViCoreServiceInterop();
+    }
+}
