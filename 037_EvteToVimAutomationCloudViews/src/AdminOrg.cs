@@ -232,7 +232,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                 // Any transport or parse failure is rethrown in the client's own exception form;
                 // the view is left unchanged because populate is never reached.
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
             PopulateFromSchemaObject(retrievedObj, Client);
         }
@@ -261,7 +261,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            // Returns a new view for the created catalog; this org's Catalogs list is not
            // refreshed.
@@ -284,7 +284,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
         }
         #endregion From relation [/admin/org/{id}/events, POST]
@@ -304,7 +304,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            // The new extension is returned as a separate view; GetExtension must be called to see
            // it in the list.
@@ -327,7 +327,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            // Returns the created group; Groups on this view stays stale until UpdateViewData.
            return new EvteTo.VimAutomation.Cloud.Views.Group(resultSch, Client);
@@ -351,7 +351,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            return new EvteTo.VimAutomation.Cloud.Views.Task(resultSch, Client);
         }
@@ -378,7 +378,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            return new EvteTo.VimAutomation.Cloud.Views.OrganizationRights(resultSch, Client);
         }
@@ -404,7 +404,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            return new EvteTo.VimAutomation.Cloud.Views.Role(resultSch, Client);
         }
@@ -425,7 +425,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            // Returns the created user; Users on this view is not refreshed.
            return new EvteTo.VimAutomation.Cloud.Views.User(resultSch, Client);
@@ -451,7 +451,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            return new EvteTo.VimAutomation.Cloud.Views.AdminVdc(resultSch, Client);
         }
@@ -473,7 +473,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            return new EvteTo.VimAutomation.Cloud.Views.AdminVdc(resultSch, Client);
         }
@@ -494,7 +494,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
            }
            catch (Exception ex)
            {
-               throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
            }
            return new EvteTo.VimAutomation.Cloud.Views.Task(resultSch, Client);
         }
@@ -525,7 +525,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
            // A new AdminOrg is returned with the server's reply; this instance is not updated.
            return new EvteTo.VimAutomation.Cloud.Views.AdminOrg(retrievedObj, Client);
@@ -552,7 +552,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
            }
            catch (Exception ex)
            {
-               throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
            }
 
         }
@@ -572,7 +572,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
            }
            catch (Exception ex)
            {
-               throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
            }
 
         }
@@ -591,7 +591,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
            }
            catch (Exception ex)
            {
-               throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
            }
 
         }
@@ -611,7 +611,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
            }
            catch (Exception ex)
            {
-               throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
            }
 
         }
@@ -634,7 +634,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
            }
            catch (Exception ex)
            {
-               throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
            }
 
         }
@@ -656,7 +656,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
            }
            catch (Exception ex)
            {
-               throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
            }
 
         }

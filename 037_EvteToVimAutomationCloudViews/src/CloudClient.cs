@@ -242,7 +242,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
       #region Version helper method delegates.
 
       /// <see cref="EvteTo.VimAutomation.Cloud.Views.Connectivity.VersionHelper.IsApiVersion(int, int?, int?)"/>
-      public bool IsApiVersion(int major, int? minor, int? revision) {
+      public bool IsApiVersion(int major, int? minor, int? revision = null) {
          return _versionHelper.IsApiVersion(major, minor, revision);
       }
 
@@ -392,7 +392,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          {
             throw new VimException(
                 "EvteTo.VimAutomation.Cloud.Views.CloudClient.CreateServerSession.EmptyAccessTokenType",
-                VimErrorCategory.Fatal,
+                VimErrorCategory.ProtocolError,
                 Strings.Views_CloudClient_CreateServerSession_EmptyAccessTokenType,
                 VimExceptionSeverity.Error,
                 null, null, null, null);
@@ -403,7 +403,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          {
             throw new VimException(
                 "EvteTo.VimAutomation.Cloud.Views.CloudClient.CreateServerSession.EmptyAccessToken", 
-                VimErrorCategory.Fatal,
+                VimErrorCategory.ProtocolError,
                 Strings.Views_CloudClient_CreateServerSession_EmptyAccessToken,
                 VimExceptionSeverity.Error,
                 null, null, null, null);

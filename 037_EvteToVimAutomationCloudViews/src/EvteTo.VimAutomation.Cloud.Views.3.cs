@@ -322,7 +322,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                 // Every failure is passed through the converter, so callers see the client's own
                 // exception types rather than raw transport errors.
-                throw EvteTo.VimAutomation.Cloud.Views.Utilities.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
             // Population happens only after a successful fetch, so a failed request leaves the
             // current fields untouched.
@@ -341,7 +341,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (System.Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Utilities.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
         }
         
@@ -366,7 +366,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (System.Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Utilities.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
             // The server response is wrapped in a new Group, and this instance is not refreshed.
             // Callers should use the returned object to see the stored state.
@@ -992,7 +992,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (System.Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Utilities.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
             // The section is populated only when the request succeeded, because a failure throws
             // before this line.
@@ -1016,7 +1016,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (System.Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Utilities.ExceptionUtil.ConvertException(ex, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
             }
             // The section itself is not refreshed here. Call UpdateViewData after the task
             // completes to see the stored values.

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         /// A CloudException is returned unchanged; any other exception is wrapped, keeping the
         /// original as the inner exception.
         /// </summary>
-        internal static CloudException ConvertException(Exception exception, CloudClient client)
+        internal static CloudException ConvertException(this Exception exception, CloudClient client)
         {
             CloudException cloudException = exception as CloudException;
 

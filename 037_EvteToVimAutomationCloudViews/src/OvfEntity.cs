@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       
       private System.String _id;
       
-      private System.Xml.XmlAttributeCollection _anyAttr;
+      private EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection _anyAttr;
       
       private System.Xml.XmlElement[] _any;
       
@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          this._id =  schemaObject.id;
          // The schema attributes are cast to a collection, so the schema side must supply an
          // XmlAttributeCollection or null here, or the cast throws.
-         this._anyAttr = (System.Xml.XmlAttributeCollection)schemaObject.AnyAttr;
+         this._anyAttr = (EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection)schemaObject.AnyAttr;
          this._any =  schemaObject.Any;
          // Sections are converted one at a time, so each item has to map to an
          // OvfEnvironmentSection subtype.
@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
       }
       
-      public virtual System.Xml.XmlAttributeCollection AnyAttr
+      public virtual EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection AnyAttr
       {
          get
          {

@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
     public abstract class OvfEnvelopeSection : Resource
    {
       
-      private System.Xml.XmlAttributeCollection _anyAttr;
+      private EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection _anyAttr;
       
       private OvfMsg _info;
       
@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // schema object at this level.
          Section_Type schemaObject = (Section_Type)schemaObjectData;
          this._required =  schemaObject.required;
-         this._anyAttr = (System.Xml.XmlAttributeCollection)schemaObject.AnyAttr;
+         this._anyAttr = (EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection)schemaObject.AnyAttr;
          this._info = SchemaConvertable.ConvertFromSchemaObject<OvfMsg>(schemaObject
             .Info, client);
          this.AfterUpdateFromServer();

@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// </summary>
       private System.String _id = "";
       
-      private System.Xml.XmlAttributeCollection _anyAttr;
+      private EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection _anyAttr;
       
       private OvfEntity[] _entity;
       
@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          base.PopulateFromSchemaObject(schemaObjectData, client);
          Environment_Type schemaObject = (Environment_Type)schemaObjectData;
          this._id =  schemaObject.id;
-         this._anyAttr = (System.Xml.XmlAttributeCollection)schemaObject.AnyAttr;
+         this._anyAttr = (EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection)schemaObject.AnyAttr;
          // Entities and sections are each guarded on their own; a missing list on one side leaves
          // that field unchanged and does not affect the other.
          if (schemaObject.Entity != null)
@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
       }
       
-      public virtual System.Xml.XmlAttributeCollection AnyAttr
+      public virtual EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection AnyAttr
       {
          get
          {

@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
    public abstract class OvfEnvironmentSection : Resource
    {
       
-      private System.Xml.XmlAttributeCollection _anyAttr;
+      private EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection _anyAttr;
       
       internal OvfEnvironmentSection(Section_Type1 schemaObject, CloudClient client)
             : base(schemaObject, client)
@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          // Does not call the base class populate, so only AnyAttr is read from the schema object
          // here.
          Section_Type1 schemaObject = (Section_Type1)schemaObjectData;
-         this._anyAttr = (System.Xml.XmlAttributeCollection)schemaObject.AnyAttr;
+         this._anyAttr = (EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection)schemaObject.AnyAttr;
          this.AfterUpdateFromServer();
       }
 

@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// </summary>
       private System.Nullable<System.Int64> _chunkSize;
       
-      private System.Xml.XmlAttributeCollection _anyAttr;
+      private EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection _anyAttr;
       
       private System.Xml.XmlElement[] _any;
       
@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          {
             this._chunkSize =  schemaObject.chunkSize;
          }
-         this._anyAttr = (System.Xml.XmlAttributeCollection)schemaObject.AnyAttr;
+         this._anyAttr = (EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection)schemaObject.AnyAttr;
          this._any =  schemaObject.Any;
          this.AfterUpdateFromServer();
       }
@@ -133,7 +133,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
       }
       
-      public virtual System.Xml.XmlAttributeCollection AnyAttr
+      public virtual EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection AnyAttr
       {
          get
          {

@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
    public  class OvfMsg : SchemaConvertable
    {
       
-      private System.Xml.XmlAttributeCollection _anyAttr;
+      private EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection _anyAttr;
       
       private System.String _value;
       
@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          base.PopulateFromSchemaObject(schemaObjectData, client);
          Msg_Type schemaObject = (Msg_Type)schemaObjectData;
          this._msgid =  schemaObject.msgid;
-         this._anyAttr = (System.Xml.XmlAttributeCollection)schemaObject.AnyAttr;
+         this._anyAttr = (EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection)schemaObject.AnyAttr;
          // Goes through the property rather than the field, which matters if a subclass overrides
          // it.
          this.Value =  schemaObject.Value;
@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
          }
       }
       
-      public virtual System.Xml.XmlAttributeCollection AnyAttr
+      public virtual EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection AnyAttr
       {
          get
          {

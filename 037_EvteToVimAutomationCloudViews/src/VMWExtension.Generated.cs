@@ -47,7 +47,7 @@ public partial class VMWExtension {
       {
          // All transport and server errors leave through ConvertException, so callers only handle
          // the client's exception types.
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // RETURN - convert the response class to an SDK class     
          return new VMWExternalNetwork(responseData, this.Client);
@@ -84,7 +84,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // RETURN - convert the response class to an SDK class     
          return new VMWNetworkPool(responseData, this.Client);
@@ -118,7 +118,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
         // RETURN - convert the response class to an SDK class     
         return new NsxTManager(responseData, this.Client);
@@ -150,7 +150,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
         // RETURN - convert the response class to an SDK class     
         return new ObjectExtension(responseData, this.Client);
@@ -187,7 +187,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // RETURN - convert the response class to an SDK class     
          return new VMWProviderVdc(responseData, this.Client);
@@ -219,7 +219,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // RETURN - convert the response class to an SDK class     
          return new VMWProviderVdc(responseData, this.Client);
@@ -251,7 +251,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // RETURN - convert the response class to an SDK class     
          return new AdminService(responseData, this.Client);
@@ -283,7 +283,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // RETURN - convert the response class to an SDK class     
          return new VMWVdcTemplate(responseData, this.Client);
@@ -310,7 +310,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -333,7 +333,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -353,7 +353,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -374,7 +374,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -394,7 +394,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -421,7 +421,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -447,7 +447,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -469,7 +469,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -489,7 +489,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -510,7 +510,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -532,7 +532,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -553,7 +553,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -572,7 +572,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -597,7 +597,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -623,7 +623,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -643,7 +643,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -666,7 +666,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -686,7 +686,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -709,7 +709,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -729,7 +729,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -750,7 +750,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -779,7 +779,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -801,7 +801,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -822,7 +822,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -842,7 +842,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -863,7 +863,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -894,7 +894,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -917,7 +917,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -946,7 +946,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -968,7 +968,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -988,7 +988,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -1015,7 +1015,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -1036,7 +1036,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -1057,7 +1057,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
       }
 
@@ -1108,7 +1108,7 @@ public partial class VMWExtension {
       catch (System.Exception ex)
       {
          // A rejected migration surfaces here as a converted exception; no Task is created.
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // Returns as soon as the server accepts the request; the Task tracks the asynchronous
          // migration and has not finished yet.
@@ -1184,7 +1184,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // The returned Task only reflects acceptance of the request; callers poll or Wait for
          // completion.
@@ -1223,7 +1223,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // The response is read back into the same parameters type that was sent.
          return new RegisterVimServerParams(responseData, this.Client);
@@ -1259,7 +1259,7 @@ public partial class VMWExtension {
       }
       catch (System.Exception ex)
       {
-         throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, this.Client);
+         throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, this.Client);
       }
          // RETURN - convert the response class to an SDK class     
          return new RegisterVimServerParams(responseData, this.Client);

@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool DateCreatedSpecified { get; set; }
 
-        public Section_Type[] Items { get; set; }
+        public object[] Items { get; set; }
 
         public ReferenceType VAppParent { get; set; }
 
@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string AccessLevel { get; set; }
 
-        public VCloudExtensibleType Item { get; set; }
+        public object Item { get; set; }
 
     }
 
@@ -292,8 +292,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class AffinityRuleTypePolarity
+    public enum AffinityRuleTypePolarity
     {
+        Affinity,
+        AntiAffinity,
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -1165,7 +1167,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public Msg_Type Info { get; set; }
 
-        public Section_Type[] Items { get; set; }
+        public object[] Items { get; set; }
 
         public Msg_Type Name { get; set; }
 
@@ -1827,7 +1829,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
-        public Section_Type1[] Items { get; set; }
+        public object[] Items { get; set; }
 
         [XmlAttribute]
         public string id { get; set; }
@@ -1841,9 +1843,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
-        public Content_Type Item { get; set; }
+        public object Item { get; set; }
 
-        public Section_Type[] Items { get; set; }
+        public object[] Items { get; set; }
 
         public References_Type References { get; set; }
 
@@ -1866,7 +1868,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public Entity_Type[] Entity { get; set; }
 
-        public Section_Type1[] Items { get; set; }
+        public object[] Items { get; set; }
 
         [XmlAttribute]
         public string id { get; set; }
@@ -2116,9 +2118,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool IsEnabledSpecified { get; set; }
 
-        public VmSelectionType Item { get; set; }
+        public object Item { get; set; }
 
-        public VmSelectionType Item1 { get; set; }
+        public object Item1 { get; set; }
 
         public bool MatchOnTranslate { get; set; }
 
@@ -2146,7 +2148,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class FirewallRuleTypeProtocols
     {
-        public bool?[] Items { get; set; }
+        public object[] Items { get; set; }
 
         public ItemsChoiceType[] ItemsElementName { get; set; }
 
@@ -2733,9 +2735,9 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("HistoricUsageSpec", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class HistoricUsageSpecType
     {
-        public TimeType Item { get; set; }
+        public object Item { get; set; }
 
-        public TimeType Item1 { get; set; }
+        public object Item1 { get; set; }
 
         public string[] MetricPattern { get; set; }
 
@@ -3111,7 +3113,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class InstantiationParamsType : VCloudExtensibleType
     {
-        public Section_Type[] Items { get; set; }
+        public object[] Items { get; set; }
 
     }
 
@@ -4131,7 +4133,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool IsEnabledSpecified { get; set; }
 
-        public VCloudExtensibleType Item { get; set; }
+        public object Item { get; set; }
 
         public string RuleType { get; set; }
 
@@ -10055,7 +10057,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("RasdItemsList", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class RasdItemsListType : ResourceType
     {
-        public RASD_Type[] Item { get; set; }
+        public object[] Item { get; set; }
 
     }
 
@@ -10210,7 +10212,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public RASD_Type[] Item { get; set; }
+        public object[] Item { get; set; }
 
     }
 
@@ -10826,7 +10828,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public StartupSection_TypeItem[] Item { get; set; }
+        public object[] Item { get; set; }
 
     }
 
@@ -10898,7 +10900,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("StorageGroupSection", Namespace = "http://www.evteto.com/schema/ovf", IsNullable = false)]
     public partial class StorageGroupSection_Type : Section_Type
     {
-        public Description[] Items { get; set; }
+        public object[] Items { get; set; }
 
     }
 
@@ -11597,7 +11599,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string DefaultStorageProfile { get; set; }
 
-        public Section_Type[] Items { get; set; }
+        public object[] Items { get; set; }
 
         public OwnerType Owner { get; set; }
 
@@ -11963,7 +11965,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public bool FastProvisioningEnabled { get; set; }
 
-        public VCloudExtensibleType Item { get; set; }
+        public object Item { get; set; }
 
         public VdcTemplateNetworkProfileType NetworkProfileConfiguration { get; set; }
 
@@ -12636,7 +12638,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        public RASD_Type[] Item { get; set; }
+        public object[] Item { get; set; }
 
         public VSSD_Type System { get; set; }
 
@@ -12724,10 +12726,16 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VmAffinityRule", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class VmAffinityRuleType : AffinityRuleType
     {
-        public string Scope { get; set; }
+        public VmAffinityRuleTypeScope Scope { get; set; }
 
         public VmsType VmReferences { get; set; }
 
+    }
+
+    [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    public enum VmAffinityRuleTypeScope
+    {
+        Host,
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
@@ -13004,7 +13012,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
-        public string Item { get; set; }
+        public object Item { get; set; }
 
         public ItemChoiceType ItemElementName { get; set; }
 

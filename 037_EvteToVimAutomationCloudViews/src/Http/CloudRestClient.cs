@@ -48,9 +48,9 @@ namespace EvteTo.VimAutomation.Cloud.Views.Http
                 schemaObject = (value as SchemaConvertable).GetSchemaObject();
             }
 
-            if (value is Util.ContentStream)
+            if (value is ContentStream)
             {
-                Util.ContentStream contentStream = value as Util.ContentStream;
+                ContentStream contentStream = value as ContentStream;
                 content = new StreamContent(contentStream);
                 if (!string.IsNullOrEmpty(contentStream.ContentType))
                 {

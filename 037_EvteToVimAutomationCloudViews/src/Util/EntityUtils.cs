@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
     using EvteTo.VimAutomation.Cloud.Views.Exceptions;
     using EvteTo.VimAutomation.Cloud.Views.Http;
 
-    public class EntityUtils
+    public static class EntityUtils
     {
         private const string URI_ADMIN_PREFIX = "/admin/";
         private const string URI_ADMIN_EXTENSION_PREFIX = "/admin/extension/";
@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
         /// <param name="viewType">The Cloud API type view to retrieve</param>
         /// <param name="exactViewLevelOnly">Get the link that corresponds directly to the requested view only, do not allow a fuzzy match</param>
         /// <returns>Link to the entity for the requested view</returns>
-        public static Link ResolveLinkByCloudApiType(Entity entity, CIViewLevel? viewType, bool exactViewLevelOnly = true)
+        public static Link ResolveLinkByCloudApiType(this Entity entity, CIViewLevel? viewType, bool exactViewLevelOnly = true)
         {
             // The map keeps one link per level. When several links have the same level, the last
             // one wins.
@@ -170,7 +170,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
         /// </summary>
         /// <param name="entity">Entity containing HTTP address, or addresses, that serve as a target for Requests</param>
         /// <param name="viewType">Type of view that determines the URL to be computed</param>
-        public static Link ResolveLinkByViewType(Entity entity, Type viewType)
+        public static Link ResolveLinkByViewType(this Entity entity, Type viewType)
         {
             Link result = null;
 
