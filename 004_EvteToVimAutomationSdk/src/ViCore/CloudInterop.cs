@@ -132,3 +132,15 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         public static ViCoreServiceInterop ViCoreService { get; set; } = new ViCoreServiceInterop();
     }
 }
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
+{
+    using EvteTo.VimAutomation.Sdk.Interop.V1;
+
+    /// <summary>
+    /// The interop view of a virtual machine of a vSphere server.
+    /// </summary>
+    public interface VirtualMachineInterop : VIObjectInterop
+    {
+    }
+}
