@@ -1,10 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -155,12 +157,12 @@ namespace EvteTo.VimAutomation.Cloud.Util10
 
       public static bool HasValue(ICollection collection)
       {
-         return !EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty((IEnumerable)collection);
+         return !EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(collection?.Cast<object>());
       }
 
       public static bool HasValue(object obj)
       {
-         return !EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(obj);
+         return obj is IEnumerable enumerable ? !EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(enumerable.Cast<object>()) : obj != null;
       }
 
       /// <summary>
@@ -226,8 +228,8 @@ namespace EvteTo.VimAutomation.Cloud.Util10
          VimException errorRecord = new VimException("Cloud_Util10_CommonUtil_WriteParseVerboseError_Message",
                                                      ErrorCategory.ParserError,
                                                      String.Format(Strings.Cloud_Util10_CommonUtil_WriteParseVerboseError_Message, verboseMessage),
-                                                     VimExceptionSeverity.Verbose,
-                                                     connectionId: connectionId);
+                                                     VimExceptionSeverity.Warning,
+                                                     connectionServerId: connectionId);
          CoreServiceFactory.CoreService.ErrorService.ProcessError(errorRecord);
       }
       #endregion

@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             switch (status.Value)
             {
                case -1:
-                  providerVdcStatus = ProviderVdcStatus.Error;
+                  providerVdcStatus = ProviderVdcStatus.CreationFailed;
                   break;
                case 0:
                   providerVdcStatus = ProviderVdcStatus.NotReady;
@@ -53,19 +53,19 @@ namespace EvteTo.VimAutomation.Cloud.Util10
          switch (value)
          {
             case 1:
-               result = CIPortGroupScopeType.P2P;
+               result = CIPortGroupScopeType.Global;
                break;
             case 2:
-               result = CIPortGroupScopeType.LocalVC;
+               result = CIPortGroupScopeType.Org;
                break;
             case 3:
-               result = CIPortGroupScopeType.GlobalVC;
+               result = CIPortGroupScopeType.VApp;
                break;
             case -1:
-               result = CIPortGroupScopeType.None;
+               result = CIPortGroupScopeType.Unknown;
                break;
             default:
-               result = CIPortGroupScopeType.None;
+               result = CIPortGroupScopeType.Unknown;
                break;
          }
 
@@ -92,7 +92,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
          {
             // Any parse failure, including a numeric string outside the enum, yields UnknownState
             // instead of throwing; a null status already threw on Replace above.
-            return CIVAppStatus.UnknownState;
+            return CIVAppStatus.Unknown;
          }
       }
 
@@ -133,7 +133,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             case CIVAppStatus.WaitingForInput:
                result = "WAITING_FOR_INPUT";
                break;
-            case CIVAppStatus.UnknownState:
+            case CIVAppStatus.Unknown:
                result = "UNKNOWN";
                break;
             case CIVAppStatus.Unrecognized:
@@ -145,7 +145,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             case CIVAppStatus.InconsistentState:
                result = "INCONSISTENT_STATE";
                break;
-            case CIVAppStatus.Mixed:
+            case CIVAppStatus.ChildrenWithDifferentStatus:
                result = "MIXED";
                break;
             case CIVAppStatus.DescriptorPending:
@@ -191,7 +191,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
          switch (allocationModel)
          {
             case "AllocationVApp":
-               return OrgVdcAllocationModel.AllocationVApp;
+               return OrgVdcAllocationModel.PayAsYouGo;
             case "AllocationPool":
                return OrgVdcAllocationModel.AllocationPool;
             case "ReservationPool":
@@ -215,7 +215,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
          {
             case OrgVdcAllocationModel.AllocationPool:
                return "AllocationPool";
-            case OrgVdcAllocationModel.AllocationVApp:
+            case OrgVdcAllocationModel.PayAsYouGo:
                return "AllocationVApp";
             case OrgVdcAllocationModel.ReservationPool:
                return "ReservationPool";
@@ -314,19 +314,19 @@ namespace EvteTo.VimAutomation.Cloud.Util10
 
          if (linkType == 0)
          {
-            networkType = OrgNetworkType.IsolatedOrgVdcNetwork;
+            networkType = OrgNetworkType.Isolated;
          }
          else if (linkType == 1 && isLinked)
          {
-            networkType = OrgNetworkType.DirectOrgVdcNetwork;
+            networkType = OrgNetworkType.Direct;
          }
          else if (linkType == 1 && !isLinked)
          {
-            networkType = OrgNetworkType.ExternalNetwork;
+            networkType = OrgNetworkType.Internal;
          }
          else if (linkType == 2)
          {
-            networkType = OrgNetworkType.RoutedOrgVdcNetwork;
+            networkType = OrgNetworkType.Routed;
          }
 
          return networkType;
@@ -482,7 +482,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             case CIVAppStatus.Resolved:
                returnVal = true;
                break;
-            case CIVAppStatus.Mixed:
+            case CIVAppStatus.ChildrenWithDifferentStatus:
                returnVal = true;
                break;
             default:
@@ -506,10 +506,10 @@ namespace EvteTo.VimAutomation.Cloud.Util10
                accEnum = AccessLevel.FullControl;
                break;
             case "readonly":
-               accEnum = AccessLevel.ReadOnly;
+               accEnum = AccessLevel.Read;
                break;
             case "change":
-               accEnum = AccessLevel.Change;
+               accEnum = AccessLevel.ReadWrite;
                break;
          }
 
@@ -524,9 +524,9 @@ namespace EvteTo.VimAutomation.Cloud.Util10
       {
          switch (accessLevel)
          {
-            case AccessLevel.ReadOnly:
+            case AccessLevel.Read:
                return "ReadOnly";
-            case AccessLevel.Change:
+            case AccessLevel.ReadWrite:
                return "Change";
             case AccessLevel.FullControl:
                return "FullControl";
@@ -603,7 +603,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
                returnValue = CIVMStopAction.PowerOff;
                break;
             case "guestShutdown":
-               returnValue = CIVMStopAction.Shutdown;
+               returnValue = CIVMStopAction.ShutDown;
                break;
          }
          return returnValue;
@@ -623,7 +623,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             case CIVMStopAction.PowerOff:
                returnValue = "powerOff";
                break;
-            case CIVMStopAction.Shutdown:
+            case CIVMStopAction.ShutDown:
                returnValue = "guestShutdown";
                break;
          }
@@ -681,7 +681,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             case 5:
                return CIVAppStatus.WaitingForInput;
             case 6:
-               return CIVAppStatus.UnknownState;
+               return CIVAppStatus.Unknown;
             case 7:
                return CIVAppStatus.Unrecognized;
             case 8:
@@ -689,7 +689,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             case 9:
                return CIVAppStatus.InconsistentState;
             case 10:
-               return CIVAppStatus.Mixed;
+               return CIVAppStatus.ChildrenWithDifferentStatus;
             case 11:
                return CIVAppStatus.DescriptorPending;
             case 12:
@@ -701,7 +701,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             case 15:
                return CIVAppStatus.QuarantineExpired;
             default:
-               return CIVAppStatus.UnknownState;
+               return CIVAppStatus.Unknown;
          }
       }
       #endregion

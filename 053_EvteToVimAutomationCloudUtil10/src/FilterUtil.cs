@@ -40,13 +40,13 @@ namespace EvteTo.VimAutomation.Cloud.Util10
         {
             // An empty or null filter keeps every object; otherwise it keeps objects whose Id
             // matches by exact, case-sensitive comparison.
-            return CommonUtil.IsEmpty(objectFilter) ||
+            return Sdk.Util10.CommonUtil.IsEmpty(objectFilter) ||
               Array.Exists(objectFilter, element => element.Id == objectId);
         }
 
         internal static bool FilterContainsEntry(string objectId, string[] idFilter)
         {
-            return CommonUtil.IsEmpty(idFilter) ||
+            return Sdk.Util10.CommonUtil.IsEmpty(idFilter) ||
                 Array.Exists(idFilter, element => element == objectId);
         }
 
@@ -63,7 +63,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
         {
             // Users match on the same org id and a case-insensitive name; filter entries without
             // an Org never match. A null userName throws when the filter is not empty.
-            return CommonUtil.IsEmpty(userFilter) ||
+            return Sdk.Util10.CommonUtil.IsEmpty(userFilter) ||
                 Array.Exists(
                 userFilter,
                 element =>
@@ -82,14 +82,14 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             string name,
             string[] nameFilter)
         {
-            if (CommonUtil.IsEmpty(nameFilter))
+            if (Sdk.Util10.CommonUtil.IsEmpty(nameFilter))
             {
                 return true;
             }
 
             // Matching follows the shared helper's wildcard rules; an empty filter accepts every
             // name.
-            return Util10Ps_CommonUtil.MatchAny(nameFilter, name);
+            return Util10Ps_CommonUtil.MatchAny(Util10Ps_CommonUtil.CreateMatcher(nameFilter), name);
         }
 
         /// <summary>

@@ -12,8 +12,8 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1.Exceptions
         /// <summary>
         /// Creates the error.
         /// </summary>
-        public CIException(string errorId, ErrorCategory errorCategory, string message, VimExceptionSeverity severity,
-            object target, Exception innerException, string recommendedAction, string connectionId)
+        public CIException(string errorId, ErrorCategory errorCategory, string message, VimExceptionSeverity severity = VimExceptionSeverity.Error,
+            object target = null, Exception innerException = null, string recommendedAction = null, string connectionId = null)
             : base(errorId, errorCategory, message, severity, target, innerException, recommendedAction, connectionId)
         {
         }
