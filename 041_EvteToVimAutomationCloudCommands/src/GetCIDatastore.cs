@@ -57,7 +57,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                                                            out string parameterName,
                                                            out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(ProviderVdc);
+         moList = ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(ProviderVdc);
          parameterName = "ProviderVdc";
          isServerParameterObnOnly = false;
       }
@@ -75,7 +75,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                                        List<VIObjectCoreInterop> moList)
       {
          // Called once per connection, and the same Id and Name arrays go to every worker.
-         return new GetCIDatastoreWorker(outputSink, connectionId, CommonUtil.DowncastList<VIObjectCoreInterop, CIObjectCoreInterop>(moList), Id, Name);
+         return new GetCIDatastoreWorker(outputSink, connectionId, CommonUtil.DowncastList<CIObjectCoreInterop, VIObjectCoreInterop>(moList), Id, Name);
       }
 
       public void WriteOutput(object obj)
@@ -141,7 +141,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          else if (moList != null && moList.Count > 0)
          {
             // ProviderVDC is piped
-            var datastores = Client.DatastoreService.GetCIDatastoreStream(CommonUtil.DowncastList<CIObjectCoreInterop, ProviderVdcInterop>(moList), _name);
+            var datastores = Client.DatastoreService.GetCIDatastoreStream(CommonUtil.DowncastList<ProviderVdcInterop, CIObjectCoreInterop>(moList), _name);
             // The stream is filtered both by the piped provider VDCs and by Name, if Name is set.
             WriteOutput(datastores, true);
          }

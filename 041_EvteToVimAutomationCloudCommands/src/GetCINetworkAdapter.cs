@@ -73,14 +73,14 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                if (!CommonUtil.IsEmpty(VM))
                {
                   parameterNameList.Add("VM");
-                  moListToSendToServer.AddRange(MoHelper.ConvertToVersion<VIObjectCoreInterop>(VM));
+                  moListToSendToServer.AddRange(ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(VM));
                }
                break;
             case GetByNetworkParamSet:
                if (!CommonUtil.IsEmpty(VAppNetwork))
                {
                   parameterNameList.Add("VAppNetwork");
-                  moListToSendToServer.AddRange(MoHelper.ConvertToVersion<VIObjectCoreInterop>(VAppNetwork));
+                  moListToSendToServer.AddRange(ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(VAppNetwork));
                }
                break;
          }
@@ -109,7 +109,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          return new GetCINetworkAdapterWorker(ParameterSetName,
                                               outputSink,
                                               connectionId,
-                                              CommonUtil.DowncastList<VIObjectCoreInterop, CIObjectCoreInterop>(moList),
+                                              CommonUtil.DowncastList<CIObjectCoreInterop, VIObjectCoreInterop>(moList),
                                               _isPrimary);
       }
 
@@ -144,11 +144,11 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
             switch (_parameterSetName)
             {
                case GetCINetworkAdapter.GetByVmParamSet:
-                  var vms = CommonUtil.DowncastList<CIObjectCoreInterop, CIVMInterop>(moList);
+                  var vms = CommonUtil.DowncastList<CIVMInterop, CIObjectCoreInterop>(moList);
                   networkAdapters = Client.NetworkAdapterService.GetNetworkAdapter(vms, _isPrimary);
                   break;
                case GetCINetworkAdapter.GetByNetworkParamSet:
-                  var vAppNetworks = CommonUtil.DowncastList<CIObjectCoreInterop, CIVAppNetworkInterop>(moList);
+                  var vAppNetworks = CommonUtil.DowncastList<CIVAppNetworkInterop, CIObjectCoreInterop>(moList);
                   // _isPrimary null means no primary filtering; true or false filters on the
                   // adapter's primary flag.
                   networkAdapters = Client.NetworkAdapterService.GetNetworkAdapter(vAppNetworks, _isPrimary);

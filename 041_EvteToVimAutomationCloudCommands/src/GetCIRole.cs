@@ -93,7 +93,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
             ParameterSetName,
             outputSink,
             connectionId,
-            CommonUtil.DowncastList<VIObjectCoreInterop, CIObjectCoreInterop>(moList),
+            CommonUtil.DowncastList<CIObjectCoreInterop, VIObjectCoreInterop>(moList),
             _name,
             _id
             );
@@ -137,13 +137,13 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          if (!CommonUtil.IsEmpty(Org))
          {
             parameterNameList.Add("Org");
-            moListToSendToServer.AddRange(MoHelper.ConvertToVersion<VIObjectCoreInterop>(Org));
+            moListToSendToServer.AddRange(ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(Org));
          }
 
          if (!CommonUtil.IsEmpty(User))
          {
             parameterNameList.Add("User");
-            moListToSendToServer.AddRange(MoHelper.ConvertToVersion<VIObjectCoreInterop>(User));
+            moListToSendToServer.AddRange(ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(User));
          }
 
          parameterName = string.Join(",", parameterNameList.ToArray());

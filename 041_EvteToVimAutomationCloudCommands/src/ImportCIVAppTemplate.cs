@@ -3,9 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.Cloud.Commands.Util;
 using System.Management.Automation;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Cmdlet.Output;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.Cloud.Commands.Util;
 using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
-using CommandOpResult = EvteTo.VimAutomation.Sdk.Util10.Operations.CommandOperationResult;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Security.SecureString;
-using EvteTo.Security;
 using EvteTo.VimAutomation.Cloud.Commands.Resources;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets

@@ -4,12 +4,13 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Cloud.Commands.Resources;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.Cloud.Commands.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
@@ -115,9 +116,6 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                      (object)null,
                      (Exception)null,
                      (string)null,
-                     (string)null,
-                     (MethodFault)null,
-                     (List<LocalizableMessage>)null,
                      (string)null);
                }
             }

@@ -5,6 +5,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using System.Management.Automation;
    using EvteTo.VimAutomation.Sdk.Interop.V1;   
    using EvteTo.VimAutomation.Sdk.Util10;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using EvteTo.VimAutomation.Cloud.Commands.Util;
    using VimCommon = EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Cloud.Commands.Resources;
@@ -167,7 +169,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          // server.
          isServerParameterObnOnly = true;
          moList = new List<VIObjectCoreInterop>();
-         moList.Add(MoHelper.ConvertToVersion<VIObjectCoreInterop>(OrgVdc));
+         moList.Add(ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(OrgVdc));
          parameterName = "OrgVdc";
       }
 
@@ -194,7 +196,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                switch (ParameterSetName)
                {
                   case NewOrgVdcNetwork.DirectParamSet:
-                     var  externalNetwork = MoHelper.ConvertToVersion<ExternalNetworkInterop>(ExternalNetwork);
+                     var  externalNetwork = ObjectVersionExtensions.ConvertToVersion<ExternalNetworkInterop>(ExternalNetwork);
                      // This check is done only for the Direct set, which throws before the create
                      // call if the external network belongs to another connection.
                      TryValidateClient(client, externalNetwork, "ExternalNetwork");

@@ -6,10 +6,13 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using EvteTo.VimAutomation.Cloud.Commands.Resources;
    using EvteTo.VimAutomation.Cloud.Interop.V1;
    using EvteTo.VimAutomation.Cloud.Types.V1;
+   using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Util10;
 
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using EvteTo.VimAutomation.Cloud.Commands.Util;
    /// <summary>
    /// Impact is High, so each rule normally prompts for confirmation unless the user passes
    /// -Confirm:$false.
@@ -27,7 +30,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(this.AccessControlRule);
+         moList = ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(this.AccessControlRule);
          parameterName = "AccessControlRule";
          // False lets the Server parameter also take names rather than only objects.
          isServerParameterObnOnly = false;

@@ -5,6 +5,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using System.Management.Automation;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using EvteTo.VimAutomation.Cloud.Commands.Util;
    using EvteTo.VimAutomation.Cloud.Commands.Resources;
    using EvteTo.VimAutomation.Cloud.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
@@ -38,7 +40,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(this.VApp);
+         moList = ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(this.VApp);
          parameterName = "VApp";
          isServerParameterObnOnly = true;
       }

@@ -4,6 +4,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using System.Management.Automation;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using EvteTo.VimAutomation.Cloud.Commands.Util;
    using EvteTo.VimAutomation.Cloud.Commands.Resources;
    using EvteTo.VimAutomation.Cloud.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -36,7 +38,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(this.VAppTemplate);
+         moList = ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(this.VAppTemplate);
          parameterName = "VAppTemplate";
          isServerParameterObnOnly = true;
       }

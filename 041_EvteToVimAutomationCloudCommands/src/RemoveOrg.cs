@@ -8,6 +8,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using EvteTo.VimAutomation.Cloud.Commands.Util;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
    [Cmdlet(VerbsCommon.Remove, "Org", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
@@ -46,7 +48,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          out string parameterName,
          out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(this.Org);
+         moList = ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(this.Org);
          parameterName = "Org";
          isServerParameterObnOnly = true;
       }

@@ -8,6 +8,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using EvteTo.VimAutomation.Cloud.Commands.Util;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
    using Commands.Resources;
 
@@ -41,7 +43,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(this.OrgVdc);
+         moList = ObjectVersionExtensions.ConvertToVersion<VIObjectCoreInterop>(this.OrgVdc);
          parameterName = "OrgVdc";
          isServerParameterObnOnly = true;
       }
@@ -49,7 +51,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
       protected override List<TaskInterop> DoWork(CIClient client, List<VIObjectCoreInterop> moList)
       {
          // NullToDefault guards against a null list before downcasting to the vDC interop type.
-         var orgVdcs = moList.NullToDefault().DowncastList<VIObjectCoreInterop, OrgVdcInterop>();
+         var orgVdcs = moList.NullToDefault().DowncastList<OrgVdcInterop, VIObjectCoreInterop>();
 
          // This runs once, before any prompt, so a user who is not a system administrator fails
          // for the whole batch and no vDC is touched.

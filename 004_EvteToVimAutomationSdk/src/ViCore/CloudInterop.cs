@@ -144,3 +144,36 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
     {
     }
 }
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
+{
+    using EvteTo.VimAutomation.Sdk.Types.V1;
+
+    /// <summary>
+    /// A virtual machine of a vSphere server.
+    /// </summary>
+    public interface VirtualMachine : VIObject
+    {
+    }
+}
+
+namespace EvteTo.VimAutomation.ViCore.Util10
+{
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+
+    /// <summary>
+    /// Makes the errors of the vSphere cmdlets.
+    /// </summary>
+    public static class ExceptionHelper
+    {
+        /// <summary>
+        /// Makes the error of an invalid value of a parameter.
+        /// </summary>
+        public static VimException NewInvalidArgument(string errorId, string parameterName)
+        {
+            return new VimException(errorId, ErrorCategory.InvalidArgument,
+                string.Format("The value of the parameter '{0}' is not valid here.", parameterName),
+                VimExceptionSeverity.Error, parameterName);
+        }
+    }
+}
