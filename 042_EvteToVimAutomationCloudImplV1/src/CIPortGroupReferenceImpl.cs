@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using ExternalNetwork = EvteTo.VimAutomation.Cloud.Types.V1.ExternalNetwork;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

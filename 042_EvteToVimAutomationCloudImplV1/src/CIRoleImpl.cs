@@ -3,6 +3,7 @@ using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

@@ -1,7 +1,9 @@
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

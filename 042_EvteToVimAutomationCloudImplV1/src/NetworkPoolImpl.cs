@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
-using EvteTo.VimAutomation.Cloud.Impl.Services;
-using EvteTo.VimAutomation.Cloud.Util10.Helper;
 using EvteTo.VimAutomation.Cloud.Views;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 
-using EvteTo.VimAutomation.Cloud.Impl.Client;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Util;
@@ -14,7 +13,6 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using Interop = EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
-using EvteTo.VimAutomation.Cloud.Schema.Gateway;
 using EvteTo.VimAutomation.Vds.Interop.V1.RelatedObject;
 using EvteTo.VimAutomation.Vds.Types.V1;
 using EvteTo.VimAutomation.Vds.Interop.V1;

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Cloud.Impl.Client;
-using EvteTo.VimAutomation.Cloud.Impl.Util10;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
-using EvteTo.VimAutomation.Cloud.Views.QueryWrappers;
 using EvteTo.VimAutomation.ViCore.Types.V1.RelatedObject;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 
@@ -16,9 +13,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
+using ProviderVdcStorageProfile = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdcStorageProfile;
 using SdkUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using Interop = EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Schema.Gateway;
 
 
 

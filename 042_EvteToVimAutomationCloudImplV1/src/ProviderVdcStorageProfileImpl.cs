@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using EvteTo.VimAutomation.Cloud.Impl.Client;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views;
-using EvteTo.VimAutomation.Cloud.Views.QueryWrappers;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Vds.Interop.V1;
 using EvteTo.VimAutomation.Vds.Types.V1;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.Error;

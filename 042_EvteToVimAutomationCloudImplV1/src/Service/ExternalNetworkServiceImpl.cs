@@ -3,14 +3,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
     #region Namespaces directives
 
     using System;
+    using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
     using System.Collections.Generic;
     using System.Linq;
     using System.Net;
     using System.Management.Automation;
     
-    using EvteTo.VimAutomation.Cloud.Impl.Util;
     using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-    using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
     using EvteTo.VimAutomation.Cloud.Interop.V1;
     using Interop.V1.Service;
     using Types.V1;

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using EvteTo.VimAutomation.Cloud.Impl.Client;
-using EvteTo.VimAutomation.Cloud.Impl.Utils;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using Views = EvteTo.VimAutomation.Cloud.Views;
@@ -133,7 +132,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // The lookup is skipped for a connection on the disconnected network name, since no
             // vApp network has that name.
             vAppNetwork = isAttachedToNetwork
-                             ? Client.VAppNetworkService.GetVAppNetworkByExactName(vAppNetworkName, Sdk.Util10.MoHelper.ConvertToVersion<CIVAppInterop>(vm.VApp))
+                             ? Client.VAppNetworkService.GetVAppNetworkByExactName(vAppNetworkName, Sdk.Util10.ObjectVersionExtensions.ConvertToVersion<CIVAppInterop>(vm.VApp))
                              : null;
          }
 
@@ -302,7 +301,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
 
          // VM's network configuration
-         CIVMInterop parentVm = Sdk.Util10.MoHelper.ConvertToVersion<CIVMInterop>(networkAdapter.VM);
+         CIVMInterop parentVm = Sdk.Util10.ObjectVersionExtensions.ConvertToVersion<CIVMInterop>(networkAdapter.VM);
          int index = networkAdapter.Index;
 
          var vm = new Views.Vm(parentVm.Href, Client.ConnectivityService.ViewClient);

@@ -7,12 +7,14 @@ using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Structure;
+using Org = EvteTo.VimAutomation.Cloud.Views.Org;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -125,7 +127,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     Client.ConnectivityService.OrgListLink.Href);
                 return view.Org;
             }
-            catch (VimAutomation.Cloud.Types.V1.CIException ex)
+            catch (VimAutomation.Cloud.Types.V1.Exceptions.CIException ex)
             {
                 // Access failures on the list are handled as terminating; for other errors this
                 // method returns null, and the caller then yields nothing.
@@ -180,7 +182,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // not found. Missing counts in the record become -1 and missing flags become false.
             if (record == null)
             {
-                throw new EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException(org.Id);
+                throw new EvteTo.VimAutomation.Cloud.Types.V1.Exceptions.CIEntityNotFoundException(org.Id);
             }
             return new AdminOrgImpl(org.Id, record.Name, org.FullName, org.Description,
                 record.NumberOfVdcs ?? -1,
@@ -215,7 +217,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 entity = Client.QueryService.GetEntityById(orgId);
             }
-            catch (VimAutomation.Cloud.Types.V1.CIException ex)
+            catch (VimAutomation.Cloud.Types.V1.Exceptions.CIException ex)
             {
                 // Access violations are skipped here, leaving the entity null so the method
                 // returns null instead of throwing.
@@ -237,7 +239,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             if (LinkUtil.GetLinkByType((Link[])entity.Link, "application/vnd.evteto.vcloud.org+xml") == null)
             {
-                throw new EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException(orgId);
+                throw new EvteTo.VimAutomation.Cloud.Types.V1.Exceptions.CIEntityNotFoundException(orgId);
             }
             return new OrgImpl(orgId, name, (CIClient)Client);
         }
@@ -358,7 +360,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // with a permissions error before any server call.
             if (!(org is AdminOrgInterop))
             {
-                throw new EvteTo.VimAutomation.Cloud.Types.V1.CIException(
+                throw new EvteTo.VimAutomation.Cloud.Types.V1.Exceptions.CIException(
                     "CloudImpl_OrganizationServiceImpl_ValidateAdminOrgAccess_NotEnoughPermissions",
                     VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotEnoughPermissions,
                     Resources.Strings.CloudImpl_OrganizationServiceImpl_ValidateAdminOrgAccess_NotEnoughPermissions,

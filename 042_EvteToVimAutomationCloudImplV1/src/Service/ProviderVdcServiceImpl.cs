@@ -5,6 +5,7 @@ using EvteTo.VimAutomation.Cloud.Impl.Resources;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.ViCore.Util10.Common;

@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
@@ -6,6 +7,7 @@ using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using TaskService = EvteTo.VimAutomation.Cloud.Interop.V1.Service.TaskService;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -31,7 +33,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         /// <param name="id">The id of the Task without the type prefix</param>
         /// <returns>The Task</returns>
         /// <exception cref="System.ArgumentNullException"/>
-        /// <exception cref="EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException"/>
+        /// <exception cref="EvteTo.VimAutomation.Cloud.Types.V1.Exceptions.CIEntityNotFoundException"/>
         public TaskInterop GetTaskById(string id)
         {
             if (id == null)

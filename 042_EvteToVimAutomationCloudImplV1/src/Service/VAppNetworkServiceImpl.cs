@@ -12,12 +12,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Cloud.Interop.V1;
     using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
-    using EvteTo.VimAutomation.Cloud.Impl.Client;
     using EvteTo.VimAutomation.Cloud.Impl.Resources;
-    using EvteTo.VimAutomation.Cloud.Impl.Util;
     using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
     using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
-    using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
     using EvteTo.VimAutomation.Cloud.Types.V1;
     using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
     using EvteTo.VimAutomation.Cloud.Util10;

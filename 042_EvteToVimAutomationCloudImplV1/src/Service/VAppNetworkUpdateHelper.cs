@@ -4,14 +4,12 @@ using System.Net;
 
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Task;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
-using EvteTo.VimAutomation.Cloud.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -359,7 +357,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 converter = (e,r) =>
                 {
                     var result = new List<CIVAppNetworkInterop>(_client.VAppNetworkService.GetVAppNetwork(
-                        new[] {MoHelper.ConvertToVersion<CIVAppInterop>(network.VApp)}, new[] {name}, null));
+                        new[] {ObjectVersionExtensions.ConvertToVersion<CIVAppInterop>(network.VApp)}, new[] {name}, null));
                     return result[0];
                 };
             }

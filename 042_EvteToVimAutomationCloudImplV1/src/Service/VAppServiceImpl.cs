@@ -2,6 +2,7 @@ using System;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -22,6 +23,8 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using System.Xml;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using Media = EvteTo.VimAutomation.Cloud.Types.V1.Media;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using CloudCommonUtil = EvteTo.VimAutomation.Cloud.Util10.CommonUtil;
 using ClientSideTaskImpl = EvteTo.VimAutomation.Cloud.Util10.ClientSideTaskImpl;
@@ -1880,8 +1883,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                         result = ClientSideTaskImpl.Run(viewTask.Name, viewTask, null,
                             delegate (ClientSideTask task, object taskResult)
                             {
-                                return GetStartPolicy(new CIVAppInterop[] { MoHelper.ConvertToVersion<CIVAppInterop>(vAppStartPolicy.VApp) },
-                                new CIVMInterop[] { MoHelper.ConvertToVersion<CIVMInterop>(vAppStartPolicy.VM) });
+                                return GetStartPolicy(new CIVAppInterop[] { ObjectVersionExtensions.ConvertToVersion<CIVAppInterop>(vAppStartPolicy.VApp) },
+                                new CIVMInterop[] { ObjectVersionExtensions.ConvertToVersion<CIVMInterop>(vAppStartPolicy.VM) });
                             });
 
                         // Only the first matching item is changed.

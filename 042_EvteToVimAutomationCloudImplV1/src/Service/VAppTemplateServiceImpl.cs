@@ -11,6 +11,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
    using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
    using EvteTo.VimAutomation.Cloud.Impl.V1.Service.Ovf.Import;
    using EvteTo.VimAutomation.Cloud.Types.V1;
+   using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
    using EvteTo.VimAutomation.Cloud.Util10;
    using EvteTo.VimAutomation.Cloud.Views;
    using EvteTo.VimAutomation.Cloud.Views.Exceptions;
@@ -296,7 +297,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             return template;
          }
 
-         throw new EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException(id);
+         throw new EvteTo.VimAutomation.Cloud.Types.V1.Exceptions.CIEntityNotFoundException(id);
       }
 
       public TaskInterop ImportVmAsVAppTemplate(string name, VirtualMachineInterop vm, OrgVdcInterop organizationVdc, 

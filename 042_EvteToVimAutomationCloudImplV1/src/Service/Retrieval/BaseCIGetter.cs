@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Util10;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Service.Retrieval;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
 {
    /// <summary>

@@ -1,0 +1,26 @@
+namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
+{
+   /// <summary>
+   /// Base of the services of a client: each works with the client of its connection.
+   /// </summary>
+   internal abstract class BaseServiceImpl
+   {
+      protected BaseServiceImpl(CIClientImpl client)
+      {
+         Client = client;
+      }
+
+      /// <summary>
+      /// Gets the client of the service.
+      /// </summary>
+      protected CIClientImpl Client { get; private set; }
+
+      /// <summary>
+      /// Gets whether the logged in user is a system administrator.
+      /// </summary>
+      protected bool IsSysAdmin
+      {
+         get { return Client.ConnectivityService.IsSysAdmin(); }
+      }
+   }
+}
