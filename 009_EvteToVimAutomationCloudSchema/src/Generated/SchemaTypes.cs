@@ -24,6 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool DateCreatedSpecified { get; set; }
 
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
         public ReferenceType VAppParent { get; set; }
@@ -48,6 +49,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class AccessSettingsType : VCloudExtensibleType
     {
+        [XmlElement("AccessSetting")]
         public AccessSettingType[] AccessSetting { get; set; }
 
     }
@@ -76,6 +78,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class AclRulesType : VCloudExtensibleType
     {
+        [XmlElement("AclRule")]
         public AclRuleType[] AclRule { get; set; }
 
     }
@@ -100,6 +103,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ApiDefinitions", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class AdminApiDefinitionsType : VCloudExtensibleType
     {
+        [XmlElement("ApiDefinition")]
         public AdminApiDefinitionType[] ApiDefinition { get; set; }
 
     }
@@ -117,6 +121,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class AdminFileDescriptorsType : VCloudExtensibleType
     {
+        [XmlElement("FileDescriptor")]
         public AdminFileDescriptorType[] FileDescriptor { get; set; }
 
     }
@@ -171,6 +176,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ServiceLinks", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class AdminServiceLinksType : VCloudExtensibleType
     {
+        [XmlElement("ServiceLink")]
         public AdminServiceLinkType[] ServiceLink { get; set; }
 
     }
@@ -249,6 +255,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool ResourceGuaranteedMemorySpecified { get; set; }
 
+        [XmlElement("ResourcePoolRefs")]
         public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
         public ReferenceType UniversalNetworkPoolReference { get; set; }
@@ -318,6 +325,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("AllocatedIpAddresses", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class AllocatedIpAddressesType : ResourceType
     {
+        [XmlElement("IpAddress")]
         public AllocatedIpAddressType[] IpAddress { get; set; }
 
     }
@@ -359,7 +367,6 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public bool Valid { get; set; }
 
-        [XmlAttribute]
         public ErrorType error { get; set; }
 
     }
@@ -436,6 +443,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ApiFilters", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class ApiFiltersType : VCloudExtensibleType
     {
+        [XmlElement("ApiFilter")]
         public ApiFilterType[] ApiFilter { get; set; }
 
     }
@@ -520,6 +528,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("AuthorizedLocations", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class AuthorizedLocationsType
     {
+        [XmlElement("Location")]
         public AuthorizedLocationType[] Location { get; set; }
 
     }
@@ -547,6 +556,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class AvailableNetworksType : VCloudExtensibleType
     {
+        [XmlElement("Network")]
         public ReferenceType[] Network { get; set; }
 
     }
@@ -706,6 +716,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public cimString ConfigurationName { get; set; }
 
+        [XmlElement("Connection")]
         public cimString[] Connection { get; set; }
 
         public ConsumerVisibility ConsumerVisibility { get; set; }
@@ -716,6 +727,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public cimUnsignedLong Generation { get; set; }
 
+        [XmlElement("HostResource")]
         public cimString[] HostResource { get; set; }
 
         public cimString InstanceID { get; set; }
@@ -787,6 +799,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public cimString LogDataRoot { get; set; }
 
+        [XmlElement("Notes")]
         public cimString[] Notes { get; set; }
 
         public cimString RecoveryFile { get; set; }
@@ -879,6 +892,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType Entity { get; set; }
 
+        [XmlElement("Property")]
         public PropertyType[] Property { get; set; }
 
         public long VersionNumber { get; set; }
@@ -897,6 +911,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class CatalogItemsType : VCloudExtensibleType
     {
+        [XmlElement("CatalogItem")]
         public ReferenceType[] CatalogItem { get; set; }
 
     }
@@ -933,6 +948,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class CatalogStorageProfilesType : VCloudExtensibleType
     {
+        [XmlElement("VdcStorageProfile")]
         public ReferenceType[] VdcStorageProfile { get; set; }
 
     }
@@ -965,6 +981,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class CatalogsListType : VCloudExtensibleType
     {
+        [XmlElement("CatalogReference")]
         public ReferenceType[] CatalogReference { get; set; }
 
     }
@@ -1030,8 +1047,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool AllEULAsAcceptedSpecified { get; set; }
 
+        [XmlElement("CreateItem")]
         public VmType[] CreateItem { get; set; }
 
+        [XmlElement("SourcedItem")]
         public SourcedCompositionItemParamType[] SourcedItem { get; set; }
 
         [XmlAttribute]
@@ -1057,6 +1076,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public System.DateTime LastComplianceCheckTime { get; set; }
 
+        [XmlElement("NonComplianceMessage")]
         public string[] NonComplianceMessage { get; set; }
 
         public string PolicyName { get; set; }
@@ -1167,6 +1187,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public Msg_Type Info { get; set; }
 
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
         public Msg_Type Name { get; set; }
@@ -1240,6 +1261,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("CpuCompatibilitySection", Namespace = "http://www.evteto.com/schema/ovf", IsNullable = false)]
     public partial class CpuCompatibilitySection_Type : Section_Type
     {
+        [XmlElement("Level")]
         public CpuCompatibilitySection_TypeLevel[] Level { get; set; }
 
     }
@@ -1322,6 +1344,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool ResourceGuaranteedMemorySpecified { get; set; }
 
+        [XmlElement("ResourcePoolRefs")]
         public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
         public bool UsesFastProvisioning { get; set; }
@@ -1334,6 +1357,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool VCpuInMhzSpecified { get; set; }
 
+        [XmlElement("VdcStorageProfile")]
         public VdcStorageProfileParamsType[] VdcStorageProfile { get; set; }
 
         public bool VmDiscoveryEnabled { get; set; }
@@ -1368,6 +1392,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("CurrentUsageSpec", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class CurrentUsageSpecType
     {
+        [XmlElement("MetricPattern")]
         public string[] MetricPattern { get; set; }
 
     }
@@ -1376,6 +1401,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("CurrentUsage", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class CurrentUsageType : ResourceType
     {
+        [XmlElement("Metric")]
         public SimpleMetricType[] Metric { get; set; }
 
     }
@@ -1435,6 +1461,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public bool CustomizeOnInstantiate { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
         [XmlAttribute]
@@ -1464,6 +1491,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool EnabledSpecified { get; set; }
 
+        [XmlElement("Members")]
         public VimObjectRefType1[] Members { get; set; }
 
         public string MountDirectory { get; set; }
@@ -1539,6 +1567,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Datastores", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class DatastoresType : ResourceType
     {
+        [XmlElement("Datastore")]
         public ReferenceType[] Datastore { get; set; }
 
     }
@@ -1546,6 +1575,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class DefaultHardDiskAdapterTypeType
     {
+        [XmlAttribute]
         public string @ref { get; set; }
 
         [XmlText]
@@ -1560,6 +1590,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Configuration")]
         public DeploymentOptionSection_TypeConfiguration[] Configuration { get; set; }
 
     }
@@ -1567,6 +1598,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class DeploymentOptionSection_TypeConfiguration
     {
+        [XmlAttribute]
         public bool @default { get; set; }
 
         [XmlAnyAttribute]
@@ -1651,6 +1683,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class DiskSectionType : VCloudExtensibleType
     {
+        [XmlElement("DiskSettings")]
         public DiskSettingsType[] DiskSettings { get; set; }
 
     }
@@ -1662,6 +1695,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Disk")]
         public VirtualDiskDesc_Type[] Disk { get; set; }
 
     }
@@ -1794,6 +1828,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("EntityReferences", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class EntityReferencesType
     {
+        [XmlElement("Reference")]
         public ReferenceType[] Reference { get; set; }
 
     }
@@ -1829,6 +1864,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
         [XmlAttribute]
@@ -1845,10 +1881,12 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public object Item { get; set; }
 
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
         public References_Type References { get; set; }
 
+        [XmlElement("Strings")]
         public Strings_Type[] Strings { get; set; }
 
         [XmlAttribute]
@@ -1866,8 +1904,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
+        [XmlElement("Entity")]
         public Entity_Type[] Entity { get; set; }
 
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
         [XmlAttribute]
@@ -1924,6 +1964,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Event", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class EventType : VCloudExtensibleType
     {
+        [XmlElement("EventProperties")]
         public EventPropertiesTypeEventProperty[] EventProperties { get; set; }
 
         public ReferenceType Owner { get; set; }
@@ -2091,6 +2132,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class FilesListType : VCloudExtensibleType
     {
+        [XmlElement("File")]
         public FileType[] File { get; set; }
 
     }
@@ -2148,8 +2190,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class FirewallRuleTypeProtocols
     {
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
+        [XmlElement("ItemsElementName")]
         public ItemsChoiceType[] ItemsElementName { get; set; }
 
     }
@@ -2160,6 +2204,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string DefaultAction { get; set; }
 
+        [XmlElement("FirewallRule")]
         public FirewallRuleType[] FirewallRule { get; set; }
 
         public bool LogDefaultAction { get; set; }
@@ -2259,6 +2304,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("GatewayDhcpService", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class GatewayDhcpServiceType : NetworkServiceType
     {
+        [XmlElement("Pool")]
         public DhcpPoolServiceType[] Pool { get; set; }
 
     }
@@ -2267,6 +2313,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("EdgeGatewayServiceConfiguration", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class GatewayFeaturesType : VCloudExtensibleType
     {
+        [XmlElement("NetworkService")]
         public NetworkServiceType[] NetworkService { get; set; }
 
     }
@@ -2307,6 +2354,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool QuickAddAllocatedIpCountSpecified { get; set; }
 
+        [XmlElement("SubnetParticipation")]
         public SubnetParticipationType[] SubnetParticipation { get; set; }
 
         public bool UseForDefaultRoute { get; set; }
@@ -2319,6 +2367,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class GatewayInterfacesType : VCloudExtensibleType
     {
+        [XmlElement("GatewayInterface")]
         public GatewayInterfaceType[] GatewayInterface { get; set; }
 
     }
@@ -2336,8 +2385,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("GatewayIpsecVpnService", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class GatewayIpsecVpnServiceType : NetworkServiceType
     {
+        [XmlElement("Endpoint")]
         public GatewayIpsecVpnEndpointType[] Endpoint { get; set; }
 
+        [XmlElement("Tunnel")]
         public GatewayIpsecVpnTunnelType[] Tunnel { get; set; }
 
     }
@@ -2367,6 +2418,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string LocalIpAddress { get; set; }
 
+        [XmlElement("LocalSubnet")]
         public IpsecVpnSubnetType[] LocalSubnet { get; set; }
 
         public int Mtu { get; set; }
@@ -2380,6 +2432,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string PeerIpAddress { get; set; }
 
+        [XmlElement("PeerSubnet")]
         public IpsecVpnSubnetType[] PeerSubnet { get; set; }
 
         public string SharedSecret { get; set; }
@@ -2600,6 +2653,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class GroupsListType : VCloudExtensibleType
     {
+        [XmlElement("GroupReference")]
         public ReferenceType[] GroupReference { get; set; }
 
     }
@@ -2658,6 +2712,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool JoinDomainEnabledSpecified { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
         public string MachineObjectOU { get; set; }
@@ -2685,6 +2740,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class HardDiskAdapterReferenceType
     {
+        [XmlAttribute]
         public string @ref { get; set; }
 
     }
@@ -2739,6 +2795,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public object Item1 { get; set; }
 
+        [XmlElement("MetricPattern")]
         public string[] MetricPattern { get; set; }
 
     }
@@ -2747,6 +2804,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("HistoricUsage", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class HistoricUsageType : ResourceType
     {
+        [XmlElement("MetricSeries")]
         public TimeSeriesMetricType[] MetricSeries { get; set; }
 
     }
@@ -2826,6 +2884,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("IdpGroups", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class IdpGroupsType : ResourceType
     {
+        [XmlElement("IdpGroups")]
         public string[] IdpGroups { get; set; }
 
     }
@@ -2834,6 +2893,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("IdpRecommendedRoles", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class IdpRecommendedRolesType : ResourceType
     {
+        [XmlElement("IdpRecommendedRoles")]
         public string[] IdpRecommendedRoles { get; set; }
 
     }
@@ -2863,6 +2923,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string ComputerName { get; set; }
 
+        [XmlElement("ImportedDisk")]
         public ImportedDiskType[] ImportedDisk { get; set; }
 
         public string VAppScopedLocalId { get; set; }
@@ -2912,6 +2973,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string ComputerName { get; set; }
 
+        [XmlElement("ImportedDisk")]
         public ImportedDiskType[] ImportedDisk { get; set; }
 
         public ReferenceType VApp { get; set; }
@@ -2937,6 +2999,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string ComputerName { get; set; }
 
+        [XmlElement("ImportedDisk")]
         public ImportedDiskType[] ImportedDisk { get; set; }
 
         public string VAppScopedLocalId { get; set; }
@@ -2991,10 +3054,13 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool AllEULAsAcceptedSpecified { get; set; }
 
+        [XmlElement("InstantiateOvfProperty")]
         public InstantiateOvfPropertyType[] InstantiateOvfProperty { get; set; }
 
+        [XmlElement("InstantiateVmParams")]
         public InstantiateVmParamsType[] InstantiateVmParams { get; set; }
 
+        [XmlElement("NetworkMapping")]
         public NetworkMappingType[] NetworkMapping { get; set; }
 
         public bool RemoveNonStandardOvfExtensions { get; set; }
@@ -3031,8 +3097,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType Source { get; set; }
 
+        [XmlElement("SourcedItem")]
         public SourcedCompositionItemParamType[] SourcedItem { get; set; }
 
+        [XmlElement("SourcedVmInstantiationParams")]
         public SourcedVmInstantiationParamsType[] SourcedVmInstantiationParams { get; set; }
 
         [XmlAttribute]
@@ -3062,6 +3130,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool CoresPerSocketSpecified { get; set; }
 
+        [XmlElement("Disk")]
         public InstantiateVmHardwareCustomizationParamsTypeDisk[] Disk { get; set; }
 
         public long MemorySize { get; set; }
@@ -3113,6 +3182,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class InstantiationParamsType : VCloudExtensibleType
     {
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
     }
@@ -3139,6 +3209,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class IpAddressesType : VCloudExtensibleType
     {
+        [XmlElement("IpAddress")]
         public string[] IpAddress { get; set; }
 
     }
@@ -3167,6 +3238,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class IpRangesType : VCloudExtensibleType
     {
+        [XmlElement("IpRange")]
         public IpRangeType[] IpRange { get; set; }
 
     }
@@ -3207,6 +3279,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class IpScopesType : VCloudExtensibleType
     {
+        [XmlElement("IpScope")]
         public IpScopeType[] IpScope { get; set; }
 
     }
@@ -3255,6 +3328,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string ExternalIpAddress { get; set; }
 
+        [XmlElement("IpsecVpnTunnel")]
         public IpsecVpnTunnelType[] IpsecVpnTunnel { get; set; }
 
         public string PublicIpAddress { get; set; }
@@ -3340,6 +3414,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("KerberosSettings", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class KerberosSettingsType : ResourceType
     {
+        [XmlElement("Realm")]
         public RealmType[] Realm { get; set; }
 
         [XmlAttribute]
@@ -3400,6 +3475,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string IpAddress { get; set; }
 
+        [XmlElement("ServicePort")]
         public LBPoolServicePortType[] ServicePort { get; set; }
 
         public string Weight { get; set; }
@@ -3411,6 +3487,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string Algorithm { get; set; }
 
+        [XmlElement("HealthCheck")]
         public LBPoolHealthCheckType[] HealthCheck { get; set; }
 
         public string HealthCheckPort { get; set; }
@@ -3562,6 +3639,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool DeploymentLeaseInSecondsSpecified { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
         public System.DateTime StorageLeaseExpiration { get; set; }
@@ -3697,6 +3775,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("LicensingReports", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class LicensingReportListType
     {
+        [XmlElement("Report")]
         public LinkType[] Report { get; set; }
 
     }
@@ -3705,8 +3784,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Sample", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class LicensingReportSampleType
     {
+        [XmlElement("ManagedServerMetrics")]
         public LicensingManagedServerType[] ManagedServerMetrics { get; set; }
 
+        [XmlElement("VirtualMachineMetrics")]
         public LicensingVirtualMachineType[] VirtualMachineMetrics { get; set; }
 
         [XmlAttribute]
@@ -3718,6 +3799,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("LicensingReport", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class LicensingReportType : ResourceType
     {
+        [XmlElement("Sample")]
         public LicensingReportSampleType[] Sample { get; set; }
 
         [XmlAttribute]
@@ -3766,6 +3848,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Id { get; set; }
 
+        [XmlElement("Member")]
         public LBPoolMemberType[] Member { get; set; }
 
         public string Name { get; set; }
@@ -3775,6 +3858,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool OperationalSpecified { get; set; }
 
+        [XmlElement("ServicePort")]
         public LBPoolServicePortType[] ServicePort { get; set; }
 
     }
@@ -3783,8 +3867,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("LoadBalancerService", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class LoadBalancerServiceType : NetworkServiceType
     {
+        [XmlElement("Pool")]
         public LoadBalancerPoolType[] Pool { get; set; }
 
+        [XmlElement("VirtualServer")]
         public LoadBalancerVirtualServerType[] VirtualServer { get; set; }
 
     }
@@ -3803,6 +3889,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool IsEnabledSpecified { get; set; }
 
+        [XmlElement("LoadBalancerTemplates")]
         public VendorTemplateType[] LoadBalancerTemplates { get; set; }
 
         public bool Logging { get; set; }
@@ -3814,6 +3901,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Pool { get; set; }
 
+        [XmlElement("ServiceProfile")]
         public LBVirtualServerServiceProfileType[] ServiceProfile { get; set; }
 
     }
@@ -3821,6 +3909,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class LocalityParamsType : VCloudExtensibleType
     {
+        [XmlElement("ResourceEntity")]
         public ReferenceType[] ResourceEntity { get; set; }
 
     }
@@ -3855,6 +3944,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class MediaSectionType : VCloudExtensibleType
     {
+        [XmlElement("MediaSettings")]
         public MediaSettingsType[] MediaSettings { get; set; }
 
     }
@@ -3965,6 +4055,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Metadata", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class MetadataType : ResourceType
     {
+        [XmlElement("MetadataEntry")]
         public MetadataEntryType[] MetadataEntry { get; set; }
 
     }
@@ -3997,6 +4088,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public VimObjectRefType1 ResourcePoolRef { get; set; }
 
+        [XmlElement("VmRef")]
         public ReferenceType[] VmRef { get; set; }
 
     }
@@ -4145,6 +4237,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string ExternalIp { get; set; }
 
+        [XmlElement("NatRule")]
         public NatRuleType[] NatRule { get; set; }
 
         public string NatType { get; set; }
@@ -4189,8 +4282,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
+        [XmlElement("NetworkConfig")]
         public VAppNetworkConfigurationType[] NetworkConfig { get; set; }
 
         [XmlAttribute]
@@ -4226,6 +4321,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public bool DualStackNetwork { get; set; }
 
+        [XmlElement("Features")]
         public NetworkServiceType[] Features { get; set; }
 
         public string FenceMode { get; set; }
@@ -4269,8 +4365,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
+        [XmlElement("NetworkConnection")]
         public NetworkConnectionType[] NetworkConnection { get; set; }
 
         public int PrimaryNetworkConnectionIndex { get; set; }
@@ -4336,6 +4434,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class NetworkPoolReferencesType : VCloudExtensibleType
     {
+        [XmlElement("NetworkPoolReference")]
         public ReferenceType[] NetworkPoolReference { get; set; }
 
     }
@@ -4352,6 +4451,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Network")]
         public NetworkSection_TypeNetwork[] Network { get; set; }
 
     }
@@ -4404,6 +4504,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class NetworksType : VCloudExtensibleType
     {
+        [XmlElement("Network")]
         public ReferenceType[] Network { get; set; }
 
     }
@@ -4423,8 +4524,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Notification", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class NotificationType : VCloudExtensibleType
     {
+        [XmlElement("EntityLink")]
         public EntityLinkType[] EntityLink { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
         public bool OperationSuccess { get; set; }
@@ -4469,6 +4572,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("NsxTManagers", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class NsxTManagersType : ResourceType
     {
+        [XmlElement("NsxTManager")]
         public NsxTManagerType[] NsxTManager { get; set; }
 
     }
@@ -4497,6 +4601,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string Namespace { get; set; }
 
+        [XmlElement("Selectors")]
         public ObjectExtensionTypeSelector[] Selectors { get; set; }
 
         public string Vendor { get; set; }
@@ -4515,6 +4620,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ObjectExtensions", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class ObjectExtensionsType : ResourceType
     {
+        [XmlElement("ObjectExtension")]
         public ObjectExtensionType[] ObjectExtension { get; set; }
 
     }
@@ -4524,6 +4630,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string Name { get; set; }
 
+        [XmlElement("OperatingSystem")]
         public OperatingSystemInfoType[] OperatingSystem { get; set; }
 
         public int OperatingSystemFamilyId { get; set; }
@@ -4603,8 +4710,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool SupportedForCreateSpecified { get; set; }
 
+        [XmlElement("SupportedHardDiskAdapter")]
         public HardDiskAdapterReferenceType[] SupportedHardDiskAdapter { get; set; }
 
+        [XmlElement("SupportedNICType")]
         public NICType[] SupportedNICType { get; set; }
 
         [XmlIgnore]
@@ -4699,6 +4808,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("OrgAssociations", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class OrgAssociationsType : ResourceType
     {
+        [XmlElement("OrgAssociationMember")]
         public OrgAssociationType[] OrgAssociationMember { get; set; }
 
     }
@@ -4707,6 +4817,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("OrgEmailSettings", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class OrgEmailSettingsType : ResourceType
     {
+        [XmlElement("AlertEmailTo")]
         public string[] AlertEmailTo { get; set; }
 
         public string DefaultSubjectPrefix { get; set; }
@@ -4877,6 +4988,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("OrgList", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class OrgListType : ResourceType
     {
+        [XmlElement("Org")]
         public ReferenceType[] Org { get; set; }
 
     }
@@ -5024,14 +5136,17 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public int NumberOfPoweredOnVms { get; set; }
 
+        [XmlElement("OrgReference")]
         public ReferenceType[] OrgReference { get; set; }
 
+        [XmlElement("OrgVdcReference")]
         public ReferenceType[] OrgVdcReference { get; set; }
 
         public PayGoVdcSummaryType PayGoVdcSummary { get; set; }
 
         public ReservationPoolVdcSummaryType ReservationPoolVdcSummary { get; set; }
 
+        [XmlElement("SiteReference")]
         public ReferenceType[] SiteReference { get; set; }
 
     }
@@ -5044,6 +5159,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class OrganizationReferencesType : VCloudExtensibleType
     {
+        [XmlElement("OrganizationReference")]
         public OrganizationReferenceType[] OrganizationReference { get; set; }
 
     }
@@ -5052,6 +5168,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("OrganizationResourcePoolSet", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class OrganizationResourcePoolSetType : ResourceType
     {
+        [XmlElement("ResourcePoolVimObjectRef")]
         public VimObjectRefType1[] ResourcePoolVimObjectRef { get; set; }
 
     }
@@ -5060,6 +5177,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Orgs", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class OrgsType : ResourceType
     {
+        [XmlElement("Org")]
         public ReferenceType[] Org { get; set; }
 
     }
@@ -5143,6 +5261,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
     public partial class PortGroupPoolType : VMWNetworkPoolType
     {
+        [XmlElement("PortGroupRefs")]
         public VimObjectRefType1[] PortGroupRefs { get; set; }
 
         public int UsedNetworksCount { get; set; }
@@ -5168,6 +5287,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ProductSectionList", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class ProductSectionListType : ResourceType
     {
+        [XmlElement("ProductSection")]
         public ProductSection_Type[] ProductSection { get; set; }
 
     }
@@ -5176,6 +5296,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ProductSection", Namespace = "http://schemas.dmtf.org/ovf/envelope/1", IsNullable = false)]
     public partial class ProductSection_Type : Section_Type
     {
+        [XmlAttribute]
         public string @class { get; set; }
 
         [XmlAnyElement]
@@ -5185,8 +5306,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public cimString FullVersion { get; set; }
 
+        [XmlElement("Icon")]
         public ProductSection_TypeIcon[] Icon { get; set; }
 
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
         public Msg_Type Product { get; set; }
@@ -5240,6 +5363,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public Msg_Type Label { get; set; }
 
+        [XmlElement("Value")]
         public PropertyConfigurationValue_Type[] Value { get; set; }
 
         [XmlAttribute]
@@ -5286,6 +5410,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Property")]
         public PropertySection_TypeProperty[] Property { get; set; }
 
     }
@@ -5348,6 +5473,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ProviderVdcMergeParams", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class ProviderVdcMergeParamsType : ResourceType
     {
+        [XmlElement("ProviderVdcReference")]
         public ReferenceType[] ProviderVdcReference { get; set; }
 
     }
@@ -5355,6 +5481,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ProviderVdcReferencesType : VCloudExtensibleType
     {
+        [XmlElement("ProviderVdcReference")]
         public ReferenceType[] ProviderVdcReference { get; set; }
 
     }
@@ -5396,6 +5523,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ProviderVdcStorageProfiles", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class ProviderVdcStorageProfilesType : VCloudExtensibleType
     {
+        [XmlElement("ProviderVdcStorageProfile")]
         public ReferenceType[] ProviderVdcStorageProfile { get; set; }
 
     }
@@ -5469,6 +5597,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("PvdcComputePolicies", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class PvdcComputePoliciesType : ResourceType
     {
+        [XmlElement("ComputePolicy")]
         public PvdcComputePolicyType[] ComputePolicy { get; set; }
 
     }
@@ -5477,6 +5606,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("PvdcComputePolicy", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class PvdcComputePolicyType : EntityType
     {
+        [XmlElement("NamedVmGroupReferences")]
         public ReferenceType[] NamedVmGroupReferences { get; set; }
 
         public string PolicyDescription { get; set; }
@@ -5544,6 +5674,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("AdminApiDefinitionRecord", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultAdminApiDefinitionRecordType : QueryResultRecordType
     {
+        [XmlAttribute]
         public string @namespace { get; set; }
 
         [XmlAttribute]
@@ -6092,6 +6223,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("AdminServiceRecord", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultAdminServiceRecordType : QueryResultRecordType
     {
+        [XmlAttribute]
         public string @namespace { get; set; }
 
         [XmlAttribute]
@@ -6190,6 +6322,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("AdminTaskRecord", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultAdminTaskRecordType : QueryResultRecordType
     {
+        [XmlAttribute]
         public string @object { get; set; }
 
         [XmlAttribute]
@@ -7011,6 +7144,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ApiDefinitionRecord", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultApiDefinitionRecordType : QueryResultRecordType
     {
+        [XmlAttribute]
         public string @namespace { get; set; }
 
         [XmlAttribute]
@@ -7271,6 +7405,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ConditionRecord", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultConditionRecordType : QueryResultRecordType
     {
+        [XmlAttribute]
         public string @object { get; set; }
 
         [XmlAttribute]
@@ -8647,6 +8782,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
         public MetadataType Metadata { get; set; }
@@ -8666,6 +8802,92 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("QueryResultRecords", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultRecordsType : ContainerType
     {
+        [XmlElement("AclRuleRecord", typeof(QueryResultAclRuleRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminAllocatedExternalAddressRecord", typeof(QueryResultAdminAllocatedExternalAddressRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminApiDefinitionRecord", typeof(QueryResultAdminApiDefinitionRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminCatalogItemRecord", typeof(QueryResultAdminCatalogItemRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminCatalogRecord", typeof(QueryResultAdminCatalogRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminDiskRecord", typeof(QueryResultAdminDiskRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminEventRecord", typeof(QueryResultAdminEventRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminFileDescriptorRecord", typeof(QueryResultAdminFileDescriptorRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminGroupRecord", typeof(QueryResultAdminGroupRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminMediaRecord", typeof(QueryResultAdminMediaRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminOrgNetworkRecord", typeof(QueryResultAdminOrgNetworkRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminOrgVdcStorageProfileRecord", typeof(QueryResultAdminOrgVdcStorageProfileRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminOrgVdcTemplateRecord", typeof(QueryResultAdminOrgVdcTemplateRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminRoleRecord", typeof(QueryResultAdminRoleRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminServiceRecord", typeof(QueryResultAdminServiceRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminShadowVMRecord", typeof(QueryResultAdminShadowVMRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminTaskRecord", typeof(QueryResultAdminTaskRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminUserRecord", typeof(QueryResultAdminUserRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminVAppNetworkRecord", typeof(QueryResultAdminVAppNetworkRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminVAppRecord", typeof(QueryResultAdminVAppRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminVAppTemplateRecord", typeof(QueryResultAdminVAppTemplateRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminVMRecord", typeof(QueryResultAdminVMRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminVdcRecord", typeof(QueryResultAdminVdcRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AdminVmDiskRelationRecord", typeof(QueryResultAdminVmDiskRelationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("AllocatedExternalAddressRecord", typeof(QueryResultAllocatedExternalAddressRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ApiDefinitionRecord", typeof(QueryResultApiDefinitionRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ApiFilterRecord", typeof(QueryResultApiFilterRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("BlockingTaskRecord", typeof(QueryResultBlockingTaskRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("CatalogItemRecord", typeof(QueryResultCatalogItemRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("CatalogRecord", typeof(QueryResultCatalogRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("CellRecord", typeof(QueryResultCellRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ConditionRecord", typeof(QueryResultConditionRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("DatastoreProviderVdcRelationRecord", typeof(QueryResultDatastoreProviderVdcRelationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("DatastoreRecord", typeof(QueryResultDatastoreRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("DiskRecord", typeof(QueryResultDiskRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("DvSwitchRecord", typeof(QueryResultDvSwitchRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("EdgeGatewayRecord", typeof(QueryResultEdgeGatewayRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("EventRecord", typeof(QueryResultEventRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ExternalLocalizationRecord", typeof(QueryResultExternalLocalizationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("FileDescriptorRecord", typeof(QueryResultFileDescriptorRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("GatewayUplinksRecord", typeof(QueryResultGatewayUplinksRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("GroupRecord", typeof(QueryResultGroupRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("HostRecord", typeof(QueryResultHostRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("MediaRecord", typeof(QueryResultMediaRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkPoolRecord", typeof(QueryResultNetworkPoolRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkRecord", typeof(QueryResultNetworkRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NsxTManagerRecord", typeof(QueryResultNsxTManagerRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgAssociationRecord", typeof(QueryResultOrgAssociationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgNetworkRecord", typeof(QueryResultOrgNetworkRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgRecord", typeof(QueryResultOrgRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgVdcNetworkRecord", typeof(QueryResultOrgVdcNetworkRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgVdcRecord", typeof(QueryResultOrgVdcRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgVdcResourcePoolRelationRecord", typeof(QueryResultOrgVdcResourcePoolRelationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgVdcStorageProfileRecord", typeof(QueryResultOrgVdcStorageProfileRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("OrgVdcTemplateRecord", typeof(QueryResultOrgVdcTemplateRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("PortgroupRecord", typeof(QueryResultPortgroupRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ProviderVdcResourcePoolRelationRecord", typeof(QueryResultProviderVdcResourcePoolRelationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ProviderVdcStorageProfileRecord", typeof(QueryResultProviderVdcStorageProfileRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("Record", typeof(QueryResultRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ResourceClassActionRecord", typeof(QueryResultResourceClassActionRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ResourceClassRecord", typeof(QueryResultResourceClassRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ResourcePoolRecord", typeof(QueryResultResourcePoolRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ResourcePoolVMRecord", typeof(QueryResultResourcePoolVMRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("RightRecord", typeof(QueryResultRightRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("RoleRecord", typeof(QueryResultRoleRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ServiceLinkRecord", typeof(QueryResultServiceLinkRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ServiceRecord", typeof(QueryResultServiceRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("ServiceResourceRecord", typeof(QueryResultServiceResourceRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("SiteAssociationRecord", typeof(QueryResultSiteAssociationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("SiteRecord", typeof(QueryResultSiteRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("StorageProfileRecord", typeof(QueryResultStorageProfileRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("StrandedItemRecord", typeof(QueryResultStrandedItemRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("StrandedUserRecord", typeof(QueryResultStrandedUserRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("TaskRecord", typeof(QueryResultTaskRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("UserRecord", typeof(QueryResultUserRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VAppNetworkRecord", typeof(QueryResultVAppNetworkRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VAppOrgNetworkRelationRecord", typeof(QueryResultVAppOrgNetworkRelationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VAppOrgVdcNetworkRelationRecord", typeof(QueryResultVAppOrgVdcNetworkRelationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VAppRecord", typeof(QueryResultVAppRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VAppTemplateRecord", typeof(QueryResultVAppTemplateRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VMRecord", typeof(QueryResultVMRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VMWProviderVdcRecord", typeof(QueryResultVMWProviderVdcRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VirtualCenterRecord", typeof(QueryResultVirtualCenterRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VmDiskRelationRecord", typeof(QueryResultVmDiskRelationRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VmGroupVmsRecord", typeof(QueryResultVmGroupVmsRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("VmGroupsRecord", typeof(QueryResultVmGroupsRecordType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
         public QueryResultRecordType[] Record { get; set; }
 
     }
@@ -8848,6 +9070,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ServiceRecord", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultServiceRecordType : QueryResultRecordType
     {
+        [XmlAttribute]
         public string @namespace { get; set; }
 
         [XmlAttribute]
@@ -8985,6 +9208,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("TaskRecord", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class QueryResultTaskRecordType : QueryResultRecordType
     {
+        [XmlAttribute]
         public string @object { get; set; }
 
         [XmlAttribute]
@@ -10049,6 +10273,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class RangesType : VCloudExtensibleType
     {
+        [XmlElement("Range")]
         public RangeType[] Range { get; set; }
 
     }
@@ -10057,6 +10282,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("RasdItemsList", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class RasdItemsListType : ResourceType
     {
+        [XmlElement("Item")]
         public object[] Item { get; set; }
 
     }
@@ -10064,6 +10290,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class RealmType : VCloudExtensibleType
     {
+        [XmlElement("Domain")]
         public string[] Domain { get; set; }
 
         [XmlAttribute]
@@ -10078,8 +10305,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("RecomposeVAppParams", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class RecomposeVAppParamsType : ComposeVAppParamsType
     {
+        [XmlElement("DeleteItem")]
         public ReferenceType[] DeleteItem { get; set; }
 
+        [XmlElement("ReconfigureItem")]
         public VmType[] ReconfigureItem { get; set; }
 
     }
@@ -10106,6 +10335,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("References", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class ReferencesType : ContainerType
     {
+        [XmlElement("Reference")]
         public ReferenceType[] Reference { get; set; }
 
     }
@@ -10119,6 +10349,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
+        [XmlElement("File")]
         public File_Type[] File { get; set; }
 
     }
@@ -10127,14 +10358,18 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("RegisterVAppParams", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class RegisterVAppParamsType : ParamsType
     {
+        [XmlElement("ExternalNatIpMap")]
         public ExternalNatIpMapTypeEntry[] ExternalNatIpMap { get; set; }
 
+        [XmlElement("NicIpMap")]
         public NicIpMapTypeEntry[] NicIpMap { get; set; }
 
         public string Ovf { get; set; }
 
+        [XmlElement("OvfToVdcNetworkMap")]
         public OvfToVdcNetworkMapTypeEntry[] OvfToVdcNetworkMap { get; set; }
 
+        [XmlElement("VsToVmxMap")]
         public VsToVmxMapTypeEntry[] VsToVmxMap { get; set; }
 
     }
@@ -10155,7 +10390,6 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAttribute]
         public short interval { get; set; }
 
-        [XmlAttribute]
         public TimeUnitType unit { get; set; }
 
     }
@@ -10212,6 +10446,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Item")]
         public object[] Item { get; set; }
 
     }
@@ -10231,6 +10466,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ResourceClassActionsType : VCloudExtensibleType
     {
+        [XmlElement("ResourceClassAction")]
         public ResourceClassActionType[] ResourceClassAction { get; set; }
 
     }
@@ -10256,6 +10492,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ResourceClassesType : VCloudExtensibleType
     {
+        [XmlElement("ResourceClass")]
         public ResourceClassType[] ResourceClass { get; set; }
 
     }
@@ -10263,6 +10500,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ResourceEntitiesType : VCloudExtensibleType
     {
+        [XmlElement("ResourceEntity")]
         public ResourceReferenceType[] ResourceEntity { get; set; }
 
     }
@@ -10285,6 +10523,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("ResourcePoolList", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class ResourcePoolListType : ResourceType
     {
+        [XmlElement("ResourcePool")]
         public ResourcePoolType[] ResourcePool { get; set; }
 
     }
@@ -10292,6 +10531,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ResourcePoolType : EntityType
     {
+        [XmlElement("DataStoreRefs")]
         public VimObjectRefType1[] DataStoreRefs { get; set; }
 
         public string MoRef { get; set; }
@@ -10319,6 +10559,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ResourceType : VCloudExtensibleType
     {
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
         [XmlAttribute]
@@ -10346,6 +10587,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class RightReferencesType : VCloudExtensibleType
     {
+        [XmlElement("RightReference")]
         public ReferenceType[] RightReference { get; set; }
 
     }
@@ -10354,6 +10596,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("RightRefs", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class RightRefsType : ResourceType
     {
+        [XmlElement("Right")]
         public ReferenceType[] Right { get; set; }
 
     }
@@ -10375,6 +10618,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class RoleReferencesType : VCloudExtensibleType
     {
+        [XmlElement("RoleReference")]
         public ReferenceType[] RoleReference { get; set; }
 
     }
@@ -10498,6 +10742,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string ObjectExtensionId { get; set; }
 
+        [XmlElement("Phases")]
         public PhasesTypePhase[] Phases { get; set; }
 
         public string Priority { get; set; }
@@ -10508,6 +10753,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("SelectorExtensions", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class SelectorExtensionsType : ResourceType
     {
+        [XmlElement("SelectorExtension")]
         public SelectorExtensionType[] SelectorExtension { get; set; }
 
     }
@@ -10541,6 +10787,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class ServiceResourcesType : VCloudExtensibleType
     {
+        [XmlElement("ServiceResource")]
         public ServiceResourceType[] ServiceResource { get; set; }
 
     }
@@ -10559,6 +10806,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Session", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class SessionType : ResourceType
     {
+        [XmlElement("AuthorizedLocations")]
         public AuthorizedLocationType[] AuthorizedLocations { get; set; }
 
         [XmlAttribute]
@@ -10628,6 +10876,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("SiteAssociations", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class SiteAssociationsType : ResourceType
     {
+        [XmlElement("SiteAssociationMember")]
         public SiteAssociationType[] SiteAssociationMember { get; set; }
 
     }
@@ -10719,6 +10968,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Link")]
         public LinkType[] Link { get; set; }
 
         public SnapshotType Snapshot { get; set; }
@@ -10755,6 +11005,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public LocalityParamsType LocalityParams { get; set; }
 
+        [XmlElement("NetworkAssignment")]
         public NetworkAssignmentType[] NetworkAssignment { get; set; }
 
         public ReferenceType Source { get; set; }
@@ -10828,6 +11079,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Item")]
         public object[] Item { get; set; }
 
     }
@@ -10892,6 +11144,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("StaticRoutingService", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class StaticRoutingServiceType : NetworkServiceType
     {
+        [XmlElement("StaticRoute")]
         public StaticRouteType[] StaticRoute { get; set; }
 
     }
@@ -10900,6 +11153,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("StorageGroupSection", Namespace = "http://www.evteto.com/schema/ovf", IsNullable = false)]
     public partial class StorageGroupSection_Type : Section_Type
     {
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
     }
@@ -10928,6 +11182,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType Parent { get; set; }
 
+        [XmlElement("StrandedItemVimObjects")]
         public StrandedItemVimObjectType[] StrandedItemVimObjects { get; set; }
 
     }
@@ -10951,6 +11206,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
+        [XmlElement("Msg")]
         public Strings_TypeMsg[] Msg { get; set; }
 
         [XmlAttribute]
@@ -10987,6 +11243,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class SubAllocationsType : ResourceType
     {
+        [XmlElement("SubAllocation")]
         public SubAllocationType[] SubAllocation { get; set; }
 
     }
@@ -11035,7 +11292,8 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class SupportedHardwareVersionType : SupportedHardwareVersionBaseType
     {
-        public bool? @default { get; set; }
+        [XmlAttribute]
+        public bool @default { get; set; }
 
         [XmlIgnore]
         public bool defaultSpecified { get; set; }
@@ -11054,6 +11312,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class SupportedHardwareVersionsType : VCloudExtensibleType
     {
+        [XmlElement("SupportedHardwareVersion")]
         public SupportedHardwareVersionType[] SupportedHardwareVersion { get; set; }
 
     }
@@ -11062,6 +11321,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("SupportedOperatingSystemsInfo", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class SupportedOperatingSystemsInfoType : ResourceType
     {
+        [XmlElement("OperatingSystemFamilyInfo")]
         public OperatingSystemFamilyInfoType[] OperatingSystemFamilyInfo { get; set; }
 
     }
@@ -11080,6 +11340,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string SchemaRoot { get; set; }
 
+        [XmlElement("VersionInfo")]
         public VersionInfoType[] VersionInfo { get; set; }
 
     }
@@ -11153,8 +11414,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("BlockingTaskOperations", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class TaskOperationListType : ResourceType
     {
+        [XmlElement("Operation")]
         public string[] Operation { get; set; }
 
+        [XmlElement("TaskOperationType")]
         public TaskOperationType[] TaskOperationType { get; set; }
 
     }
@@ -11205,6 +11468,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class TaskStepListType : VCloudExtensibleType
     {
+        [XmlElement("TaskStep")]
         public TaskStepType[] TaskStep { get; set; }
 
     }
@@ -11297,6 +11561,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class TasksInProgressType : VCloudExtensibleType
     {
+        [XmlElement("Task")]
         public TaskType[] Task { get; set; }
 
     }
@@ -11305,6 +11570,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("TasksList", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class TasksListType : EntityType
     {
+        [XmlElement("Task")]
         public TaskType[] Task { get; set; }
 
     }
@@ -11330,13 +11596,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("TenantMigrationParams", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class TenantMigrationParamsType : ParamsType
     {
-        [XmlAttribute]
         public OrgsType orgs { get; set; }
 
-        [XmlAttribute]
         public DatastoresType sourceDatastores { get; set; }
 
-        [XmlAttribute]
         public DatastoresType targetDatastores { get; set; }
 
     }
@@ -11344,6 +11607,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class TenantSyslogServerSettingsType
     {
+        [XmlElement("SyslogServerIp")]
         public string[] SyslogServerIp { get; set; }
 
     }
@@ -11351,6 +11615,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class TimeSeriesMetricType
     {
+        [XmlElement("Sample")]
         public SampleType[] Sample { get; set; }
 
         [XmlAttribute]
@@ -11393,8 +11658,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("UpdateProviderVdcStorageProfiles", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class UpdateProviderVdcStorageProfilesParamsType : ParamsType
     {
+        [XmlElement("AddStorageProfile")]
         public string[] AddStorageProfile { get; set; }
 
+        [XmlElement("RemoveStorageProfile")]
         public ReferenceType[] RemoveStorageProfile { get; set; }
 
     }
@@ -11403,8 +11670,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("UpdateResourcePoolSetParams", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class UpdateResourcePoolSetParamsType : ParamsType
     {
+        [XmlElement("AddItem")]
         public VimObjectRefType1[] AddItem { get; set; }
 
+        [XmlElement("DeleteItem")]
         public ReferenceType[] DeleteItem { get; set; }
 
     }
@@ -11413,8 +11682,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("UpdateRightsParams", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class UpdateRightsParamsType
     {
+        [XmlElement("AddRight")]
         public RightType[] AddRight { get; set; }
 
+        [XmlElement("RemoveRight")]
         public string[] RemoveRight { get; set; }
 
     }
@@ -11423,8 +11694,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("UpdateVdcStorageProfiles", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class UpdateVdcStorageProfilesType : ParamsType
     {
+        [XmlElement("AddStorageProfile")]
         public VdcStorageProfileParamsType[] AddStorageProfile { get; set; }
 
+        [XmlElement("RemoveStorageProfile")]
         public ReferenceType[] RemoveStorageProfile { get; set; }
 
     }
@@ -11453,6 +11726,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("UserEntityRights", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class UserEntityRightsType
     {
+        [XmlElement("EntityRights")]
         public EntityRightsType[] EntityRights { get; set; }
 
     }
@@ -11514,6 +11788,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class UsersListType : VCloudExtensibleType
     {
+        [XmlElement("UserReference")]
         public ReferenceType[] UserReference { get; set; }
 
     }
@@ -11521,8 +11796,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VAppChildrenType : VCloudExtensibleType
     {
+        [XmlElement("VApp")]
         public VAppType[] VApp { get; set; }
 
+        [XmlElement("Vm")]
         public VmType[] Vm { get; set; }
 
     }
@@ -11580,6 +11857,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VAppTemplateChildrenType : VCloudExtensibleType
     {
+        [XmlElement("Vm")]
         public VAppTemplateType[] Vm { get; set; }
 
     }
@@ -11599,6 +11877,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string DefaultStorageProfile { get; set; }
 
+        [XmlElement("Items")]
         public object[] Items { get; set; }
 
         public OwnerType Owner { get; set; }
@@ -11651,6 +11930,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyAttribute]
         public XmlAttribute[] AnyAttr { get; set; }
 
+        [XmlElement("VCloudExtension")]
         public VCloudExtensionType[] VCloudExtension { get; set; }
 
     }
@@ -11712,6 +11992,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWDiscoveredResourcePools", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWDiscoveredResourcePoolsType : ResourceType
     {
+        [XmlElement("VMWDiscoveredResourcePool")]
         public VMWDiscoveredResourcePoolType[] VMWDiscoveredResourcePool { get; set; }
 
     }
@@ -11726,6 +12007,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWExternalNetworkReferences", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWExternalNetworkReferencesType : ResourceType
     {
+        [XmlElement("ExternalNetworkReference")]
         public ReferenceType[] ExternalNetworkReference { get; set; }
 
     }
@@ -11736,6 +12018,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public VimObjectRefType1 VimPortGroupRef { get; set; }
 
+        [XmlElement("VimPortGroupRefs")]
         public VimObjectRefType1[] VimPortGroupRefs { get; set; }
 
     }
@@ -11757,6 +12040,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWHostGroups", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWHostGroupsType : ResourceType
     {
+        [XmlElement("HostGroup")]
         public VMWHostGroupType[] HostGroup { get; set; }
 
     }
@@ -11765,6 +12049,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWHostReferences", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWHostReferencesType : ResourceType
     {
+        [XmlElement("HostReference")]
         public ReferenceType[] HostReference { get; set; }
 
     }
@@ -11773,6 +12058,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWNamedVmGroup", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWNamedVmGroupType : ResourceType
     {
+        [XmlElement("VMWVmGroupReferences")]
         public ReferenceType[] VMWVmGroupReferences { get; set; }
 
     }
@@ -11781,6 +12067,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWNetworkPoolReferences", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWNetworkPoolReferencesType : ResourceType
     {
+        [XmlElement("NetworkPoolReference")]
         public ReferenceType[] NetworkPoolReference { get; set; }
 
     }
@@ -11803,6 +12090,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string HighestSupportedHardwareVersion { get; set; }
 
+        [XmlElement("HostRefs")]
         public HostObjectRefType[] HostRefs { get; set; }
 
         public bool IsEnabled { get; set; }
@@ -11814,10 +12102,13 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType NsxTManagerReference { get; set; }
 
+        [XmlElement("ResourcePoolRefs")]
         public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
+        [XmlElement("StorageProfile")]
         public string[] StorageProfile { get; set; }
 
+        [XmlElement("VimServer")]
         public ReferenceType[] VimServer { get; set; }
 
         public ReferenceType VxlanNetworkPool { get; set; }
@@ -11828,6 +12119,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWProviderVdcReferences", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWProviderVdcReferencesType : ResourceType
     {
+        [XmlElement("ProviderVdcReference")]
         public ReferenceType[] ProviderVdcReference { get; set; }
 
     }
@@ -11836,6 +12128,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWProviderVdcResourcePoolSet", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWProviderVdcResourcePoolSetType : ResourceType
     {
+        [XmlElement("VMWProviderVdcResourcePool")]
         public VMWProviderVdcResourcePoolType[] VMWProviderVdcResourcePool { get; set; }
 
     }
@@ -11882,6 +12175,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string ComputeProviderScope { get; set; }
 
+        [XmlElement("DataStoreRefs")]
         public VimObjectRefType1[] DataStoreRefs { get; set; }
 
         public string HighestSupportedHardwareVersion { get; set; }
@@ -11890,8 +12184,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ReferenceType NsxTManagerReference { get; set; }
 
+        [XmlElement("ResourcePoolRefs")]
         public VimObjectRefType1[] ResourcePoolRefs { get; set; }
 
+        [XmlElement("VimServer")]
         public ReferenceType[] VimServer { get; set; }
 
     }
@@ -11905,8 +12201,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWStorageProfile", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWStorageProfileType : VCloudExtensibleType
     {
+        [XmlElement("Capabilities")]
         public string[] Capabilities { get; set; }
 
+        [XmlElement("DataStoreRefs")]
         public VimObjectRefType1[] DataStoreRefs { get; set; }
 
         public double FreeStorageMb { get; set; }
@@ -11932,6 +12230,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWStorageProfiles", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWStorageProfilesType : ResourceType
     {
+        [XmlElement("VMWStorageProfile")]
         public VMWStorageProfileType[] VMWStorageProfile { get; set; }
 
     }
@@ -11949,6 +12248,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWVdcTemplateList", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWVdcTemplateListType : ResourceType
     {
+        [XmlElement("VMWVdcTemplate")]
         public ReferenceType[] VMWVdcTemplate { get; set; }
 
     }
@@ -11956,6 +12256,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VMWVdcTemplateProviderVdcSpecificationType : ReferenceType
     {
+        [XmlElement("Binding")]
         public VMWVdcTemplateBindingType[] Binding { get; set; }
 
     }
@@ -11979,6 +12280,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public VdcTemplateNetworkBackingType NetworkBackingType { get; set; }
 
+        [XmlElement("ProviderVdcReference")]
         public VMWVdcTemplateProviderVdcSpecificationType[] ProviderVdcReference { get; set; }
 
         public string TenantDescription { get; set; }
@@ -11993,6 +12295,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWVdcTemplates", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWVdcTemplatesType : ResourceType
     {
+        [XmlElement("VMWVdcTemplate")]
         public VMWVdcTemplateType[] VMWVdcTemplate { get; set; }
 
     }
@@ -12001,6 +12304,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWVimServerReferences", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWVimServerReferencesType : ResourceType
     {
+        [XmlElement("VimServerReference")]
         public ReferenceType[] VimServerReference { get; set; }
 
     }
@@ -12009,6 +12313,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWVmGroupReferences", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWVmGroupReferencesType
     {
+        [XmlElement("VmGroupReference")]
         public ReferenceType[] VmGroupReference { get; set; }
 
     }
@@ -12029,6 +12334,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWVmGroups", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWVmGroupsType : ResourceType
     {
+        [XmlElement("VmGroup")]
         public VMWVmGroupType[] VmGroup { get; set; }
 
     }
@@ -12047,6 +12353,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VMWVmHostAffinityRules", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VMWVmHostAffinityRulesType : ResourceType
     {
+        [XmlElement("VmHostAffinityRule")]
         public VMWVmHostAffinityRuleType[] VmHostAffinityRule { get; set; }
 
     }
@@ -12067,6 +12374,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VcTaskListType : VCloudExtensibleType
     {
+        [XmlElement("VcTask")]
         public VcTaskType[] VcTask { get; set; }
 
     }
@@ -12137,6 +12445,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VdcComputePolicyReferences", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class VdcComputePolicyReferencesType : ResourceType
     {
+        [XmlElement("VdcComputePolicyReference")]
         public ReferenceType[] VdcComputePolicyReference { get; set; }
 
     }
@@ -12145,6 +12454,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VdcReferences", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class VdcReferencesType : ResourceType
     {
+        [XmlElement("VdcReference")]
         public ReferenceType[] VdcReference { get; set; }
 
     }
@@ -12239,6 +12549,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VdcStorageProfiles", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class VdcStorageProfilesType : VCloudExtensibleType
     {
+        [XmlElement("VdcStorageProfile")]
         public ReferenceType[] VdcStorageProfile { get; set; }
 
     }
@@ -12346,6 +12657,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VdcsType : VCloudExtensibleType
     {
+        [XmlElement("Vdc")]
         public ReferenceType[] Vdc { get; set; }
 
     }
@@ -12361,8 +12673,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VendorServices", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VendorServicesType
     {
+        [XmlElement("EdgeGatewayServices")]
         public NetworkServiceInsertionType[] EdgeGatewayServices { get; set; }
 
+        [XmlElement("NetworkServices")]
         public NetworkServiceInsertionType[] NetworkServices { get; set; }
 
     }
@@ -12398,6 +12712,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string LoginUrl { get; set; }
 
+        [XmlElement("MediaTypeMapping")]
         public MediaTypeMappingType[] MediaTypeMapping { get; set; }
 
         public string ProviderLoginUrl { get; set; }
@@ -12415,6 +12730,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class VersionsType : VCloudExtensibleType
     {
+        [XmlElement("Version")]
         public string[] Version { get; set; }
 
     }
@@ -12428,6 +12744,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VimObjectRefList", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VimObjectRefListType : ResourceType
     {
+        [XmlElement("VimObjectRefs")]
         public VimObjectRefType1[] VimObjectRefs { get; set; }
 
     }
@@ -12638,6 +12955,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
+        [XmlElement("Item")]
         public object[] Item { get; set; }
 
         public VSSD_Type System { get; set; }
@@ -12654,6 +12972,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VirtualHardwareVersion", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class VirtualHardwareVersionType : IdentifiableResourceType
     {
+        [XmlElement("HardDiskAdapter")]
         public HardDiskAdapterType[] HardDiskAdapter { get; set; }
 
         [XmlAttribute]
@@ -12677,7 +12996,6 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAttribute]
         public long[] supportedMemorySizeGb { get; set; }
 
-        [XmlAttribute]
         public SupportedOperatingSystemsInfoType supportedOperatingSystems { get; set; }
 
         [XmlAttribute]
@@ -12718,6 +13036,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public VimObjectRefType1 VimSwitchRef { get; set; }
 
+        [XmlElement("VlanRange")]
         public NumericRangeType[] VlanRange { get; set; }
 
     }
@@ -12742,6 +13061,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VmAffinityRules", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class VmAffinityRulesType : ResourceType
     {
+        [XmlElement("VmAffinityRule")]
         public VmAffinityRuleType[] VmAffinityRule { get; set; }
 
     }
@@ -12793,6 +13113,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("VmObjectRefsList", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
     public partial class VmObjectRefsListType
     {
+        [XmlElement("VmObjectRef")]
         public VmObjectRefType[] VmObjectRef { get; set; }
 
         [XmlAttribute]
@@ -12881,6 +13202,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public ComputePolicyType ComputePolicy { get; set; }
 
+        [XmlElement("ComputePolicyCompliance")]
         public ComputePolicyComplianceType[] ComputePolicyCompliance { get; set; }
 
         public Environment_Type Environment { get; set; }
@@ -12930,6 +13252,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public int VirtualDisksMaxChainLength { get; set; }
 
+        [XmlElement("VmDiskDatastores")]
         public DiskDatastoreType[] VmDiskDatastores { get; set; }
 
         public VimObjectRefType1 VmVimObjectRef { get; set; }
@@ -12940,6 +13263,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlRoot("Vms", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
     public partial class VmsType : ResourceType
     {
+        [XmlElement("VmReference")]
         public ReferenceType[] VmReference { get; set; }
 
     }
@@ -12973,6 +13297,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool UsedNetworksCountSpecified { get; set; }
 
+        [XmlElement("VdsContexts")]
         public VdsContextType[] VdsContexts { get; set; }
 
         public VimObjectRefType1 VimSwitchRef { get; set; }
