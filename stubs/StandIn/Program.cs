@@ -15,6 +15,7 @@ namespace EvteTo.StandIn
         public static IEnumerable<IServerKind> Kinds()
         {
             yield return new RestServer();
+            yield return new CloudDirectorServer();
         }
 
         /// <summary>

@@ -1,0 +1,703 @@
+// Stand-in for the cloud director's XML REST API (settings kind "CloudDirector"): version list, login
+// with session tokens, session, entity resolver, query service, organizations, VDCs, networks, vApps
+// with their VMs, vApp templates, catalogs and catalog items, roles, rights, datastores, access control
+// and tasks that complete. Objects live in memory as the XML they were created with.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+
+namespace EvteTo.StandIn
+{
+    /// <summary>
+    /// The cloud director. Settings: "SystemUser" (logs in to the organization System, default
+    /// "administrator"), "Org" (the seeded tenant organization, default "Org1"), "OrgUser" (its user,
+    /// default "orguser"); both use the stand-in password.
+    /// </summary>
+    public class CloudDirectorServer : IServerKind
+    {
+        private static readonly XNamespace Ns = "http://www.evteto.com/vcloud/v1.5";
+        private static readonly XNamespace ExtNs = "http://www.evteto.com/vcloud/extension/v1.5";
+        private static readonly XNamespace VersionsNs = "http://www.evteto.com/vcloud/versions";
+        private const string SystemOrg = "System";
+
+        private readonly object _lock = new object();
+        private readonly Dictionary<string, Entry> _objects = new Dictionary<string, Entry>(StringComparer.OrdinalIgnoreCase);
+        private readonly ConcurrentDictionary<string, (string User, string Org)> _sessions = new ConcurrentDictionary<string, (string, string)>();
+        private KindSettings _settings;
+
+        /// <inheritdoc/>
+        public string Name => "CloudDirector";
+
+        private class Entry
+        {
+            public string Kind;
+            public string Guid;
+            public string ParentPath;
+            public XElement Xml;
+        }
+
+        /// <inheritdoc/>
+        public void Map(WebApplication app, KindSettings settings)
+        {
+            _settings = settings;
+            Seed();
+            app.MapGet("/api/versions", (HttpRequest request) => Xml(Versions(Base(request))));
+            app.MapPost("/api/sessions", (HttpRequest request) => Login(request));
+            app.Map("/api/{**path}", async (HttpContext context) =>
+            {
+                if (!TryGetSession(context.Request, out var session))
+                {
+                    return Error(401, "UNAUTHORIZED", "Not logged in.");
+                }
+                return await Handle(context.Request, session);
+            });
+        }
+
+        #region Login and session
+
+        private string OrgName => _settings.Get("Org", "Org1");
+
+        private IResult Login(HttpRequest request)
+        {
+            string header = request.Headers.Authorization.ToString();
+            string decoded = null;
+            if (header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+            {
+                try
+                {
+                    decoded = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6).Trim()));
+                }
+                catch (FormatException)
+                {
+                }
+            }
+            int colon = decoded == null ? -1 : decoded.IndexOf(':');
+            int at = colon < 0 ? -1 : decoded.LastIndexOf('@', colon);
+            if (at < 0 || decoded.Substring(colon + 1) != _settings.Password)
+            {
+                return Error(401, "UNAUTHORIZED", "Wrong user name or password.");
+            }
+            string user = decoded.Substring(0, at);
+            string org = decoded.Substring(at + 1, colon - at - 1);
+            bool known = (string.Equals(org, SystemOrg, StringComparison.OrdinalIgnoreCase) && string.Equals(user, _settings.Get("SystemUser", "administrator"), StringComparison.OrdinalIgnoreCase))
+                || (string.Equals(org, OrgName, StringComparison.OrdinalIgnoreCase) && string.Equals(user, _settings.Get("OrgUser", "orguser"), StringComparison.OrdinalIgnoreCase));
+            if (!known)
+            {
+                return Error(401, "UNAUTHORIZED", "Wrong user name or password.");
+            }
+            string token = Guid.NewGuid().ToString("N");
+            _sessions[token] = (user, org);
+            request.HttpContext.Response.Headers["X-EVTETO-VCLOUD-TOKEN-TYPE"] = "Bearer";
+            request.HttpContext.Response.Headers["X-EVTETO-VCLOUD-ACCESS-TOKEN"] = token;
+            return Xml(Session(Base(request), user, org));
+        }
+
+        private bool TryGetSession(HttpRequest request, out (string User, string Org) session)
+        {
+            session = default;
+            string header = request.Headers.Authorization.ToString();
+            int space = header.IndexOf(' ');
+            return space > 0 && _sessions.TryGetValue(header.Substring(space + 1).Trim(), out session);
+        }
+
+        private static XElement Versions(string api)
+        {
+            return new XElement(VersionsNs + "SupportedVersions",
+                new XElement(VersionsNs + "VersionInfo",
+                    new XElement(Ns + "Version", "38.0"),
+                    new XElement(Ns + "LoginUrl", api + "sessions"),
+                    new XElement(Ns + "ProviderLoginUrl", api + "sessions")));
+        }
+
+        private XElement Session(string api, string user, string org)
+        {
+            var session = new XElement(Ns + "Session",
+                new XAttribute("href", api + "session"),
+                new XAttribute("type", "application/vnd.evteto.vcloud.session+xml"),
+                new XAttribute("user", user),
+                new XAttribute("org", org),
+                new XAttribute("userId", "urn:vcloud:user:" + DeterministicGuid(user + "@" + org)),
+                new XAttribute("locationId", DeterministicGuid("location") + "@vcd"),
+                Link("down", api + "org/", "application/vnd.evteto.vcloud.orgList+xml"),
+                Link("entityResolver", api + "entity/", "application/vnd.evteto.vcloud.entity+xml"));
+            if (IsSysAdmin(org))
+            {
+                session.Add(Link("down", api + "admin/", "application/vnd.evteto.admin.vcloud+xml"));
+            }
+            return session;
+        }
+
+        private static bool IsSysAdmin(string org) => string.Equals(org, SystemOrg, StringComparison.OrdinalIgnoreCase);
+
+        #endregion
+
+        #region Request dispatch
+
+        private async Task<IResult> Handle(HttpRequest request, (string User, string Org) session)
+        {
+            string api = Base(request);
+            string path = request.Path.Value.Substring("/api/".Length).Trim('/');
+            string method = request.Method;
+            XElement body = null;
+            if (HttpMethods.IsPost(method) || HttpMethods.IsPut(method))
+            {
+                string text = await new StreamReader(request.Body).ReadToEndAsync();
+                if (text.Length > 0)
+                {
+                    try
+                    {
+                        body = XElement.Parse(text);
+                    }
+                    catch (System.Xml.XmlException e)
+                    {
+                        return Error(400, "BAD_REQUEST", "The body is no valid XML: " + e.Message);
+                    }
+                }
+            }
+            bool sysAdmin = IsSysAdmin(session.Org);
+            lock (_lock)
+            {
+                if (path == "session")
+                {
+                    if (HttpMethods.IsDelete(method))
+                    {
+                        _sessions.TryRemove(request.Headers.Authorization.ToString().Split(' ').Last(), out _);
+                        return Results.NoContent();
+                    }
+                    return Xml(Session(api, session.User, session.Org));
+                }
+                if (path == "org" && HttpMethods.IsGet(method))
+                {
+                    return Xml(new XElement(Ns + "OrgList", new XAttribute("href", api + "org/"),
+                        All("org").Where(e => sysAdmin || string.Equals(NameOf(e), session.Org, StringComparison.OrdinalIgnoreCase))
+                            .Select(e => Ref("Org", api, e, "org", "application/vnd.evteto.vcloud.org+xml"))));
+                }
+                if (path.StartsWith("entity/", StringComparison.Ordinal))
+                {
+                    return ResolveEntity(api, path.Substring("entity/".Length));
+                }
+                if (path == "query")
+                {
+                    return Query(api, request, session);
+                }
+                if (path.StartsWith("admin", StringComparison.Ordinal) && !sysAdmin)
+                {
+                    return Error(403, "ACCESS_TO_RESOURCE_IS_FORBIDDEN", "Only a system administrator may use " + request.Path + ".");
+                }
+                if (path == "admin")
+                {
+                    return Xml(new XElement(Ns + "VCloud", new XAttribute("name", "vCloud"), new XAttribute("href", api + "admin/"),
+                        new XAttribute("type", "application/vnd.evteto.admin.vcloud+xml"),
+                        Link("add", api + "admin/orgs", "application/vnd.evteto.admin.organization+xml")));
+                }
+                return HandleObject(api, path, method, body);
+            }
+        }
+
+        private IResult HandleObject(string api, string path, string method, XElement body)
+        {
+            Match action = Regex.Match(path, "^(?<obj>.+?)/action/(?<action>[A-Za-z]+)$");
+            if (path == "admin/orgs" && HttpMethods.IsPost(method))
+            {
+                return CreateOrg(api, body);
+            }
+            Match child = Regex.Match(path, "^admin/org/(?<guid>[0-9a-f-]{36})/vdcsparams$");
+            if (child.Success && HttpMethods.IsPost(method))
+            {
+                return CreateVdc(api, child.Groups["guid"].Value, body);
+            }
+            child = Regex.Match(path, "^admin/vdc/(?<guid>[0-9a-f-]{36})/networks$");
+            if (child.Success && HttpMethods.IsPost(method))
+            {
+                return CreateNetwork(api, child.Groups["guid"].Value, body);
+            }
+            child = Regex.Match(path, "^vApp/(?<vapp>vapp-[0-9a-f-]{36})/controlAccess$");
+            if (child.Success && HttpMethods.IsGet(method))
+            {
+                Entry vApp = Find(child.Groups["vapp"].Value);
+                return vApp == null ? NotFound(path) : Xml(ControlAccess(vApp));
+            }
+            child = Regex.Match(path, "^org/(?<org>[0-9a-f-]{36})/catalog/(?<cat>[0-9a-f-]{36})/controlAccess$");
+            if (child.Success && HttpMethods.IsGet(method))
+            {
+                Entry catalog = Find(child.Groups["cat"].Value);
+                return catalog == null ? NotFound(path) : Xml(ControlAccess(catalog));
+            }
+            child = Regex.Match(path, "^(?<obj>.+)/networkConnectionSection$");
+            if (child.Success && HttpMethods.IsGet(method))
+            {
+                Entry vm = Find(LastSegment(child.Groups["obj"].Value));
+                XElement section = vm?.Xml.Element(Ns + "NetworkConnectionSection");
+                return section == null ? NotFound(path) : Xml(section);
+            }
+            if (action.Success && HttpMethods.IsPost(method))
+            {
+                Entry target = Find(LastSegment(action.Groups["obj"].Value));
+                return target == null ? NotFound(path) : Act(api, target, action.Groups["action"].Value, body);
+            }
+            Entry entry = Find(LastSegment(path));
+            if (entry == null)
+            {
+                return NotFound(path);
+            }
+            if (HttpMethods.IsGet(method))
+            {
+                return Xml(View(api, entry, path));
+            }
+            if (HttpMethods.IsDelete(method))
+            {
+                return Delete(api, entry);
+            }
+            return Error(405, "METHOD_NOT_ALLOWED", method + " is not allowed on " + path + ".");
+        }
+
+        #endregion
+
+        #region Object store
+
+        private Entry Add(string kind, string guid, string parentPath, XElement xml)
+        {
+            var entry = new Entry { Kind = kind, Guid = guid, ParentPath = parentPath, Xml = xml };
+            _objects[Key(kind, guid)] = entry;
+            return entry;
+        }
+
+        private static string Key(string kind, string guid) => (kind == "vapp" || kind == "vm" || kind == "vappTemplate") ? kind + "-" + guid : guid;
+
+        private Entry Find(string lastSegment)
+        {
+            _objects.TryGetValue(lastSegment, out Entry entry);
+            return entry;
+        }
+
+        private IEnumerable<Entry> All(string kind) => _objects.Values.Where(e => e.Kind == kind).ToList();
+
+        private static string LastSegment(string path) => path.Substring(path.LastIndexOf('/') + 1);
+
+        private static string NameOf(Entry entry) => (string)entry.Xml.Attribute("name");
+
+        private static string Href(string api, Entry entry) => api + entry.ParentPath + Key(entry.Kind, entry.Guid);
+
+        private static string Id(Entry entry) => "urn:vcloud:" + entry.Kind + ":" + entry.Guid;
+
+        /// <summary>
+        /// The object as the client reads it: its stored XML with href, id and type set, under the
+        /// element name of the path it was read at (an organization reads as Org or AdminOrg).
+        /// </summary>
+        private XElement View(string api, Entry entry, string path)
+        {
+            var xml = new XElement(entry.Xml);
+            xml.SetAttributeValue("href", Href(api, entry));
+            xml.SetAttributeValue("id", Id(entry));
+            if (entry.Kind == "org" || entry.Kind == "vdc")
+            {
+                bool admin = path.StartsWith("admin/", StringComparison.Ordinal);
+                string root = entry.Kind == "org" ? (admin ? "AdminOrg" : "Org") : (admin ? "AdminVdc" : "Vdc");
+                xml.Name = Ns + root;
+                xml.SetAttributeValue("href", api + (admin ? "admin/" : string.Empty) + entry.Kind + "/" + entry.Guid);
+                xml.SetAttributeValue("type", MediaType(root));
+                if (entry.Kind == "org")
+                {
+                    xml.Elements(Ns + "Vdcs").Remove();
+                    xml.Add(new XElement(Ns + "Vdcs", All("vdc").Where(v => v.ParentPath == "admin/vdc/" && (string)v.Xml.Attribute("orgGuid") == entry.Guid)
+                        .Select(v => Ref("Vdc", api, v, "vdc", MediaType("Vdc")))));
+                }
+                xml.Attributes("orgGuid").Remove();
+            }
+            return xml;
+        }
+
+        private static string MediaType(string element)
+        {
+            string name = char.ToLowerInvariant(element[0]) + element.Substring(1);
+            return name.StartsWith("admin", StringComparison.Ordinal) && name.Length > 5
+                ? "application/vnd.evteto.admin." + char.ToLowerInvariant(name[5]) + name.Substring(6) + "+xml"
+                : "application/vnd.evteto.vcloud." + name + "+xml";
+        }
+
+        private static XElement Link(string rel, string href, string type)
+        {
+            return new XElement(Ns + "Link", new XAttribute("rel", rel), new XAttribute("href", href), new XAttribute("type", type));
+        }
+
+        private XElement Ref(string element, string api, Entry entry, string pathKind, string type)
+        {
+            return new XElement(Ns + element, new XAttribute("href", api + pathKind + "/" + Key(entry.Kind, entry.Guid)),
+                new XAttribute("id", Id(entry)), new XAttribute("name", NameOf(entry) ?? string.Empty), new XAttribute("type", type));
+        }
+
+        #endregion
+
+        #region Creation, actions, deletion
+
+        private IResult CreateOrg(string api, XElement body)
+        {
+            if (body == null || string.IsNullOrEmpty((string)body.Attribute("name")))
+            {
+                return Error(400, "BAD_REQUEST", "An organization needs a name.");
+            }
+            if (All("org").Any(o => string.Equals(NameOf(o), (string)body.Attribute("name"), StringComparison.OrdinalIgnoreCase)))
+            {
+                return Error(400, "DUPLICATE_NAME", "An organization named " + body.Attribute("name").Value + " already exists.");
+            }
+            body.Elements(Ns + "IsEnabled").Remove();
+            body.Add(new XElement(Ns + "IsEnabled", "false"));
+            Entry org = Add("org", Guid.NewGuid().ToString(), "admin/org/", body);
+            return Xml(View(api, org, "admin/org/" + org.Guid), 201);
+        }
+
+        private IResult CreateVdc(string api, string orgGuid, XElement body)
+        {
+            Entry org = Find(orgGuid);
+            if (org == null)
+            {
+                return NotFound("admin/org/" + orgGuid);
+            }
+            if (body == null || string.IsNullOrEmpty((string)body.Attribute("name")))
+            {
+                return Error(400, "BAD_REQUEST", "A VDC needs a name.");
+            }
+            var vdc = new XElement(Ns + "AdminVdc", new XAttribute("name", (string)body.Attribute("name")),
+                new XAttribute("orgGuid", orgGuid), new XAttribute("status", "1"),
+                body.Elements().Where(e => e.Name.LocalName != "ProviderVdcReference" && e.Name.LocalName != "NetworkPoolReference" && e.Name.LocalName != "VdcStorageProfile"));
+            vdc.Elements(Ns + "IsEnabled").Remove();
+            vdc.Add(new XElement(Ns + "IsEnabled", "true"));
+            Entry entry = Add("vdc", Guid.NewGuid().ToString(), "admin/vdc/", vdc);
+            XElement view = View(api, entry, "admin/vdc/" + entry.Guid);
+            view.Add(new XElement(Ns + "Tasks", NewTask(api, "vdcCreateVdc", entry, view)));
+            return Xml(view, 201);
+        }
+
+        private IResult CreateNetwork(string api, string vdcGuid, XElement body)
+        {
+            Entry vdc = Find(vdcGuid);
+            if (vdc == null)
+            {
+                return NotFound("admin/vdc/" + vdcGuid);
+            }
+            if (body == null || string.IsNullOrEmpty((string)body.Attribute("name")))
+            {
+                return Error(400, "BAD_REQUEST", "A network needs a name.");
+            }
+            body.Add(new XAttribute("vdcGuid", vdcGuid));
+            Entry entry = Add("network", Guid.NewGuid().ToString(), "admin/network/", body);
+            XElement view = View(api, entry, "admin/network/" + entry.Guid);
+            view.Attributes("vdcGuid").Remove();
+            view.Add(Link("up", api + "admin/vdc/" + vdcGuid, MediaType("AdminVdc")));
+            view.Add(new XElement(Ns + "Tasks", NewTask(api, "networkCreateOrgVdcNetwork", entry, view)));
+            return Xml(view, 201);
+        }
+
+        private IResult Act(string api, Entry target, string action, XElement body)
+        {
+            switch (action)
+            {
+                case "enable":
+                case "disable":
+                    target.Xml.Elements(Ns + "IsEnabled").Remove();
+                    target.Xml.Add(new XElement(Ns + "IsEnabled", action == "enable" ? "true" : "false"));
+                    return Results.NoContent();
+                case "controlAccess":
+                    if (body == null)
+                    {
+                        return Error(400, "BAD_REQUEST", "Control access parameters are needed.");
+                    }
+                    target.Xml.Elements(Ns + "ControlAccessParams").Remove();
+                    target.Xml.Add(new XElement(body));
+                    return Xml(ControlAccess(target));
+                case "recomposeVApp":
+                    return Recompose(api, target, body);
+                default:
+                    return Error(400, "BAD_REQUEST", "Unknown action " + action + ".");
+            }
+        }
+
+        private XElement ControlAccess(Entry target)
+        {
+            return new XElement(target.Xml.Element(Ns + "ControlAccessParams") ?? new XElement(Ns + "ControlAccessParams",
+                new XElement(Ns + "IsSharedToEveryone", "false")));
+        }
+
+        private IResult Recompose(string api, Entry vApp, XElement body)
+        {
+            if (vApp.Kind != "vapp" || body == null)
+            {
+                return Error(400, "BAD_REQUEST", "Only a vApp is recomposed, with recompose parameters.");
+            }
+            XElement children = vApp.Xml.Element(Ns + "Children") ?? new XElement(Ns + "Children");
+            if (children.Parent == null)
+            {
+                vApp.Xml.Add(children);
+            }
+            foreach (XElement item in body.Elements(Ns + "SourcedItem"))
+            {
+                string name = (string)item.Element(Ns + "VmGeneralParams")?.Element(Ns + "Name")
+                    ?? (string)item.Element(Ns + "Source")?.Attribute("name") ?? "vm";
+                var vm = new XElement(Ns + "Vm", new XAttribute("name", name), new XAttribute("status", "8"),
+                    new XAttribute("vAppGuid", vApp.Guid),
+                    new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0")));
+                Add("vm", Guid.NewGuid().ToString(), "vApp/", vm);
+            }
+            foreach (XElement item in body.Elements(Ns + "DeleteItem"))
+            {
+                Entry vm = Find(LastSegment((string)item.Attribute("href") ?? string.Empty));
+                if (vm != null)
+                {
+                    _objects.Remove(Key(vm.Kind, vm.Guid));
+                }
+            }
+            return Xml(NewTask(api, "vappUpdateVm", vApp, null), 202);
+        }
+
+        private IResult Delete(string api, Entry entry)
+        {
+            if (entry.Kind == "org")
+            {
+                if ((string)entry.Xml.Element(Ns + "IsEnabled") == "true")
+                {
+                    return Error(400, "BAD_REQUEST", "An enabled organization cannot be deleted; disable it first.");
+                }
+                if (All("vdc").Any(v => (string)v.Xml.Attribute("orgGuid") == entry.Guid))
+                {
+                    return Error(400, "BAD_REQUEST", "The organization still has VDCs.");
+                }
+            }
+            if (entry.Kind == "vdc" && All("network").Any(n => (string)n.Xml.Attribute("vdcGuid") == entry.Guid))
+            {
+                return Error(400, "BAD_REQUEST", "The VDC still has networks.");
+            }
+            _objects.Remove(Key(entry.Kind, entry.Guid));
+            if (entry.Kind == "vapp")
+            {
+                foreach (Entry vm in All("vm").Where(v => (string)v.Xml.Attribute("vAppGuid") == entry.Guid))
+                {
+                    _objects.Remove(Key(vm.Kind, vm.Guid));
+                }
+            }
+            return Xml(NewTask(api, "delete", entry, null), 202);
+        }
+
+        /// <summary>
+        /// A task of the operation; the stand-in's work is done at once, so the task has succeeded.
+        /// </summary>
+        private XElement NewTask(string api, string operationName, Entry owner, XElement ownerView)
+        {
+            string guid = Guid.NewGuid().ToString();
+            var task = new XElement(Ns + "Task",
+                new XAttribute("name", "task"), new XAttribute("status", "success"),
+                new XAttribute("operationName", operationName), new XAttribute("operation", operationName + " " + (NameOf(owner) ?? string.Empty)),
+                new XAttribute("startTime", DateTime.UtcNow.ToString("o")), new XAttribute("endTime", DateTime.UtcNow.ToString("o")),
+                new XElement(Ns + "Owner", new XAttribute("href", (string)ownerView?.Attribute("href") ?? Href(api, owner)),
+                    new XAttribute("name", NameOf(owner) ?? string.Empty), new XAttribute("type", "application/vnd.evteto.vcloud." + owner.Kind + "+xml")),
+                new XElement(Ns + "Progress", "100"));
+            Entry entry = Add("task", guid, "task/", task);
+            task.SetAttributeValue("href", Href(api, entry));
+            task.SetAttributeValue("id", Id(entry));
+            return new XElement(task);
+        }
+
+        #endregion
+
+        #region Entity resolver and query service
+
+        private IResult ResolveEntity(string api, string urn)
+        {
+            string guid = urn.Substring(urn.LastIndexOf(':') + 1);
+            string kind = urn.Split(':').Length > 2 ? urn.Split(':')[2] : string.Empty;
+            Entry entry = Find(guid) ?? Find(kind + "-" + guid);
+            if (entry == null)
+            {
+                return Error(403, "ACCESS_TO_RESOURCE_IS_FORBIDDEN", "No entity " + urn + " is visible.");
+            }
+            string type = entry.Kind == "datastore" ? "application/vnd.evteto.admin.datastore+xml" : "application/vnd.evteto.vcloud." + entry.Kind + "+xml";
+            return Xml(new XElement(Ns + "Entity", new XAttribute("href", api + "entity/" + urn), new XAttribute("id", urn),
+                new XAttribute("name", NameOf(entry) ?? urn), new XAttribute("type", "application/vnd.evteto.vcloud.entity+xml"),
+                Link("alternate", Href(api, entry), type)));
+        }
+
+        private static readonly Dictionary<string, (string Kind, string Record, string Path)> QueryTypes =
+            new Dictionary<string, (string, string, string)>(StringComparer.OrdinalIgnoreCase)
+            {
+                { "organization", ("org", "OrgRecord", "org/") },
+                { "adminOrgVdc", ("vdc", "AdminVdcRecord", "admin/vdc/") },
+                { "orgVdc", ("vdc", "OrgVdcRecord", "vdc/") },
+                { "providerVdc", ("providerVdc", "VMWProviderVdcRecord", "admin/extension/providervdc/") },
+                { "adminRole", ("role", "AdminRoleRecord", "admin/role/") },
+                { "role", ("role", "RoleRecord", "admin/role/") },
+                { "right", ("right", "RightRecord", "admin/right/") },
+                { "datastore", ("datastore", "DatastoreRecord", "admin/extension/datastore/") },
+                { "vm", ("vm", "VMRecord", "vApp/") },
+                { "adminVM", ("vm", "AdminVMRecord", "vApp/") },
+                { "vApp", ("vapp", "VAppRecord", "vApp/") },
+                { "adminVApp", ("vapp", "AdminVAppRecord", "vApp/") },
+                { "vAppTemplate", ("vappTemplate", "VAppTemplateRecord", "vAppTemplate/") },
+                { "adminVAppTemplate", ("vappTemplate", "AdminVAppTemplateRecord", "vAppTemplate/") },
+                { "catalogItem", ("catalogItem", "CatalogItemRecord", "catalogItem/") },
+                { "adminCatalogItem", ("catalogItem", "AdminCatalogItemRecord", "catalogItem/") },
+                { "catalog", ("catalog", "CatalogRecord", "catalog/") },
+                { "adminCatalog", ("catalog", "AdminCatalogRecord", "catalog/") },
+                { "orgVdcNetwork", ("network", "OrgVdcNetworkRecord", "admin/network/") },
+                { "adminOrgVdcNetwork", ("network", "AdminOrgVdcNetworkRecord", "admin/network/") },
+            };
+
+        private IResult Query(string api, HttpRequest request, (string User, string Org) session)
+        {
+            string type = request.Query["type"].ToString();
+            if (!QueryTypes.TryGetValue(type, out var queryType))
+            {
+                return Error(400, "BAD_REQUEST", "Unknown query type " + type + ".");
+            }
+            if (type.StartsWith("admin", StringComparison.OrdinalIgnoreCase) && !IsSysAdmin(session.Org))
+            {
+                return Error(403, "ACCESS_TO_RESOURCE_IS_FORBIDDEN", "Only a system administrator may query " + type + ".");
+            }
+            List<Func<XElement, bool>> filters = ParseFilter(request.Query["filter"].ToString());
+            var records = new XElement(Ns + "QueryResultRecords",
+                new XAttribute("href", api + "query?type=" + type), new XAttribute("name", type),
+                new XAttribute("page", "1"), new XAttribute("pageSize", "128"));
+            foreach (Entry entry in All(queryType.Kind))
+            {
+                XElement record = Record(api, entry, queryType.Record, queryType.Path);
+                if (filters.All(filter => filter(record)))
+                {
+                    records.Add(record);
+                }
+            }
+            records.SetAttributeValue("total", records.Elements().Count());
+            return Xml(records);
+        }
+
+        private XElement Record(string api, Entry entry, string recordName, string path)
+        {
+            var record = new XElement(Ns + recordName,
+                new XAttribute("href", api + path + Key(entry.Kind, entry.Guid)),
+                new XAttribute("id", Id(entry)),
+                new XAttribute("name", NameOf(entry) ?? string.Empty));
+            string isEnabled = (string)entry.Xml.Element(Ns + "IsEnabled") ?? (string)entry.Xml.Attribute("isEnabled");
+            if (isEnabled != null)
+            {
+                record.Add(new XAttribute("isEnabled", isEnabled));
+            }
+            Entry parent = Find((string)entry.Xml.Attribute("orgGuid") ?? (string)entry.Xml.Attribute("vAppGuid")
+                ?? (string)entry.Xml.Attribute("vdcGuid") ?? (string)entry.Xml.Attribute("catalogGuid") ?? string.Empty)
+                ?? Find("vapp-" + (string)entry.Xml.Attribute("vAppGuid"));
+            if (parent != null)
+            {
+                record.Add(new XAttribute(parent.Kind == "org" ? "orgName" : parent.Kind == "catalog" ? "catalogName" : parent.Kind == "vdc" ? "vdcName" : "containerName", NameOf(parent)));
+                record.Add(new XAttribute(parent.Kind == "org" ? "org" : parent.Kind == "catalog" ? "catalog" : parent.Kind == "vdc" ? "vdc" : "container", Href(api, parent)));
+            }
+            foreach (string name in new[] { "entity", "entityType" })
+            {
+                if (entry.Xml.Attribute(name) != null)
+                {
+                    record.Add(new XAttribute(name, (string)entry.Xml.Attribute(name)));
+                }
+            }
+            return record;
+        }
+
+        /// <summary>
+        /// A filter "a==v1;b==v2" (all must hold, * matches any text) on the record's attributes.
+        /// </summary>
+        private static List<Func<XElement, bool>> ParseFilter(string filter)
+        {
+            var result = new List<Func<XElement, bool>>();
+            foreach (string part in (filter ?? string.Empty).Trim('(', ')').Split(';', StringSplitOptions.RemoveEmptyEntries))
+            {
+                int eq = part.IndexOf("==", StringComparison.Ordinal);
+                if (eq < 0)
+                {
+                    continue;
+                }
+                string name = part.Substring(0, eq);
+                var pattern = new Regex("^" + Regex.Escape(Uri.UnescapeDataString(part.Substring(eq + 2))).Replace("\\*", ".*") + "$", RegexOptions.IgnoreCase);
+                result.Add(record => pattern.IsMatch((string)record.Attribute(name) ?? string.Empty));
+            }
+            return result;
+        }
+
+        #endregion
+
+        #region Seed
+
+        /// <summary>
+        /// The objects a fresh cloud has: the System and tenant organizations, a provider VDC with a
+        /// datastore, roles with their rights, and in the tenant a VDC with a vApp of one VM, a catalog
+        /// with a vApp template.
+        /// </summary>
+        private void Seed()
+        {
+            Add("org", DeterministicGuid(SystemOrg), "admin/org/", new XElement(Ns + "AdminOrg", new XAttribute("name", SystemOrg),
+                new XElement(Ns + "FullName", "System organization"), new XElement(Ns + "IsEnabled", "true")));
+            Entry tenant = Add("org", DeterministicGuid(OrgName), "admin/org/", new XElement(Ns + "AdminOrg", new XAttribute("name", OrgName),
+                new XElement(Ns + "FullName", OrgName), new XElement(Ns + "IsEnabled", "true")));
+            Add("providerVdc", DeterministicGuid("pvdc"), "admin/extension/providervdc/", new XElement(ExtNs + "VMWProviderVdc",
+                new XAttribute("name", "ProviderVdc1"), new XAttribute("isEnabled", "true"), new XAttribute("status", "1")));
+            Add("datastore", DeterministicGuid("datastore"), "admin/extension/datastore/", new XElement(ExtNs + "Datastore",
+                new XAttribute("name", "datastore1"), new XAttribute("datastoreType", "VMFS5"), new XAttribute("isEnabled", "true"),
+                new XElement(ExtNs + "VimObjectRef", new XElement(ExtNs + "MoRef", "datastore-1"), new XElement(ExtNs + "VimObjectType", "DATASTORE"))));
+            var rights = new[] { "vApp: Create a vApp", "vApp: Delete a vApp", "Catalog: View Private and Shared Catalogs" }
+                .Select(r => Add("right", DeterministicGuid(r), "admin/right/", new XElement(Ns + "Right", new XAttribute("name", r)))).ToList();
+            foreach (string role in new[] { "Organization Administrator", "vApp User" })
+            {
+                Add("role", DeterministicGuid(role), "admin/role/", new XElement(Ns + "Role", new XAttribute("name", role),
+                    new XElement(Ns + "RightReferences", rights.Select(r => new XElement(Ns + "RightReference",
+                        new XAttribute("href", "right/" + r.Guid), new XAttribute("name", NameOf(r)), new XAttribute("type", MediaType("AdminRight")))))));
+            }
+            Entry vdc = Add("vdc", DeterministicGuid("vdc"), "admin/vdc/", new XElement(Ns + "AdminVdc", new XAttribute("name", OrgName + "-vdc"),
+                new XAttribute("orgGuid", tenant.Guid), new XAttribute("status", "1"), new XElement(Ns + "AllocationModel", "AllocationVApp"),
+                new XElement(Ns + "IsEnabled", "true")));
+            Entry vApp = Add("vapp", DeterministicGuid("vapp"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp1"),
+                new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
+            Add("vm", DeterministicGuid("vm"), "vApp/", new XElement(Ns + "Vm", new XAttribute("name", "vm1"), new XAttribute("status", "8"),
+                new XAttribute("vAppGuid", vApp.Guid),
+                new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0"),
+                    new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
+                        new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
+                        new XElement(Ns + "MACAddress", "00:50:56:01:00:01"), new XElement(Ns + "IpAddressAllocationMode", "NONE")))));
+            Entry catalog = Add("catalog", DeterministicGuid("catalog"), "catalog/", new XElement(Ns + "Catalog", new XAttribute("name", "catalog1"),
+                new XAttribute("orgGuid", tenant.Guid)));
+            Entry template = Add("vappTemplate", DeterministicGuid("template"), "vAppTemplate/", new XElement(Ns + "VAppTemplate",
+                new XAttribute("name", "template1"), new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
+            Add("catalogItem", DeterministicGuid("catalogItem"), "catalogItem/", new XElement(Ns + "CatalogItem", new XAttribute("name", "template1"),
+                new XAttribute("entityType", "vapptemplate"), new XAttribute("entity", Id(template)), new XAttribute("catalogGuid", catalog.Guid)));
+        }
+
+        private static string DeterministicGuid(string text)
+        {
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+            {
+                return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(text))).ToString();
+            }
+        }
+
+        #endregion
+
+        #region Replies
+
+        private static string Base(HttpRequest request) => request.Scheme + "://" + request.Host + "/api/";
+
+        private static IResult Xml(XElement element, int status = 200)
+        {
+            return Results.Text(element.ToString(SaveOptions.DisableFormatting), "application/*+xml; version=38.0", Encoding.UTF8, status);
+        }
+
+        private static IResult Error(int status, string minorCode, string message)
+        {
+            return Xml(new XElement(Ns + "Error", new XAttribute("majorErrorCode", status), new XAttribute("minorErrorCode", minorCode),
+                new XAttribute("message", message)), status);
+        }
+
+        private static IResult NotFound(string path) => Error(403, "ACCESS_TO_RESOURCE_IS_FORBIDDEN", "No object at " + path + " is visible.");
+
+        #endregion
+    }
+}
