@@ -15,7 +15,12 @@ namespace EvteTo.StandIn
         public static IEnumerable<IServerKind> Kinds()
         {
             yield return new RestServer();
+<<<<<<< HEAD
             yield return new CloudDirectorServer();
+=======
+            yield return new ImageFactoryServer();
+            yield return new CisServer();
+>>>>>>> main
         }
 
         /// <summary>

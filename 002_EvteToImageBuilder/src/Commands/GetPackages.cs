@@ -1,4 +1,3 @@
-using ImageFactoryApi = EvteTo.ImageBuilder.Schema.ImageFactory.v1;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -180,7 +179,7 @@ namespace EvteTo.ImageBuilder.Commands
                     } 
                     catch (Exception) {
                         var pwd = SessionState.Path.CurrentFileSystemLocation.Path;
-                        uri = new Uri("file:///" + Path.Combine(pwd, value[i]));
+                        uri = new Uri(Path.Combine(pwd, value[i]));
                     }
                     value[i] = uri.AbsoluteUri;
                 }

@@ -123,24 +123,4 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
             return GetEnumerator();
         }
     }
-
-    /// <summary>
-    /// Makes errors of the forms the cmdlets throw.
-    /// </summary>
-    public static class ExceptionHelper
-    {
-        /// <summary>
-        /// Makes an error that stops the cmdlet, whatever thread it is thrown on.
-        /// </summary>
-        public static VimException MakeDistributedTerminatingError(Exception exception)
-        {
-            return new VimException(
-                "Core_ExceptionHelper_TerminatingError",
-                ErrorCategory.NotSpecified,
-                exception.Message,
-                VimExceptionSeverity.Terminating,
-                null,
-                exception);
-        }
-    }
 }

@@ -5,17 +5,12 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.serializers.cleanjson;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rest.provider;
 
 namespace evteto.snapservice {
-using Tasks = System.Threading.Tasks;
+using TaskTypes = System.Threading.Tasks;
 
 /// <summary>
 /// Client binding for the service interface "com.evteto.snapservice.cluster_pairs". Each operation
@@ -53,7 +48,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         // outcome of the creation is not in this return value. The error types are wrapped in Lazy
         // references, so each definition is read only when its reference is resolved.
         // alreadyExists is listed here and for the prechecks, but not for the other operations.
-        return InvokeMethod<string>(new MethodIdentifier(interfaceId, "create$task"), _argsBuilder.Build(), ClusterPairsDefinitions.createInput.Value, new StringType(), new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unsupported.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethod<string>(new MethodIdentifier(interfaceId, "create$task"), _argsBuilder.Build(), ClusterPairsDefinitions.createInput.Value, new StringType(), new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
     }
 
     public ClusterPairsTypes.ListResult List(ClusterPairsTypes.FilterSpec filter) {
@@ -65,10 +60,10 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.listInput.Value, converter);
         _argsBuilder.AddStructField("filter", filter);
         // List takes no identifier, and its error list has no notFound, unlike Get and Delete.
-        return InvokeMethod<ClusterPairsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _argsBuilder.Build(), ClusterPairsDefinitions.listInput.Value, ClusterPairsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethod<ClusterPairsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _argsBuilder.Build(), ClusterPairsDefinitions.listInput.Value, ClusterPairsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, _invocationConfig, _progress);
     }
 
-    public Tasks.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter) {
+    public TaskTypes.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter) {
         return ListAsync(filter, null, null);
     }
 
@@ -77,10 +72,10 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
     /// Asynchronous twin of List. The method name, input and output definitions, and error list
     /// must stay identical to the synchronous form, so both paths report failures the same way.
     /// </summary>
-    public Tasks.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+    public TaskTypes.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.listInput.Value, converter);
         _argsBuilder.AddStructField("filter", filter);
-        return InvokeMethodAsync<ClusterPairsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _argsBuilder.Build(), ClusterPairsDefinitions.listInput.Value, ClusterPairsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethodAsync<ClusterPairsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _argsBuilder.Build(), ClusterPairsDefinitions.listInput.Value, ClusterPairsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, _invocationConfig, _progress);
     }
 
     public string Delete_Task(string cp) {
@@ -94,7 +89,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         // Only deletion maps notAllowedInCurrentState. Like Get, it also maps notFound. As with
         // Create_Task, the string result comes from the "$task" method rather than from any pair
         // data.
-        return InvokeMethod<string>(new MethodIdentifier(interfaceId, "delete$task"), _argsBuilder.Build(), ClusterPairsDefinitions.deleteInput.Value, new StringType(), new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethod<string>(new MethodIdentifier(interfaceId, "delete$task"), _argsBuilder.Build(), ClusterPairsDefinitions.deleteInput.Value, new StringType(), new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
     }
 
     public ClusterPairsTypes.Info Get(string cp) {
@@ -106,10 +101,10 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.get_Input.Value, converter);
         _argsBuilder.AddStructField("cp", cp);
         // Get is the only read that also maps unsupported.
-        return InvokeMethod<ClusterPairsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder.Build(), ClusterPairsDefinitions.get_Input.Value, ClusterPairsDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unsupported.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethod<ClusterPairsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder.Build(), ClusterPairsDefinitions.get_Input.Value, ClusterPairsDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;}))}, _invocationConfig, _progress);
     }
 
-    public Tasks.Task<ClusterPairsTypes.Info> GetAsync(string cp) {
+    public TaskTypes.Task<ClusterPairsTypes.Info> GetAsync(string cp) {
         return GetAsync(cp, null, null);
     }
 
@@ -118,10 +113,10 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
     /// Asynchronous twin of Get. Keep its method name, definitions and error list equal to the
     /// synchronous one.
     /// </summary>
-    public Tasks.Task<ClusterPairsTypes.Info> GetAsync(string cp, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+    public TaskTypes.Task<ClusterPairsTypes.Info> GetAsync(string cp, Action<Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.get_Input.Value, converter);
         _argsBuilder.AddStructField("cp", cp);
-        return InvokeMethodAsync<ClusterPairsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder.Build(), ClusterPairsDefinitions.get_Input.Value, ClusterPairsDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unsupported.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethodAsync<ClusterPairsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder.Build(), ClusterPairsDefinitions.get_Input.Value, ClusterPairsDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;}))}, _invocationConfig, _progress);
     }
 
     public PrecheckResult CreatePrecheck(ClusterPairsTypes.CreateSpec spec) {
@@ -134,7 +129,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         _argsBuilder.AddStructField("spec", spec);
         // Uses the same input definition as the other two precheck variants. It lists the same
         // error types as Create, including alreadyExists.
-        return InvokeMethod<PrecheckResult>(new MethodIdentifier(interfaceId, "create_precheck"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, ClusterPairsDefinitions.createPrecheckOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethod<PrecheckResult>(new MethodIdentifier(interfaceId, "create_precheck"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, ClusterPairsDefinitions.createPrecheckOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
     }
 
     public string CreatePrecheck_Task(ClusterPairsTypes.CreateSpec spec) {
@@ -147,10 +142,10 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         _argsBuilder.AddStructField("spec", spec);
         // Same input and errors as CreatePrecheck, but it calls the "$task" method and declares a
         // string result, so no PrecheckResult comes back from this call.
-        return InvokeMethod<string>(new MethodIdentifier(interfaceId, "create_precheck$task"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, new StringType(), new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethod<string>(new MethodIdentifier(interfaceId, "create_precheck$task"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, new StringType(), new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
     }
 
-    public Tasks.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec) {
+    public TaskTypes.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec) {
         return CreatePrecheckAsync(spec, null, null);
     }
 
@@ -159,10 +154,10 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
     /// Asynchronous twin of CreatePrecheck. The method name, output definition and error list must
     /// match it exactly.
     /// </summary>
-    public Tasks.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+    public TaskTypes.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec, Action<Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.createPrecheckInput.Value, converter);
         _argsBuilder.AddStructField("spec", spec);
-        return InvokeMethodAsync<PrecheckResult>(new MethodIdentifier(interfaceId, "create_precheck"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, ClusterPairsDefinitions.createPrecheckOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethodAsync<PrecheckResult>(new MethodIdentifier(interfaceId, "create_precheck"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, ClusterPairsDefinitions.createPrecheckOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
     }
 
 }

@@ -3,10 +3,16 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IContentLibraryItemDownloadsessionFileApi : IContentLibraryItemDownloadsessionFileApiSync, IContentLibraryItemDownloadsessionFileApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Client for the file endpoints of one content library download session. Each operation has
     /// four forms: blocking and asynchronous, each returning either the bare data or the full

@@ -9,13 +9,18 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Bindings.vSphere.Converter;
 
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IContentLibraryItemFileApi : IContentLibraryItemFileApiSync, IContentLibraryItemFileApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

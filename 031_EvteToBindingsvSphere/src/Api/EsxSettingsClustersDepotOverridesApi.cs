@@ -9,12 +9,17 @@ using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
-using EvteTo.Binding.OpenApi.Client.Serialization;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersDepotOverridesApi : IEsxSettingsClustersDepotOverridesApiSync, IEsxSettingsClustersDepotOverridesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersDepotOverridesApi : IDisposable, IEsxSettingsClustersDepotOverridesApi, IEsxSettingsClustersDepotOverridesApiSync, IApiAccessor, IEsxSettingsClustersDepotOverridesApiAsync
     {
         /// <summary>

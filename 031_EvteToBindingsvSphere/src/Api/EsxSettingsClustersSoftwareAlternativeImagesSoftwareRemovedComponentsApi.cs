@@ -4,11 +4,17 @@ using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api 
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApi : IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiSync, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApi : IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApi, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiSync, IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiAsync
     {
         /// <summary>

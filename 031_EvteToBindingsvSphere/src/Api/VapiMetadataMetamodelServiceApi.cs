@@ -1,12 +1,18 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Common;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVapiMetadataMetamodelServiceApi : IVapiMetadataMetamodelServiceApiSync, IVapiMetadataMetamodelServiceApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -5,7 +5,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.vSphere.Client;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Authentication;
 using EvteTo.Bindings.vSphere.Model;
@@ -13,6 +12,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVapiMetadataMetamodelStructureApi : IVapiMetadataMetamodelStructureApiSync, IVapiMetadataMetamodelStructureApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

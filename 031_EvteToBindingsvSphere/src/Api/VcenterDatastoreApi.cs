@@ -10,6 +10,117 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>VcenterDatastoreInfo</returns>
+        VcenterDatastoreInfo VcenterDatastoreGet(string datastore);
+
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>ApiResponse of VcenterDatastoreInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterDatastoreInfo> VcenterDatastoreGetWithHttpInfo(string datastore);
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <returns>List<VcenterDatastoreSummary></returns>
+        List<VcenterDatastoreSummary> VcenterDatastoreList(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <returns>ApiResponse of List<VcenterDatastoreSummary></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterDatastoreSummary>> VcenterDatastoreListWithHttpInfo(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterDatastoreInfo</returns>
+        System.Threading.Tasks.Task<VcenterDatastoreInfo> VcenterDatastoreGetAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterDatastoreInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterDatastoreInfo>> VcenterDatastoreGetWithHttpInfoAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List<VcenterDatastoreSummary></returns>
+        System.Threading.Tasks.Task<List<VcenterDatastoreSummary>> VcenterDatastoreListAsync(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List<VcenterDatastoreSummary>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterDatastoreSummary>>> VcenterDatastoreListWithHttpInfoAsync(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreApi : IVcenterDatastoreApiSync, IVcenterDatastoreApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Provides access to datastores in vCenter Server.
     /// </summary>
     public class VcenterDatastoreApi : IDisposable, IVcenterDatastoreApi, IVcenterDatastoreApiSync, IApiAccessor, IVcenterDatastoreApiAsync
@@ -36,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The base path given here is layered over the global instance, so other settings such
             // as API keys come from the global configuration.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
 
             // The ApiClient is created here, so Dispose releases it along with this instance.
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
@@ -47,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = ApiClient;
             // Requests made through this constructor always use the configuration's default
             // exception factory, since no factory can be passed in.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         [Obsolete("Use public VcenterDatastoreApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.", false)]
         public VcenterDatastoreApi(HttpMessageInvoker client, Configuration configuration, HttpClientHandler handler)
@@ -61,13 +172,13 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The caller's configuration is merged with the global instance rather than used as
             // given, and the base path is read from the merged result.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
 
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
 
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -83,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
 
             // Configuration here is the merged result assigned just above, not the accessor's own
             // object, so the base path may come from the global instance.
@@ -93,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = ApiClient;
             // A null factory from the accessor falls back to the default rather than leaving the
             // hook empty.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
 
         }
 
@@ -114,10 +225,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // A null factory falls back to the default, so this constructor never leaves
             // ExceptionFactory null.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

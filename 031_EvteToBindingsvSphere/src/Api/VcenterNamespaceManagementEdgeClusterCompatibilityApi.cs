@@ -4,11 +4,17 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementEdgeClusterCompatibilityApi : IVcenterNamespaceManagementEdgeClusterCompatibilityApiSync, IVcenterNamespaceManagementEdgeClusterCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// The CA1063 warning is suppressed because Dispose only releases the ApiClient this instance
     /// built; clients passed in through the last constructor are left to the caller.

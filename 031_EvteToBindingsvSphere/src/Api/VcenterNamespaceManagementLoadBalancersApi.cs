@@ -7,12 +7,18 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Attributes;
 
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementLoadBalancersApi : IVcenterNamespaceManagementLoadBalancersApiSync, IVcenterNamespaceManagementLoadBalancersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi : IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiSync, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi : IDisposable, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiAsync {
         /// <summary>
         /// This placeholder never builds an exception. Every constructor replaces it with a
@@ -263,8 +270,8 @@ namespace EvteTo.Bindings.vSphere.Api {
             // Names must match the {supervisor} and {archive} placeholders in the route below.
             // With allowReserved false, reserved URI characters in the values are percent-encoded,
             // so they cannot add path segments.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, allowReserved: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, allowReserved: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, false));
 
 
             // An empty or missing session token means the header is left off and the request goes
@@ -352,8 +359,8 @@ namespace EvteTo.Bindings.vSphere.Api {
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, allowReserved: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, allowReserved: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, false));
 
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

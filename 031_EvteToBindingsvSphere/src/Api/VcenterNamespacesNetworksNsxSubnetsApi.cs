@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
@@ -94,6 +93,13 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns>Task of ApiResponse (VcenterNamespacesNetworksNsxSubnetsListResult)</returns>
         System.Threading.Tasks.Task<ApiResponse<VcenterNamespacesNetworksNsxSubnetsListResult>> VcenterNamespacesNetworksNsxSubnetsListWithHttpInfoAsync(string _Namespace, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
 
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesNetworksNsxSubnetsApi : IVcenterNamespacesNetworksNsxSubnetsApiSync, IVcenterNamespacesNetworksNsxSubnetsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
     }
 
     /// <summary>

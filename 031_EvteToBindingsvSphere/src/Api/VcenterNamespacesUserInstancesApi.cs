@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
@@ -113,6 +112,13 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <returns>Task of ApiResponse (List<VcenterNamespacesUserInstancesSummary>)</returns>
         System.Threading.Tasks.Task<ApiResponse<List<VcenterNamespacesUserInstancesSummary>>> VcenterNamespacesUserInstancesListWithHttpInfoAsync(VcenterNamespacesUserInstancesFilterSpec filter = null, List<string> groups = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
 
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesUserInstancesApi : IVcenterNamespacesUserInstancesApiSync, IVcenterNamespacesUserInstancesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
     }
 
     /// <summary>

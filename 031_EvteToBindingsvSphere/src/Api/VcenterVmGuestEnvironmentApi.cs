@@ -11,12 +11,17 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
-using EvteTo.Binding.OpenApi.Client.Transform;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+	/// <summary>
+	/// Represents a collection of functions to interact with the API endpoints
+	/// </summary>
+	public interface IVcenterVmGuestEnvironmentApi : IVcenterVmGuestEnvironmentApiSync, IVcenterVmGuestEnvironmentApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+	{
+	}
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

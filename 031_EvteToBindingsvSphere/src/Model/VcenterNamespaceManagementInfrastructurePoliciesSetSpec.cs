@@ -8,12 +8,12 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Dynamic;
 using System.Text;
 using System.Text.RegularExpressions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Body for the "Vcenter.NamespaceManagement.InfrastructurePolicies.SetSpec" contract: ties a

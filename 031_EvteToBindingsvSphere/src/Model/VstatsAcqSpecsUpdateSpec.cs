@@ -7,8 +7,8 @@ using System.Linq;
 using System.Text;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Exception;
 using System.Dynamic;
 
 using System.Runtime.Serialization;

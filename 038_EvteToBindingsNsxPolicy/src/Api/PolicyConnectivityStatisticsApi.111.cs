@@ -2,9 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Extensions;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Security;
 using EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
@@ -17,27 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 //———————————————————————————————————————————————————————————————————————————————
 //  Properties / Getters / Setters
 //———————————————————————————————————————————————————————————————————————————————
-
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>The configuration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client for accessing the API.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client for accessing the API.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
 
         /// <summary>

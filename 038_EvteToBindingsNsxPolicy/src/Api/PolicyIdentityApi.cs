@@ -10,113 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
-    /// <summary>
-    /// This is the blocking contract. Each operation has a plain form and a WithHttpInfo form that
-    /// returns the full ApiResponse.
-    /// </summary>
-    public interface IPolicyIdentityApiSync : IApiAccessor
-    {
-        #region Synchronous Operations
-        /// <summary>
-        /// Create Directory Domain
-        /// </summary>
-        /// <remarks>
-        /// Create or replace a DirectoryDomain.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="firewallIdentityStoreId"></param>
-        /// <param name="directoryDomain"></param>
-        /// <param name="enforcementPointPath">Path of the enforcement point for the realization of this Firewall Identity Store. It is mandatory on creation. (optional)</param>
-        /// <returns></returns>
-        [Obsolete]
-        void CreateOrPatchFirewallIdentityStore(string firewallIdentityStoreId, DirectoryDomain directoryDomain, string enforcementPointPath = null);
-
-        /// <summary>
-        /// Create Directory Domain
-        /// </summary>
-        /// <remarks>
-        /// Create or replace a DirectoryDomain.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="firewallIdentityStoreId"></param>
-        /// <param name="directoryDomain"></param>
-        /// <param name="enforcementPointPath">Path of the enforcement point for the realization of this Firewall Identity Store. It is mandatory on creation. (optional)</param>
-        /// <returns>ApiResponse of Object(void)</returns>
-        [Obsolete]
-        ApiResponse<object> CreateOrPatchFirewallIdentityStoreWithHttpInfo(string firewallIdentityStoreId, DirectoryDomain directoryDomain, string enforcementPointPath = null);
-        /// <summary>
-        /// Create or update an EventLogServer.
-        /// </summary>
-        /// <remarks>
-        /// Create or update an EventLogServer.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="firewallIdentityStoreId"></param>
-        /// <param name="eventLogServerId"></param>
-        /// <param name="directoryEventLogServer"></param>
-        /// <param name="enforcementPointPath">Path of the enforcement point for the realization of this Firewall Identity Store. It is mandatory on creation. (optional)</param>
-        /// <returns></returns>
-        [Obsolete]
-        void CreateOrPatchFirewallIdentityStoreEventLogServer(string firewallIdentityStoreId, string eventLogServerId, DirectoryEventLogServer directoryEventLogServer, string enforcementPointPath = null);
-
-        /// <summary>
-        /// Create or update an EventLogServer.
-        /// </summary>
-        /// <remarks>
-        /// Create or update an EventLogServer.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="firewallIdentityStoreId"></param>
-        /// <param name="eventLogServerId"></param>
-        /// <param name="directoryEventLogServer"></param>
-        /// <param name="enforcementPointPath">Path of the enforcement point for the realization of this Firewall Identity Store. It is mandatory on creation. (optional)</param>
-        /// <returns>ApiResponse of Object(void)</returns>
-        [Obsolete]
-        ApiResponse<object> CreateOrPatchFirewallIdentityStoreEventLogServerWithHttpInfo(string firewallIdentityStoreId, string eventLogServerId, DirectoryEventLogServer directoryEventLogServer, string enforcementPointPath = null);
-        /// <summary>
-        /// Create and update an LdapServer
-        /// </summary>
-        /// <remarks>
-        /// Create and update an LdapServer.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="firewallIdentityStoreId"></param>
-        /// <param name="ldapServerId"></param>
-        /// <param name="directoryLdapServer"></param>
-        /// <param name="enforcementPointPath">Path of the enforcement point for the realization of this Firewall Identity Store. It is mandatory on creation. (optional)</param>
-        /// <returns>DirectoryLdapServer</returns>
-        [Obsolete]
-        DirectoryLdapServer CreateOrPatchFirewallIdentityStoreLdapServer(string firewallIdentityStoreId, string ldapServerId, DirectoryLdapServer directoryLdapServer, string enforcementPointPath = null);
-
-        /// <summary>
-        /// Create and update an LdapServer
-        /// </summary>
-        /// <remarks>
-        /// Create and update an LdapServer.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="firewallIdentityStoreId"></param>
-        /// <param name="ldapServerId"></param>
-        /// <param name="directoryLdapServer"></param>
-        /// <param name="enforcementPointPath">Path of the enforcement point for the realization of this Firewall Identity Store. It is mandatory on creation. (optional)</param>
-        /// <returns>ApiResponse of DirectoryLdapServer</returns>
-        [Obsolete]
-        ApiResponse<DirectoryLdapServer> CreateOrPatchFirewallIdentityStoreLdapServerWithHttpInfo(string firewallIdentityStoreId, string ldapServerId, DirectoryLdapServer directoryLdapServer, string enforcementPointPath = null);
-        /// <summary>
-        /// Create Directory Domain
-        /// </summary>
-        /// <remarks>
-        /// Create or replace a DirectoryDomain.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="firewallIdentityStoreId"></param>
-        /// <param name="directoryDomain"></param>
-        /// <param name="enforcementPointPath">Path of the enforcement point for the realization of this Firewall Identity Store. It is mandatory on creation. (optional)</param>
-        /// <returns>DirectoryDomain</returns>
-        [Obsolete]
-        DirectoryDomain CreateOrReplaceFirewallIdentityStore(string firewallIdentityStoreId, DirectoryDomain directoryDomain, string enforcementPointPath = null);
-        #endregion Synchronous Operations
-    }
 
     /// <summary>
     /// These are the asynchronous counterparts. Each takes a CancellationToken that defaults to
@@ -539,7 +432,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 // if only one is set, no Basic header is sent. For example, username "admin" with
                 // password "pw" gives "Basic YWRtaW46cHc=", the base64 of "admin:pw". The password
                 // is turned back into a plain string to build this value.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + this.ConvertSecureStringToString(Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             }
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
@@ -642,7 +535,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The Basic and Bearer rules here match the blocking variant, including the
                 // possible double Authorization entry.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + this.ConvertSecureStringToString(Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             }
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
@@ -740,7 +633,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + this.ConvertSecureStringToString(Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             }
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
@@ -834,7 +727,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + this.ConvertSecureStringToString(Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             }
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
@@ -931,7 +824,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + this.ConvertSecureStringToString(Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             }
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
@@ -1028,7 +921,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + this.ConvertSecureStringToString(Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
             }
             // authentication (ApiKeyAuth) required
             if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Net;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 using JsonSubTypes;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -109,77 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         #endregion Synchronous Operations
     }
 
-    public interface IPolicyVpcSubnetApiAsync : IApiAccessor
-    {
-        #region Asynchronous Operations
-        /// <summary>
-        /// Create or replace VpcSubnetDhcpStaticBinding
-        /// </summary>
-        /// <remarks>
-        /// Create a VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID. If the VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID is not present, create the VpcSubnetDhcpStaticBinding instance with to given VpcSubnetDhcpStaticBinding ID. If it already exists, replace the VpcSubnetDhcpStaticBinding instance with the specified VpcSubnetDhcpStaticBinding ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="bindingId"></param>
-        /// <param name="dhcpStaticBindingConfig"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of DhcpStaticBindingConfig</returns>
-        System.Threading.Tasks.Task<DhcpStaticBindingConfig> CreateOrReplaceVpcSubnetDhcpStaticBindingAsync(string orgId, string projectId, string vpcId, string subnetId, string bindingId, DhcpStaticBindingConfig dhcpStaticBindingConfig, System.Threading.CancellationToken cancellationToken = default);
-
-        /// <summary>
-        /// Create or replace VpcSubnetDhcpStaticBinding
-        /// </summary>
-        /// <remarks>
-        /// Create a VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID. If the VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID is not present, create the VpcSubnetDhcpStaticBinding instance with to given VpcSubnetDhcpStaticBinding ID. If it already exists, replace the VpcSubnetDhcpStaticBinding instance with the specified VpcSubnetDhcpStaticBinding ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="bindingId"></param>
-        /// <param name="dhcpStaticBindingConfig"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApiResponse (DhcpStaticBindingConfig)</returns>
-        System.Threading.Tasks.Task<ApiResponse<DhcpStaticBindingConfig>> CreateOrReplaceVpcSubnetDhcpStaticBindingWithHttpInfoAsync(string orgId, string projectId, string vpcId, string subnetId, string bindingId, DhcpStaticBindingConfig dhcpStaticBindingConfig, System.Threading.CancellationToken cancellationToken = default);
-        /// <summary>
-        /// Create or update SubnetConnectionBindingMap
-        /// </summary>
-        /// <remarks>
-        /// Create a SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID. If the SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID is not present, create the SubnetConnectionBindingMap instance with to given SubnetConnectionBindingMap ID. If it already exists, replace the SubnetConnectionBindingMap instance with the specified SubnetConnectionBindingMap ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="mapId"></param>
-        /// <param name="subnetConnectionBindingMap"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of SubnetConnectionBindingMap</returns>
-        System.Threading.Tasks.Task<SubnetConnectionBindingMap> CreateOrUpdateSubnetConnectionBindingMapAsync(string orgId, string projectId, string vpcId, string subnetId, string mapId, SubnetConnectionBindingMap subnetConnectionBindingMap, System.Threading.CancellationToken cancellationToken = default);
-
-        /// <summary>
-        /// Create or update SubnetConnectionBindingMap
-        /// </summary>
-        /// <remarks>
-        /// Create a SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID. If the SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID is not present, create the SubnetConnectionBindingMap instance with to given SubnetConnectionBindingMap ID. If it already exists, replace the SubnetConnectionBindingMap instance with the specified SubnetConnectionBindingMap ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="mapId"></param>
-        /// <param name="subnetConnectionBindingMap"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApiResponse (SubnetConnectionBindingMap)</returns>
-        System.Threading.Tasks.Task<ApiResponse<SubnetConnectionBindingMap>> CreateOrUpdateSubnetConnectionBindingMapWithHttpInfoAsync(string orgId, string projectId, string vpcId, string subnetId, string mapId, SubnetConnectionBindingMap subnetConnectionBindingMap, System.Threading.CancellationToken cancellationToken = default);
-        #endregion Asynchronous Operations
-    }
 
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
@@ -339,16 +267,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         public EvteTo.Binding.OpenApi.Client.ApiClient ApiClient { get; set; } = null;
 
         /// <summary>
-        /// Provides a getter for the asynchronousClient client.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Provides a getter for the synchronous client.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
         /// Gets the base path of the API client.
         /// </summary>
         /// <value>The base path</value>
@@ -358,12 +276,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // was given at construction.
             return this.Configuration.BasePath;
         }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Provides a factory method hook for the creation of exceptions.
@@ -469,13 +381,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The names given to each path parameter must match the placeholders in the route
             // template passed to Put, for example "org-id" for {org-id}. A mismatch leaves a
             // placeholder unfilled in the URL.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, false, false));
             // The binding id is the last path segment, and the PUT creates or replaces the binding
             // stored under that id.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", bindingId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", bindingId, false, false));
             // The whole configuration object becomes the request body. Because the server replaces
             // an existing binding, fields left unset here are not kept from the earlier version.
             localVarRequestOptions.Data = dhcpStaticBindingConfig;
@@ -601,11 +513,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // These names must match the placeholders in the route passed to PutAsync below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", bindingId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", bindingId, false, false));
             // The config object is the full replacement body sent to the server.
             localVarRequestOptions.Data = dhcpStaticBindingConfig;
 
@@ -723,12 +635,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These path names must match the placeholders in the subnet-connection-binding-maps
             // route below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, false, false));
             // The map id selects which map the PUT creates or replaces.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("map-id", mapId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("map-id", mapId, false, false));
             // The map object is the whole body. An existing map with this id is replaced rather
             // than merged.
             localVarRequestOptions.Data = subnetConnectionBindingMap;
@@ -844,11 +756,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The names must match the route placeholders passed to PutAsync below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("map-id", mapId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("map-id", mapId, false, false));
             // The map object is sent as the full replacement body.
             localVarRequestOptions.Data = subnetConnectionBindingMap;
 
@@ -957,13 +869,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // These names must match the placeholders in the bridge-connections route below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, isExplode: false, skipSerialization: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vpc-id", vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("subnet-id", subnetId, false, false));
             // The bridge connection id is the last path segment. Deleting it also removes the
             // entities it contains, as described in the summary.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("bridge-connection-id", bridgeConnectionId, isExplode: false, skipSerialization: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("bridge-connection-id", bridgeConnectionId, false, false));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

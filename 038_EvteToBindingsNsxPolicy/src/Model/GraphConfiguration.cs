@@ -6,8 +6,8 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using Newtonsoft.Json;
+using JsonSubTypes;
 using Newtonsoft.Json.Linq;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -10,8 +10,8 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attribute;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonSubTypes;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

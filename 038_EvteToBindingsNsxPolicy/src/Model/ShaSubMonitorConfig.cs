@@ -7,8 +7,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json.Converters;
-using System = global::System;
-using EvteTo.Binding.Utilities.Validation;
 using System.Runtime.CompilerServices;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
@@ -18,8 +16,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// </summary>
     [global::System.Runtime.Serialization.DataContract(Name = "ShaSubMonitorConfig")]
     [global::Newtonsoft.Json.JsonConverter(typeof(JsonSubtypes), "resource_type")]
-	[global::JsonSubTypes.KnownSubType(typeof(ShaEsxObsrvDatapathTrafficStatsMonitorConfig), "ShaEsxObsrvDatapathTrafficStatsMonitorConfig")]
-	[global::JsonSubTypes.KnownSubType(typeof(ShaEsxObsrvInfraStatsMonitorConfig), "ShaEsxObsrvInfraStatsMonitorConfig")]
+	[global::JsonSubTypes.JsonSubtypes.KnownSubType(typeof(ShaEsxObsrvDatapathTrafficStatsMonitorConfig), "ShaEsxObsrvDatapathTrafficStatsMonitorConfig")]
+	[global::JsonSubTypes.JsonSubtypes.KnownSubType(typeof(ShaEsxObsrvInfraStatsMonitorConfig), "ShaEsxObsrvInfraStatsMonitorConfig")]
     public partial class ShaSubMonitorConfig : global::EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<ShaSubMonitorConfig>, global::EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 		/// <summary>

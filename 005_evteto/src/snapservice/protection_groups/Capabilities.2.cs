@@ -4,7 +4,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.reflection;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 
@@ -14,7 +13,7 @@ namespace evteto.snapservice.protection_groups {
 /// <summary>
 /// Capability lookup keyed only by protection group identifier, without a cluster argument.
 /// </summary>
-public interface Capabilities : IService
+public partial interface Capabilities : IService
 {
     @CapabilityTypes.CapabilityInfo Get(string pg);
     @CapabilityTypes.CapabilityInfo Get(string pg, Action<Progress> _progress, InvocationConfig _invocationConfig);

@@ -5,13 +5,9 @@ using System.Threading.Tasks;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 
 namespace evteto.vcenter.system_config {
@@ -87,9 +83,9 @@ public Dictionary<string, FeatureStateTypes.Status> Get(List<string> features, A
         FeatureStateDefinitions.get_Input.Value,
         FeatureStateDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -142,9 +138,9 @@ public Task<Dictionary<string, FeatureStateTypes.Status>> GetAsync(List<string> 
         FeatureStateDefinitions.get_Input.Value,
         FeatureStateDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
         },
         _invocationConfig, _progress);
 }

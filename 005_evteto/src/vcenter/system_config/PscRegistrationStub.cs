@@ -6,13 +6,9 @@ using System.Threading.Tasks;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 
 namespace evteto.vcenter.system_config {
@@ -107,8 +103,8 @@ public PscRegistrationTypes.Info Get(Action<evteto.vapi.std.Progress> _progress,
         PscRegistrationDefinitions.get_Input.Value,
         PscRegistrationDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -136,8 +132,8 @@ public Task<PscRegistrationTypes.Info> GetAsync(Action<evteto.vapi.std.Progress>
         PscRegistrationDefinitions.get_Input.Value,
         PscRegistrationDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -194,10 +190,10 @@ public void Repoint(evteto.vcenter.deployment.RemotePscSpec spec, Action<evteto.
         PscRegistrationDefinitions.repointInput.Value,
         PscRegistrationDefinitions.repointOutput.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -255,10 +251,10 @@ public Task RepointAsync(evteto.vcenter.deployment.RemotePscSpec spec, Action<ev
         PscRegistrationDefinitions.repointInput.Value,
         PscRegistrationDefinitions.repointOutput.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.protocol.client;
@@ -40,7 +39,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         // call: not-found and not-allowed-in-current-state. Any other server error surfaces in a
         // generic form, so adding a server error here changes what callers can catch.
         return (VAppStartupModel) InvokeMethod<VAppStartupModel>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "get_by_vm"), builder, VAppStartupDefinitions.getByVmInput.Value, VAppStartupDefinitions.getByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "get_by_vm"), builder, VAppStartupDefinitions.getByVmInput.Value, VAppStartupDefinitions.getByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
     }
 
     public Task<VAppStartupModel> GetByVmAsync(string vmId) {
@@ -53,7 +52,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         // The async form builds the same request as GetByVm, with the same declared errors, and
         // returns the task without awaiting it, so errors surface when the caller awaits.
         return InvokeMethodAsync<VAppStartupModel>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "get_by_vm"), builder, VAppStartupDefinitions.getByVmInput.Value, VAppStartupDefinitions.getByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "get_by_vm"), builder, VAppStartupDefinitions.getByVmInput.Value, VAppStartupDefinitions.getByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
     }
 
     public void UpdateByVm(string vmId, VAppStartupModel startup) {
@@ -70,7 +69,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         // InvokeMethod is discarded. Update calls declare four errors, resource-busy,
         // not-allowed-in-current-state, not-found and invalid-argument, against two for reads.
         InvokeMethod<Object>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "update_by_vm"), builder, VAppStartupDefinitions.updateByVmInput.Value, VAppStartupDefinitions.updateByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "update_by_vm"), builder, VAppStartupDefinitions.updateByVmInput.Value, VAppStartupDefinitions.updateByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
     }
 
     public Task UpdateByVmAsync(string vmId, VAppStartupModel startup) {
@@ -84,7 +83,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         // Must stay in step with the blocking UpdateByVm: same operation name, fields and error
         // list in the same order.
         return InvokeMethodAsync<Object>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "update_by_vm"), builder, VAppStartupDefinitions.updateByVmInput.Value, VAppStartupDefinitions.updateByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "update_by_vm"), builder, VAppStartupDefinitions.updateByVmInput.Value, VAppStartupDefinitions.updateByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
     }
 
     public VAppStartupModel Get(string vAppId) {
@@ -99,7 +98,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         var builder = new evteto.vapi.bindings.StructValueBuilder(VAppStartupDefinitions.get_Input.Value, converter);
         builder.AddStructField("v_app_id", vAppId);
         return (VAppStartupModel) InvokeMethod<VAppStartupModel>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, VAppStartupDefinitions.get_Input.Value, VAppStartupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, VAppStartupDefinitions.get_Input.Value, VAppStartupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
     }
 
     public Task<VAppStartupModel> GetAsync(string vAppId) {
@@ -110,7 +109,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         var builder = new evteto.vapi.bindings.StructValueBuilder(VAppStartupDefinitions.get_Input.Value, converter);
         builder.AddStructField("v_app_id", vAppId);
         return InvokeMethodAsync<VAppStartupModel>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, VAppStartupDefinitions.get_Input.Value, VAppStartupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, VAppStartupDefinitions.get_Input.Value, VAppStartupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
     }
 
     public void Update(string vAppId, VAppStartupModel startup) {
@@ -126,7 +125,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         builder.AddStructField("v_app_id", vAppId);
         builder.AddStructField("startup", startup);
         InvokeMethod<Object>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), builder, VAppStartupDefinitions.updateInput.Value, VAppStartupDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), builder, VAppStartupDefinitions.updateInput.Value, VAppStartupDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
     }
 
     public Task UpdateAsync(string vAppId, VAppStartupModel startup) {
@@ -142,7 +141,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         builder.AddStructField("v_app_id", vAppId);
         builder.AddStructField("startup", startup);
         return InvokeMethodAsync<Object>(
-            new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), builder, VAppStartupDefinitions.updateInput.Value, VAppStartupDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
+            new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), builder, VAppStartupDefinitions.updateInput.Value, VAppStartupDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;} ))}, _invocationConfig, _progress);
     }
 }
 

@@ -2,20 +2,9 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
     using evteto.vapi.std;
     
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.input;
-    using evteto.vapi.bindings.output;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
-    using evteto.vapi.bindings.util;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.common;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.rest;
     using evteto.vapi.protocol;
     using evteto.vapi.protocol.client;
     using evteto.vapi.provider;
@@ -42,7 +31,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
             // The reasons list is optional, and its element type is resolved lazily through a type
             // reference. Because of that, the message struct does not need to be built before this
             // one.
-            fieldDefinitionMap.Add("incompatibility_reasons", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)))));
+            fieldDefinitionMap.Add("incompatibility_reasons", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
             List<ConstraintValidator> validators = null;
             // The type name given here is the one used to match incoming values to
             // EdgesTypes.Summary. Changing it breaks that mapping.
