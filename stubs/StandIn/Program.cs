@@ -15,12 +15,9 @@ namespace EvteTo.StandIn
         public static IEnumerable<IServerKind> Kinds()
         {
             yield return new RestServer();
-<<<<<<< HEAD
-            yield return new CloudDirectorServer();
-=======
             yield return new ImageFactoryServer();
             yield return new CisServer();
->>>>>>> main
+            yield return new CloudDirectorServer();
         }
 
         /// <summary>
