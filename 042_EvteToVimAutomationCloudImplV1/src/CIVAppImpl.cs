@@ -14,7 +14,18 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
    {
       private static readonly ApiTypeInfo _apiTypeInfo = new ApiTypeInfo(typeof(CIVAppImpl), "urn:vcloud:vapp");
 
-      private readonly VApp _extensionData;
+      private bool? _enabled;
+      private CIVAppStatus _status;
+      private decimal? _sizeGB;
+      private double? _cpuCount;
+      private decimal? _memoryAllocationMB;
+      private bool? _inMaintenanceMode;
+      private CIUser _owner;
+      private Org _org;
+      private bool? _shared;
+      private TimeSpan? _storageLease;
+      private TimeSpan? _runtimeLease;
+      private VApp _extensionData;
 
       /// <summary>
       /// Gives the type name and URN prefix of vApp ids.
@@ -30,18 +41,60 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          VApp extensionData)
          : base(id, name, description, "CIVApp", href, type, client)
       {
-         Enabled = enabled;
-         Status = status;
-         SizeGB = sizeGB;
-         CpuCount = cpuCount;
-         MemoryAllocationMB = memoryAllocationMB;
-         InMaintenanceMode = inMaintenanceMode;
-         Owner = owner;
-         Org = org;
-         Shared = shared;
-         RuntimeLease = runtimeLease;
-         StorageLease = storageLease;
+         _enabled = enabled;
+         _status = status;
+         _sizeGB = sizeGB;
+         _cpuCount = cpuCount;
+         _memoryAllocationMB = memoryAllocationMB;
+         _inMaintenanceMode = inMaintenanceMode;
+         _owner = owner;
+         _org = org;
+         _shared = shared;
+         _runtimeLease = runtimeLease;
+         _storageLease = storageLease;
          _extensionData = extensionData;
+      }
+
+      public CIVAppImpl(string id, string name, CIClient client)
+         : base(id, name, null, "CIVApp", null, null, client)
+      {
+         IsInitialized = false;
+      }
+
+      protected override void Initialize()
+      {
+         if (IsInitialized)
+         {
+            return;
+         }
+         CIVAppImpl full = (CIVAppImpl)CIClient.VAppService.GetCloudVAppByIds(new[] { Id }).First();
+         base.Initialize(full);
+         _enabled = full._enabled;
+         _status = full._status;
+         _sizeGB = full._sizeGB;
+         _cpuCount = full._cpuCount;
+         _memoryAllocationMB = full._memoryAllocationMB;
+         _inMaintenanceMode = full._inMaintenanceMode;
+         _owner = full._owner;
+         _org = full._org;
+         _shared = full._shared;
+         _storageLease = full._storageLease;
+         _runtimeLease = full._runtimeLease;
+         _extensionData = full._extensionData;
+         IsInitialized = true;
+      }
+
+      public override string Href
+      {
+         get
+         {
+            Initialize();
+            return base.Href;
+         }
+         internal set
+         {
+            base.Href = value;
+         }
       }
 
       /// <summary>
@@ -55,36 +108,117 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          storageLease = lease != null && lease.StorageLeaseInSeconds > 0 ? TimeSpan.FromSeconds(lease.StorageLeaseInSeconds.Value) : (TimeSpan?)null;
       }
 
-      public bool? Enabled { get; private set; }
+      public bool? Enabled
+      {
+         get
+         {
+            Initialize();
+            return _enabled;
+         }
+      }
 
-      public CIVAppStatus Status { get; private set; }
+      public CIVAppStatus Status
+      {
+         get
+         {
+            Initialize();
+            return _status;
+         }
+      }
 
-      public decimal? SizeGB { get; private set; }
+      public decimal? SizeGB
+      {
+         get
+         {
+            Initialize();
+            return _sizeGB;
+         }
+      }
 
-      public double? CpuCount { get; private set; }
+      public double? CpuCount
+      {
+         get
+         {
+            Initialize();
+            return _cpuCount;
+         }
+      }
 
-      public decimal? MemoryAllocationMB { get; private set; }
+      public decimal? MemoryAllocationMB
+      {
+         get
+         {
+            Initialize();
+            return _memoryAllocationMB;
+         }
+      }
 
       public decimal? MemoryAllocationGB
       {
          get { return MemoryAllocationMB / 1024; }
       }
 
-      public bool? InMaintenanceMode { get; private set; }
+      public bool? InMaintenanceMode
+      {
+         get
+         {
+            Initialize();
+            return _inMaintenanceMode;
+         }
+      }
 
-      public CIUser Owner { get; private set; }
+      public CIUser Owner
+      {
+         get
+         {
+            Initialize();
+            return _owner;
+         }
+      }
 
-      public Org Org { get; private set; }
+      public Org Org
+      {
+         get
+         {
+            Initialize();
+            return _org;
+         }
+      }
 
-      public bool? Shared { get; private set; }
+      public bool? Shared
+      {
+         get
+         {
+            Initialize();
+            return _shared;
+         }
+      }
 
-      public TimeSpan? StorageLease { get; private set; }
+      public TimeSpan? StorageLease
+      {
+         get
+         {
+            Initialize();
+            return _storageLease;
+         }
+      }
 
-      public TimeSpan? RuntimeLease { get; private set; }
+      public TimeSpan? RuntimeLease
+      {
+         get
+         {
+            Initialize();
+            return _runtimeLease;
+         }
+      }
 
       public object ExtensionData
       {
-         get { return _extensionData; }
+         get
+         {
+            Initialize();
+            return _extensionData;
+         }
       }
    }
 }
