@@ -88,6 +88,24 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          }
       }
 
+      public int VdcCount
+      {
+         get
+         {
+            Initialize();
+            return _vdcCount;
+         }
+      }
+
+      public int VAppCount
+      {
+         get
+         {
+            Initialize();
+            return _vAppCount;
+         }
+      }
+
       public int CatalogCount
       {
          get

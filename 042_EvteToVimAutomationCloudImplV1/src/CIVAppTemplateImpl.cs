@@ -3,6 +3,7 @@ using System.Linq;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views;
+using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

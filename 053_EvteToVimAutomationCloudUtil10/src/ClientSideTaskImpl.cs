@@ -1,6 +1,5 @@
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Util10.Task;
 
 namespace EvteTo.VimAutomation.Cloud.Util10
 {

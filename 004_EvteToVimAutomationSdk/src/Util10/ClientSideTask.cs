@@ -7,7 +7,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 
-namespace EvteTo.VimAutomation.Sdk.Interop.V1
+namespace EvteTo.VimAutomation.Sdk.Types.V1
 {
     /// <summary>
     /// Base of the interop objects: an object converts to the interfaces it implements.
@@ -71,7 +71,7 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
     }
 }
 
-namespace EvteTo.VimAutomation.Sdk.Util10.Task
+namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
 {
     /// <summary>
     /// Computes the result of a client-side task from the result of the server task it waited for.
@@ -136,6 +136,11 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Task
         /// <summary>Gets whether the task has finished.</summary>
         public bool IsCompleted => State == TaskState.Success || State == TaskState.Error;
     }
+}
+
+namespace EvteTo.VimAutomation.Sdk.Util10.Task
+{
+    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 
     /// <summary>
     /// A client-side task that runs its work on a thread of its own.

@@ -52,6 +52,14 @@ namespace EvteTo.VimAutomation.Sdk.Util10
         }
 
         /// <summary>
+        /// Returns the items of a stream as their base type.
+        /// </summary>
+        public static IEnumerable<B> UpcastStream<D, B>(this IEnumerable<D> stream) where D : B
+        {
+            return stream?.Select(item => (B)item);
+        }
+
+        /// <summary>
         /// Returns the list, or an empty list for null.
         /// </summary>
         public static List<T> NullToDefault<T>(this List<T> list)

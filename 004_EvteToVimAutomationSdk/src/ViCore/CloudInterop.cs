@@ -73,14 +73,89 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
     }
 
     /// <summary>
+    /// The interop view of an object of a vSphere server.
+    /// </summary>
+    public interface VIObjectInterop : Sdk.Interop.V1.VIObjectInterop
+    {
+    }
+
+    /// <summary>
     /// The client of a vSphere connection.
     /// </summary>
     public interface VIAutomation
     {
         /// <summary>
+        /// Gets the id of the connection.
+        /// </summary>
+        string ConnectionId { get; }
+
+        /// <summary>
         /// Gets the managed object service of the client.
         /// </summary>
         MoService MoService { get; }
+
+        /// <summary>
+        /// Gets the storage service of the client.
+        /// </summary>
+        StorageService StorageService { get; }
+
+        /// <summary>
+        /// Gets the inventory service of the client.
+        /// </summary>
+        InventoryService InventoryService { get; }
+
+        /// <summary>
+        /// Gets the virtual network service of the client.
+        /// </summary>
+        VirtualNetworkService VirtualNetworkService { get; }
+    }
+
+    /// <summary>
+    /// Reads the datastores of a vSphere server.
+    /// </summary>
+    public interface StorageService
+    {
+        /// <summary>
+        /// Gets the datastores of the given names, in a container, or of the given ids.
+        /// </summary>
+        IEnumerable<DatastoreManagement.DatastoreInterop> GetDatastoreStream(string[] names, object container, string[] ids);
+    }
+
+    /// <summary>
+    /// Reads the inventory of a vSphere server.
+    /// </summary>
+    public interface InventoryService
+    {
+        /// <summary>
+        /// Gets the resource pools of the given ids, or of the given names in a container.
+        /// </summary>
+        IEnumerable<Inventory.ResourcePoolInterop> GetResourcePoolStream(string[] ids, string[] names, object container);
+
+        /// <summary>
+        /// Gets the virtual machines of the given ids.
+        /// </summary>
+        IEnumerable<Inventory.VirtualMachineInterop> GetVM(string[] ids);
+    }
+
+    /// <summary>
+    /// Reads the networks of a vSphere server.
+    /// </summary>
+    public interface VirtualNetworkService
+    {
+        /// <summary>
+        /// Gets the port groups of a network.
+        /// </summary>
+        IEnumerable<EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualPortGroupBase> GetVirtualPortgroupBaseByNetworkId(string networkId);
+
+        /// <summary>
+        /// Gets a distributed port group by its id.
+        /// </summary>
+        EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualPortGroupBase GetDistributedPortgroupById(string id);
+
+        /// <summary>
+        /// Gets a distributed switch by its id.
+        /// </summary>
+        EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitchBase GetDistributedSwitchById(string id);
     }
 
     /// <summary>
@@ -135,12 +210,62 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
 {
-    using EvteTo.VimAutomation.Sdk.Interop.V1;
+    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 
     /// <summary>
     /// The interop view of a virtual machine of a vSphere server.
     /// </summary>
-    public interface VirtualMachineInterop : VIObjectInterop
+    public interface VirtualMachineInterop : VIObjectInterop, VirtualMachine
+    {
+    }
+
+    /// <summary>
+    /// The interop view of a resource pool of a vSphere server.
+    /// </summary>
+    public interface ResourcePoolInterop : VIObjectInterop, ResourcePool
+    {
+    }
+}
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
+{
+    using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
+
+    /// <summary>
+    /// The interop view of a datastore of a vSphere server.
+    /// </summary>
+    public interface DatastoreInterop : VIObjectInterop, Datastore
+    {
+    }
+}
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
+{
+    using EvteTo.VimAutomation.Sdk.Types.V1;
+
+    /// <summary>
+    /// A datastore of a vSphere server.
+    /// </summary>
+    public interface Datastore : VIObject
+    {
+    }
+}
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
+{
+    using EvteTo.VimAutomation.Sdk.Types.V1;
+
+    /// <summary>
+    /// A port group of a vSphere server.
+    /// </summary>
+    public interface VirtualPortGroupBase : VIObjectCore, NamedObject
+    {
+    }
+
+    /// <summary>
+    /// A virtual switch of a vSphere server.
+    /// </summary>
+    public interface VirtualSwitchBase : VIObjectCore, NamedObject
     {
     }
 }
@@ -153,6 +278,13 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
     /// A virtual machine of a vSphere server.
     /// </summary>
     public interface VirtualMachine : VIObject
+    {
+    }
+
+    /// <summary>
+    /// A resource pool of a vSphere server.
+    /// </summary>
+    public interface ResourcePool : VIObject
     {
     }
 }

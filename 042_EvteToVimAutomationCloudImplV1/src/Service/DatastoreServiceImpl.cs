@@ -13,9 +13,7 @@ using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl.VIObjectMap;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service

@@ -7,10 +7,8 @@ using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Error;
 using EvteTo.VimAutomation.Sdk.Util10;
 
-using Get = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService;
 using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
@@ -132,7 +130,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 // CIException; the cast on the next line depends on this.
                 if (!(e is CIException))
                     e = ExceptionUtil.ConvertException(e, "CloudImpl_OrganizationNetworkServiceImpl_GetOrgVdcNetwork", Client.ConnectionId);
-                Get.ErrorService.ProcessError((CIException)e);
+                EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError((CIException)e);
                 continue;
             }
 

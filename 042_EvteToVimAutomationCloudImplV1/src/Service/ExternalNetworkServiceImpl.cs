@@ -11,13 +11,12 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
     
     using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
     using EvteTo.VimAutomation.Cloud.Interop.V1;
-    using Interop.V1.Service;
+    using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
     using Types.V1;
     using Views;
     using EvteTo.VimAutomation.Cloud.Impl.Resources;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using Namespace = EvteTo.VimAutomation.Cloud.Impl.Util.Namespace;
     using Task = EvteTo.VimAutomation.Cloud.Views.Task;
     using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
 

@@ -13,7 +13,7 @@ using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Structure;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
 using Org = EvteTo.VimAutomation.Cloud.Views.Org;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service

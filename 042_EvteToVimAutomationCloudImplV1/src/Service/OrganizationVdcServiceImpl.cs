@@ -15,6 +15,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
 using ProviderVdcStorageProfile = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdcStorageProfile;
 using VdcStorageProfile = EvteTo.VimAutomation.Cloud.Views.VdcStorageProfile;
 

@@ -21,7 +21,7 @@ using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
-   internal class QueryServiceImpl : BaseServiceImpl, Interop.V1.Service.QueryService
+   internal class QueryServiceImpl : BaseServiceImpl, Cloud.Interop.V1.Service.QueryService
    {
       // for performance purposes we should combine the parameters in chunks
       internal const int MAX_FILTER_LENGTH = 3000;

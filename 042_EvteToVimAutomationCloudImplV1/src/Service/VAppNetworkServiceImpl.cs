@@ -7,7 +7,6 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
     using Cloud.Views;
 
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Cmdlet;
     using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Cloud.Interop.V1;
