@@ -339,7 +339,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // An empty name filter means no filtering; otherwise any one matching pattern
                 // keeps the record.
-                if (!nameFilter.IsEmpty() && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, record.Name))
+                if (!nameFilter.IsEmpty() && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), record.Name))
                     continue;
                 if (!vlanIds.IsEmpty())
                 {
@@ -384,7 +384,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     {
                         // The name filter is applied here to the references, before any network is
                         // fetched by id, so networks whose names do not match are never retrieved.
-                        if (nameFilter.IsEmpty() || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, extNetReference.Name))
+                        if (nameFilter.IsEmpty() || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), extNetReference.Name))
                         {
                             string id = IdUtil.GetIdFromUrl(extNetReference.Href, ExternalNetworkImpl.ApiTypeInfo.IdTypeName);
                             externalVDCHrefs.Add(id);

@@ -91,7 +91,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // A reference whose name could not be filled in holds a null or empty name,
                     // and it still reaches MatchAny whenever a filter is given.
-                    if (CommonUtil.IsEmpty(name) || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(name, pair.Value.Name))
+                    if (CommonUtil.IsEmpty(name) || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(name), pair.Value.Name))
                     {
                         hrefs.Add(pair.Value.Href);
                     }

@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Cloud.Impl.Resources;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using OrgVdcNetwork = EvteTo.VimAutomation.Cloud.Views.OrgVdcNetwork;
 using EdgeGateway = EvteTo.VimAutomation.Cloud.Types.V1.EdgeGateway;
 using Task = EvteTo.VimAutomation.Cloud.Views.Task;
@@ -111,7 +112,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     // The name filter is checked again on the client. The vdc query (and the
                     // unfiltered query) returns every network regardless of name. Wildcard records
                     // are matched twice, which does no harm.
-                    if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, orgVdcNetworkRecord.Name))
+                    if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), orgVdcNetworkRecord.Name))
                     {
                         continue;
                     }

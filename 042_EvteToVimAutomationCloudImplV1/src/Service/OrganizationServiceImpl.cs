@@ -57,7 +57,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                         // match at least one pattern, and non-matching entries are skipped before
                         // any per-organization request is made.
                         if (!EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(nameFilter)
-                            && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, reference.Name))
+                            && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), reference.Name))
                         {
                             continue;
                         }

@@ -15,6 +15,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
 using ProviderVdcStorageProfile = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdcStorageProfile;
 using VdcStorageProfile = EvteTo.VimAutomation.Cloud.Views.VdcStorageProfile;
@@ -111,7 +112,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             bool nameMatches =
                CommonUtil.IsEmpty(_nameFilter) ||
-               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(_nameFilter, adminVdcRecord.Name);
+               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(_nameFilter), adminVdcRecord.Name);
 
             bool orgMatches = false;
             if (nameMatches)
@@ -162,7 +163,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             bool nameMatches =
                CommonUtil.IsEmpty(_nameFilter) ||
-               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(_nameFilter, orgVdcRecord.Name);
+               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(_nameFilter), orgVdcRecord.Name);
 
             bool orgMatches = false;
             if (nameMatches)

@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -211,7 +212,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     {
                         providerVdcByHref = CreateProviderVdc(providerVdcLink.Href, Client);
                         // filter by name if specified
-                        if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, providerVdcByHref.Name))
+                        if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), providerVdcByHref.Name))
                         {
                             continue;
                         }
@@ -253,7 +254,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             foreach (Reference reference in allProviderVdc)
             {
                 // filter by name if specified
-                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, reference.Name))
+                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), reference.Name))
                 {
                     continue;
                 }

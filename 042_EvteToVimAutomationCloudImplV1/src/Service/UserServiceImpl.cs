@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
 using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 

@@ -18,6 +18,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
     using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
     using EvteTo.VimAutomation.Cloud.Util10;
     using EvteTo.VimAutomation.Cloud.Views;
+    using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
     using Task = EvteTo.VimAutomation.Cloud.Views.Task;
 
@@ -880,7 +881,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
                         updatedVAppNetworks.RemoveAt(i);
                         networkConfigSection.NetworkConfig = updatedVAppNetworks.ToArray();
-                        t = CommonUtil.InsistExecuteTask(networkConfigSection.UpdateServerData_Task);
+                        t = EvteTo.VimAutomation.Cloud.Util10.CommonUtil.InsistExecuteTask(networkConfigSection.UpdateServerData_Task);
                     }
                     catch (Exception ex)
                     {
