@@ -56,6 +56,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          VMService = new VMServiceImpl(this);
          ViewService = new ViewServiceImpl(this);
          AccessControlService = new AccessControlServiceImpl(this);
+         VIObjectInteropService = new EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop.VIObjectInteropServiceImpl(this);
          VmTemplateService = VMTemplateService;
       }
 
@@ -68,6 +69,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       public VMTemplateServiceImpl VMTemplateService { get; private set; }
 
       public AccessControlServiceImpl AccessControlService { get; private set; }
+
+      public EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop.VIObjectInteropServiceImpl VIObjectInteropService { get; private set; }
 
       public CatalogServiceImpl CatalogService { get; private set; }
 

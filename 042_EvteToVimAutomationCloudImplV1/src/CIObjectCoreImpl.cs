@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       CIClient CIObjectCoreInterop.GetClient()
       {
          // The obsolete warning is raised with isError set before the client is returned.
-         EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.MessageHelper.WriteObsoleteWarning(string.Format(Strings.CloudImpl_ClientPropertyNotSupported), isError: true);
+         EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.MessageHelper.WriteObsoleteWarning(string.Format(Strings.CloudImpl_ClientPropertyNotSupported), onlyOnce: true);
          return CIServiceFactory.CICoreService.ClientManager.
             GetClientByConnectionId(_connectionId);
       }
@@ -76,7 +76,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          {
             EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.MessageHelper.WriteObsoleteWarning(
                 message: string.Format(Strings.CloudImpl_UidPropertyNotSupported),
-                isError: true);
+                onlyOnce: true);
             return Uid;
          }
       }

@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          {
             return;
          }
-         CIVAppImpl full = (CIVAppImpl)CIClient.VAppService.GetCloudVAppByIds(new[] { Id }).First();
+         CIVAppImpl full = (CIVAppImpl)CIClient.VAppService.GetCloudVApp(new[] { Id }).First();
          base.Initialize(full);
          _enabled = full._enabled;
          _status = full._status;

@@ -107,7 +107,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          {
             if (_vApp == null && _vAppHref != null)
             {
-               _vApp = CIClient.VAppService.GetCloudVAppByIds(new[] { IdUtil.GetIdFromUrl(_vAppHref, CIVAppImpl.ApiTypeInfo.IdTypeName) }).FirstOrDefault();
+               _vApp = CIClient.VAppService.GetCloudVApp(new[] { IdUtil.GetIdFromUrl(_vAppHref, CIVAppImpl.ApiTypeInfo.IdTypeName) }).FirstOrDefault();
             }
             return _vApp;
          }

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       }
 
       public static CIException CreateCiException(string errorId, string connectionId, Error error,
-         Exception innerException)
+         Exception innerException = null)
       {
          // The message combines the minor code and the text, for example "NOT_FOUND: No such
          // entity".

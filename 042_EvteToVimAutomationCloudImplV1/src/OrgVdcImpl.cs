@@ -1,4 +1,5 @@
 using EvteTo.VimAutomation.Cloud.Interop.V1;
+using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;

@@ -133,6 +133,12 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
         /// <summary>Gets the finish time of the task.</summary>
         public DateTime? FinishTime { get; protected set; }
 
+        /// <summary>Sets the progress of the task in percent.</summary>
+        public void SetPercentComplete(float percent)
+        {
+            PercentComplete = percent;
+        }
+
         /// <summary>Gets whether the task has finished.</summary>
         public bool IsCompleted => State == TaskState.Success || State == TaskState.Error;
     }

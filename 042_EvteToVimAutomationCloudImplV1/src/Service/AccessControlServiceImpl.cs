@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Sdk.Util10;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Cloud.Interop.V1;

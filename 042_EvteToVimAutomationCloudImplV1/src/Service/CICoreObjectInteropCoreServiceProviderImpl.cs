@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
@@ -14,6 +15,13 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
+using ExternalNetwork = EvteTo.VimAutomation.Cloud.Types.V1.ExternalNetwork;
+using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
+using OrgVdcNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgVdcNetwork;
+using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
+using Media = EvteTo.VimAutomation.Cloud.Types.V1.Media;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {

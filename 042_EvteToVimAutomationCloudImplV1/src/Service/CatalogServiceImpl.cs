@@ -197,7 +197,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // The server-side wildcard query may return extra rows, so names are matched again
                 // on the client. With no name filter, every record is kept.
-                if (!CommonUtil.IsEmpty(nameFilter) && !Util.MatchAny(nameFilter, record.Name))
+                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), record.Name))
                     continue;
 
                 CatalogInterop target = null;
@@ -238,7 +238,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // The server-side wildcard query may return extra rows, so names are matched again
                 // on the client. With no name filter, every record is kept.
-                if (!CommonUtil.IsEmpty(nameFilter) && !Util.MatchAny(nameFilter, record.Name))
+                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), record.Name))
                     continue;
 
                 CatalogInterop target = null;

@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // With Org VDCs given, one server query runs per VDC; a VDC passed twice yields its
          // gateways twice.
-         if (CommonUtil.HasValue(orgVdcs))
+         if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(orgVdcs))
          {
             foreach (OrgVdcInterop orgVdc in orgVdcs)
             {
@@ -155,7 +155,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          IEnumerable<SchemaConvertable> gateways;
          // Full views are fetched by id, and each one's record is then found by its id and name,
          // costing one query per gateway.
-         gateways = Client.ViewService.GetCiView(id, CIViewLevel.Full, false);
+         gateways = Client.ViewService.GetCiView(id, CIViewLevel.Admin, false);
          // The foreach casts each view to Gateway, so an id naming any other object type throws an
          // InvalidCastException.
          foreach (Gateway gateway in gateways)
@@ -190,7 +190,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // Only a collection-level view is fetched, which is lighter than the full views loaded by
          // the id overload.
-         var gatewayView = (Gateway)Client.ConnectivityService.ViewClient.GetView(gatewayRecord.Id, CIViewLevel.Collection, false);
+         var gatewayView = (Gateway)Client.ConnectivityService.ViewClient.GetView(gatewayRecord.Id, CIViewLevel.User, false);
          return CreateEdgeGateway(gatewayRecord, gatewayView);
       }
 

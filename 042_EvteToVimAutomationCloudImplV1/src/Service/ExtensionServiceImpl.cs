@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;

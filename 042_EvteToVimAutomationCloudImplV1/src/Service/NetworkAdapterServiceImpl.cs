@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using Views = EvteTo.VimAutomation.Cloud.Views;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
@@ -117,7 +118,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          Views.NetworkConnection networkConnection)
       {
          // An allocation mode that cannot be converted is shown as UNKNOWN rather than null.
-         IPAddressAllocationMode allocationMode = EnumConvertionUtil.ConvertToIpAllocationMode(networkConnection.IpAddressAllocationMode) ?? IPAddressAllocationMode.UNKNOWN;
+         IPAddressAllocationMode allocationMode = EnumConvertionUtil.ConvertToIpAllocationMode(networkConnection.IpAddressAllocationMode) ?? IPAddressAllocationMode.Unknown;
          bool isConnected = networkConnection.IsConnected;
 
          // vApp network
@@ -311,7 +312,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // when that is null, its Name.
          if (networkConnectionSection == null)
          {
-            throw new Exceptions.CIEntityNotFoundException(parentVm.Id ?? parentVm.Name);
+            throw new CIEntityNotFoundException(parentVm.Id ?? parentVm.Name);
          }
 
          // Changes are made to the local section only; nothing reaches the server until the update
@@ -365,7 +366,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             // A fixed address is rejected when the effective mode is NONE, DHCP or POOL, before
             // anything is changed.
-            if (effectiveAllocationMode == IPAddressAllocationMode.NONE || effectiveAllocationMode == IPAddressAllocationMode.DHCP || effectiveAllocationMode == IPAddressAllocationMode.POOL)
+            if (effectiveAllocationMode == IPAddressAllocationMode.None || effectiveAllocationMode == IPAddressAllocationMode.Dhcp || effectiveAllocationMode == IPAddressAllocationMode.Pool)
             {
                throw new CIException(
                   "CloudImpl_VMServiceImpl_SetCINetworkAdapter_IPAddressNotApplicable",

@@ -167,7 +167,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // Keying by pool id collapses VDCs that share a pool into one entry; the last
                     // reference seen wins.
-                    string networkPoolId = Util.IdUtil.GetIdFromUrl(vdcNetworkPoolRef.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
+                    string networkPoolId = IdUtil.GetIdFromUrl(vdcNetworkPoolRef.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
                     networkPoolRefs[networkPoolId] = vdcNetworkPoolRef;
                 }
             }
@@ -215,7 +215,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     foreach (Reference reference in referencesToPools)
                     {
-                        string networkPoolId = Util.IdUtil.GetIdFromUrl(reference.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
+                        string networkPoolId = IdUtil.GetIdFromUrl(reference.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
                         networkPoolRefs[networkPoolId] = reference;
                     }
                 }
@@ -244,7 +244,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 foreach (QueryResultNetworkPoolRecord record in records)
                 {
-                    string networkPoolId = Util.IdUtil.GetIdFromUrl(
+                    string networkPoolId = IdUtil.GetIdFromUrl(
                         record.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
 
                     if (networkPoolRefs.ContainsKey(networkPoolId) && record.Name != null)

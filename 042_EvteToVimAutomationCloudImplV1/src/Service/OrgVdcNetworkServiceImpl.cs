@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -156,7 +157,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             // Each id is fetched as a full view, and the matching query record is looked up by
             // view id and name. That is two server round trips per network.
-            foreach (var networkView in Client.ViewService.GetCiView(id, CIViewLevel.LEVEL_2))
+            foreach (var networkView in Client.ViewService.GetCiView(id, CIViewLevel.Admin))
             {
                 OrgVdcNetwork orgVdcNetworkView = (OrgVdcNetwork)networkView;
                 QueryResultOrgVdcNetworkRecord orgVdcNetworkRecord = Client.QueryService.GetIdRecordByView<QueryResultOrgVdcNetworkRecord>(orgVdcNetworkView.Id, orgVdcNetworkView.Name);
@@ -212,7 +213,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         private OrgVdcNetworkInterop CreateOrgVdcNetwork(QueryResultOrgVdcNetworkRecord orgVdcNetworkRecord)
         {
             // we need network view to obtain the IP pool
-            OrgVdcNetwork orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetworkRecord.Id, CIViewLevel.LEVEL_2);
+            OrgVdcNetwork orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetworkRecord.Id, CIViewLevel.Admin);
 
             IPAddress defaultGateway;
             IPAddress.TryParse(orgVdcNetworkRecord.DefaultGateway, out defaultGateway);
@@ -596,7 +597,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             try
             {
                 // Get the org vdc network view with all properties so that it could be modified and passed to the UpdateServerData method
-                orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.LEVEL_2, true);
+                orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.Admin, true);
             }
             catch (Exception exception)
             {
@@ -743,7 +744,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             try
             {
                 // Get the organization virtual datacenter network view with all properties so that it could be modified and passed to the Delete method
-                networkView = (Network)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.LEVEL_2, true);
+                networkView = (Network)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.Admin, true);
             }
             catch (Exception exception)
             {

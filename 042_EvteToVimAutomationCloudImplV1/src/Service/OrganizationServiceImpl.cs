@@ -362,7 +362,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 throw new EvteTo.VimAutomation.Cloud.Types.V1.Exceptions.CIException(
                     "CloudImpl_OrganizationServiceImpl_ValidateAdminOrgAccess_NotEnoughPermissions",
-                    VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotEnoughPermissions,
+                    VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.PermissionDenied,
                     Resources.Strings.CloudImpl_OrganizationServiceImpl_ValidateAdminOrgAccess_NotEnoughPermissions,
                     VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error,
                     org,

@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,6 +16,9 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
 using ProviderVdcStorageProfile = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdcStorageProfile;
@@ -218,7 +222,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          else
          {
             IEnumerable<QueryResultOrgVdcRecord> vdcRecords =
-               GetOrgVdcRecords<QueryResultOrgVdcRecord, Vdc>(idFilter, nameFilter, CIViewLevel.Basic);
+               GetOrgVdcRecords<QueryResultOrgVdcRecord, Vdc>(idFilter, nameFilter, CIViewLevel.User);
 
             foreach (QueryResultOrgVdcRecord vdcRecord in vdcRecords)
             {
@@ -299,7 +303,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          else
          {
             IEnumerable<QueryResultOrgVdcStorageProfileRecord> vdcStorageProfileRecords =
-               GetOrgVdcStorageProfileById<QueryResultOrgVdcStorageProfileRecord, VdcStorageProfile>(idFilter, CIViewLevel.Basic);
+               GetOrgVdcStorageProfileById<QueryResultOrgVdcStorageProfileRecord, VdcStorageProfile>(idFilter, CIViewLevel.User);
 
             foreach (QueryResultOrgVdcStorageProfileRecord vdcStorageProfileRecord in vdcStorageProfileRecords)
             {
@@ -361,7 +365,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             var view =
                (Vdc) Client.ConnectivityService.ViewClient.GetView(
-                  orgVdcRecord.Id, CIViewLevel.Basic);
+                  orgVdcRecord.Id, CIViewLevel.User);
 
             EvteTo.VimAutomation.Cloud.Types.V1.VdcStorageProfile[] storageProfiles = null;
             // The null-conditional check and the length check leave storageProfiles null, rather

@@ -175,7 +175,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (objectType == typeof(QueryResultVMRecord))
          {
-            queryType = QueryType.VM;
+            queryType = QueryType.Vm;
             defaultSortColumn = NAME_FIELD_NAME;
          }
          else if (objectType == typeof(QueryResultAdminCatalogRecord))
@@ -190,7 +190,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (objectType == typeof(QueryResultNetworkRecord))
          {
-            queryType = QueryType.Network;
+            queryType = QueryType.OrgNetwork;
             defaultSortColumn = NAME_FIELD_NAME;
          }
          else if (objectType == typeof(QueryResultPortgroupRecord))
@@ -240,7 +240,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (objectType == typeof(QueryResultAdminVdcRecord))
          {
-            queryType = QueryType.AdminVdc;
+            queryType = QueryType.AdminOrgVdc;
             defaultSortColumn = NAME_FIELD_NAME;
          }
          else if (objectType == typeof(QueryResultAdminVAppRecord))

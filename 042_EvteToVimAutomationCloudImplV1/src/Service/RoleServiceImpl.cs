@@ -10,6 +10,7 @@ using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
 using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service

@@ -1,6 +1,7 @@
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
     using System;
+    using EvteTo.VimAutomation.Sdk.Interop.V1;
     using System.Collections.Generic;
     using System.Linq;
     using System.Net;
@@ -796,7 +797,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 			// inherited, otherwise Routed. A null FenceMode throws here.
 			if (vappNetworkConfiguration.FenceMode.ToLowerInvariant() == "bridged")
 			{
-				connectionType = CIVAppNetworkConnectionType.Bridged;
+				connectionType = CIVAppNetworkConnectionType.Direct;
 			}
 			else if (vappNetworkConfiguration.FenceMode.ToLowerInvariant() == "isolated")
 			{

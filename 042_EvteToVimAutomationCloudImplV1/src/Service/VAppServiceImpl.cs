@@ -23,6 +23,8 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using System.Xml;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
+using XmlAttributeCollection = EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection;
+using StartupSection_TypeItem = EvteTo.VimAutomation.Cloud.Views.StartupSection_TypeItem;
 using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
 using Media = EvteTo.VimAutomation.Cloud.Types.V1.Media;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
@@ -1019,7 +1021,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     throw new CIException("CloudImpl_VAppServiceImpl_NewVAppFromTemplate_NoVdc",
                         ErrorCategory.NotSpecified,
                         Strings.CloudImpl_VAppServiceImpl_NewVAppFromTemplate_NoVdc,
-                        VimExceptionSeverity.SevereError, null, null, null, Client.ConnectionId);
+                        VimExceptionSeverity.Critical, null, null, null, Client.ConnectionId);
                 }
                 
                 vdc = new Vdc(link.Href, Client.ConnectivityService.ViewClient);
@@ -1150,7 +1152,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 throw new CIException("CloudImpl_VAppServiceImpl_ModifyVApp_NoAccess",
                     ErrorCategory.NotSpecified,
                     Strings.CloudImpl_VAppServiceImpl_ModifyVApp_NoAccess,
-                    VimExceptionSeverity.SevereError, null, error, null, Client.ConnectionId);
+                    VimExceptionSeverity.Critical, null, error, null, Client.ConnectionId);
             }
 
             return false;
@@ -1606,7 +1608,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 };
                 hardwareItems.Add(hardwarePolicyCDRom);
             }
-            if (CommonUtil.HasValue(diskGb))
+            if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(diskGb))
             {
                 for (int i = 0; i < diskGb.Length; i++)
                 {

@@ -1,6 +1,7 @@
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
    using System;
+   using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
    using System.Collections.Generic;
    using System.IO;
    using System.Linq;

@@ -280,7 +280,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
       /// <summary>
       /// Waits until no other operation works on the object, then holds it until disposed.
       /// </summary>
-      public IDisposable BeginTransaction(string objectUid)
+      public Transaction BeginTransaction(string objectUid)
       {
          object objectLock;
          lock (_locks)
@@ -294,13 +294,24 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
          return new Transaction(objectLock);
       }
 
-      private sealed class Transaction : IDisposable
+      /// <summary>
+      /// The hold on one object; disposing it lets the next operation on the object go on.
+      /// </summary>
+      public sealed class Transaction : IDisposable
       {
          private object _lock;
 
          public Transaction(object objectLock)
          {
             _lock = objectLock;
+         }
+
+         /// <summary>
+         /// Ends the operation on the object.
+         /// </summary>
+         public void Complete()
+         {
+            Dispose();
          }
 
          public void Dispose()
@@ -350,5 +361,18 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
       {
          return ConvertResult && _converter != null ? _converter(task, new CiTaskInfoImpl(task.View)) : null;
       }
+   }
+}
+
+namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
+{
+   /// <summary>
+   /// The names of the cmdlet tasks whose results are converted.
+   /// </summary>
+   internal static class CmdletTaskNameListCi
+   {
+      public const string NEW_CIVAPP = "New-CIVApp";
+
+      public const string SET_CIVAPP = "Set-CIVApp";
    }
 }
