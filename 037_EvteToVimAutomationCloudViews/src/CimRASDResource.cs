@@ -2,7 +2,7 @@ namespace EvteTo.VimAutomation.Cloud.Views{
    /// <summary>
    /// Number setting mapped to the schema type ResourceType1: the kind of a resource allocation setting.
    /// </summary>
-   public class CimRASDResource : CimUnsignedShort {
+   public class CimRASDResource : CimString {
 
       internal CimRASDResource(
             EvteTo.VimAutomation.Cloud.Schema.ResourceType1 schemaObject,
@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.Cloud.Views{
       }
 
       public override string ToString() {
-         return Value.ToString();
+         return Value;
       }
    }
 }

@@ -30,6 +30,11 @@ public class Link  : Reference
    }
 
    /// <see cref="EvteTo.VimAutomation.Cloud.Views.Link"/>
+   public Link(string href)
+      : base(href)
+   {
+   }
+
    public Link()
    {
    }

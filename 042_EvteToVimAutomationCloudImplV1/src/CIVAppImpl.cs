@@ -55,6 +55,20 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          _extensionData = extensionData;
       }
 
+      public CIVAppImpl(string id, string name, string href, string type, CIClient client, bool? enabled, decimal? sizeGB,
+         double? cpuCount, decimal? memoryAllocationMB, bool? inMaintenanceMode, CIUser owner, Org org)
+         : base(id, name, null, "CIVApp", href, type, client)
+      {
+         _enabled = enabled;
+         _status = CIVAppStatus.Unknown;
+         _sizeGB = sizeGB;
+         _cpuCount = cpuCount;
+         _memoryAllocationMB = memoryAllocationMB;
+         _inMaintenanceMode = inMaintenanceMode;
+         _owner = owner;
+         _org = org;
+      }
+
       public CIVAppImpl(string id, string name, CIClient client)
          : base(id, name, null, "CIVApp", null, null, client)
       {

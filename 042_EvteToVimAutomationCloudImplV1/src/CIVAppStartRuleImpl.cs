@@ -17,6 +17,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          CIVMStartAction startAction, ushort startDelaySeconds, CIVMStopAction stopAction, ushort stopDelaySeconds, CIVApp vApp)
          : base(DistinguishedName.AppendRdn(DistinguishedName.AppendRdn(client.ConnectionId, "CIVApp", vApp.Id), "CIVAppStartRule", id), client)
       {
+         VMName = id;
          _vm = vm;
          _vmHref = vmHref;
          Group = group;
@@ -41,6 +42,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
             return _vm;
          }
       }
+
+      /// <summary>
+      /// Gets the name of the VM in the start section of the vApp.
+      /// </summary>
+      public string VMName { get; private set; }
 
       public ushort Group { get; private set; }
 

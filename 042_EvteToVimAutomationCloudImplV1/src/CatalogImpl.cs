@@ -14,6 +14,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       private static readonly ApiTypeInfo _apiTypeInfo = new ApiTypeInfo(typeof(CatalogImpl), "urn:vcloud:catalog");
 
       private EvteTo.VimAutomation.Cloud.Views.Catalog _extensionData;
+      private bool _fromRecord;
+      private bool _published;
+      private bool _shared;
+      private DateTime _created;
+      private CIUser _owner;
+      private int _vAppTemplateCount;
+      private int _mediaCount;
+      private Org _org;
 
       /// <summary>
       /// Gives the type name and URN prefix of catalog ids.
@@ -21,6 +29,22 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       internal static ApiTypeInfo ApiTypeInfo
       {
          get { return _apiTypeInfo; }
+      }
+
+      public CatalogImpl(string id, string name, string description, bool published, bool shared, DateTime created, CIUser owner,
+         int vAppTemplateCount, int mediaCount, string href, string type, Org org, CIClient client,
+         EvteTo.VimAutomation.Cloud.Views.Catalog extensionData)
+         : base(id, name, description, "Catalog", href, type, client)
+      {
+         _published = published;
+         _shared = shared;
+         _created = created;
+         _owner = owner;
+         _vAppTemplateCount = vAppTemplateCount;
+         _mediaCount = mediaCount;
+         _org = org;
+         _extensionData = extensionData;
+         _fromRecord = true;
       }
 
       public CatalogImpl(string id, string href, string name, CIClient client)
@@ -43,6 +67,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       {
          get
          {
+            if (_extensionData == null)
+            {
+               IsInitialized = false;
+            }
             Initialize();
             return _extensionData;
          }
@@ -50,13 +78,17 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 
       public bool Published
       {
-         get { return View.IsPublished ?? false; }
+         get { return _fromRecord ? _published : View.IsPublished ?? false; }
       }
 
       public bool Shared
       {
          get
          {
+            if (_fromRecord)
+            {
+               return _shared;
+            }
             EvteTo.VimAutomation.Cloud.Views.Link orgLink = OrgLink;
             if (orgLink == null)
             {
@@ -80,13 +112,17 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 
       public DateTime Created
       {
-         get { return View.DateCreated ?? DateTime.MinValue; }
+         get { return _fromRecord ? _created : View.DateCreated ?? DateTime.MinValue; }
       }
 
       public Org Org
       {
          get
          {
+            if (_fromRecord)
+            {
+               return _org;
+            }
             EvteTo.VimAutomation.Cloud.Views.Link orgLink = OrgLink;
             return orgLink == null ? null : CIClient.OrganizationService.GetOrganization(IdUtil.GetIdFromUrl(orgLink.Href, OrgImpl.ApiTypeInfo.IdTypeName));
          }
@@ -96,6 +132,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       {
          get
          {
+            if (_fromRecord)
+            {
+               return _owner;
+            }
             EvteTo.VimAutomation.Cloud.Views.Reference user = View.Owner == null ? null : View.Owner.User;
             return user == null ? null : new CIUserImpl(IdUtil.GetIdFromUrl(user.Href, CIUserImpl.ApiTypeInfo.IdTypeName), user.Name, Org, CIClient);
          }
@@ -103,12 +143,12 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 
       public int VAppTemplateCount
       {
-         get { return CountItems("vAppTemplate"); }
+         get { return _fromRecord ? _vAppTemplateCount : CountItems("vAppTemplate"); }
       }
 
       public int MediaCount
       {
-         get { return CountItems("media"); }
+         get { return _fromRecord ? _mediaCount : CountItems("media"); }
       }
 
       public object ExtensionData

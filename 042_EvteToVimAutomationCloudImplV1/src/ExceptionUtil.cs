@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
    /// </summary>
    internal static class ExceptionUtil
    {
-      internal static CIException ConvertException(Exception exception, string errorId, string connectionId)
+      internal static CIException ConvertException(this Exception exception, string errorId, string connectionId)
       {
          CIException cloudException = null;
 

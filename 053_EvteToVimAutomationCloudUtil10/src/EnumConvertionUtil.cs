@@ -78,7 +78,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
       /// </summary>
       /// <param name="status">The status received in CI view as string.</param>
       /// <returns>The corresponding <see cref="CIVAppStatus"/> </returns>
-      public static CIVAppStatus ConvertCloudVAppStatus(string status)
+      public static CIVAppStatus ConvertCloudVAppStatus(this string status)
       {
          // Replace the '_' of 'Powered_on' - otherwise we cannot parse it correctly because we have both 'PoweredOn' and 'PoweredOff'
          status = status.Replace("_", "");
@@ -308,7 +308,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
       /// Link type 1 is split by isLinked: true gives DirectOrgVdcNetwork, false gives
       /// ExternalNetwork. Values other than 0, 1 or 2 give Unknown.
       /// </summary>
-      public static OrgNetworkType GetOrganizationNetworkType(Int32 linkType, bool isLinked = true)
+      public static OrgNetworkType GetOrganizationNetworkType(this Int32 linkType, bool isLinked = true)
       {
          OrgNetworkType networkType = OrgNetworkType.Unknown;
 

@@ -45,7 +45,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
         /// <summary>
         /// Gets the collected errors, or null when there were none.
         /// </summary>
-        public List<Exception> CollectedErrors { get; private set; }
+        public List<VimException> CollectedErrors { get; private set; }
 
         /// <summary>
         /// Sets the type of the errors to collect.
@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
             }
             lock (this)
             {
-                (CollectedErrors ?? (CollectedErrors = new List<Exception>())).Add(exception);
+                (CollectedErrors ?? (CollectedErrors = new List<VimException>())).Add(exception);
             }
             return true;
         }

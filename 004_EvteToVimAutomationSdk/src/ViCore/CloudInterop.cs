@@ -8,6 +8,23 @@ namespace EvteTo.Vim
     public class ManagedObjectReference
     {
         /// <summary>
+        /// Creates an empty reference.
+        /// </summary>
+        public ManagedObjectReference()
+        {
+        }
+
+        /// <summary>
+        /// Creates a reference from its "Type-Value" form.
+        /// </summary>
+        public ManagedObjectReference(string typeAndValue)
+        {
+            int dash = typeAndValue.IndexOf('-');
+            Type = dash < 0 ? null : typeAndValue.Substring(0, dash);
+            Value = dash < 0 ? typeAndValue : typeAndValue.Substring(dash + 1);
+        }
+
+        /// <summary>
         /// Gets or sets the type of the object.
         /// </summary>
         public string Type { get; set; }
@@ -77,6 +94,21 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
     /// </summary>
     public interface VIObjectInterop : Sdk.Interop.V1.VIObjectInterop
     {
+        /// <summary>
+        /// Gets the client of the object's connection.
+        /// </summary>
+        VIAutomation GetClient();
+    }
+
+    /// <summary>
+    /// The session of a vSphere connection.
+    /// </summary>
+    public interface ViConnectivityService
+    {
+        /// <summary>
+        /// Gets the instance id of the server.
+        /// </summary>
+        string InstanceUuid { get; }
     }
 
     /// <summary>
@@ -93,6 +125,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         /// Gets the managed object service of the client.
         /// </summary>
         MoService MoService { get; }
+
+        /// <summary>
+        /// Gets the session of the client.
+        /// </summary>
+        ViConnectivityService ConnectivityService { get; }
 
         /// <summary>
         /// Gets the storage service of the client.
@@ -360,19 +397,19 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Common
         }
 
         /// <summary>Converts megahertz to gigahertz.</summary>
-        public static decimal ConvertMhzToGhz(decimal megahertz)
+        public static double ConvertMhzToGhz(double megahertz)
         {
             return megahertz / 1000;
         }
 
         /// <summary>Converts megahertz to gigahertz; null stays null.</summary>
-        public static decimal? ConvertMhzToGhz(decimal? megahertz)
+        public static double? ConvertMhzToGhz(double? megahertz)
         {
             return megahertz / 1000;
         }
 
         /// <summary>Converts gigahertz to whole megahertz.</summary>
-        public static long ConvertGigaherzToIntMegaherz(decimal gigahertz)
+        public static long ConvertGigaherzToIntMegaherz(double gigahertz)
         {
             return (long)(gigahertz * 1000);
         }

@@ -10571,7 +10571,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class ResourceType1 : cimUnsignedShort
+    public partial class ResourceType1 : cimString
     {
     }
 

@@ -174,12 +174,16 @@ namespace EvteTo.VimAutomation.Cloud.Interop.V1
     /// </summary>
     public interface CIVAppStartRuleInterop : CIObjectCoreInterop, CIVAppStartRule
     {
+        /// <summary>
+        /// Gets the name of the VM in the start section of the vApp.
+        /// </summary>
+        string VMName { get; }
     }
 
     /// <summary>
     /// The interop view of <see cref="CIServer"/>.
     /// </summary>
-    public interface CIServerInterop : CIObjectCoreInterop, CIServer
+    public interface CIServerInterop : CIObjectCoreInterop, NamedObjectInterop, CIServer
     {
     }
 

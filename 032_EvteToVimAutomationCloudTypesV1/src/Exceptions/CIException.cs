@@ -85,6 +85,14 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1.Exceptions
         }
 
         /// <summary>
+        /// Creates the error for the named parameter on a connection, with its cause.
+        /// </summary>
+        public InvalidArgument(string errorId, string message, string parameterName, Exception innerException, string connectionId)
+            : base(errorId, ErrorCategory.InvalidArgument, message, VimExceptionSeverity.Error, parameterName, innerException, null, connectionId)
+        {
+        }
+
+        /// <summary>
         /// Creates the error for the named parameter on a connection.
         /// </summary>
         public InvalidArgument(string errorId, string message, string parameterName, string connectionId)

@@ -5,6 +5,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
    /// </summary>
    internal abstract class BaseServiceImpl
    {
+      /// <summary>
+      /// The name of the organization of the system administrators.
+      /// </summary>
+      protected const string SystemOrganizationName = "System";
+
       protected BaseServiceImpl(CIClientImpl client)
       {
          Client = client;

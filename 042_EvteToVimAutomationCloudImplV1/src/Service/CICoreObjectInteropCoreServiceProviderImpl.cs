@@ -418,7 +418,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (typeof(CIVMTemplate).IsAssignableFrom(interfaceType))
          {
-            list.AddRange(CommonUtil.UpcastList<CIVMTemplateInterop, NamedObjectInterop>(client.VmTemplateService.GetCIVMTemplate(nameFilter, null)));
+            list.AddRange(CommonUtil.UpcastList<CIVMTemplateInterop, NamedObjectInterop>(client.VmTemplateService.GetCIVMTemplate(nameFilter, (List<CIVAppTemplateInterop>)null)));
          }
          else if (typeof(CIVM).IsAssignableFrom(interfaceType))
          {
@@ -444,7 +444,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (typeof(CIVAppNetwork).IsAssignableFrom(interfaceType))
          {
-            list.AddRange(CommonUtil.UpcastList<CIVAppNetworkInterop, NamedObjectInterop>(client.VAppNetworkService.GetVAppNetwork(null, nameFilter, null)));
+            list.AddRange(CommonUtil.UpcastList<CIVAppNetworkInterop, NamedObjectInterop>(client.VAppNetworkService.GetVAppNetwork((CIVAppInterop[])null, nameFilter, null)));
          }
          else if (typeof(RemoteConsoleVM).IsAssignableFrom(interfaceType))
          {

@@ -112,7 +112,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             // Client-side, client-only name filter
             if ((!CommonUtil.IsEmpty(nameFilter)) &&
-                (!PsCommonUtil.MatchAny(nameFilter, gatewayRecord.Name)))
+                (!PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), gatewayRecord.Name)))
             {
                continue;
             }

@@ -93,7 +93,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          string moRef, moType;
          // Only the value part of the object's id is returned; the type part is discarded.
-         MoHelper.GetTypeAndValueById(viObject.Id, out moType, out moRef);
+         string[] typeAndValue = viObject.Id.Split(new[] { '-' }, 2);
+         moType = typeAndValue[0];
+         moRef = typeAndValue.Length > 1 ? typeAndValue[1] : null;
          return moRef;
       }
    }

@@ -396,7 +396,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                         // Duplicate ids are removed within a single provider vDC only; a network
                         // shared by two provider vDCs in the list is yielded once for each of
                         // them.
-                        var externalNetworks = GetCloudExternalNetworkById(EvteTo.VimAutomation.Sdk.Util10.CommonUtil.Unique(externalVDCHrefs).ToArray());
+                        var externalNetworks = GetCloudExternalNetworkById(System.Linq.Enumerable.Distinct(externalVDCHrefs).ToArray());
                         foreach (var externalNetwork in externalNetworks)
                         {
                             yield return externalNetwork;

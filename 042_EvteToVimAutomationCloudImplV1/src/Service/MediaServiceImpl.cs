@@ -90,9 +90,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // The id from each record's href is matched again even when the records were
                 // fetched by id, so the id and name filters hold for every fetch path.
-                if (!CommonUtil.IsEmpty(ids) && !PsCommonUtil.MatchAny(ids, IdUtil.GetIdFromUrl(cloudMed.Href, MediaImpl.ApiTypeInfo.IdTypeName)))
+                if (!CommonUtil.IsEmpty(ids) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(ids), IdUtil.GetIdFromUrl(cloudMed.Href, MediaImpl.ApiTypeInfo.IdTypeName)))
                     continue;
-                if (!CommonUtil.IsEmpty(names) && !PsCommonUtil.MatchAny(names, cloudMed.Name))
+                if (!CommonUtil.IsEmpty(names) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(names), cloudMed.Name))
                     continue;
 
                 // Catalogs are compared by the id parsed from the record's catalog href. A listed
@@ -175,9 +175,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             foreach (var cloudMed in cloudMedia)
             {
-                if (!CommonUtil.IsEmpty(ids) && !PsCommonUtil.MatchAny(ids, IdUtil.GetIdFromUrl(cloudMed.Href, MediaImpl.ApiTypeInfo.IdTypeName)))
+                if (!CommonUtil.IsEmpty(ids) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(ids), IdUtil.GetIdFromUrl(cloudMed.Href, MediaImpl.ApiTypeInfo.IdTypeName)))
                     continue;
-                if (!CommonUtil.IsEmpty(names) && !PsCommonUtil.MatchAny(names, cloudMed.Name))
+                if (!CommonUtil.IsEmpty(names) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(names), cloudMed.Name))
                     continue;
 
                 if (!CommonUtil.IsEmpty(catalogs))

@@ -273,7 +273,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // Argument {1} is the raw value and {0} is the attribute name, so the message reads with
          // the value first.
-         CommonUtil.WriteParseFailureVerboseError(
+         EvteTo.VimAutomation.Cloud.Util10.CommonUtil.WriteParseFailureVerboseError(
             String.Format("Failed to parse value '{1}' of attribute {0}", attributeName, value),
             Client.ConnectionId);
       }
@@ -429,8 +429,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // Gets all network adapters and filters the result.
          // It is ok to do so as there is no other suitable method to get the CINetworkAdapter by index other than using the service method GetCINetworkAdapter.
-         return CommonUtil.First(
-            CommonUtil.FilterIterator(
+         return EvteTo.VimAutomation.Cloud.Util10.CommonUtil.First(
+            EvteTo.VimAutomation.Cloud.Util10.CommonUtil.FilterIterator(
                GetNetworkAdapter(parentVm),
                item => index == item.Index));
       }

@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             // Both branches are lazy. No server query runs until the caller enumerates, and with
             // several vdcs a separate query is made per vdc, in the order given.
-            if (orgVdcs.HasValue())
+            if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(orgVdcs))
             {
                 foreach (OrgVdcInterop orgVdc in orgVdcs)
                 {
@@ -188,7 +188,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             // A missing link type becomes -1 before mapping to a network type, so the mapping
             // always gets a value.
-            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(resultIsNetworkConnection: true);
+            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(isLinked: true);
 
             // The parent vdc is built from the id and name held in the record, not fetched
             // separately here.
@@ -224,7 +224,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             IPAddress dns2;
             IPAddress.TryParse(orgVdcNetworkRecord.Dns2, out dns2);
 
-            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(resultIsNetworkConnection: true);
+            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(isLinked: true);
 
             OrgVdcImpl parentOrgVdc = (OrgVdcImpl)Client.OrganizationVdcService.CreateOrganizationVdc(orgVdcNetworkRecord.Vdc, orgVdcNetworkRecord.VdcName);
             // get the IP scope to obtain the IP pool and the DNS suffix

@@ -1,5 +1,4 @@
 using System;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Linq;
@@ -1040,14 +1039,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          OrgVdcAllocationModel allocationModel,
          string settingName)
       {
-         throw new VimException.VimException(
+         throw new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException(
             "CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingAllocModel",
-            VimException.ErrorCategory.InvalidArgument,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
             string.Format(Strings.CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingAllocModel,
                           settingName, 
                           allocationModel, 
                           orgVdcName),
-            VimException.VimExceptionSeverity.NonRecoverable,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical,
             null,
             null,
             null, 
@@ -1059,15 +1058,15 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          string value,
          string settingName)
       {
-         throw new VimException.VimException(
+         throw new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException(
             "CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingValueAllocModel",
-            VimException.ErrorCategory.InvalidArgument,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
             string.Format(Strings.CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingValueAllocModel,
                           settingName,
                           allocationModel,
                           orgVdcName,
                           value),
-            VimException.VimExceptionSeverity.NonRecoverable,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical,
             null,
             null,
             null, 

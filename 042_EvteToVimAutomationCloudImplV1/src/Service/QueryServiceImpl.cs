@@ -465,7 +465,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             }
             // The server filter may be broader than the user's wildcards, so each record is
             // checked again against the original names.
-            foreach (T record in GetRecords<T>(nameFilter, format, r => PsCommonUtil.MatchAny(names, GetRecordName(r))))
+            foreach (T record in GetRecords<T>(nameFilter, format, r => PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(names), GetRecordName(r))))
             {
                yield return record;
             }
@@ -709,7 +709,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          if (SdkCommonUtil.IsEmpty(record.AnyAttr))
             return null;
 
-         var xmlAttribute = record.AnyAttr.Find(element => element.Name == attributeName);
+         var xmlAttribute = Array.Find(record.AnyAttr, element => element.Name == attributeName);
          if (xmlAttribute != null)
             return xmlAttribute.Value;
 

@@ -74,7 +74,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // matches none of its patterns. An empty or null filter never excludes.
          Func<IEnumerable<string>, string, bool> filterRecord = (collection, input) =>
          {
-            return !CommonUtil.IsEmpty(collection) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(collection, input);
+            return !CommonUtil.IsEmpty(collection) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(collection), input);
          };
 
          roleInterops = null;

@@ -130,7 +130,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             // Skip users that don't fit the nameFilter and organizationList
             if ((!CommonUtil.IsEmpty(organizationList) && !Array.Exists(organizationList, organizationRecord => organizationRecord.Id.Equals(userRecord.Org))) ||
-                (!CommonUtil.IsEmpty(nameFilter) && !PsCommonUtil.MatchAny(nameFilter, userRecord.Name)))
+                (!CommonUtil.IsEmpty(nameFilter) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), userRecord.Name)))
             {
                continue;
             }
@@ -294,7 +294,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // CreateUser looks up the entity by userRecord.Id.
             userRecord.Id = IdUtil.GetIdFromUrl(userRecord.Href, CIUserImpl.ApiTypeInfo.IdTypeName);
 
-            if ((!CommonUtil.IsEmpty(nameFilter)) && !PsCommonUtil.MatchAny(nameFilter, userRecord.Name))
+            if ((!CommonUtil.IsEmpty(nameFilter)) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), userRecord.Name))
             {
                continue;
             }

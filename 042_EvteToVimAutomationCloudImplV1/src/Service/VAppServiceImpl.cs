@@ -659,7 +659,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             ControlAccessParams accessParams = viewObject.GetControlAccess();
             return accessParams == null ? null
-                : (bool?)(accessParams.IsSharedToEveryone || !CommonUtil.IsEmpty (accessParams.AccessSettings));
+                : (bool?)(accessParams.IsSharedToEveryone || accessParams.AccessSettings?.AccessSetting?.Length > 0);
         }
 
         /// <summary>

@@ -96,13 +96,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(ids))
             {
                string id = IdUtil.GetIdFromUrl(record.Href, CIVAppTemplateImpl.ApiTypeInfo.IdTypeName);
-               if (!EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(ids, id))
+               if (!EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(ids), id))
                {
                   continue;
                }
             }
 
-            if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(names) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, record.Name))
+            if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(names) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(names), record.Name))
             {
                continue;
             }
@@ -211,13 +211,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             if (!CommonUtil.IsEmpty(ids))
             {
                string id = IdUtil.GetIdFromUrl(record.Href, CIVAppTemplateImpl.ApiTypeInfo.IdTypeName);
-               if (!EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(ids, id))
+               if (!EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(ids), id))
                {
                   continue;
                }
             }
 
-            if (!CommonUtil.IsEmpty(names) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, record.Name))
+            if (!CommonUtil.IsEmpty(names) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(names), record.Name))
             {
                continue;
             }
@@ -532,7 +532,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // resume.
          if (vAppTemplateView.Status == ResolvedState)
          {
-            throw new Service.Ovf.Import.CIVAppTemplateAlreadyImportException("CloudImpl_VAppTemplateServiceImpl_ImportVAppTemplate_OVF_AlreadyImported", 
+            throw new Ovf.Import.CIVAppTemplateAlreadyImportException("CloudImpl_VAppTemplateServiceImpl_ImportVAppTemplate_OVF_AlreadyImported", 
                   template.Name, Client.ConnectionId);
          }
 
@@ -649,7 +649,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          if (this.CheckIfCompleted(template))
          {
-            throw new Service.Ovf.Import.CIVAppTemplateAlreadyImportException("CloudImpl_VAppTemplateServiceImpl_ImportVAppTemplate_OVF_AlreadyImported", 
+            throw new Ovf.Import.CIVAppTemplateAlreadyImportException("CloudImpl_VAppTemplateServiceImpl_ImportVAppTemplate_OVF_AlreadyImported", 
                   template.Name, this.Client.ConnectionId);
          }
 

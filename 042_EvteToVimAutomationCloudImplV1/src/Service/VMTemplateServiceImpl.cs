@@ -119,7 +119,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                // Re-checks names on the client so that a vApp-template query still honours the
                // requested names, giving an AND of both filters.
                if (!EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(names) &&
-                  !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, resultName))
+                  !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(names), resultName))
                {
                   continue;
                }

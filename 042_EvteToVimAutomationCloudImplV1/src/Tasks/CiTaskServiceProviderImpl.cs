@@ -214,6 +214,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
       /// <summary>
       /// Gets the server view of the task.
       /// </summary>
+      public Task ExtensionData
+      {
+         get { return _view; }
+      }
+
+      /// <summary>
+      /// Gets the server view of the task.
+      /// </summary>
       public Task View
       {
          get { return _view; }
@@ -310,6 +318,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
          /// Ends the operation on the object.
          /// </summary>
          public void Complete()
+         {
+            Dispose();
+         }
+
+         /// <summary>
+         /// Ends the operation on the object once the task of the operation was made.
+         /// </summary>
+         public void Complete(object task)
          {
             Dispose();
          }

@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
                 {
                     // Kept in its own try block because C# does not allow yield return inside a
                     // try that has a catch; only client acquisition is guarded here.
-                    viClient = vimServer.GetViClient();
+                    viClient = InteropUtil.GetViClient(vimServer);
                 }
                 catch (Exception innerException)
                 {

@@ -111,7 +111,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
       /// <param name="record">Query result record.</param>
       /// <param name="viewLink">Self link from the view object.</param>
       /// <param name="viewObject">View object.</param>
-      public CIObjectData(TR record, Link viewLink, TV viewObject)
+      public CIObjectData(TR record, Link viewLink, TV viewObject = null)
       {
          _record = record;
          _viewLink = viewLink;

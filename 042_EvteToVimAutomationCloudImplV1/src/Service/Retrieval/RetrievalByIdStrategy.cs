@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
         }
 
         public RetrievalByIdStrategy(IEnumerable<string> idFilter, LinkResolverDelegate resolveDelegate,
-            CIClientImpl client, System.Predicate<TView> viewFilter)
+            CIClientImpl client, System.Predicate<TView> viewFilter = null)
         {
             _idFilter = idFilter;
             _resolveDelegate = resolveDelegate;
