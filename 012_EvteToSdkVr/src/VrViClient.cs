@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using HttpMethod = System.Net.Http.HttpMethod;
 using System.Net.Http.Headers;
 using System.Security;
 using System.Text;
@@ -101,7 +102,7 @@ namespace EvteTo.Sdk.Vr
 
                 configuration = new Configuration { BasePath = builder.Uri.ToString(), OmitRequiredValidationInResponses = true };
             }
-            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Vr", "VrServer");
+            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Vr", "VrServer");
             _password = password;
         }
 
@@ -122,19 +123,24 @@ namespace EvteTo.Sdk.Vr
 
         public override void Disconnect()
         {
-            // Keep-alive is stopped before the session is deleted. Otherwise a ping could be sent
-            // with a token that has already been ended.
-            StopKeepAlive();
-            SendHttpRequest(_internalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, null, null, _internalConnection.SessionSecret);
-            _internalConnection.SetIsConnected(false);
             base.Dispose();
         }
 
         /// <summary>
-        /// The keep-alive manager is disposed and cleared, so it can be recreated if needed.
+        /// A connected client ends its session before its HTTP client goes, whether the last
+        /// reference or Disconnect disposes it. The keep-alive manager is disposed and cleared, so
+        /// it can be recreated if needed.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !disposedValue && _internalConnection.IsConnected)
+            {
+                // Keep-alive is stopped before the session is deleted. Otherwise a ping could be
+                // sent with a token that has already been ended.
+                StopKeepAlive();
+                SendHttpRequest(_internalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, null, null, _internalConnection.SessionSecret);
+                _internalConnection.SetIsConnected(false);
+            }
             base.Dispose(disposing);
             if (_sessionKeepAliveManager != null)
             {
@@ -301,7 +307,7 @@ namespace EvteTo.Sdk.Vr
 
             try
             {
-                return Version.Parse(versionNumbers);
+                return System.Version.Parse(versionNumbers);
             }
             catch (Exception exception)
             {

@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds an LdapSpec; all parameters except DomainAlias are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLdapSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLdapSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LdapSpec))]
     public class InitializeVcfCbLdapSpec : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.CloudBuilder;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageCluster = Initialize-VcfCbPageCluster -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageCluster object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageCluster", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageCluster", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageCluster))]
     public class InitializeVcfCbPageCluster: PSCmdlet
     {

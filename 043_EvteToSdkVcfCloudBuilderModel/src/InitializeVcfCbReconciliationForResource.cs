@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ReconciliationForResource. Both parameters are mandatory, so PowerShell prompts or
     /// fails before ProcessRecord runs if either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReconciliationForResource))]
     public class InitializeVcfCbReconciliationForResource : PSCmdlet 
     {

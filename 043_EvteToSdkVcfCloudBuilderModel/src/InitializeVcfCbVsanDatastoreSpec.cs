@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Security;
     using EvteTo.Sdk;
     using EvteTo.Sdk.Vcf.CloudBuilder;
-    using EvteTo.Sdk.Vcf.CloudBuilder.Runtime;
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Bindings.Vcf.CloudBuilder;
 
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanDatastoreSpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanDatastoreSpec))]
     public class InitializeVcfCbVsanDatastoreSpec : PSCmdlet
     {

@@ -9,14 +9,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Security;
     using EvteTo.Sdk;
     using EvteTo.Sdk.Vcf.CloudBuilder;
-    using EvteTo.Sdk.Vcf.CloudBuilder.Runtime;
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Bindings.Vcf.CloudBuilder;
 
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanRemoteDatastoreClusterSpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanRemoteDatastoreClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanRemoteDatastoreClusterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanRemoteDatastoreClusterSpec))]
     public class InitializeVcfCbVsanRemoteDatastoreClusterSpec : PSCmdlet
     {

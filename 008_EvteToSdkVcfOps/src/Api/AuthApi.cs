@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Bindings.GenericHelpers;
     using System;
     using System.Collections;
     using System.Linq;
@@ -60,8 +59,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -128,8 +127,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -188,8 +187,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -247,8 +246,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -306,8 +305,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -360,8 +359,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>

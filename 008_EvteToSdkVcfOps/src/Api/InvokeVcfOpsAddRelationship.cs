@@ -4,11 +4,11 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.CmdletHelpers;
 using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that links a source resource to the resources listed in UuidValues under the named
     /// relationship type, with no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsAddRelationship", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsAddRelationship", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeVcfOpsAddRelationship : OpenApiInvokeCmdlet2<ResourceApi>
     {
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         { get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         // Deferred until enumerated; no objects are yielded.

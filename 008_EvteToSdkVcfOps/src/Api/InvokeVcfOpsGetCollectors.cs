@@ -11,11 +11,12 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// Get collectors from EvteTo Aria Operations instance
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetCollectors", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetCollectors", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Collectors))]
     public class InvokeVcfOpsGetCollectors : OpenApiInvokeCmdlet2<CollectorsApi> {
         #region ShouldProcess
@@ -56,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         protected override CollectorsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client object is passed as both of the first two constructor arguments. The
             // configuration supplies the per-server settings.
-            return new CollectorsApi(client, client, configuration);
+            return new CollectorsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the actual service endpoint.

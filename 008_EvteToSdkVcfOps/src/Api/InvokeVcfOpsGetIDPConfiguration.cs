@@ -15,12 +15,13 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// GET /idb/externalFederation/idpConfigs/{idpConfigId}
     /// GET using a model
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetIDPConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetIDPConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider))]
     public class InvokeVcfOpsGetIDPConfiguration : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi>
     {
@@ -58,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi api)
         {

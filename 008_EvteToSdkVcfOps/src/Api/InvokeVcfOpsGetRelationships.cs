@@ -1,5 +1,4 @@
 namespace EvteTo.Sdk.Vcf.Ops.Api {
-  using static EvteTo.VimAutomation.Sdk.Util10.ValidateUtil;
 
   using Newtonsoft.Json;
   using System;
@@ -11,10 +10,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   using Microsoft.CSharp.RuntimeBinder;
   using EvteTo.Bindings.Vcf.Ops;
   using EvteTo.Bindings.Vcf.Ops.Api;
-  using EvteTo.Bindings.Vcf.Ops.Client;
   using EvteTo.Bindings.Vcf.Ops.Model;
   using EvteTo.VimAutomation.Common.Types.V1;
-  using EvteTo.VimAutomation.Common.Util10.V1;
   using EvteTo.VimAutomation.Sdk.Interop.V1;
   using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
   using EvteTo.VimAutomation.Sdk.Util10;
@@ -23,13 +20,14 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   using EvteTo.Sdk.OpenApi.Cmdlets;
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
   using EvteTo.Sdk.Vcf.Ops.Types;
+  using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
   
   
   /// <summary>
   /// Invoke cmdlet for the GetRelationships operation, which fetches the relations of a resource.
   /// It differs from GetRelationship in that every parameter except Id is optional.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetRelationships", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetRelationships", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
   [OutputType(typeof(ResourceRelation))]
   public class InvokeVcfOpsGetRelationships : OpenApiInvokeCmdlet2<ResourceApi> {
     

@@ -7,7 +7,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Bindings.Vcf.Ops.Client;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         protected override VersionsInfoApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed as both of the first two constructor arguments.
-            return new VersionsInfoApi(client, client, configuration);
+            return new VersionsInfoApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VersionsInfoApi api)

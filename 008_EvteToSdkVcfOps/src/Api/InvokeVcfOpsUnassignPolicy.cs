@@ -4,7 +4,6 @@ using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.Ops.Api;
-using EvteTo.Bindings.Vcf.Ops.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: UnassignPolicy
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsUnassignPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUnassignPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyAssociationsUpdateResult))]
     public class InvokeVcfOpsUnassignPolicy : OpenApiInvokeCmdlet2<PoliciesApi>
     {

@@ -4,13 +4,9 @@ using System.Management.Automation;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Attributes.Validators;
 
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Cmdlets.Const;
-using EvteTo.Sdk.OpenApi.Cmdlets.Util;
 
-using EvteTo.Sdk.Vcf.Ops.Binding;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -76,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 		/// </summary>
 		protected override global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
 		{
-			return new global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration);
+			return new global::EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
 		}
 		/// <summary>
 		/// Invoke API call

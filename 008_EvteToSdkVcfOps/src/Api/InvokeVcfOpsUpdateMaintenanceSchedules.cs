@@ -8,9 +8,9 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.PropertyCollectors;
 using EvteTo.Vcf.Sso.Types;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Update maintenance schedule
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsUpdateMaintenanceSchedules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateMaintenanceSchedules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsUpdateMaintenanceSchedules : OpenApiInvokeCmdlet2<MaintenanceSchedulesApi>
     {
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         {
             // The client is passed for both client parameters, so the proxy reuses the connection
             // selected through Server or the default connections variable.
-            return new MaintenanceSchedulesApi(client, client, configuration);
+            return new MaintenanceSchedulesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -5,13 +5,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Common.PsCmdLet;
-using EvteTo.Sdk.OpenApi.Runtime.Client;
 
 using EvteTo.Bindings.Srm.Model;
 using EvteTo.Sdk.Srm;
@@ -24,7 +21,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds VmRecoverySettingsSpec. IpCustomizationType, Priority, StartupAction and
     /// ShutdownActionSettings are mandatory, and everything else is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmRecoverySettingsSpec")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmRecoverySettingsSpec")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmRecoverySettingsSpec))]
     public class InitializeSrmVmRecoverySettingsSpec : PSCmdlet
     {

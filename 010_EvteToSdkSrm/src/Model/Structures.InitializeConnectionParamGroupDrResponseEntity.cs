@@ -6,9 +6,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Srm.Model;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.HttpHelper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Srm;
 
@@ -19,7 +17,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// writes it to the pipeline. Every parameter is optional, so with no arguments the object
     /// keeps whatever its constructor sets.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmConnectionParamGroupDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmConnectionParamGroupDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.ConnectionParamGroupDrResponseEntity))]
     public class InitializeSrmConnectionParamGroupDrResponseEntity : PSCmdlet
     {
@@ -119,7 +117,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Mandatory is only a binding rule. PowerShell prompts for or rejects a missing Name before
     /// ProcessRecord runs, so Validate is not what enforces its presence.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmCreateFolderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmCreateFolderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.CreateFolderSpec))]
     public class InitializeSrmCreateFolderSpec : PSCmdlet
     {
@@ -175,7 +173,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Both Datastore and Path are mandatory, so the model is always given both. Their content is
     /// left for Validate to judge.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDatastoreDirectorySpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDatastoreDirectorySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DatastoreDirectorySpec))]
     public class InitializeSrmDatastoreDirectorySpec : PSCmdlet
     {
@@ -225,7 +223,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDependentVm", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDependentVm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DependentVm))]
     public class InitializeSrmDependentVm : PSCmdlet
     {
@@ -355,7 +353,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Same parameters as InitializeSrmDependentVm, but all optional, and the enums still come from
     /// DependentVm. Here Id and Name can be absent and are left to Validate.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDependentVmDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDependentVmDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DependentVmDrResponseEntity))]
     public class InitializeSrmDependentVmDrResponseEntity : PSCmdlet
     {
@@ -470,7 +468,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDependentVmSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDependentVmSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DependentVmSpec))]
     public class InitializeSrmDependentVmSpec : PSCmdlet
     {
@@ -513,7 +511,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDnsSetting", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDnsSetting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DnsSetting))]
     public class InitializeSrmDnsSetting : PSCmdlet
     {
@@ -594,7 +592,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmEnvironmentBrowserDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmEnvironmentBrowserDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.EnvironmentBrowserDataDrResponseEntity))]
     public class InitializeSrmEnvironmentBrowserDataDrResponseEntity : PSCmdlet
     {
@@ -729,7 +727,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmExportFileInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmExportFileInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.ExportFileInfoDrResponseEntity))]
     public class InitializeSrmExportFileInfoDrResponseEntity : PSCmdlet
     {

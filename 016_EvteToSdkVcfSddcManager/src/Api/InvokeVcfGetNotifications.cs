@@ -5,13 +5,10 @@ using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using NotificationSeverity = EvteTo.Bindings.Vcf.SddcManager.Model.NotificationSeverity;
-using ManagedSolutionSpecKubernetesRelease = EvteTo.Bindings.Vcf.SddcManager.Model.ManagedSolutionSpecKubernetesRelease;
 using System.Collections.Generic;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Types;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api
@@ -19,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfGetNotifications
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfGetNotifications", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNotifications", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(List<Notification>))]
     public class InvokeVcfGetNotifications : OpenApiInvokeCmdlet2<NotificationsApi>
     {
@@ -47,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override NotificationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NotificationsApi(client, client, configuration);
+            return new NotificationsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(NotificationsApi api)
         {

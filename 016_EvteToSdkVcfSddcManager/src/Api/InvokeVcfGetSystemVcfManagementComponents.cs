@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This command invokes the GetSystemVcfManagementComponents API operation.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"VcfGetSystemVcfManagementComponents", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"VcfGetSystemVcfManagementComponents", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VcfManagementComponents))]
 
@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override bool SuppressShouldProcess { get { return  "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; }}
         protected override SystemApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object is passed for both client arguments of the proxy.
-            return new SystemApi(client, client, configuration);
+            return new SystemApi(client, client, configuration, null);
         }
 
         /// <summary>

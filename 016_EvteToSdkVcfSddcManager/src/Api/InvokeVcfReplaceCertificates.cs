@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Replaces the current CSR or certificates with new ones.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfReplaceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfReplaceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(Task)
    })]
@@ -70,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       // One client serves as both of the first two arguments. A new proxy is built from the
       // configuration each time this is called.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // Unlike the removal and auto-renew commands, this one yields the returned object, which

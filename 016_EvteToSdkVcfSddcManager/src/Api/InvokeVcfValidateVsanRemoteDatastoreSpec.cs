@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Validate the spec input for attaching a remote vSAN datastore to a cluster.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateVsanRemoteDatastoreSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateVsanRemoteDatastoreSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Validation))]
     public class InvokeVcfValidateVsanRemoteDatastoreSpec : OpenApiInvokeCmdlet2<ClustersApi>
     {
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// <summary>
         /// The same client object is passed as both the first and second constructor argument.
         /// </summary>
-        protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ClustersApi(client, client, configuration);
+        protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ClustersApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(ClustersApi api)
         {

@@ -3,21 +3,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using System.Net.Http;
     using System.Collections.Generic;
     using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Collections.Generic;
     using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.Common.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.DataValue;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Context;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.ExecutionContext;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ComObjectWrapper;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ComObjectWrapper.Helper;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.RetryPolicies;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.RetryPolicyPresets;
 
     /// <summary>
     /// Lists releases that are still to come for one workload domain; DomainId is mandatory here,
@@ -62,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// for both client arguments.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------
@@ -154,7 +146,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Built the same way as in the other release cmdlets.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------
@@ -207,7 +199,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Built the same way as in the other release cmdlets.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------

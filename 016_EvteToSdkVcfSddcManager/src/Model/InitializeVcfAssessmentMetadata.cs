@@ -13,13 +13,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -27,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AssessmentMetadata from target version, resources and upgrade id; every parameter
     /// is optional, so an empty object may be emitted if it validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssessmentMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssessmentMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssessmentMetadata))]
     public class InitializeVcfAssessmentMetadata : PSCmdlet
     {

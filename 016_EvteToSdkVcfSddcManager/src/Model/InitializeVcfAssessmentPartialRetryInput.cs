@@ -13,13 +13,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -27,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AssessmentPartialRetryInput; ErrorIds is mandatory, so PowerShell prompts for it
     /// or fails binding before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssessmentPartialRetryInput", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssessmentPartialRetryInput", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssessmentPartialRetryInput))]
     public class InitializeVcfAssessmentPartialRetryInput : PSCmdlet
     {

@@ -13,13 +13,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -27,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupConfigurationSpec from encryption, locations and schedules; only Encryption
     /// can come from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupConfigurationSpec))]
     public class InitializeVcfBackupConfigurationSpec : PSCmdlet
     {

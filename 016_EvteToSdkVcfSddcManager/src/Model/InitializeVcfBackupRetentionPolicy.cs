@@ -12,13 +12,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -26,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupRetentionPolicy; the most-recent count is a signed mandatory int, and the two
     /// day counts are optional uints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupRetentionPolicy))]
     public class InitializeVcfBackupRetentionPolicy : PSCmdlet
     {

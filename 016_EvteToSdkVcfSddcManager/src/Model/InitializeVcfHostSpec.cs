@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// and Password are optional here, so they are copied only when given.
     /// </summary>
     [OutputType(typeof(HostSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostSpec :
     PSCmdlet {
@@ -201,10 +201,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 foreach (var message in validationResult) {
                     // One non-terminating record per failure, each with category InvalidArgument,
                     // an empty error ID and the validation message as target.
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
                 // Makes the failure terminating, so an invalid HostSpec never reaches WriteObject.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize UplinkMapping object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUplinkMapping", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [Cmdlet(VerbsData.Initialize, "VcfUplinkMapping", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UplinkMapping))]
     public class InitializeVcfUplinkMapping : PSCmdlet
     {
@@ -83,12 +83,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.Installer.Api;
-using EvteTo.Bindings.Vcf.Installer.Utilities;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Vcf.Installer.Types;
@@ -41,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 
-        protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TrustedCertificatesApi(client, client, configuration);
+        protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TrustedCertificatesApi(client, client, configuration, null);
 
         /// <summary>
         /// Because this is an iterator, DeleteTrustedCertificate runs only when enumerated. It
