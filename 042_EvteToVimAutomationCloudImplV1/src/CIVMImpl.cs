@@ -1,4 +1,8 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Xml;
+using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
@@ -111,6 +115,37 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
             }
             return _vApp;
          }
+      }
+
+      /// <summary>
+      /// Gets the vSphere virtual machine of this VM, through the vSphere reference in the VM's extension data.
+      /// </summary>
+      public IEnumerable<VirtualMachine> ToVirtualMachine()
+      {
+         Vm view = (Vm)ExtensionData;
+         foreach (VCloudExtension extension in view.VCloudExtension ?? new VCloudExtension[0])
+         {
+            foreach (XmlElement element in extension.Any ?? new XmlElement[0])
+            {
+               if (element.LocalName == typeof(VmVimInfo).Name)
+               {
+                  var vimInfo = (EvteTo.VimAutomation.Cloud.Schema.VmVimInfoType)new System.Xml.Serialization.XmlSerializer(
+                     typeof(EvteTo.VimAutomation.Cloud.Schema.VmVimInfoType)).Deserialize(XmlReader.Create(new StringReader(element.OuterXml)));
+                  EvteTo.VimAutomation.Cloud.Schema.VimObjectRefType1 vimRef = vimInfo.VmVimObjectRef;
+                  if (vimRef != null)
+                  {
+                     var reference = new VimObjectRef1
+                     {
+                        MoRef = vimRef.MoRef,
+                        VimObjectType = vimRef.VimObjectType,
+                        VimServerRef = vimRef.VimServerRef == null ? null : new Reference(vimRef.VimServerRef.href)
+                     };
+                     return CIClient.VIObjectInteropService.GetVirtualMachine(new[] { reference });
+                  }
+               }
+            }
+         }
+         return Enumerable.Empty<VirtualMachine>();
       }
 
       public object ExtensionData

@@ -42,7 +42,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
     }
 }
 
-namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
+namespace EvteTo.VimAutomation.Sdk.Types.V1
 {
     /// <summary>
     /// The record of a task as the server reports it.

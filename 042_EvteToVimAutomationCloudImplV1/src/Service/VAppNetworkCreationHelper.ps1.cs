@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Sdk.Types.V1;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;

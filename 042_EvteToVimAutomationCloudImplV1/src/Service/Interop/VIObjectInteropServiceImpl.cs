@@ -116,7 +116,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
         {
             var mapServerObjects = GetServerToRefMap(references, "DATASTORE");
             return GetViObjects<DatastoreInterop>(mapServerObjects,
-                    (client, ids) => client.StorageService.GetDatastoreStream(null, null, ids.ToArray()))
+                    (client, ids) => client.StorageService.GetDatastore(null, ids.ToArray(), null, false))
                     .UpcastStream<DatastoreInterop, Datastore>();
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
         {
             var mapServerObjects = GetServerToRefMap(references, "RESOURCE_POOL");
             return GetViObjects<ResourcePoolInterop>(mapServerObjects,
-                    (client, ids) => client.InventoryService.GetResourcePoolStream(ids.ToArray(), null, null))
+                    (client, ids) => throw new NotSupportedException(string.Format("The vSphere connection {0} offers no lookup of resource pools by id.", client.ConnectionId)))
                     .UpcastStream<ResourcePoolInterop, ResourcePool>();
         }
 
