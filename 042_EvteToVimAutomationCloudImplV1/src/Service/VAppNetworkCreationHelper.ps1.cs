@@ -1,5 +1,5 @@
 using System;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Cloud.Util10;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
