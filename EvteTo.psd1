@@ -20,7 +20,9 @@
         'EvteTo.Sdk.Vcf.CloudBuilder.dll',
         'EvteTo.Sdk.Vcf.Installer.dll',
         'EvteTo.Sdk.Srm.dll',
-        'EvteTo.Sdk.Vcf.Ops.dll'
+        'EvteTo.Sdk.Vcf.Ops.dll',
+        'EvteTo.VimAutomation.Cloud.Commands.dll',
+        'EvteTo.VimAutomation.Cloud.Impl.V1.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

@@ -55,10 +55,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Commands
             VIClientRegistry registry = CoreServiceFactory.CoreService.VIClientRegistry;
             string connectionId = registry.BuildConnectionId("CIServer", server, Port, User + "@" + Org);
             CIServerImpl connection = null;
+            CIClientImpl client = null;
             registry.PushClient(
                connectionId,
-               () => new CIClientImpl(connectionId, server, Port, Org, User, Password),
-               () => connection = new CIServerImpl((CIClientImpl)registry.GetClient(connectionId), Port));
+               () => client = new CIClientImpl(connectionId, server, Port, Org, User, Password),
+               () => connection = new CIServerImpl(client, Port));
             CIServer ciServer = connection ?? (CIServer)CoreServiceFactory.CoreService.ConnectionService.GetConnection(connectionId);
             SetDefaultServers(SessionState, new[] { ciServer }.Concat(GetDefaultServers(SessionState).Where(s => s.Uid != ciServer.Uid)));
             WriteObject(ciServer);
