@@ -562,7 +562,8 @@ namespace EvteTo.StandIn
             List<Func<XElement, bool>> filters = ParseFilter(request.Query["filter"].ToString());
             var records = new XElement(Ns + "QueryResultRecords",
                 new XAttribute("href", api + "query?type=" + type), new XAttribute("name", type),
-                new XAttribute("page", "1"), new XAttribute("pageSize", "128"));
+                new XAttribute("page", "1"), new XAttribute("pageSize", "128"),
+                Link("self", api + "query?type=" + type, "application/vnd.evteto.vcloud.query.records+xml"));
             foreach (Entry entry in All(queryType.Kind))
             {
                 XElement record = Record(api, entry, queryType.Record, queryType.Path);

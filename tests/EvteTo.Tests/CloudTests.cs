@@ -57,5 +57,27 @@ namespace EvteTo.Tests
             Assert.Equal("38.0", server.Properties["Version"].Value);
             Assert.Equal(1, result.Values[1]);
         }
+
+        [Fact]
+        public void NewOrgCreatesAnEnabledOrgAndRemoveOrgDeletesIt()
+        {
+            var result = _fixture.Run(@"
+$org = New-Org -Name 'CloudTestsOrg' -FullName 'Cloud tests' -Confirm:$false
+$org.Name
+$org.Enabled
+Remove-Org -Org $org -Force -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "CloudTestsOrg", true }, result.Values);
+        }
+
+        [Fact]
+        public void NewOrgNeedsSystemAdministratorRights()
+        {
+            var result = _fixture.Run("New-Org -Name 'TenantsOrg' -FullName 'Not allowed' -Confirm:$false", org: "Org1", user: "orguser");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.Contains("system administrator", error.Exception.Message);
+        }
     }
 }
