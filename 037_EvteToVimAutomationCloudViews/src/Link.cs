@@ -1,9 +1,6 @@
 using System;
 using System.Xml;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.ExtensionService.Common.Util;
-using EvteTo.VimAutomation.Cloud.Views.Grouping;
 
 namespace EvteTo.VimAutomation.Cloud.Views
 {
@@ -33,6 +30,11 @@ public class Link  : Reference
    }
 
    /// <see cref="EvteTo.VimAutomation.Cloud.Views.Link"/>
+   public Link(string href)
+      : base(href)
+   {
+   }
+
    public Link()
    {
    }

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views.Http;
@@ -15,7 +16,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
    /// </summary>
    internal static class ExceptionUtil
    {
-      internal static CIException ConvertException(Exception exception, string errorId, string connectionId)
+      internal static CIException ConvertException(this Exception exception, string errorId, string connectionId)
       {
          CIException cloudException = null;
 
@@ -42,7 +43,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       }
 
       public static CIException CreateCiException(string errorId, string connectionId, Error error,
-         Exception innerException)
+         Exception innerException = null)
       {
          // The message combines the minor code and the text, for example "NOT_FOUND: No such
          // entity".

@@ -26,6 +26,7 @@ namespace EvteTo.StandIn
             yield return new OpsServer();
             yield return new RbdServer();
             yield return new UpdateManagerServer();
+            yield return new CloudDirectorServer();
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using System;
 using System.Collections.Generic;
@@ -12,6 +13,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Cloud.Schema;
 using EvteTo.VimAutomation.Cloud.Views;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -195,7 +197,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // The server-side wildcard query may return extra rows, so names are matched again
                 // on the client. With no name filter, every record is kept.
-                if (!CommonUtil.IsEmpty(nameFilter) && !Util.MatchAny(nameFilter, record.Name))
+                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), record.Name))
                     continue;
 
                 CatalogInterop target = null;
@@ -236,7 +238,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // The server-side wildcard query may return extra rows, so names are matched again
                 // on the client. With no name filter, every record is kept.
-                if (!CommonUtil.IsEmpty(nameFilter) && !Util.MatchAny(nameFilter, record.Name))
+                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), record.Name))
                     continue;
 
                 CatalogInterop target = null;

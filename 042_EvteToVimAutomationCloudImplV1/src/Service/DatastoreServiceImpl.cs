@@ -2,20 +2,18 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Cloud.Common.Logging;
 using EvteTo.VimAutomation.Cloud.Impl.Resources;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl.VIObjectMap;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service

@@ -4,12 +4,11 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Error;
 using EvteTo.VimAutomation.Sdk.Util10;
 
-using Get = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService;
 using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
@@ -52,7 +51,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // With Org VDCs given, one server query runs per VDC; a VDC passed twice yields its
          // gateways twice.
-         if (CommonUtil.HasValue(orgVdcs))
+         if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(orgVdcs))
          {
             foreach (OrgVdcInterop orgVdc in orgVdcs)
             {
@@ -113,7 +112,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             // Client-side, client-only name filter
             if ((!CommonUtil.IsEmpty(nameFilter)) &&
-                (!PsCommonUtil.MatchAny(nameFilter, gatewayRecord.Name)))
+                (!PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), gatewayRecord.Name)))
             {
                continue;
             }
@@ -131,7 +130,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 // CIException; the cast on the next line depends on this.
                 if (!(e is CIException))
                     e = ExceptionUtil.ConvertException(e, "CloudImpl_OrganizationNetworkServiceImpl_GetOrgVdcNetwork", Client.ConnectionId);
-                Get.ErrorService.ProcessError((CIException)e);
+                EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError((CIException)e);
                 continue;
             }
 
@@ -156,7 +155,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          IEnumerable<SchemaConvertable> gateways;
          // Full views are fetched by id, and each one's record is then found by its id and name,
          // costing one query per gateway.
-         gateways = Client.ViewService.GetCiView(id, CIViewLevel.Full, false);
+         gateways = Client.ViewService.GetCiView(id, CIViewLevel.Admin, false);
          // The foreach casts each view to Gateway, so an id naming any other object type throws an
          // InvalidCastException.
          foreach (Gateway gateway in gateways)
@@ -191,7 +190,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // Only a collection-level view is fetched, which is lighter than the full views loaded by
          // the id overload.
-         var gatewayView = (Gateway)Client.ConnectivityService.ViewClient.GetView(gatewayRecord.Id, CIViewLevel.Collection, false);
+         var gatewayView = (Gateway)Client.ConnectivityService.ViewClient.GetView(gatewayRecord.Id, CIViewLevel.User, false);
          return CreateEdgeGateway(gatewayRecord, gatewayView);
       }
 

@@ -3,22 +3,20 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
     #region Namespaces directives
 
     using System;
+    using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
     using System.Collections.Generic;
     using System.Linq;
     using System.Net;
     using System.Management.Automation;
     
-    using EvteTo.VimAutomation.Cloud.Impl.Util;
     using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-    using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
     using EvteTo.VimAutomation.Cloud.Interop.V1;
-    using Interop.V1.Service;
+    using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
     using Types.V1;
     using Views;
     using EvteTo.VimAutomation.Cloud.Impl.Resources;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using Namespace = EvteTo.VimAutomation.Cloud.Impl.Util.Namespace;
     using Task = EvteTo.VimAutomation.Cloud.Views.Task;
     using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
 
@@ -341,7 +339,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // An empty name filter means no filtering; otherwise any one matching pattern
                 // keeps the record.
-                if (!nameFilter.IsEmpty() && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, record.Name))
+                if (!nameFilter.IsEmpty() && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), record.Name))
                     continue;
                 if (!vlanIds.IsEmpty())
                 {
@@ -386,7 +384,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     {
                         // The name filter is applied here to the references, before any network is
                         // fetched by id, so networks whose names do not match are never retrieved.
-                        if (nameFilter.IsEmpty() || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, extNetReference.Name))
+                        if (nameFilter.IsEmpty() || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), extNetReference.Name))
                         {
                             string id = IdUtil.GetIdFromUrl(extNetReference.Href, ExternalNetworkImpl.ApiTypeInfo.IdTypeName);
                             externalVDCHrefs.Add(id);
@@ -398,7 +396,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                         // Duplicate ids are removed within a single provider vDC only; a network
                         // shared by two provider vDCs in the list is yielded once for each of
                         // them.
-                        var externalNetworks = GetCloudExternalNetworkById(EvteTo.VimAutomation.Sdk.Util10.CommonUtil.Unique(externalVDCHrefs).ToArray());
+                        var externalNetworks = GetCloudExternalNetworkById(System.Linq.Enumerable.Distinct(externalVDCHrefs).ToArray());
                         foreach (var externalNetwork in externalNetworks)
                         {
                             yield return externalNetwork;

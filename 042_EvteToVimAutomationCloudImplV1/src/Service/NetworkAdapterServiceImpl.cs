@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using EvteTo.VimAutomation.Cloud.Impl.Client;
-using EvteTo.VimAutomation.Cloud.Impl.Utils;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using Views = EvteTo.VimAutomation.Cloud.Views;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
@@ -118,7 +118,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          Views.NetworkConnection networkConnection)
       {
          // An allocation mode that cannot be converted is shown as UNKNOWN rather than null.
-         IPAddressAllocationMode allocationMode = EnumConvertionUtil.ConvertToIpAllocationMode(networkConnection.IpAddressAllocationMode) ?? IPAddressAllocationMode.UNKNOWN;
+         IPAddressAllocationMode allocationMode = EnumConvertionUtil.ConvertToIpAllocationMode(networkConnection.IpAddressAllocationMode) ?? IPAddressAllocationMode.Unknown;
          bool isConnected = networkConnection.IsConnected;
 
          // vApp network
@@ -133,7 +133,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // The lookup is skipped for a connection on the disconnected network name, since no
             // vApp network has that name.
             vAppNetwork = isAttachedToNetwork
-                             ? Client.VAppNetworkService.GetVAppNetworkByExactName(vAppNetworkName, Sdk.Util10.MoHelper.ConvertToVersion<CIVAppInterop>(vm.VApp))
+                             ? Client.VAppNetworkService.GetVAppNetworkByExactName(vAppNetworkName, Sdk.Util10.ObjectVersionExtensions.ConvertToVersion<CIVAppInterop>(vm.VApp))
                              : null;
          }
 
@@ -273,7 +273,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // Argument {1} is the raw value and {0} is the attribute name, so the message reads with
          // the value first.
-         CommonUtil.WriteParseFailureVerboseError(
+         EvteTo.VimAutomation.Cloud.Util10.CommonUtil.WriteParseFailureVerboseError(
             String.Format("Failed to parse value '{1}' of attribute {0}", attributeName, value),
             Client.ConnectionId);
       }
@@ -302,7 +302,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
 
          // VM's network configuration
-         CIVMInterop parentVm = Sdk.Util10.MoHelper.ConvertToVersion<CIVMInterop>(networkAdapter.VM);
+         CIVMInterop parentVm = Sdk.Util10.ObjectVersionExtensions.ConvertToVersion<CIVMInterop>(networkAdapter.VM);
          int index = networkAdapter.Index;
 
          var vm = new Views.Vm(parentVm.Href, Client.ConnectivityService.ViewClient);
@@ -312,7 +312,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // when that is null, its Name.
          if (networkConnectionSection == null)
          {
-            throw new Exceptions.CIEntityNotFoundException(parentVm.Id ?? parentVm.Name);
+            throw new CIEntityNotFoundException(parentVm.Id ?? parentVm.Name);
          }
 
          // Changes are made to the local section only; nothing reaches the server until the update
@@ -366,7 +366,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             // A fixed address is rejected when the effective mode is NONE, DHCP or POOL, before
             // anything is changed.
-            if (effectiveAllocationMode == IPAddressAllocationMode.NONE || effectiveAllocationMode == IPAddressAllocationMode.DHCP || effectiveAllocationMode == IPAddressAllocationMode.POOL)
+            if (effectiveAllocationMode == IPAddressAllocationMode.None || effectiveAllocationMode == IPAddressAllocationMode.Dhcp || effectiveAllocationMode == IPAddressAllocationMode.Pool)
             {
                throw new CIException(
                   "CloudImpl_VMServiceImpl_SetCINetworkAdapter_IPAddressNotApplicable",
@@ -429,8 +429,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // Gets all network adapters and filters the result.
          // It is ok to do so as there is no other suitable method to get the CINetworkAdapter by index other than using the service method GetCINetworkAdapter.
-         return CommonUtil.First(
-            CommonUtil.FilterIterator(
+         return EvteTo.VimAutomation.Cloud.Util10.CommonUtil.First(
+            EvteTo.VimAutomation.Cloud.Util10.CommonUtil.FilterIterator(
                GetNetworkAdapter(parentVm),
                item => index == item.Index));
       }

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Cloud.Impl.Resources;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
-using EvteTo.VimAutomation.Cloud.Service.Util;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
@@ -92,7 +91,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // A reference whose name could not be filled in holds a null or empty name,
                     // and it still reaches MatchAny whenever a filter is given.
-                    if (CommonUtil.IsEmpty(name) || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(name, pair.Value.Name))
+                    if (CommonUtil.IsEmpty(name) || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(name), pair.Value.Name))
                     {
                         hrefs.Add(pair.Value.Href);
                     }
@@ -168,7 +167,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // Keying by pool id collapses VDCs that share a pool into one entry; the last
                     // reference seen wins.
-                    string networkPoolId = Util.IdUtil.GetIdFromUrl(vdcNetworkPoolRef.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
+                    string networkPoolId = IdUtil.GetIdFromUrl(vdcNetworkPoolRef.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
                     networkPoolRefs[networkPoolId] = vdcNetworkPoolRef;
                 }
             }
@@ -216,7 +215,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     foreach (Reference reference in referencesToPools)
                     {
-                        string networkPoolId = Util.IdUtil.GetIdFromUrl(reference.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
+                        string networkPoolId = IdUtil.GetIdFromUrl(reference.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
                         networkPoolRefs[networkPoolId] = reference;
                     }
                 }
@@ -245,7 +244,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 foreach (QueryResultNetworkPoolRecord record in records)
                 {
-                    string networkPoolId = Util.IdUtil.GetIdFromUrl(
+                    string networkPoolId = IdUtil.GetIdFromUrl(
                         record.Href, NetworkPoolImpl.ApiTypeInfo.IdTypeName);
 
                     if (networkPoolRefs.ContainsKey(networkPoolId) && record.Name != null)

@@ -1,9 +1,11 @@
 using System;
+using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
@@ -13,6 +15,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Cloud.Impl.Resources;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using OrgVdcNetwork = EvteTo.VimAutomation.Cloud.Views.OrgVdcNetwork;
 using EdgeGateway = EvteTo.VimAutomation.Cloud.Types.V1.EdgeGateway;
 using Task = EvteTo.VimAutomation.Cloud.Views.Task;
@@ -44,7 +47,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             // Both branches are lazy. No server query runs until the caller enumerates, and with
             // several vdcs a separate query is made per vdc, in the order given.
-            if (orgVdcs.HasValue())
+            if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(orgVdcs))
             {
                 foreach (OrgVdcInterop orgVdc in orgVdcs)
                 {
@@ -110,7 +113,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     // The name filter is checked again on the client. The vdc query (and the
                     // unfiltered query) returns every network regardless of name. Wildcard records
                     // are matched twice, which does no harm.
-                    if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, orgVdcNetworkRecord.Name))
+                    if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), orgVdcNetworkRecord.Name))
                     {
                         continue;
                     }
@@ -154,7 +157,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             // Each id is fetched as a full view, and the matching query record is looked up by
             // view id and name. That is two server round trips per network.
-            foreach (var networkView in Client.ViewService.GetCiView(id, CIViewLevel.LEVEL_2))
+            foreach (var networkView in Client.ViewService.GetCiView(id, CIViewLevel.Admin))
             {
                 OrgVdcNetwork orgVdcNetworkView = (OrgVdcNetwork)networkView;
                 QueryResultOrgVdcNetworkRecord orgVdcNetworkRecord = Client.QueryService.GetIdRecordByView<QueryResultOrgVdcNetworkRecord>(orgVdcNetworkView.Id, orgVdcNetworkView.Name);
@@ -185,7 +188,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             // A missing link type becomes -1 before mapping to a network type, so the mapping
             // always gets a value.
-            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(resultIsNetworkConnection: true);
+            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(isLinked: true);
 
             // The parent vdc is built from the id and name held in the record, not fetched
             // separately here.
@@ -210,7 +213,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         private OrgVdcNetworkInterop CreateOrgVdcNetwork(QueryResultOrgVdcNetworkRecord orgVdcNetworkRecord)
         {
             // we need network view to obtain the IP pool
-            OrgVdcNetwork orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetworkRecord.Id, CIViewLevel.LEVEL_2);
+            OrgVdcNetwork orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetworkRecord.Id, CIViewLevel.Admin);
 
             IPAddress defaultGateway;
             IPAddress.TryParse(orgVdcNetworkRecord.DefaultGateway, out defaultGateway);
@@ -221,7 +224,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             IPAddress dns2;
             IPAddress.TryParse(orgVdcNetworkRecord.Dns2, out dns2);
 
-            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(resultIsNetworkConnection: true);
+            OrgNetworkType orgVdcNetworkType = orgVdcNetworkRecord.LinkType.GetValueOrDefault(-1).GetOrganizationNetworkType(isLinked: true);
 
             OrgVdcImpl parentOrgVdc = (OrgVdcImpl)Client.OrganizationVdcService.CreateOrganizationVdc(orgVdcNetworkRecord.Vdc, orgVdcNetworkRecord.VdcName);
             // get the IP scope to obtain the IP pool and the DNS suffix
@@ -594,7 +597,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             try
             {
                 // Get the org vdc network view with all properties so that it could be modified and passed to the UpdateServerData method
-                orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.LEVEL_2, true);
+                orgVdcNetworkView = (OrgVdcNetwork)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.Admin, true);
             }
             catch (Exception exception)
             {
@@ -741,7 +744,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             try
             {
                 // Get the organization virtual datacenter network view with all properties so that it could be modified and passed to the Delete method
-                networkView = (Network)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.LEVEL_2, true);
+                networkView = (Network)Client.ConnectivityService.ViewClient.GetView(orgVdcNetwork.Id, CIViewLevel.Admin, true);
             }
             catch (Exception exception)
             {

@@ -3,11 +3,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Cloud.Impl.Resources;
-using EvteTo.VimAutomation.Cloud.Impl.Utils;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
@@ -15,6 +15,12 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
+using ProviderVdcStorageProfile = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdcStorageProfile;
 using VdcStorageProfile = EvteTo.VimAutomation.Cloud.Views.VdcStorageProfile;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
@@ -109,7 +115,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             bool nameMatches =
                CommonUtil.IsEmpty(_nameFilter) ||
-               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(_nameFilter, adminVdcRecord.Name);
+               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(_nameFilter), adminVdcRecord.Name);
 
             bool orgMatches = false;
             if (nameMatches)
@@ -160,7 +166,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             bool nameMatches =
                CommonUtil.IsEmpty(_nameFilter) ||
-               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(_nameFilter, orgVdcRecord.Name);
+               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(_nameFilter), orgVdcRecord.Name);
 
             bool orgMatches = false;
             if (nameMatches)
@@ -215,7 +221,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          else
          {
             IEnumerable<QueryResultOrgVdcRecord> vdcRecords =
-               GetOrgVdcRecords<QueryResultOrgVdcRecord, Vdc>(idFilter, nameFilter, CIViewLevel.Basic);
+               GetOrgVdcRecords<QueryResultOrgVdcRecord, Vdc>(idFilter, nameFilter, CIViewLevel.User);
 
             foreach (QueryResultOrgVdcRecord vdcRecord in vdcRecords)
             {
@@ -296,7 +302,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          else
          {
             IEnumerable<QueryResultOrgVdcStorageProfileRecord> vdcStorageProfileRecords =
-               GetOrgVdcStorageProfileById<QueryResultOrgVdcStorageProfileRecord, VdcStorageProfile>(idFilter, CIViewLevel.Basic);
+               GetOrgVdcStorageProfileById<QueryResultOrgVdcStorageProfileRecord, VdcStorageProfile>(idFilter, CIViewLevel.User);
 
             foreach (QueryResultOrgVdcStorageProfileRecord vdcStorageProfileRecord in vdcStorageProfileRecords)
             {
@@ -358,7 +364,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             var view =
                (Vdc) Client.ConnectivityService.ViewClient.GetView(
-                  orgVdcRecord.Id, CIViewLevel.Basic);
+                  orgVdcRecord.Id, CIViewLevel.User);
 
             EvteTo.VimAutomation.Cloud.Types.V1.VdcStorageProfile[] storageProfiles = null;
             // The null-conditional check and the length check leave storageProfiles null, rather
@@ -1033,14 +1039,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          OrgVdcAllocationModel allocationModel,
          string settingName)
       {
-         throw new VimException.VimException(
+         throw new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException(
             "CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingAllocModel",
-            VimException.ErrorCategory.InvalidArgument,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
             string.Format(Strings.CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingAllocModel,
                           settingName, 
                           allocationModel, 
                           orgVdcName),
-            VimException.VimExceptionSeverity.NonRecoverable,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical,
             null,
             null,
             null, 
@@ -1052,15 +1058,15 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          string value,
          string settingName)
       {
-         throw new VimException.VimException(
+         throw new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException(
             "CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingValueAllocModel",
-            VimException.ErrorCategory.InvalidArgument,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
             string.Format(Strings.CloudImpl_OrganizationVdcServiceImpl_SetOrgVdc_InvalidSettingValueAllocModel,
                           settingName,
                           allocationModel,
                           orgVdcName,
                           value),
-            VimException.VimExceptionSeverity.NonRecoverable,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical,
             null,
             null,
             null, 

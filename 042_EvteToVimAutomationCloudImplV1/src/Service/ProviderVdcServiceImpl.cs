@@ -5,11 +5,14 @@ using EvteTo.VimAutomation.Cloud.Impl.Resources;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ProviderVdcStorageProfile = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdcStorageProfile;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -210,7 +213,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     {
                         providerVdcByHref = CreateProviderVdc(providerVdcLink.Href, Client);
                         // filter by name if specified
-                        if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, providerVdcByHref.Name))
+                        if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), providerVdcByHref.Name))
                         {
                             continue;
                         }
@@ -252,7 +255,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             foreach (Reference reference in allProviderVdc)
             {
                 // filter by name if specified
-                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(nameFilter, reference.Name))
+                if (!CommonUtil.IsEmpty(nameFilter) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), reference.Name))
                 {
                     continue;
                 }

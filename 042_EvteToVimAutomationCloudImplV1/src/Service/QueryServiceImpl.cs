@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using EvteTo.VimAutomation.Cloud.Impl.Commands.V1.Base;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Schema;
@@ -22,7 +21,7 @@ using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
-   internal class QueryServiceImpl : BaseServiceImpl, Interop.V1.Service.QueryService
+   internal class QueryServiceImpl : BaseServiceImpl, Cloud.Interop.V1.Service.QueryService
    {
       // for performance purposes we should combine the parameters in chunks
       internal const int MAX_FILTER_LENGTH = 3000;
@@ -176,7 +175,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (objectType == typeof(QueryResultVMRecord))
          {
-            queryType = QueryType.VM;
+            queryType = QueryType.Vm;
             defaultSortColumn = NAME_FIELD_NAME;
          }
          else if (objectType == typeof(QueryResultAdminCatalogRecord))
@@ -191,7 +190,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (objectType == typeof(QueryResultNetworkRecord))
          {
-            queryType = QueryType.Network;
+            queryType = QueryType.OrgNetwork;
             defaultSortColumn = NAME_FIELD_NAME;
          }
          else if (objectType == typeof(QueryResultPortgroupRecord))
@@ -241,7 +240,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (objectType == typeof(QueryResultAdminVdcRecord))
          {
-            queryType = QueryType.AdminVdc;
+            queryType = QueryType.AdminOrgVdc;
             defaultSortColumn = NAME_FIELD_NAME;
          }
          else if (objectType == typeof(QueryResultAdminVAppRecord))
@@ -466,7 +465,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             }
             // The server filter may be broader than the user's wildcards, so each record is
             // checked again against the original names.
-            foreach (T record in GetRecords<T>(nameFilter, format, r => PsCommonUtil.MatchAny(names, GetRecordName(r))))
+            foreach (T record in GetRecords<T>(nameFilter, format, r => PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(names), GetRecordName(r))))
             {
                yield return record;
             }
@@ -710,7 +709,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          if (SdkCommonUtil.IsEmpty(record.AnyAttr))
             return null;
 
-         var xmlAttribute = record.AnyAttr.Find(element => element.Name == attributeName);
+         var xmlAttribute = Array.Find(record.AnyAttr, element => element.Name == attributeName);
          if (xmlAttribute != null)
             return xmlAttribute.Value;
 

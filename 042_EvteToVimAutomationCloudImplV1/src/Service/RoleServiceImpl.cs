@@ -4,12 +4,14 @@ using System.Linq;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
-using EvteTo.VimAutomation.Cloud.Schema.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -72,7 +74,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // matches none of its patterns. An empty or null filter never excludes.
          Func<IEnumerable<string>, string, bool> filterRecord = (collection, input) =>
          {
-            return !CommonUtil.IsEmpty(collection) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(collection, input);
+            return !CommonUtil.IsEmpty(collection) && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(collection), input);
          };
 
          roleInterops = null;

@@ -3,19 +3,19 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-using EvteTo.VimAutomation.Cloud.Impl.V1.Cache.CollectionTypes;
 using EvteTo.VimAutomation.Common.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
-using EvteTo.VimAutomation.Cloud.Schema.Service;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
 using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
@@ -130,7 +130,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             // Skip users that don't fit the nameFilter and organizationList
             if ((!CommonUtil.IsEmpty(organizationList) && !Array.Exists(organizationList, organizationRecord => organizationRecord.Id.Equals(userRecord.Org))) ||
-                (!CommonUtil.IsEmpty(nameFilter) && !PsCommonUtil.MatchAny(nameFilter, userRecord.Name)))
+                (!CommonUtil.IsEmpty(nameFilter) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), userRecord.Name)))
             {
                continue;
             }
@@ -294,7 +294,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // CreateUser looks up the entity by userRecord.Id.
             userRecord.Id = IdUtil.GetIdFromUrl(userRecord.Href, CIUserImpl.ApiTypeInfo.IdTypeName);
 
-            if ((!CommonUtil.IsEmpty(nameFilter)) && !PsCommonUtil.MatchAny(nameFilter, userRecord.Name))
+            if ((!CommonUtil.IsEmpty(nameFilter)) && !PsCommonUtil.MatchAny(EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameFilter), userRecord.Name))
             {
                continue;
             }

@@ -1,27 +1,25 @@
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
     using System;
+    using EvteTo.VimAutomation.Sdk.Interop.V1;
     using System.Collections.Generic;
     using System.Linq;
     using System.Net;
 
     using Cloud.Views;
 
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Cmdlet;
     using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Cloud.Interop.V1;
     using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
-    using EvteTo.VimAutomation.Cloud.Impl.Client;
     using EvteTo.VimAutomation.Cloud.Impl.Resources;
-    using EvteTo.VimAutomation.Cloud.Impl.Util;
     using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
     using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
-    using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
     using EvteTo.VimAutomation.Cloud.Types.V1;
     using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
     using EvteTo.VimAutomation.Cloud.Util10;
     using EvteTo.VimAutomation.Cloud.Views;
+    using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
     using Task = EvteTo.VimAutomation.Cloud.Views.Task;
 
@@ -799,7 +797,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 			// inherited, otherwise Routed. A null FenceMode throws here.
 			if (vappNetworkConfiguration.FenceMode.ToLowerInvariant() == "bridged")
 			{
-				connectionType = CIVAppNetworkConnectionType.Bridged;
+				connectionType = CIVAppNetworkConnectionType.Direct;
 			}
 			else if (vappNetworkConfiguration.FenceMode.ToLowerInvariant() == "isolated")
 			{
@@ -884,7 +882,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
                         updatedVAppNetworks.RemoveAt(i);
                         networkConfigSection.NetworkConfig = updatedVAppNetworks.ToArray();
-                        t = CommonUtil.InsistExecuteTask(networkConfigSection.UpdateServerData_Task);
+                        t = EvteTo.VimAutomation.Cloud.Util10.CommonUtil.InsistExecuteTask(networkConfigSection.UpdateServerData_Task);
                     }
                     catch (Exception ex)
                     {

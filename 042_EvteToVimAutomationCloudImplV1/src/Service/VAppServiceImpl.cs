@@ -2,6 +2,7 @@ using System;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -22,6 +23,10 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using System.Xml;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
+using XmlAttributeCollection = EvteTo.VimAutomation.Cloud.Views.XmlAttributeCollection;
+using StartupSection_TypeItem = EvteTo.VimAutomation.Cloud.Views.StartupSection_TypeItem;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using Media = EvteTo.VimAutomation.Cloud.Types.V1.Media;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using CloudCommonUtil = EvteTo.VimAutomation.Cloud.Util10.CommonUtil;
 using ClientSideTaskImpl = EvteTo.VimAutomation.Cloud.Util10.ClientSideTaskImpl;
@@ -654,7 +659,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             ControlAccessParams accessParams = viewObject.GetControlAccess();
             return accessParams == null ? null
-                : (bool?)(accessParams.IsSharedToEveryone || !CommonUtil.IsEmpty (accessParams.AccessSettings));
+                : (bool?)(accessParams.IsSharedToEveryone || accessParams.AccessSettings?.AccessSetting?.Length > 0);
         }
 
         /// <summary>
@@ -1016,7 +1021,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     throw new CIException("CloudImpl_VAppServiceImpl_NewVAppFromTemplate_NoVdc",
                         ErrorCategory.NotSpecified,
                         Strings.CloudImpl_VAppServiceImpl_NewVAppFromTemplate_NoVdc,
-                        VimExceptionSeverity.SevereError, null, null, null, Client.ConnectionId);
+                        VimExceptionSeverity.Critical, null, null, null, Client.ConnectionId);
                 }
                 
                 vdc = new Vdc(link.Href, Client.ConnectivityService.ViewClient);
@@ -1147,7 +1152,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 throw new CIException("CloudImpl_VAppServiceImpl_ModifyVApp_NoAccess",
                     ErrorCategory.NotSpecified,
                     Strings.CloudImpl_VAppServiceImpl_ModifyVApp_NoAccess,
-                    VimExceptionSeverity.SevereError, null, error, null, Client.ConnectionId);
+                    VimExceptionSeverity.Critical, null, error, null, Client.ConnectionId);
             }
 
             return false;
@@ -1603,7 +1608,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 };
                 hardwareItems.Add(hardwarePolicyCDRom);
             }
-            if (CommonUtil.HasValue(diskGb))
+            if (EvteTo.VimAutomation.Cloud.Util10.CommonUtil.HasValue(diskGb))
             {
                 for (int i = 0; i < diskGb.Length; i++)
                 {
@@ -1880,8 +1885,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                         result = ClientSideTaskImpl.Run(viewTask.Name, viewTask, null,
                             delegate (ClientSideTask task, object taskResult)
                             {
-                                return GetStartPolicy(new CIVAppInterop[] { MoHelper.ConvertToVersion<CIVAppInterop>(vAppStartPolicy.VApp) },
-                                new CIVMInterop[] { MoHelper.ConvertToVersion<CIVMInterop>(vAppStartPolicy.VM) });
+                                return GetStartPolicy(new CIVAppInterop[] { ObjectVersionExtensions.ConvertToVersion<CIVAppInterop>(vAppStartPolicy.VApp) },
+                                new CIVMInterop[] { ObjectVersionExtensions.ConvertToVersion<CIVMInterop>(vAppStartPolicy.VM) });
                             });
 
                         // Only the first matching item is changed.

@@ -6,7 +6,6 @@ using EvteTo.VimAutomation.Cloud.Views.Util;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
@@ -15,6 +14,8 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Vds.Interop.V1;
 using EvteTo.VimAutomation.Vds.Interop.V1.Service;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
+using ResourcePool = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.ResourcePool;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
 {
@@ -52,7 +53,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
                 {
                     // Kept in its own try block because C# does not allow yield return inside a
                     // try that has a catch; only client acquisition is guarded here.
-                    viClient = vimServer.GetViClient();
+                    viClient = InteropUtil.GetViClient(vimServer);
                 }
                 catch (Exception innerException)
                 {
@@ -115,7 +116,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
         {
             var mapServerObjects = GetServerToRefMap(references, "DATASTORE");
             return GetViObjects<DatastoreInterop>(mapServerObjects,
-                    (client, ids) => client.StorageService.GetDatastoreStream(null, null, ids.ToArray()))
+                    (client, ids) => client.StorageService.GetDatastore(null, ids.ToArray(), null, false))
                     .UpcastStream<DatastoreInterop, Datastore>();
         }
 
@@ -123,7 +124,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
         {
             var mapServerObjects = GetServerToRefMap(references, "RESOURCE_POOL");
             return GetViObjects<ResourcePoolInterop>(mapServerObjects,
-                    (client, ids) => client.InventoryService.GetResourcePoolStream(ids.ToArray(), null, null))
+                    (client, ids) => throw new NotSupportedException(string.Format("The vSphere connection {0} offers no lookup of resource pools by id.", client.ConnectionId)))
                     .UpcastStream<ResourcePoolInterop, ResourcePool>();
         }
 
