@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.VROps.Views;
 using EvteTo.VimAutomation.vROps.Impl.V1.Service;
 using EvteTo.VimAutomation.vROps.Impl.Resources;

@@ -279,6 +279,12 @@ namespace EvteTo.VimAutomation.VROps.Views
             Q("dt", dt), Q("latestMaxSamples", latestMaxSamples), Q("currentOnly", currentOnly), Q("wrapStatValues", wrapStatValues));
       }
 
+      /// <summary>Reads the adapter instances (GET api/adapters).</summary>
+      public AdapterInstanceList GetAdapters()
+      {
+         return Get<AdapterInstanceList>("api/adapters");
+      }
+
       /// <summary>Reads the adapter kinds (GET api/adapterkinds).</summary>
       public AdapterKindList GetAdapterKinds()
       {

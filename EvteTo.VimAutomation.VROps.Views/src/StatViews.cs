@@ -136,3 +136,19 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
    }
 }
+
+namespace EvteTo.VimAutomation.VROps.Views
+{
+   /// <summary>An adapter instance: the collector of one monitored solution.</summary>
+   public class AdapterInstance
+   {
+      [JsonProperty("id")] public string Id { get; set; }
+      [JsonProperty("resourceKey")] public ResourceKey ResourceKey { get; set; }
+   }
+
+   /// <summary>The adapter instances.</summary>
+   public class AdapterInstanceList
+   {
+      [JsonProperty("adapterInstancesInfoDto")] public AdapterInstance[] AdapterInstance { get; set; }
+   }
+}

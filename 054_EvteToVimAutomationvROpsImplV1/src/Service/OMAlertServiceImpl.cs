@@ -25,7 +25,7 @@ using EvteTo.VimAutomation.vROps.Impl.V1;
 
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 {
-   public class OMAlertServiceImpl : Interop.V1.Service.OMAlertService
+   public class OMAlertServiceImpl : vROps.Interop.V1.Service.OMAlertService
    {
       private readonly OMClientImpl _client;
 
@@ -177,13 +177,13 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       public IEnumerable<OMAlertInterop> GetOMAlerts(String[] name, String resourceId)
       {
          IDictionary<string, Lazy<OMAlertDefinition>> alertDefinitionList;
-         IDictionary<string, Lazy<OMResource>> resourceList;
+         IDictionary<string, Lazy<Types.V1.OMResource>> resourceList;
          IDictionary<string, Lazy<OMAlertType>> typeList;
          IDictionary<string, Lazy<OMAlertSubtype>> subtypeList;
          IDictionary<string, Lazy<OMUser>> userList;
 
          ReadThroughCache<OMAlertDefinition> alertDefinitionCache;
-         ReadThroughCache<OMResource> resourceCache;
+         ReadThroughCache<Types.V1.OMResource> resourceCache;
          ReadThroughCache<OMAlertType> typeCache;
          ReadThroughCache<OMAlertSubtype> subtypeCache;
          ReadThroughCache<OMUser> userCache;
@@ -468,12 +468,12 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       private void InitializeRelatedObjectList(
          IEnumerable<ViewsAlert> alertList,
          ReadThroughCache<OMAlertDefinition> alertDefinitionCache, 
-         ReadThroughCache<OMResource> resourceCache,
+         ReadThroughCache<Types.V1.OMResource> resourceCache,
          ReadThroughCache<OMAlertType> typeCache,
          ReadThroughCache<OMAlertSubtype> subtypeCache,
          ReadThroughCache<OMUser> userCache,
          out IDictionary<string, Lazy<OMAlertDefinition>> alertDefinitionList,
-         out IDictionary<string, Lazy<OMResource>> resourceList,
+         out IDictionary<string, Lazy<Types.V1.OMResource>> resourceList,
          out IDictionary<string, Lazy<OMAlertType>> typeList,
          out IDictionary<string, Lazy<OMAlertSubtype>> subtypeList,
          out IDictionary<string, Lazy<OMUser>> userList)
@@ -520,7 +520,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
       private void InitializeCacheServices(
          out ReadThroughCache<OMAlertDefinition> alertDefinitionCache,
-         out ReadThroughCache<OMResource> resourceCache,
+         out ReadThroughCache<Types.V1.OMResource> resourceCache,
          out ReadThroughCache<OMAlertType> typeCache,
          out ReadThroughCache<OMAlertSubtype> subtypeCache,
          out ReadThroughCache<OMUser> userCache)
@@ -535,10 +535,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                .GetClientByConnectionId(connectionId)).OmAlertService.GetOMAlertDefinitionByIdAsync(alertDefinitionIdList) as IEnumerable<OMAlertDefinition>;
          });
 
-         resourceCache = new ReadThroughCache<OMResource>(async (resourceIdList) =>
+         resourceCache = new ReadThroughCache<Types.V1.OMResource>(async (resourceIdList) =>
          {
             return await ((OMClientImpl)OMServiceFactory.OmCoreComponentService.ClientManager
-               .GetClientByConnectionId(connectionId)).OmResourceService.GetOMResourceByIdAsync(resourceIdList) as IEnumerable<OMResource>;
+               .GetClientByConnectionId(connectionId)).OmResourceService.GetOMResourceByIdAsync(resourceIdList) as IEnumerable<Types.V1.OMResource>;
          });
 
          typeCache = new ReadThroughCache<OMAlertType>(async (idList) =>
@@ -606,7 +606,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       private OMAlertInterop OMAlertFromApiObject(
          ViewsAlert alert,
          IDictionary<string, Lazy<OMAlertDefinition>> alertDefinitionList,
-         IDictionary<string, Lazy<OMResource>> resourceList,
+         IDictionary<string, Lazy<Types.V1.OMResource>> resourceList,
          IDictionary<string, Lazy<OMAlertType>> typeList,
          IDictionary<string, Lazy<OMAlertSubtype>> subtypeList,
          IDictionary<string, Lazy<OMUser>> userList)
@@ -623,7 +623,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          OMUser user = userId != null ? new OMUserImpl(userId, connectionId, userList != null ? userList[userId] :
             new Lazy<OMUser>(() => OMServiceFactory.OmCoreComponentService.ClientManager.GetClientByConnectionId(connectionId).OmUserService.GetOMUser(new string[] { alert.OwnerId }).Single())) : (OMUser)null;
          OMResourceImpl alertResource = new OMResourceImpl(connectionId, alert.ResourceId, resourceList != null ? resourceList[alert.ResourceId] :
-            new Lazy<OMResource>(() => OMServiceFactory.OmCoreComponentService.ClientManager.GetClientByConnectionId(connectionId).OmResourceService.GetOMResource(new string[] { alert.ResourceId }).Single()));
+            new Lazy<Types.V1.OMResource>(() => OMServiceFactory.OmCoreComponentService.ClientManager.GetClientByConnectionId(connectionId).OmResourceService.GetOMResource(new string[] { alert.ResourceId }).Single()));
          string typeId = alert.Type;
          // The type and subtype Impl objects keep their ids at hand and load the full object only
          // when it is read.

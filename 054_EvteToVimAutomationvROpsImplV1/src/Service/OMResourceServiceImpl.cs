@@ -134,7 +134,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
             {
                 throw _client.OmErrorService.ConvertException("OM_OMResourceServiceImpl_GetOMResource_ById_Error", ex);
             }
-            if (serverResult != null && Sdk.Util10.CommonUtil.HasValue(serverResult.Resource))
+            if (serverResult != null && !Sdk.Util10.CommonUtil.IsEmpty(serverResult.Resource))
             {
                 results = serverResult.Resource.Select(
                     resource => OMResourceFactory.Create(ConnectionId, resource));
@@ -179,8 +179,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                                                                                    OMResourceFactory.Create(
                                                                                        ConnectionId, resource));
                                                               },
-                                                              maxParallelTasks: 4,
-                                                              maxBatchSize: 2048);
+                                                              maxParallelRequests: 4,
+                                                              maxQueryLength: 2048);
         }
 
         public IEnumerable<OMResourceInterop> GetOMResource(
@@ -250,7 +250,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                     // Handle query wildcarded names
                     // If there were any wildcard names we have to get all matching resources
                     // from the server and then match names on the client.
-                    if (Sdk.Util10.CommonUtil.HasValue(exactNameFilter))
+                    if (!Sdk.Util10.CommonUtil.IsEmpty(exactNameFilter))
                     {
                         var nameFilter = Sdk.Util10Ps.CommonUtil.CreateMatcher(exactNameFilter);
 
@@ -397,7 +397,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
             // The raw DTO is kept as the inner view of the built resource.
             object innerView = resourceView;
 
-            var resourceHealth = Sdk.Util10.CommonUtil.ConvertEnumNameBased<OMResourceHealth>(resourceView.ResourceHealth);
+            var resourceHealth = Util.CommonUtil.ConvertEnumNameBased<OMResourceHealth>(resourceView.ResourceHealth);
             var resourceHealthValue = resourceView.ResourceHealthValue;
             string vimObjectUuid = null;
 
@@ -419,7 +419,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
             string description = resourceView.Description;
 
             var allResourceStatus = new List<OMResourceStatus>();
-            if (Sdk.Util10.CommonUtil.HasValue(resourceView.ResourceStatusStates))
+            if (!Sdk.Util10.CommonUtil.IsEmpty(resourceView.ResourceStatusStates))
             {
                 for (var i = 0; i < resourceView.ResourceStatusStates.Length; i++)
                 {
@@ -433,7 +433,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                         // server value such as "NO_DATA_RECEIVING" matches a member named without
                         // separators. An empty or null string leaves the status null.
                         dataCollectionStatus =
-                            Sdk.Util10.CommonUtil.ConvertEnumNameBased<OMResourceDataCollectionStatus>(
+                            Util.CommonUtil.ConvertEnumNameBased<OMResourceDataCollectionStatus>(
                                 dataCollectionStatusString.Replace("_", ""));
                     }
 
@@ -441,7 +441,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                     var stateString = resourceView.ResourceStatusStates[i].ResourceState;
                     if (!string.IsNullOrEmpty(stateString))
                     {
-                        state = Sdk.Util10.CommonUtil.ConvertEnumNameBased<OMResourceState>(
+                        state = Util.CommonUtil.ConvertEnumNameBased<OMResourceState>(
                             stateString.Replace("_", ""));
                     }
 

@@ -9,7 +9,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.VROps.Views;
 using VISTV1 = EvteTo.VimAutomation.Sdk.Types.V1;
 
-using EvteTo.VimAutomation.vROps.Impl.V1.ConnectionServers;
 using EvteTo.VimAutomation.vROps.Impl.V1.Util;
 using EvteTo.VimAutomation.vROps.Interop.V1;
 using EvteTo.VimAutomation.vROps.Interop.V1.Service;
@@ -34,7 +33,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 			get { return _client.ConnectionService.ViewClient.ServerApi; }
 		}
 
-		public IEnumerable<OMStatSample> GetOMStat(OMResource resource, OMStatKey[] key, DateTime? from, DateTime? to, OMStatIntervalType? intervalType, Int32? intervalCount, OMStatRollupType? rollupType)
+		public IEnumerable<OMStatSample> GetOMStat(Types.V1.OMResource resource, OMStatKey[] key, DateTime? from, DateTime? to, OMStatIntervalType? intervalType, Int32? intervalCount, OMStatRollupType? rollupType)
 		{
 			if (resource == null)
 				throw new ArgumentNullException("resource");
@@ -57,7 +56,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
 		// When keys were given but none of them belong to this resource's adapter and resource
 		// kind, nothing is returned. Going on would pass a null batch and fetch every statistic.
-		if (!keys.HasValue() && !(key.IsEmpty()))
+		if (!keys.HasValue() && !(SdkCommonUtil.IsEmpty(key)))
 		  yield break;
 
 		  // The resource is fetched again from the server so that every sample refers to the
@@ -76,9 +75,9 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
 		private class ResourceStatsFactory
 		{
-			private readonly OMResource _resource;
+			private readonly Types.V1.OMResource _resource;
 
-			internal ResourceStatsFactory(OMResource resource)
+			internal ResourceStatsFactory(Types.V1.OMResource resource)
 			{
 				_resource = resource;
 			}
@@ -115,7 +114,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 					{
 						// The interval quantifier is reported only when an interval type is
 						// present. Otherwise it is null even if the server sent one.
-						yield return new OMStatFloatSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? (OMStatRollupType?)null : SdkCommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? (OMStatIntervalType?)null : SdkCommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? (Int32?)null : stat.IntervalUnit.Quantifier, data[i], stat);
+						yield return new OMStatFloatSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? (OMStatRollupType?)null : CommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? (OMStatIntervalType?)null : CommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? (Int32?)null : stat.IntervalUnit.Quantifier, data[i], stat);
 					}
 				}
 				else if (!String.IsNullOrEmpty(stat.Values))
@@ -123,7 +122,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 					var values = stat.Values.Split(' '); 
 					for (int i=0; i<values.Length; i++)
 					{
-						yield return new OMStatStringSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? (OMStatRollupType?)null : SdkCommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? (OMStatIntervalType?)null : SdkCommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? (Int32?)null : stat.IntervalUnit.Quantifier, values[i], stat);
+						yield return new OMStatStringSampleImpl(_resource, times[i].Value, stat.StatKey.Key, stat.RollUpType == null ? (OMStatRollupType?)null : CommonUtil.ConvertEnumNameBased<OMStatRollupType>(stat.RollUpType), stat.IntervalUnit.IntervalType == null ? (OMStatIntervalType?)null : CommonUtil.ConvertEnumNameBased<OMStatIntervalType>(stat.IntervalUnit.IntervalType), stat.IntervalUnit.IntervalType == null ? (Int32?)null : stat.IntervalUnit.Quantifier, values[i], stat);
 					}
 				}
 				else
@@ -189,14 +188,14 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 				{
 					foreach (var attribute in _client.OmResourceService.GetResourceKindAttributes(resource))
 					{
-						if (nameMatchers.MatchAny(attribute.Key))
+						if (PsCommonUtil.MatchAny(nameMatchers, attribute.Key))
 							yield return new OMStatKeyImpl(_client.ConnectionService.ConnectionId, adapter.Key, resource.Key, attribute);
 					}
 				}
 			}
 		}
 
-		public IEnumerable<OMStatKeyInterop> GetOMStatKey(OMResource resource, String[] name)
+		public IEnumerable<OMStatKeyInterop> GetOMStatKey(Types.V1.OMResource resource, String[] name)
 		{
 			if (resource == null)
 				throw new ArgumentNullException("resource");
@@ -228,7 +227,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 			// Iterate through statKeysNamesArray and create/pass those which could be matched by the name's pattern(s).
 			foreach (var statKey in statKeysNamesArray)
 			{
-				if (nameMatchers.MatchAny(statKey))
+				if (PsCommonUtil.MatchAny(nameMatchers, statKey))
 					yield return new OMStatKeyImpl(_client.ConnectionService.ConnectionId, resource.AdapterKind, resource.ResourceKind, statKey);
 			}
 		}

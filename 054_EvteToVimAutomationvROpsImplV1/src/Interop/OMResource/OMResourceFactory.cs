@@ -66,7 +66,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource
 
          if (resourceKindToOMResourceType.TryGetValue(resourceView.ResourceKey.ResourceKindKey, out t))
          {
-            var lazyResource = new Lazy<OMResource>(() => client.OmResourceService.CreateOMResourceImpl(connectionId, resourceView));
+            var lazyResource = new Lazy<Types.V1.OMResource>(() => client.OmResourceService.CreateOMResourceImpl(connectionId, resourceView));
             // The registered type must have a public constructor taking (string connectionId,
             // string id, Lazy<OMResource>), or Activator throws.
             proxy = Activator.CreateInstance(t, connectionId, resourceView.Identifier, lazyResource) as OMResourceImpl;

@@ -87,7 +87,10 @@ namespace EvteTo.VimAutomation.vROps.Interop.V1
       /// <summary>The connections and their clients.</summary>
       OMClientManager ClientManager { get; }
    }
+}
 
+namespace EvteTo.VimAutomation.vROps.Interop.V1.Service
+{
    /// <summary>
    /// Gives the operations manager module's service once the module's component has started.
    /// </summary>

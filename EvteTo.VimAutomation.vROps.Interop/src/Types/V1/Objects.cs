@@ -6,10 +6,17 @@ namespace EvteTo.VimAutomation.vROps.Types.V1
    /// <summary>
    /// An object of an operations manager server.
    /// </summary>
-   public interface OMObject : VIObject
+   public interface OMObject : VIObject, ExtensionData
+   {
+   }
+
+   /// <summary>
+   /// An object that carries the object the server returned for it.
+   /// </summary>
+   public interface ExtensionData
    {
       /// <summary>
-      /// The object the server returned for it.
+      /// The object the server returned.
       /// </summary>
       object ExtensionData { get; }
    }
@@ -157,6 +164,9 @@ namespace EvteTo.VimAutomation.vROps.Types.V1
    /// </summary>
    public interface OMAlert : OMObject
    {
+      /// <summary>The id of the alert.</summary>
+      new string Id { get; }
+
       OMUser AssignedUser { get; }
 
       OMResource Resource { get; }

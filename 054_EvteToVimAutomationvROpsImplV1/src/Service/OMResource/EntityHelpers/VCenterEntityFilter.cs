@@ -8,6 +8,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.vROps.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
 {
@@ -119,8 +120,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
       /// </summary>
       private readonly Dictionary<FolderType, string> folderTypeToResourceKindExceptions = new Dictionary<FolderType, string>
       {
-         {FolderType.HostFolder, "HostFolder"},
-         {FolderType.StandardFolder, "Folder"}
+         {FolderType.HostAndCluster, "HostFolder"},
+         {FolderType.Datacenter, "Folder"}
       };
 
       public VCenterFolderEntityFilter(FolderInterop entity) : base(entity)

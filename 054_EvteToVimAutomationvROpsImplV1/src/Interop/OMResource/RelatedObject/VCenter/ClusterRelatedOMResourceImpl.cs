@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VC
     internal class
         ClusterRelatedOMResourceImpl : VCenterRelatedOMResourceImpl, ClusterRelatedObject, ClusterRelatedObjectBase
     {
-        public ClusterRelatedOMResourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject) : base(
+        public ClusterRelatedOMResourceImpl(string connectionId, string id, Lazy<Types.V1.OMResource> lazyObject) : base(
             connectionId, id, lazyObject)
         {
         }

@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VC
     internal class DatacenterRelatedOMResourceImpl : VCenterRelatedOMResourceImpl, DatacenterRelatedObject,
         DatacenterRelatedObjectBase
     {
-        public DatacenterRelatedOMResourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject) : base(
+        public DatacenterRelatedOMResourceImpl(string connectionId, string id, Lazy<Types.V1.OMResource> lazyObject) : base(
             connectionId, id, lazyObject)
         {
         }

@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VC
     internal class DatastoreClusterRelatedOMResourceImpl : VCenterRelatedOMResourceImpl, DatastoreClusterRelatedObject,
         DatastoreClusterRelatedObjectBase
     {
-        public DatastoreClusterRelatedOMResourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject)
+        public DatastoreClusterRelatedOMResourceImpl(string connectionId, string id, Lazy<Types.V1.OMResource> lazyObject)
             : base(connectionId, id, lazyObject)
         {
         }

@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VC
     internal class DatastoreRelatedOMResourceImpl : VCenterRelatedOMResourceImpl, DatastoreRelatedObject,
         DatastoreRelatedObjectBase
     {
-        public DatastoreRelatedOMResourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject) : base(
+        public DatastoreRelatedOMResourceImpl(string connectionId, string id, Lazy<Types.V1.OMResource> lazyObject) : base(
             connectionId, id, lazyObject)
         {
         }

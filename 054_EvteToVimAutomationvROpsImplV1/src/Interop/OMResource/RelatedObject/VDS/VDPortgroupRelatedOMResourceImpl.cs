@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VD
         VDPortgroupRelatedOMREsourceImpl : VDSRelatedOMResourceImpl, VDPortgroupRelatedObject,
             VDPortgroupRelatedObjectBase
     {
-        public VDPortgroupRelatedOMREsourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject) : base(
+        public VDPortgroupRelatedOMREsourceImpl(string connectionId, string id, Lazy<Types.V1.OMResource> lazyObject) : base(
             connectionId, id, lazyObject)
         {
         }

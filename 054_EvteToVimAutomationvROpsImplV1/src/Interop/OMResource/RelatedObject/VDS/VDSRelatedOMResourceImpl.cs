@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VD
     {
         protected abstract IEnumerable<VDObject> GetServerRelatedObjects(VDClient vdClient, string[] vdsObjectIds);
 
-        protected VDSRelatedOMResourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject) : base(
+        protected VDSRelatedOMResourceImpl(string connectionId, string id, Lazy<Types.V1.OMResource> lazyObject) : base(
             connectionId, id, lazyObject)
         {
         }
@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VD
             if (!currentViVDServerClient.Any())
             {
                 CoreServiceFactory.CoreService.ErrorService.ProcessError(new OMException(
-                    "OM_VDSRelatedOMResourceImpl_GetRelatedObject_Error", Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotFound,
+                    "OM_VDSRelatedOMResourceImpl_GetRelatedObject_Error", Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
                     string.Format(Strings.OM_VCenterRelatedOMResourceImpl_GetRelatedObject_NoVCenterConnection, Name),
                     Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, this, null, null, null, null));
             }

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VD
     internal class
         VDSwitchRelatedOMResourceImpl : VDSRelatedOMResourceImpl, VDSwitchRelatedObject, VDSwitchRelatedObjectBase
     {
-        public VDSwitchRelatedOMResourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject) : base(
+        public VDSwitchRelatedOMResourceImpl(string connectionId, string id, Lazy<Types.V1.OMResource> lazyObject) : base(
             connectionId, id, lazyObject)
         {
         }
