@@ -13,7 +13,13 @@
         'EvteTo.ImageBuilder.dll',
         'EvteTo.VimAutomation.ViCore.Types.V1.dll',
         'EvteTo.VimAutomation.ViCore.Interop.dll',
-        'EvteTo.VimAutomation.License.Interop.dll'
+        'EvteTo.VimAutomation.License.Interop.dll',
+        'EvteTo.Security.CredentialStore.dll',
+        'EvteTo.VimAutomation.vROps.Interop.dll',
+        'EvteTo.VimAutomation.VROps.Views.dll',
+        'EvteTo.VimAutomation.Vds.Interop.dll',
+        'EvteTo.VimAutomation.vROps.Impl.dll',
+        'EvteTo.VimAutomation.vROps.Commands.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

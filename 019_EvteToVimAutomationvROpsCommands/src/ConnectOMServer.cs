@@ -191,14 +191,14 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
                credential = ExtractCredentials(server, SharedParameterHelper.InInteractiveMode(Host.UI) && !Force, out authSource);
                // A missing credential skips only this server; the remaining servers in the list
                // are still attempted.
-               if (CommonUtil.IsEmpty(credential))
+               if (credential == null)
                {
                   _messageHelper.WriteNonTerminatingError(
                      new OMException(
                         "OM_ConnectOMServer_SelectServerFromRecentList_CouldNotDetermineCredentials",
                         ErrorCategory.NotSpecified,
                         string.Format(Strings.OM_ConnectOMServer_SelectServerFromRecentList_CouldNotDetermineCredentials, server),
-                        VimExceptionSeverity.NonTerminal, null, null, null, null, null));
+                        VimExceptionSeverity.NonTerminating, null, null, null, null, null));
                   continue;
                }
             }
@@ -315,7 +315,7 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
                   "OM_ConnectOMServer_ExtractCredentials_BothCredentialAndUserOrPassSpecified",
                   ErrorCategory.NotSpecified,
                   Strings.OM_ConnectOMServer_ExtractCredentials_BothCredentialAndUserOrPassSpecified,
-                  VimExceptionSeverity.NonTerminal, null, null, null, null, null);
+                  VimExceptionSeverity.NonTerminating, null, null, null, null, null);
             }
             else
             {
@@ -395,10 +395,10 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
             char[] password = credStore.GetPassword(server, credentialUsername);
             if (password != null)
             {
-               credentialPassword = CommonUtil.ConvertStringToSecureString(password);
+               credentialPassword = new System.Net.NetworkCredential(string.Empty, new string(password)).SecurePassword;
                // Clears the plain-text password buffer once it has been copied into the
                // SecureString.
-               password.Initialize();
+               Array.Clear(password, 0, password.Length);
             }
          }
 

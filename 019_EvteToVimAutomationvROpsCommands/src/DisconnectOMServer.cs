@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList,
           out string parameterName, out bool isScalarCmdlet)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(Server);
+         moList = Server?.Select(MoHelper.ConvertToVersion<VIObjectCoreInterop>).ToList();
          parameterName = "Server";
          isScalarCmdlet = false;
       }

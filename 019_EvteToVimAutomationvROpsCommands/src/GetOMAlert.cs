@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Management.Automation;
 using System.Reflection;
 using EvteTo.VimAutomation.Common.Interop.V1.OutputAggregation;
@@ -11,7 +12,6 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.vROps.Interop.V1;
-using EvteTo.VimAutomation.vROps.Interop.V1.Alert;
 using EvteTo.VimAutomation.vROps.Commands.Util;
 using EvteTo.VimAutomation.vROps.Types.V1;
 
@@ -107,7 +107,7 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
 
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(Resource);
+         moList = Resource?.Select(MoHelper.ConvertToVersion<VIObjectCoreInterop>).ToList();
          parameterName = "Resource";
          // Server given as a name is resolved only by name, per the base contract named by this
          // flag.
