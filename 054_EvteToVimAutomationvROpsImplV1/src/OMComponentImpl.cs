@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.vROps.Impl.V1.Service;
 using EvteTo.VimAutomation.vROps.Interop.V1;
@@ -17,6 +18,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1
       public void Initialize()
       {
          OMServiceFactory.OmCoreComponentService = _service;
+         CoreServiceFactory.CoreService.AddObjectInteropProvider(new OMObjectInteropCoreServiceProviderImpl(_service.ClientManager));
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

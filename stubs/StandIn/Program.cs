@@ -17,6 +17,7 @@ namespace EvteTo.StandIn
             yield return new RestServer();
             yield return new ImageFactoryServer();
             yield return new CisServer();
+            yield return new OperationsManagerServer();
         }
 
         /// <summary>
