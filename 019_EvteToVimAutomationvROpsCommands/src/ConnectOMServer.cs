@@ -285,7 +285,7 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
       /// <param name="ex">The exception with the proper information about the error to write.</param>
       protected override void WriteNonTerminatingEventToUi(VimException ex)
       {
-         _messageHelper.WriteNonTerminatingEventToUi(ex);
+         base.WriteNonTerminatingEventToUi(ex);
       }
 
 
@@ -478,6 +478,8 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
                // succeeded and is kept.
                WriteWarning(ex.Message);
             }
+
+            WriteObject(omServer);
          }
       }
 

@@ -11,8 +11,8 @@ using EvteTo.VimAutomation.vROps.Types.V1;
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 {
    /// <summary>
-   /// Opens and closes the connections to operations manager servers. Connects to the same server, port and
-   /// user share one client, counted by reference; the last disconnect logs out.
+   /// Opens and closes the connections to operations manager servers. Each connect logs in; connects to the
+   /// same server, port and user then share one client, counted by reference; the last disconnect logs out.
    /// </summary>
    internal class OMClientManagerImpl : OMClientManager
    {
@@ -34,12 +34,6 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          IServerCertificateValidationHandler certificateValidator)
       {
          var connection = new OMConnectionServiceImpl(server, port, user, authSource, certificateValidator);
-         var shared = TryShare(server, connection.ConnectionId);
-         if (shared != null)
-         {
-            connection.Dispose();
-            return shared;
-         }
          try
          {
             connection.Login(password);
@@ -48,6 +42,13 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          {
             connection.Dispose();
             throw;
+         }
+         var shared = TryShare(server, connection.ConnectionId);
+         if (shared != null)
+         {
+            connection.Logout();
+            connection.Dispose();
+            return shared;
          }
          return Add(server, connection);
       }
