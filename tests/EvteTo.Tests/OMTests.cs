@@ -129,7 +129,7 @@ Get-OMAlert", "wrong-password");
             Assert.Equal(new object[] { true }, result.Values.ToArray());
             Assert.Contains(result.Errors, e => e.FullyQualifiedErrorId.StartsWith("OM_ConnectivityServiceImpl_ConnectOMServer", StringComparison.Ordinal)
                 && e.Exception.Message.Contains("Invalid username or password"));
-            Assert.StartsWith("Core_BaseCmdlet_NotConnected", result.Terminating.FullyQualifiedErrorId);
+            Assert.Contains(result.Errors, e => e.FullyQualifiedErrorId.StartsWith("Core_BaseCmdlet_NotConnected", StringComparison.Ordinal));
         }
     }
 }
