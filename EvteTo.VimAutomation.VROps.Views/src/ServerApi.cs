@@ -163,10 +163,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          _client.SendAsync<JToken>(HttpMethod.Post, "api/auth/token/release", null, null).GetAwaiter().GetResult();
       }
 
-      /// <summary>Reads the current user of the session (GET api/auth/currentuser).</summary>
-      public User GetCurrentUser()
+      /// <summary>Reads the permissions of the session's user (GET api/auth/currentuser/permissions).</summary>
+      public JObject GetCurrentUserPermissions()
       {
-         return Get<User>("api/auth/currentuser");
+         return Get<JObject>("api/auth/currentuser/permissions");
       }
 
       #endregion

@@ -1,5 +1,5 @@
 // Stand-in for the operations manager's REST service under /suite-api (settings kind "OperationsManager"):
-// token acquire and release for the settings' user, the session's current user, and the alerts, alert
+// token acquire and release for the settings' user, the session user's permissions, and the alerts, alert
 // types, alert definitions, resources, users, adapter kinds and adapter instances of a seed file the
 // settings name, listed in pages and filtered by the query parameters the service takes.
 using System;
@@ -9,7 +9,6 @@ using System.IO;
 using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Nodes;
-using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 
@@ -74,16 +73,8 @@ namespace EvteTo.StandIn
                     ? Results.Ok()
                     : Unauthorized();
             });
-            app.MapGet(Base + "/auth/currentuser", (HttpRequest request) =>
-            {
-                string user = UserOf(request);
-                if (user == null)
-                {
-                    return Unauthorized();
-                }
-                JsonObject known = data["users"].FirstOrDefault(u => string.Equals((string)u["username"], user, StringComparison.OrdinalIgnoreCase));
-                return Results.Json(known?.DeepClone() ?? new JsonObject { ["username"] = user });
-            });
+            app.MapGet(Base + "/auth/currentuser/permissions", (HttpRequest request) =>
+                UserOf(request) == null ? Unauthorized() : Results.Json(new JsonObject { ["permissions"] = new JsonArray() }));
 
             MapList(app, "/alerts", "alerts", data["alerts"], "alertId", ("id", "alertId"), ("resourceId", "resourceId"));
             MapOne(app, "/alerts/{id}", data["alerts"], "alertId");

@@ -104,18 +104,18 @@ Disconnect-OMServer -Server $server -Confirm:$false");
             var result = _f.Run(@"
 $server = Connect-OMServer @connect -User $user -Password $password -NotDefault
 $secret = $server.SessionSecret
-$again = Connect-OMServer @connect -SessionSecret $secret
-$again.User
-$again.RefCount
+$again = Connect-OMServer @connect -SessionSecret $secret -NotDefault
+$again.SessionSecret -eq $secret
+@(Get-OMAlert -Server $again).Count
 Disconnect-OMServer -Server $again -Confirm:$false
+Connect-OMServer @connect -SessionSecret $secret
 Disconnect-OMServer -Server $server -Confirm:$false
-$server.IsConnected
-Connect-OMServer @connect -SessionSecret $secret");
+$server.IsConnected");
 
             Assert.Null(result.Terminating);
-            Assert.Equal(new object[] { _f.Host.Configuration["StandIn:User"], 2, false }, result.Values.ToArray());
+            Assert.Equal(new object[] { true, 4, false }, result.Values.ToArray());
             var error = Assert.Single(result.Errors);
-            Assert.Contains("OM_ConnectivityServiceImpl_ConnectOMServer", error.FullyQualifiedErrorId);
+            Assert.StartsWith("OM_ConnectivityServiceImpl_ConnectOMServer", error.FullyQualifiedErrorId);
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Net.Http;
 using System.Security;
+using System.Security.Cryptography;
+using System.Text;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -46,7 +48,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
       public string SessionId => ViewClient.Token;
 
-      public string User { get; private set; }
+      public string User { get; }
 
       public string AuthSource { get; }
 
@@ -68,21 +70,25 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          IsConnected = true;
       }
 
-      /// <summary>Takes the token of an open session; the session's user becomes the user of the connection.</summary>
+      /// <summary>
+      /// Takes the token of an open session once the server accepts it. The session's user is not known, so the
+      /// connection is told apart by a digest of the token.
+      /// </summary>
       /// <exception cref="OMException">The server does not accept the token or could not be reached.</exception>
       public void Login(string sessionSecret)
       {
          ViewClient.Token = sessionSecret;
          try
          {
-            User = ViewClient.ServerApi.GetCurrentUser()?.Username;
+            ViewClient.ServerApi.GetCurrentUserPermissions();
          }
          catch (ViewException ex)
          {
             ViewClient.Token = null;
             throw LoginError(ex);
          }
-         ConnectionId = Sdk.Interop.V1.CoreServiceFactory.CoreService.VIClientRegistry.BuildConnectionId("OMServer", _server, Port, User);
+         var digest = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(sessionSecret))).Substring(0, 16);
+         ConnectionId = Sdk.Interop.V1.CoreServiceFactory.CoreService.VIClientRegistry.BuildConnectionId("OMServer", _server, Port, "session-" + digest);
          IsConnected = true;
       }
 
