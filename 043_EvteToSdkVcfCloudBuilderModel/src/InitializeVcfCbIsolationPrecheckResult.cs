@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds an IsolationPrecheckResult; only ExecutionStatus is required, and the three lists may
     /// be left unset.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIsolationPrecheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIsolationPrecheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IsolationPrecheckResult))]
     public class InitializeVcfCbIsolationPrecheckResult : PSCmdlet
     {

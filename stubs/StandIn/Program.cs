@@ -17,6 +17,13 @@ namespace EvteTo.StandIn
             yield return new RestServer();
             yield return new ImageFactoryServer();
             yield return new CisServer();
+            yield return new SddcManagerServer();
+            yield return new VimServer();
+            yield return new VrServer();
+            yield return new CloudBuilderServer();
+            yield return new InstallerServer();
+            yield return new SrmServer();
+            yield return new OpsServer();
             yield return new OperationsManagerServer();
         }
 

@@ -183,7 +183,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10
                 _list = list ?? throw new ArgumentNullException(nameof(list));
             }
 
-            public IEnumerable<(I Id, A Value)> ListInfos(F filterSpec) => _list(filterSpec);
+            public IEnumerable<(I Id, A Value)> ListInfos(F filterSpec) =>
+                PsWildcardString.ApplyFilter(filterSpec as GetByNameFilter<A>, _list(filterSpec), item => item.Item2);
         }
     }
 }

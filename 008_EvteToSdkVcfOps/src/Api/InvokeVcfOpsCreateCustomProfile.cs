@@ -11,10 +11,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Model;
-    using CmdletOutput = EvteTo.Sdk.OpenApi.Cmdlets.CmdletOutput;
-    using EvteToArgumentTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.EvteToArgumentTransformationAttribute;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     using OpenApiCmdlet = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.ResourcesApi>;
-    using static EvteTo.VimAutomation.Sdk.Util10.LoggingUtil;
 
     /// <summary>Invoke CreateCustomProfile</summary>
     /// <remarks>This method overload takes all declared parameters in the specification as arguments and returns the result object of the operation.

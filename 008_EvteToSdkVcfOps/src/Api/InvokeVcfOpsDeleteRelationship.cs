@@ -5,7 +5,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.Util;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Binding.OpenApi.Client;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Removes one relationship of a resource. ConfirmImpact High means the user is prompted by
     /// default before the delete.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteRelationship",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteRelationship",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteRelationship : OpenApiInvokeCmdlet2<ResourceApi>
@@ -51,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -13,11 +13,12 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
     /// <summary>
     /// Named Invoke with the Get operation inside; ConfirmImpact High is declared here too.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAllNotificationRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAllNotificationRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationRules))]
     public class InvokeVcfOpsGetAllNotificationRules : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

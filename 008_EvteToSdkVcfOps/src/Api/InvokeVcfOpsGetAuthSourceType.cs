@@ -4,11 +4,11 @@ using System.Management.Automation;
 using Newtonsoft.Json;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Client;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true for this
     /// read-only query.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAuthSourceType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAuthSourceType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AuthSourcetype))]
     public class InvokeVcfOpsGetAuthSourceType : OpenApiInvokeCmdlet2<AuthApi>
     {
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// <returns>Pre-configured proxy, ready to call the server</returns> 
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new AuthApi(client, client, configuration);
+            return new AuthApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(AuthApi api)

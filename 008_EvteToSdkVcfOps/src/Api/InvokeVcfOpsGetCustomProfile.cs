@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Impl;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Vcf.Sso.Types;
@@ -11,18 +10,18 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Binding.Common.Client;
 using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     /// <summary>
     /// A PowerShell cmdlet that calls "GetCustomProfile" API operation on the target server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetCustomProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetCustomProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CustomProfile))]
     public class InvokeVcfOpsGetCustomProfile : OpenApiInvokeCmdlet2<ResourcesApi>
     {

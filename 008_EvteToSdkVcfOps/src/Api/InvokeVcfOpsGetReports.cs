@@ -4,11 +4,11 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.CmdletHelpers;
 using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that lists generated reports, optionally filtered by name, subject, status and
     /// resource, one page per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsGetReports", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsGetReports", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(Reports)})]
     public class InvokeVcfOpsGetReports : OpenApiInvokeCmdlet2<ReportsApi>
     {
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         // The same client is passed as both of the first two proxy arguments.
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         // Iterator body, so the request is sent only when the base class enumerates the result,

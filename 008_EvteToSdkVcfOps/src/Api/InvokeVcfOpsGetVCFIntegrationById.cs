@@ -8,14 +8,12 @@ using System.Security.Authentication;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Presentation;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Binding.OpenApi.Client.Exception;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// The id names an integration record, and the response is a single VCFIntegration.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsGetVCFIntegrationById, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetVCFIntegrationById", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VCFIntegration))]
     public class InvokeVcfOpsGetVCFIntegrationById : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

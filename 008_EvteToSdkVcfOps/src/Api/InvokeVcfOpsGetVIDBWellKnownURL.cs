@@ -8,6 +8,7 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -15,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Declares ConfirmImpact High, yet SuppressShouldProcess below always returns true, so this
     /// parameterless read never prompts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetVIDBWellKnownURL", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetVIDBWellKnownURL", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(WellKnownURL))]
     public class InvokeVcfOpsGetVIDBWellKnownURL : OpenApiInvokeCmdlet2<AuthApi>
     {
@@ -48,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// The same client object fills both the first and second constructor arguments.
         /// </summary>
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new AuthApi( client, client, configuration);
+            new AuthApi( client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(AuthApi api)
         {

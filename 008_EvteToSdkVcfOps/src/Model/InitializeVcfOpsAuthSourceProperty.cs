@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Linq.Expressions;
     using System.Management.Automation;
     using EvteTo.VimAutomation.Common;
-    using EvteTo.VimAutomation.Common.Serialization;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.Binding.OpenApi;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ErrorRecord = System.Management.Automation.ErrorRecord;
     /// <summary>
     /// Builds one AuthSourceProperty. Every parameter except Description is mandatory.
     /// </summary>

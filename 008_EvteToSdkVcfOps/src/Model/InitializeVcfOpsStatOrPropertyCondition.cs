@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds one condition from a key, an operator and either a numeric or a string value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatorpropertycondition")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatorpropertycondition")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatOrPropertyCondition))]
     public class InitializeVcfOpsStatOrPropertyCondition : PSCmdlet
     {

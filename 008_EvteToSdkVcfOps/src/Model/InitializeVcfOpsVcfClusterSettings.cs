@@ -6,9 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Util10s;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Reflection.VirtualObjects;
     using VMW = EvteTo.Bindings.Vcf.Ops;
     using VMODL = EvteTo.Binding.OpenApi;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds cluster sizing settings; all three parameters are mandatory, so PowerShell rejects
     /// the call before ProcessRecord if any is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfClusterSettings")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfClusterSettings")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfClusterSettings))]
     public class InitializeVcfOpsVcfClusterSettings : PSCmdlet
     {

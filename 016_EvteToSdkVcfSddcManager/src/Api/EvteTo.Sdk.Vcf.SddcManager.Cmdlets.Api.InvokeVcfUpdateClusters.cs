@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Cmdlet that sends one update spec covering several clusters and writes the returned Task.
     /// High impact means a confirmation prompt by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task))]
     public class InvokeVcfUpdateClusters : OpenApiInvokeCmdlet2<ClustersApi>
     {
@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // One client object fills both client arguments of ClustersApi.
-            return new ClustersApi(client, client, configuration);
+            return new ClustersApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used to cancel the task by id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfCancelTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfCancelTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfCancelTask : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// One ApiClient fills both client roles of TasksApi.
         /// </summary>
         protected override TasksApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }        
 
         /// <summary>

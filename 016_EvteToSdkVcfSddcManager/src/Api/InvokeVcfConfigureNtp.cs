@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This command invokes the ConfigureNtp API operation.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"VcfConfigureNtp", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"VcfConfigureNtp", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task))]
 
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override bool SuppressShouldProcess { get { return  "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true; }}
         protected override SystemConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object is passed for both client arguments of the proxy.
-            return new SystemConfigurationApi(client, client, configuration);
+            return new SystemConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Returns the compatibility matrix metadata for the specified source.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetCompatibilityMatrixMetadata", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCompatibilityMatrixMetadata", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CompatibilityMatrixMetadata))]
     public class InvokeVcfGetCompatibilityMatrixMetadata : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
     {
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// <summary>
         /// The client serves as both of the first two constructor arguments.
         /// </summary>
-        protected override CompatibilityMatrixApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CompatibilityMatrixApi(client, client, configuration);
+        protected override CompatibilityMatrixApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CompatibilityMatrixApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(CompatibilityMatrixApi api)
         {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This command invokes the GetNtpConfiguration API operation.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"VcfGetNtpConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"VcfGetNtpConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NtpConfiguration))]
 
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override bool SuppressShouldProcess { get { return  "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; }}
         protected override SystemConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object is passed for both client arguments of the proxy.
-            return new SystemConfigurationApi(client, client, configuration);
+            return new SystemConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Initiate cache refresh
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfInitiateCacheRefreshRequest", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfInitiateCacheRefreshRequest", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CacheRefreshResponse))]
     public class InvokeVcfInitiateCacheRefreshRequest : OpenApiInvokeCmdlet2<CacheApi>
     {
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CacheApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed as both of the first two constructor arguments.
-            return new CacheApi(client, client, configuration);
+            return new CacheApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CacheApi api)

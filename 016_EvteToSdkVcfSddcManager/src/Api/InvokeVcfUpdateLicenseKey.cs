@@ -69,14 +69,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same client object fills both of the first two LicenseKeysApi constructor arguments.
         /// </summary>
         protected override LicenseKeysApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new LicenseKeysApi(client, client, configuration);
+            return new LicenseKeysApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>
         /// Iterator method, so the PATCH runs only on enumeration. LicenseKeyOrId may come from the
         /// pipeline, but LicenseKeyUpdateSpec is bound once and reused for every piped key.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
     #pragma warning restore CS1998
             api.UpdateLicenseKey(LicenseKeyOrId, LicenseKeyUpdateSpec);
             // The update returns nothing to emit, so no output is written.

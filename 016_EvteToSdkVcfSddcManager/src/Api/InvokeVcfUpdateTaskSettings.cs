@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used to update Task Settings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfUpdateTaskSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfUpdateTaskSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TaskSettings))]
     public class InvokeVcfUpdateTaskSettings : OpenApiInvokeCmdlet2<TaskSettingsApi>  {
         /// <summary>
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same ApiClient serves as both the synchronous and asynchronous client.
         /// </summary>
         protected override TaskSettingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TaskSettingsApi(client, client, configuration);
+            return new TaskSettingsApi(client, client, configuration, null);
         }        
 
         /// <summary>

@@ -12,13 +12,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -26,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupLocation; server, port, protocol, username and directory are mandatory, while
     /// password and SSH fingerprint are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupLocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupLocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupLocation))]
     public class InitializeVcfBackupLocation : PSCmdlet
     {

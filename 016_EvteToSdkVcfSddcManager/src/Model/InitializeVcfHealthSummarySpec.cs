@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// out. Nothing is sent to the service, so ConfirmImpact.None never triggers a prompt.
     /// </summary>
     [OutputType(typeof(HealthSummarySpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHealthSummarySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHealthSummarySpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHealthSummarySpec :
     PSCmdlet {
@@ -79,11 +79,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             var validationResult = element.Validate();
             if ((null != validationResult) && global::System.Linq.Enumerable.Any(validationResult)) {
                 foreach (var message in validationResult) {
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
                 // All messages are written first so every failure is visible. The throw then stops
                 // the pipeline, and no spec reaches WriteObject.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceNodeAddress> _Addresses;
+        private global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceNodeAddress> _Addresses;
 
         private bool _AddressesSpecified;
 
@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<string> _Certificates;
+        private global::System.Collections.Generic.List<string> _Certificates;
 
         private bool _CertificatesSpecified;
 
@@ -192,11 +192,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (var err in emitErrors)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
                 }
 
                 // Ends the command so no invalid node reaches the pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             else
             {

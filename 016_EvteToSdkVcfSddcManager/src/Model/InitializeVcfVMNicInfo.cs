@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize VMNicInfo object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVMNicInfo", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [Cmdlet(VerbsData.Initialize, "VcfVMNicInfo", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VMNicInfo))]
     public class InitializeVcfVMNicInfo : PSCmdlet
     {
@@ -143,14 +143,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
                 // After all errors are written, this terminates the record so no invalid VMNicInfo
                 // is emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize VasaProvider object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [Cmdlet(VerbsData.Initialize, "VcfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VasaProvider))]
     public class InitializeVcfVasaProvider : PSCmdlet
     {
@@ -31,10 +31,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Both lists are mandatory, but binding accepts an empty list. Whether an empty list is
         /// rejected depends on Validate.
         /// </summary>
-        private System.Collections.Generic.List<StorageContainer> _StorageContainers;
+        private global::System.Collections.Generic.List<StorageContainer> _StorageContainers;
         private bool _StorageContainersSpecified;
 
-        private System.Collections.Generic.List<VasaUser> _Users;
+        private global::System.Collections.Generic.List<VasaUser> _Users;
         private bool _UsersSpecified;
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<StorageContainer> StorageContainers {
+        public global::System.Collections.Generic.List<StorageContainer> StorageContainers {
             get { return _StorageContainers; }
             set {
                 _StorageContainers = value;
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<VasaUser> Users {
+        public global::System.Collections.Generic.List<VasaUser> Users {
             get { return _Users; }
             set {
                 _Users = value;
@@ -122,14 +122,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
                 // Throwing after the loop ensures an invalid VasaProvider never reaches
                 // WriteObject.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

@@ -6,7 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Installer.Types;
 
 namespace EvteTo.Sdk.Vcf.Installer.Api {
-   [Cmdlet(VerbsCommon.Invoke, "VcfInstallerGetSddcTasks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfInstallerGetSddcTasks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.PageOfSddcTask))]
    public class InvokeVcfInstallerGetSddcTasks: OpenApiInvokeCmdlet2<VCFInstallerApi> {
       [ServerByNameTransformation(typeof(VcfInstallerServer))]
@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
       protected override VCFInstallerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VCFInstallerApi(client, client, configuration);
+         return new VCFInstallerApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VCFInstallerApi api) {

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.Installer.Api;
-using EvteTo.Bindings.Vcf.Installer.Utilities;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Vcf.Installer.Types;
@@ -39,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 
-        protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TasksApi(client, client, configuration);
+        protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TasksApi(client, client, configuration, null);
 
         /// <summary>
         /// The API call runs only when the base class enumerates this iterator. Nothing is yielded,

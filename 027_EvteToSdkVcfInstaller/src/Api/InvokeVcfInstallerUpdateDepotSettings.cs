@@ -5,7 +5,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Installer.Types;
 using EvteTo.Bindings.Vcf.Installer.Api;
-using EvteTo.Bindings.Vcf.Installer.Client;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         protected override DepotSettingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client fills both client arguments of the proxy constructor.
-            return new DepotSettingsApi(client, client, configuration);
+            return new DepotSettingsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DepotSettingsApi api)

@@ -44,11 +44,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
         /// </summary>
         public void WriteNonTerminatingEventToUi(VimException ex)
         {
-            if (_cmdlet is ErrorCallbackCmdletBase errorCallbackCmdlet)
-            {
-                errorCallbackCmdlet.WriteNonTerminatingEvent(ex);
-            }
-            else if (ex.Severity == VimExceptionSeverity.Warning)
+            if (ex.Severity == VimExceptionSeverity.Warning)
             {
                 _cmdlet.WriteWarning(ex.Message);
             }

@@ -1,5 +1,7 @@
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Vcf.SddcManager.Interop.V1;
 using EvteTo.Vcf.SddcManager.Commands;
@@ -11,9 +13,11 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Vcf.SddcManager.Interop.V1.Services;
+using TaskService = EvteTo.Vcf.SddcManager.Interop.V1.Services.TaskService;
 using EvteTo.Vcf.SddcManager.Interop.V1.Types;
 using EvteTo.Vcf.SddcManager.Api.Model;
 using EvteTo.Vcf.SddcManager.Types;
+using Task = EvteTo.Vcf.SddcManager.Types.Task;
 
 
    namespace EvteTo.Vcf.SddcManager.Commands { 

@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.StandIn;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    /// <summary>
+    /// The stand-in with every kind on a free port, for the REST SDK modules (connect, invoke, registry).
+    /// </summary>
+    public sealed class RestSdkFixture : IDisposable
+    {
+        public RestSdkFixture()
+        {
+            var overrides = new Dictionary<string, string>();
+            foreach (var kind in Program.Kinds())
+            {
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpsPort"] = "0";
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
+            }
+            Host = StandInHost.Start(overrides);
+        }
+
+        public StandInHost Host { get; }
+
+        public string User => Host.Configuration["StandIn:User"];
+
+        public string Password => Host.Configuration["StandIn:Password"];
+
+        public PowerShellHost.Result Run(string kind, string script)
+        {
+            var port = new Uri(Host.HttpUrl(kind)).Port;
+            var variables = new Dictionary<string, object> { ["port"] = port, ["user"] = User, ["password"] = Password };
+            return PowerShellHost.Run(script, variables);
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+        }
+    }
+
+    [Collection("StandIn")]
+    public class RestSdkTests : IClassFixture<RestSdkFixture>
+    {
+        private readonly RestSdkFixture _f;
+
+        public RestSdkTests(RestSdkFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        private static void Ok(PowerShellHost.Result result)
+        {
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+        }
+
+        #region Replication (Vr)
+
+        private const string VrConnect = "$vr = Connect-VrServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
+
+        [Fact]
+        public void VrConnectsWithASessionAndFindsItsSelfPairing()
+        {
+            var result = _f.Run("Vr", VrConnect + @"
+                $vr.IsConnected
+                $vr.ConnectedApiVersion
+                $vr.ConnectedPairings.Keys -join ','
+                $defaultVrConnections.Count
+                Disconnect-VrServer -Server $vr
+                $vr.IsConnected");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "v2", "vc-local.stand.in", 1, false }, result.Values);
+        }
+
+        [Fact]
+        public void VrConnectsTheRemoteSiteOfAPairing()
+        {
+            var result = _f.Run("Vr", @"
+                $vr = Connect-VrServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password -RemoteServer vc-remote* -RemoteUser $user -RemotePassword $password
+                ($vr.ConnectedPairings.Keys | Sort-Object) -join ','
+                $vr.ConnectedPairings['vc-remote.stand.in'].RemoteUser -eq $user
+                Disconnect-VrServer -Server $vr");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vc-local.stand.in,vc-remote.stand.in", true }, result.Values);
+        }
+
+        [Fact]
+        public void VrInvokeReadsAndRegistersReplicationServers()
+        {
+            var result = _f.Run("Vr", VrConnect + @"
+                (Invoke-VrGetVrInfo).Version
+                (Invoke-VrGetAllVrServers).List.Id -join ','
+                Initialize-VrStringDrData -Value vrs-3.stand.in | Invoke-VrRegisterVrServer | Out-Null
+                ((Invoke-VrGetAllVrServers).List | Where-Object { $_.AdditionalProperties.value -eq 'vrs-3.stand.in' }).Count
+                Disconnect-VrServer -Server $vr");
+
+            Ok(result);
+            Assert.Equal(new object[] { "9.0.2", "rs-1,rs-2", 1 }, result.Values);
+        }
+
+        [Fact]
+        public void VrOperationRegistryFindsAndInvokesAnOperation()
+        {
+            var result = _f.Run("Vr", VrConnect + @"
+                $op = Get-VrOperation -Name GetVrServer
+                $op.Path
+                $op.CommandInfo.Name
+                ($op.Parameters | Where-Object Name -eq 'replicationServerId').Value = 'rs-2'
+                (Invoke-VrOperation -Operation $op).Hostname
+                Disconnect-VrServer -Server $vr");
+
+            Ok(result);
+            Assert.Equal(new object[] { "/replication-servers/{replication_server_id}", "Invoke-VrGetVrServer", "vrs-2.stand.in" }, result.Values);
+        }
+
+        [Fact]
+        public void VrConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Vr", "Connect-VrServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultVrConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("incorrect user name or password"));
+        }
+
+        #endregion
+
+        #region Cloud builder
+
+        private const string CbConnect = "$cb = Connect-VcfCloudBuilderServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
+
+        [Fact]
+        public void CloudBuilderConnectsWithBasicAuthenticationAndReadsItsVersion()
+        {
+            var result = _f.Run("CloudBuilder", CbConnect + @"
+                $cb.IsConnected
+                $cb.Version
+                Disconnect-VcfCloudBuilderServer -Server $cb
+                $defaultCloudBuilderConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "5.2.1.0", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void CloudBuilderInvokeReadsTasksAndStoresAValidation()
+        {
+            var result = _f.Run("CloudBuilder", CbConnect + @"
+                (Invoke-VcfCbGetBringupTasks).Elements.Id -join ','
+                $spec = [EvteTo.Bindings.Vcf.CloudBuilder.Model.SddcSpec]::new()
+                $spec.SddcId = 'sddc-new'
+                $v = Invoke-VcfCbValidateBringupSpec -SddcSpec $spec -Confirm:$false
+                (Invoke-VcfCbGetBringupValidation -Id $v.Id -Confirm:$false).AdditionalProperties.sddcId
+                Disconnect-VcfCloudBuilderServer -Server $cb");
+
+            Ok(result);
+            Assert.Equal(new object[] { "sddc-task-1", "sddc-new" }, result.Values);
+        }
+
+        [Fact]
+        public void CloudBuilderOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("CloudBuilder", CbConnect + @"
+                $op = Get-VcfCloudBuilderOperation -Name GetBringupTaskByID
+                $op.Path
+                Set-VcfCloudBuilderOperationParameter -Operation $op -Name id -Value sddc-task-1
+                (Invoke-VcfCloudBuilderOperation -Operation $op -Confirm:$false).Status
+                Disconnect-VcfCloudBuilderServer -Server $cb");
+
+            Ok(result);
+            Assert.Equal(new object[] { "/v1/sddcs/{id}", "COMPLETED_WITH_SUCCESS" }, result.Values);
+        }
+
+        [Fact]
+        public void CloudBuilderConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("CloudBuilder", "Connect-VcfCloudBuilderServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultCloudBuilderConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Wrong user name or password"));
+        }
+
+        #endregion
+
+        #region Installer
+
+        private const string InConnect = "$in = Connect-VcfInstallerServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
+
+        [Fact]
+        public void InstallerConnectsWithATokenAndDisconnects()
+        {
+            var result = _f.Run("Installer", InConnect + @"
+                $in.IsConnected
+                $in.Version
+                Disconnect-VcfInstallerServer -Server $in
+                $defaultInstallerConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "9.0.0.0", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerInvokeReadsTasksAndAddsATrustedCertificate()
+        {
+            var result = _f.Run("Installer", InConnect + @"
+                (Invoke-VcfInstallerGetSddcTasks).Elements.Id -join ','
+                $before = (Invoke-VcfInstallerGetTrustedCertificates).Elements.Count
+                $spec = Initialize-VcfInstallerTrustedCertificateSpec -Certificate ""-----BEGIN CERTIFICATE-----`nMIIC`n-----END CERTIFICATE-----""
+                Invoke-VcfInstallerAddTrustedCertificate -TrustedCertificateSpec $spec -Confirm:$false | Out-Null
+                (Invoke-VcfInstallerGetTrustedCertificates).Elements.Count - $before
+                Disconnect-VcfInstallerServer -Server $in");
+
+            Ok(result);
+            Assert.Equal(new object[] { "sddc-deploy-1", 1 }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("Installer", InConnect + @"
+                $op = Get-VcfInstallerOperation -Name GetSddcTaskByID
+                Set-VcfInstallerOperationParameter -Operation $op -Name id -Value sddc-deploy-1
+                (Invoke-VcfInstallerOperation -Operation $op -Confirm:$false).VcfInstanceName
+                Disconnect-VcfInstallerServer -Server $in");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vcf-01" }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Installer", "Connect-VcfInstallerServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultInstallerConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Invalid username or password"));
+        }
+
+        #endregion
+
+        #region Site recovery
+
+        private const string SrmConnect = "$srm = Connect-SrmSdkServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$pairing = '3c9e7d10-5a2b-4e8f-9d61-7b0a4c2e5f18'\n";
+
+        [Fact]
+        public void SrmConnectsWithASessionAndDisconnects()
+        {
+            var result = _f.Run("Srm", SrmConnect + @"
+                $srm.IsConnected
+                $srm.Version
+                $srm.ConnectedApiVersion
+                Disconnect-SrmSdkServer -Server $srm
+                $defaultSrmSdkConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "9.0.2", "v2", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void SrmInvokeReadsPairingsAndDeletesAFolderMapping()
+        {
+            var result = _f.Run("Srm", SrmConnect + @"
+                (Invoke-SrmGetPairings).List[0].RemoteVcServer.Name
+                Invoke-SrmDeleteFolderMapping -PairingId $pairing -SrmId srm-local -MappingId a7f3c5e1-2b4d-4c6e-8f10-000000000001 -Confirm:$false
+                (Invoke-SrmGetFolderMappings -PairingId $pairing -SrmId srm-local).List.PrimaryObjectName -join ','
+                Disconnect-SrmSdkServer -Server $srm");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vc-remote.stand.in", "Protected VMs 2" }, result.Values);
+        }
+
+        [Fact]
+        public void SrmOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("Srm", SrmConnect + @"
+                $op = Get-SrmOperation -Name GetPairing
+                Set-SrmOperationParameter -Operation $op -Name pairingId -Value $pairing
+                (Invoke-SrmOperation -Operation $op -Confirm:$false).LocalVcServer.Name
+                Disconnect-SrmSdkServer -Server $srm");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vc-local.stand.in" }, result.Values);
+        }
+
+        [Fact]
+        public void SrmConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Srm", "Connect-SrmSdkServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultSrmSdkConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Incorrect username or password"));
+        }
+
+        #endregion
+
+        #region Operations manager
+
+        private const string OpsConnect = "$ops = Connect-VcfOpsServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
+
+        [Fact]
+        public void OpsConnectsWithAnAcquiredTokenAndReleasesIt()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                $ops.IsConnected
+                $ops.Version
+                Disconnect-VcfOpsServer -Server $ops
+                $defaultOpsConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "VCF Operations 9.0.1", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void OpsInvokeReadsAndCreatesCollectorGroups()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                (Invoke-VcfOpsGetCollectorGroups)._CollectorGroups.Name -contains 'Remote site'
+                $group = Initialize-VcfOpsCollectorGroup -Name 'Branch office' -Description 'Branch collectors'
+                $created = Invoke-VcfOpsCreateCollectorGroup -CollectorGroup $group -Confirm:$false
+                (Invoke-VcfOpsGetCollectorGroup -Id $created.Id -Confirm:$false).Description
+                Disconnect-VcfOpsServer -Server $ops");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "Branch collectors" }, result.Values);
+        }
+
+        [Fact]
+        public void OpsOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                $op = Get-VcfOpsOperation -Name GetCollectorGroup
+                $op.Path
+                Set-VcfOpsOperationParameter -Operation $op -Name id -Value ([Guid]'6b1d0c8e-4f2a-4a57-9e3b-0c7d2f1a0002')
+                (Invoke-VcfOpsOperation -Operation $op -Confirm:$false).Description
+                Disconnect-VcfOpsServer -Server $ops");
+
+            Ok(result);
+            Assert.Equal(new object[] { "/api/collectorgroups/{id}", "Remote collectors" }, result.Values);
+        }
+
+        [Fact]
+        public void OpsConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Ops", "Connect-VcfOpsServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultOpsConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Invalid username or password"));
+        }
+
+        #endregion
+    }
+}
