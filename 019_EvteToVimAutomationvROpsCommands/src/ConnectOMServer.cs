@@ -285,7 +285,7 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
       /// <param name="ex">The exception with the proper information about the error to write.</param>
       protected override void WriteNonTerminatingEventToUi(VimException ex)
       {
-         base.WriteNonTerminatingEventToUi(ex);
+         _messageHelper.WriteNonTerminatingEventToUi(ex);
       }
 
 
