@@ -23,6 +23,8 @@
         'EvteTo.Sdk.Vcf.Ops.dll',
         'EvteTo.VimAutomation.Vpc.Types.V1.dll',
         'EvteTo.VimAutomation.Vpc.Interop.V1.dll',
+        'RbdApi.dll',
+        'EvteTo.Sdk.vSphere.dll',
         'EvteTo.Security.CredentialStore.dll',
         'EvteTo.VimAutomation.vROps.Interop.dll',
         'EvteTo.VimAutomation.VROps.Views.dll',

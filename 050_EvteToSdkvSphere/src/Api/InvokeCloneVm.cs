@@ -11,6 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(new Type [] {typeof(System.String)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CloneVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCloneVm  : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi>{
          [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
          [Parameter]
@@ -32,7 +33,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterVMApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterVMApi(client, client, configuration);
+            new VcenterVMApi(client, client, configuration, null);
 
         // One clone request is sent per bound spec, and the call yields its single result.
         protected override IEnumerable CallApiProxy(VcenterVMApi api) {

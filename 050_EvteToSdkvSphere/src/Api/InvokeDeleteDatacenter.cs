@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Invokes the VcenterDatacenterDelete method of the VcenterDatacenterApi class.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteDatacenter", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteDatacenter  : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -36,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi api)

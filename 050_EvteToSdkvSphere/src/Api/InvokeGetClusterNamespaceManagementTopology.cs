@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -18,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// teaming policy for the distributed switch.<para />
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(string)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterNamespaceManagementTopology", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetClusterNamespaceManagementTopology : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersTopologyApi>
     {
 
@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client is passed twice because the proxy takes it both as synchronous and
             // asynchronous client; both roles share one connection and configuration.
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersTopologyApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersTopologyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,12 +7,12 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Types.V1.Interop.Cis;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.Sdk.vSphere.Api {  
     #region InvokeGetInfo
     [OutputType(typeof(VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetHostTrustedInfrastructureKms", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetHostTrustedInfrastructureKms
         : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi> {
 
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi api) {
             // The result is yielded as is; a null result goes to the pipeline unchanged.

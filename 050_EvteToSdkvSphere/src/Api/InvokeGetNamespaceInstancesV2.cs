@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Sdk;
 
     /// <summary>
     /// This Cmdlet returns information about a registered Supervisor namespace.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesInfoV2))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNamespaceInstancesV2", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNamespaceInstancesV2 : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi>
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// check with new switch in case a distibruted switch has been added to host.
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementHostsConfigInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNamespaceManagementCapability", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNamespaceManagementCapability : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi>
     {
 
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <returns>the generated proxy</returns>
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// vSphere Workload management Cluster Compatibility API
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNamespaceManagementClusterCompatibilityV2", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNamespaceManagementClusterCompatibilityV2 : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementClusterCompatibilityApi> {
         /// <summary>
         /// An empty array is rejected. Names given here are turned into server objects.
@@ -40,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase);
         protected override String DefaultConnectionsVarName => "global:DefaultVIServers";
-        protected override VcenterNamespaceManagementClusterCompatibilityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterCompatibilityApi(client, client, configuration);
+        protected override VcenterNamespaceManagementClusterCompatibilityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterCompatibilityApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementClusterCompatibilityApi api) {
             // The result is a single info object and is yielded as-is, with no null replacement or
             // enumeration, unlike the V1 list.

@@ -1,22 +1,20 @@
 using System.Collections.Generic;
 
-using EvteTo.Sdk.Vsphere.Commands;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using System.Management.Automation;
-    using EvteTo.Sdk.OpenApi.Api.Core.Cmdlets;
     using EvteTo.Binding.OpenApi.Client;
 
-    using System = global::System;
     using EvteTo.Bindings.vSphere.Api;
 
     /// <remarks>
     /// PowerCLI cmdlet implementation for operation Get on path /vcenter/vm-template/library-items/{template_library_item}/versions/{version}. 
     /// </remarks>
     [OutputType(typeof(Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsVersionsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetTemplateLibraryItemVersionVmTemplate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetTemplateLibraryItemVersionVmTemplate : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmTemplateLibraryItemsVersionsApi>
     {
         /// <summary>
@@ -67,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// asynchronous client.
         /// </summary>
         protected override VcenterVmTemplateLibraryItemsVersionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration);
+            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object it returns.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementVirtualMachineClassesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmClassNamespaceManagementVirtualMachineClasses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmClassNamespaceManagementVirtualMachineClasses : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementVirtualMachineClassesApi>
     {
 
@@ -41,8 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
             return new VcenterNamespaceManagementVirtualMachineClassesApi(
                 client,
                 client,
-                configuration
-            );
+                configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementVirtualMachineClassesApi api)

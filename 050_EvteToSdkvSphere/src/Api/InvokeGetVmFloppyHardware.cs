@@ -5,11 +5,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System;
     using System.Management.Automation;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Runtime.Attributes.Argument;
-    using EvteTo.VimAutomation.Sdk.Reflection.Attributes.Help.v2;
-    using EvteTo.VimAutomation.Sdk.Runtime.Attributes.Help.v3;
-    using EvteTo.VimAutomation.Sdk.Reflection.Documentation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Extensions;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
@@ -19,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the pipeline.
     /// </summary>
     [OutputType(typeof(VcenterVmHardwareFloppyInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmFloppyHardware", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmFloppyHardware : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareFloppyApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

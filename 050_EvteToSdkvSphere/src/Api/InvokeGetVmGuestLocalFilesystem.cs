@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using static EvteTo.Sdk.OpenApi.Util.Helpers;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using VM = EvteTo.VimAutomation.ViCore.Types.V1;
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// than iterate records.
     /// </summary>
     [OutputType(typeof(Dictionary<string, VcenterVmGuestLocalFilesystemInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmGuestLocalFilesystem", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmGuestLocalFilesystem : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestLocalFilesystemApi>
     {
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// The output type names a list, but the method yields each network on its own.
 	/// </summary>
 	[OutputType(new System.Type[] { typeof(System.Collections.Generic.List<VcenterNamespaceManagementNetworksInfo>)}) ]
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListClusterNamespaceManagementNetworks", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeListClusterNamespaceManagementNetworks : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksApi>
 	{
 		[ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -33,7 +34,7 @@ namespace EvteTo.Sdk.vSphere.Api
 		protected override string DefaultConnectionsVarName { get; } = @"global:DefaultVIServers";
 		protected override VcenterNamespaceManagementNetworksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementNetworksApi(client, client, configuration);
+			return new VcenterNamespaceManagementNetworksApi(client, client, configuration, null);
 		}
 		
 		protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementNetworksApi api)

@@ -3,9 +3,7 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Collections;
 
-using VimUtil = EvteTo.VimAutomation.ViCore.Util.VimUtil;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// parameters.
     /// </summary>
     [OutputType(new System.Type[]{typeof(List<EvteTo.Bindings.vSphere.Model.VcenterFolderSummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListFolder", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListFolder : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFolderApi>
     {
 
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterFolderApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterFolderApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterFolderApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterFolderApi api)

@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Available beginning with vSphere 8.0.
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementEdgeClusterCompatibilitySummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementEdgeClusterCompatibility", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementEdgeClusterCompatibility : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi>
     {
 
@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <returns>the generated proxy</returns>
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -6,21 +6,17 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation.Runspaces;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Formatter;
-    using EvteTo.Binding.OpenApi.Helpers;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Cis;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Helpers;
     
     /// <summary>
     /// <para type="synopsis">Lists details of the users of namespaces.</para>
     /// <para type="description">Enumerates details of the users associated with namespaces based on the filtering criteria.</para>
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesUserInstancesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespacesUser", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespacesUser : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesUserInstancesApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

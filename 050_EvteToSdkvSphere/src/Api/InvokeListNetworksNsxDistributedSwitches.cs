@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// written to the pipeline as a separate object rather than as one list.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNetworksNsxDistributedSwitches", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNetworksNsxDistributedSwitches : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi>
     {
        
@@ -57,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// The same client is passed for both client arguments.
         /// </summary>
         protected override VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-          => new VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi(client, client, configuration);
+          => new VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi(client, client, configuration, null);
 
         /// <summary>
         /// Runs lazily as an iterator, so the request is sent only when the base class enumerates

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.Utilities.V1.Json;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Declared output is the list type, but CallApiProxy writes the summaries one by one.
     /// </summary>
     [OutputType(typeof(List<VcenterTopologyNodesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListTopologyNodes", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListTopologyNodes : BaseOpenApiVSphereInvokeCmdlet<VcenterTopologyNodesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

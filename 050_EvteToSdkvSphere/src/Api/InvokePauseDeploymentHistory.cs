@@ -4,8 +4,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.vSphere.Api;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Extensions;
-using VMW.ArgumentCompleters;
 using BindingsApi = EvteTo.Bindings.vSphere.Api;
 using BindingsModel = EvteTo.Bindings.vSphere.Model;
 
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that pauses the running historical data import; it writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "PauseDeploymentHistory", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokePauseDeploymentHistory : BaseOpenApiVSphereInvokeCmdlet<BindingsApi.VcenterDeploymentImportHistoryApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override BindingsApi.VcenterDeploymentImportHistoryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new BindingsApi.VcenterDeploymentImportHistoryApi(client, client, configuration);
+            return new BindingsApi.VcenterDeploymentImportHistoryApi(client, client, configuration, null);
         }
 
 

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// Replaces the whole configuration of one network; no output is written.
 	/// </summary>
 	[OutputType(new System.Type[] { typeof(void)}) ]
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SetClusterNetworkNamespaceManagement", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeSetClusterNetworkNamespaceManagement : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksApi>
 	{
 		[ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -46,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
 		protected override string DefaultConnectionsVarName { get; } = @"global:DefaultVIServers";
 		protected override VcenterNamespaceManagementNetworksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementNetworksApi(client, client, configuration);
+			return new VcenterNamespaceManagementNetworksApi(client, client, configuration, null);
 		}
 		
 		protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementNetworksApi api)

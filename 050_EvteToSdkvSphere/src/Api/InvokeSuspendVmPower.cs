@@ -19,7 +19,8 @@ namespace EvteTo.Sdk.vSphere.Api
                 typeof(void)
             })
     ]
-    public class InvokeSuspendVmPower : EvteTo.VimAutomation.Sdk.Util10Ps.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmPowerApi>
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SuspendVmPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    public class InvokeSuspendVmPower : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmPowerApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

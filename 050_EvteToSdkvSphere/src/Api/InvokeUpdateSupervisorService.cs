@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
      /// <para type="output">Zero (0) or more instances of System.`void`.</para>
      /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateSupervisorService", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateSupervisorService : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorServicesApi>
     {
          /// <summary>
@@ -52,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // passed in by the base class.
         protected override VcenterNamespaceManagementSupervisorServicesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorServicesApi(client, client, configuration, null);
         }
 
          // The activation call returns nothing to emit, so the iterator produces no items.

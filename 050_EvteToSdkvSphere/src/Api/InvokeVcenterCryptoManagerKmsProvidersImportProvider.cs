@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Invokes the VcenterCryptoManagerKmsProvidersImportProvider method of the VcenterCryptoManagerKmsProvidersApi class.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersImportResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoManagerKmsProvidersImportProvider", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoManagerKmsProvidersImportProvider  : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -35,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is passed as both of the first two constructor arguments.
-            return new EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi api)

@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Invokes the VcenterCryptoManagerKmsProvidersList method of the VcenterCryptoManagerKmsProvidersApi class.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersSummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoManagerKmsProvidersList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoManagerKmsProvidersList  : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -37,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi api)

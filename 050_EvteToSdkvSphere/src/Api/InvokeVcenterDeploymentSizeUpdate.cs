@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// declared output type is void.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentSizeUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentSizeUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentSizeApi>
     {
         /// <summary>
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterDeploymentSizeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentSizeApi(client, client, configuration);
+            return new VcenterDeploymentSizeApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterDeploymentSizeApi api)

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     ///
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi>
     {
 
@@ -54,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client implementing only one of them passes null
             // for the other. A fresh proxy is made on each call from the client and configuration
             // the base class supplies.
-            return new VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration);
+            return new VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
 
         }
 

@@ -9,12 +9,12 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using Newtonsoft.Json;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Binding.OpenApi.Protocol.Http.Authentication;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
 
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGet  : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksApi>
     {
 

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.vSphere.Api
 
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Bindings.vSphere.Fault;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.vSphere.Api
 
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Bindings.vSphere.Fault;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsZonesBindingsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsZonesBindingsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsZonesBindingsList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsZonesBindingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsZonesBindingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsZonesBindingsApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsZonesBindingsApi(client, client, configuration, null);
         }
 
         /// <summary>

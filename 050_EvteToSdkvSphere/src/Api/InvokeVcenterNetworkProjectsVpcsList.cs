@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// ExternalIds filters passed through as null when omitted.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNetworkProjectsVpcsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNetworkProjectsVpcsList : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -53,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi(client, client, configuration, null);
         }
 
         /// <summary>

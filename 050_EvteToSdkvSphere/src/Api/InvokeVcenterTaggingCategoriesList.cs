@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.Utilities.V1.Json;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// spec.
     /// </summary>
     [OutputType(typeof(VcenterTaggingCategoriesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterTaggingCategoriesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterTaggingCategoriesList : BaseOpenApiVSphereInvokeCmdlet<VcenterTaggingCategoriesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.Utilities.V1.Json;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that lists tags, optionally filtered by name and paged with an iteration spec.
     /// </summary>
     [OutputType(typeof(VcenterTaggingTagsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterTaggingTagsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterTaggingTagsList : BaseOpenApiVSphereInvokeCmdlet<VcenterTaggingTagsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

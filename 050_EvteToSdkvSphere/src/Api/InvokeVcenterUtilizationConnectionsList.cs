@@ -11,6 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(new Type [] {typeof(VcenterUtilizationConnectionsListResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterUtilizationConnectionsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterUtilizationConnectionsList  : BaseOpenApiVSphereInvokeCmdlet<VcenterUtilizationConnectionsApi>{
          [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
          [Parameter]
@@ -33,7 +34,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterUtilizationConnectionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterUtilizationConnectionsApi(client, client, configuration);
+            new VcenterUtilizationConnectionsApi(client, client, configuration, null);
 
         // Both filters are optional, so either may be null when passed to the list call. The call
         // yields one result object.

@@ -11,6 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(new Type [] {typeof(VcenterUtilizationProxiesListResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterUtilizationProxiesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterUtilizationProxiesList  : BaseOpenApiVSphereInvokeCmdlet<VcenterUtilizationProxiesApi>{
          [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
          [Parameter]
@@ -29,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterUtilizationProxiesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterUtilizationProxiesApi(client, client, configuration);
+            new VcenterUtilizationProxiesApi(client, client, configuration, null);
 
         // Services may be null when it is not supplied. The call yields a single result object.
         protected override IEnumerable CallApiProxy(VcenterUtilizationProxiesApi api) {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Checks if deployment can be performed with the configuration specified in install spec.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckDeploymentInstall", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckDeploymentInstall : BaseOpenApiVSphereInvokeCmdlet<Operation>
     {
         /// <summary>
@@ -97,7 +98,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // the client passed in does not implement that interface. The same client object is
             // also passed as the second argument.
             return new Operation((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -131,6 +132,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Gets the deployment configuration used in the initial installation of the vCenter Server Appliance.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentInstallInstallSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDeploymentInstall", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetDeploymentInstall : BaseOpenApiVSphereInvokeCmdlet<Operation>
     {
         /// <summary>
@@ -201,7 +203,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The proxy is built from the same client object, cast to ISynchronousClient. If the
             // client does not implement that interface, the cast throws.
             return new Operation((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -245,6 +247,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "StartDeploymentInstall", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeStartDeploymentInstall : BaseOpenApiVSphereInvokeCmdlet<Operation>
     {
         /// <summary>
@@ -327,7 +330,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The same explicit cast applies here as in the other proxies. It fails at run time if
             // the client does not implement ISynchronousClient.
             return new Operation((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -364,6 +367,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Get thumbprint of a remote PSC node.</para>
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetInitialConfigRemotePscThumbprint", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetInitialConfigRemotePscThumbprint : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallInitialConfigRemotePscThumbprintApi>
     {
         /// <summary>
@@ -444,7 +448,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // different API class from the install commands. The explicit cast of the client still
             // applies.
             return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallInitialConfigRemotePscThumbprintApi((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -477,6 +481,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Checks if the machine can be replicated the same as the partner in the SSO DOMAIN.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckPscReplicated", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckPscReplicated : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscReplicatedApi>
     {
         /// <summary>
@@ -557,7 +562,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The proxy type here is the replicated-node API class. Casting the client to
             // ISynchronousClient throws if the interface is absent.
             return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscReplicatedApi((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -590,6 +595,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Checks if the machine can be deployed as a standalone Platform Services Controller.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckPscStandalone", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckPscStandalone : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscStandaloneApi>
     {
         /// <summary>
@@ -670,7 +676,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The proxy type is the standalone API class, and it is built with the same explicit
             // client cast as the other commands.
             return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscStandaloneApi((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>

@@ -3,9 +3,7 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Collections;
 
-using VimUtil = EvteTo.VimAutomation.ViCore.Util.VimUtil;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// to the pipeline.
     /// </summary>
     [OutputType(new System.Type[]{typeof(string)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterEvcModesCreateTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterEvcModesCreateTask : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi>
     {
 
@@ -43,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         {
             // The same client is passed as both arguments, so one client handles the synchronous
             // and asynchronous calls.
-            return new EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi api)
@@ -63,6 +62,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that sends one EVC mode to the partition operation and emits its partition result.
     /// </summary>
     [OutputType(new System.Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterEvcModesPartitionResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterEvcModesPartition", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterEvcModesPartition : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi>
     {
 
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi api)

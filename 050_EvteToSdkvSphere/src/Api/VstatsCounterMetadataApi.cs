@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the Get operation on the $api service.  
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsCounterMetadataInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetCidMidCountersMetadata", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetCidMidCountersMetadata : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -60,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         {
             // The client is passed twice, once for synchronous calls and once for asynchronous
             // calls. A fresh proxy is built for each connection, so one proxy never spans servers.
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.
@@ -82,6 +83,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the Get operation on the $api service.  
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsCounterMetadataInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetCidCountersMetadataDefault", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetCidCountersMetadataDefault : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -123,7 +125,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// <returns>The API proxy instance.</returns>
         protected override EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.
@@ -149,6 +151,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the List operation on the $api service.  
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsCounterMetadataInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListCidCountersMetadata", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListCidCountersMetadata : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -198,7 +201,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// <returns>The API proxy instance.</returns>
         protected override EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the Get operation on the $api service.  
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsCounterSetsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetCounterSetStats", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetCounterSetStats : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -53,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         {
             // The client serves as both the synchronous and the asynchronous client, paired with
             // the configuration of this one connection.
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.
@@ -74,6 +75,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the List operation on the $api service.  
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsCounterSetsInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsCounterSets", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListStatsCounterSets : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -108,7 +110,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// <returns>The API proxy instance.</returns>
         protected override EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.
