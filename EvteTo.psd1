@@ -26,7 +26,13 @@
         'RbdApi.dll',
         'EvteTo.Sdk.vSphere.dll',
         'EvteTo.VimAutomation.Cloud.Commands.dll',
-        'EvteTo.VimAutomation.Cloud.Impl.V1.dll'
+        'EvteTo.VimAutomation.Cloud.Impl.V1.dll',
+        'EvteTo.Security.CredentialStore.dll',
+        'EvteTo.VimAutomation.vROps.Interop.dll',
+        'EvteTo.VimAutomation.VROps.Views.dll',
+        'EvteTo.VimAutomation.Vds.Interop.dll',
+        'EvteTo.VimAutomation.vROps.Impl.dll',
+        'EvteTo.VimAutomation.vROps.Commands.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

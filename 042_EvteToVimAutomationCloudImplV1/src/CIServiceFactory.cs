@@ -45,12 +45,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
    public class CIClientManager : ClientManagerInterop<CIClient>
    {
       /// <summary>
-      /// Gets the client of a connection; throws when the connection is closed.
+      /// Gets the client of a connection, or null when it is another kind of server's; throws when the
+      /// connection is closed.
       /// </summary>
       public CIClient GetClientByConnectionId(string connectionId)
       {
-         CIClient client = CoreServiceFactory.CoreService.VIClientRegistry.GetClient(connectionId) as CIClient;
-         if (client == null)
+         var client = CoreServiceFactory.CoreService.VIClientRegistry.GetClient(connectionId) as CIClient;
+         if (client == null && CoreServiceFactory.CoreService.ConnectionService.ConnectionList.OfType<CIServer>().Any(server => server.Id == connectionId))
          {
             throw new ViServerConnectionException(
                "CloudImpl_CIClientManager_NotConnected",

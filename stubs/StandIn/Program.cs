@@ -27,6 +27,7 @@ namespace EvteTo.StandIn
             yield return new RbdServer();
             yield return new UpdateManagerServer();
             yield return new CloudDirectorServer();
+            yield return new OperationsManagerServer();
         }
 
         /// <summary>
