@@ -15,12 +15,9 @@ namespace EvteTo.StandIn
         public static IEnumerable<IServerKind> Kinds()
         {
             yield return new RestServer();
-<<<<<<< HEAD
             yield return new ImageFactoryServer();
             yield return new CisServer();
-=======
             yield return new SddcManagerServer();
->>>>>>> sddc
         }
 
         /// <summary>
