@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// This cmdlet replaces the global IDS settings with a PUT. It is marked high impact, so
     /// PowerShell asks for confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateGlobalIdsSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateGlobalIdsSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalIdsSettings))]
     public class InvokeGlobalInfraUpdateGlobalIdsSettings : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// This cmdlet updates the threshold settings of a single signature, identified by SignatureId.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateIdsSignatureThresholdConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateIdsSignatureThresholdConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IdsThresholdConfig))]
     public class InvokeGlobalInfraUpdateIdsSignatureThresholdConfig : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
@@ -125,7 +125,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// This cmdlet starts a signature update on the manager and writes no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateIdsSignatures", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateIdsSignatures", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraUpdateIdsSignatures : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
@@ -165,7 +165,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// This cmdlet uploads a signature bundle file that replaces the current one.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUploadAndReplaceIdsSignatures", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUploadAndReplaceIdsSignatures", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraUploadAndReplaceIdsSignatures : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
@@ -227,7 +227,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// This cmdlet reads the signature bundle status.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraVtisBundleStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraVtisBundleStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VtisBundleInfo))]
     public class InvokeGlobalInfraVtisBundleStatus : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

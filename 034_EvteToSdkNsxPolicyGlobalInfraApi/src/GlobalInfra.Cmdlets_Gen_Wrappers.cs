@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Update cmdlet for the CPU and memory thresholds profile; marked high impact, so confirmation
     /// handling comes from the base class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateCPUMemThresholdsProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateCPUMemThresholdsProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyFirewallCpuMemThresholdsProfile))]
     public class InvokeGlobalInfraUpdateCPUMemThresholdsProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi> {
 
@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Update cmdlet for a DNS security profile, sent through the profile API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateDnsSecurityProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateDnsSecurityProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.DnsSecurityProfile))]
     public class InvokeGlobalInfraUpdateDnsSecurityProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi> {
 
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Update cmdlet for a flood protection profile, sent through the profile API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateFloodProtectionProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateFloodProtectionProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.FloodProtectionProfile))]
     public class InvokeGlobalInfraUpdateFloodProtectionProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi> {
 
@@ -158,7 +158,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Create-or-replace cmdlet for a QoS profile; it uses the QoS API rather than the profile API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.QoSProfile))]
     public class InvokeGlobalInfraCreateOrReplaceQoSProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSApi> {
 
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Delete cmdlet for a QoS profile; it takes no body, only the id and the optional Override
     /// flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteQoSProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSApi> {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// object to the pipeline. ConfirmImpact is High, so with default preferences PowerShell asks
     /// for confirmation before the call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrUpdateTier0SecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateTier0SecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0SecurityFeatures))]
     public class InvokeGlobalInfraCreateOrUpdateTier0SecurityFeature : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi>
     {
@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// This cmdlet deletes the tier-0 gateway's security feature settings and writes nothing to the
     /// pipeline, which matches OutputType void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteTier0SecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0SecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteTier0SecurityFeature : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi>
     {
@@ -157,7 +157,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// This cmdlet patches the security features of a tier-1 gateway, so its id parameter is
     /// Tier1Id and not Tier0Id. The body type is SecurityFeatures, not the tier-0 model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatures))]
     public class InvokeGlobalInfraPatchSecurityFeature : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi>
     {
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// This cmdlet patches the tier-0 settings with Tier0SecurityFeatures. It has the same shape as
     /// the create-or-update cmdlet but calls the patch operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchTier0SecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier0SecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0SecurityFeatures))]
     public class InvokeGlobalInfraPatchTier0SecurityFeature : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi>
     {
@@ -251,7 +251,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// This cmdlet reads the tier-1 gateway's security features. It is declared with ConfirmImpact
     /// High like the cmdlets that write.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatures))]
     public class InvokeGlobalInfraReadSecurityFeature : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi>
     {

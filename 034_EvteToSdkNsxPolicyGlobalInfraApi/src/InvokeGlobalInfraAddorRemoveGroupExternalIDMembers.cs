@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that adds or removes external ID members of a group expression. ConfirmImpact High
     /// means a prompt appears by default unless -Confirm:$false is given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraAddorRemoveGroupExternalIDMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddorRemoveGroupExternalIDMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraAddorRemoveGroupExternalIDMembers : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi> {
         // GlobalInfra-specific parameters 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that adds or removes IP addresses in a group expression. ConfirmImpact High causes a
     /// default confirmation prompt unless -Confirm:$false is given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraAddorRemoveGroupIPAddresses", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddorRemoveGroupIPAddresses", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraAddorRemoveGroupIPAddresses : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi> {
         // GlobalInfra-specific parameters 

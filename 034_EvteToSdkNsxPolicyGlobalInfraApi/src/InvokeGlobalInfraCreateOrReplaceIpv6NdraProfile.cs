@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceIpv6NdraProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceIpv6NdraProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Ipv6NdraProfile))]
     public class InvokeGlobalInfraCreateOrReplaceIpv6NdraProfile : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplacePrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplacePrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PrefixList))]
     public class InvokeGlobalInfraCreateOrReplacePrefixList : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceRouteMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceRouteMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier0RouteMap))]
     public class InvokeGlobalInfraCreateOrReplaceRouteMap : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Segment))]
     public class InvokeGlobalInfraCreateOrReplaceSegment : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceSegmentDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceSegmentDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DhcpStaticBindingConfig))]
     public class InvokeGlobalInfraCreateOrReplaceSegmentDhcpStaticBinding : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

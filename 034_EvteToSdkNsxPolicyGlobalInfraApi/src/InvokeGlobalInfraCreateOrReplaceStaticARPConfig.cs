@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// **[Deprecated]** Use /infra/tier-1s/&lt;tier-1-id&gt;/segments/&lt;segment-id&gt;/static-arp-bindings/&lt;binding-id&gt; API instead.<br> Create or replace StaticARPConfig. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceStaticARPConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceStaticARPConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(StaticARPConfig))]
     public class InvokeGlobalInfraCreateOrReplaceStaticARPConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

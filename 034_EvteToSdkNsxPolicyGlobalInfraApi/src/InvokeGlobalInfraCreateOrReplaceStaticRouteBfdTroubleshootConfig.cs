@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// **[Deprecated]** Use /infra/tier-0/&lt;tier-0-id&gt;/static-routes/bfd-peers/&lt;bfd-peer-id&gt; API instead.<br> Create or update Static Route BFD Peer Config for given Tier0 BFD peer. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(StaticRouteBfdTroubleshootConfig))]
     public class InvokeGlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Top-level object for Tier-0 account.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier0))]
     public class InvokeGlobalInfraCreateOrReplaceTier0 : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

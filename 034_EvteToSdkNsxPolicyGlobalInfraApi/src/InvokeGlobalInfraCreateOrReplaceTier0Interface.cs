@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Interfaces in Tier-0 locale-services create external interfaces for Tier-0 in active-active or active-standby mode.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceTier0Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier0Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier0Interface))]
     public class InvokeGlobalInfraCreateOrReplaceTier0Interface : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

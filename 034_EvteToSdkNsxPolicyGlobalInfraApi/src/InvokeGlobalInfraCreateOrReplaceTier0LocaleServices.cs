@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// This resource represents Tier0 LocaleServices. Locale-services are pools of resources in each transport-node for Tier0 external connectivity. If "preferred_edge_paths" are not configured in Tier0 LocaleServices, NSX-T will realize the service on NSX edge nodes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceTier0LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier0LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LocaleServices))]
     public class InvokeGlobalInfraCreateOrReplaceTier0LocaleServices : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

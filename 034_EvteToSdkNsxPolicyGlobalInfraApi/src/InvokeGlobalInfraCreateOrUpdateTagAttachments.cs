@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrUpdateTagAttachments", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateTagAttachments", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TagAttachmentResponse))]
     public class InvokeGlobalInfraCreateOrUpdateTagAttachments : OpenApiInvokeCmdlet2<PolicyTagApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="synopsis">Delete sites the profile belonged to</para>
     /// <para type="description">Delete CPU Mem Thresholds Profile</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteCPUMemThresholdsProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteCPUMemThresholdsProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteCPUMemThresholdsProfile : OpenApiInvokeCmdlet2<PolicyProfileApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="synopsis">Delete a DNS security policy profile</para>
     /// <para type="description">Delete a DNS security policy profile</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteDnsSecurityProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDnsSecurityProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDnsSecurityProfile : OpenApiInvokeCmdlet2<PolicyProfileApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="synopsis">Deletes flood protection profile.</para>
     /// <para type="description">Deletes flood protection profile.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteFloodProtectionProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteFloodProtectionProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteFloodProtectionProfile : OpenApiInvokeCmdlet2<PolicyProfileApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     ///<summary>
     /// Delete firewall session timer profile
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeletePolicyFirewallSessionTimerProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyFirewallSessionTimerProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePolicyFirewallSessionTimerProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// policy; ConfirmImpact High makes PowerShell ask for confirmation under the default
     /// preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeletePortQoSBinding", ConfirmImpact = ConfirmImpact.High,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePortQoSBinding", ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true)]
     [OutputType(typeof (void))]
     public class InvokeGlobalInfraDeletePortQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>

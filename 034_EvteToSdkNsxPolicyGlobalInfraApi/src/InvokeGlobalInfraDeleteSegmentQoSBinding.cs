@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Deletes one QoS profile binding on a segment under a tier-1 gateway in global policy;
     /// ConfirmImpact High makes PowerShell ask for confirmation under the default preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true)]
     [OutputType(typeof (void))]
     public class InvokeGlobalInfraDeleteSegmentQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>

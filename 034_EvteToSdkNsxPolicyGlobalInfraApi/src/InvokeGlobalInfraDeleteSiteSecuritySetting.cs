@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that deletes the security setting of the site named by SiteId. It writes nothing to
     /// the pipeline, matching OutputType void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteSiteSecuritySetting : OpenApiInvokeCmdlet2<PolicySiteSecuritySettingsApi> {
         /// <summary>

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteTagAttachments", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTagAttachments", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteTagAttachments : OpenApiInvokeCmdlet2<PolicyTagApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Deletes the signature version named by VersionId through the manager's intrusion-detection
     /// interface. Nothing is written to the pipeline.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraDeleteVersionWithSignatures", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteVersionWithSignatures", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteVersionWithSignatures : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

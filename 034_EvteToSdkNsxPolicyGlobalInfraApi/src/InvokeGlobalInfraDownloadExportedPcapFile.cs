@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Asks the manager for a previously exported packet-capture file. No object is written to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraDownloadExportedPcapFile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDownloadExportedPcapFile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDownloadExportedPcapFile : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Starts a packet-capture export on the manager, described by an IdsPcapExport request body.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraExportIdsPcapFile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraExportIdsPcapFile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraExportIdsPcapFile : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// SegmentId must always be given by name.
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraForceDeleteSegment",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraForceDeleteSegment",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraForceDeleteSegment : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

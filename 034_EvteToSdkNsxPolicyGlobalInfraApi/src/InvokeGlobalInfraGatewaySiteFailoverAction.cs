@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// transformation lets JSON input bind as this model type.
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGatewaySiteFailoverAction",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGatewaySiteFailoverAction",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGatewaySiteFailoverAction : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

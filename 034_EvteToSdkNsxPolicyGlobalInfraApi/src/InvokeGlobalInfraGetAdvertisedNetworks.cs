@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// This is a read-only query, yet it is still declared with High confirm impact.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraGetAdvertisedNetworks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetAdvertisedNetworks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyAdvertisedNetworksListResult))]
     public class InvokeGlobalInfraGetAdvertisedNetworks : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi>
     {

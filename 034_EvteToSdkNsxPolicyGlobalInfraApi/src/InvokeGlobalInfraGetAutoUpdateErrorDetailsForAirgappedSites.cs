@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists auto-update errors reported for air-gapped sites. It takes no input besides the target
     /// servers.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraGetAutoUpdateErrorDetailsForAirgappedSites", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetAutoUpdateErrorDetailsForAirgappedSites", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(AutoUpdateErrorsOnAirgappedSitesListResult))]
     public class InvokeGlobalInfraGetAutoUpdateErrorDetailsForAirgappedSites : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="synopsis">Returns flood protection profile.</para>
     /// <para type="description">Returns flood protection profile.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetFloodProtectionProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetFloodProtectionProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfile))]
     public class InvokeGlobalInfraGetFloodProtectionProfile : OpenApiInvokeCmdlet2<PolicyProfileApi>
     {

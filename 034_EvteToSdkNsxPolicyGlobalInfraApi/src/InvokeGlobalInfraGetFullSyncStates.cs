@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetFullSyncStates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetFullSyncStates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FullSyncState))]
     public class InvokeGlobalInfraGetFullSyncStates : OpenApiInvokeCmdlet2<PolicyFullSyncApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 	/// <summary>
 	/// Read global identity firewall configuration
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetGlobalIdentityFirewallConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGlobalIdentityFirewallConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(
 		typeof(GlobalIdentityFirewallConfiguration))]
 	public class InvokeGlobalInfraGetGlobalIdentityFirewallConfiguration : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads the global intrusion-detection settings, which are written out as one
     /// GlobalIdsSettings object.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraGetGlobalIdsSettings", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGlobalIdsSettings", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(GlobalIdsSettings))]
     public class InvokeGlobalInfraGetGlobalIdsSettings : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

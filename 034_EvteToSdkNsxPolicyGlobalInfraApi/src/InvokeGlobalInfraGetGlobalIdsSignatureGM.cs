@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Fetches one global intrusion-detection signature by its identifier.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraGetGlobalIdsSignatureGM", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGlobalIdsSignatureGM", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(GlobalIdsSignature))]
     public class InvokeGlobalInfraGetGlobalIdsSignatureGM : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

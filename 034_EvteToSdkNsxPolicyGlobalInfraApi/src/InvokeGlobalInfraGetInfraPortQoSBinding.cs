@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads a port QoS binding addressed by segment and port alone, with no tier-1 id, unlike the
     /// tier-1 port variant.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetInfraPortQoSBinding", ConfirmImpact = ConfirmImpact.High,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraPortQoSBinding", ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true)]
     [OutputType(typeof (PortQoSProfileBindingMap))]
     public class InvokeGlobalInfraGetInfraPortQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>

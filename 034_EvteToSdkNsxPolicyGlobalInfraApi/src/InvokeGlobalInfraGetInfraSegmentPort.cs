@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// PortId stays fixed by name.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentPort",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPort",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGetInfraSegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads one segment QoS binding addressed only by segment id and binding map id, with no
     /// tier-1 level in the path.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true)]
     [OutputType(typeof (SegmentQoSProfileBindingMap))]
     public class InvokeGlobalInfraGetInfraSegmentQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>

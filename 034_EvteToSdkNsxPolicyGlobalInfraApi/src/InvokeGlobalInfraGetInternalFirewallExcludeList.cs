@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 	/// <summary>
 	/// Api to get firewall exclude members.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetInternalFirewallExcludeList", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInternalFirewallExcludeList", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(
 		typeof(PolicyExcludeList))]
 	public class InvokeGlobalInfraGetInternalFirewallExcludeList : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// List IPs that were affected by the given enforcement policy. The response will be empty when this enforcement point
     /// does not have any events matching the given request.
     /// </remarks>
-    [Cmdlet(VerbsCommunications.Invoke, "GlobalInfraGetPolicyAffectedIps", SupportsShouldProcess = true, ConfirmImpact =
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyAffectedIps", SupportsShouldProcess = true, ConfirmImpact =
         ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyIdsIpList))]
     public class InvokeGlobalInfraGetPolicyAffectedIps : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyIDSMetricsApi>

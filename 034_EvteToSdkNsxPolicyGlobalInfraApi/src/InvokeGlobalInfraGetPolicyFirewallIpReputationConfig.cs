@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that reads the global IP-reputation configuration; it takes no identifiers, only an
     /// optional server list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallIpReputationConfig))]
     public class InvokeGlobalInfraGetPolicyFirewallIpReputationConfig : OpenApiInvokeCmdlet2<PolicyFirewallIpReputationApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Cmdlet that reads one global firewall time schedule by id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetPolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallScheduler))]
     public class InvokeGlobalInfraGetPolicyFirewallScheduler : OpenApiInvokeCmdlet2<PolicyFirewallSchedulerApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads one port QoS binding under a tier-1 gateway, segment and port, the read counterpart of
     /// the tier-1 port delete.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetPortQoSBinding", ConfirmImpact = ConfirmImpact.High,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPortQoSBinding", ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true)]
     [OutputType(typeof (PortQoSProfileBindingMap))]
     public class InvokeGlobalInfraGetPortQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// every piped tier-0 id.
     /// </summary>
     [OutputType(typeof(Tier0RouteMap))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetRouteMap",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetRouteMap",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGetRouteMap : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Get Segment State
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetSegmentState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(SegmentConfigurationState)
     )]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Cmdlet that reads the security setting of one site and emits it as a SiteSecuritySetting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SiteSecuritySetting))]
     public class InvokeGlobalInfraGetSiteSecuritySetting : OpenApiInvokeCmdlet2<PolicySiteSecuritySettingsApi> {
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Declares SupportsShouldProcess with High impact, but SuppressShouldProcess below always
     /// returns true, so this read-only call runs without a confirmation prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0InterfaceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics))]
     public class InvokeGlobalInfraGetTier0InterfaceStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

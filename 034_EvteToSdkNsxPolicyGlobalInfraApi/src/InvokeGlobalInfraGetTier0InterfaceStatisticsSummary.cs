@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Same confirmation setup as the other cmdlets here; SuppressShouldProcess below makes the
     /// High impact never prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0InterfaceStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
     public class InvokeGlobalInfraGetTier0InterfaceStatisticsSummary : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

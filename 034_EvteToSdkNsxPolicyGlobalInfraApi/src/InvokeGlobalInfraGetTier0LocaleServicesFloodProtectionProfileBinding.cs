@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads one flood-protection profile binding under a locale service of a tier-0 gateway in the
     /// global policy tree. The record comes back as a FloodProtectionProfileBindingMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding"
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap))]

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads one session-timer profile binding under a locale service of a tier-0 gateway in the
     /// global policy tree. The record comes back as a SessionTimerProfileBindingMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding"
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.SessionTimerProfileBindingMap))]

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// The confirmation prompt is effectively disabled by SuppressShouldProcess always being true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0NumberOfRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0NumberOfRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0NumberOfRoutesResult))]
     public class InvokeGlobalInfraGetTier0NumberOfRoutes : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// SuppressShouldProcess below always returns true, so this read-only query is not gated behind
     /// a confirmation prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0RouterLinkArpTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RouterLinkArpTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeGlobalInfraGetTier0RouterLinkArpTableCsv: OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

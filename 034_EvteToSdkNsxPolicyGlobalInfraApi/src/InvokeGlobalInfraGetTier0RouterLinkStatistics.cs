@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Exposed as Invoke-GlobalInfraGetTier0RouterLinkStatistics. Tier0Id can be bound from the
     /// pipeline, so piping several ids runs one query per id. Tier1Path is fixed for the whole run.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0RouterLinkStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RouterLinkStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyInterfaceStatistics))]
     public class InvokeGlobalInfraGetTier0RouterLinkStatistics: OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Exposed as Invoke-GlobalInfraGetTier0RouterLinkSummaryStatistics. It takes the same
     /// parameters as the interface statistics cmdlet but returns a summary object instead.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0RouterLinkSummaryStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RouterLinkSummaryStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeGlobalInfraGetTier0RouterLinkSummaryStatistics: OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

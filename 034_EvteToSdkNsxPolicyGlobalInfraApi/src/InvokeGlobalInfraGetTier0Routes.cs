@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Tier1Path. It adds route filters (ComponentType, NetworkPrefix, RouteSource) and EdgeId, and
     /// it takes no IncludeMarkForDeleteObjects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0Routes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0Routes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RoutingTableListResult))]
     public class InvokeGlobalInfraGetTier0Routes: OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// 
     /// If the results are not yet in the cache, the response will have an HTTP status code of 202 Accepted. In this case, the client can wait briefly, and repeat the call.
     /// </summary>    
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0RoutesCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RoutesCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGlobalInfraGetTier0RoutesCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

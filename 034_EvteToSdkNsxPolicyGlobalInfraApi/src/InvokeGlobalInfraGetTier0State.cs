@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// 
     /// If the results are not yet in the cache, the response will have an HTTP status code of 202 Accepted. In this case, the client can wait briefly, and repeat the call.
     /// </summary>    
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0State", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0State", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier0GatewayState))]
     public class InvokeGlobalInfraGetTier0State : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Reads the ARP proxy tables of one locale service under a tier-1 gateway, as a
 /// PolicyArpProxyTableListResult.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1ArpProxies",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ArpProxies",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(PolicyArpProxyTableListResult))]
 public class InvokeGlobalInfraGetTier1ArpProxies : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Invocation cmdlet for InvokeGlobalInfraGetTier1DNSForwarderStatistics
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1DNSForwarderStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1DNSForwarderStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.AggregateDNSForwarderStatistics))]
     public class InvokeGlobalInfraGetTier1DNSForwarderStatistics: EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Api.PolicyDNSStatisticsApi>
     {

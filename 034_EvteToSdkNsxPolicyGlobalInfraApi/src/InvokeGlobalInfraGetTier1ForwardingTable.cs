@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Reads the forwarding table of a tier-1 gateway as structured RoutingTableListResult records. The
 /// CSV command takes the same parameters.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1ForwardingTable",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ForwardingTable",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(RoutingTableListResult))]
 public class InvokeGlobalInfraGetTier1ForwardingTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

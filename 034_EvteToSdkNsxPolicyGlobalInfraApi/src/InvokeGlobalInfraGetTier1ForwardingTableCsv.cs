@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Same query as the forwarding table command, but the result is a GatewayRouteTableInCsvFormat
 /// rather than record objects.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1ForwardingTableCsv",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ForwardingTableCsv",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(GatewayRouteTableInCsvFormat))]
 public class InvokeGlobalInfraGetTier1ForwardingTableCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

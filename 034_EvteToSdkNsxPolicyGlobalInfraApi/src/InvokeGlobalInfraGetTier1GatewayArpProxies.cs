@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Reads the ARP proxy tables across the whole tier-1 gateway. It takes no locale service id,
 /// unlike the per-locale-service command.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1GatewayArpProxies",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1GatewayArpProxies",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(PolicyArpProxyTableListResult))]
 public class InvokeGlobalInfraGetTier1GatewayArpProxies : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

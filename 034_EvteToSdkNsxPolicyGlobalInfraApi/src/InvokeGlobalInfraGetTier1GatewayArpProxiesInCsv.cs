@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="description">This API fetches the ARP proxy status from the logical router on all transport nodes where
     /// this Tier-1 gateway span.</para>
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraGetTier1GatewayArpProxiesInCsv", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1GatewayArpProxiesInCsv", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGlobalInfraGetTier1GatewayArpProxiesInCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="description">This API fetches the ARP proxy status from the logical router on the transport node where
     /// an interface is configured on a sub-tier logical router of a Tier-1 gateway.</para>
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraGetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGlobalInfraGetTier1InterfaceArpProxiesInCsv :

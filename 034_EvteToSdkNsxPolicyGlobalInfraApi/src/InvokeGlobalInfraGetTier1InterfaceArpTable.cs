@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="description">This API fetches the ARP table from the logical router on the transport node where an
     /// interface is configured on a sub-tier logical router of a Tier-1 gateway.</para>
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraGetTier1InterfaceArpTable", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceArpTable", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeGlobalInfraGetTier1InterfaceArpTable :

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads one flood-protection profile binding under a locale service of a tier-1 gateway in the
     /// global policy tree. The record comes back as a FloodProtectionProfileBindingMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding"
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap))]

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// are reused for each piped tier-1 id.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1SegmentPort",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPort",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGetTier1SegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 	/// <summary>
 	/// Convert K8s networkpolicy into security policies managable by NSX
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraImportK8sNPtoDFW", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraImportK8sNPtoDFW", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(
 		typeof(NetworkPolicyImportResponse))]
 	public class InvokeGlobalInfraImportK8sNPtoDFW : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 	/// <summary>
 	/// Returns paginated list of all GlobalDfwConfigurations for infra ().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraListAllGlobalDfwConfigurations", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListAllGlobalDfwConfigurations", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(
 		typeof(GlobalDfwConfigurationListResult))]
 	public class InvokeGlobalInfraListAllGlobalDfwConfigurations : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>

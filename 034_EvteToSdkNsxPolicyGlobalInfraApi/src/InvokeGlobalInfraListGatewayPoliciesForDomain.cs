@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists the gateway firewall policies of one domain and writes the whole list result as a
     /// single object, as declared by OutputType.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListGatewayPoliciesForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGatewayPoliciesForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeGlobalInfraListGatewayPoliciesForDomain : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists the rules of one gateway policy in a domain. The whole RuleListResult is written as a
     /// single object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListGatewayRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGatewayRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RuleListResult))]
     public class InvokeGlobalInfraListGatewayRules : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

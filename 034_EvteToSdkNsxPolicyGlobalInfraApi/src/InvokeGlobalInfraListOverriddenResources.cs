@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="synopsis">List overridden resources</para>
     /// <para type="description">Returns a list of overridden resources present at the specified site/intent. If both parameters are not present API will return resources from all the sites/intents. If only intent-path is mentioned, API will return resources from all sites present in that intent.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListOverriddenResources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListOverriddenResources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OverriddenResourceListResult))]
     public class InvokeGlobalInfraListOverriddenResources : OpenApiInvokeCmdlet2<PolicyOverridesApi>
     {

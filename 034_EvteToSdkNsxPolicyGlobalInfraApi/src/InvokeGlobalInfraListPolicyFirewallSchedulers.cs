@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     ///<summary>
     /// Returns paginated list of all firewall scheduler profiles profiles
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListPolicyFirewallSchedulers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyFirewallSchedulers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallSchedulerListResult))]
     public class InvokeGlobalInfraListPolicyFirewallSchedulers : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyFirewallSchedulerApi>
     {

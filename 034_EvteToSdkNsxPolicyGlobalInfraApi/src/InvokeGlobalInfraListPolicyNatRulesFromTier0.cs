@@ -12,7 +12,7 @@ using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListPolicyNatRulesFromTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyNatRulesFromTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyNatRuleListResult))]
     public class InvokeGlobalInfraListPolicyNatRulesFromTier0 : OpenApiInvokeCmdlet2<PolicyNATApi>
     {

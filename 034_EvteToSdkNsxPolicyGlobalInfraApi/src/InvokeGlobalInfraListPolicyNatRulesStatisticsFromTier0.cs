@@ -12,7 +12,7 @@ using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListPolicyNatRulesStatisticsFromTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyNatRulesStatisticsFromTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyNatRuleStatisticsPerLogicalRouterListResult))]
     public class InvokeGlobalInfraListPolicyNatRulesStatisticsFromTier0 : OpenApiInvokeCmdlet2<PolicyNATApi>
     {

@@ -12,7 +12,7 @@ using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListPolicyNatRulesStatisticsFromTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyNatRulesStatisticsFromTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyNatRuleStatisticsPerLogicalRouterListResult))]
     public class InvokeGlobalInfraListPolicyNatRulesStatisticsFromTier1 : OpenApiInvokeCmdlet2<PolicyNATApi>
     {

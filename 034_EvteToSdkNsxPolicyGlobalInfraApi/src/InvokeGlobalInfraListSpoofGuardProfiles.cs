@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// ConfirmImpact is High, but SuppressShouldProcess below always returns true, so how
     /// confirmation is handled depends on how the base class reads that flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListSpoofGuardProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListSpoofGuardProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SpoofGuardProfileListResult))]
     public class InvokeGlobalInfraListSpoofGuardProfiles : OpenApiInvokeCmdlet2<PolicySpoofGuardApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists the groups of one tier-0 gateway. The whole GroupListResult is written as a single
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GroupListResult))]
     public class InvokeGlobalInfraListTier0Group : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 	/// <summary>
 	/// Update partial DFW firewall configurations
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchDfwFirewallConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchDfwFirewallConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(
 		typeof(void))]
 	public class InvokeGlobalInfraPatchDfwFirewallConfiguration : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>

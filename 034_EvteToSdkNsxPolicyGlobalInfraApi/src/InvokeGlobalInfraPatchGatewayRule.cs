@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Updates one rule inside a gateway policy. Nothing is written to the pipeline, matching
     /// OutputType void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

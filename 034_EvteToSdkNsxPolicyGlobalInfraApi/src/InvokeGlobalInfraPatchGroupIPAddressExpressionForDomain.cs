@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchGroupIPAddressExpressionForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGroupIPAddressExpressionForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraPatchGroupIPAddressExpressionForDomain : OpenApiInvokeCmdlet2<PolicyApi>
     {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// pipeline on success.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraPatchIdsGatewayPolicy",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

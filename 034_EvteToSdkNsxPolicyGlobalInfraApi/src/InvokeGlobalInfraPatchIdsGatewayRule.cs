@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// nothing.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraPatchIdsGatewayRule",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

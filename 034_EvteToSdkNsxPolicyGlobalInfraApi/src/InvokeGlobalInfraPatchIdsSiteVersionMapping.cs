@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// PowerShell's default confirmation preference, so a prompt is shown unless -Confirm:$false is
     /// given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchIdsSiteVersionMapping", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchIdsSiteVersionMapping", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchIdsSiteVersionMapping : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.IDSSiteVersionMappingApi> {
         // GlobalInfra-specific parameters 

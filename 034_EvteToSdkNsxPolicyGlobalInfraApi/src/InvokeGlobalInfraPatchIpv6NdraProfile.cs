@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <li><b>Default Variable:</b> $global:defaultNsxConnections</li>
     /// </ul>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchIpv6NdraProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchIpv6NdraProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     #if !NSX_QUALALIA
     [OutputType(typeof(void))]
     #endif    

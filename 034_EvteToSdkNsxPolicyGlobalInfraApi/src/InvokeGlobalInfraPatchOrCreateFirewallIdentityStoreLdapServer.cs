@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 	/// <summary>
 	/// Cmdlet for operation GlobalInfraPatchOrCreateFirewallIdentityStoreLdapServer
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchOrCreateFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchOrCreateFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IdentityFirewallStoreLdapServer))]
 	public class InvokeGlobalInfraPatchOrCreateFirewallIdentityStoreLdapServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
 

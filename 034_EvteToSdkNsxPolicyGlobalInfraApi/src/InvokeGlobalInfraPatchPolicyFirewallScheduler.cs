@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     ///<summary>
     /// Patch firewall scheduler profile
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchPolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchPolicyFirewallScheduler : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyFirewallSchedulerApi>
     {

@@ -12,7 +12,7 @@ using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchPolicyNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPolicyNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchPolicyNatRule : OpenApiInvokeCmdlet2<PolicyNATApi>
     {

@@ -12,7 +12,7 @@ using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchPolicyNatRuleOnTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPolicyNatRuleOnTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchPolicyNatRuleOnTier0 : OpenApiInvokeCmdlet2<PolicyNATApi>
     {

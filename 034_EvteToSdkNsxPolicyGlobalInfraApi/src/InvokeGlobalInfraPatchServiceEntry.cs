@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraPatchServiceEntry : OpenApiInvokeCmdlet2<PolicyApi>
     {
         [ServerByNameTransformation(typeof(NsxServer))]

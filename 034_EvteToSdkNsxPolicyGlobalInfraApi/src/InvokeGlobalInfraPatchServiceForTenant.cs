@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraPatchServiceForTenant : OpenApiInvokeCmdlet2<PolicyApi>
     {
         [ServerByNameTransformation(typeof(NsxServer))]

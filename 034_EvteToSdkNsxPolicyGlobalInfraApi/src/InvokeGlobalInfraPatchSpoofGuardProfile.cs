@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchSpoofGuardProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchSpoofGuardProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchSpoofGuardProfile : OpenApiInvokeCmdlet2<PolicySpoofGuardApi>
     {

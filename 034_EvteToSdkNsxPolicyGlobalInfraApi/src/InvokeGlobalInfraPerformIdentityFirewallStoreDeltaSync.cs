@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 	/// <summary>
 	/// Cmdlet for operation GlobalInfraPerformIdentityFirewallStoreDeltaSync
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraPerformIdentityFirewallStoreDeltaSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPerformIdentityFirewallStoreDeltaSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(void))]
 	public class InvokeGlobalInfraPerformIdentityFirewallStoreDeltaSync : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 	/// <summary>
 	/// Cmdlet for operation GlobalInfraPerformIdentityFirewallStoreFullSync
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraPerformIdentityFirewallStoreFullSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPerformIdentityFirewallStoreFullSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(void))]
 	public class InvokeGlobalInfraPerformIdentityFirewallStoreFullSync : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
 

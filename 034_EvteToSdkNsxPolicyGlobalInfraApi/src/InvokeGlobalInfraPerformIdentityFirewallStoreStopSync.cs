@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 	/// <summary>
 	/// Cmdlet for operation GlobalInfraPerformIdentityFirewallStoreStopSync
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraPerformIdentityFirewallStoreStopSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPerformIdentityFirewallStoreStopSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(void))]
 	public class InvokeGlobalInfraPerformIdentityFirewallStoreStopSync : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that triggers an operation on the global IP-reputation configuration and returns the
     /// resulting configuration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPostPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPostPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallIpReputationConfig))]
     public class InvokeGlobalInfraPostPolicyFirewallIpReputationConfig : OpenApiInvokeCmdlet2<PolicyFirewallIpReputationApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that fetches the federation configuration and writes it as a single FederationConfig
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadFederationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadFederationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FederationConfig))]
     public class InvokeGlobalInfraReadFederationConfig : OpenApiInvokeCmdlet2<PolicySiteGMApi> {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Get details of a gateway policy with the given id
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraReadGatewayPolicyForDomain", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGatewayPolicyForDomain", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayPolicy))]
     public class InvokeGlobalInfraReadGatewayPolicyForDomain : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Get details of a rule with the given id
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraReadGatewayRule", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGatewayRule", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Rule))]
     public class InvokeGlobalInfraReadGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

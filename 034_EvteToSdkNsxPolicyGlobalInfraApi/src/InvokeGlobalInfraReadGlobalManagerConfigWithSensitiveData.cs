@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that fetches the global manager configuration including sensitive data. Anything that
     /// logs or formats its output can expose those values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadGlobalManagerConfigWithSensitiveData", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGlobalManagerConfigWithSensitiveData", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalManagerConfig))]
     public class InvokeGlobalInfraReadGlobalManagerConfigWithSensitiveData : OpenApiInvokeCmdlet2<PolicySiteGMApi> {
         /// <summary>

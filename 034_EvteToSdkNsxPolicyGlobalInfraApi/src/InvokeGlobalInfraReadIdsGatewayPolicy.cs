@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet that reads one IDS gateway policy by domain and policy id and emits it.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraReadIdsGatewayPolicy",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

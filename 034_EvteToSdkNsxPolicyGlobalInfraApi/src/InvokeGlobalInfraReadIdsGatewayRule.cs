@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet that reads one IDS rule of a gateway policy and emits it as an IdsRule.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraReadIdsGatewayRule",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

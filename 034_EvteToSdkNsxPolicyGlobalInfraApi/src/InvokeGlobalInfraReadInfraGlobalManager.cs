@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Cmdlet that reads one global manager selected by GlobalManagerId.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadInfraGlobalManager", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadInfraGlobalManager", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalManager))]
     public class InvokeGlobalInfraReadInfraGlobalManager : OpenApiInvokeCmdlet2<PolicySiteGMApi> {
         /// <summary>

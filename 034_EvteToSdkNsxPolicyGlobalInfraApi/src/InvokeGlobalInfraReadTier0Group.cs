@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Get details of tier0 group with the given id.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraReadTier0Group", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTier0Group", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Group))]
     public class InvokeGlobalInfraReadTier0Group : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Once issueing POST call with traceflow_id /config to initiate a traceflow request,
     /// this API can be used to retreieve the traceflow status and progress.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadTraceflowStatus", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTraceflowStatus", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.Traceflow))]
     public class InvokeGlobalInfraReadTraceflowStatus

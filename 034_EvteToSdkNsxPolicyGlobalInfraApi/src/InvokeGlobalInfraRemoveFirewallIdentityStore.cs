@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 	/// <summary>
 	/// Cmdlet for operation GlobalInfraRemoveFirewallIdentityStore
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraRemoveFirewallIdentityStore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraRemoveFirewallIdentityStore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(void))]
 	public class InvokeGlobalInfraRemoveFirewallIdentityStore : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
 

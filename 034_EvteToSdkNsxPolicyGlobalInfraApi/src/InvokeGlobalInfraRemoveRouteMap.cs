@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Remove the route map identified with route-map-id in the tier-0.
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraRemoveRouteMap", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraRemoveRouteMap", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraRemoveRouteMap

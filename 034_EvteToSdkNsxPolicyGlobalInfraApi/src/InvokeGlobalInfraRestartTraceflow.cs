@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// with skip_tunnel_encap=true.
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraRestartTraceflow", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraRestartTraceflow", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TraceflowConfig))]
     public class InvokeGlobalInfraRestartTraceflow

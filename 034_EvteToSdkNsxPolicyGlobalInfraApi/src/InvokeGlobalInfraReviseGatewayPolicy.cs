@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// 
     /// In order to create the gateway policy, security intent path must be specified in body as anchor.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraReviseGatewayPolicy", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReviseGatewayPolicy", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayPolicy))]
     public class InvokeGlobalInfraReviseGatewayPolicy : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// 
     /// In order to create the rule, security intent path must be specified in body as anchor.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraReviseGatewayRule", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReviseGatewayRule", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Rule))]
     public class InvokeGlobalInfraReviseGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

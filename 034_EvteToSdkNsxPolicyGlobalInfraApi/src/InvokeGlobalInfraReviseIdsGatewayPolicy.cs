@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// policy the server returns.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraReviseIdsGatewayPolicy",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

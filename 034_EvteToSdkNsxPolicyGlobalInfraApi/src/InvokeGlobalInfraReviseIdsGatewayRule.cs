@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// PATCH, you specify only the object whose attributes are to be edited. All the other object attributes being patched
     /// will retain their original value.
     /// </remarks>
-    [Cmdlet(VerbsCommunications.Invoke, "GlobalInfraReviseIdsGatewayRule", SupportsShouldProcess = true, ConfirmImpact =
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReviseIdsGatewayRule", SupportsShouldProcess = true, ConfirmImpact =
         ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IdsRule))]
     public class InvokeGlobalInfraReviseIdsGatewayRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyIDSGatewayApi>

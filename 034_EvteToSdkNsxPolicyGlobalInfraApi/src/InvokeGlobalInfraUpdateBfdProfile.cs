@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Create a new Bfd profile or replace when 'bfd-profile-id' already exist.
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateBfdProfile", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateBfdProfile", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(BfdProfile))]
     public class InvokeGlobalInfraUpdateBfdProfile

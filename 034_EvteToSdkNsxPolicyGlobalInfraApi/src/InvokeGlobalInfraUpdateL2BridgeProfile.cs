@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// 
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateL2BridgeProfile", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateL2BridgeProfile", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(L2BridgeEndpointProfile))]
     public class InvokeGlobalInfraUpdateL2BridgeProfile

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Invocation cmdlet for InvokeGlobalInfraUpdatePolicyDnsForwarderZone
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdatePolicyDnsForwarderZone", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdatePolicyDnsForwarderZone", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.PolicyDnsForwarderZone))]
     public class InvokeGlobalInfraUpdatePolicyDnsForwarderZone: EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Api.PolicyDnsForwarderApi>
     {

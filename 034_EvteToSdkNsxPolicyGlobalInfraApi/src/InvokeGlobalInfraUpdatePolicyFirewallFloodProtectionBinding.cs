@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that replaces the flood-protection profile binding map of one group in a domain,
     /// sending a single PUT-style request to each selected server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdatePolicyFirewallFloodProtectionBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdatePolicyFirewallFloodProtectionBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallFloodProtectionProfileBindingMap))]
     public class InvokeGlobalInfraUpdatePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet2<PolicyFirewallFloodProtectionProfileBindingApi> {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdatePolicyFirewallSessionTimerBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdatePolicyFirewallSessionTimerBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMap))]
     public class InvokeGlobalInfraUpdatePolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi>
     {

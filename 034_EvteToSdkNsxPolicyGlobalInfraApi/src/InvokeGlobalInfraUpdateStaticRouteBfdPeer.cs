@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// ConfirmImpact High meets PowerShell's default $ConfirmPreference of High, so this update
     /// prompts for confirmation unless -Confirm:$false is given.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraUpdateStaticRouteBfdPeer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateStaticRouteBfdPeer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.StaticRouteBfdPeer))]
     public class InvokeGlobalInfraUpdateStaticRouteBfdPeer : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
     {

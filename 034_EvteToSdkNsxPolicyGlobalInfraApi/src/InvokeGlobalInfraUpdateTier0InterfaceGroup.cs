@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Confirmation behaves as for the other update cmdlets: High impact prompts by default.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraUpdateTier0InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateTier0InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.Tier0InterfaceGroup))]
     public class InvokeGlobalInfraUpdateTier0InterfaceGroup : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
     {

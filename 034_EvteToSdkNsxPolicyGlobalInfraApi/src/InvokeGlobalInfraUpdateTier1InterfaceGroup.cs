@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// High confirm impact makes this tier-1 update prompt by default, like the tier-0 variant.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraUpdateTier1InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateTier1InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.Tier1InterfaceGroup))]
     public class InvokeGlobalInfraUpdateTier1InterfaceGroup : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
     {

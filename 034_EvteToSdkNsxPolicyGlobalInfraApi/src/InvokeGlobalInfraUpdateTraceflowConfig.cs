@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// High confirm impact means replacing a traceflow configuration prompts by default.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraUpdateTraceflowConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateTraceflowConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TraceflowConfig))]
     public class InvokeGlobalInfraUpdateTraceflowConfig : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
     {

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet to invoke the CreateOrUpdateRoleBindingMultitenancyProject operation - Create RoleBinding for given user for this project
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteToModel.RoleBinding))]
     public class InvokeCreateOrUpdateRoleBindingMultitenancyProject : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet to invoke the CreateOrUpdateRoleBindingMultitenancyVPC operation - Create RoleBinding for given user for this vpc
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteToModel.RoleBinding))]
     public class InvokeCreateOrUpdateRoleBindingMultitenancyVPC : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {
@@ -158,7 +158,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet to invoke the DeleteRoleBindingMultitenancyProject operation - Delete role binding for this project
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteRoleBindingMultitenancyProject : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {
@@ -259,7 +259,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet to invoke the DeleteRoleBindingMultitenancyVPC operation - Delete role binding for this VPC.
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteRoleBindingMultitenancyVPC : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {

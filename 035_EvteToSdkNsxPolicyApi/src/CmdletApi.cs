@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Patch NAT rule<p class="description">Create a NAT rule if it does not already exist</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyNatRule : OpenApiInvokeCmdlet2<PolicyNATApi> {
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Read Org
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(Org))]
     public class InvokeGetOrg : OpenApiInvokeCmdlet2<PolicyOrgApi> {
@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// List Organizations
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(OrgListResult))]
     public class InvokeListOrg : OpenApiInvokeCmdlet2<PolicyOrgApi> {
@@ -248,7 +248,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Update Org
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(void))]
     public class InvokePatchOrgRoot : OpenApiInvokeCmdlet2<PolicyOrgRootApi> {
@@ -308,7 +308,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Read Org root object
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(OrgRoot))]
     public class InvokeReadOrgRoot : OpenApiInvokeCmdlet2<PolicyOrgRootApi> {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyApi#GlobalInfraPatchInfra
     /// <para>Create or update a Infra component, a container for the entire tree.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchInfra : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyApi#GlobalInfraReadInfra
     /// <para>Get the top-level Infra object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Infra))]
     public class InvokeGlobalInfraReadInfra : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -190,7 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyApi#GlobalInfraUpdateInfra
     /// <para>Update a Infra component, a container for the entire tree.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Infra))]
     public class InvokeGlobalInfraUpdateInfra : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Declared with ConfirmImpact High, but the SuppressShouldProcess override below decides
     /// whether a confirmation prompt is actually raised for this read-only GET.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxies : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// The CSV variant takes no Cursor, IncludedFields, PageSize or sort parameters, so the whole
     /// table comes back in one response.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxiesInCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// ConfirmImpact is High, yet SuppressShouldProcess below always returns true for this read.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

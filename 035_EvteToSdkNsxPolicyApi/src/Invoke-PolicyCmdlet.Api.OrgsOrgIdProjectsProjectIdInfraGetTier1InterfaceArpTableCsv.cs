@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Unlike the proxies CSV command, this CSV variant keeps the paging and sort parameters of its
     /// list counterpart.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTableCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that sends a controller admin credential to be checked and outputs nothing; the
     /// server's response is the only signal of the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "AdminCheckPassword", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "AdminCheckPassword", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeAdminCheckPassword : OpenApiInvokeCmdlet2<PolicyALBControllerOnBoardingApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Advances a cluster restore and returns the resulting restore status. This uses
     /// ClusterRestoreApi, not the deployment API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "AdvanceClusterRestore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "AdvanceClusterRestore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ClusterRestoreStatus))]
     public class InvokeAdvanceClusterRestore : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.ClusterRestoreApi>
     {

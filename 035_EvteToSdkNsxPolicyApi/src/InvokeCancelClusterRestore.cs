@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cancels a cluster restore and returns the resulting restore status. It takes no input
     /// besides the server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CancelClusterRestore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CancelClusterRestore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ClusterRestoreStatus))]
     public class InvokeCancelClusterRestore : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.ClusterRestoreApi>
     {

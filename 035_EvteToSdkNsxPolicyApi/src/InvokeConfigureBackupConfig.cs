@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Backup SFTP Configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ConfigureBackupConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ConfigureBackupConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BackupConfiguration))]
     public class InvokeConfigureBackupConfig : OpenApiInvokeCmdlet2<BackupConfigurationApi>
     {

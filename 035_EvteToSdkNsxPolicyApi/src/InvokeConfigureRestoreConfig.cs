@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Backup Configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ConfigureRestoreConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ConfigureRestoreConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RestoreConfiguration))]
     public class InvokeConfigureRestoreConfig : OpenApiInvokeCmdlet2<BackupConfigurationApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that creates a controller cloud from a creation request and outputs the request
     /// object that the call returns.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateALBControllerCloud", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateALBControllerCloud", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(ALBControllerCloudCreationRequest))]
     public class InvokeCreateALBControllerCloud : OpenApiInvokeCmdlet2<PolicyALBControllerOnBoardingApi>
     {

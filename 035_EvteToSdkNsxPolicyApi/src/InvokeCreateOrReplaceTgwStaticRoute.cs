@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   ///  Create a static route under specific transit gateway
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTgwStaticRoute", 
+  [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTgwStaticRoute", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(StaticRoutes))]

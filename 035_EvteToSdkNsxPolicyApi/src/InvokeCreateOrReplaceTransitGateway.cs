@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   ///  Create a transit gateway
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTransitGateway", 
+  [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTransitGateway", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(TransitGateway))]

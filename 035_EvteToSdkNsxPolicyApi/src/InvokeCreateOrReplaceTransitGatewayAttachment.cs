@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   /// . If attachment type is unspecified, the API creates VpcAttachment.
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTransitGatewayAttachment", 
+  [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTransitGatewayAttachment", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(TransitGatewayAttachment))]

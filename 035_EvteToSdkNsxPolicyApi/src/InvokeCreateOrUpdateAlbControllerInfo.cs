@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that stores the details of one load-balancer controller under ControllerId, creating
     /// or replacing them, and returns the stored AlbControllerInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(AlbControllerInfo))]
     public class InvokeCreateOrUpdateAlbControllerInfo : OpenApiInvokeCmdlet2<PolicyAlbControllerInfoApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that deletes the stored details of one controller and writes nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteAlbControllerInfo : OpenApiInvokeCmdlet2<PolicyAlbControllerInfoApi>
     {

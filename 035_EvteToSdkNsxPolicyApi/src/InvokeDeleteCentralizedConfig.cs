@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   ///  Delete Centralized Config for specific Transit Gateway
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "DeleteCentralizedConfig", 
+  [Cmdlet(VerbsLifecycle.Invoke, "DeleteCentralizedConfig", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(void))]

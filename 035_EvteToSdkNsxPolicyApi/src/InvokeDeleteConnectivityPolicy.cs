@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   ///  Delete a connectivity policy under specific transit gateway
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "DeleteConnectivityPolicy", 
+  [Cmdlet(VerbsLifecycle.Invoke, "DeleteConnectivityPolicy", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(void))]

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Delete SubnetConnectionBindingMap
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteSubnetConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSubnetConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteSubnetConnectionBindingMap : OpenApiInvokeCmdlet2<PolicyVpcSubnetApi> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet for the DeleteVpc operation. It removes the VPC named by the three ids and emits
     /// nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(void) })]
     public class InvokeDeleteVpc : OpenApiInvokeCmdlet2<PolicyVpcApi>
     {

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// that are linked to the object to be deleted.</p></p>
     /// <p class="note"><strong>Note:</strong> Requires <code>admin</code> role.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVpcAttachment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcAttachment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcAttachment : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcApi> {
         /// <summary>

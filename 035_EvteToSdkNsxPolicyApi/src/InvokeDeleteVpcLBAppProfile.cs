@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that deletes one load-balancer application profile from a VPC and writes nothing to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteVpcLBAppProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcLBAppProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcLBAppProfile : OpenApiInvokeCmdlet2<PolicyVpcLBApi>
     {

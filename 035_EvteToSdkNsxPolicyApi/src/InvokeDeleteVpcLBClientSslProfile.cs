@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that deletes one client SSL profile from a VPC's load-balancer settings and returns
     /// no objects.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteVpcLBClientSslProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcLBClientSslProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcLBClientSslProfile : OpenApiInvokeCmdlet2<PolicyVpcLBApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that deletes one load-balancer health-monitor profile from a VPC and returns no
     /// objects.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteVpcLBMonitorProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcLBMonitorProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcLBMonitorProfile : OpenApiInvokeCmdlet2<PolicyVpcLBApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that deletes one load-balancer persistence profile from a VPC and returns no objects.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteVpcLBPersistenceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcLBPersistenceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcLBPersistenceProfile : OpenApiInvokeCmdlet2<PolicyVpcLBApi>
     {

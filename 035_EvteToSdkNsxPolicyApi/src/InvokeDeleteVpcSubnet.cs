@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Delete VpcSubnet
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcSubnet : OpenApiInvokeCmdlet2<PolicyVpcSubnetApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Delete bridge profile configuration for a Subnet
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVpcSubnetBridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcSubnetBridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcSubnetBridgeProfile : OpenApiInvokeCmdlet2<PolicyVpcSubnetApi> {
 

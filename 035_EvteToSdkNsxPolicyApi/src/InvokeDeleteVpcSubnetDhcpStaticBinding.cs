@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Delete DHCPStaticBinding
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVpcSubnetDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcSubnetDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcSubnetDhcpStaticBinding : OpenApiInvokeCmdlet2<PolicyVpcSubnetApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Delete port.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVpcSubnetPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcSubnetPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcSubnetPort : OpenApiInvokeCmdlet2<PolicyVpcSubnetApi> {
 

@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Get API Service Configuration.</summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
     "GetApiServiceConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApiServiceConfig))]
     public class InvokeGetApiServiceConfig : OpenApiInvokeCmdlet2<ApiServiceConfigApi> {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">GetDnsForwarderStats</para>
     /// <para type="description">Returns per Policy DNS forwarder VPC level statistics</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetDnsForwarderStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDnsForwarderStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DnsForwarderStats))]
     public class InvokeGetDnsForwarderStats : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that reads one error resolver catalogue entry by ErrorId; despite being a read, it
     /// carries ConfirmImpact High.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GetErrorResolverInfo", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetErrorResolverInfo", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ErrorResolverInfo))]
     public class InvokeGetErrorResolverInfo : OpenApiInvokeCmdlet2<ErrorResolverApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// A read-only query that is still declared with ConfirmImpact High; SuppressShouldProcess below
    /// returns true.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GetLimitsStateForVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GetLimitsStateForVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(LimitStateListResult))]
    public class InvokeGetLimitsStateForVpc : OpenApiInvokeCmdlet2<PolicyLimitApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]

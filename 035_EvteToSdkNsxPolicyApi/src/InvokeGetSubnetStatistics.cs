@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Get VPC Subnet Statistics
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetSubnetStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSubnetStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SubnetStatistics))]
     public class InvokeGetSubnetStatistics : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi>
     {

@@ -20,7 +20,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api
     /// granularity, the client can poll statistics using the realtime parameter, for
     /// which statistics are retrieved from the enforcement point (such as NSX Edge).
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayNatRuleStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayNatRuleStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyNatRuleStatisticsListResult))]
     public class InvokeGetTransitGatewayNatRuleStatistics : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -17,7 +17,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api
     /// Returns all Layer 3 routes used by the router that were collected from the
     /// service components.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayRoutingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayRoutingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RoutingTableListResult))]
     public class InvokeGetTransitGatewayRoutingTable : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -17,7 +17,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api
     /// Returns all Layer 3 routes used by the router that were collected from the
     /// service components for csv format download .
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayRoutingTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayRoutingTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGetTransitGatewayRoutingTableDownload : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -17,7 +17,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api
     /// Polling from policy for transit gateway state.Information includes state for
     /// each sub component Tier0, Tier1 serving Transit Gateway .
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransitGatewayState))]
     public class InvokeGetTransitGatewayState : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet for the GetTransitGatewayStatistics operation. It sends one request with the path ids
     /// and whichever optional filters are set, and emits the single statistics result it gets back.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(TransitGatewayStatistics) })]
     public class InvokeGetTransitGatewayStatistics : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet for the GetTransitGatewayStatus operation. It takes only the three path ids and emits
     /// one status result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(VpcTransitGatewayStatusResult) })]
     public class InvokeGetTransitGatewayStatus : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

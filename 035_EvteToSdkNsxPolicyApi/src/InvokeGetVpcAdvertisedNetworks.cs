@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">GetVpcAdvertisedNetworks</para>
     /// <para type="description">Returns per Policy route advertisement VPC level statistics</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcAdvertisedNetworks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcAdvertisedNetworks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyAdvertisedNetworksListResult))]
     public class InvokeGetVpcAdvertisedNetworks : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

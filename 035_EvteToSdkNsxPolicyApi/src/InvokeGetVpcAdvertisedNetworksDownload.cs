@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Registered as Invoke-GetVpcAdvertisedNetworksDownload. The output type is the CSV-format
     /// model, so callers get structured records rather than a file.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcAdvertisedNetworksDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcAdvertisedNetworksDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyAdvertisedNetworkInCsvFormat))]
     public class InvokeGetVpcAdvertisedNetworksDownload : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Registered as Invoke-GetVpcAlarms. It takes only the three path identifiers, with no paging
     /// or sorting options.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcAlarms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcAlarms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyVpcAlarm))]
     public class InvokeGetVpcAlarms : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

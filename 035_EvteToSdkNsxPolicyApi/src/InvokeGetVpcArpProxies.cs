@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Registered as Invoke-GetVpcArpProxies. Unlike the download variant, it supports cursor
     /// paging, field selection and sorting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetVpcArpProxies : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

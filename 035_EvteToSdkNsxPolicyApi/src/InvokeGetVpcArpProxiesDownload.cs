@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Registered as Invoke-GetVpcArpProxiesDownload. It has no cursor, page size or sort
     /// parameters, so each call makes a single request with no paging options.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcArpProxiesDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcArpProxiesDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGetVpcArpProxiesDownload : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Registered as Invoke-GetVpcForwardingTable. It filters by edge, host, route source and
     /// prefix, and supports cursor paging and sorting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RoutingTableListResult))]
     public class InvokeGetVpcForwardingTable : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

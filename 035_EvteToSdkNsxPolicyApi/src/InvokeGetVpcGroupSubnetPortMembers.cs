@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Cmdlet for one read call. ConfirmImpact is High, but SuppressShouldProcess below always
 	/// returns true, so no confirmation prompt is expected.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupSubnetPortMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupSubnetPortMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupMembersListResult))]
 	public class InvokeGetVpcGroupSubnetPortMembers : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Same shape as the other group-member cmdlets. Only the operation id, output type and proxy
 	/// method differ.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupVIFMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupVIFMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VirtualNetworkInterfaceListResult))]
 	public class InvokeGetVpcGroupVIFMembers : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Lists virtual machine members of a VPC group. It mirrors the VIF and subnet port cmdlets
 	/// except for the operation id and result type.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupVMMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupVMMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RealizedVirtualMachineListResult))]
 	public class InvokeGetVpcGroupVMMembers : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{

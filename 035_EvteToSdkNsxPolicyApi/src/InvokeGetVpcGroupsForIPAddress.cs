@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Looks up groups by IP address rather than listing a group. IpAddress takes GroupId's
 	/// position in the call.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupsForIPAddress", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupsForIPAddress", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
 	public class InvokeGetVpcGroupsForIPAddress : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Get VPC subnet alarms (e.g. default logical switch)
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetAlarms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetAlarms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyVpcSubnetAlarm))]
     public class InvokeGetVpcSubnetAlarms : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi>
     {

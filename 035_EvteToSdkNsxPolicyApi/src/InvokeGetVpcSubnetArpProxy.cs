@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Retrieve VPC subnet ARP proxy cache.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetArpProxy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetArpProxy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
     public class InvokeGetVpcSubnetArpProxy : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi>
     {

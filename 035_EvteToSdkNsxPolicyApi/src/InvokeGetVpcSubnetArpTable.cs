@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// while the other three IDs stay as given. The result is returned as a single
     /// InterfaceArpTable object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTable))]
     public class InvokeGetVpcSubnetArpTable : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyVpcSubnetStatisticsApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// InterfaceArpTableInCsvFormat object. OrgId can come from the pipeline, while the other IDs
     /// and filters are the same as for the plain ARP table cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetArpTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetArpTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
     public class InvokeGetVpcSubnetArpTableDownload : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyVpcSubnetStatisticsApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// DhcpServerStatistics object. Unlike the ARP cmdlets it has no node path filters, but it adds
     /// IncludeMarkForDeleteObjects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetDhcpServerStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetDhcpServerStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpServerStatistics))]
     public class InvokeGetVpcSubnetDhcpServerStats : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyVpcSubnetStatisticsApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that reads DHCP server status for one VPC subnet and returns a single
     /// DhcpServerStatus object. It takes the same parameters as the DHCP stats cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetDhcpServerStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetDhcpServerStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpServerStatus))]
     public class InvokeGetVpcSubnetDhcpServerStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyVpcSubnetStatisticsApi>
     {

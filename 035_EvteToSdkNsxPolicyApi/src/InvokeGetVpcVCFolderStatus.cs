@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <p class="note"><strong>Note:</strong> Requires <code>partner_solution_admin</code> or
     /// <code>auditor</code> or <code>enterprise_admin</code> role.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcVCFolderStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcVCFolderStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VCFolderStatus))]
     public class InvokeGetVpcVCFolderStatus : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcApi> {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists the stored details of all controllers as a single AlbControllerInfoList
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(AlbControllerInfoList))]
     public class InvokeListAlbControllerInfo : OpenApiInvokeCmdlet2<PolicyAlbControllerInfoApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists the cluster node VM deployment requests on each chosen server. ConfirmImpact is High,
     /// but SuppressShouldProcess below makes the confirmation step not apply.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListClusterNodeVMDeploymentRequests", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListClusterNodeVMDeploymentRequests", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentRequestList))]
     public class InvokeListClusterNodeVMDeploymentRequests : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.ClusterNodeVMDeploymentApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that lists every error resolver entry; it has no parameters besides Server.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ListErrorResolverInfo", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListErrorResolverInfo", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ErrorResolverInfoList))]
     public class InvokeListErrorResolverInfo : OpenApiInvokeCmdlet2<ErrorResolverApi>
     {

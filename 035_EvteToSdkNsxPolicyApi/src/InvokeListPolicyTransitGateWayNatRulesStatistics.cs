@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet for the ListPolicyTransitGateWayNatRulesStatistics operation. It returns one page of
     /// NAT rule statistics, and Cursor and PageSize select the page.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListPolicyTransitGateWayNatRulesStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyTransitGateWayNatRulesStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(PolicyNatRuleStatisticsPerLogicalRouterListResult) })]
     public class InvokeListPolicyTransitGateWayNatRulesStatistics : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

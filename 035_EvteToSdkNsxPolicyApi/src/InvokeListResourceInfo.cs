@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// </remarks>
     /// <exclude/>
     [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
-    [Cmdlet(VerbsCommon.Invoke, "ListResourceInfo", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourceInfo", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ResourceInfoListResult))]
     public class InvokeListResourceInfo : OpenApiInvokeCmdlet2<PolicyFineTuningApi>
     {

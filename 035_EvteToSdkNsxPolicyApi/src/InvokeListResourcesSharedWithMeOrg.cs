@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists resources shared with the given organisation. It emits one SharedResourceListResult
     /// per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListResourcesSharedWithMeOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourcesSharedWithMeOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SharedResourceListResult))]
     public class InvokeListResourcesSharedWithMeOrg : OpenApiInvokeCmdlet2<PolicyShareApi>
     {

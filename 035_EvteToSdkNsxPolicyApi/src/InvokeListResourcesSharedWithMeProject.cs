@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists resources shared with one project inside an organisation. It emits
     /// SharedResourceListResult.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListResourcesSharedWithMeProject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourcesSharedWithMeProject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SharedResourceListResult))]
     public class InvokeListResourcesSharedWithMeProject : OpenApiInvokeCmdlet2<PolicyShareApi>
     {

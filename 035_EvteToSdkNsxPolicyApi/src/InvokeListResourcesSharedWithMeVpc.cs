@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists resources shared with one VPC, addressed by organisation, project and VPC. It emits
     /// SharedResourceListResult.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListResourcesSharedWithMeVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourcesSharedWithMeVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SharedResourceListResult))]
     public class InvokeListResourcesSharedWithMeVpc : OpenApiInvokeCmdlet2<PolicyShareApi>
     {

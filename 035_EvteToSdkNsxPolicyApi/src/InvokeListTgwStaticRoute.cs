@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists the static routes of one transit gateway and writes a single
     /// StaticRoutesListResult per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTgwStaticRoute", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTgwStaticRoute", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(StaticRoutesListResult))]
     public class InvokeListTgwStaticRoute : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {

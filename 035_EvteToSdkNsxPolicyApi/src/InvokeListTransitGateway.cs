@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists the transit gateways of a project and writes a single
     /// TransitGatewayListResult per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTransitGateway", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTransitGateway", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransitGatewayListResult))]
     public class InvokeListTransitGateway : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {

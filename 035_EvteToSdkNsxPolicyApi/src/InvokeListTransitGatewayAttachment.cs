@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists the attachments of one transit gateway and writes a single
     /// TransitGatewayAttachmentListResult per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTransitGatewayAttachment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTransitGatewayAttachment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransitGatewayAttachmentListResult))]
     public class InvokeListTransitGatewayAttachment : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists VPCs connected to one transit gateway; unlike the other list cmdlets it
     /// also sends a request body and accepts a filter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTransitGatewayConnectedVpcs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTransitGatewayConnectedVpcs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ConnectedVpcListResult))]
     public class InvokeListTransitGatewayConnectedVpcs : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// ConfirmImpact is High, but SuppressShouldProcess below returns true, so this listing never
     /// asks for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.LBServiceListResult)
     )]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// ConfirmImpact is High, but SuppressShouldProcess below always returns true, so no
     /// confirmation prompt is shown.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBVirtualServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBVirtualServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.LBVirtualServerListResult)
     )]

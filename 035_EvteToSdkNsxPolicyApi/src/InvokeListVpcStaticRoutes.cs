@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">ListVpcStaticRoutes</para>
     /// <para type="description">Paginated list of all VPC StaticRoutes for a Project</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutesListResult))]
     public class InvokeListVpcStaticRoutes : OpenApiInvokeCmdlet2<PolicyVpcStaticRoutesApi>
     {

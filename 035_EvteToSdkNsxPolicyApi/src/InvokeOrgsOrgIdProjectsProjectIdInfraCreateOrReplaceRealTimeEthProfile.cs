@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// </code>
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Common.CmdletVerbs.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceRealTimeEthProfile", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceRealTimeEthProfile", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(RealTimeEthProfile))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceRealTimeEthProfile : OpenApiInvokeCmdlet2<PolicyRealTimeEthApi>
     {

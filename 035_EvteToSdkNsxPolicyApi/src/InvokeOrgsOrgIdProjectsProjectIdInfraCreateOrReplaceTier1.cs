@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <remarks>
     /// Infra
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier1))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <remarks>
     /// Create a Tier-1 (logical) router interface
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier1Interface))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <remarks>
     /// Create a segment port
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1SegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1SegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SegmentPort))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1SegmentPort : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

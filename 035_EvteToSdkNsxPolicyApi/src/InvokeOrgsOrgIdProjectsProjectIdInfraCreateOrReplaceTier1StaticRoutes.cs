@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// unless -Confirm:$false is given.
     /// </summary>
     [Cmdlet(
-	VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1StaticRoutes",
+	VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1StaticRoutes",
 	SupportsShouldProcess = true,
 	ConfirmImpact = ConfirmImpact.High
     )]

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// $ConfirmPreference the user is prompted unless -Confirm:$false is given.
     /// </summary>
     [Cmdlet(
-	VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateInfraSegmentConnectionBindingMap",
+	VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateInfraSegmentConnectionBindingMap",
 	SupportsShouldProcess = true,
 	ConfirmImpact = ConfirmImpact.High
     )]

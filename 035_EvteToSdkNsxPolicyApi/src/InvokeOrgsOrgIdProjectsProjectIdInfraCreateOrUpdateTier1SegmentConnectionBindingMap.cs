@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// path. ConfirmImpact is High, so users are prompted by default.
     /// </summary>
     [Cmdlet(
-	VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1SegmentConnectionBindingMap",
+	VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1SegmentConnectionBindingMap",
 	SupportsShouldProcess = true,
 	ConfirmImpact = ConfirmImpact.High
     )]

@@ -12,7 +12,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
     /// Declares ConfirmImpact High, so PowerShell asks for confirmation by default whenever
     /// $ConfirmPreference is High or lower.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsCrl))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTlsCrl : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

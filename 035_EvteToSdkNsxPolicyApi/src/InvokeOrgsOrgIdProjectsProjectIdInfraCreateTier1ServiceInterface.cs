@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// within a project. ConfirmImpact is High, so users are prompted under default preferences.
     /// </summary>
     [Cmdlet(
-	VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateTier1ServiceInterface",
+	VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateTier1ServiceInterface",
 	SupportsShouldProcess = true,
 	ConfirmImpact = ConfirmImpact.High
     )]

@@ -12,7 +12,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
     /// The output type differs from CreateOrUpdate: this operation's call result is declared as
     /// TlsCrlListResult.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsCrlListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateTlsCrl : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// prompts by default before the change is made.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpLease",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// passes it to a separate operation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpLeaseUnderTier1",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

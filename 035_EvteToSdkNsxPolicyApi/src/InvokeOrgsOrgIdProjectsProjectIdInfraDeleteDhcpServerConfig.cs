@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// ConfirmImpact is High.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpServerConfig",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// request.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "OrgsOrgIdProjectsProjectIdInfraDeleteGatewayQosProfile",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

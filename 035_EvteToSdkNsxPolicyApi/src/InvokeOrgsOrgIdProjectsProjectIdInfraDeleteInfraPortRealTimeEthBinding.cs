@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that removes the real-time Ethernet profile binding map from one segment port; it
     /// writes nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteInfraPortRealTimeEthBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteInfraPortRealTimeEthBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteInfraPortRealTimeEthBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyRealTimeEthProfileBindingApi>
     {

@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Help;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteInfraSegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
         /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that deletes one real-time Ethernet profile in the given org and project; it writes
     /// nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteRealTimeEthProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteRealTimeEthProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteRealTimeEthProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyRealTimeEthApi>
     {

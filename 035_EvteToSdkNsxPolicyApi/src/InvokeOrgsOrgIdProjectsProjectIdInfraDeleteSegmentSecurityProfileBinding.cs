@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     ///To delete an existing segment security profile binding map
 
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteSegmentSecurityProfileBinding",
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteSegmentSecurityProfileBinding",
     ConfirmImpact= ConfirmImpact.High,
     SupportsShouldProcess=true)]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(void) })]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Because ConfirmImpact is High, PowerShell's default ConfirmPreference of High prompts before
     /// this delete unless -Confirm:$false is passed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1Interface"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

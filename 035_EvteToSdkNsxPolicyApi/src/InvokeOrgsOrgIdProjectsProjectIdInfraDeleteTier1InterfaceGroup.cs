@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// ConfirmImpact High means a prompt appears under the default ConfirmPreference; use
     /// -Confirm:$false to skip it in scripts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1InterfaceGroup"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Deleting locale service settings has High impact, so the default ConfirmPreference asks
     /// first; -Confirm:$false suppresses the prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServices"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// The High ConfirmImpact prompts under the default ConfirmPreference; scripts need
     /// -Confirm:$false to run unattended.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1SegmentConnectionBindingMap"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

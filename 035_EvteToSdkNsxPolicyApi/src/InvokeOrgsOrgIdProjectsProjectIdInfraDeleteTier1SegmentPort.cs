@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// ConfirmImpact High makes the default ConfirmPreference ask before the port is removed; pass
     /// -Confirm:$false to skip.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1SegmentPort"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
     /// <summary>
     /// High impact means a confirmation prompt appears under the default $ConfirmPreference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTlsCertificate : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

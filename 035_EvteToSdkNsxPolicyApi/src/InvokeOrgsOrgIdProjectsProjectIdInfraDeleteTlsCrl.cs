@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
     /// <summary>
     /// Deletes need confirmation by default because of the High impact setting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTlsCrl : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
     /// <summary>
     /// The High impact setting means PowerShell asks for confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTlsCsr : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// This exports custom signatures for one version. It uses the custom-signature API rather than
     /// PolicyIDSApi. Piped strings bind to OrgId, one call per org.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraExportIdsCustomSignatures", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraExportIdsCustomSignatures", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraExportIdsCustomSignatures : OpenApiInvokeCmdlet2<PolicyIDSCustomSignatureApi>
     {

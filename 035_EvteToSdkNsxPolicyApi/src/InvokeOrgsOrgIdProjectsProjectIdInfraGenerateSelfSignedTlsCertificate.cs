@@ -12,7 +12,7 @@ using System.Management.Automation;
       /// <summary>
       /// Generate new self-signed Tls certificate.
       /// </summary>
-      [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGenerateSelfSignedTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+      [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGenerateSelfSignedTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
       [OutputType(typeof(TlsCertificate))]
       public class InvokeOrgsOrgIdProjectsProjectIdInfraGenerateSelfSignedTlsCertificate : OpenApiInvokeCmdlet2<PolicyCertificateApi>
       {

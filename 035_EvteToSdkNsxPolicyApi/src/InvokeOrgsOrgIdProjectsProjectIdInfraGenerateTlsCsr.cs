@@ -12,7 +12,7 @@ using System.Management.Automation;
       /// <summary>
       /// Generate unsigned certificate signing request for given CSR id in request body.
       /// </summary>
-      [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGenerateTlsCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+      [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGenerateTlsCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
       [OutputType(typeof(TlsCsr))]
       public class InvokeOrgsOrgIdProjectsProjectIdInfraGenerateTlsCsr : OpenApiInvokeCmdlet2<PolicyCertificateApi>
       {

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         "PSUseShouldProcessForStateChangingFunctions",
         "",
         Justification = "Decisions concerning state-changing operations are handled specially.")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetAllIpAddressBlocksAllocationState",
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetAllIpAddressBlocksAllocationState",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IpAddressBlockAllocationStateList))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetAllIpAddressBlocksAllocationState : OpenApiInvokeCmdlet2<PolicyIpamApi>

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         "PSUseShouldProcessForStateChangingFunctions",
         "",
         Justification = "Decisions concerning state-changing operations are handled specially.")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetAllIpAddressBlocksUsage",
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetAllIpAddressBlocksUsage",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IpAddressBlockUsageList))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetAllIpAddressBlocksUsage : OpenApiInvokeCmdlet2<PolicyIpamApi>

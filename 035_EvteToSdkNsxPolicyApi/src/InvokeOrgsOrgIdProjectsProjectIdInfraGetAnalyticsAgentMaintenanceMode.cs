@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Read maintenance mode of an analytics agent.</summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
     "OrgsOrgIdProjectsProjectIdInfraGetAnalyticsAgentMaintenanceMode", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AnalyticsMaintenanceMode))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetAnalyticsAgentMaintenanceMode : OpenApiInvokeCmdlet2<AnalyticsAgentApi> {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Reads the ATP security configuration of a project.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetAtpSecurityConfiguration", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetAtpSecurityConfiguration", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AtpSettings))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetAtpSecurityConfiguration : OpenApiInvokeCmdlet2<ATPSecurityConfigurationApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// </remarks>
     /// <exclude/>
     [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDfwFirewallConfiguration : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>
     {

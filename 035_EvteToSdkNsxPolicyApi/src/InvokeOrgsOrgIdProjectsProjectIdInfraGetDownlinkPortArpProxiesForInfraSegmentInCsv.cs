@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Declared with SupportsShouldProcess and a high confirm impact, but the SuppressShouldProcess
     /// override below always yields true, so the request is never held back for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// The confirm impact is high, but ShouldProcess is suppressed below for this GET operation, so
     /// no prompt ever appears.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1Segment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1Segment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1Segment : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

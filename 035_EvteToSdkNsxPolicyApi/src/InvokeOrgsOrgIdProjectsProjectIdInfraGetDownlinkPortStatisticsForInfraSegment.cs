@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet for per-port statistics of a downlink port on an infra segment, which has no Tier-1
     /// parent. Results can be paged, sorted and filtered by edge or host transport node.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsForInfraSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsForInfraSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsForInfraSegment : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi>
     {

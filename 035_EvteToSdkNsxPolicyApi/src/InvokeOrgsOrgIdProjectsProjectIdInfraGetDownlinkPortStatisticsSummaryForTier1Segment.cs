@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     ///  Retrieve the statistics of all the ports that will be put into the backing realized 'Downlink Port'(s) for the specified logical switch.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsSummaryForTier1Segment", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsSummaryForTier1Segment", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsSummaryForTier1Segment : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// </remarks>
     /// <exclude/>
     [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetFilteredRules", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetFilteredRules", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetFilteredRules : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// <remarks>
 	/// This API is deprecated as <paramref name="EnforcementPointPath"/> parameter is required to resolve the members and path segment in the path is redundant. Use '/infra/orgs/{org-id}/projects/{project-id}/domains/{domain-id}/groups/{group-id}?populate_membership_info=true&include_effective_membership_info=true&enforcementpoint_path={enforcementpoint-path}' instead to fetch Segment port members for a group
 	/// </remarks>
-	[Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupSegmentPortMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupSegmentPortMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(PolicyGroupMembersListResult))]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupSegmentPortMembers: OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>
 	{

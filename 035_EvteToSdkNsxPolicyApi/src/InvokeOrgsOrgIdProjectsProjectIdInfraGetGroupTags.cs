@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// <remarks>
 	/// API required to retrieved all the tags on given Group
 	/// </remarks>
-	[Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupTags", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupTags", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(GroupTagsList))]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupTags: OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>
 	{

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Get all the groups of a given type having a representation of a given baremetal server interface present on the given enforcement point.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupsForBMSI", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupsForBMSI", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupsForBMSI : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>
     {

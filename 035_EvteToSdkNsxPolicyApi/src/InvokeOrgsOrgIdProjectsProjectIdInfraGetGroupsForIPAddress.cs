@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Get all the groups of a given type having a representation of a given IP address present on the given enforcement point.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupsForIPAddress", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupsForIPAddress", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupsForIPAddress : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>
     {

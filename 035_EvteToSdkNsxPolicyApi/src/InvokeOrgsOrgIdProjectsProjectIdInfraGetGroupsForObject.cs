@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Get all the groups of a given type having a representation of a given policy object present on the given enforcement point.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupsForObject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetGroupsForObject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupsForObject : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Returns a specific IPsec VPN DPD profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile", SupportsShouldProcess = true, 
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile", SupportsShouldProcess = true, 
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnDpdProfile))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>

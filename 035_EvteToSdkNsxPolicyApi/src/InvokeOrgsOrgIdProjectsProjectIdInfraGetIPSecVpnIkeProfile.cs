@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Returns a specific IKE profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile", SupportsShouldProcess = true, 
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile", SupportsShouldProcess = true, 
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnIkeProfile))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Returns a specific IPsec VPN tunnel profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile", SupportsShouldProcess = true, 
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile", SupportsShouldProcess = true, 
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnTunnelProfile))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     ///  Returns ARP table for segment interface
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTable", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTable", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     ///  Returns ARP table for segment interface
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTableCsv", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTableCsv", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     ///  Returns the MAC table for segment
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentMacTable", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentMacTable", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(SegmentMacAddressListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentMacTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     ///To read a segment security profile binding map for a segment.
 
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentSecurityProfileBinding",
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentSecurityProfileBinding",
     ConfirmImpact= ConfirmImpact.High,
     SupportsShouldProcess=true)]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap) })]

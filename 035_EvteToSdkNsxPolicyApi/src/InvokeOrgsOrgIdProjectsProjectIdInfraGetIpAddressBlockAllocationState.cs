@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         "PSUseShouldProcessForStateChangingFunctions",
         "",
         Justification = "Decisions concerning state-changing operations are handled specially.")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockAllocationState",
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockAllocationState",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IpAddressBlockAllocationState))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockAllocationState : OpenApiInvokeCmdlet2<PolicyIpamApi>

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         "PSUseShouldProcessForStateChangingFunctions",
         "",
         Justification = "Decisions concerning state-changing operations are handled specially.")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockState",
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockState",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IpAddressBlockState))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockState : OpenApiInvokeCmdlet2<PolicyIpamApi>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Declares SupportsShouldProcess with high impact, yet SuppressShouldProcess below is always
     /// true, so this read never prompts for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IpAddressBlockUsage))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyIpamApi>
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// <para type="inputType"> nothing</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetL7AccessProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetL7AccessProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ModelNs.L7AccessProfile))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetL7AccessProfile : OpenApiInvokeCmdlet2<L7AccessProfileApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that fetches one firewall session timer profile binding map of a group, addressed by
     /// org, project, domain, group and map id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMap))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi> {
         /// <summary>

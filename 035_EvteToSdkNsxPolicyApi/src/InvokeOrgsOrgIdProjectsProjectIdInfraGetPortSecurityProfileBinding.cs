@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     ///To read an port security profile binding map
 
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetPortSecurityProfileBinding",
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetPortSecurityProfileBinding",
     ConfirmImpact= ConfirmImpact.High,
     SupportsShouldProcess=true)]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PortSecurityProfileBindingMap) })]

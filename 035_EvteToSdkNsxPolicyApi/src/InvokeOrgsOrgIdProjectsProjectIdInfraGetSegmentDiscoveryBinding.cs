@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// returns true, so this read does not prompt for confirmation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSegmentDiscoveryBinding",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSegmentDiscoveryBinding",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Declares ShouldProcess support at high impact, but SuppressShouldProcess below turns off the
     /// confirmation prompt for this read-only lookup.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnL2VPNService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnL2VPNService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.L2VPNService) })]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnL2VPNService : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi>
     {

@@ -12,7 +12,7 @@ using System.Management.Automation;
       /// <summary>
       /// Get information about TLS certificate.
       /// </summary>
-      [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+      [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
       [OutputType(typeof(TlsCertificate))]
       public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTlsCertificate : OpenApiInvokeCmdlet2<PolicyCertificateApi>
       {

@@ -12,7 +12,7 @@ using System.Management.Automation;
       /// <summary>
       /// Get information about TLS CRL.
       /// </summary>
-      [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+      [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
       [OutputType(typeof(TlsCrl))]
       public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTlsCrl : OpenApiInvokeCmdlet2<PolicyCertificateApi>
       {

@@ -12,7 +12,7 @@ using System.Management.Automation;
       /// <summary>
       /// Get information about Tls CSR.
       /// </summary>
-      [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTlsCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+      [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTlsCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
       [OutputType(typeof(TlsCsr))]
       public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTlsCsr : OpenApiInvokeCmdlet2<PolicyCertificateApi>
       {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Returns information about all Infra Segment objects. [ServiceAccess(ProjectAdmin=&quot;r&quot;, CloudServiceAdmin=&quot;r&quot;, Developer=&quot;r&quot;)]
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListAllInfraSegments", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListAllInfraSegments", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListAllInfraSegments : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

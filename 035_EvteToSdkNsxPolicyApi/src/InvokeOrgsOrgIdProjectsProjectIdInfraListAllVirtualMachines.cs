@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// </code>
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Common.CmdletVerbs.Invoke, "OrgsOrgIdProjectsProjectIdInfraListAllVirtualMachines", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListAllVirtualMachines", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(VirtualMachineListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListAllVirtualMachines : OpenApiInvokeCmdlet2<PolicyRealizedStateApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Returns information about all DhcpRelayConfigs. [ServiceAccess(ProjectAdmin=&quot;r&quot;, CloudServiceAdmin=&quot;r&quot;, Developer=&quot;r&quot;)]
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListDhcpRelayConfig", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListDhcpRelayConfig", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpRelayConfigListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListDhcpRelayConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet to invoke OrgsOrgIdProjectsProjectIdInfraListDhcpServerConfig
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListDhcpServerConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListDhcpServerConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Models.DhcpServerConfigListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListDhcpServerConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

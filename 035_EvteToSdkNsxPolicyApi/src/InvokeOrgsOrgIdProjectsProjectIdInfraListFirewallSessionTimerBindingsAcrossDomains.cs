@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that lists firewall session timer binding maps for a project across all domains, so
     /// it takes no domain or group id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMapListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet to invoke OrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Models.GatewayQosProfileListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// listing runs without a prompt.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGroupDiscoveryProfileBindings",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGroupDiscoveryProfileBindings",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]

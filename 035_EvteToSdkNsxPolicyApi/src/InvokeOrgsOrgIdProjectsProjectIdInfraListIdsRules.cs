@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListIdsRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListIdsRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IdsRuleListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListIdsRules : OpenApiInvokeCmdlet2<PolicyIDSApi> {
 

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// never asks for confirmation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraPortDiscoveryBindings",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraPortDiscoveryBindings",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// confirmed interactively.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]

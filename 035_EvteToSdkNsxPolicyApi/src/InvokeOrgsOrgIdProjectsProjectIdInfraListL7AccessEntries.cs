@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// <para type="inputType"> nothing</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListL7AccessEntries", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListL7AccessEntries", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ModelNs.L7AccessEntryListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListL7AccessEntries : OpenApiInvokeCmdlet2<L7AccessProfileApi>
     {

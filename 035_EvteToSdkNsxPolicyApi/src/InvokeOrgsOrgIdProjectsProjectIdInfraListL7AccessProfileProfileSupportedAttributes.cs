@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// <para type="inputType"> nothing</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListL7AccessProfileProfileSupportedAttributes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListL7AccessProfileProfileSupportedAttributes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ModelNs.PolicyContextProfileListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListL7AccessProfileProfileSupportedAttributes : OpenApiInvokeCmdlet2<L7AccessProfileApi>
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// <para type="inputType"> nothing</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListL7AccessProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListL7AccessProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ModelNs.L7AccessProfileListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListL7AccessProfiles : OpenApiInvokeCmdlet2<L7AccessProfileApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that lists the binding maps of a single group, so DomainId and GroupId are mandatory
     /// here, unlike the across-domains variant.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSessionTimerBindings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSessionTimerBindings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMapListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSessionTimerBindings : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

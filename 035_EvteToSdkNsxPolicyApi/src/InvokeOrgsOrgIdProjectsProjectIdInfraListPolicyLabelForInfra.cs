@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// Only a GET is issued, yet the attribute still declares ConfirmImpact High and ShouldProcess
    /// support.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(PolicyLabelListResult))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra : OpenApiInvokeCmdlet2<PolicyLabelApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]

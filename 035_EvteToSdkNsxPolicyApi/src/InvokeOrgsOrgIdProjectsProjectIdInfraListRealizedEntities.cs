@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// </code>
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Common.CmdletVerbs.Invoke, "OrgsOrgIdProjectsProjectIdInfraListRealizedEntities", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListRealizedEntities", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(GenericPolicyRealizedResourceListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListRealizedEntities : OpenApiInvokeCmdlet2<PolicyRealizedStateApi>
     {

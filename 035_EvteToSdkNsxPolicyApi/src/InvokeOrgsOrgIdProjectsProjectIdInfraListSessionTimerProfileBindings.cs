@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that fetches one page of bindings for a single session timer profile within an
     /// organization and project.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListSessionTimerProfileBindings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListSessionTimerProfileBindings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(JSONModels.SessionTimerProfileBindingListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListSessionTimerProfileBindings : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<APIs.PolicyProfileApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api;
 /// with high confirm impact, but SuppressShouldProcess below always returns true.
 /// </summary>
 [Cmdlet(
-    VerbsCommon.Invoke,
+    VerbsLifecycle.Invoke,
     "OrgsOrgIdProjectsProjectIdInfraListTier1LocaleServices",
     SupportsShouldProcess = true,
     ConfirmImpact = ConfirmImpact.High

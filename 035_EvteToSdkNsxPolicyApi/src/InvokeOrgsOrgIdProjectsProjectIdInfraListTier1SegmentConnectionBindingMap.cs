@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api;
 /// impact never prompts, because SuppressShouldProcess is always true.
 /// </summary>
 [Cmdlet(
-    VerbsCommon.Invoke,
+    VerbsLifecycle.Invoke,
     "OrgsOrgIdProjectsProjectIdInfraListTier1SegmentConnectionBindingMap",
     SupportsShouldProcess = true,
     ConfirmImpact = ConfirmImpact.High

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api;
 /// inert, since SuppressShouldProcess always yields true.
 /// </summary>
 [Cmdlet(
-    VerbsCommon.Invoke,
+    VerbsLifecycle.Invoke,
     "OrgsOrgIdProjectsProjectIdInfraListTier1SegmentPorts",
     SupportsShouldProcess = true,
     ConfirmImpact = ConfirmImpact.High

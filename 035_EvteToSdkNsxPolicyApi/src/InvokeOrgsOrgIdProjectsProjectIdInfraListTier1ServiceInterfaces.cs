@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api;
 /// suppressed because SuppressShouldProcess always returns true.
 /// </summary>
 [Cmdlet(
-    VerbsCommon.Invoke,
+    VerbsLifecycle.Invoke,
     "OrgsOrgIdProjectsProjectIdInfraListTier1ServiceInterfaces",
     SupportsShouldProcess = true,
     ConfirmImpact = ConfirmImpact.High

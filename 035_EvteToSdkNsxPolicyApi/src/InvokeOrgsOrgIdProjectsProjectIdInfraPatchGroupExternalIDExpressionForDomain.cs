@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that partially updates one external ID membership rule of a group. ConfirmImpact High
     /// means PowerShell asks before running under the default confirm preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchGroupExternalIDExpressionForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchGroupExternalIDExpressionForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGroupExternalIDExpressionForDomain : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
     {

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// length for ChildSegment default port-id segment-id ...etc is 255.
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

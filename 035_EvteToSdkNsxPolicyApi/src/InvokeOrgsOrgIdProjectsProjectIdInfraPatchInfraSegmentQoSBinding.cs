@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="notes">This cmdlet supports the following models:
     /// <see href="SegmentQoSProfileBindingMap">SegmentQoSProfileBindingMap</see></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(void) })]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>
     {

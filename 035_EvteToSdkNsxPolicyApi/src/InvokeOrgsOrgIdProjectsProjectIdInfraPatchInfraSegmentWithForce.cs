@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// even if specified in request body
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentWithForce", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentWithForce", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentWithForce : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

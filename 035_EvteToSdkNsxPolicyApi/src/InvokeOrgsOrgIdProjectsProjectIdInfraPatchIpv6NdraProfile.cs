@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// RA mode flags etc could be specified in the payload.
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchIpv6NdraProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchIpv6NdraProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchIpv6NdraProfile : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

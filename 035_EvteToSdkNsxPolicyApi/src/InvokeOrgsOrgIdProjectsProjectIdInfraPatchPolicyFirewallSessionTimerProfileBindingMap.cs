@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that creates or updates one binding map through a PATCH call. It writes nothing to
     /// the pipeline, matching its void output type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="notes">This cmdlet supports the following models:
     /// <see href="PortQoSProfileBindingMap">PortQoSProfileBindingMap</see></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchPortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchPortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(void) })]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPortQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>
     {

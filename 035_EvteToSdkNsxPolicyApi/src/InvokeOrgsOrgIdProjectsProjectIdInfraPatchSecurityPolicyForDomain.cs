@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// If a security policy with the security-policy-id is not already present, create a new objects. If it already exists, update the objects with the request attributes that are specified in the request body, the rest of the attributes will retain their current values. While updating existing objects, immutable attributes cannot be changed.  Immutable attributes can only be specified during the security-policy creation, any request for modification will be rejected.    The category attribute is immutable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSecurityPolicyForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSecurityPolicyForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSecurityPolicyForDomain : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

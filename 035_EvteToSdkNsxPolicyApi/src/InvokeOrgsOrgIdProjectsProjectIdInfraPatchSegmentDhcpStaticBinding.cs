@@ -11,7 +11,7 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Patch path: NsxModel-DhcpStaticBindingConfig</summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSegmentDhcpStaticBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSegmentDhcpStaticBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSegmentDhcpStaticBinding : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

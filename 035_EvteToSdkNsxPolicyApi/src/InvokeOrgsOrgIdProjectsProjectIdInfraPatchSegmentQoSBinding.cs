@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="notes">This cmdlet supports the following models:
     /// <see href="SegmentQoSProfileBindingMap">SegmentQoSProfileBindingMap</see></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(void) })]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSegmentQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>
     {

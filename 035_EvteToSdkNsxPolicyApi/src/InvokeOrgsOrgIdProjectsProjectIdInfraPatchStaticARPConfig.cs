@@ -11,7 +11,7 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Patch path: NsxModel-StaticARPConfig</summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchStaticARPConfig", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchStaticARPConfig", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchStaticARPConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

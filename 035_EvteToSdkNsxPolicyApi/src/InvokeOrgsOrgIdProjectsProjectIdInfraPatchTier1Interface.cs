@@ -11,7 +11,7 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Patch path: NsxModel-Tier1Interface</summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchTier1Interface", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchTier1Interface", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1Interface : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

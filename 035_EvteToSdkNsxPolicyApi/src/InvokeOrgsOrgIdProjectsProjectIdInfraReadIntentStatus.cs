@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// </code>
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Common.CmdletVerbs.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadIntentStatus", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadIntentStatus", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(ConsolidatedRealizedStatus))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadIntentStatus : OpenApiInvokeCmdlet2<PolicyRealizedStateApi>
     {

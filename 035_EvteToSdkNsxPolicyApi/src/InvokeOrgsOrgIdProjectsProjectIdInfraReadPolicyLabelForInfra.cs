@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// <summary>
    /// Declared with ConfirmImpact High even though this command only reads a single label.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(PolicyLabel))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra : OpenApiInvokeCmdlet2<PolicyLabelApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Reads one service by its ids; ConfirmImpact is High, but SuppressShouldProcess below decides
     /// whether a prompt is raised.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Service))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceForTenant : OpenApiInvokeCmdlet2<PolicyApi>
     {

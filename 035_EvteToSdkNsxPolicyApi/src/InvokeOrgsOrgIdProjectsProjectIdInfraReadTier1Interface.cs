@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">Returns Tier-1 interface information</para>
     /// <para type="description">Returns information for Tier-1 Interface with the given 'interface-id' which exists on Tier-1 gateway with the given 'tier-1-id'.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier1Interface))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1Interface : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">Returns a Tier-1 Interface Group</para>
     /// <para type="description">Returns information for a Tier-1 Interface Group with the given Id for a given Tier-1 gateway.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier1InterfaceGroup))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1InterfaceGroup : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

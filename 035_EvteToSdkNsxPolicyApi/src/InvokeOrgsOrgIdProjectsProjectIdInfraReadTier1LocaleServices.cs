@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">Returns a Tier-1 Locale Services configuration.</para>
     /// <para type="description">Returns information for a Locale Services with the given 'locale-services-id' for a Tier-1 gateway with the given 'tier-1-id'.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LocaleServices))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1LocaleServices : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">Returns Tier-1 interface information</para>
     /// <para type="description">Returns information for Service Interface with the given 'interface-id' which exists on Tier-1 gateway with the given 'tier-1-id'.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1ServiceInterface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadTier1ServiceInterface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceInterface))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1ServiceInterface : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// 
     /// </code>
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Common.CmdletVerbs.Invoke, "OrgsOrgIdProjectsProjectIdInfraRefreshRealizedState", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraRefreshRealizedState", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraRefreshRealizedState : OpenApiInvokeCmdlet2<PolicyRealizedStateApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// This revises one rule and can reposition it in its policy. Piped strings bind to OrgId,
     /// giving one request per piped org.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseIdsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseIdsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.IdsRule))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseIdsRule : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

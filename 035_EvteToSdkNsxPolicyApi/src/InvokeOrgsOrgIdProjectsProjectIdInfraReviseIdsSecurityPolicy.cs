@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// This revises one security policy and can reposition it among policies. Piped strings bind to
     /// OrgId, giving one request per piped org.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseIdsSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseIdsSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.IdsSecurityPolicy))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseIdsSecurityPolicy : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

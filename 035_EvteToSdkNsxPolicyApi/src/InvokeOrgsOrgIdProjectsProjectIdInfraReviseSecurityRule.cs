@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that repositions a rule within a project security policy; ConfirmImpact is High, so a
     /// confirmation prompt would appear by default unless suppressed by the override below.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseSecurityRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseSecurityRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Rule))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityRule : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Updates the connectivity global config of a project. A PUT, yet SuppressShouldProcess below
     /// still evaluates to true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalConfig))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Updates the project's global config. It has the same inputs as the connectivity variant but
     /// calls a different operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalConfig))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Updates one group inside a domain of a project; all four ids plus the Group body are
     /// mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Group))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain : OpenApiInvokeCmdlet2<PolicyApi>
     {

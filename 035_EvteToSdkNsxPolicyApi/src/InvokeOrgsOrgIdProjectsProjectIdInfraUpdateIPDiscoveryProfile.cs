@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// Declared with ConfirmImpact High, but SuppressShouldProcess below always returns true, so
    /// whether a confirmation prompt appears depends on how the base class uses that flag.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(IPDiscoveryProfile))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile : OpenApiInvokeCmdlet2<PolicyIpDiscoveryApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]

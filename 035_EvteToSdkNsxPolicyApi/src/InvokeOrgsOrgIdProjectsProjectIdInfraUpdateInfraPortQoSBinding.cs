@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="notes">This cmdlet supports the following models:
     /// <see href="PortQoSProfileBindingMap">PortQoSProfileBindingMap</see></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraUpdateInfraPortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraUpdateInfraPortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortQoSProfileBindingMap))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateInfraPortQoSBinding : OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that overwrites a project's security policy in a domain with the supplied object.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityPolicy))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that overwrites a single rule inside a project security policy.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Rule))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

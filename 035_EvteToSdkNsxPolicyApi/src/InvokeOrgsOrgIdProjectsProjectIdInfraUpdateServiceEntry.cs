@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Updates one entry under a service in a project. The output type is written in full so the
     /// name resolves to the model type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateServiceEntry : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// ConfirmImpact High meets PowerShell's default ConfirmPreference of High, so this replacement
     /// prompts before running unless -Confirm:$false is given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Service))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateServiceForTenant : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
       ///<summary>
      /// Set session timer profile in tier-1 - Set session timer profile in tier-1
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateTier1SessionTimerProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateTier1SessionTimerProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SessionTimerProfileBindingMap))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateTier1SessionTimerProfileBinding : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// </remarks>
     /// <exclude/>
     [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayPolicyListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

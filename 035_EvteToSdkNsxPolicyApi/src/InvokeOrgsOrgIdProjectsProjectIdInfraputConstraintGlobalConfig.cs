@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// ConfirmImpact High means a prompt by default. A PUT replaces the whole constraint config,
     /// unlike the patch cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ConstraintGlobalConfig))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// ConfirmImpact High means a prompt by default. A PUT replaces the whole ops config, unlike
     /// the patch cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraputOpsGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraputOpsGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OpsGlobalConfig))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraputOpsGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {

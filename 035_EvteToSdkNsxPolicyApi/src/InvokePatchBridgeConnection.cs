@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using VarsType = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 
     /// <summary>Create a BridgeConnection with the specified BridgeConnection-ID</summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchBridgeConnection", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchBridgeConnection", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokePatchBridgeConnection : OpenApiInvokeCmdlet2
     {

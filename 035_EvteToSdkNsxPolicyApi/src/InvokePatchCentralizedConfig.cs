@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that patches one centralized configuration of a transit gateway; it declares void
     /// output and writes nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchCentralizedConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchCentralizedConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchCentralizedConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {

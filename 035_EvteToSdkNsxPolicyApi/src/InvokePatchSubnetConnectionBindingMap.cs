@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using VarsType = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 
     /// <summary>Create a Subnet Connection BindingMap with the specified Map-ID</summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchSubnetConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchSubnetConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokePatchSubnetConnectionBindingMap : OpenApiInvokeCmdlet2
     {

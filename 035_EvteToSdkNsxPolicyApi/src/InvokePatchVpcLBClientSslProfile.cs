@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// This command patches a client TLS profile and emits no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVpcLBClientSslProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcLBClientSslProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchVpcLBClientSslProfile : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         /// <summary>

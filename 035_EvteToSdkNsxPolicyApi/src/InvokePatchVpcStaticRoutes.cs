@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="description">If a VpcStaticRoutes exists with the specified route-id, it is replaced. Otherwise, a new
     /// VpcStaticRoutes is created with the specified the route-id. This is a full replace.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchVpcStaticRoutes : OpenApiInvokeCmdlet2<PolicyVpcStaticRoutesApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using VarsType = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 
     /// <summary>If a subnet with the subnet-id is not already present, create a new subnet with the subnet-id. If it already exists, patch the subnet.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokePatchVpcSubnet : OpenApiInvokeCmdlet2
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using VarsType = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 
     /// <summary>Create a VPC Subnet Bridge Profile</summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVpcSubnetBridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcSubnetBridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokePatchVpcSubnetBridgeProfile : OpenApiInvokeCmdlet2
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using VarsType = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 
     /// <summary>If a DHCP static binding with the binding-id is not already present, create a new DHCP static binding with the binding-id. If it already exists, patch the DHCP static binding.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVpcSubnetDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcSubnetDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokePatchVpcSubnetDhcpStaticBinding : OpenApiInvokeCmdlet2
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Reads a single cluster node VM deployment request, selected by node id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadClusterNodeVMDeploymentRequest", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadClusterNodeVMDeploymentRequest", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentRequest))]
     public class InvokeReadClusterNodeVMDeploymentRequest : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.ClusterNodeVMDeploymentApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Reads the deployment status report of a single cluster node VM, selected by node id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadClusterNodeVMDeploymentStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadClusterNodeVMDeploymentStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentStatusReport))]
     public class InvokeReadClusterNodeVMDeploymentStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.ClusterNodeVMDeploymentApi>
     {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Reads one service definition from one enforcement point and emits it as a ServiceDefinition.
     /// ConfirmImpact is High, yet the SuppressShouldProcess override below always returns true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadServiceDefinition", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceDefinition", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceDefinition))]
     public class InvokeReadServiceDefinition : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

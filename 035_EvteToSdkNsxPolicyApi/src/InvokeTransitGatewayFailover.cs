@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet for the TransitGatewayFailover operation, sent as a POST with a request body. Nothing
     /// is written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "TransitGatewayFailover", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "TransitGatewayFailover", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(void) })]
     public class InvokeTransitGatewayFailover : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

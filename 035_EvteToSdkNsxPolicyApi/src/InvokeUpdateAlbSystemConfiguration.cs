@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyALBControllerOnBoardingApi#UpdateAlbSystemConfiguration
     /// <para>The server will onboard the NSX ALBController with given configuration.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateAlbSystemConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateAlbSystemConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ALBControllerSystemConfigurationResponse))]
     public class InvokeUpdateAlbSystemConfiguration : OpenApiInvokeCmdlet2<PolicyALBControllerOnBoardingApi>
     {

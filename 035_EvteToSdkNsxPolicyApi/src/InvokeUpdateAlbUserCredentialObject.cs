@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyALBControllerOnBoardingApi#UpdateAlbUserCredentialObject
     /// <para>Provide user credential object to access the API endpoint of ALB Controller</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateAlbUserCredentialObject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateAlbUserCredentialObject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ALBControllerUserCredentialResponse))]
     public class InvokeUpdateAlbUserCredentialObject : OpenApiInvokeCmdlet2<PolicyALBControllerOnBoardingApi>
     {

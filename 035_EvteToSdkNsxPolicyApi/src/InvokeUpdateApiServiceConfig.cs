@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Update API Service Configuration.</summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
     "UpdateApiServiceConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApiServiceConfig))]
     public class InvokeUpdateApiServiceConfig : OpenApiInvokeCmdlet2<ApiServiceConfigApi> {

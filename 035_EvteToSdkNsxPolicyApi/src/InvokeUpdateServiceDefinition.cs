@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Replaces the service definition at the given enforcement point with the supplied payload and
     /// emits the server's ServiceDefinition result. It is declared with ConfirmImpact High.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateServiceDefinition", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateServiceDefinition", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceDefinition))]
     public class InvokeUpdateServiceDefinition : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that sends a PUT replacing the group GroupId in the given org, project and VPC;
     /// ConfirmImpact High makes PowerShell ask for confirmation under the default preference.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "UpdateVpcGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.Group))]
     public class InvokeUpdateVpcGroup : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
     {

@@ -18,7 +18,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-   [Cmdlet(VerbsData.Invoke, "UpdateVpcLBMonitorProfile", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcLBMonitorProfile", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputType(
        
        typeof(LBMonitorProfile)

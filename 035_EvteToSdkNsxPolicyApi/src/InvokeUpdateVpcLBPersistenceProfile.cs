@@ -18,7 +18,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-   [Cmdlet(VerbsData.Invoke, "UpdateVpcLBPersistenceProfile", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcLBPersistenceProfile", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputType(
        
        typeof(LBPersistenceProfile)

@@ -18,7 +18,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-   [Cmdlet(VerbsData.Invoke, "UpdateVpcLBPool", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcLBPool", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputType(
        
        typeof(LBPool)

@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Check for supplied permissions.</summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
     "ValidateAndRecommendPermissions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RecommendedFeaturePermissionListResult))]
     public class InvokeValidateAndRecommendPermissions : OpenApiInvokeCmdlet2<AAAApi> {

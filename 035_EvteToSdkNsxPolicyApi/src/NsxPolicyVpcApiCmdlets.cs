@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// get the next page, pass the cursor from that page back as Cursor.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "ListVpc",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -121,7 +121,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// previous page's cursor to get the next page.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "ListVpcAttachment",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -222,7 +222,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// states which fields are honoured.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "PatchVPC",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -295,7 +295,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Sends a partial update for one VPC attachment and writes no output.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "PatchVpcAttachment",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -372,7 +372,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Sends a full update for one VPC and returns the Vpc object the server gives back.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "UpdateVpc",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
       ///<summary>
      /// Create or update SecurityFeatures - Create or update the SecurityFeatures on a logical router. <p> This will add security feature profile to policy gateway. <p> Only one SpoofGuard profile can be attached to a policy gateway. The profile which is already attached will be replaced. <p> Note : SpoofGuard feature cannot be attached to policy gateway if it is created for Multicast.
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityFeatures))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateSecurityFeature : OpenApiInvokeCmdlet2<PolicyGatewaySecurityFeatureApi>
     {
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
       ///<summary>
      /// Create or update SecurityFeatures - Create or update the SecurityFeatures on a logical router. <p> This will replace the configurations of a given security feature profile . <p> Note : SpoofGuard feature cannot be attached to policy gateway if it is created for Multicast.
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityFeatures))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSecurityFeature : OpenApiInvokeCmdlet2<PolicyGatewaySecurityFeatureApi>
     {
@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
       ///<summary>
      /// Read SecurityFeatures - Read the SecurityFeatures on a logical router.
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadSecurityFeature", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityFeatures))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadSecurityFeature : OpenApiInvokeCmdlet2<PolicyGatewaySecurityFeatureApi>
     {

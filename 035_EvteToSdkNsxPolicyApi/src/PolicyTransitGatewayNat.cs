@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using EvteTo.Bindings.Nsx.Policy.Api;
    using EvteTo.Sdk.Nsx.Policy.Types;
 
-   [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTransitGatewayNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTransitGatewayNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(Model.TransitGatewayNatRule))]
    public class InvokeCreateOrReplaceTransitGatewayNatRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayNatApi> {
       
@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using EvteTo.Bindings.Nsx.Policy.Api;
    using EvteTo.Sdk.Nsx.Policy.Types;
 
-   [Cmdlet(VerbsCommon.Invoke, "DeleteTransitGatewayNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "DeleteTransitGatewayNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(void))]
    public class InvokeDeleteTransitGatewayNatRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayNatApi> {
       
@@ -148,7 +148,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using EvteTo.Bindings.Nsx.Policy.Api;
    using EvteTo.Sdk.Nsx.Policy.Types;
 
-   [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayNat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayNat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(Model.TransitGatewayNat))]
    public class InvokeGetTransitGatewayNat : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayNatApi> {
       

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>List all LBClientSslProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBClientSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBClientSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBClientSslProfileListResult))]
     public class InvokeListVpcLBClientSslProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         /// <summary>
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBMonitorProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfileListResult))]
     public class InvokeListVpcLBMonitorProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -156,7 +156,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBPersistenceProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBPersistenceProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBPersistenceProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBPersistenceProfileListResult))]
     public class InvokeListVpcLBPersistenceProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -209,7 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBPools.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBPoolListResult))]
     public class InvokeListVpcLBPools : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -265,7 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBServerSslProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBServerSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBServerSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBServerSslProfileListResult))]
     public class InvokeListVpcLBServerSslProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]

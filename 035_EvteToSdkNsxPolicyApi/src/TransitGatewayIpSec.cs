@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// Piped strings bind to OrgId, so a list of organization IDs can be piped in and each becomes
    /// its own listing request.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "ListTransitGatewayIPSecVpnServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "ListTransitGatewayIPSecVpnServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(Model.IPSecVpnServiceListResult))]
    public class InvokeListTransitGatewayIPSecVpnServices : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayIPSecVpnApi> {
       
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using EvteTo.Bindings.Nsx.Policy.Api;
    using EvteTo.Sdk.Nsx.Policy.Types;
 
-   [Cmdlet(VerbsCommon.Invoke, "ListTransitGatewayIPSecVpnSessions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "ListTransitGatewayIPSecVpnSessions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(Model.IPSecVpnSessionListResult))]
    public class InvokeListTransitGatewayIPSecVpnSessions : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayIPSecVpnApi> {
       

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// High confirm impact means the shell asks for confirmation under the default
     /// $ConfirmPreference, unless -Confirm:$false is given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"PatchTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"PatchTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTier1Interface : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
         /// <summary>
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             yield break;
         }
     }
-    [Cmdlet(VerbsCommon.Invoke, @"PatchTier1InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"PatchTier1InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTier1InterfaceGroup : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
         /// <summary>
@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             yield break;
         }
     }
-    [Cmdlet(VerbsCommon.Invoke, @"PatchTier1LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"PatchTier1LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTier1LocaleServices : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
         [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
@@ -181,7 +181,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             yield break;
         }
     }
-    [Cmdlet(VerbsCommon.Invoke, @"PatchTier1SegmentConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"PatchTier1SegmentConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTier1SegmentConnectionBindingMap : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
         [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
@@ -231,7 +231,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             yield break;
         }
     }
-    [Cmdlet(VerbsCommon.Invoke, @"PatchTier1SegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"PatchTier1SegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTier1SegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
         [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]

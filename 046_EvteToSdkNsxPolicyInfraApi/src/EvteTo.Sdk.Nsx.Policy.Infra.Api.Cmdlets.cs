@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Replace Route Filter with the specified Route Filter id.<para/>
     /// A filter removes prefixes from being distributed through the Gateway.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PutProjectRouteFilter",
+    [Cmdlet(VerbsLifecycle.Invoke, "PutProjectRouteFilter",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ProjectRouteFilter))]
     public class InvokePutProjectRouteFilter : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// This input-traceflow is part of infra tree.<para/>
     /// Read Antrea Traceflow configurations for a given traceflow ID.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadAntreaTraceflowConfig",
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadAntreaTraceflowConfig",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AntreaTraceflowConfig))]
     public class InvokeReadAntreaTraceflowConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Read the status of a Antrea Traceflow for given Traceflow ID on a specified enforcement point<para/>
     /// Read Antrea Traceflow status for a given Traceflow ID and an Enforcement Point.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadAntreaTraceflowStatus",
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadAntreaTraceflowStatus",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AntreaTraceflowStatus))]
     public class InvokeReadAntreaTraceflowStatus : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
@@ -168,7 +168,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Read BFD profile<para/>
     /// Get BFD profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadBfdProfile",
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadBfdProfile",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(BfdProfile))]
     public class InvokeReadBfdProfile : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
@@ -210,7 +210,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Read BGP neighbor configuration<para/>
     /// Get BGP neighbor configuration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadBgpNeighborConfig",
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadBgpNeighborConfig",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(BgpNeighborConfig))]
     public class InvokeReadBgpNeighborConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
@@ -258,7 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Read BGP routing configuration<para/>
     /// Get BGP routing configuration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadBgpRoutingConfig",
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadBgpRoutingConfig",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(BgpRoutingConfig))]
     public class InvokeReadBgpRoutingConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>

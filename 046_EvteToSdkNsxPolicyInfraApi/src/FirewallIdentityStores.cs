@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an LDAP server or updates an existing LDAP server for Active  Directory domain Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrPatchFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryLdapServer))]
     public class InvokeCreateOrPatchFirewallIdentityStoreLdapServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds or updates an Active Directory domain Identity store depending  upon  if the ID is new or existing.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrReplaceFirewallIdentityStore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceFirewallIdentityStore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryDomain))]
     public class InvokeCreateOrReplaceFirewallIdentityStore : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -169,7 +169,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an event reporting server or updates an existing even log  server for Active Directory domain  Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrPatchFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchFirewallIdentityStoreEventLogServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -239,7 +239,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an LDAP server or updates an existing LDAP server for Active  Directory domain Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrReplaceFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryLdapServer))]
     public class InvokeCreateOrReplaceFirewallIdentityStoreLdapServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -303,7 +303,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an event log server or replaces an existing event log server for Active Directory domain Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrReplaceFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryEventLogServer))]
     public class InvokeCreateOrReplaceFirewallIdentityStoreEventLogServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     ///   <para>Partially update ODS runbook setting</para>
     ///   <para>Partially update runbook setting properties.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateOdsRunbookSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateOdsRunbookSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookSetting))]
     public class InvokeUpdateOdsRunbookSetting : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyOdsApi> {
         /// <summary>
@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     ///   <para>Create or replace PortMirroringInstance</para>
     ///   <para>Create a new PortMirroringInstance or replace the PortMirroringInstance with Id 'port-mirroring-instance-id'</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplacePortMirroringInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplacePortMirroringInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMirroringInstance))]
     public class InvokeCreateOrReplacePortMirroringInstance : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyOperationsApi> {
         /// <summary>
@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     ///   <para>Delete PortMirroringInstance</para>
     ///   <para>Delete PortMirroringInstance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeletePortMirroringInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePortMirroringInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeletePortMirroringInstance : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyOperationsApi> {
         /// <summary>
@@ -189,7 +189,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     ///   <para>List PortMirroringInstances</para>
     ///   <para>List PortMirroringInstances</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListPortMirroringInstances", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPortMirroringInstances", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMirroringInstanceListResult))]
     public class InvokeListPortMirroringInstances : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyOperationsApi> {
         /// <summary>
@@ -283,7 +283,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     ///   <para>Update PortMirroringInstance</para>
     ///   <para>Update PortMirroringInstance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchPortMirroringInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPortMirroringInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchPortMirroringInstance : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyOperationsApi> {
         /// <summary>

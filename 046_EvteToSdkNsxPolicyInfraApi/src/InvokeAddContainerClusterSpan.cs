@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Adds a container cluster to a security policy's span under a domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "AddContainerClusterSpan", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "AddContainerClusterSpan", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityPolicyContainerCluster))]
     public class InvokeAddContainerClusterSpan : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

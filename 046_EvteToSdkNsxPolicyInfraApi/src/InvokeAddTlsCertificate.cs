@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Add the TLS certificate
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "AddTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "AddTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(TlsCertificate)})]
     public class InvokeAddTlsCertificate: OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// PATCH creates the profile when the id does not exist yet, so the same call serves for both
     /// create and update.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchIPSecVpnDpdProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchIPSecVpnDpdProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     ///
     /// Patch the IPSecVpnDpdProfile with the id in the request.

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Same PATCH rules as the dead-peer-detection profile: a missing id is created and an existing
     /// one is updated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchIPSecVpnIkeProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchIPSecVpnIkeProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     ///
     /// Patch the IPSecVpnIkeProfile with the id in the request.

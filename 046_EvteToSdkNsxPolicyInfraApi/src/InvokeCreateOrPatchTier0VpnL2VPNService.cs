@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke-CreateOrPatchTier0VpnL2VPNService -Server $ellxrllxpbvmwqozc -Tier0Id 'tier0Id' -ServiceId 'serviceId' -L2VPNService $l2vpnService
     ///
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchTier0VpnL2VPNService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchTier0VpnL2VPNService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchTier0VpnL2VPNService : OpenApiInvokeCmdlet2<PolicyVpnLayer2VPNApi>
     {

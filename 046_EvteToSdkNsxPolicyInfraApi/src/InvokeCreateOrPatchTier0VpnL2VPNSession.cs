@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke-CreateOrPatchTier0VpnL2VPNSession -Server $dqovrfjihawa -Tier0Id 'tier0Id' -ServiceId 'serviceId' -SessionId 'sessionId' -L2VPNSession $l2vpnSession
     ///
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchTier0VpnL2VPNSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchTier0VpnL2VPNSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchTier0VpnL2VPNSession : OpenApiInvokeCmdlet2<PolicyVpnLayer2VPNApi>
     {

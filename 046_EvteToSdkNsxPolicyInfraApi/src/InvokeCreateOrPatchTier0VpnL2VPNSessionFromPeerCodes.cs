@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke-CreateOrPatchTier0VpnL2VPNSessionFromPeerCodes -Server $pseuwgsqrcfgpyxl -Tier0Id 'tier0Id' -ServiceId 'serviceId' -SessionId 'sessionId' -L2VPNSessionData $l2vpnSessionData
     ///
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchTier0VpnL2VPNSessionFromPeerCodes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchTier0VpnL2VPNSessionFromPeerCodes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchTier0VpnL2VPNSessionFromPeerCodes : OpenApiInvokeCmdlet2<PolicyVpnLayer2VPNApi>
     {

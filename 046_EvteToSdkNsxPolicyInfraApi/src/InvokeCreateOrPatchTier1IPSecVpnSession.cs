@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///   <code>NSX> Invoke-CreateOrPatchTier1IPSecVpnSession -Tier1Id $Tier1Id -LocaleServiceId $LocaleServiceId -ServiceId $ServiceId -SessionId $SessionId -IPSecVpnSession $IPSecVpnSession</code>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrPatchTier1IPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchTier1IPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchTier1IPSecVpnSession : OpenApiInvokeCmdlet2<PolicyIPSecVpnApi>
     {

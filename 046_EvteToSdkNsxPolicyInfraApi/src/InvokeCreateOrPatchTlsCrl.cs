@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Add or update a third-party Certificate Revocation List (CRL).
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeCreateOrPatchTlsCrl: OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that creates or replaces one collector profile by id, sending a single PUT per server
     /// connection.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceIPFIXDFWCollectorProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceIPFIXDFWCollectorProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPFIXDFWCollectorProfile))]
     public class InvokeCreateOrReplaceIPFIXDFWCollectorProfile : OpenApiInvokeCmdlet2<PolicyIPFIXDFWApi>
     {

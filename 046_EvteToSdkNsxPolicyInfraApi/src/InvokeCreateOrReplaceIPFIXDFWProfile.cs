@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that creates or replaces one flow-export profile by id. It mirrors the collector
     /// variant, with a different id and body type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceIPFIXDFWProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceIPFIXDFWProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPFIXDFWProfile))]
     public class InvokeCreateOrReplaceIPFIXDFWProfile : OpenApiInvokeCmdlet2<PolicyIPFIXDFWApi>
     {

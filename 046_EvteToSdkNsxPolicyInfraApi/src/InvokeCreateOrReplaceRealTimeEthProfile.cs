@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that creates or replaces a real-time Ethernet profile under the given ID and writes
     /// the returned profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "CreateOrReplaceRealTimeEthProfile"
         , SupportsShouldProcess=true
         , ConfirmImpact=ConfirmImpact.High)]

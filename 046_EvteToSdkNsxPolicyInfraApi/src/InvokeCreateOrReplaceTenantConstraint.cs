@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke cmdlet that sends a constraint under the given ID and emits the Constraint the
     /// service returns.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTenantConstraint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTenantConstraint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(Constraint) })]
     public class InvokeCreateOrReplaceTenantConstraint : OpenApiInvokeCmdlet2<PolicyConstraintsApi>
     {

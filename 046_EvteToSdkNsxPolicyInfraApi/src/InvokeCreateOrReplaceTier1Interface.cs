@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 	/// Create or replace the interface with the specified id on the locale services of a Tier-1 gateway.
 	/// </para>
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTier1Interface",
+	[Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1Interface",
 		ConfirmImpact = ConfirmImpact.High,
 		SupportsShouldProcess = true
 	)]

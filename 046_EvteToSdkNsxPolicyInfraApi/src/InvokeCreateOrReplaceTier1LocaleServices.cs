@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 	/// Create or update the LocaleServices on Edge Nodes for Logical Routers in the Policy
 	/// </para>
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTier1LocaleServices",
+	[Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1LocaleServices",
 		ConfirmImpact = ConfirmImpact.High,
 		SupportsShouldProcess = true
 	)]

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 	///        If a Port with port-id is already present  replaces the Port configuration with the new specified Port configuration
 	/// </para>
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTier1SegmentPort",
+	[Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1SegmentPort",
 		ConfirmImpact = ConfirmImpact.High,
 		SupportsShouldProcess = true
 	)]

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 	///        If a StaticRoutes with route-id is already present  replaces the StaticRoutes configuration with new specified StaticRoutes configuration
 	/// </para>
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTier1StaticRoutes",
+	[Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1StaticRoutes",
 		ConfirmImpact = ConfirmImpact.High,
 		SupportsShouldProcess = true
 	)]

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 	/// Create or update new EvpnConfig for a Tier0 Gateway on Edge Nodes for Policy based VLAN logical switch
 	/// </para>
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateEvpnConfig",
+	[Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateEvpnConfig",
 		ConfirmImpact = ConfirmImpact.High,
 		SupportsShouldProcess = true
 	)]

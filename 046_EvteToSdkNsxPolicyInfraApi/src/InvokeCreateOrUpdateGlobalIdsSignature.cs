@@ -8,7 +8,7 @@ using EvtetoBindingsNsxPolicy = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-   [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateGlobalIdsSignature",
+   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateGlobalIdsSignature",
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvtetoBindingsNsxPolicy.Model.GlobalIdsSignature))]

@@ -8,7 +8,7 @@ using EvtetoBindingsNsxPolicy = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-   [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateIdsClusterConfig",
+   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateIdsClusterConfig",
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvtetoBindingsNsxPolicy.Model.IdsClusterConfig))]

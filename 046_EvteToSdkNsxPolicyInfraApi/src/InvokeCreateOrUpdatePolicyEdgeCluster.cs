@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// If an edge cluster exists with the specified site-id, enforcement-point-id and edge-cluster-id, then edge cluster will be patched with the input data. If a edge cluster doesn&#39;t exist with the specified site-id, enforcement-point-id and edge-cluster-id then a new edge cluster is created. Note:1. All Edge cluster type service configured on the Edge Cluster during create or update will use the span of the cluster.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdatePolicyEdgeCluster",
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdatePolicyEdgeCluster",
             SupportsShouldProcess = true,  ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyEdgeCluster))]
     public class InvokeCreateOrUpdatePolicyEdgeCluster : OpenApiInvokeCmdlet2<PolicyEdgeClusterApi>

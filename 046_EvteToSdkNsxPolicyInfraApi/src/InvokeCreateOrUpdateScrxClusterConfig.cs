@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// data, SuppressShouldProcess below returns true, so it runs without the High-impact
     /// confirmation prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "CreateOrUpdateScrxClusterConfig",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///   <code>NSX> Invoke-CreateOrUpdateTier0IPSecVpnSession -Tier0Id $Tier0Id -LocaleServiceId $LocaleServiceId -ServiceId $ServiceId -SessionId $SessionId -IPSecVpnSession $IPSecVpnSession</code>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateTier0IPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateTier0IPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnSession))]
     public class InvokeCreateOrUpdateTier0IPSecVpnSession : OpenApiInvokeCmdlet2<PolicyIPSecVpnApi>
     {

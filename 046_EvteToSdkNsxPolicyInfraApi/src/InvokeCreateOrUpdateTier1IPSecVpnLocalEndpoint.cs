@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///   <code>NSX> Invoke-CreateOrUpdateTier1IPSecVpnLocalEndpoint -Tier1Id $Tier1Id -LocaleServiceId $LocaleServiceId -ServiceId $ServiceId -LocalEndpointId $LocalEndpointId -IPSecVpnLocalEndpoint $IPSecVpnLocalEndpoint</code>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateTier1IPSecVpnLocalEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateTier1IPSecVpnLocalEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnLocalEndpoint))]
     public class InvokeCreateOrUpdateTier1IPSecVpnLocalEndpoint : OpenApiInvokeCmdlet2<PolicyIPSecVpnApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Add a third-party Certificate Revocation List (CRL).
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "CreateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(TlsCrlListResult)})]
     public class InvokeCreateTlsCrl: OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <para type="synopsis">Delete BFD profile</para>
     /// <para type="description">Deletes a BFD profile.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteBfdProfile", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteBfdProfile", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteBfdProfile : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <para type="synopsis">Delete BGP neighbor</para>
     /// <para type="description">Deletes a BGP neighbor config</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteBgpNeighborConfig", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteBgpNeighborConfig", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteBgpNeighborConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Delete the particular CA bundle.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteCaBundle", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteCaBundle", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeDeleteCaBundle: OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <para type="synopsis">Delete community list configuration</para>
     /// <para type="description">Deletes the specified community list configuration</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteCommunityList", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteCommunityList", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteCommunityList : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <para type="synopsis">Release DHCP lease</para>
     /// <para type="description">Managed object entity for DHCP attach v4 and v6 leases. Contains identification of lease, IP address of the client and its hostname.This API does not call NSX, only PCE storage is modified.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteDhcpLease", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDhcpLease", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteDhcpLease : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

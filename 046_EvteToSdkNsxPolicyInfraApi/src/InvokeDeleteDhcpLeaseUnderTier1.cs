@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <para type="description">Managed object entity for DHCP attach v4 and v6 leases. Contains identification of lease, IP address of the client and its hostname.This API does not call NSX, only PCE storage is modified.</para>
     /// <para type="description">This is an alias for [ReleaseDhcpLeaseUnderInfraTier1] API</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteDhcpLeaseUnderTier1", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDhcpLeaseUnderTier1", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteDhcpLeaseUnderTier1 : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <para type="synopsis">Delete a DHCP server config</para>
     /// <para type="description">Delete the DHCP server config.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteDhcpRelayConfig", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDhcpRelayConfig", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteDhcpRelayConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

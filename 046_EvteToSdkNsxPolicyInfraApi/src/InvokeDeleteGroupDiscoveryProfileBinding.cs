@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// nothing, and High impact makes PowerShell prompt by default.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "DeleteGroupDiscoveryProfileBinding",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that deletes one collector profile by id. OutputType is void because nothing is
     /// written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteIPFIXDFWCollectorProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteIPFIXDFWCollectorProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteIPFIXDFWCollectorProfile : OpenApiInvokeCmdlet2<PolicyIPFIXDFWApi>
     {

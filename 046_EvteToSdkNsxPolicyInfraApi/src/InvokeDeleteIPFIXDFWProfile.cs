@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that deletes one flow-export profile by id. It writes no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteIPFIXDFWProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteIPFIXDFWProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteIPFIXDFWProfile : OpenApiInvokeCmdlet2<PolicyIPFIXDFWApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-DeleteInfraPortQoSBinding. It takes no Tier1Id, unlike
     /// Invoke-DeletePortQoSBinding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteInfraPortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteInfraPortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteInfraPortQoSBinding : OpenApiInvokeCmdlet2<Proxy>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// impact makes PowerShell prompt by default.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "DeleteInfraSegmentDiscoveryBinding",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

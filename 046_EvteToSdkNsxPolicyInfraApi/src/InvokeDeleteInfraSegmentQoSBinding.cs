@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-DeleteInfraSegmentQoSBinding. It is the segment-level counterpart of the
     /// port binding delete and takes no Tier1Id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteInfraSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteInfraSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteInfraSegmentQoSBinding : OpenApiInvokeCmdlet2<Proxy>
     {

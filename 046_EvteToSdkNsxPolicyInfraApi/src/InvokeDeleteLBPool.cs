@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Delete LBPool API is used to delete the LoadBalancerPool.      Request will fail if Vs are attached to server pool
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(new[] { typeof(void) })]
     public class InvokeDeleteLBPool : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi>
     {

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Delete LBServerSslProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBServerSslProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBServerSslProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(new[] { typeof(void) })]
     public class InvokeDeleteLBServerSslProfile : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi>
     {

@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Delete LBService is used to delete a LoadBalancerService. Load balancer service must be detached to any Tier-1 gateway to be deleted.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBService", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBService", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(new[] { typeof(void) })]
     public class InvokeDeleteLBService : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi>
     {

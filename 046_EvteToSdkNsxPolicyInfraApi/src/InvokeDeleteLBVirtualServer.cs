@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Delete LBVirtualServer.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBVirtualServer", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBVirtualServer", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(new[] { typeof(void) })]
     public class InvokeDeleteLBVirtualServer : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Delete Policy Edge cluster
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeletePolicyEdgeCluster",
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyEdgeCluster",
             SupportsShouldProcess = true,  ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyEdgeCluster : OpenApiInvokeCmdlet2<PolicyEdgeClusterApi>

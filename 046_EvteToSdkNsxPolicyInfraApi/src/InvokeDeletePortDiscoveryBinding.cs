@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// writes nothing, and High impact makes PowerShell prompt by default.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "DeletePortDiscoveryBinding",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

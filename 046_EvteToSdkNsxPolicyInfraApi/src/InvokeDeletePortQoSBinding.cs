@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-DeletePortQoSBinding. It addresses the port through a Tier1Id, unlike
     /// Invoke-DeleteInfraPortQoSBinding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeletePortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeletePortQoSBinding : OpenApiInvokeCmdlet2<Proxy>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that deletes a real-time Ethernet profile by ID and writes nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "DeleteRealTimeEthProfile"
         , SupportsShouldProcess=true
         , ConfirmImpact=ConfirmImpact.High)]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-DeleteSegmentQoSBinding. It addresses the segment through a Tier1Id,
     /// unlike Invoke-DeleteInfraSegmentQoSBinding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteSegmentQoSBinding : OpenApiInvokeCmdlet2<Proxy>
     {

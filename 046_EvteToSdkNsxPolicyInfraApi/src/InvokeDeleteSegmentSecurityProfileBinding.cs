@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <para type="description">Invoke-DeleteSegmentSecurityProfileBinding Cmdlet is used to Delete Segment Level Security Profile Binding</para>
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "DeleteSegmentSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSegmentSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeDeleteSegmentSecurityProfileBinding : OpenApiInvokeCmdlet2<PolicySecurityProfileBindingApi> {
         ///
         /// cmdlet properties

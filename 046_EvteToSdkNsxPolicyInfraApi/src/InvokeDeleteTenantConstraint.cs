@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Invoke cmdlet that deletes the constraint with the given ID; declared output is void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTenantConstraint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTenantConstraint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeDeleteTenantConstraint : OpenApiInvokeCmdlet2<PolicyConstraintsApi>
     {

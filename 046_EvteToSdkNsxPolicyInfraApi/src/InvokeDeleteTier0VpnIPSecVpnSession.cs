@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that deletes one IPSec VPN session under a service on a tier-0 gateway; ConfirmImpact
     /// High makes PowerShell ask for confirmation under the default preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTier0VpnIPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0VpnIPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0VpnIPSecVpnSession  : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>
     {

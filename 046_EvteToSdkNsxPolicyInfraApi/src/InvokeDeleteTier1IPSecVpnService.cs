@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// <summary>
     /// Cmdlet to invoke the DeleteTier1IPSecVpnService API operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTier1IPSecVpnService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1IPSecVpnService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1IPSecVpnService : OpenApiInvokeCmdlet2<PolicyIPSecVpnApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that deletes one IPSec local endpoint under a service on a tier-1 gateway;
     /// ConfirmImpact High makes PowerShell ask for confirmation under the default preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTier1VpnIPSecVpnLocalEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1VpnIPSecVpnLocalEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1VpnIPSecVpnLocalEndpoint  : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that deletes one IPSec VPN service on a tier-1 gateway; ConfirmImpact High makes
     /// PowerShell ask for confirmation under the default preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTier1VpnIPSecVpnService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1VpnIPSecVpnService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1VpnIPSecVpnService  : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Delete trusted certificate
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeDeleteTlsCertificate: OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Deletes the virtual endpoint
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVirtualEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVirtualEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVirtualEndpoint : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi> {
         #region Parameters

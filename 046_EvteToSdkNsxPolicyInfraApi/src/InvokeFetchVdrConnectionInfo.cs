@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Each call sends one read request for the given site, enforcement point, transport node and
     /// host switch, and writes one VdrConnectionInfo to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "FetchVdrConnectionInfo", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "FetchVdrConnectionInfo", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(VdrConnectionInfo))]
     ///
     /// Get connection status (port connections only, public/private) of all the VDR clients (LIF ports of T0 and T1s and bridge endpoints of edge),

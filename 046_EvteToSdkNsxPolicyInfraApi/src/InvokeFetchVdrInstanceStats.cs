@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Each call reads the provider statistics of one router instance on one transport node and
     /// writes one VdrInstanceStats object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "FetchVdrInstanceStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "FetchVdrInstanceStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(VdrInstanceStats))]
     ///
     /// Get statistics of all the VDR providers for a VDR instance available on the specified Edge VM

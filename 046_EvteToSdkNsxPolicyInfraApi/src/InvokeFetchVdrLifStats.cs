@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Each call writes one VdrLifStats object for the given router instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "FetchVdrLifStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "FetchVdrLifStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(VdrLifStats))]
     ///
     /// Get LIF stats of all the VDR clients (LIF ports of T0 and T1s and bridge endpoints of edge) available

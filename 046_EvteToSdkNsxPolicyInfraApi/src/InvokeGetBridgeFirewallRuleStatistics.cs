@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Reads the Statistics for different counters defined for a particular rule in Layer2 Firewall.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetBridgeFirewallRuleStatistics" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetBridgeFirewallRuleStatistics" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RuleStatisticsListResult))]
     public class InvokeGetBridgeFirewallRuleStatistics : OpenApiInvokeCmdlet2<PolicyBridgeFirewallApi>
     {

@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 /// <summary>
 /// Invoke the <c>GetFqdnAnalysisConfig</c> API operation.</summary>
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FqdnAnalysisConfig))]
-[Cmdlet(VerbsCommon.Invoke, "GetFqdnAnalysisConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "GetFqdnAnalysisConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 public class InvokeGetFqdnAnalysisConfig : OpenApiInvokeCmdlet2<PolicyUrlCategorizationApi> {
 
     /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Cmdlet that lists the container-cluster egress members of a security group, one page per
     /// call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetGroupAntreaEgressMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupAntreaEgressMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupAntreaEgressListResult))]
     public class InvokeGetGroupAntreaEgressMembers : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi> {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Cmdlet that lists the IP-pool members of a security group, one page per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetGroupAntreaIPPoolMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupAntreaIPPoolMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupAntreaIPPoolListResult))]
     public class InvokeGetGroupAntreaIPPoolMembers : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi> {
 

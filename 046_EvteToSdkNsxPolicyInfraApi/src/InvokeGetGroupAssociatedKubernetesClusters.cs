@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Cmdlet that lists the Kubernetes clusters associated with a security group, one page per
     /// call. Unlike the member listings, it takes no ClusterId.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetGroupAssociatedKubernetesClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupAssociatedKubernetesClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupAssociatedKubernetesClusterListResult))]
     public class InvokeGetGroupAssociatedKubernetesClusters : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi> {
 

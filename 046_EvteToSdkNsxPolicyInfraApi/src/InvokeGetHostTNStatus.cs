@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet class to invoke the GetHostTNStatus API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHostTNStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHostTNStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransportNodeStatus))]
     public class InvokeGetHostTNStatus : OpenApiInvokeCmdlet2<PolicyHeatmapApi>
     {

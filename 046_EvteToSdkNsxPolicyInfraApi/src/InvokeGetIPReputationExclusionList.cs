@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Reads the IP-reputation exclusion list, one page per invocation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetIPReputationExclusionList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetIPReputationExclusionList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPReputationExclusionList))]
     public class InvokeGetIPReputationExclusionList : OpenApiInvokeCmdlet2<DFWIPReputationSecurityConfigurationApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Invokes the GetInfraSegmentPort operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetInfraSegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SegmentPort))]
     public class InvokeGetInfraSegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
 

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <para type="description">Invoke-GetInfraSegmentPortSecurityProfileBinding Cmdlet is used to Read Port Level Security Profile Binding present under infra</para>
     /// </summary>
     [OutputType(typeof(PortSecurityProfileBindingMap))]
-    [Cmdlet(VerbsCommon.Invoke, "GetInfraSegmentPortSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPortSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGetInfraSegmentPortSecurityProfileBinding : OpenApiInvokeCmdlet2<PolicySecurityProfileBindingApi> {
         ///
         /// cmdlet properties

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <para type="description">Invoke-GetInfraSegmentSecurityProfileBinding Cmdlet is used to Read Segment Level Security Profile Binding present under infra</para>
     /// </summary>
     [OutputType(typeof(SegmentSecurityProfileBindingMap))]
-    [Cmdlet(VerbsCommon.Invoke, "GetInfraSegmentSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGetInfraSegmentSecurityProfileBinding : OpenApiInvokeCmdlet2<PolicySecurityProfileBindingApi> {
         ///
         /// cmdlet properties

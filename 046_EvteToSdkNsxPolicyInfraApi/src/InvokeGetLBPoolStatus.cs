@@ -13,7 +13,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 /// Invokes EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi.GetLBPoolStatus.
 /// </summary>
 /// <OpenAPI>by gen/powershell-templates/APICmdletInvokeAPI.mustache</OpenAPI>
-[Cmdlet(verb: "Invoke", noun: "GetLBPoolStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet("Invoke", "GetLBPoolStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.AggregateLBPoolStatus)})]
 public class InvokeGetLBPoolStatus : OpenApiInvokeCmdlet2<PolicyLBStatisticsApi> {
     /// <summary>

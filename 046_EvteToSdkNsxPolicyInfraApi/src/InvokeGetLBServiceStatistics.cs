@@ -13,7 +13,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 /// Invokes EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi.GetLBServiceStatistics.
 /// </summary>
 /// <OpenAPI>by gen/powershell-templates/APICmdletInvokeAPI.mustache</OpenAPI>
-[Cmdlet(verb: "Invoke", noun: "GetLBServiceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet("Invoke", "GetLBServiceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.AggregateLBServiceStatistics)})]
 public class InvokeGetLBServiceStatistics : OpenApiInvokeCmdlet2<PolicyLBStatisticsApi> {
     /// <summary>

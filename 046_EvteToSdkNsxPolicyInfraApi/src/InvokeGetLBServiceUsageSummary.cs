@@ -13,7 +13,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 /// Invokes EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi.GetLBServiceUsageSummary.
 /// </summary>
 /// <OpenAPI>by gen/powershell-templates/APICmdletInvokeAPI.mustache</OpenAPI>
-[Cmdlet(verb: "Invoke", noun: "GetLBServiceUsageSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet("Invoke", "GetLBServiceUsageSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.LBServiceUsageSummary)})]
 public class InvokeGetLBServiceUsageSummary : OpenApiInvokeCmdlet2<PolicyLBStatisticsApi> {
     /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Invokes the GetLiveTraceForwardPktCapFile operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetLiveTraceForwardPktCapFile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetLiveTraceForwardPktCapFile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGetLiveTraceForwardPktCapFile : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Invokes the GetLiveTraceReversePktCapFile operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetLiveTraceReversePktCapFile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetLiveTraceReversePktCapFile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGetLiveTraceReversePktCapFile : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
 

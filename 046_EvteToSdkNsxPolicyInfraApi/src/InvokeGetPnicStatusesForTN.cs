@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet class to invoke the GetPnicStatusesForTN API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPnicStatusesForTN", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPnicStatusesForTN", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PnicBondStatusListResult))]
     public class InvokeGetPnicStatusesForTN : OpenApiInvokeCmdlet2<PolicyHeatmapApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 	///  This API does a POST operation with a large response which exceeds the agreed response
 	///  size for NSX ALB. Hence, the POST operation was changed to GET operation.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetPolicyDraftPaginatedAggregatedConfigurationResult", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetPolicyDraftPaginatedAggregatedConfigurationResult", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(PolicyDraftPaginatedAggregatedConfigurationResult))]
 	public class InvokeGetPolicyDraftPaginatedAggregatedConfigurationResult : OpenApiInvokeCmdlet2<PolicyDraftApi> {
 		/// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Get Policy Edge cluster state. Realized state information contains probe status, realized entity id, tier0-vrf ids and aggregated status which is based on node level status types success, in_progress, partial_success, orphaned, failed, ack_pending, propagation_pending, autonomous etc.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyEdgeClusterState",
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyEdgeClusterState",
             SupportsShouldProcess = true,  ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyEdgeClusterState))]
     public class InvokeGetPolicyEdgeClusterState : OpenApiInvokeCmdlet2<PolicyEdgeClusterApi>

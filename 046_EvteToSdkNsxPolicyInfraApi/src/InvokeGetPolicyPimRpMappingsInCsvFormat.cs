@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet for the API operation "GetPolicyPimRpMappingsInCsvFormat". 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyPimRpMappingsInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyPimRpMappingsInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PimRpMappingsInCsvFormat))]
     public class InvokeGetPolicyPimRpMappingsInCsvFormat : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Get the service instance runtime statistics. As part of statistics information, there will be 4 packet statistics, and 1 connectivity statistics. Packet statistics - Statistic information about packets allowed, dropped, etc along with reason of drops. Connectivity statistics - Connectivity status of physical and kernel channel and tunnel status of service instance. Statistics are available per service instance and per enforcement point.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyServiceInstanceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyServiceInstanceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyServiceInstanceStatistics))]
     public class InvokeGetPolicyServiceInstanceStatistics : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi> {
         #region Parameters

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Returns the list of security groups the service profile has been applied to.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyServiceProfileGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyServiceProfileGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceProfileGroups))]
     public class InvokeGetPolicyServiceProfileGroups : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi> {
         #region Parameters

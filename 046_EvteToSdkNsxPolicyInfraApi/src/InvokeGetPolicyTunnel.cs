@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Invokes the GetPolicyTunnel operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyTunnel", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyTunnel", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tunnel))]
     public class InvokeGetPolicyTunnel : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet for the API operation "GetPolicyTunnelStatistics". 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyTunnelStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyTunnelStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TunnelTrafficStatistics))]
     public class InvokeGetPolicyTunnelStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

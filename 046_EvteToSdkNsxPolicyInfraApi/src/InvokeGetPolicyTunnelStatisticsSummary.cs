@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet for the API operation "GetPolicyTunnelStatisticsSummary". 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyTunnelStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyTunnelStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateTunnelTrafficStatistics))]
     public class InvokeGetPolicyTunnelStatisticsSummary : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

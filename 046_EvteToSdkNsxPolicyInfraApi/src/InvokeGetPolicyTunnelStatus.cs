@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet for the API operation "GetPolicyTunnelStatus". 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyTunnelStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyTunnelStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TunnelStatus))]
     public class InvokeGetPolicyTunnelStatus : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 /// <summary>
 /// Invoke the <c>GetPolicyUrlCategorizationConfig</c> API operation.</summary>
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyUrlCategorizationConfig))]
-[Cmdlet(VerbsCommon.Invoke, "GetPolicyUrlCategorizationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "GetPolicyUrlCategorizationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 public class InvokeGetPolicyUrlCategorizationConfig : OpenApiInvokeCmdlet2<PolicyUrlCategorizationApi> {
 
     /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <para type="description">Invoke-GetPortSecurityProfileBinding Cmdlet is used to Read Port Level Security Profile Binding</para>
     /// </summary>
     [OutputType(typeof(PortSecurityProfileBindingMap))]
-    [Cmdlet(VerbsCommon.Invoke, "GetPortSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPortSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGetPortSecurityProfileBinding : OpenApiInvokeCmdlet2<PolicySecurityProfileBindingApi> {
         ///
         /// cmdlet properties

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 	///  operation with a large response which exceeds the agreed response size for NSX ALB.
 	///  Hence, the POST operation was changed to GET operation.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetPreviewOfConfigurationAfterPublishOfDraft", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetPreviewOfConfigurationAfterPublishOfDraft", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(Infra))]
 	public class InvokeGetPreviewOfConfigurationAfterPublishOfDraft : OpenApiInvokeCmdlet2<PolicyDraftApi> {
 		/// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that fetches one route controller's routes in CSV form; ConfirmImpact is High, but
     /// SuppressShouldProcess below always returns true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "GetRouteControllerRoutesInCsvFormat",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Invokes the GetRouteMap operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetRouteMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetRouteMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier0RouteMap))]
     public class InvokeGetRouteMap : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
 

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads a cluster's resize status; no confirmation prompt is shown because
     /// SuppressShouldProcess is always true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "GetScrxResizeStatus",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Returns policy SI exclude list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetSiExcludeList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSiExcludeList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicySIExcludeList))]
     public class InvokeGetSiExcludeList : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi> {
         #region Parameters

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Returns policy SI status of all transport nodes
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetSiStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSiStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicySIStatusConfiguration))]
     public class InvokeGetSiStatus : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi> {
         #region Parameters

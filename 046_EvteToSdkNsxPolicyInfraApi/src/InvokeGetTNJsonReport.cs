@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet class to invoke the GetTNJsonReport API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTNJsonReport", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTNJsonReport", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransportNodeStatusReportListResult))]
     public class InvokeGetTNJsonReport : OpenApiInvokeCmdlet2<PolicyHeatmapApi>
     {

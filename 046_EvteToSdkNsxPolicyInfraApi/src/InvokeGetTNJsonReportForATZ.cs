@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet class to invoke the GetTNJsonReportForATZ API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTNJsonReportForATZ", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTNJsonReportForATZ", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransportNodeStatusReportListResult))]
     public class InvokeGetTNJsonReportForATZ : OpenApiInvokeCmdlet2<PolicyHeatmapApi>
     {

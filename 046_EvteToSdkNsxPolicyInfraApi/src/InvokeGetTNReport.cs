@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet class to invoke the GetTNReport API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTNReport", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTNReport", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGetTNReport : OpenApiInvokeCmdlet2<PolicyHeatmapApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// SuppressShouldProcess below always returns true, so no confirmation prompt is raised.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "GetTier0ForwardingTable",
+        VerbsLifecycle.Invoke, "GetTier0ForwardingTable",
         ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true
     )]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// GatewayRouteTableInCsvFormat and the call goes to the CSV operation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "GetTier0ForwardingTableCsv",
+        VerbsLifecycle.Invoke, "GetTier0ForwardingTableCsv",
         ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true
     )]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// argument order differs from the forwarding table cmdlets.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "GetTier0GatewayArpProxies",
+        VerbsLifecycle.Invoke, "GetTier0GatewayArpProxies",
         ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true
     )]

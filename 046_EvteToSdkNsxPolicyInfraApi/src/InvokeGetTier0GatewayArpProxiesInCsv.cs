@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// node filters are exposed.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "GetTier0GatewayArpProxiesInCsv",
+        VerbsLifecycle.Invoke, "GetTier0GatewayArpProxiesInCsv",
         ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true
     )]

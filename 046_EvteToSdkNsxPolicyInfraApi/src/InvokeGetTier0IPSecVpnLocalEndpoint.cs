@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// <summary>
     /// Cmdlet to invoke the GetTier0IPSecVpnLocalEndpoint API operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier0IPSecVpnLocalEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0IPSecVpnLocalEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnLocalEndpoint))]
     public class InvokeGetTier0IPSecVpnLocalEndpoint : OpenApiInvokeCmdlet2<PolicyIPSecVpnApi>
     {

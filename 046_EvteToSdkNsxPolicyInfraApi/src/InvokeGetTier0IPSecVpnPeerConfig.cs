@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// <summary>
     /// Cmdlet to invoke the GetTier0IPSecVpnPeerConfig API operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier0IPSecVpnPeerConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0IPSecVpnPeerConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeGetTier0IPSecVpnPeerConfig : OpenApiInvokeCmdlet2<PolicyIPSecVpnApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// result. Although it declares ShouldProcess support at high impact, SuppressShouldProcess
     /// below always returns true, so no confirmation prompt is shown.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1GatewayArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1GatewayArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetTier1GatewayArpProxies : Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// CSV variant of the gateway ARP proxy query. It takes no cursor, page size, sort or field
     /// options, so only the identifier and the three filters reach the server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1GatewayArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1GatewayArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGetTier1GatewayArpProxiesInCsv : Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Declares ShouldProcess support with High impact, but SuppressShouldProcess below always
     /// returns true for this read-only call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1IPSecVpnSessionStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1IPSecVpnSessionStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateIPSecVpnSessionStatistics))]
     public class InvokeGetTier1IPSecVpnSessionStatistics : OpenApiInvokeCmdlet2<PolicyVPNStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Declares ShouldProcess support with High impact, but SuppressShouldProcess below always
     /// returns true for this status read.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1IPSecVpnSessionStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1IPSecVpnSessionStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateIPSecVpnSessionStatus))]
     public class InvokeGetTier1IPSecVpnSessionStatus : OpenApiInvokeCmdlet2<PolicyVPNStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Fetches ARP proxy entries for one interface, identified by tier-1 ID, locale service ID and
     /// interface ID. All three are mandatory, but only Tier1Id binds from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1InterfaceArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1InterfaceArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetTier1InterfaceArpProxies : Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

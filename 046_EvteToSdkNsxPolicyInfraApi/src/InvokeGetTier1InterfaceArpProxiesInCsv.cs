@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// CSV form of the interface ARP proxy query. Its result type differs from the list variant,
     /// and it has no paging or sorting parameters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGetTier1InterfaceArpProxiesInCsv : Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <remarks>
     /// Read traffic statistics for the interface on Tier-1 gateway. The exclude_uplink_statistics request parameter is obsolete, it will be ignored and can be removed from the request URL.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, @"GetTier1InterfaceStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetTier1InterfaceStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeGetTier1InterfaceStatisticsSummary : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

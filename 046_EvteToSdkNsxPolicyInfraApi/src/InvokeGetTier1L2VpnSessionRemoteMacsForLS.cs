@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Declares ShouldProcess at High impact, yet SuppressShouldProcess always returns true for
     /// this read.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1L2VpnSessionRemoteMacsForLS", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1L2VpnSessionRemoteMacsForLS", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL2VpnSessionRemoteMac))]
     public class InvokeGetTier1L2VpnSessionRemoteMacsForLS : OpenApiInvokeCmdlet2<PolicyVPNStatisticsApi>
     {

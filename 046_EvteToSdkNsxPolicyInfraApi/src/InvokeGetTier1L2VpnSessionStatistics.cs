@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Declares ShouldProcess with High impact, but SuppressShouldProcess below is constantly true
     /// for this statistics read.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1L2VpnSessionStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1L2VpnSessionStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL2VPNSessionStatistics))]
     public class InvokeGetTier1L2VpnSessionStatistics : OpenApiInvokeCmdlet2<PolicyVPNStatisticsApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <remarks>
     /// Read all IGMP membership records for given Tier-1 Gateway.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, @"GetTier1PolicyIgmpMemberships", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetTier1PolicyIgmpMemberships", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IgmpMemberships))]
     public class InvokeGetTier1PolicyIgmpMemberships : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <remarks>
     /// Read all IGMP membership records in CSV format for given Tier-1 Gateway.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, @"GetTier1PolicyIgmpMembershipsInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetTier1PolicyIgmpMembershipsInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IgmpMembershipsInCsvFormat))]
     public class InvokeGetTier1PolicyIgmpMembershipsInCsvFormat : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <remarks>
     /// List forwarding information at Tier-1 Gateway.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, @"GetTier1PolicyMulticastForwarding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetTier1PolicyMulticastForwarding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyMulticastForwarding))]
     public class InvokeGetTier1PolicyMulticastForwarding : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Cmdlet for one read-only call; ShouldProcess support is declared but bypassed below, so the
     /// High confirm impact never prompts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1PolicyMulticastForwardingInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1PolicyMulticastForwardingInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastForwardingInCsvFormat))]
     public class InvokeGetTier1PolicyMulticastForwardingInCsvFormat : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Read-only ARP lookup for a tier-1 router link; confirm impact is declared High but never
     /// prompts because of the override below.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1RouterLinkArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1RouterLinkArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTable))]
     public class InvokeGetTier1RouterLinkArpTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

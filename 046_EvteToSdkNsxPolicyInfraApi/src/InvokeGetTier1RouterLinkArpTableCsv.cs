@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// CSV variant of the ARP table call, with the same parameter set as the plain table cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1RouterLinkArpTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1RouterLinkArpTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
     public class InvokeGetTier1RouterLinkArpTableCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

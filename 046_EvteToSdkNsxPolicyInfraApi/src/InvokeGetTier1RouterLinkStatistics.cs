@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Read-only statistics for a tier-1 router link, with the widest filter set of these cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1RouterLinkStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1RouterLinkStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics))]
     public class InvokeGetTier1RouterLinkStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Invokes the GetTier1SegmentPort operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1SegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1SegmentPort", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SegmentPort))]
     public class InvokeGetTier1SegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads the TLS state of one domain name on a tier-1 gateway and writes a
     /// TlsStateObject.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTlsStateFqdn", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTlsStateFqdn", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsStateObject))]
     public class InvokeGetTlsStateFqdn: OpenApiInvokeCmdlet2<PolicyTlsStateApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Same as the tier-1 state read, but the gateway id refers to a tier-0 gateway and a different
     /// operation is called.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTlsStateFqdnForTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTlsStateFqdnForTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsStateObject))]
     public class InvokeGetTlsStateFqdnForTier0: OpenApiInvokeCmdlet2<PolicyTlsStateApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///    <para type="description">Get the deployment checks status of the Cloud Native Upgrade Coordinator (UC) for the specified site. The 'result' field shows whether the deployment checks for the UC pass, fail, or no checks have run.</para>
     /// </summary>
     [OutputType(typeof(DeploymentChecksStatusResult))]
-    [Cmdlet(VerbsCommon.Invoke, "GetUCDeploymentChecksStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetUCDeploymentChecksStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGetUCDeploymentChecksStatus : OpenApiInvokeCmdlet2<PolicyCloudNativeUpgradeCoordinatorApi>
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///    <para type="description">Get the deployment configuration of the Cloud Native Upgrade Coordinator (UC) for the specified site. The 'enable' field states whether UC has been deployed at the site.</para>
     /// </summary>
     [OutputType(typeof(UpgradeCoordinatorDeploymentConfig))]
-    [Cmdlet(VerbsCommon.Invoke, "GetUpgradeCoordinatorDeploymentConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetUpgradeCoordinatorDeploymentConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGetUpgradeCoordinatorDeploymentConfig : OpenApiInvokeCmdlet2<PolicyCloudNativeUpgradeCoordinatorApi>
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///    <para type="description">To see the UC deployment progress status for a site (this uses the asynchronous approach to UC deployment): 1) Use the PUT /policy/api/v1/infra/sites/{site-id}/upgrade-coordinator-deploy?action=start API with the approrpriate MPA and/or VM IP addresses and the credentials to deploy the UC. You can specify what deployment checks you'd like to perform via the 'pre_deployment_check_config' parameter. When the API finishes, the deployment will be done in the background. 2) Periodically call the GET /policy/api/v1/infra/sites/{site-id}/upgrade-coordinator-status API until the 'in_progress' field is 'false'. The 'overall_progress' field shows the overall percentage of the deployment that has completed and the 'message' field shows the current step of the deployment that is being completed.</para>
     /// </summary>
     [OutputType(typeof(DeploymentProgressStatus))]
-    [Cmdlet(VerbsCommon.Invoke, "GetUpgradeCoordinatorDeploymentProgressStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetUpgradeCoordinatorDeploymentProgressStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGetUpgradeCoordinatorDeploymentProgressStatus : OpenApiInvokeCmdlet2<PolicyCloudNativeUpgradeCoordinatorApi>
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Get size usage data for a virtual network appliance cluster.
     /// <c>Invoke-NsxPolicyGetVirtualNetworkApplianceClusterAllocationStatus</c> is the PowerShell equivalent of the NSX-T Policy SDK's <c>getVirtualNetworkApplianceClusterAllocationStatus()</c> API method.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "GetVirtualNetworkApplianceClusterAllocationStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVirtualNetworkApplianceClusterAllocationStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VirtualNetworkApplianceClusterAllocationStatus))]
     public class InvokeGetVirtualNetworkApplianceClusterAllocationStatus : OpenApiInvokeCmdlet2<VirtualNetworkApplianceClusterStatisticsApi>
     {

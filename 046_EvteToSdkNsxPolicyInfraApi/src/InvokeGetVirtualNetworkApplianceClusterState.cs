@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Get Virtual Network Appliance Cluster State
     /// <c>Invoke-NsxPolicyGetVirtualNetworkApplianceClusterState</c> is the PowerShell equivalent of the NSX-T Policy SDK's <c>getVirtualNetworkApplianceClusterState()</c> API method.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "GetVirtualNetworkApplianceClusterState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVirtualNetworkApplianceClusterState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VirtualNetworkApplianceClusterState))]
     public class InvokeGetVirtualNetworkApplianceClusterState : OpenApiInvokeCmdlet2<VirtualNetworkApplianceClusterApi>
     {

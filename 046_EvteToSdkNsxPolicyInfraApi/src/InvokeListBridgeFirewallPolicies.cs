@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Get paginated list of all BridgeFirewall policies.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListBridgeFirewallPolicies" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListBridgeFirewallPolicies" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(BridgeFirewallPolicyListResult))]
     public class InvokeListBridgeFirewallPolicies : OpenApiInvokeCmdlet2<PolicyBridgeFirewallApi>
     {

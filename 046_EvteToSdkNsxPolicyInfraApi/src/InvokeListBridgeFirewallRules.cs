@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Get paginated list of all Rules in the given BridgeFirewall.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListBridgeFirewallRules" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListBridgeFirewallRules" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RuleListResult))]
     public class InvokeListBridgeFirewallRules : OpenApiInvokeCmdlet2<PolicyBridgeFirewallApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Lists per-cluster security feature settings; ConfirmImpact is High, but
     /// SuppressShouldProcess below is always true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListClusterSecurityConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListClusterSecurityConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ClusterSecurityConfigurationListResult))]
     public class InvokeListClusterSecurityConfiguration : OpenApiInvokeCmdlet2<ClusterSecurityConfigEnablementApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet for a GET that lists the container clusters of one security policy in a domain.
     /// ConfirmImpact is High, but SuppressShouldProcess below always evaluates to true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListContainerClustersForSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListContainerClustersForSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityPolicyContainerClusterListResult))]
     public class InvokeListContainerClustersForSecurityPolicy : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

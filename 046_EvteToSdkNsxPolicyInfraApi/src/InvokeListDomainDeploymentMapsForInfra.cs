@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// SuppressShouldProcess returns true, so no confirmation prompt is shown for this read-only
     /// call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListDomainDeploymentMapsForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListDomainDeploymentMapsForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(DomainDeploymentMapListResult) })]
     public class InvokeListDomainDeploymentMapsForInfra : OpenApiInvokeCmdlet2<PolicyEnforcementPointManagementApi>
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 	///  query parameter auto_drafts. This parameter will filter drafts by their auto_drafts
 	///  attribute.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "ListDrafts", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "ListDrafts", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(PolicyDraftListResult))]
 	public class InvokeListDrafts : OpenApiInvokeCmdlet2<PolicyDraftApi> {
 		/// <summary>

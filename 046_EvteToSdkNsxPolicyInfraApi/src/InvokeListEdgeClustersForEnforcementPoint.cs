@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Lists edge clusters of one enforcement point within a site; the High impact is suppressed by
     /// SuppressShouldProcess returning true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListEdgeClustersForEnforcementPoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListEdgeClustersForEnforcementPoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(PolicyEdgeClusterListResult) })]
     public class InvokeListEdgeClustersForEnforcementPoint : OpenApiInvokeCmdlet2<PolicyEnforcementPointManagementApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Lists edge nodes of one edge cluster, addressed by site, enforcement point and cluster ids;
     /// confirmation is suppressed as in the other list cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListEdgeNodesUnderEdgeClusterForEnforcementPoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListEdgeNodesUnderEdgeClusterForEnforcementPoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(PolicyEdgeNodeListResult) })]
     public class InvokeListEdgeNodesUnderEdgeClusterForEnforcementPoint : OpenApiInvokeCmdlet2<PolicyEnforcementPointManagementApi>
     {

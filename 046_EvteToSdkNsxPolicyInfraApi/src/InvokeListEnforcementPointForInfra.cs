@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Lists enforcement points in a deployment zone; shares its result type with the site-based
     /// list cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListEnforcementPointForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListEnforcementPointForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(EnforcementPointListResult) })]
     public class InvokeListEnforcementPointForInfra : OpenApiInvokeCmdlet2<PolicyEnforcementPointManagementApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Only one cmdlet class per operation; the name given here is the command users type, and the
     /// OpenAPIOperationId below must stay in step with it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityAdStores", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityAdStores", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(IdentityFirewallStoreListResults) })]
     public class InvokeListFirewallIdentityAdStores : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {

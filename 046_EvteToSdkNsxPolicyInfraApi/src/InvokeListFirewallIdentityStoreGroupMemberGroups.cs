@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Both FirewallIdentityStoreId and GroupId are mandatory, so PowerShell prompts for them or
     /// fails before any request is built.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStoreGroupMemberGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStoreGroupMemberGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(DirectoryGroupMemberListResults) })]
     public class InvokeListFirewallIdentityStoreGroupMemberGroups : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// FirewallIdentityStoreId is mandatory, so PowerShell prompts for it or fails before any
     /// request is built.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStoreLdapServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStoreLdapServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(DirectoryLdapServerListResults) })]
     public class InvokeListFirewallIdentityStoreLdapServers : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// This takes no store id, so it lists every store the server returns, one page at a time.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStores", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStores", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(DirectoryDomainListResults) })]
     public class InvokeListFirewallIdentityStores : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {

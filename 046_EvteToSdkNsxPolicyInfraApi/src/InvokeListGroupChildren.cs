@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Unlike the other list commands, this one takes no cursor, paging or sorting options.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListGroupChildren", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListGroupChildren", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(IdentityFirewallStoreUserOrGrouptListResults) })]
     public class InvokeListGroupChildren : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {

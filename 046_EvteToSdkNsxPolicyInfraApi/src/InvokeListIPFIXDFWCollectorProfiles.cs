@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that returns one page of collector profiles per call. Callers fetch later pages by
     /// passing back the cursor from the previous result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListIPFIXDFWCollectorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListIPFIXDFWCollectorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPFIXDFWCollectorProfileListResult))]
     public class InvokeListIPFIXDFWCollectorProfiles : OpenApiInvokeCmdlet2<PolicyIPFIXDFWApi>
     {

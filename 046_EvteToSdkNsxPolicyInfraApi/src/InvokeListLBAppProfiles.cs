@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// List all application profiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBAppProfiles", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBAppProfiles", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(new[] { typeof(LBAppProfileListResult) })]
     public class InvokeListLBAppProfiles : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi>
     {

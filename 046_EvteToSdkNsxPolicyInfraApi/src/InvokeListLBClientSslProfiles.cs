@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// List all LBClientSslProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBClientSslProfiles", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBClientSslProfiles", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(new[] { typeof(LBClientSslProfileListResult) })]
     public class InvokeListLBClientSslProfiles : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi>
     {

@@ -8,7 +8,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "ListLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfileListResult)})]
     public class InvokeListLBMonitorProfiles : OpenApiInvokeCmdlet2<EvteToApi.PolicyLoadBalancerApi>
     {

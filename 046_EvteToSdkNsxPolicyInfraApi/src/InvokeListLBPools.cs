@@ -8,7 +8,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "ListLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPoolListResult)})]
     public class InvokeListLBPools : OpenApiInvokeCmdlet2<EvteToApi.PolicyLoadBalancerApi>
     {

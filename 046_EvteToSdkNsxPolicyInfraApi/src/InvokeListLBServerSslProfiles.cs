@@ -8,7 +8,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "ListLBServerSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBServerSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.LBServerSslProfileListResult)})]
     public class InvokeListLBServerSslProfiles : OpenApiInvokeCmdlet2<EvteToApi.PolicyLoadBalancerApi>
     {

@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 /// <summary>
 /// Invoke the <c>ListPolicyUrlReputationCategories</c> API operation.</summary>
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyUrlReputationCategoryListResult))]
-[Cmdlet(VerbsCommon.Invoke, "ListPolicyUrlReputationCategories", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "ListPolicyUrlReputationCategories", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 public class InvokeListPolicyUrlReputationCategories : OpenApiInvokeCmdlet2<PolicyUrlCategorizationApi> {
 
     /// <summary>

@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 /// <summary>
 /// Invoke the <c>ListPolicyUrlReputationSeverities</c> API operation.</summary>
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyUrlReputationSeverityListResult))]
-[Cmdlet(VerbsCommon.Invoke, "ListPolicyUrlReputationSeverities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "ListPolicyUrlReputationSeverities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 public class InvokeListPolicyUrlReputationSeverities : OpenApiInvokeCmdlet2<PolicyUrlCategorizationApi> {
 
     /// <summary>

@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 /// <summary>
 /// Invoke the <c>ListPolicyUrlReputations</c> API operation.</summary>
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyUrlReputationListResult))]
-[Cmdlet(VerbsCommon.Invoke, "ListPolicyUrlReputations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "ListPolicyUrlReputations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 public class InvokeListPolicyUrlReputations : OpenApiInvokeCmdlet2<PolicyUrlCategorizationApi> {
 
     /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet for a GET that lists the security policies of a domain. Only DomainId is required.
     /// The other parameters are query options that are passed through unchanged.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListSecurityPoliciesForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListSecurityPoliciesForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityPolicyListResult))]
     public class InvokeListSecurityPoliciesForDomain : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

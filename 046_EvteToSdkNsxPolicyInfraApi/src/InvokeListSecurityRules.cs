@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet for a GET that lists the rules of one security policy in a domain. Strings from the
     /// pipeline bind to DomainId.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListSecurityRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListSecurityRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RuleListResult))]
     public class InvokeListSecurityRules : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

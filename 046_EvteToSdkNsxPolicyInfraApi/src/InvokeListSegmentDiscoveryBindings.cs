@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Lists the discovery profile binding maps of one segment under a tier-1 gateway and
         /// writes each result object, as given by the API, to the pipeline.
         /// </summary>
-        [Cmdlet(VerbsCommon.Invoke, "ListSegmentDiscoveryBindings", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+        [Cmdlet(VerbsLifecycle.Invoke, "ListSegmentDiscoveryBindings", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMapListResult))]
     public class InvokeListSegmentDiscoveryBindings : OpenApiInvokeCmdlet2<PolicyDiscoveryProfileBindingApi> {
         /// <summary>

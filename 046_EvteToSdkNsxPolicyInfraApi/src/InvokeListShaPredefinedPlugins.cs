@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Only the result of one list call is returned; further pages are fetched by passing the
     /// returned cursor back in through Cursor.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListShaPredefinedPlugins", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListShaPredefinedPlugins", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ShaPreDefinedPluginListResult))]
     public class InvokeListShaPredefinedPlugins : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyShaApi>
     {

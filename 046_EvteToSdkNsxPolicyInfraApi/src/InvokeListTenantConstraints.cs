@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke cmdlet that lists constraints and emits one ConstraintListResult per call rather than
     /// the individual items.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTenantConstraints", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTenantConstraints", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(ConstraintListResult) })]
     public class InvokeListTenantConstraints : OpenApiInvokeCmdlet2<PolicyConstraintsApi>
     {

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0Interfaces", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0Interfaces", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0InterfaceListResult))]
     public class InvokeListTier0Interfaces : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -138,7 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LocaleServicesListResult))]
     public class InvokeListTier0LocaleServices : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -238,7 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0StaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0StaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutesListResult))]
     public class InvokeListTier0StaticRoutes : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -339,7 +339,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0s", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0s", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0ListResult))]
     public class InvokeListTier0s : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -432,7 +432,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1ListResult))]
     public class InvokeListTier1 : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke-ListTier1VpnIPSecVpnServices -Server $cchptfxlrvjx -Tier1Id 'tier1Id'
     ///
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "ListTier1VpnIPSecVpnServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1VpnIPSecVpnServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnServiceListResult))]
     public class InvokeListTier1VpnIPSecVpnServices : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>
     {

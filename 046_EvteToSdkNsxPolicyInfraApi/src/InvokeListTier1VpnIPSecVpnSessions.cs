@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke-ListTier1VpnIPSecVpnSessions -Server $mwbdufxtrtfnycb -Tier1Id 'tier1Id' -ServiceId 'serviceId'
     ///
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "ListTier1VpnIPSecVpnSessions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1VpnIPSecVpnSessions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnSessionListResult))]
     public class InvokeListTier1VpnIPSecVpnSessions : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>
     {

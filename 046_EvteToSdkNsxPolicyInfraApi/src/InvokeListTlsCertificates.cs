@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// List TLS certificate(s)
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTlsCertificates", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTlsCertificates", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TlsCertificateList))]
     public class InvokeListTlsCertificates : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

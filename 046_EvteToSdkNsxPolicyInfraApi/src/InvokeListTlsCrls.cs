@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Get transport node CRLs
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTlsCrls", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTlsCrls", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TlsCrlListResult))]
     public class InvokeListTlsCrls : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

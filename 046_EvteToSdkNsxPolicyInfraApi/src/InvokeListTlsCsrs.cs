@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Get all pending CSRs
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTlsCsrs", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTlsCsrs", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TlsCsrListResult))]
     public class InvokeListTlsCsrs : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Returns the collection of all Virtual Network Appliance Clusters along with information such as &#x60;display_name&#x60;, &#x60;id&#x60; and &#x60;template_deployed&#x60;.
     /// <c>Invoke-NsxPolicyListVirtualNetworkApplianceClusters</c> is the PowerShell equivalent of the NSX-T Policy SDK's <c>listVirtualNetworkApplianceClusters()</c> API method.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "ListVirtualNetworkApplianceClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVirtualNetworkApplianceClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VirtualNetworkApplianceClusterListResult))]
     public class InvokeListVirtualNetworkApplianceClusters : OpenApiInvokeCmdlet2<VirtualNetworkApplianceClusterApi>
     {

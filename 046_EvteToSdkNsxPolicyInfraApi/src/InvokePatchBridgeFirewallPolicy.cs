@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Patch a BridgeFirewallPolicy.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchBridgeFirewallPolicy" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchBridgeFirewallPolicy" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchBridgeFirewallPolicy : OpenApiInvokeCmdlet2<PolicyBridgeFirewallApi>
     {

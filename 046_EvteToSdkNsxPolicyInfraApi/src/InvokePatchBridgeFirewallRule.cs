@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Patch a Rule in given BridgeFirewall.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchBridgeFirewallRule" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchBridgeFirewallRule" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchBridgeFirewallRule : OpenApiInvokeCmdlet2<PolicyBridgeFirewallApi>
     {

@@ -14,7 +14,7 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "PatchClusterSecurityConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchClusterSecurityConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchClusterSecurityConfiguration : OpenApiInvokeCmdlet2<ClusterSecurityConfigEnablementApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet for a PATCH that updates the span of one container cluster within a security policy.
     /// It writes no output, to match the void OutputType.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchContainerClusterSpan", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchContainerClusterSpan", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchContainerClusterSpan : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 	///  error code if the PATCH would create a cycle or the new draft is not of the same
 	///  type as the stored draft.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "PatchDraft", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "PatchDraft", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(void))]
 	public class InvokePatchDraft : OpenApiInvokeCmdlet2<PolicyDraftApi> {
 		/// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Modify the EVPN tenant configuration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchEvpnTenantConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchEvpnTenantConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchEvpnTenantConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

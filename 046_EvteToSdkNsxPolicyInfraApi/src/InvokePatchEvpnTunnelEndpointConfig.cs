@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Modify tunnel endpoint configuration for a Tier-0 gateway
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchEvpnTunnelEndpointConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchEvpnTunnelEndpointConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchEvpnTunnelEndpointConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Modify gateway QoS profile
     /// This API allows user to update/modify specific attributes of gateway QoS profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchGatewayQosProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGatewayQosProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchGatewayQosProfile : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

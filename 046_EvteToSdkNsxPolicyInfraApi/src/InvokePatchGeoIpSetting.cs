@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Cmdlet that sends a partial change of the geographic IP lookup setting and writes nothing to
     /// the pipeline, matching its void output type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchGeoIpSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGeoIpSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchGeoIpSetting : OpenApiInvokeCmdlet2<PolicyGeoIpApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Sends one PATCH of a group's discovery profile binding map. The command writes no
         /// output, in line with OutputType(void).
         /// </summary>
-        [Cmdlet(VerbsCommon.Invoke, "PatchGroupDiscoveryProfileBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+        [Cmdlet(VerbsLifecycle.Invoke, "PatchGroupDiscoveryProfileBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet2<PolicyDiscoveryProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update to one IDS rule. ConfirmImpact High means PowerShell asks
     /// for confirmation by default before the update is sent.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchIdsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIdsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchIdsRule : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update to one IDS security policy within a domain, and asks for
     /// confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchIdsSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIdsSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchIdsSecurityPolicy : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update to the global IDS settings. No id is needed, because the
     /// target is a single object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchIdsSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIdsSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchIdsSettings : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that sends a partial update to the threshold settings of one signature.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchIdsSignatureThresholdConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIdsSignatureThresholdConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchIdsSignatureThresholdConfig : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update to the standalone host IDS configuration, and asks for
     /// confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchIdsStandaloneHostConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIdsStandaloneHostConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchIdsStandaloneHostConfig : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

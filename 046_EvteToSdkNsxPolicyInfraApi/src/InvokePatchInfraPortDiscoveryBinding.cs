@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Patches the discovery binding map of a port on an infra segment. It writes nothing to
         /// the pipeline.
         /// </summary>
-        [Cmdlet(VerbsCommon.Invoke, "PatchInfraPortDiscoveryBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+        [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraPortDiscoveryBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchInfraPortDiscoveryBinding : OpenApiInvokeCmdlet2<PolicyDiscoveryProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// If a prefix-list with the prefix-list-id is not already present, create a new prefix-list.
     /// If it already exists, update prefix-list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchInfraPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchInfraPrefixList : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

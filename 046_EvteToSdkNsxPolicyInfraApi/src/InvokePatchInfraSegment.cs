@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// If a segment with the segment-id is not already present, create a new segment.
     /// If it already exists, update the segment.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchInfraSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchInfraSegment : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Patches a discovery binding map on an infra segment, which takes no tier-1 id, unlike
         /// the tier-1 segment commands.
         /// </summary>
-        [Cmdlet(VerbsCommon.Invoke, "PatchInfraSegmentDiscoveryBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+        [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraSegmentDiscoveryBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet2<PolicyDiscoveryProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

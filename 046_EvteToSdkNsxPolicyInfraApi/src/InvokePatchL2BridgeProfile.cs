@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// ConfirmImpact High means PowerShell prompts before each run under the default
     /// $ConfirmPreference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchL2BridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchL2BridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchL2BridgeProfile : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// With ConfirmImpact High, the default $ConfirmPreference triggers a prompt; -Confirm:$false
     /// skips it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchLiveTraceConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchLiveTraceConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchLiveTraceConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Updates the setting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchOdsRunbookSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOdsRunbookSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchOdsRunbookSetting: OpenApiInvokeCmdlet2<PolicyOdsApi>
     {

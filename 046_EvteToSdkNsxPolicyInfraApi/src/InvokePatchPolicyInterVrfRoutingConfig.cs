@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// ConfirmImpact High causes a confirmation prompt under the default $ConfirmPreference unless
     /// -Confirm:$false is passed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchPolicyInterVrfRoutingConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyInterVrfRoutingConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchPolicyInterVrfRoutingConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

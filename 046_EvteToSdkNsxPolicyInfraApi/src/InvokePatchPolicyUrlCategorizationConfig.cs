@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 /// <summary>
 /// Invoke the <c>PatchPolicyUrlCategorizationConfig</c> API operation.</summary>
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyUrlCategorizationConfig))]
-[Cmdlet(VerbsCommon.Invoke, "PatchPolicyUrlCategorizationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyUrlCategorizationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 public class InvokePatchPolicyUrlCategorizationConfig : OpenApiInvokeCmdlet2<PolicyUrlCategorizationApi> {
 
     /// <summary>

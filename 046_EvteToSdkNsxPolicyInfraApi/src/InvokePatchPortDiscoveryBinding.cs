@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Patches a port's discovery binding map under a tier-1 segment. It takes three path ids
         /// plus the map id, and it writes no output.
         /// </summary>
-        [Cmdlet(VerbsCommon.Invoke, "PatchPortDiscoveryBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+        [Cmdlet(VerbsLifecycle.Invoke, "PatchPortDiscoveryBinding", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchPortDiscoveryBinding : OpenApiInvokeCmdlet2<PolicyDiscoveryProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Under the default $ConfirmPreference, ConfirmImpact High prompts before each call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchPrefixList : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

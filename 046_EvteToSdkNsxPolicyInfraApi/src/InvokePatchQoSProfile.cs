@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-PatchQoSProfile. ConfirmImpact High together with SupportsShouldProcess
     /// means PowerShell asks for confirmation under the default confirm preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchQoSProfile : OpenApiInvokeCmdlet2<Proxy>
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Sends a PATCH for one route controller interface and writes nothing to the pipeline,
     /// matching the void output type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchRouteControllerInterface", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchRouteControllerInterface", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchRouteControllerInterface : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet for a PATCH that updates one security policy in a domain. It writes no output, to
     /// match the void OutputType.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchSecurityPolicyForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchSecurityPolicyForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchSecurityPolicyForDomain : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// the call's result is not yielded.
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsData.Invoke, "PatchSecurityRule", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchSecurityRule", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     public class InvokePatchSecurityRule : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";

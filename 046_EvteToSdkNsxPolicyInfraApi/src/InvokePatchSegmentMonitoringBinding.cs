@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// Tier1s
    /// which belongs to the Group <see cref="PolicyMonitoringProfileBindingApi"/>.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "PatchSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+   [Cmdlet(VerbsLifecycle.Invoke, "PatchSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(void))]
    public class InvokePatchSegmentMonitoringBinding : OpenApiInvokeCmdlet2<PolicyMonitoringProfileBindingApi>
    {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     ///
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "PatchServiceSegment",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Applies a partial update to the static ARP settings of one segment under a tier-1 gateway.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "PatchStaticARPConfig",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

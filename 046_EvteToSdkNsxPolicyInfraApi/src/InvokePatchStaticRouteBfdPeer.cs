@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Applies a partial update to one BFD peer of a tier-0 gateway's static routes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "PatchStaticRouteBfdPeer",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Applies a partial update to the BFD troubleshooting setting of a tier-0 gateway, with an
     /// optional override flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "PatchStaticRouteBfdTroubleshootConfig",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

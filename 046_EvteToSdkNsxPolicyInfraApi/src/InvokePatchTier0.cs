@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// existing object
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "PatchTier0",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Asks for confirmation by default because ConfirmImpact is High; -Confirm:$false or a lower
     /// $ConfirmPreference skips it. Returns nothing.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "PatchTier1ServiceInterface", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTier1ServiceInterface", SupportsShouldProcess = true,
     ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTier1ServiceInterface

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Update some properties of a TLS certificate
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTlsCertificate", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsCertificate", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
     [OutputType(typeof(void))]
     public class InvokePatchTlsCertificate : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

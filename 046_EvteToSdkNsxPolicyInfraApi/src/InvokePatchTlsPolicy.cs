@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update of one TLS policy, identified by PolicyId, and writes the
     /// returned TlsPolicy to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTlsPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsPolicy))]
     public class InvokePatchTlsPolicy: OpenApiInvokeCmdlet2<PolicyTlsPolicyApi>
     {

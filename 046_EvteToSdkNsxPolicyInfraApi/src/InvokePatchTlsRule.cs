@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update of one rule inside a TLS policy and writes the returned
     /// TlsRule.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTlsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsRule))]
     public class InvokePatchTlsRule: OpenApiInvokeCmdlet2<PolicyTlsPolicyApi>
     {

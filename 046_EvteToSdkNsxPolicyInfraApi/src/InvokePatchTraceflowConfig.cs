@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Asks for confirmation by default because ConfirmImpact is High. Returns nothing.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "PatchTraceflowConfig", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTraceflowConfig", SupportsShouldProcess = true,
     ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTraceflowConfig

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// Host Transport Node Monitoring Binding Map
    /// which belongs to the Group <see cref="PolicyMonitoringProfileBindingApi"/>.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "PatchTransportNodeMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+   [Cmdlet(VerbsLifecycle.Invoke, "PatchTransportNodeMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(void))]
    public class InvokePatchTransportNodeMonitoringProfileBindingMap : OpenApiInvokeCmdlet2<PolicyMonitoringProfileBindingApi>
    {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// If a Virtual Network Appliance Cluster with the virtual-network-appliance-cluster-id is not already present, a new Virtual Network Appliance Cluster will be created. If it already exists, it will be updated. It is recommended to avoid configuring two clusters using the same datastore.
     /// <c>Invoke-NsxPolicyPatchVirtualNetworkApplianceCluster</c> is the PowerShell equivalent of the NSX-T Policy SDK's <c>patchVirtualNetworkApplianceCluster()</c> API method.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVirtualNetworkApplianceCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVirtualNetworkApplianceCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchVirtualNetworkApplianceCluster : OpenApiInvokeCmdlet2<VirtualNetworkApplianceClusterApi>
     {

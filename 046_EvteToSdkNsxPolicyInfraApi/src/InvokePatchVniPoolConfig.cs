@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Asks for confirmation by default because ConfirmImpact is High. Returns nothing.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "PatchVniPoolConfig", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVniPoolConfig", SupportsShouldProcess = true,
     ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchVniPoolConfig

@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 	///  header called `X-Deletion-In-Progress-Notification` in the deletion API call (or)
 	///  an error correction mechanism.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "PublishDraft", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "PublishDraft", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(void))]
 	public class InvokePublishDraft : OpenApiInvokeCmdlet2<PolicyDraftApi> {
 		/// <summary>

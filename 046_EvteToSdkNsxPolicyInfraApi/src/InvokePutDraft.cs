@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Creates a draft copy if the draft doesn&#39;t exist, else update an existing draft
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PutDraft",
+    [Cmdlet(VerbsLifecycle.Invoke, "PutDraft",
             SupportsShouldProcess = true,  ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyDraft))]
     public class InvokePutDraft : OpenApiInvokeCmdlet2<PolicyDraftApi>

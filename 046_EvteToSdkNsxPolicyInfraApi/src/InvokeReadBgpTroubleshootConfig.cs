@@ -20,7 +20,7 @@ using System.Collections;
     /// Wraps the ReadBgpTroubleshootConfig operation as a cmdlet; the High confirm impact is inert
     /// because SuppressShouldProcess is true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadBgpTroubleshootConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadBgpTroubleshootConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(BgpTroubleshootConfig))]
     public class InvokeReadBgpTroubleshootConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

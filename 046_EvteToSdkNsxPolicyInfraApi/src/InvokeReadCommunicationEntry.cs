@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that fetches one rule of a communication map within a domain and writes the returned
     /// CommunicationEntry to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadCommunicationEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadCommunicationEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunicationEntry))]
     public class InvokeReadCommunicationEntry : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyDfwApi>
     {

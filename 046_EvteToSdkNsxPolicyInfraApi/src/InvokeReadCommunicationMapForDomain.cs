@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that fetches one security policy (communication map) of a domain and writes the
     /// returned CommunicationMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadCommunicationMapForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadCommunicationMapForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunicationMap))]
     public class InvokeReadCommunicationMapForDomain : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyDfwApi>
     {

@@ -20,7 +20,7 @@ using System.Collections;
     /// Wraps the ReadCommunityList operation; High confirm impact has no effect because
     /// confirmation is suppressed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadCommunityList", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadCommunityList", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(CommunityList))]
     public class InvokeReadCommunityList : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// object to the pipeline.
     /// </summary>
     [OutputType(typeof(SecurityPolicyContainerCluster))]
-    [Cmdlet(VerbsData.Invoke, "ReadContainerClusterSpanForSecurityPolicy", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadContainerClusterSpanForSecurityPolicy", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     public class InvokeReadContainerClusterSpanForSecurityPolicy : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";

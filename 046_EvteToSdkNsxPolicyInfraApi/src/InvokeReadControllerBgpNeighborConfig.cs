@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Reads the BGP settings of one neighbour under one route controller.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadControllerBgpNeighborConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadControllerBgpNeighborConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouteControllerBgpNeighborConfig))]
     public class InvokeReadControllerBgpNeighborConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi>
     {

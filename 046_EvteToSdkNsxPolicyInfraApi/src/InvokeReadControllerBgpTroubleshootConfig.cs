@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Reads the BGP troubleshooting settings of one route controller.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadControllerBgpTroubleshootConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadControllerBgpTroubleshootConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BgpTroubleshootConfig))]
     public class InvokeReadControllerBgpTroubleshootConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi>
     {

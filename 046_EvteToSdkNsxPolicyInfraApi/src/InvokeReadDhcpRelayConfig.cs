@@ -20,7 +20,7 @@ using System.Collections;
     /// Wraps the ReadDhcpRelayConfig operation; confirmation is suppressed despite the High impact
     /// setting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadDhcpRelayConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDhcpRelayConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(DhcpRelayConfig))]
     public class InvokeReadDhcpRelayConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -20,7 +20,7 @@ using System.Collections;
     /// Wraps the ReadDhcpServerConfig operation; the High confirm impact is never acted on because
     /// confirmation is suppressed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadDhcpServerConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDhcpServerConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(DhcpServerConfig))]
     public class InvokeReadDhcpServerConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Reads the draft
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadDraft",
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDraft",
             SupportsShouldProcess = true,  ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyDraft))]
     public class InvokeReadDraft : OpenApiInvokeCmdlet2<PolicyDraftApi>

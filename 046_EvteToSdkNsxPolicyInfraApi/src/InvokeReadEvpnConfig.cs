@@ -19,7 +19,7 @@ using System.Collections;
     /// <summary>
     /// Wraps the ReadEvpnConfig operation for one gateway; confirmation is suppressed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadEvpnConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEvpnConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvpnConfig))]
     public class InvokeReadEvpnConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

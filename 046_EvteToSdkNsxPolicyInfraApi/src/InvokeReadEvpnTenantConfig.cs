@@ -20,7 +20,7 @@ using System.Collections;
     /// Wraps the ReadEvpnTenantConfig operation; High impact is inert since confirmation is
     /// suppressed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadEvpnTenantConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEvpnTenantConfig", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvpnTenantConfig))]
     public class InvokeReadEvpnTenantConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that fetches one group of a domain and writes it as a Group.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Group))]
     public class InvokeReadGroupForDomain : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Export a dynamic runbook.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOdsDynamicRunbook", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOdsDynamicRunbook", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OdsDynamicRunbook))]
     public class InvokeReadOdsDynamicRunbook: OpenApiInvokeCmdlet2<PolicyOdsApi>
     {

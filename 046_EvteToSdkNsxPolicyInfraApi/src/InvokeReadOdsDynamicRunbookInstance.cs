@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read a dynamic runbook instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOdsDynamicRunbookInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOdsDynamicRunbookInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OdsDynamicRunbookInstance))]
     public class InvokeReadOdsDynamicRunbookInstance: OpenApiInvokeCmdlet2<PolicyOdsApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read the state of a dynamic runbook instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOdsDynamicRunbookInstanceState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOdsDynamicRunbookInstanceState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OdsDynamicRunbookInstanceState))]
     public class InvokeReadOdsDynamicRunbookInstanceState: OpenApiInvokeCmdlet2<PolicyOdsApi>
     {

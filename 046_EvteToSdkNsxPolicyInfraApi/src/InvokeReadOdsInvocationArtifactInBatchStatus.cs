@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Check the status of an invocation artifact.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOdsInvocationArtifactInBatchStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOdsInvocationArtifactInBatchStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OdsRunbookInvocationArtifactBatchResult))]
     public class InvokeReadOdsInvocationArtifactInBatchStatus: OpenApiInvokeCmdlet2<PolicyOdsApi>
     {

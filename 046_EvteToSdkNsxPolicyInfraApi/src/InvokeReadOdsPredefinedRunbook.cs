@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read a predefined runbook.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOdsPredefinedRunbook", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOdsPredefinedRunbook", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OdsPredefinedRunbook))]
     public class InvokeReadOdsPredefinedRunbook: OpenApiInvokeCmdlet2<PolicyOdsApi>
     {

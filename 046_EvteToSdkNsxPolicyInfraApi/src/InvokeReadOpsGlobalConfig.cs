@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads the global operations settings and writes them as an OpsGlobalConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOpsGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOpsGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OpsGlobalConfig))]
     public class InvokeReadOpsGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read global routing config of an inter VRF routing instance for a Tier-0
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadPolicyInterVrfRoutingConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPolicyInterVrfRoutingConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterVrfRoutingConfig))]
     public class InvokeReadPolicyInterVrfRoutingConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>

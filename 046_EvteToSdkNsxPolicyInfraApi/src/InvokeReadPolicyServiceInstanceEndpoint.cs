@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads one service instance endpoint by its four path identifiers and writes the
     /// single object the manager returns.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadPolicyServiceInstanceEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPolicyServiceInstanceEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceInstanceEndpoint))]
     public class InvokeReadPolicyServiceInstanceEndpoint : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads one service profile, addressed by its service reference and the profile
     /// identifier.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadPolicyServiceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPolicyServiceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyServiceProfile))]
     public class InvokeReadPolicyServiceProfile : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read the configured prefix list for a Tier-0.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PrefixList))]
     public class InvokeReadPrefixList : OpenApiInvokeCmdlet2<PolicyConnectivityApi>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Return information about a specific project Route Filter
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadProjectRouteFilter", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadProjectRouteFilter", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.ProjectRouteFilter))]
     public class InvokeReadProjectRouteFilter : OpenApiInvokeCmdlet2<PolicyConnectivityApi>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-ReadQoSProfile. It is declared with High confirm impact even though it
     /// only reads.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(QoSProfile))]
     public class InvokeReadQoSProfile : OpenApiInvokeCmdlet2<Proxy>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads one redirection policy inside a domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadRedirectionPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadRedirectionPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RedirectionPolicy))]
     public class InvokeReadRedirectionPolicy : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads one redirection rule, addressed by domain, policy and rule identifiers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadRedirectionRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadRedirectionRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RedirectionRule))]
     public class InvokeReadRedirectionRule : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

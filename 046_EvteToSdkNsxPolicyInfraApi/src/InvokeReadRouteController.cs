@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Reads one route controller by its id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadRouteController", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadRouteController", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouteController))]
     public class InvokeReadRouteController : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads BGP neighbor status for one route controller; the confirmation prompt is
     /// skipped because SuppressShouldProcess is always true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "ReadRouteControllerBgpNeighborConfigStatus",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

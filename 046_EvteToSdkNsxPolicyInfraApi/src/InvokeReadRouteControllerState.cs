@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads one route controller's state; no confirmation prompt is shown because
     /// SuppressShouldProcess is always true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
             "ReadRouteControllerState",
             SupportsShouldProcess = true,
             ConfirmImpact = ConfirmImpact.High)]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads the global security settings; it takes no identifiers, only the target
     /// servers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadSecurityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSecurityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(InfraSecurityConfig))]
     public class InvokeReadSecurityGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {

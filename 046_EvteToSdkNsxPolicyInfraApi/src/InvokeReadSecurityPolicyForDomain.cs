@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads one security policy in a domain and writes it to the pipeline.
     /// </summary>
     [OutputType(typeof(SecurityPolicy))]
-    [Cmdlet(VerbsData.Invoke, "ReadSecurityPolicyForDomain", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSecurityPolicyForDomain", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     public class InvokeReadSecurityPolicyForDomain : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads one rule from a policy in a domain and writes it out as a Rule.
     /// </summary>
     [OutputType(typeof(Rule))]
-    [Cmdlet(VerbsData.Invoke, "ReadSecurityRule", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSecurityRule", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     public class InvokeReadSecurityRule : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";

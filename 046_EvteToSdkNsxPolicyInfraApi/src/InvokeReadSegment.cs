@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read Segment identified by segment-id
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.Segment))]
     public class InvokeReadSegment : OpenApiInvokeCmdlet2<PolicyConnectivityApi>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read DHCP static binding configuration for a Segment
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadSegmentDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSegmentDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfig))]
     public class InvokeReadSegmentDhcpStaticBinding : OpenApiInvokeCmdlet2<PolicyConnectivityApi>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads one service chain by its identifier alone.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadServiceChain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceChain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyServiceChain))]
     public class InvokeReadServiceChain : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads one entry of a service, addressed by both ids, and writes a ServiceEntry.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceEntry))]
     public class InvokeReadServiceEntry : OpenApiInvokeCmdlet2<PolicyApi>
     {

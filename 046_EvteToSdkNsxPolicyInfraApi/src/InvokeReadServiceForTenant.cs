@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads a single service by id and writes it as a Service.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Service))]
     public class InvokeReadServiceForTenant : OpenApiInvokeCmdlet2<PolicyApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read the ServiceIfaceConfig object
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadServiceInterface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceInterface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface))]
     public class InvokeReadServiceInterface : OpenApiInvokeCmdlet2<PolicyConnectivityApi>

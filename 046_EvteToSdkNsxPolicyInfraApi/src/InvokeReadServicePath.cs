@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads the service paths of a chain; the declared output is a list result, not a
     /// single path.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadServicePath", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServicePath", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServicePathListResult))]
     public class InvokeReadServicePath : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

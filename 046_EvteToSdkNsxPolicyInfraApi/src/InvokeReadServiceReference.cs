@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///
     /// Read service reference.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ReadServiceReference", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceReference", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceReference))]
     public partial class InvokeReadServiceReference :

@@ -10,7 +10,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "ReadShaPredefinedPlugin", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadShaPredefinedPlugin", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ShaPredefinedPlugin))]
     public class InvokeReadShaPredefinedPlugin : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyShaApi>
     {

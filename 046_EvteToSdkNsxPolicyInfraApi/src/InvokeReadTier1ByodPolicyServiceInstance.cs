@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///
     /// Read Tier-1 byod policy service instance.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ReadTier1ByodPolicyServiceInstance", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1ByodPolicyServiceInstance", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ByodPolicyServiceInstance))]
     public partial class InvokeReadTier1ByodPolicyServiceInstance :

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///
     /// Read Tier-1 policy service instance.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ReadTier1PolicyServiceInstance", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1PolicyServiceInstance", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceInstance))]
     public partial class InvokeReadTier1PolicyServiceInstance :

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///
     /// Read Tier-1 policy service instance endpoint.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ReadTier1PolicyServiceInstanceEndpoint", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1PolicyServiceInstanceEndpoint", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInstanceEndpoint))]
     public partial class InvokeReadTier1PolicyServiceInstanceEndpoint :

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///
     /// Read Tier 1 virtual endpoint.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ReadTier1VirtualEndpoint", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1VirtualEndpoint", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VirtualEndpoint))]
     public partial class InvokeReadTier1VirtualEndpoint :

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads one TLS policy by id and writes the TlsPolicy to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadTlsPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTlsPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsPolicy))]
     public class InvokeReadTlsPolicy: OpenApiInvokeCmdlet2<PolicyTlsPolicyApi>
     {

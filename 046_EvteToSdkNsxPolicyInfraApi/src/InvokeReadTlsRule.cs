@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet that reads a single rule of a TLS policy and writes the TlsRule.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadTlsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTlsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsRule))]
     public class InvokeReadTlsRule: OpenApiInvokeCmdlet2<PolicyTlsPolicyApi>
     {

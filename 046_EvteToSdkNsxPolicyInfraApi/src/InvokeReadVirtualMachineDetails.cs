@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that fetches one virtual machine's details from an enforcement point and writes them
     /// to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "ReadVirtualMachineDetails"
         , SupportsShouldProcess=true
         , ConfirmImpact=ConfirmImpact.High)]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Returns the properties of given Virtual Network Appliance Cluster including &#x60;display_name&#x60;, &#x60;id&#x60; and &#x60;template_deployed&#x60;.
     /// <c>Invoke-NsxPolicyReadVirtualNetworkApplianceCluster</c> is the PowerShell equivalent of the NSX-T Policy SDK's <c>readVirtualNetworkApplianceCluster()</c> API method.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "ReadVirtualNetworkApplianceCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadVirtualNetworkApplianceCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VirtualNetworkApplianceCluster))]
     public class InvokeReadVirtualNetworkApplianceCluster : OpenApiInvokeCmdlet2<VirtualNetworkApplianceClusterApi>
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads one pool's settings and writes the returned VniPoolConfig to the pipeline.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "ReadVniPoolConfig",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that asks for a refresh of an intent object's realized state and writes nothing to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "RefreshRealizedState"
         , SupportsShouldProcess=true
         , ConfirmImpact=ConfirmImpact.High)]

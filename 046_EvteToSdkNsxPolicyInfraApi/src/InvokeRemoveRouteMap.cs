@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// pipeline.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "RemoveRouteMap",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///<summary>
     ///  Create or update LDAP server for identity store.  
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "ReplaceOrCreateFirewallIdentityStoreLdapServer"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///<summary>
     ///  Request Sync  
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "RequestFirewallIdentityStoreSync"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

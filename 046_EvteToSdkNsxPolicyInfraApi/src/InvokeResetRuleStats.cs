@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// pipeline.
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsData.Invoke, "ResetRuleStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ResetRuleStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     public class InvokeResetRuleStats : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";

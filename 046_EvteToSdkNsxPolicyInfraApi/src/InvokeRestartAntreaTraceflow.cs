@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that restarts one traceflow session and writes the returned AntreaTraceflowConfig.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "RestartAntreaTraceflow",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that restarts one live-trace session and writes the returned LiveTraceConfig.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "RestartLivetrace",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that restarts one traceflow session and writes the returned TraceflowConfig.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "RestartTraceflow",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High

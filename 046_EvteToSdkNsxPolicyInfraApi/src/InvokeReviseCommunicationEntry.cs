@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that repositions a rule inside its communication map relative to another rule and
     /// writes the returned CommunicationEntry.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReviseCommunicationEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseCommunicationEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunicationEntry))]
     public class InvokeReviseCommunicationEntry : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyDfwApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that repositions a security policy relative to another policy in the domain and
     /// writes the returned CommunicationMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReviseCommunicationMaps", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseCommunicationMaps", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunicationMap))]
     public class InvokeReviseCommunicationMaps : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyDfwApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///    <para type="description">Run the requested deployment checks for the Cloud Native Upgrade Coordinator (UC) at the specified site. There are 3 types of deployment checks for the UC deployment: auto_upgrade, force_upgrade, and host_add. 'auto_upgrade' checks if NSX has been upgraded and redeploys the UC if so; 'force_upgrade' checks and forces a UC upgrade if the UC is up but the version is different from what it should be; 'host_add' checks if the requisite UC is down (the checks fail) and redeploys the UC if it is (the clearing step of the method clears any lost node configurations of the UC if they still exist allowing it to be redeployed).</para>
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "RunUCDeploymentChecks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "RunUCDeploymentChecks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeRunUCDeploymentChecks : OpenApiInvokeCmdlet2<PolicyCloudNativeUpgradeCoordinatorApi>
     {
         /// <summary>

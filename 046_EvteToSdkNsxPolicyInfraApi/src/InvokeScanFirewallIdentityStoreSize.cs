@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///<summary>
     ///  Scan Directory Domain Size  
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "ScanFirewallIdentityStoreSize"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

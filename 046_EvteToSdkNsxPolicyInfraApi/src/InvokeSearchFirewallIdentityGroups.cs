@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///<summary>
     ///  Search Groups  
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "SearchFirewallIdentityGroups"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Self signs  TLS certificate for a given pending CSR
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "SelfSignTlsCertificate", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
+    [Cmdlet(VerbsLifecycle.Invoke, "SelfSignTlsCertificate", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]    
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeSelfSignTlsCertificate : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that applies a tag update to virtual machines under one enforcement point and
     /// produces no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "TagVirtualMachine"
         , SupportsShouldProcess=true
         , ConfirmImpact=ConfirmImpact.High)]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///<summary>
     ///  API to check connection is successful for LDAP server.  
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "TestFirewallIdentityStoreLdapServer"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High

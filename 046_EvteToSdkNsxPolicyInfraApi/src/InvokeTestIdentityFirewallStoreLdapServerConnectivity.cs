@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// Declared with ShouldProcess support and a high confirm impact, though SuppressShouldProcess
    /// below is always true.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "TestIdentityFirewallStoreLdapServerConnectivity",
+   [Cmdlet(VerbsLifecycle.Invoke, "TestIdentityFirewallStoreLdapServerConnectivity",
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(void))]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke cmdlet that returns statistics for one bridge endpoint on a segment under a Tier-1
     /// gateway, as a single BridgeEndpointStatistics object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "Tier1SegmentBridgeEndpointStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "Tier1SegmentBridgeEndpointStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(BridgeEndpointStatistics) })]
     public class InvokeTier1SegmentBridgeEndpointStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke cmdlet that returns the status of one bridge endpoint on a segment under a Tier-1
     /// gateway, as a single BridgeEndpointStatus object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "Tier1SegmentBridgeEndpointStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "Tier1SegmentBridgeEndpointStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(BridgeEndpointStatus) })]
     public class InvokeTier1SegmentBridgeEndpointStatus : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

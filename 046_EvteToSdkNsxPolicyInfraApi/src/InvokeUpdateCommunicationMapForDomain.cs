@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// High impact means PowerShell prompts for confirmation by default.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "UpdateCommunicationMapForDomain",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that replaces the global connectivity settings with the given GlobalConfig and writes
     /// the returned GlobalConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateConnectivityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateConnectivityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalConfig))]
     public class InvokeUpdateConnectivityGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {

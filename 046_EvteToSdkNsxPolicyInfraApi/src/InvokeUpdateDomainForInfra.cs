@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Create new domain corresponding to the domain-id
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "UpdateDomainForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateDomainForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Domain))]
     public class InvokeUpdateDomainForInfra : OpenApiInvokeCmdlet2<PolicyApi> 
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Cmdlet that replaces the geographic IP lookup setting as a whole and writes the setting the
     /// server returns.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateGeoIpSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateGeoIpSetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GeoIpSetting))]
     public class InvokeUpdateGeoIpSetting : OpenApiInvokeCmdlet2<PolicyGeoIpApi> {
 

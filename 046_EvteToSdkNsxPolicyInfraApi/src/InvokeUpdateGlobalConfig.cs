@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// API will modify new set of config
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "UpdateGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig))]
     public class InvokeUpdateGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi> 
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Create or Update a Group if the group does not exist or group does not have expressions in it
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "UpdateGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Group))]
     public class InvokeUpdateGroupForDomain : OpenApiInvokeCmdlet2<PolicyApi> 
     {

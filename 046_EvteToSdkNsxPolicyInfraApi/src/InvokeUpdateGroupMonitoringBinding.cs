@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// Monitoring Profile Binding
    /// which belongs to the Group <see cref="PolicyMonitoringProfileBindingApi"/>.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "UpdateGroupMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+   [Cmdlet(VerbsLifecycle.Invoke, "UpdateGroupMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(GroupMonitoringProfileBindingMap))]
    public class InvokeUpdateGroupMonitoringBinding : OpenApiInvokeCmdlet2<PolicyMonitoringProfileBindingApi>
    {

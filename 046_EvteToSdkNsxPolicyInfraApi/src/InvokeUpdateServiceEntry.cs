@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// If a service entry with the service-entry-id is not already present, create a new service entry. If it already exists, update the service entry. This is a full replace.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "UpdateServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry))]
     public class InvokeUpdateServiceEntry : OpenApiInvokeCmdlet2<PolicyApi> 
     {

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// service mode, the Tier-0 gateway is configured to leverage High Availability.
     /// The Tier-1 gateway may also be configured to leverage High Availability.
     /// </remarks>
-    [Cmdlet(VerbsData.Invoke, "UpdateTier0InterfaceGroup",
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateTier0InterfaceGroup",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.Tier0InterfaceGroup))]

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///    <para type="description">Update the deployment configuration of the Cloud Native Upgrade Coordinator (UC) for the specified site. Use this to set if automatic deployment is enabled for the site and the Admin VIP.</para>
     /// </summary>
     [OutputType(typeof(UpgradeCoordinatorDeploymentConfig))]
-    [Cmdlet(VerbsCommon.Invoke, "UpdateUpgradeCoordinatorDeploymentConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateUpgradeCoordinatorDeploymentConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeUpdateUpgradeCoordinatorDeploymentConfig : OpenApiInvokeCmdlet2<PolicyCloudNativeUpgradeCoordinatorApi>
     {
         /// <summary>

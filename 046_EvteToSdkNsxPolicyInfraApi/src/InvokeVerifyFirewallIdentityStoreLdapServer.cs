@@ -8,7 +8,7 @@ using EvtetoBindingsNsxPolicy = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-   [Cmdlet(VerbsCommon.Invoke, "VerifyFirewallIdentityStoreLdapServer",
+   [Cmdlet(VerbsLifecycle.Invoke, "VerifyFirewallIdentityStoreLdapServer",
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvtetoBindingsNsxPolicy.Model.DirectoryLdapServerStatus))]

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// config is a aggregation of Cluster and Host Level per IDFW feature data. API supports filtering on feature name
     /// and status
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListAggregatedFeatureState", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAggregatedFeatureState", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (AggregatedFeatureListResult))]
     public class InvokeListAggregatedFeatureState : OpenApiInvokeCmdlet2<PolicyFeatureFlagsApi> {
@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Detailed per-object feature state information, filtered by site path.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListAggregatedFeatureStateDetails", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAggregatedFeatureStateDetails", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (AggregatedFeatureDetailListResult))]
     public class InvokeListAggregatedFeatureStateDetails : OpenApiInvokeCmdlet2<PolicyFeatureFlagsApi> {
@@ -161,7 +161,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Deletes the overridden IDFW configuration for the compute cluster if present.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteComputeClusterIdfwConfiguration", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteComputeClusterIdfwConfiguration", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (void))]
     public class InvokeDeleteComputeClusterIdfwConfiguration :
@@ -234,7 +234,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// API returns a filtered list of resources from the input list that are present in exclude list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "FilterFirewallExcludeList", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "FilterFirewallExcludeList", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (PolicyResourceReference))]
     public class InvokeFilterFirewallExcludeList : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi> {
@@ -318,7 +318,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// API generates configuration report for specified host.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GenerateHostConfigReportInCsv", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GenerateHostConfigReportInCsv", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (HostConfigReportInCsv))]
     public class InvokeGenerateHostConfigReportInCsv : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi> {
@@ -382,7 +382,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// Returns overridden IDFW configuration for the compute cluster with an ID if an override present.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetComputeClusterIdfwConfiguration", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GetComputeClusterIdfwConfiguration", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof (ComputeClusterIdfwConfiguration))]
     public class InvokeGetComputeClusterIdfwConfiguration :

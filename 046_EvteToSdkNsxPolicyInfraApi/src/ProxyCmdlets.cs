@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Sends a PATCH for the session timer profile binding on a tier-1 gateway; ConfirmImpact is
     /// High, but SuppressShouldProcess below decides whether a prompt is actually raised.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTier1SessionTimerProfileBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTier1SessionTimerProfileBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchTier1SessionTimerProfileBindingMap : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {
@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Replaces the flood protection profile binding on a tier-0 gateway and returns the stored
     /// binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateTier0FloodProtectionProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateTier0FloodProtectionProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
     public class InvokeUpdateTier0FloodProtectionProfileBinding : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {
@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Same as the tier-0 variant but scoped to one locale service, so both the gateway id and the
     /// locale services id are required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateTier0LocaleServicesFloodProtectionProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateTier0LocaleServicesFloodProtectionProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
     public class InvokeUpdateTier0LocaleServicesFloodProtectionProfileBinding : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {
@@ -183,7 +183,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Replaces the session timer profile binding on one locale service of a tier-0 gateway.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateTier0LocaleServicesSessionTimerProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateTier0LocaleServicesSessionTimerProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SessionTimerProfileBindingMap))]
     public class InvokeUpdateTier0LocaleServicesSessionTimerProfileBinding : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {
@@ -225,7 +225,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Replaces the session timer profile binding directly on a tier-0 gateway.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateTier0SessionTimerProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateTier0SessionTimerProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SessionTimerProfileBindingMap))]
     public class InvokeUpdateTier0SessionTimerProfileBinding : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {
