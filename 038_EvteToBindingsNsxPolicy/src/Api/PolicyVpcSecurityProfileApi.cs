@@ -313,9 +313,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // These names must match the {org-id}, {project-id} and
             // {security-profile-attachment-id} placeholders in the request path exactly. isExplode
             // false sends each as a single value.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -430,9 +430,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Path values are taken exactly as passed. Only null was rejected above, so an empty
             // identifier still reaches the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -536,9 +536,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Names must match the {org-id}, {project-id} and {security-strategy-id} placeholders
             // in the path exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -636,9 +636,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Identifiers go into the path without any check beyond null.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -733,9 +733,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Each name must match its placeholder in
             // "/orgs/{org-id}/projects/{project-id}/vpc-security-profiles/{vpc-security-profile-id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -828,9 +828,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Empty identifiers are not refused and end up in the path as they are.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -931,8 +931,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Only organisation and project go into the path. Everything optional becomes a query
             // parameter.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Each filter is sent only when it is non-null. An empty cursor string, false for
             // sortAscending and 0 for pageSize are all non-null and are sent. A null cursor asks
             // for the first page.
@@ -940,40 +940,40 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // Form style with explode gives name=value, so a cursor of "abc" is sent as
                 // cursor=abc. Pass the cursor from the previous page's result unchanged.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includeMarkForDeleteObjects != null)
             {
                 // false is sent as a value rather than omitted. Only null leaves the server's
                 // default in place.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
                 // Sent as one string, not split here: "id,display_name" goes out as a single
                 // included_fields value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
                 // The ulong type rules out negative sizes, but 0 is still sent. The server may
                 // return fewer results than asked.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
                 // Sent independently of sort_by. Either can be given without the other.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
                 // The field name is passed through unchecked.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1072,39 +1072,39 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Same rule as the blocking form: only null omits a filter.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // A false value is sent. Only null leaves the parameter out.
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             // Zero is a value and is sent.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1203,42 +1203,42 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // The cursor must come from the previous page's result. A null cursor starts from the
             // first page.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // A value of false is sent, not dropped.
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             // The whole comma-separated list goes out as one value.
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             // Any non-null size is sent, including 0.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             // Sent as given, with no check against known field names.
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1335,38 +1335,38 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Optional filters are added only when non-null, in the same order as in the blocking
             // form.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1464,40 +1464,40 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // A null cursor requests the first page. Any other value, even an empty string, is
             // sent.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // Sent whenever it is non-null, including false.
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             // The unsigned type keeps the size non-negative. Zero is still sent.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1594,37 +1594,37 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Filters are treated as in the blocking form: null omits, anything else is sent.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1723,9 +1723,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Names must match the placeholders of the attachment path exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // Holds the model object itself. Turning it into JSON is left to the client, which
             // uses the Content-Type chosen above.
             localVarRequestOptions.Data = securityProfileAttachment;
@@ -1829,9 +1829,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // The body object is sent as given, after serialization by the client.
             localVarRequestOptions.Data = securityProfileAttachment;
 
@@ -1931,9 +1931,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // The profile object is attached as the request body.
             localVarRequestOptions.Data = vpcSecurityProfile;
 
@@ -2030,9 +2030,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // Sent as the request body, as in the blocking form.
             localVarRequestOptions.Data = vpcSecurityProfile;
 
@@ -2133,9 +2133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // Put sends this object as the request body, and a typed SecurityProfileAttachment is
             // read back.
             localVarRequestOptions.Data = securityProfileAttachment;
@@ -2235,9 +2235,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // The body is sent as given.
             localVarRequestOptions.Data = securityProfileAttachment;
 
@@ -2337,9 +2337,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // The profile object is sent whole as the request body.
             localVarRequestOptions.Data = vpcSecurityProfile;
 
@@ -2438,9 +2438,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // Sent as the Put body.
             localVarRequestOptions.Data = vpcSecurityProfile;
 

@@ -12,9 +12,8 @@ using System.Runtime.CompilerServices;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Serialization.Json;
-using EvteTo.Binding.OpenApi.Serialization.Runtime;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Client;
 using JsonSubTypes;
 

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using System.Linq;
     using System.Text;
     using System.Collections;
@@ -11,7 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.Binding.OpenApi.Extension;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;

@@ -14,6 +14,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// LiveTraceConfigListResult
@@ -164,14 +166,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Results KnownLength
             if (this.Results != null && this.Results.Count > 1000)
             {
-                yield return new ValidationResult("Results length exceeds the maximum limit", "LiveTraceConfigListResult");
+                yield return new ValidationResult("Results length exceeds the maximum limit", new[] { "LiveTraceConfigListResult" });
             }
 
 
             // Results NotNull
             if (this.Results == null)
             {
-                yield return new ValidationResult("Results cannot be null", "LiveTraceConfigListResult");
+                yield return new ValidationResult("Results cannot be null", new[] { "LiveTraceConfigListResult" });
             }
        }
 

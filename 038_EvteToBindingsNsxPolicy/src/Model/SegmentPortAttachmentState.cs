@@ -1,14 +1,11 @@
-using System = global::System;
 using System.Linq;
 using System.Text;
 using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;

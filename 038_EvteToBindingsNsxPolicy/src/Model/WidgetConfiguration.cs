@@ -14,6 +14,8 @@ using Newtonsoft.Json.Serialization;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
@@ -23,20 +25,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "WidgetConfiguration")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    [KnownSubType(typeof(ContainerConfiguration), "ContainerConfiguration")]
-    [KnownSubType(typeof(CustomFilterWidgetConfiguration), "CustomFilterWidgetConfiguration")]
-    [KnownSubType(typeof(CustomWidgetConfiguration), "CustomWidgetConfiguration")]
-    [KnownSubType(typeof(DonutConfiguration), "DonutConfiguration")]
-    [KnownSubType(typeof(DropdownFilterWidgetConfiguration), "DropdownFilterWidgetConfiguration")]
-    [KnownSubType(typeof(FilterWidgetConfiguration), "FilterWidgetConfiguration")]
-    [KnownSubType(typeof(GraphConfiguration), "GraphConfiguration")]
-    [KnownSubType(typeof(GridConfiguration), "GridConfiguration")]
-    [KnownSubType(typeof(LabelValueConfiguration), "LabelValueConfiguration")]
-    [KnownSubType(typeof(LegendWidgetConfiguration), "LegendWidgetConfiguration")]
-    [KnownSubType(typeof(MultiWidgetConfiguration), "MultiWidgetConfiguration")]
-    [KnownSubType(typeof(SpacerWidgetConfiguration), "SpacerWidgetConfiguration")]
-    [KnownSubType(typeof(StatsConfiguration), "StatsConfiguration")]
-    [KnownSubType(typeof(TimeRangeDropdownFilterWidgetConfiguration), "TimeRangeDropdownFilterWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(ContainerConfiguration), "ContainerConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(CustomFilterWidgetConfiguration), "CustomFilterWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(CustomWidgetConfiguration), "CustomWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(DonutConfiguration), "DonutConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(DropdownFilterWidgetConfiguration), "DropdownFilterWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(FilterWidgetConfiguration), "FilterWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(GraphConfiguration), "GraphConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(GridConfiguration), "GridConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(LabelValueConfiguration), "LabelValueConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(LegendWidgetConfiguration), "LegendWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(MultiWidgetConfiguration), "MultiWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(SpacerWidgetConfiguration), "SpacerWidgetConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(StatsConfiguration), "StatsConfiguration")]
+    [JsonSubtypes.KnownSubType(typeof(TimeRangeDropdownFilterWidgetConfiguration), "TimeRangeDropdownFilterWidgetConfiguration")]
 
     public class WidgetConfiguration : ManagedResource, IExtensionData, IEquatable<WidgetConfiguration>, IValidatableObject
     {
