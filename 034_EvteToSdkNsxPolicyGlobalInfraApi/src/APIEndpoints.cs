@@ -9,11 +9,8 @@ using VSOC = EvteTo.Sdk.OpenApi.Client;
 using VSOCa = EvteTo.Sdk.OpenApi.Cmdlets;
 using VSOCaA = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Model.Converter;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Transformation;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api

@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -131,7 +130,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -236,7 +234,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -341,7 +338,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.Nsx.Policy.Api;

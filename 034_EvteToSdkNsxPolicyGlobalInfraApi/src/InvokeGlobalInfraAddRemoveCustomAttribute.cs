@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet for adding or removing custom attributes on context profiles. It writes nothing to
     /// the pipeline, as declared by OutputType void.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,
+    [CmdletAttribute(VerbsLifecycle.Invoke,
        "GlobalInfraAddRemoveCustomAttribute", SupportsShouldProcess = true, 
        ConfirmImpact = ConfirmImpact.High)]
     

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet for adding or removing custom attribute values on context profiles. It produces no
     /// pipeline output.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,
+    [CmdletAttribute(VerbsLifecycle.Invoke,
        "GlobalInfraAddRemoveCustomAttributeValues", SupportsShouldProcess = true, 
        ConfirmImpact = ConfirmImpact.High)]
     

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Types.Model;
     using System;
     using EvteTo.Binding.OpenApi.Client;
 

@@ -9,8 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System;
     using System.Collections;
     using System.Management.Automation;
-    using static EvteTo.Sdk.OpenApi.Cmdlets.Helpers;
-    using static EvteTo.Sdk.Nsx.Policy.Types.Helpers;
 
     using static EvteTo.Binding.OpenApi.Client.ClientUtils;
 

@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>

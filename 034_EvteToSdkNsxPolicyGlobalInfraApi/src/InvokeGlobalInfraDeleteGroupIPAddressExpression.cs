@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;

@@ -6,16 +6,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using System.Collections;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-    using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-    using EvteTo.VimAutomation.Sdk.Reflection.Interop.V1.Operations;
-    using EvteTo.VimAutomation.Cis.Core.Util.Commands.PrimitivesTransformation;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Request;
-    using EvteTo.Bindings.Nsx.Policy.Response;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
 
 
     /// <summary>

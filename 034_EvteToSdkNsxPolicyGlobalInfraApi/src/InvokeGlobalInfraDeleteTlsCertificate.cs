@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System.Collections.Generic;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;

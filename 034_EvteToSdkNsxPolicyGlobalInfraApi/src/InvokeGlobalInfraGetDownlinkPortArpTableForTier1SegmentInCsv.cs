@@ -7,8 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Utilities;
-using EvteTo.Sdk.Utilities;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {

@@ -1,27 +1,21 @@
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
-    using StrictEnumActionUtils = EvteTo.Sdk.OpenApi.Cmdlets.Utils.StrictEnumActionUtils;
-    using ApiClientUtils = EvteTo.Sdk.OpenApi.Cmdlets.Utils.ApiClientUtils;
     using PolicyConnectivityStatisticsApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi;
     using InterfaceDADState = EvteTo.Bindings.Nsx.Policy.Model.InterfaceDADState;
     using ServerByNameTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;
     using NsxServer = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
     using StreamReader = System.IO.StreamReader;
     using HttpMethod = EvteTo.Binding.OpenApi.Client.HttpMethod;
-    using LoggingUtilities = EvteTo.Sdk.OpenApi.Cmdlets.Utils.LoggingUtilities;
     using ExceptionFactory = EvteTo.Binding.OpenApi.Client.ExceptionFactory;
     using ApiException = EvteTo.Binding.OpenApi.Client.ApiException;
     using ISynchronousClient = EvteTo.Binding.OpenApi.Client.ISynchronousClient;
     using CmdletAttribute = System.Management.Automation.CmdletAttribute;
     using OutputTypeAttribute = System.Management.Automation.OutputTypeAttribute;
-    using OpenApiHttpResponseMessage = EvteTo.Sdk.OpenApi.Cmdlets.Test.Utils.OpenApiHttpResponseMessage;
-    using TestUtilities = EvteTo.Sdk.OpenApi.Cmdlets.Test.Utils.TestUtilities;
     using ApiResponse = EvteTo.Binding.OpenApi.Client.ApiResponse<object>;
     using Exception = System.Exception;
     using ParameterAttribute = System.Management.Automation.ParameterAttribute;
     using ValidateNotNullOrEmptyAttribute = System.Management.Automation.ValidateNotNullOrEmptyAttribute;
     using StringBuilder = System.Text.StringBuilder;
-    using IJsonSerializationContext = EvteTo.Binding.OpenApi.Serialization.IJsonSerializationContext;
     using IAsynchronousClient = EvteTo.Binding.OpenApi.Client.IAsynchronousClient;
     using IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
     using ConfirmImpact = System.Management.Automation.ConfirmImpact;

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;
-    using EvteTo.Sdk.Nsx.Policy.Types.ReadableConfigurations;
 
     /// <summary>
     /// Read-only cmdlet returning one page of segment-port members of a group; ShouldProcess is

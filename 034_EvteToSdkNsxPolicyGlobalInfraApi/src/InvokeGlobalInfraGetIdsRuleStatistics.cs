@@ -11,7 +11,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api

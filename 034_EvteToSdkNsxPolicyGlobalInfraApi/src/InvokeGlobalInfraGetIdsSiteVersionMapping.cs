@@ -1,4 +1,3 @@
-using Microsoft.PowerShell.Cmdlets;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -7,8 +6,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
-using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using BindingModel = EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Read-only cmdlet for one segment port's status. ConfirmImpact is High, but
     /// SuppressShouldProcess below always returns true, so no confirmation prompt is shown.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentPortStatus", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPortStatus", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(BindingModel.SegmentPortStatus))]
     public class InvokeGlobalInfraGetInfraSegmentPortStatus : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using BindingModel = EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Read-only cmdlet for a segment's configuration state. It has no PortId, so the call covers
     /// the whole segment.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentState", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentState", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(BindingModel.SegmentConfigurationState))]
     public class InvokeGlobalInfraGetInfraSegmentState : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

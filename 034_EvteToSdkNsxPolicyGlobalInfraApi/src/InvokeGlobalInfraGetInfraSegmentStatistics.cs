@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using BindingModel = EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Read-only cmdlet for a segment's traffic statistics. Its parameters match the state cmdlet,
     /// and only the operation called differs.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentStatistics", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentStatistics", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(BindingModel.SegmentStatistics))]
     public class InvokeGlobalInfraGetInfraSegmentStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using BindingModel = EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Read-only cmdlet for a segment's tunnel endpoint table. Its filter set is smaller than the
     /// other three cmdlets': there is no edge, BGP, stats type or mark-for-delete filter.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentTepTable", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentTepTable", SupportsShouldProcess = true, ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(BindingModel.PolicyTepListResult))]
     public class InvokeGlobalInfraGetInfraSegmentTepTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 

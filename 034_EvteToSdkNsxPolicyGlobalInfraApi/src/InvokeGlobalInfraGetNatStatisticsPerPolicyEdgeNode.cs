@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 
-using EvteTo.Binding.OpenApi.Authentication;
 using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;

@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Cmdlet that reads the global IP-reputation configuration; it takes no identifiers, only an

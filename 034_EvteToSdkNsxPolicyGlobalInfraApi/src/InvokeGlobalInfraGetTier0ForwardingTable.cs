@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using System.Management.Automation;
     using System.Runtime.InteropServices;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Extensions;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

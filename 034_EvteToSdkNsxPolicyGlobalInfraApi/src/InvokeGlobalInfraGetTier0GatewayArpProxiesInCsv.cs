@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
   /// Cmdlet returning the port MAC table for one segment port under a Tier-1 gateway as CSV. It
   /// makes a single read call per pipeline input.
   /// </summary>
-  [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetTier1SegmentPortMacTableInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPortMacTableInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPortMacAddressCsvListResult))]
   public class InvokeGlobalInfraGetTier1SegmentPortMacTableInCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     #region default cmdlet parameters

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
   /// Cmdlet returning the state of one segment port under a Tier-1 gateway. It yields one
   /// SegmentPortState per pipeline input.
   /// </summary>
-  [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetTier1SegmentPortState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPortState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPortState))]
   public class InvokeGlobalInfraGetTier1SegmentPortState : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     #region default cmdlet parameters

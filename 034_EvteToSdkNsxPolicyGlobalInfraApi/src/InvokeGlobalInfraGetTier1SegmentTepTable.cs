@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
   /// Cmdlet returning the tunnel endpoint table of a segment, one page per call. Further pages are
   /// fetched by passing the returned cursor back in as Cursor.
   /// </summary>
-  [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetTier1SegmentTepTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentTepTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyTepListResult))]
   public class InvokeGlobalInfraGetTier1SegmentTepTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     #region default cmdlet parameters

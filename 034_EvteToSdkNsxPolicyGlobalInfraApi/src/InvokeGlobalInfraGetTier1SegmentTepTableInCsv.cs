@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
   /// Cmdlet returning a segment's tunnel endpoint table as CSV. Unlike the non-CSV variant, it
   /// takes no cursor, paging or sort options.
   /// </summary>
-  [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetTier1SegmentTepTableInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentTepTableInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyTepCsvListResult))]
   public class InvokeGlobalInfraGetTier1SegmentTepTableInCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     #region default cmdlet parameters

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
   /// Cmdlet listing the segments under a Tier-1 gateway, optionally filtered by configuration
   /// state. It makes one call per piped Tier-1 ID.
   /// </summary>
-  [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetTier1SegmentsByState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentsByState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentConfigurationStateListResult))]
   public class InvokeGlobalInfraGetTier1SegmentsByState : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     #region default cmdlet parameters

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Fluent;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         [ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public override NsxServer[]? Server { get; set; }
+        public NsxServer[]? Server { get; set; }
 
         /// <summary>
         /// SegmentId is mandatory and binds from the pipeline, so piped strings are read as segment

@@ -4,11 +4,9 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Support;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// list result per server connection used.
     /// </summary>
     [
-        Cmdlet(VerbsCommon.Invoke, "GlobalInfraListPolicyDnsForwarderZone", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
+        Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyDnsForwarderZone", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
         OutputType(typeof(PolicyDnsForwarderZoneListResult)),
     ]
     public class InvokeGlobalInfraListPolicyDnsForwarderZone : OpenApiInvokeCmdlet2<PolicyDnsForwarderApi>

@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using System.Management.Automation;
 using System.Collections;
-using EvteTo.Sdk.OpenApi.Cmdlets.Base;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet for listing tenant constraints; it writes a single ConstraintListResult page per
     /// call.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,
+    [CmdletAttribute(VerbsLifecycle.Invoke,
        "GlobalInfraListTenantConstraints", SupportsShouldProcess = true, 
        ConfirmImpact = ConfirmImpact.High)]
     

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// aggregate answer.
     /// </summary>
     [
-        Cmdlet(VerbsCommon.Invoke, "GlobalInfraLookupAddressViaTier0DNSForwarder", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
+        Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraLookupAddressViaTier0DNSForwarder", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
         OutputType(typeof(AggregatePolicyDnsAnswer)),
     ]
     public class InvokeGlobalInfraLookupAddressViaTier0DNSForwarder : OpenApiInvokeCmdlet2<PolicyDnsForwarderApi>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// aggregate answer.
     /// </summary>
     [
-        Cmdlet(VerbsCommon.Invoke, "GlobalInfraLookupAddressViaTier1DNSForwarder", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
+        Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraLookupAddressViaTier1DNSForwarder", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
         OutputType(typeof(AggregatePolicyDnsAnswer)),
     ]
     public class InvokeGlobalInfraLookupAddressViaTier1DNSForwarder : OpenApiInvokeCmdlet2<PolicyDnsForwarderApi>

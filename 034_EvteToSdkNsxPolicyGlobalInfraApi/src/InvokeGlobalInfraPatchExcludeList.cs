@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// policy exclude list object
         /// </summary>
         [ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
-        [JsonWrapperTransformationAttribute(targetType: typeof(PolicyExcludeList), sourceType: typeof(PolicyExcludeListJsonWrapper))]
+        [JsonWrapperTransformationAttribute(typeof(PolicyExcludeList), typeof(PolicyExcludeListJsonWrapper))]
         public PolicyExcludeList PolicyExcludeList { get; set; }
 
         /// <summary>

@@ -6,9 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Common.Errors;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Request;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// GlobalDfwConfiguration object
         /// </summary>
         [ParameterAttribute(Mandatory=true)]
-        [JsonWrapperTransformationAttribute(targetType: typeof(GlobalDfwConfiguration), sourceType: typeof(GlobalDfwConfigurationJsonWrapper))]
+        [JsonWrapperTransformationAttribute(typeof(GlobalDfwConfiguration), typeof(GlobalDfwConfigurationJsonWrapper))]
         public GlobalDfwConfiguration GlobalDfwConfiguration { get; set; }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// Global identity firewall config
         /// </summary>
         [ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
-        [JsonWrapperTransformationAttribute(targetType: typeof(GlobalIdentityFirewallConfiguration), sourceType: typeof(GlobalIdentityFirewallConfigurationJsonWrapper))]
+        [JsonWrapperTransformationAttribute(typeof(GlobalIdentityFirewallConfiguration), typeof(GlobalIdentityFirewallConfigurationJsonWrapper))]
         public GlobalIdentityFirewallConfiguration GlobalIdentityFirewallConfiguration { get; set; }
 
         /// <summary>

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Binding.OpenApi.Client;
     using System.Collections.Generic;
-    using Validate = EvteTo.Sdk.OpenApi.Cmdlets.Validate;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
 

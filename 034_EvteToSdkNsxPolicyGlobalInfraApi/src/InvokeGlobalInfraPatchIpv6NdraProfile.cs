@@ -11,8 +11,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
-    using EvteTo.Sdk.Nsx.Policy.Types.Exceptions;
     
     /// <summary>
     /// Patch the IPv6 NDRA Profile used by this Tier-0 logical router

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet that updates the DNS forwarder settings of a tier-1 gateway; it writes no output.
     /// </summary>
     [
-        Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchPolicyDnsForwarderOnTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
+        Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPolicyDnsForwarderOnTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
         OutputType(typeof(void)),
     ]
     public class InvokeGlobalInfraPatchPolicyDnsForwarderOnTier1 : OpenApiInvokeCmdlet2<PolicyDnsForwarderApi>

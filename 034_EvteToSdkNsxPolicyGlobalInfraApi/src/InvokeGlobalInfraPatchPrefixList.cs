@@ -11,8 +11,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
-    using EvteTo.Sdk.Nsx.Policy.Types.Exceptions;
     
     /// <summary>
     /// If a prefix list with the prefix-list-id exists, patch the prefix list. If a prefix list by prefix-list-id does not exist, a new prefix ist with prefix-list-id is created. While creating a prefix list, intent path will be computed by policy manager. If exists, intent path, which gets computed, must match with existing intent path.

@@ -11,8 +11,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
-    using EvteTo.Sdk.Nsx.Policy.Types.Exceptions;
     
     /// <summary>
     /// If a Route map with the route-map-id exists, patch the route map. If a Route map with the route-map-id does not exist, a new prefix ist with route-map-id is created. While creating a Route map, intent path will be computed by policy manager. If exists, intent path, which gets computed, must match with existing intent path.

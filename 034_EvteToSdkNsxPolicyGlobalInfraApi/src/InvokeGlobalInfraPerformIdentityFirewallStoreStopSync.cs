@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 		/// <summary>
 		/// Parameter Server
 		/// </summary>
-		[ServerByNameTransformation(nsxServerType: typeof(NsxServer))]
+		[ServerByNameTransformation(typeof(NsxServer))]
 		[Parameter()]
 		[ValidateNotNullOrEmpty()]
 		public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }

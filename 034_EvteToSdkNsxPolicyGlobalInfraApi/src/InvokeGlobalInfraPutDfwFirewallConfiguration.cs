@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// DFW firewall config
         /// </summary>
         [ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
-        [JsonWrapperTransformationAttribute(targetType: typeof(DfwFirewallConfiguration), sourceType: typeof(DfwFirewallConfigurationJsonWrapper))]
+        [JsonWrapperTransformationAttribute(typeof(DfwFirewallConfiguration), typeof(DfwFirewallConfigurationJsonWrapper))]
         public DfwFirewallConfiguration DfwFirewallConfiguration { get; set; }
 
         /// <summary>

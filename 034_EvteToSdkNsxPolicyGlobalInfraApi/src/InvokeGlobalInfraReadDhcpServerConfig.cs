@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets.Models;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;

@@ -3,10 +3,8 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using System;
     using System.Collections;

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Cmdlet for reading one tenant constraint by id.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,
+    [CmdletAttribute(VerbsLifecycle.Invoke,
        "GlobalInfraReadTenantConstraint", SupportsShouldProcess = true, 
        ConfirmImpact = ConfirmImpact.High)]
     

@@ -1,8 +1,6 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Nsx.Policy.Enum;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.Common;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;

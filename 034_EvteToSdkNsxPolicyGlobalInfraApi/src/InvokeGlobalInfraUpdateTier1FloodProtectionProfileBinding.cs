@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

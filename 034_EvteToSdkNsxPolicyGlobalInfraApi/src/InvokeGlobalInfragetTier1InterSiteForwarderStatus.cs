@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet for reading a tier-1 gateway's inter-site forwarder status; it writes one
     /// GatewayL2ForwarderSiteSpanInfo per call.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,
+    [CmdletAttribute(VerbsLifecycle.Invoke,
        "GlobalInfragetTier1InterSiteForwarderStatus", SupportsShouldProcess = true, 
        ConfirmImpact = ConfirmImpact.High)]
     

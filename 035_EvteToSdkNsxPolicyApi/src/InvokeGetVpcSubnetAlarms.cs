@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         [Parameter]
         [ValidateNotNullOrEmpty]
 #pragma warning restore CS1591
-        public override EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
 
         /// <summary>
         /// orgId

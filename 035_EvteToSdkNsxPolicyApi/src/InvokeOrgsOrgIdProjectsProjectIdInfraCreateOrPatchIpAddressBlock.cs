@@ -44,7 +44,7 @@
 		/// transformation turns into the native model before binding.
 		/// </summary>
 		[Parameter(Mandatory=true)]
-		[JsonWrapperTransformation(nativeType:typeof(IpAddressBlock), jsonWrapperType:typeof(IpAddressBlockJsonWrapper))]
+		[JsonWrapperTransformation(typeof(IpAddressBlock), typeof(IpAddressBlockJsonWrapper))]
 		public IpAddressBlock IpAddressBlock  { get; set; }
 		
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressBlock"; }

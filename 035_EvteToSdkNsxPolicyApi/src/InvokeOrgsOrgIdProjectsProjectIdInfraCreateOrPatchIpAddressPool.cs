@@ -43,7 +43,7 @@
 		/// IpAddressPoolJsonWrapper.
 		/// </summary>
 		[Parameter(Mandatory=true)]
-		[JsonWrapperTransformation(nativeType:typeof(IpAddressPool), jsonWrapperType:typeof(IpAddressPoolJsonWrapper))]
+		[JsonWrapperTransformation(typeof(IpAddressPool), typeof(IpAddressPoolJsonWrapper))]
 		public IpAddressPool IpAddressPool  { get; set; }
 		
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPool"; }

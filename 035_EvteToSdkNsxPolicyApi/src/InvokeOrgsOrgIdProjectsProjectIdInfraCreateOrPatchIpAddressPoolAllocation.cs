@@ -47,7 +47,7 @@
 		/// through IpAddressAllocationJsonWrapper before the call.
 		/// </summary>
 		[Parameter(Mandatory=true)]
-		[JsonWrapperTransformation(nativeType:typeof(IpAddressAllocation), jsonWrapperType:typeof(IpAddressAllocationJsonWrapper))]
+		[JsonWrapperTransformation(typeof(IpAddressAllocation), typeof(IpAddressAllocationJsonWrapper))]
 		public IpAddressAllocation IpAddressAllocation  { get; set; }
 		
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolAllocation"; }

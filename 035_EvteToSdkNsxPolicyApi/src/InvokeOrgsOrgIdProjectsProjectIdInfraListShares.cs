@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists the shares of one project in one organization; a single call yields a single
     /// ShareListResult, so paging is left to the caller through Cursor.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraListShares", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraListShares", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShareListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListShares : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyShareApi>
     {

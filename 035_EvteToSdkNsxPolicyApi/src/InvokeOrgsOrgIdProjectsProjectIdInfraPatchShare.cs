@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Sends a PATCH of the given Share body; the cmdlet writes nothing to the pipeline.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchShare", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchShare", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchShare : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyShareApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Sends a PATCH of one shared resource within a share; the output type is void, so no object
     /// comes back to the caller.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchSharedResource", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchSharedResource", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSharedResource : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyShareApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Replaces a share with a PUT and emits the Share the server returns.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraUpdateShare", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraUpdateShare", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.Share))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateShare : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyShareApi>
     {

@@ -117,7 +117,7 @@ protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiCli
       // The transformation lets the spec be supplied through its JSON wrapper type as well as the
       // binding model type.
       [Parameter(Mandatory = true  )]
-    [JsonWrapperTransformation(bindingType:typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpec), wrapperType:typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpecJsonWrapper))]
+    [JsonWrapperTransformation(typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpec), typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpecJsonWrapper))]
     public  EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpec MpsSvmDeploymentSpec { get; set; }
     
 

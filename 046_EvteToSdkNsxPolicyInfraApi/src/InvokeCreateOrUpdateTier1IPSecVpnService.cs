@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// IPSec VPN service configuration
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(inputType: typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnService), jsonWrapperType: typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnServiceJsonWrapper))]
+        [JsonWrapperTransformation(typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnService), typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnServiceJsonWrapper))]
         public EvtetoBindingsNsxPolicyModel.IPSecVpnService IPSecVpnService {get; set; }
         protected  override string OpenAPIOperationId
         {

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// IPSecVPN Session
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(inputType: typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnSession), jsonWrapperType: typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnSessionJsonWrapper))]
+        [JsonWrapperTransformation(typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnSession), typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnSessionJsonWrapper))]
         public EvtetoBindingsNsxPolicyModel.IPSecVpnSession IPSecVpnSession {get; set; }
         protected  override string OpenAPIOperationId
         {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// This API retrieves resources that given VIF belongs to. Currently the API will only
     /// display the groups that VIF is part of.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,"GetGroupsForVIF", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke,"GetGroupsForVIF", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
     #if !NSX_POLICY_EXCLUDE_CMDLETS_CLASSES
     public class InvokeGetGroupsForVIF : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// This API retrieves resources that given VM belongs to. Currently the API will only
     /// display the groups that given VM is part of.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,"GetGroupsForVM", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke,"GetGroupsForVM", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
     #if !NSX_POLICY_EXCLUDE_CMDLETS_CLASSES
     public class InvokeGetGroupsForVM : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Returns list of services that directly or indirectly use group.This is a auto-generated
     /// documentation from the API. It may be incomplete or contain invalid values.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,"GetPolicyGroupServiceAssociations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke,"GetPolicyGroupServiceAssociations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyResourceReferenceListResult))]
     #if !NSX_POLICY_EXCLUDE_CMDLETS_CLASSES
     public class InvokeGetPolicyGroupServiceAssociations : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>

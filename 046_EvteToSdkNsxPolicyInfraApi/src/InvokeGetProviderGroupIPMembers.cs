@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Returns all individual IP member addresses for a given Group. This is the realized
     /// members of the group that the manager has learnt from the routing iBGP advertisements
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,"GetProviderGroupIPMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke,"GetProviderGroupIPMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyGroupIPMembersListResult))]
     #if !NSX_POLICY_EXCLUDE_CMDLETS_CLASSES
     public class InvokeGetProviderGroupIPMembers : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>

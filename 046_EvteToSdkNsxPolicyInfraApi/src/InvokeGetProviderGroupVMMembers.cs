@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// that the manager has learnt from discovery and that are distributed to the hosting
     /// transport nodes
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,"GetProviderGroupVMMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke,"GetProviderGroupVMMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RealizedVirtualMachineListResult))]
     #if !NSX_POLICY_EXCLUDE_CMDLETS_CLASSES
     public class InvokeGetProviderGroupVMMembers : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Registered with ConfirmImpact High, but SuppressShouldProcess below always returns true, so
     /// this read-only call is not held behind a confirmation prompt.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GetTier1AdvertisedNetworksInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GetTier1AdvertisedNetworksInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.PolicyAdvertisedNetworkInCsvFormat))]
     public class InvokeGetTier1AdvertisedNetworksInCsvFormat : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     

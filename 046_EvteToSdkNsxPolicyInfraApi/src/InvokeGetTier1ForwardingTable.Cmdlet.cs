@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
 
-    [CmdletAttribute(VerbsCommon.Invoke, "GetTier1ForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GetTier1ForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult))]
     public class InvokeGetTier1ForwardingTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     

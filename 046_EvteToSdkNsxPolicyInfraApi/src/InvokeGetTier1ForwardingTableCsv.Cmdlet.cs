@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Takes the same parameters as InvokeGetTier1ForwardingTable, but calls the CSV operation and
     /// emits a GatewayRouteTableInCsvFormat.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GetTier1ForwardingTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GetTier1ForwardingTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.GatewayRouteTableInCsvFormat))]
     public class InvokeGetTier1ForwardingTableCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Update cmdlet for one gateway firewall rule; High impact means a default confirmation
     /// preference will prompt before the change is sent.
     /// </summary>
-    [CmdletAttribute(VerbsData.Invoke, "PatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "PatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(void) })]
     public class InvokePatchGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Update cmdlet for a group under a tier-0 gateway, declared with High confirm impact.
     /// </summary>
-    [CmdletAttribute(VerbsData.Invoke, "PatchTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "PatchTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(void) })]
     public class InvokePatchTier0Group : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

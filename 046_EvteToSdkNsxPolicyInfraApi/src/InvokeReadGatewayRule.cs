@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read-only cmdlet that returns a single gateway firewall rule.
     /// </summary>
-    [CmdletAttribute(VerbsData.Invoke, "ReadGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "ReadGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(Rule) })]
     public class InvokeReadGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read-only cmdlet that returns one group from a tier-0 gateway.
     /// </summary>
-    [CmdletAttribute(VerbsData.Invoke, "ReadTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "ReadTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(Group) })]
     public class InvokeReadTier0Group : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

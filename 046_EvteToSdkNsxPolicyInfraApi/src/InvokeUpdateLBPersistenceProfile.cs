@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// ConfirmImpact is High, so under PowerShell's default confirm preference this replacement
     /// prompts before it runs unless -Confirm:$false is given.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "UpdateLBPersistenceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "UpdateLBPersistenceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LBPersistenceProfile))]
     public class InvokeUpdateLBPersistenceProfile : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi> {
 

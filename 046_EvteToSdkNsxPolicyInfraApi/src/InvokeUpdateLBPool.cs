@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Declared with High impact so that a full replacement of a server pool asks for confirmation
     /// under the default confirm preference.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "UpdateLBPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "UpdateLBPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LBPool))]
     public class InvokeUpdateLBPool : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi> {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// High impact means the default confirm preference prompts before a server TLS profile is
     /// replaced; pass -Confirm:$false to skip the prompt in scripts.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "UpdateLBServerSslProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "UpdateLBServerSslProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LBServerSslProfile))]
     public class InvokeUpdateLBServerSslProfile : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi> {
 

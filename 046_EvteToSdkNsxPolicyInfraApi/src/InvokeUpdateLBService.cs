@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Replacing a whole load balancer service is marked High impact, which triggers a prompt under
     /// the default confirm preference.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "UpdateLBService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "UpdateLBService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LBService))]
     public class InvokeUpdateLBService : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi> {
 

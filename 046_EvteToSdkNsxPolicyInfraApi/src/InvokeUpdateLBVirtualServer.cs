@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// High impact: replacing a virtual server prompts under the default confirm preference unless
     /// confirmation is turned off.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "UpdateLBVirtualServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "UpdateLBVirtualServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LBVirtualServer))]
     public class InvokeUpdateLBVirtualServer : OpenApiInvokeCmdlet2<PolicyLoadBalancerApi> {
 
