@@ -11,6 +11,7 @@ using VSOCaA = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
@@ -68,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>
         /// The same client instance is passed for both of the first two constructor arguments.
         /// </summary>
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// Exactly one item is yielded per call: the binding map returned for the three ids. The
@@ -118,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// Exactly one item is yielded per call: the binding map for the given tier-1 id and
@@ -185,7 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PATCH request is sent only when the returned sequence is
@@ -258,7 +259,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PATCH request is sent only when the returned sequence is
@@ -320,7 +321,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PATCH request is sent only when the returned sequence is

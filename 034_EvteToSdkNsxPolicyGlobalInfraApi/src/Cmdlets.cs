@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client instance is passed for both client arguments the generated API
             // constructor takes.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
@@ -150,7 +150,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
@@ -205,7 +205,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyDnsForwarderApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyDnsForwarderApi(client, client, configuration);
+            return new PolicyDnsForwarderApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
@@ -262,7 +262,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyDnsForwarderApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyDnsForwarderApi(client, client, configuration);
+            return new PolicyDnsForwarderApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
@@ -319,7 +319,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyDnsForwarderApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyDnsForwarderApi(client, client, configuration);
+            return new PolicyDnsForwarderApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)

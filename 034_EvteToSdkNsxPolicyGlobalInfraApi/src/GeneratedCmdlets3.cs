@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object fills both client arguments of the proxy.
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIDSApi api)
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIDSApi api)
@@ -147,7 +147,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIDSApi api)
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIDSApi api)
@@ -249,7 +249,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIDSApi api)

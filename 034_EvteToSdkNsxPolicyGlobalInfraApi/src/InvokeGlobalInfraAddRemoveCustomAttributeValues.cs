@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         }
         protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyContextProfileApi(client, client, configuration);
+            return new PolicyContextProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// The same client instance is passed for both of the first two constructor arguments.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

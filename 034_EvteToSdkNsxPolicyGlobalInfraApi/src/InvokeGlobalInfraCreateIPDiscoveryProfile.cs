@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIpDiscoveryApi(client, client, configuration);
+        protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIpDiscoveryApi(client, client, configuration, null);
 
         /// <summary>
         /// Runs the request once per pipeline input ID and yields nothing afterwards.

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals(@"PUT", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi api) {
             // The path identifiers go first in the order tier-0, locale service, neighbor,

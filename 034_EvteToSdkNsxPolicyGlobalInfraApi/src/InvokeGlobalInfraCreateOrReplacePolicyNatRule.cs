@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicyNATApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // One client instance is passed for both the synchronous and asynchronous client
             // roles.
-            return new PolicyNATApi(client, client, configuration);
+            return new PolicyNATApi(client, client, configuration, null);
         }
         /// <summary>
         /// A function that call the Api and returns the result.

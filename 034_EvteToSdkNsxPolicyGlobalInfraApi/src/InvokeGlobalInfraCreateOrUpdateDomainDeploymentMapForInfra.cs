@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         /// <summary>

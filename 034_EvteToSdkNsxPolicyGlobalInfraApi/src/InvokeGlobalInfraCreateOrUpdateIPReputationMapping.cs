@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client instance fills both of the first two constructor arguments, so
             // requests use only the client and configuration handed in.
-            return new DFWIPReputationSecurityConfigurationApi(client, client, configuration);
+            return new DFWIPReputationSecurityConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

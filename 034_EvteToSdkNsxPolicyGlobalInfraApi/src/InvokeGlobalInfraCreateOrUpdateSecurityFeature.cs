@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -77,7 +77,7 @@ public class InvokeGlobalInfraDeleteDnsSecurityProfileBinding : OpenApiInvokeCmd
     protected override PolicyFirewallDnsSecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The same client instance fills both client parameters.
-        return new PolicyFirewallDnsSecurityProfileBindingApi(client, client, configuration);
+        return new PolicyFirewallDnsSecurityProfileBindingApi(client, client, configuration, null);
     }
 }
 }

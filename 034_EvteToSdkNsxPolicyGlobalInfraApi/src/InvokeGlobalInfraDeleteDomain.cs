@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// The same client instance is passed as both of the first two constructor arguments.
     /// </summary>
     protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyApi(client, client, configuration);
+      return new PolicyApi(client, client, configuration, null);
     }
 
     /// <summary>

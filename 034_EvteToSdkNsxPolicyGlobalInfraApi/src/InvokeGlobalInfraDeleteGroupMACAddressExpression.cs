@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))  || (true)) ;
 
     protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyApi(client, client, configuration);
+      return new PolicyApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIpDiscoveryApi(client, client, configuration);
+        protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIpDiscoveryApi(client, client, configuration, null);
 
         /// <summary>
         /// One delete request per bound ID. The empty iterator means the cmdlet produces no

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// Each server connection gets its own proxy built from that connection's client and
         /// configuration.
         /// </summary>
-        protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+        protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         
         /// <summary>
         /// Both ids are mandatory; the segment id can come from the pipeline, so each piped segment

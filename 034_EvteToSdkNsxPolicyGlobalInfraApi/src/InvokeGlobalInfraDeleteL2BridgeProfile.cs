@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess =>  "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            new PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

@@ -65,7 +65,7 @@ public class InvokeGlobalInfraDeletePolicyFirewallCPUMemThresholdsProfileBinding
     protected override PolicyFirewallCPUMemThresholdsProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The same client is used for both client parameters.
-        return new PolicyFirewallCPUMemThresholdsProfileBindingApi(client, client, configuration);
+        return new PolicyFirewallCPUMemThresholdsProfileBindingApi(client, client, configuration, null);
     }
 }
 }

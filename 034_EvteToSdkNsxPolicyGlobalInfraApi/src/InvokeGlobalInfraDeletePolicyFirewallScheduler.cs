@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallSchedulerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSchedulerApi(client, client, configuration);
+            return new PolicyFirewallSchedulerApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSchedulerApi api) {
             // The delete has no result, so the call runs for its effect and the iterator ends with

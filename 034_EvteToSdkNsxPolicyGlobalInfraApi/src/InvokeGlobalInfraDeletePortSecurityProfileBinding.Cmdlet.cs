@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is supplied for both client arguments of the proxy.
-            return new PolicySecurityProfileBindingApi(client, client, configuration);
+            return new PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
         
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

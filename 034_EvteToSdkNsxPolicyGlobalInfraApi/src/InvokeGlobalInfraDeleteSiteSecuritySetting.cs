@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             ApiClient client, IReadableConfiguration configuration
         ) {
             // The same ApiClient is passed for both client arguments.
-            return new PolicySiteSecuritySettingsApi(client, client, configuration);
+            return new PolicySiteSecuritySettingsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Because this is an iterator, the delete request is sent only once the result is

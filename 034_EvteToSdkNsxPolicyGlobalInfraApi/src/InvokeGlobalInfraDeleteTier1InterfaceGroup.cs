@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
       protected override API.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new API.PolicyConnectivityApi(client, client, configuration);
+         return new API.PolicyConnectivityApi(client, client, configuration, null);
       }
 
       /// <summary>

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         /// <seealso cref="OpenApiInvokeCmdlet{TApi}.CreateApiProxy"/>
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyCertificateApi(client, client, configuration);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
 
         /// <seealso cref="OpenApiCmdlet{TApi}.CallApiProxy(TApi)"/>

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 		/// </summary>
 		protected override VMTagReplicationPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VMTagReplicationPolicyApi(client, client, configuration);
+			return new VMTagReplicationPolicyApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(VMTagReplicationPolicyApi api)

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client is passed twice, once for synchronous and once for asynchronous use,
             // with the connection's configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The one client serves as both the synchronous and the asynchronous client of the API
             // proxy.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

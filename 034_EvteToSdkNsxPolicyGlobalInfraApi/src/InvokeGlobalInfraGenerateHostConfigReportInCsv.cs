@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess { get { return "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true; } }
 
    protected override PolicyFirewallConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api) {

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client instance fills both of the first two constructor arguments, so every
             // request from this proxy goes through the one client and configuration handed in.
-            return new ATPSecurityConfigurationApi(client, client, configuration);
+            return new ATPSecurityConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// instance serves both of those roles for this proxy.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration){
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicySecurityRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySecurityRealizationApi(client, client, configuration);
+            return new PolicySecurityRealizationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The client is passed twice, once as each of the two client arguments the proxy
             // constructor takes.
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>
         /// Uses the full-sync API, not the binding API used by the other cmdlets in this namespace.
         /// </summary>
-        override protected PolicyFullSyncApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFullSyncApi(client, client, configuration);
+        override protected PolicyFullSyncApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFullSyncApi(client, client, configuration, null);
         
         override protected IEnumerable CallApiProxy(PolicyFullSyncApi api)
         {

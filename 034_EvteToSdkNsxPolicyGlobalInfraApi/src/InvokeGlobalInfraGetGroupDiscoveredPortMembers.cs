@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object fills both of the first two constructor arguments.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = GLOBAL_CONNECTIONS_VARIABLE;

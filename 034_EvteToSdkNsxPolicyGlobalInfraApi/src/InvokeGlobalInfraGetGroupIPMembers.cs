@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed for both of the first two constructor parameters.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = GLOBAL_CONNECTIONS_VARIABLE;

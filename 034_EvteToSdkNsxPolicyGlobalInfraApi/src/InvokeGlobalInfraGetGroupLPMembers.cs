@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance serves as both leading constructor arguments.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = GLOBAL_CONNECTIONS_VARIABLE;

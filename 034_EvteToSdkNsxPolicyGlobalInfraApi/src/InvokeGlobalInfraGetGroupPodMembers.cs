@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             #region Auto generated
 
             // The same client fills both of the first two constructor arguments.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
 
             #endregion
         }

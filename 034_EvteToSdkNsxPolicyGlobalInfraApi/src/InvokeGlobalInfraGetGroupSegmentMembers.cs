@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             #region Auto generated
 
             // One client instance is supplied for both of the first two arguments.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
 
             #endregion
         }

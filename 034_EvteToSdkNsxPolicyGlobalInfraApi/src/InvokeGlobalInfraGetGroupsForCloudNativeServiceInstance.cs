@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client object fills both client arguments.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         // Lazy: nothing is sent until the sequence is enumerated, and it yields exactly one

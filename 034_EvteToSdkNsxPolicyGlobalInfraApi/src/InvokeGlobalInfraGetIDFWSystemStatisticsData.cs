@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyIdentityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)

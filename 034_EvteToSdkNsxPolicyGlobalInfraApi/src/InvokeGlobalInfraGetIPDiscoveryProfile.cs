@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIpDiscoveryApi(client, client, configuration);
+        protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIpDiscoveryApi(client, client, configuration, null);
 
         /// <summary>
         /// Yields the single object returned by the proxy. Whatever it returns, including null, is

@@ -63,7 +63,7 @@ public class InvokeGlobalInfraGetIdsClusterConfig : OpenApiInvokeCmdlet2<PolicyI
     {
         // The same client instance is passed for both leading constructor arguments, so every
         // request from this proxy goes through one connection and its configuration.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

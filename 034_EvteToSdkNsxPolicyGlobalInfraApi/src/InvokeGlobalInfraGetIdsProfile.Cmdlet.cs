@@ -58,7 +58,7 @@ public class InvokeGlobalInfraGetIdsProfile : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
         // The same client instance fills both leading constructor arguments, so requests share one
         // connection and configuration.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

@@ -63,7 +63,7 @@ public class InvokeGlobalInfraGetIdsProfileSignatures : OpenApiInvokeCmdlet2<Pol
     {
         // One client instance is passed twice, so both roles of the proxy share a single
         // connection and configuration.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

@@ -68,7 +68,7 @@ public class InvokeGlobalInfraGetIdsRule : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
         // Both leading constructor arguments are the same client, so the proxy uses one connection
         // and configuration.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

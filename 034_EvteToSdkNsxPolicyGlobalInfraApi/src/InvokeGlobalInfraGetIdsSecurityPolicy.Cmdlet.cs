@@ -63,7 +63,7 @@ public class InvokeGlobalInfraGetIdsSecurityPolicy : OpenApiInvokeCmdlet2<Policy
     {
         // The same client is supplied for both leading arguments, so one connection and
         // configuration serve every request.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

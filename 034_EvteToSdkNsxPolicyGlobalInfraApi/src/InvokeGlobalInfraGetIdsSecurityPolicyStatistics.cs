@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIDSStatsApi(client, client, configuration);
+        protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIDSStatsApi(client, client, configuration, null);
 
         /// <summary>
         /// Yields exactly one item, the API response. Unset optional paths go to the proxy as null.

@@ -63,7 +63,7 @@ public class InvokeGlobalInfraGetIdsSignature : OpenApiInvokeCmdlet2<PolicyIDSAp
     {
         // One client fills both leading constructor arguments, so requests share a single
         // connection and configuration.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// The same client object is passed for both of the first two constructor arguments, so
         /// both roles share one connection and its settings.
         /// </summary>
-        protected override Bindings.Nsx.Policy.Api.PolicyIDSApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration);
+        protected override Bindings.Nsx.Policy.Api.PolicyIDSApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyIDSApi api)
         {
             // Because this is an iterator, the request is sent only when the base class enumerates

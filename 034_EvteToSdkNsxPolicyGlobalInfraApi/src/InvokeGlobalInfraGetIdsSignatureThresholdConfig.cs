@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// One client instance fills both client arguments of the proxy, so both share the same
         /// connection.
         /// </summary>
-        protected override Bindings.Nsx.Policy.Api.PolicyIDSApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration);
+        protected override Bindings.Nsx.Policy.Api.PolicyIDSApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyIDSApi api)
         {
             // The call is deferred until enumeration, and exactly one threshold configuration

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client is handed in twice, filling both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <inheritdoc />

@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// One ApiClient instance fills both client arguments of the proxy.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration){
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// A single ApiClient serves as both client arguments of the proxy.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration){
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // One client object supplies both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <inheritdoc />

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client serves both the synchronous and the asynchronous roles, together
             // with the session configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

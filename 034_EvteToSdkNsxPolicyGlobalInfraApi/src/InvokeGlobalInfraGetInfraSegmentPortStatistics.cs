@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The one client instance serves as both synchronous and asynchronous client.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

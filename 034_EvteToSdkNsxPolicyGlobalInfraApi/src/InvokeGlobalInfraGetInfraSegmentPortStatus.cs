@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed twice, once for each of the first two constructor
             // parameters.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {

@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override bool SuppressShouldProcess { get { return $"get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicySecurityProfileBindingApi(client, client, configuration);
+            return new PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicySecurityProfileBindingApi api) {

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
 			// The same client object is passed for both client arguments of the proxy.
-			return new PolicyFirewallConfigurationApi(client, client, configuration);
+			return new PolicyFirewallConfigurationApi(client, client, configuration, null);
 		}
 
 		protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api)

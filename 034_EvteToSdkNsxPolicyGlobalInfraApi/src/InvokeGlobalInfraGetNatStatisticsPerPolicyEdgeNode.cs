@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
          protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
          {
-            return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+            return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
          }
 
          protected override IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api)

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicyMonitoringApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The one client instance serves as both the synchronous and asynchronous client of
             // the API class.
-            return new PolicyMonitoringApi(client, client, configuration);
+            return new PolicyMonitoringApi(client, client, configuration, null);
         }
         /// <summary>
         /// A function that call the Api and returns the result.

@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override PolicyIDSMetricsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSMetricsApi(client, client, configuration);
+            return new PolicyIDSMetricsApi(client, client, configuration, null);
         }
 
         /// <summary>

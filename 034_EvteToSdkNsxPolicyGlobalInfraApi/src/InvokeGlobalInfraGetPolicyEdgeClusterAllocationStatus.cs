@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
         protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-           return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+           return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api) {
            // Exactly one result is yielded per invocation, so piping several SiteId values makes

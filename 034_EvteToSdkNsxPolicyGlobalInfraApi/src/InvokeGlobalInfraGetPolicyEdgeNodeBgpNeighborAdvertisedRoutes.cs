@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
         protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-           return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+           return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api) {
            // All five ids are required and are passed in path order from site down to neighbour; a

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
         protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-           return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+           return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api) {
            // Stops at the edge node with no neighbour id, because the summary covers every remote

@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallIpReputationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallIpReputationApi(client, client, configuration);
+            return new PolicyFirewallIpReputationApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallIpReputationApi api) {
             // One configuration object is yielded per server call.

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallSchedulerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSchedulerApi(client, client, configuration);
+            return new PolicyFirewallSchedulerApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSchedulerApi api) {
             // Yields the single schedule returned for this id.

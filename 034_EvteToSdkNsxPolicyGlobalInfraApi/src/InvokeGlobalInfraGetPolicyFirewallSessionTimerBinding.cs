@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         }
 
         protected override PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

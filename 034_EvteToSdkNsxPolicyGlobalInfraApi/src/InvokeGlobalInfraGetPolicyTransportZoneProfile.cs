@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess => @"get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTransportZoneProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTransportZoneProfileApi(client, client, configuration);
+            return new PolicyTransportZoneProfileApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTransportZoneProfileApi api)

@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 		/// </summary>
 		protected override PolicyTransportZoneProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyTransportZoneProfileApi(client, client, configuration);
+			return new PolicyTransportZoneProfileApi(client, client, configuration, null);
 		}
 
 		/// <summary>

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client fills both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <inheritdoc />

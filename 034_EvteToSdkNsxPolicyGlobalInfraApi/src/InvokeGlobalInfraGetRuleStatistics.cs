@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override DfwSecurityPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
         /// <summary>
         /// The call is deferred until enumeration, and exactly one result object is written per

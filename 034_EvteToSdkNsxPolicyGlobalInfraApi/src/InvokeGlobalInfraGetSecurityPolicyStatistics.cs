@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override DfwSecurityPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
         /// <summary>
         /// The argument order (domain, policy, cluster path, enforcement point path) must match the

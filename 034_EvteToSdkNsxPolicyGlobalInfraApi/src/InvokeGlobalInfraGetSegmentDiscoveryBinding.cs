@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // One client object is passed as both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <inheritdoc />

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// The same client is passed for both of the first two constructor arguments.
         /// </summary>
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

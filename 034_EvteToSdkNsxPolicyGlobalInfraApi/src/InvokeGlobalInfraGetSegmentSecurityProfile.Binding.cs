@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicySegmentSecurityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySegmentSecurityApi(client, client, configuration);
+            return new PolicySegmentSecurityApi(client, client, configuration, null);
         }
 
         /// <summary>

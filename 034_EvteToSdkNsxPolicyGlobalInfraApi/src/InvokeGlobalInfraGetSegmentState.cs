@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Both leading constructor arguments receive the same client.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             ApiClient client, IReadableConfiguration configuration
         ) {
             // The single ApiClient fills both client parameters.
-            return new PolicySiteSecuritySettingsApi(client, client, configuration);
+            return new PolicySiteSecuritySettingsApi(client, client, configuration, null);
         }
         /// <summary>
         /// The request is deferred until enumeration. It yields exactly one response object.

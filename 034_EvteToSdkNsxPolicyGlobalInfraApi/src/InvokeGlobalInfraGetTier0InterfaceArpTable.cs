@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed for both the synchronous and asynchronous client slots.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
     }
 }

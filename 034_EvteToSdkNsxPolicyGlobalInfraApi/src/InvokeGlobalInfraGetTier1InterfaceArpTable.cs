@@ -134,7 +134,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             IReadableConfiguration configuration)
         {
             // The same client instance is passed as both of the first two constructor arguments.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// and their responses go through one ApiClient instance.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// The same ApiClient instance is passed as both client arguments.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         override protected PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is given for both the synchronous and the asynchronous roles.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)

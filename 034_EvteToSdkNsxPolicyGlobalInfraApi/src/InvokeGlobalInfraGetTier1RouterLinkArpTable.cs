@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         override protected PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, filling both of the first two constructor slots.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

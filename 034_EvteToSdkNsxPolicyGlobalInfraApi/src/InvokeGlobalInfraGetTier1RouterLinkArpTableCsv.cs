@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         override protected PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance fills both of the first two constructor arguments.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

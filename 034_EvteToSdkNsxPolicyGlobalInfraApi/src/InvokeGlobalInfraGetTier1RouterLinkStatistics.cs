@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         override protected PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is supplied for both of the first two constructor parameters.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override PolicyTaskApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTaskApi(client, client, configuration);
+            return new PolicyTaskApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTaskApi api)

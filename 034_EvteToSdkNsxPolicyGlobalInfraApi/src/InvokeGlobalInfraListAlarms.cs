@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 /// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListAlarms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(PolicyAlarmResourceListResult))]
-	public class InvokeGlobalInfraListAlarms : Cmdlets.OpenApiInvokeCmdlet2<PolicyRealizedStateApi> {
+	public class InvokeGlobalInfraListAlarms : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyRealizedStateApi> {
 		/// <summary>
 		/// <para type="description">Optional NSX server(s) on which to execute the request (defaults to all connected servers)</para>
 		/// </summary>
@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
                 /// The client is passed as both the first and second constructor arguments.
                 /// </summary>
                 protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-                    return new PolicyRealizedStateApi(client, client, configuration);
+                    return new PolicyRealizedStateApi(client, client, configuration, null);
                 }
 
                 /// <summary>

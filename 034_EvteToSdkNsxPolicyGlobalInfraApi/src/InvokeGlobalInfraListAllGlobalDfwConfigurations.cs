@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyFirewallConfigurationApi(client, client, configuration);
+			return new PolicyFirewallConfigurationApi(client, client, configuration, null);
 		}
 
 		protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api)

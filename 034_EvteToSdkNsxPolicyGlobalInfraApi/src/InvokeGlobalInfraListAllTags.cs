@@ -138,7 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance is supplied for both of the first two constructor parameters.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ public class InvokeGlobalInfraListCPUMemThresholdsProfiles : OpenApiInvokeCmdlet
     protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The same client is passed as both of the first two constructor arguments.
-        return new PolicyProfileApi(client, client, configuration);
+        return new PolicyProfileApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -79,7 +79,7 @@ public class InvokeGlobalInfraListDnsSecurityProfiles : OpenApiInvokeCmdlet2<Pol
     /// </summary>
     protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new PolicyProfileApi(client, client, configuration);
+        return new PolicyProfileApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override Api.GmConfigOnboardingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.GmConfigOnboardingApi(client, client, configuration);
+            return new Api.GmConfigOnboardingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ public class InvokeGlobalInfraListFloodProtectionProfileBindings : OpenApiInvoke
     /// </summary>
     protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new PolicyProfileApi(client, client, configuration);
+        return new PolicyProfileApi(client, client, configuration, null);
     }
 
     /// <summary>

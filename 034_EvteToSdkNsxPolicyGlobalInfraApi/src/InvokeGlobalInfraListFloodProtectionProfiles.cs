@@ -82,7 +82,7 @@ public class InvokeGlobalInfraListFloodProtectionProfiles : OpenApiInvokeCmdlet2
     /// </summary>
     protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new PolicyProfileApi(client, client, configuration);
+        return new PolicyProfileApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object fills both of the first two constructor arguments.
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIDSApi api)

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override IDSSiteVersionMappingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new IDSSiteVersionMappingApi(client, client, configuration);
+            return new IDSSiteVersionMappingApi(client, client, configuration, null);
         }
 
         /// <summary>

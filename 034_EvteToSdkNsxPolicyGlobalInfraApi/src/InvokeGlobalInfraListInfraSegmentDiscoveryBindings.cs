@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api) {
             // There is no second id here, so Cursor follows the segment id directly in the

@@ -94,7 +94,7 @@ public class InvokeGlobalInfraListPolicyFirewallCPUMemThresholdsProfileBindingMa
     protected override PolicyFirewallCPUMemThresholdsProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The client is passed twice, once for each client role.
-        return new PolicyFirewallCPUMemThresholdsProfileBindingApi(client, client, configuration);
+        return new PolicyFirewallCPUMemThresholdsProfileBindingApi(client, client, configuration, null);
     }
 }
 }

@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         }
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

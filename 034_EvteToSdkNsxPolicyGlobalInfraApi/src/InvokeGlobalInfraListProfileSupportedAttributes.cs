@@ -105,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override System.Collections.IEnumerable CallApiProxy(PolicyContextProfileApi api) {
             yield return api.GlobalInfraListProfileSupportedAttributes(
-                AttributeKey: AttributeKey,
+                attributeKey: AttributeKey,
                 AttributeSource: AttributeSource,
                 Cursor: Cursor,
                 IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects,

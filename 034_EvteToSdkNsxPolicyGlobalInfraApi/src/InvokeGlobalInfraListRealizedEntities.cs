@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 /// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListRealizedEntities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(GenericPolicyRealizedResourceListResult))]
-	public class InvokeGlobalInfraListRealizedEntities : Cmdlets.OpenApiInvokeCmdlet2<PolicyRealizedStateApi> {
+	public class InvokeGlobalInfraListRealizedEntities : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyRealizedStateApi> {
 		/// <summary>
 		/// <para type="description">Optional NSX server(s) on which to execute the request (defaults to all connected servers)</para>
 		/// </summary>
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
                 /// the configuration third.
                 /// </summary>
                 protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-                    return new PolicyRealizedStateApi(client, client, configuration);
+                    return new PolicyRealizedStateApi(client, client, configuration, null);
                 }
 
                 /// <summary>

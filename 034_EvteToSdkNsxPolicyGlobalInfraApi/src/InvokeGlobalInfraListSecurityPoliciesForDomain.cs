@@ -165,7 +165,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             // The same client instance is passed twice, once for each of the two client roles the
             // proxy constructor takes, so synchronous and asynchronous calls share one connection
             // and configuration.
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         #endregion

@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // One client object fills both client arguments of the proxy, so every request made
             // through it uses the same connection and configuration.
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         #endregion

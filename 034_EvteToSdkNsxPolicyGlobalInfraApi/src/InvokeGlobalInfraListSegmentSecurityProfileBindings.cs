@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicySecurityProfileBindingApi(client, client, configuration);
+            new PolicySecurityProfileBindingApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicySecurityProfileBindingApi api)
         {

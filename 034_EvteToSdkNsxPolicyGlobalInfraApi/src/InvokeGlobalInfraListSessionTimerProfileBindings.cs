@@ -85,7 +85,7 @@ public class InvokeGlobalInfraListSessionTimerProfileBindings : OpenApiInvokeCmd
     /// </summary>
     protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new PolicyProfileApi(client, client, configuration);
+        return new PolicyProfileApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override Api.GmSiteCleanupPendingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.GmSiteCleanupPendingApi(client, client, configuration);
+            return new Api.GmSiteCleanupPendingApi(client, client, configuration, null);
         }
 
         /// <summary>

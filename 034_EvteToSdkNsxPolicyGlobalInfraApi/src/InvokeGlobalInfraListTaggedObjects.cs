@@ -144,7 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is used for both of the first two constructor arguments.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
     /// <summary>
     /// <para type="synopsis">Paginated list of the Traceflow configurations.</para>
@@ -64,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client instance fills both client arguments; only the configuration differs
             // per call.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

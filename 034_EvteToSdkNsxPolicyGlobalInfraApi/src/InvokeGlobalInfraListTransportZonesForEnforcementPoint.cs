@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess => @"get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTransportZoneApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTransportZoneApi(client, client, configuration);
+            return new PolicyTransportZoneApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTransportZoneApi api)

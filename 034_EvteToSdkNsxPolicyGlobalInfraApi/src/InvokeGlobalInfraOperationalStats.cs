@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override PolicyMonitoringApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client serves as both the synchronous and asynchronous client.
-            return new PolicyMonitoringApi(client, client, configuration);
+            return new PolicyMonitoringApi(client, client, configuration, null);
         }
         /// <summary>
         /// A function that call the Api and returns the result.

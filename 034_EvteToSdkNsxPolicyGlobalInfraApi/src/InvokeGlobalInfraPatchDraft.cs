@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
          protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
          {
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
          }
 
          protected override IEnumerable CallApiProxy(PolicyDraftApi api)

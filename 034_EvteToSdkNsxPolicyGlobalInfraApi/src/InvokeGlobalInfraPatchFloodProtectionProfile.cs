@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         }
 
         protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyProfileApi(client, client, configuration);
+            return new PolicyProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // One client fills both client roles of the proxy, matching the other cmdlets in this
             // module.
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy (ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
         /// <summary>
         /// Issues the PATCH, then ends the sequence without yielding anything. Because this is an

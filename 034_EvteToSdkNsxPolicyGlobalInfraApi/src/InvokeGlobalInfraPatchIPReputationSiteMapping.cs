@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override DFWIPReputationSecurityConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new DFWIPReputationSecurityConfigurationApi(client, client, configuration);
+            return new DFWIPReputationSecurityConfigurationApi(client, client, configuration, null);
         }
         /// <summary>
         /// Because this is an iterator, the PATCH runs only when the base class enumerates the

@@ -68,14 +68,14 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // The call's result is not returned; "yield break" keeps the output empty, matching
             // OutputType void.
             api.GlobalInfraPatchIdsGatewayPolicy(
-                DomainId: DomainId,
+                domainId: DomainId,
                 PolicyId: PolicyId,
                 IdsGatewayPolicy: IdsGatewayPolicy
             );

@@ -71,13 +71,13 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // All three ids are mandatory, so a request is never sent with an unset id.
             api.GlobalInfraPatchIdsGatewayRule(
-                DomainId: DomainId,
+                domainId: DomainId,
                 PolicyId: PolicyId,
                 RuleId: RuleId,
                 IdsRule: IdsRule

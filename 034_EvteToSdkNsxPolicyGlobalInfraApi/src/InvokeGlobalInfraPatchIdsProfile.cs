@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, 
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// The same client object fills both of the first two constructor arguments.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.IDSSiteVersionMappingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.IDSSiteVersionMappingApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.IDSSiteVersionMappingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>
         /// The proxy takes the client in both its synchronous and asynchronous roles.
         /// </summary>
-        protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+        protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         
         /// <summary>
         /// The map parameter has already been converted by the JSON wrapper transformation, so

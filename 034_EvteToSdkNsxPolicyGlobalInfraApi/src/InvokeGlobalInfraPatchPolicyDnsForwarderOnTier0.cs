@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDnsForwarderApi(client, client, configuration);
+            return new PolicyDnsForwarderApi(client, client, configuration, null);
         }
 
 

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         // The comparison against the HTTP verb is always ORed with true, so this always returns
         // true for a PATCH.
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", System.StringComparison.OrdinalIgnoreCase)  || true;
-        protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDnsForwarderApi(client, client, configuration);
+        protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDnsForwarderApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api) {
             // The body is passed as given, so only the fields set on PolicyDnsForwarderZone are
             // sent for the merge; nothing is read back.

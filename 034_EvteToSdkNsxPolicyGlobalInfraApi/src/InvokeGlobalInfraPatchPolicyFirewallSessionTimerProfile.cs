@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         }
 
         protected override PolicyFirewallSessionTimerProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSessionTimerProfileApi(client, client, configuration);
+            return new PolicyFirewallSessionTimerProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client is supplied for both client parameters of the proxy, so both share
             // one connection and configuration.
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         #endregion

@@ -138,7 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // One client serves both client roles of the proxy, so every request made through it
             // uses the same connection and configuration.
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         #endregion

@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyApi api)

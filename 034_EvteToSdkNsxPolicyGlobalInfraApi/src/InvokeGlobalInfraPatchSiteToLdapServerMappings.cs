@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// The same client object is passed for both of the first two constructor arguments.
         /// </summary>
         protected override PolicyIdentitySiteMappingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyIdentitySiteMappingApi(client, client, configuration);
+            => new PolicyIdentitySiteMappingApi(client, client, configuration, null);
         /// <summary>
         /// This is an iterator, so the PATCH call runs only once the caller enumerates the result.
         /// </summary>

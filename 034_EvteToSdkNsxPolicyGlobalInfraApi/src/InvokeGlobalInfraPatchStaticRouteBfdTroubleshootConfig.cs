@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
       {
          // The same client object is passed twice, filling both client arguments of the proxy
          // constructor.
-         return new PolicyConnectivityApi(client, client, configuration);
+         return new PolicyConnectivityApi(client, client, configuration, null);
       }
 
 

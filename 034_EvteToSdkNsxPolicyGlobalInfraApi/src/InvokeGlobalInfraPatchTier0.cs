@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
          EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
          // The one client instance is used for both client roles of the proxy.
-         return new PolicyConnectivityApi(client, client, configuration);
+         return new PolicyConnectivityApi(client, client, configuration, null);
       }
 
 

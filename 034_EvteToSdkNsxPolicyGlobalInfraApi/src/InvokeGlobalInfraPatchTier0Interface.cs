@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
          EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
          // The proxy receives the same client object for both of its client parameters.
-         return new PolicyConnectivityApi(client, client, configuration);
+         return new PolicyConnectivityApi(client, client, configuration, null);
       }
 
 

@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
          EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
          // A single client instance is passed in both client positions.
-         return new PolicyConnectivityApi(client, client, configuration);
+         return new PolicyConnectivityApi(client, client, configuration, null);
       }
 
 

@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
          EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
          // The proxy receives the same client in both of its client slots.
-         return new PolicyConnectivityApi(client, client, configuration);
+         return new PolicyConnectivityApi(client, client, configuration, null);
       }
 
 

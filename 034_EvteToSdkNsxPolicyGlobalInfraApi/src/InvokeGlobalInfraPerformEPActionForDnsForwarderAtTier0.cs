@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         // Always true: the verb check is ORed with true, so the POST verb makes no difference
         // here.
         protected override bool SuppressShouldProcess => "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase)  || true;
-        protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDnsForwarderApi(client, client, configuration);
+        protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDnsForwarderApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api) {
             // Action is passed to the API as given, with no check of its value in this cmdlet.
             api.GlobalInfraPerformEPActionForDnsForwarderAtTier0(Tier0Id, Action, EnforcementPointPath);

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 		/// <returns>API client proxy.</returns>
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
 			// The same client object is passed for both of the first two constructor arguments.
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		/// <summary>

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallIpReputationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallIpReputationApi(client, client, configuration);
+            return new PolicyFirewallIpReputationApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallIpReputationApi api) {
             // Operation and EnforcementPointPath are passed positionally in this order.

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, once for each of the two client roles of the proxy.
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
         
         /// <summary>

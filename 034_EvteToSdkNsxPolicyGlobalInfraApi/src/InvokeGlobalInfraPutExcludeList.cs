@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance serves as both client arguments of the proxy.
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -74,7 +74,7 @@ public class InvokeGlobalInfraPutGlobalDfwConfigurationForSite : OpenApiInvokeCm
     protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The same client is passed both as the synchronous and the asynchronous client argument.
-        return new PolicyFirewallConfigurationApi(client, client, configuration);
+        return new PolicyFirewallConfigurationApi(client, client, configuration, null);
     }
 }
 }

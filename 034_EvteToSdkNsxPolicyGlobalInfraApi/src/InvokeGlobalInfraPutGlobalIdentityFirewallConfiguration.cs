@@ -65,7 +65,7 @@ public class InvokeGlobalInfraPutGlobalIdentityFirewallConfiguration : OpenApiIn
     protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // One client instance serves both client roles of the API proxy.
-        return new PolicyFirewallConfigurationApi(client, client, configuration);
+        return new PolicyFirewallConfigurationApi(client, client, configuration, null);
     }
 }
 }

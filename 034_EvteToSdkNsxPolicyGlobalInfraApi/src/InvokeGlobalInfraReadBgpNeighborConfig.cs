@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object fills both client arguments of the proxy.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override string OpenAPIOperationId => "GlobalInfraReadFailedDnsQueriesOnTier1";
         // Both sides are true for this GET, so the result is always true.
         protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase)  || true;
-        protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDnsForwarderApi(client, client, configuration);
+        protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDnsForwarderApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api) {
             // A single PolicyDnsFailedQueries object is written to the pipeline for each Tier1Id.
             yield return api.GlobalInfraReadFailedDnsQueriesOnTier1(Tier1Id, Count, EnforcementPointPath);

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicySiteGMApi CreateApiProxy(
             ApiClient client, IReadableConfiguration configuration
         ) {
-            return new PolicySiteGMApi(client, client, configuration);
+            return new PolicySiteGMApi(client, client, configuration, null);
         }
         /// <summary>
         /// An iterator, so the request is sent only when the caller enumerates the result. Exactly

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicySiteGMApi CreateApiProxy(
             ApiClient client, IReadableConfiguration configuration
         ) {
-            return new PolicySiteGMApi(client, client, configuration);
+            return new PolicySiteGMApi(client, client, configuration, null);
         }
         /// <summary>
         /// The call is deferred until enumeration. It yields one GlobalManagerConfig per

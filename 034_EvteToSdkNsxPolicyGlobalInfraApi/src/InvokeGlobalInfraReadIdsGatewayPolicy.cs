@@ -55,13 +55,13 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // Emits the single IdsGatewayPolicy returned by the proxy for this domain and policy.
             yield return api.GlobalInfraReadIdsGatewayPolicy(
-                DomainId: DomainId,
+                domainId: DomainId,
                 PolicyId: PolicyId
             );
         }

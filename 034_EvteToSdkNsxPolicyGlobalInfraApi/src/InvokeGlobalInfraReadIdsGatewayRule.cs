@@ -57,13 +57,13 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // Emits exactly one IdsRule per invocation for the given domain, policy and rule ids.
             yield return api.GlobalInfraReadIdsGatewayRule(
-                DomainId: DomainId,
+                domainId: DomainId,
                 PolicyId: PolicyId,
                 RuleId: RuleId
             );

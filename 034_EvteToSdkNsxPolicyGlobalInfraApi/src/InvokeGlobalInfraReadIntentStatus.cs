@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// The client is passed twice because the generated proxy takes it once for synchronous and
         /// once for asynchronous calls.
         /// </summary>
-        protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealizedStateApi(client, client, configuration);
+        protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealizedStateApi(client, client, configuration, null);
         
         /// <summary>
         /// Exactly one ConsolidatedRealizedStatus is yielded per pipeline input; a null

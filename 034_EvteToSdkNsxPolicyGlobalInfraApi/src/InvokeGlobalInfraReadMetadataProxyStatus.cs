@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicyMetadataProxyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object fills both the synchronous and asynchronous client slots of
             // the generated API class.
-            return new PolicyMetadataProxyApi(client, client, configuration);
+            return new PolicyMetadataProxyApi(client, client, configuration, null);
         }
         /// <summary>
         /// A function that call the Api and returns the result.

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         }
         protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConstraintsApi(client, client, configuration);
+            return new PolicyConstraintsApi(client, client, configuration, null);
         }
 
         /// <summary>

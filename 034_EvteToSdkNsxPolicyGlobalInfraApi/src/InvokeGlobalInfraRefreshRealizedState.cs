@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// The same client object serves as both the synchronous and the asynchronous client of the
         /// proxy.
         /// </summary>
-        protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealizedStateApi(client, client, configuration);
+        protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealizedStateApi(client, client, configuration, null);
         
         /// <summary>
         /// The call returns nothing, so yield break keeps the method an iterator and writes nothing

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess { get { return "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true; } }
 
    protected override PolicyEnforcementPointManagementApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api) {

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIDSStatsApi(client, client, configuration);
+        protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIDSStatsApi(client, client, configuration, null);
 
         /// <summary>
         /// The call runs for its side effect only. "yield break" keeps the method an iterator that

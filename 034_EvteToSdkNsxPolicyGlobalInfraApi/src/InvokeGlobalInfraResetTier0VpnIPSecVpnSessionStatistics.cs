@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 		/// </summary>
 		protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyVPNStatisticsApi(client, client, configuration);
+			return new PolicyVPNStatisticsApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         
         protected override Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -73,14 +73,14 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // Unlike the PATCH cmdlets, the result is emitted, so callers get the revised policy
             // back.
             yield return api.GlobalInfraReviseIdsGatewayPolicy(
-                DomainId: DomainId,
+                domainId: DomainId,
                 PolicyId: PolicyId,
                 IdsGatewayPolicy: IdsGatewayPolicy,
                 AnchorPath: AnchorPath,

@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override PolicyIDSGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSGatewayApi(client, client, configuration);
+            return new PolicyIDSGatewayApi(client, client, configuration, null);
         }
 
         /// <summary>

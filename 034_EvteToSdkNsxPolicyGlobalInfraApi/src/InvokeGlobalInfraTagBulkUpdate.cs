@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
                      SupportsShouldProcess = true,
                      ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.TagBulkOperation))]
-    public class InvokeGlobalInfraTagBulkUpdate : OpenApiInvokeCmdlet2<Api.PolicyTagApi>
+    public class InvokeGlobalInfraTagBulkUpdate : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi>
     {
         /// <summary>
         /// The connections used when -Server is omitted are read from this global variable, so this
@@ -118,13 +118,13 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             }
         }
 
-        protected override Api.PolicyTagApi CreateApiProxy(ApiClient client,
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi CreateApiProxy(ApiClient client,
                                                            IReadableConfiguration configuration)
         {
             // The same client is passed for both the synchronous and asynchronous slots.
             return new Api.PolicyTagApi(client, client, configuration, null);
         }
-        protected override IEnumerable CallApiProxy(Api.PolicyTagApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi api)
         {
             // Arguments are passed by position, so their order must follow the binding's
             // signature. Optional values left unset are passed as null.

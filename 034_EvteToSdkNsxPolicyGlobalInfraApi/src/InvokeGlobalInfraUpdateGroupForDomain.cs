@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             || true);
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyApi api) {

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             yield return api.GlobalInfraUpdateIPDiscoveryProfile(
                 ipDiscoveryProfileId: IpDiscoveryProfileId, 
                 iPDiscoveryProfile: IPDiscoveryProfile, 
-                overrideParameter: Override
+                _Override: Override
             );
         }
     }

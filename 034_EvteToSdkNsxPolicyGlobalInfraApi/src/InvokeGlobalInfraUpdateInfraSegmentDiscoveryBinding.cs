@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override ApiNS.PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ApiNS.PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new ApiNS.PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApiNS.PolicyDiscoveryProfileBindingApi api)

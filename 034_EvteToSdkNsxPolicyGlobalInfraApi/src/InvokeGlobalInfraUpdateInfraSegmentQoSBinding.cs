@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 /// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateInfraSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(SegmentQoSProfileBindingMap))]
-	public class InvokeGlobalInfraUpdateInfraSegmentQoSBinding : Cmdlets.OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi> {
+	public class InvokeGlobalInfraUpdateInfraSegmentQoSBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi> {
 		/// <summary>
 		/// <para type="description">Optional NSX server(s) on which to execute the request (defaults to all connected servers)</para>
 		/// </summary>
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
                 /// two constructor arguments.
                 /// </summary>
                 protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-                    return new PolicyQoSProfileBindingApi(client, client, configuration);
+                    return new PolicyQoSProfileBindingApi(client, client, configuration, null);
                 }
 
                 /// <summary>

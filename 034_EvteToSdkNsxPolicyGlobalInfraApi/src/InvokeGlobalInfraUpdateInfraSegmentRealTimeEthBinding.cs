@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// The same client is passed for both the synchronous and the asynchronous side of the
         /// generated proxy.
         /// </summary>
-        protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+        protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         
         /// <summary>
         /// Each pipeline input produces exactly one result, namely the map as stored by the server

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyDnsForwarderApi(client, client, configuration);
+            new PolicyDnsForwarderApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
         {

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallFloodProtectionProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallFloodProtectionProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallFloodProtectionProfileBindingApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi api) {
             // All four path and body values are passed in the order the API method declares; the

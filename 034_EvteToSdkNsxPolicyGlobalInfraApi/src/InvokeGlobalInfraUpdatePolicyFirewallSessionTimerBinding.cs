@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        override protected PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration);
+        override protected PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration, null);
         
         /// <summary>
         /// Unlike the patch cmdlet, the update returns the stored binding map, which is yielded to

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 /// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdatePortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(PortQoSProfileBindingMap))]
-	public class InvokeGlobalInfraUpdatePortQoSBinding : Cmdlets.OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi> {
+	public class InvokeGlobalInfraUpdatePortQoSBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi> {
 		/// <summary>
 		/// <para type="description">Optional NSX server(s) on which to execute the request (defaults to all connected servers)</para>
 		/// </summary>
@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
                 /// arguments, with the configuration third.
                 /// </summary>
                 protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-                    return new PolicyQoSProfileBindingApi(client, client, configuration);
+                    return new PolicyQoSProfileBindingApi(client, client, configuration, null);
                 }
 
                 /// <summary>

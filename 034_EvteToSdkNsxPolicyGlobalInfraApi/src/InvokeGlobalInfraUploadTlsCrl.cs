@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals(@"POST", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi api) {
             // Arguments are positional. CrlType comes before Description and DisplayName, so

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyCertificateApi api)
@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyCertificateApi api)
@@ -178,7 +178,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyCertificateApi api)
@@ -211,7 +211,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyCertificateApi api)
@@ -257,7 +257,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyCertificateApi api)

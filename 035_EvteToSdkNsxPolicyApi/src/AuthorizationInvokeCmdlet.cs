@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client instance is passed for both client parameters of the proxy, so the
             // calls share one connection and configuration.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)
@@ -140,7 +140,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)
@@ -237,7 +237,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)
@@ -340,7 +340,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override PolicyNATApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client instance is passed for both of the first two constructor arguments,
             // so every request from this proxy goes through one client and one configuration.
-            return new PolicyNATApi(client, client, configuration);
+            return new PolicyNATApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override PolicyOrgApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The proxy is built from the client and configuration the base class supplies for the
             // chosen server.
-            return new PolicyOrgApi(client, client, configuration);
+            return new PolicyOrgApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -220,7 +220,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyOrgApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyOrgApi(client, client, configuration);
+            return new PolicyOrgApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -285,7 +285,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyOrgRootApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyOrgRootApi(client, client, configuration);
+            return new PolicyOrgRootApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -350,7 +350,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyOrgRootApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyOrgRootApi(client, client, configuration);
+            return new PolicyOrgRootApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client is passed twice, serving as both synchronous and asynchronous
             // client.
-            return new PolicySegmentSecurityApi(client, client, configuration);
+            return new PolicySegmentSecurityApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicySegmentSecurityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySegmentSecurityApi(client, client, configuration);
+            return new PolicySegmentSecurityApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicySegmentSecurityApi api)
@@ -214,7 +214,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
@@ -264,7 +264,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
@@ -303,7 +303,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyServiceInsertionApi api)

@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The same client object is passed twice, as both constructor arguments.
         /// </summary>
         protected override NsxDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new NsxDashboardApi(client, client, configuration);
+            return new NsxDashboardApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override NsxDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new NsxDashboardApi(client, client, configuration);
+            return new NsxDashboardApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NsxDashboardApi api) {
@@ -258,7 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override NsxDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new NsxDashboardApi(client, client, configuration);
+            return new NsxDashboardApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NsxDashboardApi api) {

@@ -49,7 +49,7 @@ protected override bool SuppressShouldProcess => "get".Equals("GET", System.Stri
 protected override Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi CreateApiProxy(ApiClient client,
                                                                             IReadableConfiguration configuration)
 {
-    return new Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi(client, client, configuration);
+    return new Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi(client, client, configuration, null);
 }
 
 protected override System.Collections.IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi api)

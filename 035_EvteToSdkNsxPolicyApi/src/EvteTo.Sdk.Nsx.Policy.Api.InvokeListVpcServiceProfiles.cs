@@ -62,7 +62,7 @@ protected override bool SuppressShouldProcess => "get".Equals("GET", System.Stri
 protected override Bindings.Nsx.Policy.Api.PolicyVpcProfileApi CreateApiProxy(ApiClient client,
                                                                             IReadableConfiguration configuration)
 {
-    return new Bindings.Nsx.Policy.Api.PolicyVpcProfileApi(client, client, configuration);
+    return new Bindings.Nsx.Policy.Api.PolicyVpcProfileApi(client, client, configuration, null);
 }
 
 protected override System.Collections.IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyVpcProfileApi api)

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		{
 			// The same client instance fills both of the first two constructor arguments, so every
 			// call from this proxy goes through one client.
-			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
 		protected override EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -183,7 +183,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
 			// The same client instance fills both of the first two constructor arguments.
-			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -241,7 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
 		protected override EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -294,7 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override EvteTo.Bindings.Nsx.Policy.Api.NsxDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
 			// The same client instance fills both of the first two constructor arguments.
-			return new EvteTo.Bindings.Nsx.Policy.Api.NsxDashboardApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.NsxDashboardApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591

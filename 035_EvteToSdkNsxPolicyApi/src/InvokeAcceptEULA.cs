@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override EULAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new EULAApi(client, client, configuration);
+            new EULAApi(client, client, configuration, null);
     
         /// <summary>
         /// Runs lazily on enumeration; yields nothing because accepting returns no body.

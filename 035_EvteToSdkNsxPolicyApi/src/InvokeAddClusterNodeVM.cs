@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client is supplied for both the synchronous and asynchronous roles, so the
             // proxy uses one connection and configuration.
-            return new ClusterNodeVMDeploymentApi(client, client, configuration);
+            return new ClusterNodeVMDeploymentApi(client, client, configuration, null);
         }
 
         /// <summary>

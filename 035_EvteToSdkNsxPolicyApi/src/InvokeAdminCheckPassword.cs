@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration);
+        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyALBControllerOnBoardingApi api)
         {
             // The call runs only when the iterator is enumerated, and its return value, if any, is

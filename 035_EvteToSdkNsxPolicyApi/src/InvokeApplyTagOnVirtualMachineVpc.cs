@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// fresh proxy is built from whatever client and configuration the base class supplies.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi(client, client, configuration, null);
         }
 
         /// <summary>

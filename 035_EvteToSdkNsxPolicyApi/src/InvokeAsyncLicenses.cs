@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client fills both client arguments. The configuration follows Server or the
             // default connections variable.
-            return new VCSyncApi(client, client, configuration);
+            return new VCSyncApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override BackupConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupConfigurationApi(client, client, configuration);
+            return new BackupConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// Uses the on-boarding API proxy, the same one as the admin password check, and not the
         /// controller-info API.
         /// </summary>
-        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration);
+        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyALBControllerOnBoardingApi api)
         {
             // Deferred: the POST is sent only when the base class enumerates this iterator.

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new AAAApi(client, client, configuration);
+            return new AAAApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(AAAApi api)

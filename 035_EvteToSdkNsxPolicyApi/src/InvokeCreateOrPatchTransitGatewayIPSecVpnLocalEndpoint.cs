@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string OpenAPIOperationId => "CreateOrPatchTransitGatewayIPSecVpnLocalEndpoint";
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayIPSecVpnApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayIPSecVpnApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
         /// <summary>

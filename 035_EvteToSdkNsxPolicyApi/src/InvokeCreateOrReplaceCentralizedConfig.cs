@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyVpcNatApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcNatApi(client, client, configuration);
+            return new PolicyVpcNatApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is given as both of the first two constructor arguments.
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyProjectApi api) {
             // There is no Override parameter here, unlike the profile updates. The four values map

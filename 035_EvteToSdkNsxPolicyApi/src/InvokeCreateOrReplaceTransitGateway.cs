@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     protected override bool SuppressShouldProcess { get { return (("PUT".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("PUT".Equals("HEAD", StringComparison.OrdinalIgnoreCase)) || (true))); } }
 
     protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyTransitGatewayApi(client, client, configuration);
+      return new PolicyTransitGatewayApi(client, client, configuration, null);
     }
 
     /// <summary>

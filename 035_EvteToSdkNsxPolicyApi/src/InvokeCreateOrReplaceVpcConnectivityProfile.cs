@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override PolicyVpcProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyVpcProfileApi(client, client, configuration);
+            return new PolicyVpcProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

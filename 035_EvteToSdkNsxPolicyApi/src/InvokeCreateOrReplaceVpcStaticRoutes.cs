@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcStaticRoutesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcStaticRoutesApi(client, client, configuration);
+            return new PolicyVpcStaticRoutesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTransitGatewayIPSecVpnApi(client, client, configuration);
+            return new PolicyTransitGatewayIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTransitGatewayIPSecVpnApi api)

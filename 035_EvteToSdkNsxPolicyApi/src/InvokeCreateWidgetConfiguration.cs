@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // A new proxy is built from the client and configuration handed in by the base class,
             // so no proxy state is kept on the cmdlet between calls.
-            return new NsxDashboardApi(client, client, configuration);
+            return new NsxDashboardApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NsxDashboardApi api)

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The proxy is created fresh from the client and configuration supplied by the base
             // class.
-            return new NsxDashboardApi(client, client, configuration);
+            return new NsxDashboardApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NsxDashboardApi api)

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration);
+        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyAlbControllerInfoApi api)
         {
             // The call sits inside an iterator, so the DELETE happens only when the returned

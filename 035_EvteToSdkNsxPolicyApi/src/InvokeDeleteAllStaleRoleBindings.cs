@@ -133,7 +133,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override ApiProxy.AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed as both of the first two constructor arguments.
-            return new ApiProxy.AAAApi(client, client, configuration);
+            return new ApiProxy.AAAApi(client, client, configuration, null);
         }
 
         /// <summary>

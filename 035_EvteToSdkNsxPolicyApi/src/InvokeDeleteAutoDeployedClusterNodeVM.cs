@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The client instance fills both the synchronous and asynchronous client roles, so
             // deletion requests go through the same connection and configuration.
-            return new ClusterNodeVMDeploymentApi(client, client, configuration);
+            return new ClusterNodeVMDeploymentApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     protected override bool SuppressShouldProcess { get { return (("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("DELETE".Equals("HEAD", StringComparison.OrdinalIgnoreCase)) || (true))); } }
 
     protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyTransitGatewayApi(client, client, configuration);
+      return new PolicyTransitGatewayApi(client, client, configuration, null);
     }
 
     /// <summary>

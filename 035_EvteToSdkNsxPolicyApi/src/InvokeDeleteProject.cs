@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyProjectApi api) {
             // The call's result is discarded, and failures surface as exceptions from the API

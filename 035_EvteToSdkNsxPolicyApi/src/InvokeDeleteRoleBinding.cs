@@ -135,7 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override ApiProxy.AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both of the first two constructor arguments.
-            return new ApiProxy.AAAApi(client, client, configuration);
+            return new ApiProxy.AAAApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
                                IReadableConfiguration configuration)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcGroupApi(
-                client, client, configuration);
+                client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable 
         CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcGroupApi api)

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVpcPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
 #pragma warning disable format
-            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcPolicyApi(client, client, configuration);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcPolicyApi(client, client, configuration, null);
 #pragma warning restore format
 
             return result;

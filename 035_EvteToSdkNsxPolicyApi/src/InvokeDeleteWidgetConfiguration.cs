@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The proxy is built from the client and configuration passed in, so nothing is cached
             // on the cmdlet.
-            return new NsxDashboardApi(client, client, configuration);
+            return new NsxDashboardApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NsxDashboardApi api)

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override ApiProxy.AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ApiProxy.AAAApi(client, client, configuration);
+            return new ApiProxy.AAAApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 	protected override ApiServiceConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 	{
 	    // Both of the first two constructor arguments receive the same client.
-	    return new ApiServiceConfigApi(client, client, configuration);
+	    return new ApiServiceConfigApi(client, client, configuration, null);
 	}
 
 	protected override IEnumerable CallApiProxy(ApiServiceConfigApi api)

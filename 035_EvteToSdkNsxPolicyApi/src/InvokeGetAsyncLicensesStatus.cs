@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Always true because of the trailing "|| true", whatever the method comparison gives.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;}}
-        protected override SDK.VCSyncApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VCSyncApi(client, client, configuration);
+        protected override SDK.VCSyncApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VCSyncApi(client, client, configuration, null);
         /// <summary>
         /// As an iterator, the API call runs only when the base class enumerates the result, not
         /// when this method is called.

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Always true: the "|| true" overrides the case-insensitive comparison.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;}}
-        protected override SDK.VCSyncApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VCSyncApi(client, client, configuration);
+        protected override SDK.VCSyncApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VCSyncApi(client, client, configuration, null);
         /// <summary>
         /// The call is deferred until enumeration because this is an iterator; exactly one status
         /// object is yielded.

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override EULAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new EULAApi(client, client, configuration);
+            new EULAApi(client, client, configuration, null);
     
         /// <summary>
         /// The single yielded object is the acceptance result for the user making the request,

@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override EULAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new EULAApi(client, client, configuration);
+            new EULAApi(client, client, configuration, null);
     
         protected override IEnumerable CallApiProxy(EULAApi api)
         {

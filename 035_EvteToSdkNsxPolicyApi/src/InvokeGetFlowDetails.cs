@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override FederationObservabilityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new FederationObservabilityApi(client, client, configuration);
+            new FederationObservabilityApi(client, client, configuration, null);
     
         /// <summary>
         /// Lazy iterator: the request goes out only on enumeration, yielding one monitoring result.

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override GmOperationalStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new GmOperationalStateApi(client, client, configuration);
+            new GmOperationalStateApi(client, client, configuration, null);
     
         /// <summary>
         /// Yields the single state object when enumerated; per the summary, callers can wait for

@@ -54,7 +54,7 @@
 
 		protected override PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
 		{
-			return new PolicyIpamApi(client, client, configuration);
+			return new PolicyIpamApi(client, client, configuration, null);
 		}
 
 	   

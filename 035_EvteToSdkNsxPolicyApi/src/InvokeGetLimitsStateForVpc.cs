@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       /// The same client instance is passed twice to the API constructor.
       /// </summary>
       protected override PolicyLimitApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new PolicyLimitApi(client, client, configuration);
+         return new PolicyLimitApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyLimitApi api) {

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// both share one client.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyComplianceApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyComplianceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Passing the client for both roles keeps synchronous and asynchronous calls on the
             // same connection and configuration.
-            return new ClusterNodeVMDeploymentApi(client, client, configuration);
+            return new ClusterNodeVMDeploymentApi(client, client, configuration, null);
         }
 
         /// <summary>

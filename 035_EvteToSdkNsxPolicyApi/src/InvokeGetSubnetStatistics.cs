@@ -227,7 +227,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // The client object is passed twice because the proxy constructor takes it in two
             // roles; a maintainer replacing it must keep both arguments pointing at the same
             // connection.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTransitGatewayIPSecVpnApi(client, client, configuration);
+            return new PolicyTransitGatewayIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>Creates appropriate client API proxy for the cmdlet module.</summary>
         protected override PolicyVPNTransitGatewayStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One client instance fills both client arguments.
-            return new PolicyVPNTransitGatewayStatisticsApi(client, client, configuration);
+            return new PolicyVPNTransitGatewayStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the given API proxy with the generated parameter list.</summary>

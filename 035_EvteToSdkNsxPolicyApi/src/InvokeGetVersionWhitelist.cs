@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The "|| true" makes this true for every case.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;}}
-        protected override SDK.VersionWhitelistApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VersionWhitelistApi(client, client, configuration);
+        protected override SDK.VersionWhitelistApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VersionWhitelistApi(client, client, configuration, null);
         /// <summary>
         /// The iterator defers the GET until enumeration and yields the whole list as one object.
         /// </summary>

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Always true because of the "|| true" term.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;}}
-        protected override SDK.VersionWhitelistApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VersionWhitelistApi(client, client, configuration);
+        protected override SDK.VersionWhitelistApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VersionWhitelistApi(client, client, configuration, null);
         /// <summary>
         /// ComponentType is read when the iterator is enumerated, so it uses the value bound for
         /// that record.

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// Creates the api proxy.
         /// </summary>
         /// <returns>PolicyVpcStatisticsApi.</returns>
-        protected override PolicyVpcStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVpcStatisticsApi(client, client, configuration);
+        protected override PolicyVpcStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVpcStatisticsApi(client, client, configuration, null);
 
         /// <summary>
         /// Calls the API proxy.

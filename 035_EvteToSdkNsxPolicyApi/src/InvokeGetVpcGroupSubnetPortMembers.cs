@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override string DefaultConnectionsVarName { get; } =  "global:defaultNsxConnections";
 
 		protected override PolicyVpcGroupApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new PolicyVpcGroupApi(client, client, configuration);
+			return new PolicyVpcGroupApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcGroupApi api) {

@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same ApiClient instance is passed for both of the first two constructor
             // arguments, so one client serves both roles for this proxy.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

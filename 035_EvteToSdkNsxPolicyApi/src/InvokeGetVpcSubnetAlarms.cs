@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 #pragma warning restore CS1591
             // The same proxy type serves statistics, alarms and ARP proxy cmdlets; only the
             // invoked method differs.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -188,7 +188,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 #pragma warning restore CS1591
             // The client is given in both constructor positions so the proxy reuses one connection
             // for both roles.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
         
         /// <summary>

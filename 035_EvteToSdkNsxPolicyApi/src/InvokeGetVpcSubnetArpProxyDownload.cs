@@ -146,7 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
 #pragma warning restore CS1591
             // One client serves both roles the proxy constructor asks for.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
         
         /// <summary>

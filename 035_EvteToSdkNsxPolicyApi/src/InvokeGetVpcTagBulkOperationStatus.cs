@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// constructor arguments.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration);
+        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyAlbControllerInfoApi api)
         {
             // Yields the whole list as one object rather than one item per controller.

@@ -128,7 +128,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// for both of the first two constructor arguments.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcTagApi(client, client, configuration, null);
         }
 
         /// <summary>

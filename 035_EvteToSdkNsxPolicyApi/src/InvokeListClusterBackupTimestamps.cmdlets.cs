@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override bool SuppressShouldProcess => "GET".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override ClusterRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ClusterRestoreApi(client, client, configuration);
+            return new ClusterRestoreApi(client, client, configuration, null);
         }
 
         /// <summary>

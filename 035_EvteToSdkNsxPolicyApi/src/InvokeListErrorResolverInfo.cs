@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override ErrorResolverApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ErrorResolverApi(client, client, configuration);
+            return new ErrorResolverApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ErrorResolverApi api)

@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
         protected override PolicyFineTuningApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyFineTuningApi(client, client, configuration);
+            return new PolicyFineTuningApi(client, client, configuration, null);
         }
 
         /// <summary>

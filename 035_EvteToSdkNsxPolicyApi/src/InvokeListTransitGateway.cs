@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Both the first and second constructor arguments receive the same client.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyTransitGatewayApi api)

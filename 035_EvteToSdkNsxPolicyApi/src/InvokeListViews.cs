@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override NsxDashboardApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The proxy is created from the client and configuration supplied by the base class.
-            return new NsxDashboardApi(client, client, configuration);
+            return new NsxDashboardApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NsxDashboardApi api)

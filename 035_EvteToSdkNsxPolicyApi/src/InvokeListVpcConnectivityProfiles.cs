@@ -137,7 +137,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// <summary>
         /// The same ApiClient instance is passed as both client arguments of the constructor.
         /// </summary>
-        protected override PolicyVpcProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVpcProfileApi(client, client, configuration);
+        protected override PolicyVpcProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVpcProfileApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the list request is sent only when the caller enumerates the

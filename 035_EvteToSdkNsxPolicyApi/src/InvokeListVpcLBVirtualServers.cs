@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// One client instance serves as both of the first two constructor arguments.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         /// <summary>

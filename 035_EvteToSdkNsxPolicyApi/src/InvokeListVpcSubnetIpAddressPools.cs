@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client is given twice, once for each of the first two constructor arguments.
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
         
         // Make an API invocation based on the REST operation represented by this cmdlet

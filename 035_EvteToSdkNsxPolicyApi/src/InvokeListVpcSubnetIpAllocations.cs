@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client instance fills both of the first two constructor arguments.
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
         
         // Make an API invocation based on the REST operation represented by this cmdlet

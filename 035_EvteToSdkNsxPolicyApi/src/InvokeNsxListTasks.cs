@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // The same client is passed for both client arguments. The configuration carries the
             // connection taken from Server, or from the default connections variable when Server
             // is not given.
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// <summary>
         /// The same client is supplied for both leading constructor arguments.
         /// </summary>
-        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration);
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(client, client, configuration, null);
 
         /// <summary>
         /// Deferred until enumerated; all four arguments are mandatory, so the cmdlet binder

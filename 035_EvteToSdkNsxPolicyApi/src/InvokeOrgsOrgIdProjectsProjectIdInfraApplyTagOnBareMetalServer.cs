@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // The same client instance is passed as both of the first two arguments. The proxy is
             // rebuilt from whatever client and configuration the base class supplies for each
             // connection.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         /// <summary>

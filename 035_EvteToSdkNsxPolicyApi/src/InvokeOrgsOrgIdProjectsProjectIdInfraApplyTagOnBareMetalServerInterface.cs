@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One client object fills both client arguments. The configuration is supplied per
             // connection by the base class.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         /// <summary>

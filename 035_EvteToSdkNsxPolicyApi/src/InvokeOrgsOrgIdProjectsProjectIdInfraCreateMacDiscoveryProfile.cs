@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess => "get"?.Equals("PATCH", StringComparison.OrdinalIgnoreCase) == true ? true : true;
 
         protected override PolicyMacDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMacDiscoveryApi(client, client, configuration);
+            return new PolicyMacDiscoveryApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyMacDiscoveryApi api) {

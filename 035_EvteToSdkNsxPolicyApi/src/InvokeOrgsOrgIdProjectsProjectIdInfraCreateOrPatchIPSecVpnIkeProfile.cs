@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same ApiClient instance is passed to both client arguments of the proxy.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

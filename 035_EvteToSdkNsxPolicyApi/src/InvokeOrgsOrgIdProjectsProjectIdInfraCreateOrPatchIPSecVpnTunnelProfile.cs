@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One ApiClient instance is reused for both client parameters of the proxy
             // constructor.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client is passed twice, serving as both the synchronous and the
             // asynchronous client of the proxy.
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The single ApiClient fills both client slots of the proxy constructor.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

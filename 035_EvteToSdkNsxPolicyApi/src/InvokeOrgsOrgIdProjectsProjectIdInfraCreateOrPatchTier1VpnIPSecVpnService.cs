@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same ApiClient is given for both client parameters.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

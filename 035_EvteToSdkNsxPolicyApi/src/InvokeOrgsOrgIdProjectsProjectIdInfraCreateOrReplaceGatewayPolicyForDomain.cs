@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, once for each of the first two arguments.
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         /// <summary>

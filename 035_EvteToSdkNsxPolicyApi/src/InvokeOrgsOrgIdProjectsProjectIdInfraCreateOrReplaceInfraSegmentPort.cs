@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client fills both the synchronous and asynchronous client slots of the proxy.
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

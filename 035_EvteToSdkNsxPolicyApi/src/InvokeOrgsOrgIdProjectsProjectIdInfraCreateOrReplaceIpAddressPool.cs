@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is used as both the synchronous and asynchronous client.
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client is handed to the proxy for both its synchronous and asynchronous roles.
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

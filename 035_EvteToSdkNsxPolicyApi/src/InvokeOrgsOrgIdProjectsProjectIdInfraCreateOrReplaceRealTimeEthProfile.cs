@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed as both of the first two constructor arguments.
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         /// <summary>

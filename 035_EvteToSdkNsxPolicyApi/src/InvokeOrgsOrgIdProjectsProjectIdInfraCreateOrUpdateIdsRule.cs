@@ -66,7 +66,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIdsRule
     /// </summary>
     protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
         // The same client object is passed as both the first and second constructor arguments.
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration);
+        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>

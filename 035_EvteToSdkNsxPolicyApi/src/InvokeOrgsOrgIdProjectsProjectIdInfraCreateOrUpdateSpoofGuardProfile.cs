@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override PolicySpoofGuardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySpoofGuardApi(client, client, configuration);
+            return new PolicySpoofGuardApi(client, client, configuration, null);
         }
         /// <summary>
         /// The server's returned profile is yielded, not the object passed in, so server-set fields

@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // This is built the same way as in the other tag cmdlets: the client is passed twice,
             // followed by the per-connection configuration.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The proxy is built over the connection client that the base class supplies, with
             // that same client used for both constructor arguments.
-            return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+            return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

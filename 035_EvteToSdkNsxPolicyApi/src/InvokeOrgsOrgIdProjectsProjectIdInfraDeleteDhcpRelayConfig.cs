@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

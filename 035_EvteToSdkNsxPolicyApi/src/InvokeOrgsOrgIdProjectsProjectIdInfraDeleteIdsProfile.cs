@@ -51,7 +51,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIdsProfile
     /// </summary>
     protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
         // The same client object fills the first two constructor arguments.
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration);
+        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIDSApi api)

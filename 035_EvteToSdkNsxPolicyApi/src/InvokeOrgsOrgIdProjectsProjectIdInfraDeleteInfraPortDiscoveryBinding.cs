@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

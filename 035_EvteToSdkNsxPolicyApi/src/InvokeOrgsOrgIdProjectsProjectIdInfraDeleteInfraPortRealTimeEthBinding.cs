@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // This cmdlet uses the binding API proxy, not PolicyRealTimeEthApi, and passes the
             // same client in both client slots.
-            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyRealTimeEthProfileBindingApi api)

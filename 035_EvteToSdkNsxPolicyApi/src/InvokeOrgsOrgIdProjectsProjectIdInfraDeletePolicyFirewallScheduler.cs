@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         client,
         client,
         configuration
-      );
+      , null);
 
     /// <summary>
     /// Iterator body: the delete runs only when the caller enumerates. Any exception thrown by the

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
       protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new PolicyLabelApi(client, client, configuration);
+         return new PolicyLabelApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyLabelApi api) {

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same ApiClient is passed in both client slots of the proxy.
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyRealTimeEthApi api)

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client is passed as both the first and second argument, with the
             // configuration as the third.
-            return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyApi api)

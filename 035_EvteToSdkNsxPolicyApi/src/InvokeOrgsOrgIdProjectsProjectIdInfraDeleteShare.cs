@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
            // one client and its connection state. The configuration comes from the base class for
            // whichever server connection is being used. A new PolicyShareApi is built per call,
            // and nothing here caches it.
-           return new PolicyShareApi(client,client ,configuration);
+           return new PolicyShareApi(client,client ,configuration, null);
 
         }
 

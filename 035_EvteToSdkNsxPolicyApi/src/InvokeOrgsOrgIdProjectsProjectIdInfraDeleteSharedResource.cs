@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
            // one client and its connection state. The configuration comes from the base class for
            // the server connection being used. A fresh PolicyShareApi is created each time, with
            // nothing kept between calls.
-           return new PolicyShareApi(client,client ,configuration);
+           return new PolicyShareApi(client,client ,configuration, null);
 
         }
 

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override PolicySpoofGuardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySpoofGuardApi(client, client, configuration);
+            return new PolicySpoofGuardApi(client, client, configuration, null);
         }
         /// <summary>
         /// The delete runs only when the base cmdlet enumerates this iterator; without that

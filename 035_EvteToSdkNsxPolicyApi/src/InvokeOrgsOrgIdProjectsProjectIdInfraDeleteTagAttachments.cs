@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // This is the same proxy construction as the other cmdlets in this group.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyConnectivityApi CreateApiProxy(
             Binding.OpenApi.Client.ApiClient client,
             Binding.OpenApi.Client.IReadableConfiguration configuration
-        ) => new PolicyConnectivityApi(client, client, configuration);
+        ) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// Being an iterator, the call does not run until the caller enumerates the result, and the

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyConnectivityApi CreateApiProxy(
             Binding.OpenApi.Client.ApiClient client,
             Binding.OpenApi.Client.IReadableConfiguration configuration
-        ) => new PolicyConnectivityApi(client, client, configuration);
+        ) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// Because of yield break this is an iterator: the delete happens only on enumeration, and

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>

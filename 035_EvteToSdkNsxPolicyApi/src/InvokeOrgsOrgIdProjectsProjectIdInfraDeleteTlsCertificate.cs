@@ -45,7 +45,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyCertificateApi(client, client, configuration);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
 
         /// <summary>

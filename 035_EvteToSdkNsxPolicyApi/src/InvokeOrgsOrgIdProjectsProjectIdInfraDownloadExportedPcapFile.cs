@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ using System.Management.Automation;
          /// <summary>
          /// The same client is passed for both of the first two constructor arguments.
          /// </summary>
-         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration);
+         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration, null);
 
          /// <summary>
          /// As an iterator, this sends nothing until the base class enumerates it. It then sends

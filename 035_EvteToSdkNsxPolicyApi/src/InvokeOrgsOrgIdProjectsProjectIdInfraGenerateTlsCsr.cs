@@ -28,7 +28,7 @@ using System.Management.Automation;
          /// </summary>
          protected override bool SuppressShouldProcess => "get".Equals(@"POST", StringComparison.OrdinalIgnoreCase) || true;
 
-         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration);
+         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration, null);
 
          /// <summary>
          /// The body is deferred: one request goes out only when the base class enumerates this,

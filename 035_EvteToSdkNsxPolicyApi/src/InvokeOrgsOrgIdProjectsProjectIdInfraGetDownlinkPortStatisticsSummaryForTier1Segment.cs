@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client object is passed for both client arguments of the proxy constructor.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // This cmdlet builds a PolicyGroupStatisticsApi, not the realization API used by the
             // neighbouring group cmdlets, but it is wired the same way: the one ApiClient is
             // supplied for both client parameters along with the shared configuration.
-            return new PolicyGroupStatisticsApi(client, client, configuration);
+            return new PolicyGroupStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // the constructor takes, so every request issued by this proxy goes through the single
             // connection that the base cmdlet selected from Server or from the default connections
             // variable.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         /// <summary>

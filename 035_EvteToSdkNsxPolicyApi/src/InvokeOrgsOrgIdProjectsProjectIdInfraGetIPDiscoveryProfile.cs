@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIpDiscoveryApi(client, client, configuration);
+            return new PolicyIpDiscoveryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSStatsApi(client, client, configuration);
+            return new PolicyIDSStatsApi(client, client, configuration, null);
         }
 
         /// <summary>

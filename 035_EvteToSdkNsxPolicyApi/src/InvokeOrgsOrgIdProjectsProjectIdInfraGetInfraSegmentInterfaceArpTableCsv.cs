@@ -102,7 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client object fills both client arguments of the proxy constructor.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

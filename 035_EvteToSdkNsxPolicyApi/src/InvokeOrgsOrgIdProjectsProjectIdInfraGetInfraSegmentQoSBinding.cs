@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client instance is passed twice, serving as both the synchronous and
             // asynchronous client for the proxy.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api) {

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             return new bindings.Nsx.Policy.Api.PolicyLimitApi(
                 client,
                 client,
-                configuration);
+                configuration, null);
         }
 
         /// <summary>

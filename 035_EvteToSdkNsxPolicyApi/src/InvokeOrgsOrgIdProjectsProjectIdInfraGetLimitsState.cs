@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override PolicyLimitApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed for both of the first two constructor arguments.
-            return new PolicyLimitApi(client, client, configuration);
+            return new PolicyLimitApi(client, client, configuration, null);
         }
 
         /// <summary>

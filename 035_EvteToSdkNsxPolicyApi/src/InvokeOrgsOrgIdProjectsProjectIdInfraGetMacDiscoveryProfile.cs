@@ -102,7 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             // The same client instance fills both client arguments of the proxy constructor. The
             // proxy is therefore bound to whichever connection the base class prepared for this
             // invocation.
-            return new PolicyMacDiscoveryApi(client, client, configuration);
+            return new PolicyMacDiscoveryApi(client, client, configuration, null);
         }
 
         /// <summary>

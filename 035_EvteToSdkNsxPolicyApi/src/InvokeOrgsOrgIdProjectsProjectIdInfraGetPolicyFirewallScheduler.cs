@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         client,
         client,
         configuration
-      );
+      , null);
 
     /// <summary>
     /// Deferred until enumeration. It yields exactly one item, the scheduler returned by the

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(_ApiClient client, _IReadableConfiguration configuration) {
             // The same client instance fills both of the first two constructor arguments.
-            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyFirewallSessionTimerProfileBindingApi api) {

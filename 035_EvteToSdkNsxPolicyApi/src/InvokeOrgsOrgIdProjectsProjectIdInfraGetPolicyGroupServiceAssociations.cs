@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // One ApiClient fills both client arguments, so all calls made through this proxy
             // share the connection and configuration chosen by the base cmdlet for the target
             // server.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override PolicyIDSMetricsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSMetricsApi(client, client, configuration);
+            return new PolicyIDSMetricsApi(client, client, configuration, null);
         }
 
         /// <summary>

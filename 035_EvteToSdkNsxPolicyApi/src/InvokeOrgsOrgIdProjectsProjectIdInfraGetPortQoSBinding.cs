@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One client object fills both client slots of the proxy, so its settings apply to
             // every request it sends.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api) {

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The client is supplied as both the sync and async client, so both share one
             // configuration.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api) {

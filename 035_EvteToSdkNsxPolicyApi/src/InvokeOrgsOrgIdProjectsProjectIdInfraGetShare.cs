@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
            // one client and its connection state. The configuration is supplied by the base class
            // for the selected server connection. Each call builds its own PolicyShareApi, and no
            // instance is reused across servers.
-           return new PolicyShareApi(client,client ,configuration);
+           return new PolicyShareApi(client,client ,configuration, null);
 
         }
 

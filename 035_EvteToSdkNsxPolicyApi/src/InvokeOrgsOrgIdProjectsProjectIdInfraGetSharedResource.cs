@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
            // one client and its connection state. The configuration comes from the base class for
            // the server connection in use. A new PolicyShareApi is made on every call, so no state
            // carries over from one server to the next.
-           return new PolicyShareApi(client,client ,configuration);
+           return new PolicyShareApi(client,client ,configuration, null);
 
         }
 

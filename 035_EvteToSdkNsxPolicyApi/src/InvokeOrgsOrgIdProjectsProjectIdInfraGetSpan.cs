@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override PolicySitesSpanApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySitesSpanApi(client, client, configuration);
+            return new PolicySitesSpanApi(client, client, configuration, null);
         }
         /// <summary>
         /// One result is yielded per call, so the pipeline gets a single Span object for each

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override PolicySpoofGuardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySpoofGuardApi(client, client, configuration);
+            return new PolicySpoofGuardApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicySpoofGuardApi api)
         {

@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // one ApiClient instance serves both roles in the proxy. The proxy is built from
             // whatever client and configuration the base class resolved from Server or from the
             // global default connections.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -118,7 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // One ApiClient fills both client arguments of the proxy constructor. The client and
             // configuration come from the base class, chosen by Server when given, else by the
             // global default connections variable.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // Both client-role arguments receive the same ApiClient instance. Connection selection
             // happens in the base class, from Server or the global default connections, before
             // this proxy is built.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

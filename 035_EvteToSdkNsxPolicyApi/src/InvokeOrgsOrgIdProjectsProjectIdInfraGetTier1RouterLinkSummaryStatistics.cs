@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             // The proxy constructor receives the same ApiClient for both of its first two
             // arguments. Which server that client targets is decided by the base class from Server
             // or the global default connections.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

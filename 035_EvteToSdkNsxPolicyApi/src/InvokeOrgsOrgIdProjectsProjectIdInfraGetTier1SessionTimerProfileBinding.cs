@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // ApiClient implements both synchronous and asynchronous behavior through different interfaces.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)

@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed in both of the first two slots.
-            return new PolicyVPNStatisticsApi(client, client, configuration);
+            return new PolicyVPNStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)

@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVPNStatisticsApi(client, client, configuration);
+            return new PolicyVPNStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess => @"get".Equals(@"GET", System.StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVPNStatisticsApi(client, client, configuration);
+        protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVPNStatisticsApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)
         {

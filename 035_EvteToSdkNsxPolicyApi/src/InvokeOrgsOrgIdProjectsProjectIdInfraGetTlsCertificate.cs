@@ -30,7 +30,7 @@ using System.Management.Automation;
          /// <summary>
          /// One client instance fills both client arguments of the binding constructor.
          /// </summary>
-         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration);
+         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration, null);
 
          /// <summary>
          /// This sends a single request only when enumerated and yields one certificate object.

@@ -30,7 +30,7 @@ using System.Management.Automation;
          /// <summary>
          /// The binding receives the same client for both of its first two arguments.
          /// </summary>
-         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration);
+         protected override PolicyCertificateApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration, null);
 
          /// <summary>
          /// Nothing is sent until enumeration; then exactly one request is made and one revocation

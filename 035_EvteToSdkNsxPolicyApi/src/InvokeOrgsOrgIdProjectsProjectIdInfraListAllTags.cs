@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTagApi CreateApiProxy (EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object fills both of the first two constructor arguments.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTagApi api)

@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same ApiClient instance is passed for both of the first two constructor
             // arguments.
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, as both of the first two arguments.
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

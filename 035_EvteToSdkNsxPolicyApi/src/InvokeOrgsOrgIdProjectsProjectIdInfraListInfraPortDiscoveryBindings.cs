@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client instance fills both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)

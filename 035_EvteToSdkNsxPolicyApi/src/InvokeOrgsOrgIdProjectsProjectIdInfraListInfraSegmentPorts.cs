@@ -104,7 +104,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi api)

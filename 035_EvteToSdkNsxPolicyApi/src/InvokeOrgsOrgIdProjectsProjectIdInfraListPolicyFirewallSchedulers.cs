@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         client,
         client,
         configuration
-      );
+      , null);
 
     /// <summary>
     /// Yields one list result for a single page; it does not follow the cursor. Callers pass the

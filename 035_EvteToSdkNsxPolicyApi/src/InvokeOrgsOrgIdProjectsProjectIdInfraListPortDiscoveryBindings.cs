@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client object is passed twice, once for synchronous and once for
             // asynchronous calls, along with the configuration for the server being targeted.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

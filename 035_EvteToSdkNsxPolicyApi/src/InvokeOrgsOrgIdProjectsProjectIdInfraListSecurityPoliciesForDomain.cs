@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override DfwSecurityPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

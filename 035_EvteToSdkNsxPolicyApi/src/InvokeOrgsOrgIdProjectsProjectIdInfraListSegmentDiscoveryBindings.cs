@@ -94,7 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The client is passed as both the synchronous and the asynchronous client, together
             // with the per-server configuration the base class supplies.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// with the configuration supplied by the caller.
         /// </summary>
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override APIs.PolicyProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new APIs.PolicyProfileApi(client, client, configuration);
+            return new APIs.PolicyProfileApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(APIs.PolicyProfileApi api)

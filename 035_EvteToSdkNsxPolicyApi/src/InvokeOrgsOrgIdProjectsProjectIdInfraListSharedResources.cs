@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
            // one client and its connection state. The configuration is provided by the base class
            // for the chosen server connection. Each invocation builds its own PolicyShareApi
            // instead of reusing one.
-           return new PolicyShareApi(client,client ,configuration);
+           return new PolicyShareApi(client,client ,configuration, null);
 
         }
 

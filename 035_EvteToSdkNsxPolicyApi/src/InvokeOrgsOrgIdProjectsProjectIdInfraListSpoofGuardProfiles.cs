@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override PolicySpoofGuardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySpoofGuardApi(client, client, configuration);
+            return new PolicySpoofGuardApi(client, client, configuration, null);
         }
         /// <summary>
         /// Only one request is made per OrgId; reading more pages means calling again with a new

@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The proxy is built with the same ApiClient instance for both client arguments.
         /// </summary>
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// One ApiClient instance fills both client slots of the proxy constructor.
         /// </summary>
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The proxy receives the same ApiClient instance twice, plus the caller's configuration.
         /// </summary>
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
         }
 
         /// <summary>

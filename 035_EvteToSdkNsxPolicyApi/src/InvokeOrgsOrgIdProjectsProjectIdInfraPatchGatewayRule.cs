@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One client serves as both the synchronous and the asynchronous client for the
             // binding API.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -83,7 +83,7 @@ public ExternalIDExpression ExternalIDExpression { get; set; }
   {
 
     {
-      return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration);
+      return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
     }
   }
 

@@ -77,7 +77,7 @@ public Group Group { get; set; }
   {
 
     {
-      return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration);
+      return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
     }
   }
 

@@ -80,7 +80,7 @@ public MACAddressExpression MACAddressExpression { get; set; }
   {
 
     {
-      return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration);
+      return new Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
     }
   }
 

@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The same ApiClient is passed for both client arguments of the PolicyApi constructor.
         /// </summary>
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyApi(client,client,configuration);
+            return new PolicyApi(client,client,configuration, null);
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client is passed in both client positions, along with the configuration for
             // the current server.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client instance is supplied for both of the first two constructor arguments.
-            return new PolicySecurityProfileBindingApi(client, client, configuration);
+            return new PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

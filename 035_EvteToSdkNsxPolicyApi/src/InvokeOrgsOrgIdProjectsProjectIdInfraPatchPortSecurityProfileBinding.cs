@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client instance fills both of the first two constructor arguments.
-            return new PolicySecurityProfileBindingApi(client, client, configuration);
+            return new PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override DfwSecurityPolicyApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client instance fills both client arguments of the proxy.
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DfwSecurityPolicyApi api)

@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyApi(client,client,configuration);
+            return new PolicyApi(client,client,configuration, null);
         }
 
         /// <summary>

@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override Bindings.Api.PolicySpoofGuardApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed as both of the first two constructor arguments.
-            return new Bindings.Api.PolicySpoofGuardApi(client, client, configuration);
+            return new Bindings.Api.PolicySpoofGuardApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(Bindings.Api.PolicySpoofGuardApi api)

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         
         protected override Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyConnectivityApi api)

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // PolicyDraftApi gets the client in both client slots, as in the other draft cmdlets.
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
         }
 
         /// <summary>

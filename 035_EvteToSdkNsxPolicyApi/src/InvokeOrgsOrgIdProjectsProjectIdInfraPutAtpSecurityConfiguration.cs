@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override ATPSecurityConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ATPSecurityConfigurationApi(client, client, configuration);
+            return new ATPSecurityConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both client arguments of the API constructor.
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
         }
 
         /// <summary>

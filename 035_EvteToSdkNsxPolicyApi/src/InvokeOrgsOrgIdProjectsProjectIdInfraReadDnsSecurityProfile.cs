@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
         protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed for both of the first two constructor arguments.
-            return new PolicyProfileApi(client, client, configuration);
+            return new PolicyProfileApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyProfileApi api) {
             // One request per invocation, and its result is the single pipeline output. OrgId can

@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client object is passed for both client arguments of the proxy, along with
             // the configuration.
-            return new Nsx.Api.PolicyApi(client, client, configuration);
+            return new Nsx.Api.PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)

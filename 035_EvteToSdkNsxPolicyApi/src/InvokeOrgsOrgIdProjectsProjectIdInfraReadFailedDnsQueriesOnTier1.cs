@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override ServiceProxy.PolicyDnsForwarderApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new ServiceProxy.PolicyDnsForwarderApi(client, client, configuration);
+            return new ServiceProxy.PolicyDnsForwarderApi(client, client, configuration, null);
         }
 
         /// <summary>

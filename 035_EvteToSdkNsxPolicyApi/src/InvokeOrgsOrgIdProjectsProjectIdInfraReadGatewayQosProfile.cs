@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             #region suppress-should-process
             "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
             #endregion // suppress-should-process
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
         /// <summary>
         /// An iterator, so the request is sent only when the base class enumerates the result; the
         /// single yielded item is the fetched profile.

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same ApiClient is passed twice, filling both client slots of the proxy.
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         /// <summary>

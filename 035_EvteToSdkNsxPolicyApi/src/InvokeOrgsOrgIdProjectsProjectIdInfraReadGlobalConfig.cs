@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The one client instance fills both client parameters of the proxy constructor.
-            return new Nsx.Api.PolicyApi(client, client, configuration);
+            return new Nsx.Api.PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)

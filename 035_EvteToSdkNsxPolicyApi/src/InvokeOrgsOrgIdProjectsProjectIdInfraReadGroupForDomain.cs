@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Passes the same client as both client arguments, plus the configuration from the
             // base cmdlet.
-            return new Nsx.Api.PolicyApi(client, client, configuration);
+            return new Nsx.Api.PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)

@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The single client object is given for both client parameters.
-            return new Nsx.Api.PolicyApi(client, client, configuration);
+            return new Nsx.Api.PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             #region suppress-should-process
             "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
             #endregion // suppress-should-process
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {
             #region call-api-proxy

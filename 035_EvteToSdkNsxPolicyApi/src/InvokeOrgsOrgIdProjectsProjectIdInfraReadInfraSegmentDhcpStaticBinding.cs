@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// <summary>
         /// The same client is passed for both client arguments of the proxy constructor.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {
             #region call-api-proxy

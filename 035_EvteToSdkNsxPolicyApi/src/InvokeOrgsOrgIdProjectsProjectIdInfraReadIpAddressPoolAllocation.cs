@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

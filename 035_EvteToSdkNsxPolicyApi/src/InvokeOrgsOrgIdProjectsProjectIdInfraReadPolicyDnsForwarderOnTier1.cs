@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The same client object fills both client arguments of the proxy constructor.
         /// </summary>
         protected override ServiceProxy.PolicyDnsForwarderApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new ServiceProxy.PolicyDnsForwarderApi(client, client, configuration);
+            return new ServiceProxy.PolicyDnsForwarderApi(client, client, configuration, null);
         }
 
         /// <summary>

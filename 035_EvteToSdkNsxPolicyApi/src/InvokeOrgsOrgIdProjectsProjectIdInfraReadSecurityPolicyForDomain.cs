@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override DfwSecurityPolicyApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DfwSecurityPolicyApi api)

@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is supplied as both client arguments of the proxy.
-            return new Nsx.Api.PolicyApi(client, client, configuration);
+            return new Nsx.Api.PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)

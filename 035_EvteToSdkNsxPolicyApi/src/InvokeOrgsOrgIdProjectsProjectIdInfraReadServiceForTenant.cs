@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi(client, client, configuration);
+            new PolicyApi(client, client, configuration, null);
 
         /// <summary>
         /// The call is yielded lazily, so no request is sent until the result is enumerated, and

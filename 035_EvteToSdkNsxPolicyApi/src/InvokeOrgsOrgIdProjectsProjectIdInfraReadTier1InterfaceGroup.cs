@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

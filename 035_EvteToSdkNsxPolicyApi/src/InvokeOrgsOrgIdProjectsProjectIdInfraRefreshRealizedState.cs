@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed as both of the first two constructor arguments.
-            return new PolicyRealizedStateApi(client, client, configuration);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         /// <summary>

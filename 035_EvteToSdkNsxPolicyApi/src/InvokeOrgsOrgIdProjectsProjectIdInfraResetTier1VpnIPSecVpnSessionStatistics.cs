@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>Creates appropriate client API proxy for the cmdlet module.</summary>
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The one client fills both client arguments of the proxy.
-            return new PolicyVPNStatisticsApi(client, client, configuration);
+            return new PolicyVPNStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the given API proxy with the generated parameter list.</summary>

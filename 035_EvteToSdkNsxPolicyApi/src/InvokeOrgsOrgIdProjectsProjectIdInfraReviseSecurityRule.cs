@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override DfwSecurityPolicyApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed twice; the proxy receives it in both positions.
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DfwSecurityPolicyApi api)

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 	protected override AnalyticsAgentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 	{
 	    // The same client is passed as both of the first two constructor arguments.
-	    return new AnalyticsAgentApi(client, client, configuration);
+	    return new AnalyticsAgentApi(client, client, configuration, null);
 	}
 
 	/// <summary>

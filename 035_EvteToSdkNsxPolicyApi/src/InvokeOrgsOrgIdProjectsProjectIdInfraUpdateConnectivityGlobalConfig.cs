@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi(client, client, configuration);
+            new PolicyApi(client, client, configuration, null);
 
         /// <summary>
         /// Argument order must match the generated API method: org, project, config, then

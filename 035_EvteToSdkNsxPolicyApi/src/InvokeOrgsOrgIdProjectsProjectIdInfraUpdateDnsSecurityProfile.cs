@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
         protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client serves as both of the first two constructor arguments.
-            return new PolicyProfileApi(client, client, configuration);
+            return new PolicyProfileApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyProfileApi api) {
             // Sends the whole profile object as the request body. The JSON wrapper transformation

@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
         protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One client fills both of the first two constructor arguments.
-            return new PolicyProfileApi(client, client, configuration);
+            return new PolicyProfileApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyProfileApi api) {
             // Exactly one call per record. A piped OrgId repeats the update for each org with the

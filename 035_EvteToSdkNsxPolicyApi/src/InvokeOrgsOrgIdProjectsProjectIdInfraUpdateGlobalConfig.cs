@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi(client, client, configuration);
+            new PolicyApi(client, client, configuration, null);
 
         /// <summary>
         /// One request per enumeration. Keep arguments in the generated method's order: org,

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi(client, client, configuration);
+            new PolicyApi(client, client, configuration, null);
 
         /// <summary>
         /// The ids are passed outer to inner (org, project, domain, group) before the body;

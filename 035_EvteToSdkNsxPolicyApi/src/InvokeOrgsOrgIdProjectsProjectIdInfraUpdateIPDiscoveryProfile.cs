@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
       protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new PolicyIpDiscoveryApi(client, client, configuration);
+         return new PolicyIpDiscoveryApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyIpDiscoveryApi api) {

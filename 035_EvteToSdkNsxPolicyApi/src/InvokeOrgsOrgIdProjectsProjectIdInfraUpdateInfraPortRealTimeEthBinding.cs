@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthProfileBindingApi api)

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess => "get"?.Equals("PUT", StringComparison.OrdinalIgnoreCase) == true ? true : true;
 
         protected override PolicyLimitApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyLimitApi(client, client, configuration);
+            return new PolicyLimitApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyLimitApi api) {

@@ -129,7 +129,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <see cref="IReadableConfiguration"/> depicting the prepared configuration for the required connection.
         /// </param>
         protected override PolicyMacDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMacDiscoveryApi(client, client, configuration);
+            return new PolicyMacDiscoveryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         client,
         client,
         configuration
-      );
+      , null);
 
     /// <summary>
     /// This is an iterator, so the update request is sent only when the base class enumerates the

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyCertificateApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
         {
-            return new PolicyCertificateApi(client, client, configuration);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyCertificateApi api)

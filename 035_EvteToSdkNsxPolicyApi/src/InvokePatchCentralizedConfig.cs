@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance fills both leading constructor arguments.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyTransitGatewayApi api)

@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client instance is passed twice, for both of the first two constructor
             // arguments, together with the configuration the base cmdlet supplies.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVpcNatApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
 #pragma warning disable format
-            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcNatApi(client, client, configuration);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcNatApi(client, client, configuration, null);
 #pragma warning restore format
 
             return result;

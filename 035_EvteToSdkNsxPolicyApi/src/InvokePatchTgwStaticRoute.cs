@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The proxy is created with the same client for both of its first two arguments. The
             // base cmdlet chooses the client and configuration for the target server.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         /// <summary>

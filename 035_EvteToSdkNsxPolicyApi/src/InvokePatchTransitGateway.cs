@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The one client instance fills both of the first two constructor arguments. The
             // configuration comes from the base cmdlet.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         /// <summary>

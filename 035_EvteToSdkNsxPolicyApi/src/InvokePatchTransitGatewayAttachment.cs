@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The first two arguments receive the same client object, and the configuration is
             // passed through unchanged.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         /// <summary>

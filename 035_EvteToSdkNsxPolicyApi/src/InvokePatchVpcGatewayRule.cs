@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVpcGatewayPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed as both the first and second argument, so one ApiClient
             // serves both roles for this proxy.
-            return new PolicyVpcGatewayPolicyApi(client, client, configuration);
+            return new PolicyVpcGatewayPolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

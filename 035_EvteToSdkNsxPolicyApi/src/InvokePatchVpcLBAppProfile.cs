@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         public EvteTo.Bindings.Nsx.Policy.Model.LBAppProfile LBAppProfile { get; set; }
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         /// <summary>

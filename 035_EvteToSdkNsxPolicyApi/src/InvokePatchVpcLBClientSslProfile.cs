@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         public EvteTo.Bindings.Nsx.Policy.Model.LBClientSslProfile LBClientSslProfile { get; set; }
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", System.StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyVpcPolicyApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcPolicyApi(client, client, configuration);
+            return new PolicyVpcPolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The ApiClient chosen by the base cmdlet is passed for both client roles, so the
             // login and logout events are posted over that single connection.
-            return new PolicyIdfwLoginLogoutEventsApi(client, client, configuration);
+            return new PolicyIdfwLoginLogoutEventsApi(client, client, configuration, null);
         }
 
         /// <summary>

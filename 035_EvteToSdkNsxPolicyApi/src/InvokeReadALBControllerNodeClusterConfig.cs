@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyALBControllerDeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyALBControllerDeploymentApi(client, client, configuration);
+            return new PolicyALBControllerDeploymentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyALBControllerDeploymentApi api)

@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The proxy is built the same way as for the patch commands, with the single client
             // used for both of the first two arguments.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override EvteTo.Bindings.Nsx.Policy.Api.ClusterNodeVMDeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is passed for both of the first two arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.ClusterNodeVMDeploymentApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.ClusterNodeVMDeploymentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(

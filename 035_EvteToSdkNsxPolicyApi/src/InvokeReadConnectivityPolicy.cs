@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is passed twice because the proxy constructor takes it in two roles.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
         /// <summary>

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client fills both client arguments. The configuration comes from the chosen
             // Server or from the default connections variable.
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client fills both client arguments. The configuration follows Server or the
             // default connections variable.
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
         /// <summary>

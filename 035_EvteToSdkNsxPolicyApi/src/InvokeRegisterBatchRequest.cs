@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One client instance serves as both the synchronous and asynchronous client, so every
             // request from this proxy goes through the same connection and configuration.
-            return new BatchApi(client, client, configuration);
+            return new BatchApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client object is passed twice, once as the synchronous and once as the
             // asynchronous client, so both paths share one connection and its settings.
-            return new BackupConfigurationApi(client, client, configuration);
+            return new BackupConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Both client roles get the same instance, so the synchronous and asynchronous paths
             // use one connection and configuration.
-            return new BackupConfigurationApi(client, client, configuration);
+            return new BackupConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override ErrorResolverApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new ErrorResolverApi(client, client, configuration);
+            new ErrorResolverApi(client, client, configuration, null);
     
         /// <summary>
         /// Iterator method: the request runs only when the caller enumerates the result, and

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override bool SuppressShouldProcess => "POST".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override ClusterRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ClusterRestoreApi(client, client, configuration);
+            return new ClusterRestoreApi(client, client, configuration, null);
         }
 
         /// <summary>

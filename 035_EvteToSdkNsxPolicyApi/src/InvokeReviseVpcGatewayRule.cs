@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyVpcGatewayPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client instance fills both client roles of the proxy constructor.
-            return new PolicyVpcGatewayPolicyApi(client, client, configuration);
+            return new PolicyVpcGatewayPolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// server state.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true;}}
-        protected override SDK.VCSyncApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VCSyncApi(client, client, configuration);
+        protected override SDK.VCSyncApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VCSyncApi(client, client, configuration, null);
         /// <summary>
         /// The POST runs on first enumeration, then the iterator ends without writing output.
         /// </summary>

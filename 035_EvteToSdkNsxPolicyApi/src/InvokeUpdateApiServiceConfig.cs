@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 	protected override ApiServiceConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 	{
 	    // The same client is passed as both of the first two constructor arguments.
-	    return new ApiServiceConfigApi(client, client, configuration);
+	    return new ApiServiceConfigApi(client, client, configuration, null);
 	}
 
 	/// <summary>

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override Bindings.Api.PolicySystemConfigApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new Bindings.Api.PolicySystemConfigApi(client, client, configuration);
+            return new Bindings.Api.PolicySystemConfigApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(Bindings.Api.PolicySystemConfigApi api)

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcSecurityProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcSecurityProfileApi(client, client, configuration);
+            return new PolicyVpcSecurityProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Always true despite this being a PUT, because the expression ends with "|| true".
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || true;}}
-        protected override SDK.VersionWhitelistApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VersionWhitelistApi(client, client, configuration);
+        protected override SDK.VersionWhitelistApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new SDK.VersionWhitelistApi(client, client, configuration, null);
         /// <summary>
         /// The PUT runs on enumeration with the current ComponentType and VersionList, and the
         /// iterator yields nothing.

@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyVpcGatewayPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed twice, once for each client role of the proxy.
-            return new PolicyVpcGatewayPolicyApi(client, client, configuration);
+            return new PolicyVpcGatewayPolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

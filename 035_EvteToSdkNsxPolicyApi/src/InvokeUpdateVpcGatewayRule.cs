@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyVpcGatewayPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One client fills both client roles of the proxy constructor.
-            return new PolicyVpcGatewayPolicyApi(client, client, configuration);
+            return new PolicyVpcGatewayPolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

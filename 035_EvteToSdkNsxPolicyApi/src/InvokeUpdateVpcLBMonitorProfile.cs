@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
       
       protected override PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new PolicyVpcLBApi(client, client, configuration);
+         return new PolicyVpcLBApi(client, client, configuration, null);
       }
 
       protected override IEnumerable CallApiProxy(PolicyVpcLBApi api)

@@ -94,7 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override PolicyVpcPolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyVpcPolicyApi(client, client, configuration);
+            return new PolicyVpcPolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 	protected override AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 	{
 	    // The same client object fills both of the first two constructor arguments.
-	    return new AAAApi(client, client, configuration);
+	    return new AAAApi(client, client, configuration, null);
 	}
 
 	/// <summary>

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override NSXDeploymentInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new NSXDeploymentInfoApi(client, client, configuration);
+            return new NSXDeploymentInfoApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NSXDeploymentInfoApi api) {
@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override NSXDeploymentInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new NSXDeploymentInfoApi(client, client, configuration);
+            return new NSXDeploymentInfoApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NSXDeploymentInfoApi api) {
@@ -159,7 +159,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
 
         protected override NSXDeploymentInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new NSXDeploymentInfoApi(client, client, configuration);
+            return new NSXDeploymentInfoApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(NSXDeploymentInfoApi api) {

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
 
 protected override Proxy.NSXDeploymentInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-   return new Proxy.NSXDeploymentInfoApi(client, client, configuration);
+   return new Proxy.NSXDeploymentInfoApi(client, client, configuration, null);
 }
 
    // This yields exactly one object, the response to the call, and runs the call lazily on
@@ -83,7 +83,7 @@ protected override Proxy.NSXDeploymentInfoApi CreateApiProxy(ApiClient client, I
 
 
 protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration);
+   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration, null);
 }
 
    protected override IEnumerable CallApiProxy(Proxy.NsxMalwarePreventionDeploymentApi api) {
@@ -128,7 +128,7 @@ protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiCli
 
 
 protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration);
+   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration, null);
 }
 
    protected override IEnumerable CallApiProxy(Proxy.NsxMalwarePreventionDeploymentApi api) {
@@ -168,7 +168,7 @@ protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiCli
 
 
 protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration);
+   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration, null);
 }
 
    protected override IEnumerable CallApiProxy(Proxy.NsxMalwarePreventionDeploymentApi api) {
@@ -199,7 +199,7 @@ protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiCli
 
 
 protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration);
+   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration, null);
 }
 
    protected override IEnumerable CallApiProxy(Proxy.NsxMalwarePreventionDeploymentApi api) {
@@ -234,7 +234,7 @@ protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiCli
 
 
 protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration);
+   return new Proxy.NsxMalwarePreventionDeploymentApi(client, client, configuration, null);
 }
 
    protected override IEnumerable CallApiProxy(Proxy.NsxMalwarePreventionDeploymentApi api) {

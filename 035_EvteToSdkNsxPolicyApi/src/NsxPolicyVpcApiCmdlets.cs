@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// A new proxy is built from the client and configuration supplied for each call.
         /// </summary>
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -423,7 +423,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfra
 protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
 
 // The same client object is passed as both of the first two constructor arguments.
-protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration);
+protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration, null);
 
 // The global: prefix makes this name refer to the global session scope.
 protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections"; protected override System.Collections.IEnumerable CallApiProxy(PolicyDraftApi api) { 

@@ -20,7 +20,7 @@ protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfra
 protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
 // The same client object is passed as both of the first two constructor arguments.
-protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration);
+protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration, null);
 
 // The sequence holds exactly one item, the server's response, and it is produced only when the
 // caller enumerates it.

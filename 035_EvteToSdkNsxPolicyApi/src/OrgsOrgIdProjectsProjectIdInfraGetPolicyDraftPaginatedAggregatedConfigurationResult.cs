@@ -30,7 +30,7 @@ protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfra
 protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
 // The same client object is passed as both of the first two constructor arguments.
-protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration);
+protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration, null);
 
 // Arguments are positional and follow the binding's order. RequestId and RootPath stay null when
 // omitted.

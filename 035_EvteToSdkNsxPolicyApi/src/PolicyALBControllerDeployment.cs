@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyALBControllerDeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object fills both client parameters of the proxy.
-            return new PolicyALBControllerDeploymentApi(client, client, configuration);
+            return new PolicyALBControllerDeploymentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyALBControllerDeploymentApi api)
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyALBControllerDeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyALBControllerDeploymentApi(client, client, configuration);
+            return new PolicyALBControllerDeploymentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyALBControllerDeploymentApi api)
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyALBControllerDeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyALBControllerDeploymentApi(client, client, configuration);
+            return new PolicyALBControllerDeploymentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyALBControllerDeploymentApi api)
@@ -167,7 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyALBControllerDeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyALBControllerDeploymentApi(client, client, configuration);
+            return new PolicyALBControllerDeploymentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyALBControllerDeploymentApi api)

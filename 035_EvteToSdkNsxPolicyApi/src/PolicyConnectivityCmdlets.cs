@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Passing one client object twice means both client roles share its settings and
             // connection.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"
@@ -209,7 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"
@@ -286,7 +286,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"
@@ -365,7 +365,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"

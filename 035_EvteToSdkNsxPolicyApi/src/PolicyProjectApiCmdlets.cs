@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client instance is passed twice, once for each of the two client roles the
             // API constructor takes.
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -187,7 +187,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -235,7 +235,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -285,7 +285,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)

@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         /// <summary>
         /// Because this is an iterator, the REST call runs only when the base class enumerates the
@@ -169,7 +169,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api)
         {
@@ -250,7 +250,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api)
         {
@@ -325,7 +325,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api)
         {
@@ -401,7 +401,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api)
         {

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       }
 
       protected override PolicyTransitGatewayNatApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)  {
-         return new PolicyTransitGatewayNatApi(client, client, configuration);
+         return new PolicyTransitGatewayNatApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       }
 
       protected override PolicyTransitGatewayNatApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)  {
-         return new PolicyTransitGatewayNatApi(client, client, configuration);
+         return new PolicyTransitGatewayNatApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -191,7 +191,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       }
 
       protected override PolicyTransitGatewayNatApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)  {
-         return new PolicyTransitGatewayNatApi(client, client, configuration);
+         return new PolicyTransitGatewayNatApi(client, client, configuration, null);
       }
 
       /// <summary>

@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object fills both the first and second constructor arguments, so one
             // ApiClient instance serves both roles the proxy asks for.
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -145,7 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -198,7 +198,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -254,7 +254,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -307,7 +307,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both client parameters of the proxy constructor.
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpcSubnetIpamApi api)
@@ -228,7 +228,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpcSubnetIpamApi api)
@@ -280,7 +280,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpcSubnetIpamApi api)

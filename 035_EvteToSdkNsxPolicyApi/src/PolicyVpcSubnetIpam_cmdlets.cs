@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyVpcSubnetIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

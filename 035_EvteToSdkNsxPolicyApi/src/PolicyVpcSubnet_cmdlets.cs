@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The same client instance is passed for both of the first two constructor arguments.
         /// </summary>
         protected override PolicyVpcSubnetApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetApi(client, client, configuration);
+            return new PolicyVpcSubnetApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyVpcSubnetApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyVpcSubnetApi(client, client, configuration);
+            return new PolicyVpcSubnetApi(client, client, configuration, null);
         }
 
         /// <summary>

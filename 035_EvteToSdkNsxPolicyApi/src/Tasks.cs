@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyTaskApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTaskApi(client, client, configuration);
+            return new PolicyTaskApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTaskApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTaskApi(client, client, configuration);
+            return new PolicyTaskApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTaskApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTaskApi(client, client, configuration);
+            return new PolicyTaskApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -7,8 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {

@@ -2,7 +2,6 @@ using System.Management.Automation;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -53,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
 			// The same client instance is passed for both of the first two constructor arguments.
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)
@@ -90,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)
@@ -118,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)
@@ -153,7 +152,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)
@@ -188,7 +187,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)
@@ -217,7 +216,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyIdentityApi api)

@@ -1,4 +1,3 @@
-using static EvteTo.Sdk.OpenApi.Cmdlets.Common.CmdletMethods;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     {
@@ -9,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using global::System.Management.Automation;
     using global::EvteTo.Binding.OpenApi.Client;
     using global::EvteTo.Binding.OpenApi.Model;
-    using global::EvteTo.Binding.OpenApi.Runtime;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
     using global::EvteTo.Bindings.Nsx.Policy.Model;
     using global::EvteTo.Sdk.OpenApi.Cmdlets;
@@ -93,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
             {
             // The same client object fills both client arguments of the proxy constructor.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
             }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
@@ -164,7 +162,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
             {
             // The same client object fills both client arguments of the proxy constructor.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
             }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
@@ -227,7 +225,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
             {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
             }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
@@ -291,7 +289,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
             {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
             }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
@@ -349,7 +347,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
             {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
             }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)

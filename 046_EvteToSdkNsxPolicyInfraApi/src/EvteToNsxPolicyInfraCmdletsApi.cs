@@ -1,21 +1,15 @@
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Attributes.Validators;
-using EvteTo.Sdk.OpenApi.ArgumentCompleters;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers;
-using EvteTo.Sdk.OpenApi.Cmdlets.PipelineDiagnostics;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Language;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
@@ -47,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The same client object is cast to both the synchronous and asynchronous interfaces, so
         /// it must implement both or the cast throws InvalidCastException.
         /// </summary>
-        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyScxApi api) {
             
@@ -77,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyScxApi api) {
             
@@ -105,7 +99,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyScxApi api) {
             
@@ -144,7 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+        protected override PolicyScxApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyScxApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyScxApi api) {
             
@@ -196,7 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// As with the other proxies, the client must implement both ISynchronousClient and
         /// IAsynchronousClient.
         /// </summary>
-        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicySecurityProfileBindingApi api) {
             

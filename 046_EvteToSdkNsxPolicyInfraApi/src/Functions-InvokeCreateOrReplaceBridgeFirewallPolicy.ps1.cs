@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyBridgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyBridgeFirewallApi(client, client, configuration);
+        protected override PolicyBridgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyBridgeFirewallApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyBridgeFirewallApi api)
         {

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyBaseHostSwitchProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyBaseHostSwitchProfileApi(client, client, configuration);
+        protected override PolicyBaseHostSwitchProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyBaseHostSwitchProfileApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyBaseHostSwitchProfileApi api)
         {

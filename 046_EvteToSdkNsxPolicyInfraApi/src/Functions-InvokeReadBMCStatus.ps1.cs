@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyBMCMonitoringApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyBMCMonitoringApi(client, client, configuration);
+        protected override PolicyBMCMonitoringApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyBMCMonitoringApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyBMCMonitoringApi api)
         {

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The same client object is passed for both of the first two constructor arguments.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {

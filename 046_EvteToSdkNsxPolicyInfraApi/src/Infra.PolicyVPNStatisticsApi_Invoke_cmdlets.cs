@@ -1,5 +1,4 @@
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Runtime;
 using System;
 using System.Collections;
 using System.Collections.Generic;

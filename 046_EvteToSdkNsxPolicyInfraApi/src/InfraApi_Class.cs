@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client is passed for both of the first two constructor arguments.
-            return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+            return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api)
@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+            return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api)
@@ -190,7 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+            return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api)
@@ -249,7 +249,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client is passed for both of the first two constructor arguments.
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
@@ -310,7 +310,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         // Create an API proxy instance.
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyCertificateApi(client, client, configuration);
+            new PolicyCertificateApi(client, client, configuration, null);
         
         
         // Call api method.

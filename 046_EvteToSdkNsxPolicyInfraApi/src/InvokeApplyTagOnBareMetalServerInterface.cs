@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true; } }
 
-        protected override PolicyTagApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { return new PolicyTagApi(client, client, configuration); }
+        protected override PolicyTagApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { return new PolicyTagApi(client, client, configuration, null); }
         /// <summary>
         /// The "global:" prefix makes PowerShell read this variable from global scope, which
         /// supplies the default connections.

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // This uses PolicyTaskApi rather than PolicyTagApi, and passes the same ApiClient
             // twice.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi(client,client,configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi(client,client,configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi api) {

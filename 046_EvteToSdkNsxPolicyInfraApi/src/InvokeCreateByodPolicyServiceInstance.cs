@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Client;
 
     /// <summary>
     /// Creates a service-insertion instance under a Tier-0 locale service; ConfirmImpact.High has
@@ -64,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
 

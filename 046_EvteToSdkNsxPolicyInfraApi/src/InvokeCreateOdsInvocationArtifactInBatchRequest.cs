@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyOdsApi(
                 client,
                 client,
-                configuration);
+                configuration, null);
         }
 
         /// <summary>

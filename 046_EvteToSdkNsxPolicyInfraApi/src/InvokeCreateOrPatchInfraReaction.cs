@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // As in the other reaction cmdlets, one client fills both leading arguments, which
             // ties the proxy to the connection the base resolved for the current server.
-            return new PolicyReactionApi(client, client, configuration);
+            return new PolicyReactionApi(client, client, configuration, null);
         }
 
         /// <inheritdoc/>

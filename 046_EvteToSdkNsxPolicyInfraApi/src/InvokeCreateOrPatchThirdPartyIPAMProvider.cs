@@ -6,9 +6,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Binding.OpenApi.Runtime.Core.Exceptions;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {

@@ -52,7 +52,7 @@ public class InvokeCreateOrReplaceControllerBgpTroubleshootConfig : OpenApiInvok
     protected override bool SuppressShouldProcess { get => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true; }
     protected override PolicyRouteControllerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
-        return new PolicyRouteControllerApi(client, client, configuration);
+        return new PolicyRouteControllerApi(client, client, configuration, null);
     }
     protected override IEnumerable CallApiProxy(PolicyRouteControllerApi api)
     {

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed for both of the first two constructor arguments.
-            return new PolicyIDSGatewayApi(client, client, configuration);
+            return new PolicyIDSGatewayApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {

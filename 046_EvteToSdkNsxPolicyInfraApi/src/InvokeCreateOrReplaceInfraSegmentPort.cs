@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             } = "global:defaultNsxConnections";
 
             protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-                return new PolicyConnectivityApi(client, client, configuration);
+                return new PolicyConnectivityApi(client, client, configuration, null);
             }
 
             /// <summary>

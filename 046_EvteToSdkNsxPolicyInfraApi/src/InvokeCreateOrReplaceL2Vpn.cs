@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client object fills both client arguments of the proxy constructor.
         /// </summary>
         protected override PolicyL2VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyL2VpnApi(client, client, configuration);
+            => new PolicyL2VpnApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PUT runs only when the caller enumerates it. It yields

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyLabelApi(client, client, configuration);
+        protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyLabelApi(client, client, configuration, null);
 
         /// <summary>
         /// Yields the label returned by the server rather than the object that was sent.

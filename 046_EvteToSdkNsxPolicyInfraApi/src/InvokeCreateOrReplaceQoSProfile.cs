@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyQoSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Passes the client twice, for the first two constructor parameters.
-            return new PolicyQoSApi(client, client, configuration);
+            return new PolicyQoSApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyQoSApi api) {
             // The id comes from QosProfileId, while the body parameter is spelled QoSProfile.

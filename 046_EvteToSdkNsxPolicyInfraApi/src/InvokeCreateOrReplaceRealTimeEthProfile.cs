@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         override protected PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyRealTimeEthApi api)

@@ -8,7 +8,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Common;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
@@ -56,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
@@ -65,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyShaApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyShaApi(client, client, configuration);
+            return new PolicyShaApi(client, client, configuration, null);
         }
 
         /// <summary>

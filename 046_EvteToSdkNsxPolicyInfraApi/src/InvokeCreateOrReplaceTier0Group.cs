@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
                                                                     EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object is passed for both client arguments the binding constructor
             // takes.
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api) {

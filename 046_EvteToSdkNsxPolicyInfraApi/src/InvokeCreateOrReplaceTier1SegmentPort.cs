@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyConnectivityApi(client, client, configuration);
+			return new PolicyConnectivityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)

@@ -4,10 +4,8 @@ using System.Management.Automation.Runspaces;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
@@ -51,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Uses the policy API rather than the action profile API used by the other commands.
-            return new PolicyTlsPolicyApi(client, client, configuration);
+            return new PolicyTlsPolicyApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyTlsPolicyApi api)

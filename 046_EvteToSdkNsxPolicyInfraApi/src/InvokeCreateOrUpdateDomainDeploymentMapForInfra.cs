@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One ApiClient fills both client arguments of the proxy. The configuration is the one
             // already transformed for the chosen server.
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient is passed for both client arguments of the proxy, together with
             // the per-server configuration.
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // A proxy for the host transport node API is built per connection, with one ApiClient
             // used for both synchronous and asynchronous calls.
-            return new PolicyHostTransportNodeApi(client, client, configuration);
+            return new PolicyHostTransportNodeApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyHostTransportNodeApi api)

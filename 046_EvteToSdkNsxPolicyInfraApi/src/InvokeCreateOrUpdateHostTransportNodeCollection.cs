@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -79,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             IReadableConfiguration configuration
         )
         {
-            return new HostTransportNodeCollectionApi(client, client, configuration);
+            return new HostTransportNodeCollectionApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(HostTransportNodeCollectionApi api)

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // A fresh proxy over the same client and configuration is built for each call. The
             // client fills both leading constructor arguments.
-            return new PolicyReactionApi(client, client, configuration);
+            return new PolicyReactionApi(client, client, configuration, null);
         }
 
         /// <inheritdoc/>

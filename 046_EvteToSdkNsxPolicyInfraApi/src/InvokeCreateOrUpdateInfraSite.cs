@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicySiteGMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The proxy gets the single ApiClient in both client positions, along with the
             // configuration.
-            return new PolicySiteGMApi(client, client, configuration);
+            return new PolicySiteGMApi(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(PolicySiteGMApi api) {

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLayer2VPNApi(client, client, configuration);
+            return new PolicyLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

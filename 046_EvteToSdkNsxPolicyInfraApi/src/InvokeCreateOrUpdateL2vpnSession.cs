@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client instance is passed as both of the first two constructor arguments.
         /// </summary>
         protected override PolicyLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyLayer2VPNApi(client, client, configuration);
+            return new PolicyLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime.Binding;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => string.Equals("get", "PUT", System.StringComparison.OrdinalIgnoreCase) ? false : true;
         protected override MetricsAgentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new MetricsAgentApi(client, client, configuration);
+            return new MetricsAgentApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(MetricsAgentApi api) {
             // There is no ID parameter, so the body alone identifies the agent; each piped

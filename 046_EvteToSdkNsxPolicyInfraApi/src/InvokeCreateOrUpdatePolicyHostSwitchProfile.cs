@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client is passed twice, once per constructor slot of the generated proxy,
             // sharing one connection.
-            return new PolicyBaseHostSwitchProfileApi(client, client, configuration);
+            return new PolicyBaseHostSwitchProfileApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyBaseHostSwitchProfileApi api)

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         } = "global:defaultNsxConnections";
 
         protected override PolicyStaticMimeContentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyStaticMimeContentApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyStaticMimeContentApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyStaticMimeContentApi api) {

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicySegmentSecurityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySegmentSecurityApi(client, client, configuration);
+            return new PolicySegmentSecurityApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicySegmentSecurityApi api)

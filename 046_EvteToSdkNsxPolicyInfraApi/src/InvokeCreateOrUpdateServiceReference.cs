@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Client;
 
     /// <summary>
     /// Creates or replaces a service reference addressed only by its id, with no domain or gateway
@@ -55,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
 

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </summary>
     protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
-    protected override SubClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new SubClusterApi(client, client, configuration);
+    protected override SubClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new SubClusterApi(client, client, configuration, null);
 
     protected override System.Collections.IEnumerable CallApiProxy(SubClusterApi api)
     {

@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One ApiClient is passed for both client arguments of the proxy, paired with the
             // transformed configuration.
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// property true whatever verb is named.
         /// </summary>
         protected override System.Boolean SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyIPSecVpnApi(client, client, configuration);
+        protected override PolicyIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyIPSecVpnApi(client, client, configuration, null);
         /// <summary>
         /// Each piped Tier0Id sends one put with the same session id and payload, so several
         /// tier-0s can receive the same session.

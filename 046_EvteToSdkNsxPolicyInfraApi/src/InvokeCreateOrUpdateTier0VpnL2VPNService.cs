@@ -2,7 +2,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
@@ -56,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     
         protected override PolicyVpnLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpnLayer2VPNApi(client, client, configuration);
+            return new PolicyVpnLayer2VPNApi(client, client, configuration, null);
         }
     
         /// <summary>

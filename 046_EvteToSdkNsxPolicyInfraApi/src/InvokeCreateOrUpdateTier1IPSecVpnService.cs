@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client instance is passed for both of the first two constructor arguments,
             // so whatever the proxy does through either argument goes through one client and one
             // configuration.
-            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration);
+            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration, null);
         }
 
         // Make the API call

@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client object fills both leading constructor arguments, so a single client and
             // configuration serve every request this proxy makes.
-            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration);
+            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration, null);
         }
 
         // Make the API call

@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// each connection.
         /// </summary>
         protected override PolicyLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyLayer2VPNApi(client, client, configuration);
+            return new PolicyLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyTransportZoneApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyTransportZoneApi(client, client, configuration);
+            return new PolicyTransportZoneApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTransportZoneApi api) {

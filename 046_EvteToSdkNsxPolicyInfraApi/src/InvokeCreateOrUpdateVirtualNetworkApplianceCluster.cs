@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override VirtualNetworkApplianceClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed for both of the first two constructor arguments.
-            return new VirtualNetworkApplianceClusterApi(client, client, configuration);
+            return new VirtualNetworkApplianceClusterApi(client, client, configuration, null);
         }
 
         /// <summary>

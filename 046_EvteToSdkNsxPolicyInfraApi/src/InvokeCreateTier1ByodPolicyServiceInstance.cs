@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             {
-                return new PolicyServiceInsertionApi (client, client, configuration);
+                return new PolicyServiceInsertionApi (client, client, configuration, null);
             }
         }
 

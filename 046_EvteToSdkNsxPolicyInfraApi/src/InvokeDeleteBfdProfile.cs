@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client object is passed for both of the first two constructor arguments.
             // Each server resolved by the base class gets its own proxy built from that server's
             // client and configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One proxy is created per resolved server from that server's client and
             // configuration. The client fills both of the first two constructor arguments.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

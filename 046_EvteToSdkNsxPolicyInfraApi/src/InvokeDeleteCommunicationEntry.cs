@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // Communication entries belong to PolicyDfwApi, not the context-profile API, so this
             // command's generic argument and proxy type differ from the others. The client fills
             // both constructor arguments.
-            return new PolicyDfwApi(client, client, configuration);
+            return new PolicyDfwApi(client, client, configuration, null);
         }
 
         /// <summary>

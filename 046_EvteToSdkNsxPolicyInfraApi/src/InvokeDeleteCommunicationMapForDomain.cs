@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// The same client is passed twice, so one ApiClient serves both constructor parameters.
         /// </summary>
-        protected override PolicyDfwApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDfwApi(client, client, configuration);
+        protected override PolicyDfwApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDfwApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the delete request is sent only when the base class enumerates

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One proxy is built for each target server, with the same client supplied for both of
             // the first two parameters.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

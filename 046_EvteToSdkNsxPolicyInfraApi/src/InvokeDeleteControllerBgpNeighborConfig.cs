@@ -40,7 +40,7 @@ public class InvokeDeleteControllerBgpNeighborConfig : OpenApiInvokeCmdlet2<Poli
     protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
     protected override PolicyRouteControllerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
-        return new PolicyRouteControllerApi(client, client, configuration);
+        return new PolicyRouteControllerApi(client, client, configuration, null);
     }
     protected override IEnumerable CallApiProxy(PolicyRouteControllerApi api)
     {

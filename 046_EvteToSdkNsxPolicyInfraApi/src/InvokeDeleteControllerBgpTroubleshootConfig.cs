@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRouteControllerApi CreateApiProxy(ApiClient client,
            IReadableConfiguration configuration) =>
-           new PolicyRouteControllerApi(client, client, configuration);
+           new PolicyRouteControllerApi(client, client, configuration, null);
 
         /// <summary>
         /// As an iterator, nothing runs until the result is enumerated; the delete then yields no

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Each target server gets its own proxy from its client and configuration. The client
             // is supplied as both of the first two constructor arguments.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // A proxy is built for each resolved server, with the same client filling both of the
             // first two constructor parameters.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

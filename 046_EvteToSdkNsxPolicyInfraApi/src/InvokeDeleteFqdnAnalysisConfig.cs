@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The same client object is passed for both the synchronous and asynchronous client slots.
         /// </summary>
         protected override PolicyUrlCategorizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyUrlCategorizationApi(client, client, configuration);
+            return new PolicyUrlCategorizationApi(client, client, configuration, null);
         }
         /// <summary>
         /// Sends the delete and yields nothing, so the cmdlet writes no output; any failure comes

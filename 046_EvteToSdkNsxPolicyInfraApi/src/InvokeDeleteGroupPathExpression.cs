@@ -6,8 +6,6 @@ using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Binding;
-using EvteTo.Sdk.Nsx.Policy.Types.Core.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;

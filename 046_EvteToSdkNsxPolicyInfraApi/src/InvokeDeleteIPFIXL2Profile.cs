@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyIPFIXSwitchApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIPFIXSwitchApi(client, client, configuration);
+            return new PolicyIPFIXSwitchApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIPFIXSwitchApi api) {

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyIDSGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSGatewayApi(client, client, configuration);
+            return new PolicyIDSGatewayApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {

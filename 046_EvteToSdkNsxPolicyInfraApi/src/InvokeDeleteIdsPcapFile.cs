@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The same ApiClient instance is passed as both of the first two constructor arguments.
         /// </summary>
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// read-only configuration.
         /// </summary>
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The proxy is constructed with the same client supplied twice, plus the configuration.
         /// </summary>
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
         
         /// <summary>

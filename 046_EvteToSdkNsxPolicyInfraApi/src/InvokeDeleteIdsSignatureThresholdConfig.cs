@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// parameters.
         /// </summary>
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
         
         /// <summary>

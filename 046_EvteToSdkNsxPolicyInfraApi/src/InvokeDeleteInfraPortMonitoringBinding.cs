@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyMonitoringProfileBindingApi(/* sync-client= */ client, /* async-client= */ client, configuration);
+            return new PolicyMonitoringProfileBindingApi(/* sync-client= */ client, /* async-client= */ client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyMonitoringProfileBindingApi api)

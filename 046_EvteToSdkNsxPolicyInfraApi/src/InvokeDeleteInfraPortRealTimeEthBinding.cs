@@ -62,13 +62,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthProfileBindingApi api)
         {
             api.DeleteInfraPortRealTimeEthBinding(
-                SegmentId: this.SegmentId,
+                segmentId: this.SegmentId,
                 PortId: this.PortId,
                 PortRealTimeEthProfileBindingMapId: this.PortRealTimeEthProfileBindingMapId
             );    

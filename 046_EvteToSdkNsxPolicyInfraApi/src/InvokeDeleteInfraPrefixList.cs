@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// Gets or sets the NSX-T servers to which the request would be sent
         /// </summary>
-        [Attributes.ServerByNameTransformationAttribute(typeof(Types.NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(Types.NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public Types.NsxServer[] Server { get; set; }

@@ -59,13 +59,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthProfileBindingApi api)
         {
             api.DeleteInfraSegmentRealTimeEthBinding(
-                SegmentId: this.SegmentId,
+                segmentId: this.SegmentId,
                 SegmentRealTimeEthProfileBindingMapId: this.SegmentRealTimeEthProfileBindingMapId
             );    
             // The delete call returns nothing to pass on, so the iterator ends without yielding

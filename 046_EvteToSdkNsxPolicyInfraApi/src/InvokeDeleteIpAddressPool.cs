@@ -6,8 +6,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Sdk.OpenApi.Foundation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
@@ -40,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIpamApi(client, client, configuration:configuration);
+            return new PolicyIpamApi(client, client, configuration:configuration, null);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyL2VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyL2VpnApi(client, client, configuration);
+            => new PolicyL2VpnApi(client, client, configuration, null);
 
         /// <summary>
         /// The delete runs only when this iterator is enumerated. Errors thrown by the call reach

@@ -64,5 +64,5 @@ protected override Collections.IEnumerable CallApiProxy(Aes.PolicyLoadBalancerAp
 protected override Aes.PolicyLoadBalancerApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration) {
 // One ApiClient is supplied for both client parameters, and a new proxy is made for each
 // invocation, so calls on different servers share nothing.
-return new Aes.PolicyLoadBalancerApi(client, client, configuration);
+return new Aes.PolicyLoadBalancerApi(client, client, configuration, null);
 }}}

@@ -63,5 +63,5 @@ protected override Collections.IEnumerable CallApiProxy(Aes.PolicyLoadBalancerAp
 protected override Aes.PolicyLoadBalancerApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration) {
 // The single ApiClient serves as both client arguments of the proxy. A proxy is built per call, so
 // no settings leak from one server's call to another.
-return new Aes.PolicyLoadBalancerApi(client, client, configuration);
+return new Aes.PolicyLoadBalancerApi(client, client, configuration, null);
 }}}

@@ -65,5 +65,5 @@ protected override Collections.IEnumerable CallApiProxy(Aes.PolicyLoadBalancerAp
 protected override Aes.PolicyLoadBalancerApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration) {
 // The same client object is passed for both client parameters, and every invocation gets a new
 // proxy, so repeated calls stay independent of each other.
-return new Aes.PolicyLoadBalancerApi(client, client, configuration);
+return new Aes.PolicyLoadBalancerApi(client, client, configuration, null);
 }}}

@@ -63,5 +63,5 @@ protected override Collections.IEnumerable CallApiProxy(Aes.PolicyLoadBalancerAp
 protected override Aes.PolicyLoadBalancerApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration) {
 // A single ApiClient fills both client arguments. A proxy is constructed per call, so no state is
 // shared between servers or between repeated invocations.
-return new Aes.PolicyLoadBalancerApi(client, client, configuration);
+return new Aes.PolicyLoadBalancerApi(client, client, configuration, null);
 }}}

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// Create API proxy
         /// </summary>
         protected override PolicyLoadBalancerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyLoadBalancerApi(client, client, configuration);
+            => new PolicyLoadBalancerApi(client, client, configuration, null);
 
         /// <summary>
         /// Invoke API call

@@ -1,12 +1,10 @@
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
-	using static EvteTo.Sdk.Nsx.Policy.Utilities;
 	using System.Collections;
 	using System.Management.Automation;
 	using EvteTo.Bindings.Nsx.Policy.Api;
 	using EvteTo.Binding.OpenApi.Client;
 	using EvteTo.Sdk.OpenApi.Cmdlets;
 	using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-	using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 	using EvteTo.Sdk.Nsx.Policy.Types;
 
 	/// <summary>

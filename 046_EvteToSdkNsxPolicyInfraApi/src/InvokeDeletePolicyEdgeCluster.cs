@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyEdgeClusterApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyEdgeClusterApi(client, client, configuration);
+            return new PolicyEdgeClusterApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
         protected override PolicyFirewallSchedulerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyFirewallSchedulerApi(client, client, configuration);
+            return new PolicyFirewallSchedulerApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyFirewallSchedulerApi api)
         {

@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyMulticastApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyMulticastApi(client, client, configuration);
+            return new PolicyMulticastApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyMulticastApi api)

@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyLabelApi(client, client, configuration);
+        protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyLabelApi(client, client, configuration, null);
 
         /// <summary>
         /// The delete runs only when the sequence is enumerated, and yield break then ends it with

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -51,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyNATApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One wrapper per connection; the client instance is given for both client arguments
             // of the constructor.
-            return new PolicyNATApi(client, client, configuration);
+            return new PolicyNATApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// One client instance serves as both the synchronous and asynchronous client.
         /// </summary>
         protected override PolicyUrlCategorizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyUrlCategorizationApi(client, client, configuration);
+            return new PolicyUrlCategorizationApi(client, client, configuration, null);
         }
         /// <summary>
         /// All four ids are mandatory and passed in path order: site, enforcement point, edge

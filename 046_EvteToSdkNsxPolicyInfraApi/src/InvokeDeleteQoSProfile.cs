@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess { get => "delete".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true; }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyQoSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSApi(client, client, configuration);
+            return new PolicyQoSApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyQoSApi api) {
             // The API return value is not captured; nothing is written to the pipeline.

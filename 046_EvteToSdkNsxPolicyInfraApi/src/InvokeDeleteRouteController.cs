@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRouteControllerApi CreateApiProxy(ApiClient client,
            IReadableConfiguration configuration) =>
-           new PolicyRouteControllerApi(client, client, configuration);
+           new PolicyRouteControllerApi(client, client, configuration, null);
 
         /// <summary>
         /// The call happens only when the iterator is enumerated, and no output is produced.

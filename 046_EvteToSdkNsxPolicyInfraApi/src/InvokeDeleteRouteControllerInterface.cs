@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRouteControllerApi CreateApiProxy(ApiClient client,
            IReadableConfiguration configuration) =>
-           new PolicyRouteControllerApi(client, client, configuration);
+           new PolicyRouteControllerApi(client, client, configuration, null);
 
         /// <summary>
         /// The delete runs lazily on enumeration, with the controller id first and then the

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+            return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // The same client object is passed for both of the first two constructor arguments.
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         // This is an iterator, so the delete request is sent only when the base class enumerates

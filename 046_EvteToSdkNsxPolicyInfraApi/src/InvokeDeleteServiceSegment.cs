@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         // This is an iterator, so the delete request is sent only when the base class enumerates

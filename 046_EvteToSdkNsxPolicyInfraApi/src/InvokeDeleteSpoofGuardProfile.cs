@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicySpoofGuardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One ApiClient serves as both the synchronous and the asynchronous client, so both
             // share its connection and configuration.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySpoofGuardApi(client /* ISynchronousClient */, client /* IAsynchronousClient */, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySpoofGuardApi(client /* ISynchronousClient */, client /* IAsynchronousClient */, configuration, null);
         }
         
         /// <summary>

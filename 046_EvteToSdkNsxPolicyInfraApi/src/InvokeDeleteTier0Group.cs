@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyEdgeFirewallApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,
                                                                     EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // One client object fills both client parameters of the binding constructor.
-            return new PolicyEdgeFirewallApi(client, client, configuration);
+            return new PolicyEdgeFirewallApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api) {

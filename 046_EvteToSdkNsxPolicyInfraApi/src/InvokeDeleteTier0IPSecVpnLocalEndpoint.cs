@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The single client is handed in twice alongside the configuration, so all traffic for
             // this proxy uses one client.
-            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration);
+            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration, null);
         }
 
         // Make the API call

@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client is supplied for both client arguments, together with the given
             // configuration.
-            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration);
+            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration, null);
         }
 
         // Make the API call

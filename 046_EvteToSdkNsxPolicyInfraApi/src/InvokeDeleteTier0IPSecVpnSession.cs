@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client fills both client arguments of the proxy, so requests share its
             // settings.
-            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration);
+            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration, null);
         }
 
         // Make the API call

@@ -11,7 +11,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Cmdlets;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -67,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// "as" yields null rather than throwing when the client lacks an interface.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
         
         /// <summary>

@@ -11,7 +11,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Cmdlets;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -78,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// cast exception.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
         
         /// <summary>

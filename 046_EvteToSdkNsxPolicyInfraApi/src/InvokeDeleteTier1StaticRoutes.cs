@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
 

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             true;
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyServiceInsertionApi(client, client, configuration);
+            new PolicyServiceInsertionApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
         {

@@ -4,11 +4,8 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.Sdk.OpenApi.Cmdlets.Debugger;
-using EvteTo.Sdk.OpenApi.Cmdlets.Debugger.Breakpoints;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
@@ -76,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client is passed twice, once for the synchronous and once for the
             // asynchronous side of the proxy.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

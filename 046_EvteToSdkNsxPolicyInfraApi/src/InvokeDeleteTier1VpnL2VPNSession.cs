@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient instance fills both client arguments. A new proxy is built for
             // each server, so no state carries from one server's proxy to the next.
-            return new PolicyVpnLayer2VPNApi(client, client, configuration);
+            return new PolicyVpnLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

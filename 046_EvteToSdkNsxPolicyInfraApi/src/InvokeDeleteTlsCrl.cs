@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client instance is passed for both of the first two constructor arguments,
             // so one ApiClient serves both roles the binding asks for.
-            return new PolicyCertificateApi(client, client, configuration);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -11,7 +11,6 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Types.Infra;
 
 // disable XMLDocs usage warnings
 #pragma warning disable CS1591
@@ -65,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsPolicyApi(client, client, configuration);
+            return new PolicyTlsPolicyApi(client, client, configuration, null);
         }
         /// <summary>
         /// As an iterator, the DELETE runs only when enumerated. The command then yields nothing,

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override VirtualNetworkApplianceClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VirtualNetworkApplianceClusterApi(client, client, configuration);
+            return new VirtualNetworkApplianceClusterApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The proxy is created over the same client, which is passed for both client arguments.
         /// </summary>
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
         
         /// <summary>

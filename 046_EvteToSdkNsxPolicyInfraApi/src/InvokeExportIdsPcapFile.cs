@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
             new PolicyIDSApi(
                 client: client,
-                asynchronousClient: client,
+                asyncClient: client,
                 configuration: configuration,
                 exceptionFactory: null
             );

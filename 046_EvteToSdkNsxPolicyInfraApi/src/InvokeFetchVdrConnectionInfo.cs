@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client is passed for both the synchronous and asynchronous client arguments, so
         /// both share one connection and configuration.
         /// </summary>
-        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi(client, client, configuration);
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi(client, client, configuration, null);
 
         /// <summary>
         /// The method is an iterator, so the request is sent only when the base class enumerates

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             "GET".Equals("GET", StringComparison.OrdinalIgnoreCase) ||
             "GET".Equals("HEAD", StringComparison.OrdinalIgnoreCase) ||
             false);
-        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi(client, client, configuration);
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi(client, client, configuration, null);
 
         /// <summary>
         /// Nothing is sent until the base class enumerates the returned sequence.

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
         
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -63,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed for both of the first two constructor arguments.
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </example>
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpAddressBlockUsageList))]
     [Cmdlet(VerbsLifecycle.Invoke, "GetAllIpAddressBlocksUsage", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]    
-    public class InvokeGetAllIpAddressBlocksUsage : Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Api.PolicyIpamApi>
+    public class InvokeGetAllIpAddressBlocksUsage : Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi>
     {        
         /// <summary>
         /// Server names given as strings are turned into server objects by this attribute before
@@ -92,15 +92,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient, EvteTo.Binding.OpenApi.Client.IReadableConfiguration)"/></summary>
-        protected override Api.PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed twice, once for each client role the proxy takes,
             // so both kinds of call share one connection and configuration.
-            return new Api.PolicyIpamApi(client, client, configuration);
+            return new Api.PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CallApiProxy(object)"/></summary>
-        protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyIpamApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi api)
         {
             // Every optional argument is passed through as given. A null Cursor, IncludedFields,
             // IpAddressBlockPath or SortBy, and an unset nullable, reach the binding as null

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // Unlike the other platform cmdlets, this one uses the upgrade coordinator API rather than
         // the platform API.
         protected override Bindings.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi api) {

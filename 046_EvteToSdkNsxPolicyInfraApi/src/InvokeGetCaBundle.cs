@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // A single ApiClient is used for both of the first two constructor arguments.
-            return new PolicyCertificateApi(client, client, configuration);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
 
         /// <summary>

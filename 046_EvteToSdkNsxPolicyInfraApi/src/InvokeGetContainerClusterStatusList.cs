@@ -15,7 +15,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using Api = EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api

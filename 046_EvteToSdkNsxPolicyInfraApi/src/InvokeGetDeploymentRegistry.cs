@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// lookup uses the whole string.
         /// </summary>
         protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
-        protected override PolicyCloudNativeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCloudNativeApi(client, client, configuration);
+        protected override PolicyCloudNativeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCloudNativeApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyCloudNativeApi api)
         {
             // The request runs only when the base class enumerates this iterator, and it yields

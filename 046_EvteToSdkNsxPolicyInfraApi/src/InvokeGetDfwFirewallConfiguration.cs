@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The same client object is passed for both of the first two constructor arguments.
         /// </summary>
         protected override PolicyFirewallConfigurationApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

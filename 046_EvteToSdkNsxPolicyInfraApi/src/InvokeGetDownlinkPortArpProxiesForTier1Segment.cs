@@ -5,10 +5,8 @@ using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.JsonOutputAdapters;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
@@ -128,7 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
           // The same ApiClient instance fills both client arguments of the binding constructor.
-          return new PolicyConnectivityStatisticsApi(client, client, configuration);
+          return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
@@ -222,7 +220,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
       protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-          return new PolicyConnectivityStatisticsApi(client, client, configuration);
+          return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
@@ -332,7 +330,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
       protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-          return new PolicyConnectivityStatisticsApi(client, client, configuration);
+          return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
@@ -443,7 +441,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
       protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-          return new PolicyConnectivityStatisticsApi(client, client, configuration);
+          return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

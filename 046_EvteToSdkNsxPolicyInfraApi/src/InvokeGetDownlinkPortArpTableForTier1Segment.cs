@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             IReadableConfiguration configuration)
         {
             // The same client instance is passed for both client arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             IReadableConfiguration configuration)
         {
             // Both client arguments receive the same instance.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
                               CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both client arguments of the proxy constructor.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable

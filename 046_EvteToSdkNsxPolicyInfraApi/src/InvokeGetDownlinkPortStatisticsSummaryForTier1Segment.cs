@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
                               CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The proxy receives the same client twice, once per client role it takes.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The first two constructor arguments are both given the same client object.
         /// </summary>
         protected override PolicyFirewallConfigurationApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The same client is given as both the synchronous and asynchronous client.
         /// </summary>
         protected override PolicyUrlCategorizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyUrlCategorizationApi(client, client, configuration);
+            return new PolicyUrlCategorizationApi(client, client, configuration, null);
         }
         /// <summary>
         /// Yields exactly one FqdnAnalysisConfig per pipeline input; SiteId can come from the

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         // The same client object is passed twice, once for each of the first two constructor
         // parameters.
-        protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallConfigurationApi(client, client, configuration);
+        protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallConfigurationApi(client, client, configuration, null);
 
         // Yields exactly one result per call; SiteId arrives per pipeline input, so each piped
         // site id gives one request.

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
            // The same client object serves both client roles of the proxy.
-           return new PolicyGroupRealizationApi(client, client, configuration);
+           return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         /// <summary>

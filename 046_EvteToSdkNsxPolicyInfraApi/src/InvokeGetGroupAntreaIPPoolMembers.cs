@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
            // One client is passed for both client roles.
-           return new PolicyGroupRealizationApi(client, client, configuration);
+           return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client object fills both of the first two constructor arguments.
         /// </summary>
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyGroupRealizationApi(client, client, configuration);
+            => new PolicyGroupRealizationApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyGroupRealizationApi api)
         {

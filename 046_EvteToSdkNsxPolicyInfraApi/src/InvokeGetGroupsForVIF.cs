@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-             return new PolicyGroupRealizationApi(client, client, configuration);
+             return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyGroupRealizationApi api)

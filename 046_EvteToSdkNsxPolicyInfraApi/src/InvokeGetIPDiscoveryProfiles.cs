@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             IReadableConfiguration configuration)
         {
             return new PolicyIpDiscoveryApi((ISynchronousClient) client,(IAsynchronousClient) client,
-                configuration);
+                configuration, null);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSStatsApi(client, client, configuration);
+            return new PolicyIDSStatsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSStatsApi api)
         {

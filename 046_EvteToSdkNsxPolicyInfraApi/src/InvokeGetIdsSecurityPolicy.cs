@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient is passed twice, once for each client argument the proxy
             // constructor takes.
-            return new PolicyIDSApi(client, client, configuration);
+            return new PolicyIDSApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy( PolicyIDSApi api)

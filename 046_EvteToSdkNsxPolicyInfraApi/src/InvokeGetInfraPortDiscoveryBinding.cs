@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client fills both client arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)

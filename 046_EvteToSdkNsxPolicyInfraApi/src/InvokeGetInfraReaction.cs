@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client fills both leading constructor arguments, so this read uses the same
             // connection the base resolved for the current server.
-            return new PolicyReactionApi(client, client, configuration);
+            return new PolicyReactionApi(client, client, configuration, null);
         }
 
         /// <inheritdoc/>

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Both client arguments get the same client object.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)

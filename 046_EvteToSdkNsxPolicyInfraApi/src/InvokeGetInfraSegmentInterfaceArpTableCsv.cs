@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
                               CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client serves both client roles of the proxy.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Server names are turned into NsxServer objects. ValidateNotNullOrEmpty rejects a null or
         /// zero-length array.
         /// </summary>
-        [Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server {

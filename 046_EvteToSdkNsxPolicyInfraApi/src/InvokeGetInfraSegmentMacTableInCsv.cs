@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// <summary>
         /// Server names are converted to NsxServer objects. A null or empty array is rejected.
         /// </summary>
-        [Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     [OutputType(typeof(SegmentPortMacAddressListResult))]
     public class InvokeGetInfraSegmentPortMacTable : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 
-        [Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server {

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     
         protected override PolicySiteGMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient fills both client parameters of the proxy.
-            return new PolicySiteGMApi(client, client, configuration);
+            return new PolicySiteGMApi(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(PolicySiteGMApi api) {

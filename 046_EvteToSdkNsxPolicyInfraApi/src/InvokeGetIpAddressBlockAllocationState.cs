@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </example>
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpAddressBlockAllocationState))]
     [Cmdlet(VerbsLifecycle.Invoke, "GetIpAddressBlockAllocationState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]    
-    public class InvokeGetIpAddressBlockAllocationState : Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Api.PolicyIpamApi>
+    public class InvokeGetIpAddressBlockAllocationState : Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi>
     {        
         /// <summary>
         /// Server names are turned into server objects before validation, so an empty array or a
@@ -69,15 +69,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient, EvteTo.Binding.OpenApi.Client.IReadableConfiguration)"/></summary>
-        protected override Api.PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client fills both client roles of the proxy, so both kinds of call share
             // one configuration.
-            return new Api.PolicyIpamApi(client, client, configuration);
+            return new Api.PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CallApiProxy(object)"/></summary>
-        protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyIpamApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi api)
         {
             // A null Cidr is passed on unchanged; the synopsis says the usage for the whole block
             // is then returned. IncludeWorkloadDetails stays null unless it is set, so the request

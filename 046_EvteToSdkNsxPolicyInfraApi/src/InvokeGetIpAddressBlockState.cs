@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </example>
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpAddressBlockState))]
     [Cmdlet(VerbsLifecycle.Invoke, "GetIpAddressBlockState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]    
-    public class InvokeGetIpAddressBlockState : Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Api.PolicyIpamApi>
+    public class InvokeGetIpAddressBlockState : Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi>
     {        
         /// <summary>
         /// Server names are turned into server objects before validation, so an empty array or a
@@ -48,15 +48,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient, EvteTo.Binding.OpenApi.Client.IReadableConfiguration)"/></summary>
-        protected override Api.PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client fills both client roles of the proxy, so both kinds of call share
             // one configuration.
-            return new Api.PolicyIpamApi(client, client, configuration);
+            return new Api.PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CallApiProxy(object)"/></summary>
-        protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyIpamApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi api)
         {
             // This takes an intent path rather than a block id, unlike the other block cmdlets; a
             // piped string binds to IntentPath.

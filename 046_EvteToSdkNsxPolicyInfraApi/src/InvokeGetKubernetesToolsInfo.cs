@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// part of it.
         /// </summary>
         protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
-        protected override PolicyCloudNativeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCloudNativeApi(client, client, configuration);
+        protected override PolicyCloudNativeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCloudNativeApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyCloudNativeApi api)
         {
             // As an iterator, this sends the request only when it is enumerated, and it yields a

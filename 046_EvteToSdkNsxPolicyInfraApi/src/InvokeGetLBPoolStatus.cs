@@ -78,7 +78,7 @@ public class InvokeGetLBPoolStatus : OpenApiInvokeCmdlet2<PolicyLBStatisticsApi>
     // The same client object fills both the first and second constructor arguments; a new proxy is
     // built from each client and configuration the base supplies.
     protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyLBStatisticsApi(client, client, configuration);
+        return new PolicyLBStatisticsApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(PolicyLBStatisticsApi api) {

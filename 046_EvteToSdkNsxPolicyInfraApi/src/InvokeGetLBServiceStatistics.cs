@@ -67,7 +67,7 @@ public class InvokeGetLBServiceStatistics : OpenApiInvokeCmdlet2<PolicyLBStatist
     }
 
     protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyLBStatisticsApi(client, client, configuration);
+        return new PolicyLBStatisticsApi(client, client, configuration, null);
     }
 
     // Being an iterator, the API call runs only when the base enumerates the result, and exactly

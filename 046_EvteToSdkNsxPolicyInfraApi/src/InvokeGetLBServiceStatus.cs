@@ -87,7 +87,7 @@ public class InvokeGetLBServiceStatus : OpenApiInvokeCmdlet2<PolicyLBStatisticsA
     }
 
     protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyLBStatisticsApi(client, client, configuration);
+        return new PolicyLBStatisticsApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(PolicyLBStatisticsApi api) {

@@ -67,7 +67,7 @@ public class InvokeGetLBServiceUsage : OpenApiInvokeCmdlet2<PolicyLBStatisticsAp
     }
 
     protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyLBStatisticsApi(client, client, configuration);
+        return new PolicyLBStatisticsApi(client, client, configuration, null);
     }
 
     // One yield, so each enumeration makes exactly one API call and emits its single result.

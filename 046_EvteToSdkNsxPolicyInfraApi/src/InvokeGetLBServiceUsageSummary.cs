@@ -54,7 +54,7 @@ public class InvokeGetLBServiceUsageSummary : OpenApiInvokeCmdlet2<PolicyLBStati
     }
 
     protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyLBStatisticsApi(client, client, configuration);
+        return new PolicyLBStatisticsApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(PolicyLBStatisticsApi api) {

@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyLimitApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLimitApi(client, client, configuration);
+            return new PolicyLimitApi(client, client, configuration, null);
         }
 
         /// <summary>

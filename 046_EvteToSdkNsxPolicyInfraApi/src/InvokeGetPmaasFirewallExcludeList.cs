@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
         // The "|| true" forces this to true, so no confirmation prompt is raised for this read.
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallConfigurationApi(client, client, configuration);
+        protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallConfigurationApi(client, client, configuration, null);
 
         // Yields a single PolicyExcludeList per invocation; there is no paging or filter
         // parameter.

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient instance is passed for both of the first two constructor
             // parameters.
-            return new PolicyIDSMetricsApi(client, client, configuration);
+            return new PolicyIDSMetricsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSMetricsApi api)
         {

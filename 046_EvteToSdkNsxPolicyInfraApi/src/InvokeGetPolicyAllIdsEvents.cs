@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyIDSMetricsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One ApiClient fills both of the first two constructor parameters.
-            return new PolicyIDSMetricsApi(client, client, configuration);
+            return new PolicyIDSMetricsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSMetricsApi api)
         {

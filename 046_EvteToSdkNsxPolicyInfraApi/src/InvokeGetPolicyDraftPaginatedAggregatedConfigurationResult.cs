@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
 	using EvteTo.Sdk.OpenApi.Cmdlets;
 	using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-	using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 	using EvteTo.Bindings.Nsx.Policy.Api;
 	using EvteTo.Bindings.Nsx.Policy.Model;

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client object fills both the synchronous and asynchronous client slots of
             // the proxy.
-            return new PolicyEdgeTransportNodeApi(client, client , configuration);
+            return new PolicyEdgeTransportNodeApi(client, client , configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyEdgeTransportNodeApi api)
         {

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyEdgeTransportNodeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyEdgeTransportNodeApi(client, client , configuration);
+            return new PolicyEdgeTransportNodeApi(client, client , configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyEdgeTransportNodeApi api)
         {

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using global::System.Management.Automation;
     using global::EvteTo.Binding.OpenApi.Client;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
-    using global::EvteTo.Bindings.Nsx.Policy.Client;
     using global::EvteTo.Bindings.Nsx.Policy.Model;
     using global::EvteTo.Sdk.OpenApi.Cmdlets;
     using global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

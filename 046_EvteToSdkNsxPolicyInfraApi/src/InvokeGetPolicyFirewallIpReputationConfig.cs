@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
         protected override PolicyFirewallIpReputationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyFirewallIpReputationApi(client, client, configuration);
+            return new PolicyFirewallIpReputationApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyFirewallIpReputationApi api)
         {

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // A fresh proxy is built around the client supplied by the base class for the selected
             // server.
-            return new PolicyBaseHostSwitchProfileApi(client, client, configuration);
+            return new PolicyBaseHostSwitchProfileApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyBaseHostSwitchProfileApi api)

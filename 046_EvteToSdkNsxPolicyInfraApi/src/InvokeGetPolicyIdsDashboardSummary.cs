@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyIDSMetricsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same ApiClient instance fills both of the first two constructor parameters.
-            return new PolicyIDSMetricsApi(client, client, configuration);
+            return new PolicyIDSMetricsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSMetricsApi api)
         {

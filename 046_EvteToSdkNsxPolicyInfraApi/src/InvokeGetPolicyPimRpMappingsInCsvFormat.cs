@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client is passed for both client arguments, so every request shares its
             // connection and configuration.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
             
         }
         /// <summary>

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// One ApiClient fills both client arguments of the proxy.
         /// </summary>
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
         /// <summary>
         /// Parameter order must match the proxy signature: gateway id, locale service, instance,

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
         /// <summary>
         /// Arguments go in the proxy's order: service reference, profile, enforcement point. If

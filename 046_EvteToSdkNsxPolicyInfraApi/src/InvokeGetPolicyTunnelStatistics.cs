@@ -153,7 +153,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client object fills both client roles, so the requests share one configured
             // connection.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
             
         }
         /// <summary>

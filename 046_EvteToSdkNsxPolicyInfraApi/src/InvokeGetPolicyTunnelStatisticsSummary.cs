@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client serves both client parameters.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
             
         }
         /// <summary>

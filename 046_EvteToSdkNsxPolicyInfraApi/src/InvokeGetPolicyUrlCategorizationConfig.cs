@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// One client instance is passed for both the synchronous and asynchronous client slots.
         /// </summary>
         protected override PolicyUrlCategorizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyUrlCategorizationApi(client, client, configuration);
+            return new PolicyUrlCategorizationApi(client, client, configuration, null);
         }
         /// <summary>
         /// Yields a single result per call; the ids are passed in path order: site, enforcement

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client is passed twice, filling both client slots of the generated API
             // constructor.
-            return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+            return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(PolicyMonitoringProfileBindingApi api) 

@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <param name="client">API client.</param>
         /// <param name="configuration">Client configuration.</param>
         /// <returns>Instance of a strongly-typed API proxy.</returns>
-        protected override PolicyShaApplianceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyShaApplianceApi(client, client, configuration);
+        protected override PolicyShaApplianceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyShaApplianceApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes an endpoint in API proxy. This method is typically defined in

@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyRouteControllerStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyRouteControllerStatisticsApi(client, client, configuration);
+            return new PolicyRouteControllerStatisticsApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(PolicyRouteControllerStatisticsApi api) {

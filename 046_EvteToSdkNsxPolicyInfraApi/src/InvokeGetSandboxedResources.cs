@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </summary>
     protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-    protected override SandboxVisibilityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new SandboxVisibilityApi(client, client, configuration);
+    protected override SandboxVisibilityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new SandboxVisibilityApi(client, client, configuration, null);
 
     protected override System.Collections.IEnumerable CallApiProxy(SandboxVisibilityApi api)
     {

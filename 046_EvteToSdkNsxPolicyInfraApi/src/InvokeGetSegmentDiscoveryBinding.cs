@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration );
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration , null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api) {

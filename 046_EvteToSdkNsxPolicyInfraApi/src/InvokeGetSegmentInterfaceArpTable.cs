@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </summary>
     [Cmdlet("Invoke", "GetSegmentInterfaceArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.InterfaceArpTable))]
-    public class InvokeGetSegmentInterfaceArpTable : OpenApiInvokeCmdlet2<Api.PolicyConnectivityStatisticsApi>
+    public class InvokeGetSegmentInterfaceArpTable : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi>
     {
         /// <summary>
         /// Server takes one or more connections, and the transformation lets them be named rather
@@ -73,15 +73,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         // CmdletCreation: Creation of API proxy instance
-        protected override Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
         {
             // The same client is passed twice, once for synchronous and once for asynchronous
             // calls, so both share its settings.
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // CmdletCreation: Invocation of API proxy method
-        protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyConnectivityStatisticsApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi api)
         {
             // CmdletCreation.RequestMappingConvention: Map to API method parameters
 

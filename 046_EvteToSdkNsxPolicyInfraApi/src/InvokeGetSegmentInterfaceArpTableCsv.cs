@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </summary>
     [Cmdlet("Invoke", "GetSegmentInterfaceArpTableCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.InterfaceArpTableInCsvFormat))]
-    public class InvokeGetSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet2<Api.PolicyConnectivityStatisticsApi>
+    public class InvokeGetSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi>
     {
         /// <summary>
         /// Server accepts names as well as connection objects; an empty array fails validation
@@ -73,15 +73,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         // CmdletCreation: Creation of API proxy instance
-        protected override Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
         {
             // One client object fills both the synchronous and asynchronous client slots of the
             // proxy.
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // CmdletCreation: Invocation of API proxy method
-        protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyConnectivityStatisticsApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi api)
         {
             // CmdletCreation.RequestMappingConvention: Map to API method parameters
 

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </summary>
     [Cmdlet("Invoke", "GetSegmentPortStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.SegmentPortStatistics))]
-    public class InvokeGetSegmentPortStatistics : OpenApiInvokeCmdlet2<Api.PolicyConnectivityStatisticsApi>
+    public class InvokeGetSegmentPortStatistics : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi>
     {
         /// <summary>
         /// Server may be given by name through the transformation; an empty array is refused by
@@ -87,14 +87,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         // CmdletCreation: Creation of API proxy instance
-        protected override Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
         {
             // The same client serves as both synchronous and asynchronous client of the proxy.
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // CmdletCreation: Invocation of API proxy method
-        protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyConnectivityStatisticsApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi api)
         {
             // CmdletCreation.RequestMappingConvention: Map to API method parameters
 

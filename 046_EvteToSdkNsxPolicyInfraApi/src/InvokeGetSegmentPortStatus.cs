@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </summary>
     [Cmdlet("Invoke", "GetSegmentPortStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.SegmentPortStatus))]
-    public class InvokeGetSegmentPortStatus : OpenApiInvokeCmdlet2<Api.PolicyConnectivityStatisticsApi>
+    public class InvokeGetSegmentPortStatus : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi>
     {
         /// <summary>
         /// Server accepts connection names via the transformation; validation rejects an empty
@@ -85,14 +85,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         // CmdletCreation: Creation of API proxy instance
-        protected override Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
         {
             // The client is passed for both the synchronous and asynchronous slots.
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // CmdletCreation: Invocation of API proxy method
-        protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyConnectivityStatisticsApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi api)
         {
             // CmdletCreation.RequestMappingConvention: Map to API method parameters
 

@@ -8,7 +8,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Attributes.Assist;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -89,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is supplied for both of the first two constructor parameters.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

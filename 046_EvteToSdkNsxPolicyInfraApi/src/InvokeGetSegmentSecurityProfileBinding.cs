@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Collections;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Repository;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
@@ -55,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// The same client object fills both of the first two constructor arguments.
         /// </summary>
-        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi(client, client, configuration);
+        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the request is sent only when the caller enumerates it. Each

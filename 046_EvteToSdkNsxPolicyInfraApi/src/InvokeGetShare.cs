@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyShareApi api) {
             // This yields exactly one item, the share returned for ShareId. Because the method is
             // an iterator, the call runs only when the base class enumerates the result.
-            yield return api.GetShare(ShareId: ShareId);
+            yield return api.GetShare(shareId: ShareId);
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicySitesSpanApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One ApiClient fills both the synchronous and the asynchronous slots, so both share
             // its connection and configuration.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySitesSpanApi(client /* ISynchronousClient */, client /* IAsynchronousClient */, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySitesSpanApi(client /* ISynchronousClient */, client /* IAsynchronousClient */, configuration, null);
         }
         
         /// <summary>

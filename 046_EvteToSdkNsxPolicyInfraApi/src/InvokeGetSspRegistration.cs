@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         } = "global:defaultNsxConnections";
 
         protected override PolicySspRegistrationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySspRegistrationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySspRegistrationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicySspRegistrationApi api) {

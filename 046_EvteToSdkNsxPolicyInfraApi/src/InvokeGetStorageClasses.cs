@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => @"post".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || @"post".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || @"get".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
-        protected override PolicyCloudNativeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCloudNativeApi(client, client, configuration);
+        protected override PolicyCloudNativeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCloudNativeApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyCloudNativeApi api)
         {
             // The request is deferred until enumeration, and it yields one storage-classes result

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same ApiClient is passed for both client roles the constructor takes.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi(client,client,configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi(client,client,configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi api) {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     [OutputTypeAttribute(new System.Type[] { typeof(PolicyArpProxyTableListResult) })]
     public class InvokeGetTier0ArpProxies : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
-        [Attributes.ServerByNameTransformation(typeof(Types.NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(Types.NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public Types.NsxServer[] Server { get; set; }
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         // The same client object is passed as both of the first two arguments.
-        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyConnectivityStatisticsApi(client, client, configuration);
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyConnectivityStatisticsApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {

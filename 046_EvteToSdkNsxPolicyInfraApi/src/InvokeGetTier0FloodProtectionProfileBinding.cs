@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Builds the binding API proxy from the client and configuration handed in, passing
             // the same client for both client arguments.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <see cref="OpenApiInvokeCmdlet.CallApiProxy" />

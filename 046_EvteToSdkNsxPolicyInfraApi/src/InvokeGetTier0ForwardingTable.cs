@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
                                 IReadableConfiguration configuration) {
 
             // The same client is passed for both client arguments of the binding's constructor.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable

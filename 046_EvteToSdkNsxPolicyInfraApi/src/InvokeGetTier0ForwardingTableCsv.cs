@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
                                 IReadableConfiguration configuration) {
 
             // The same client instance is used for both client roles of the binding.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable

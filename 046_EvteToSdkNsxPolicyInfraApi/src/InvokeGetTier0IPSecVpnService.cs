@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// ValidateNotNullOrEmpty rejects an empty array, so a caller who means every default
         /// connection must leave Server out rather than pass @().
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }

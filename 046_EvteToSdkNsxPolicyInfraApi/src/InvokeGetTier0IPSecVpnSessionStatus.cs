@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         // Tell the base class how to construct an API proxy given an API client.
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyVPNStatisticsApi(client, client, configuration);
+            new PolicyVPNStatisticsApi(client, client, configuration, null);
 
         // Tell the base class to call the API.
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Builds the binding API proxy from the supplied client and configuration. The same
             // client object fills both client arguments of the constructor.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <see cref="OpenApiInvokeCmdlet.CallApiProxy" />

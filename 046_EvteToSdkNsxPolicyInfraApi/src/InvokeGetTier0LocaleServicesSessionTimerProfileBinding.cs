@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Builds the binding API proxy from the client and configuration handed in. The one
             // client instance is used for both client arguments.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <see cref="OpenApiInvokeCmdlet.CallApiProxy" />

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient instance is passed twice. One proxy is created per server the
             // command targets.
-            return new PolicyVpnLayer2VPNApi(client, client, configuration);
+            return new PolicyVpnLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One proxy is created per target server, with the same ApiClient instance in both
             // client positions.
-            return new PolicyVpnLayer2VPNApi(client, client, configuration);
+            return new PolicyVpnLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient instance is passed in both client positions. A proxy is created
             // for each server.
-            return new PolicyVpnLayer2VPNApi(client, client, configuration);
+            return new PolicyVpnLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

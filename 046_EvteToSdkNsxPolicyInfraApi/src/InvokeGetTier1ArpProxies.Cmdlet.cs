@@ -2,7 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using EvteTo.Binding.OpenApi.Attributes;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;

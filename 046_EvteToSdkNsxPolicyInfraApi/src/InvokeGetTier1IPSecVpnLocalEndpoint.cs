@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// Names given here are turned into NsxServer objects. An empty array fails
         /// ValidateNotNullOrEmpty.
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// This takes server names or objects, but an empty array is rejected.
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     * <p>API path: <code>/policy/api/v1/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/ipsec-vpn-sessions/{session-id}</code></p>
     * </summary>
     */
-   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsCommon.Invoke, "GetTier1IPSecVpnSession", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
+   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsLifecycle.Invoke, "GetTier1IPSecVpnSession", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
    [global::System.Management.Automation.OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSession))]
    public class InvokeGetTier1IPSecVpnSession : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi> {
       /**
@@ -127,7 +127,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // One ApiClient is handed in twice, so both of those constructor roles share the same
          // connection, and a proxy is created per target server.
-         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration, null);
       }
 
       /**

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     * <p>API path: <code>/policy/api/v1/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/ipsec-vpn-sessions/{session-id}/sensitive_data</code></p>
     * </summary>
     */
-   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsCommon.Invoke, "GetTier1IPSecVpnSessionWithSensitiveData", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
+   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsLifecycle.Invoke, "GetTier1IPSecVpnSessionWithSensitiveData", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
    [global::System.Management.Automation.OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSession))]
    public class InvokeGetTier1IPSecVpnSessionWithSensitiveData : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi> {
       /**
@@ -126,7 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // The single client serves both of the first two constructor arguments, and the
          // configuration carries the per-server connection settings.
-         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration, null);
       }
 
       /**

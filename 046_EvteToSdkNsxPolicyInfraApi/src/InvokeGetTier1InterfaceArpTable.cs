@@ -4,7 +4,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using Cmdlets = EvteTo.Sdk.OpenApi.Cmdlets;
 using Cmdlets_Attrs = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Cmdlets_Types = EvteTo.Sdk.OpenApi.Cmdlets.Types;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -104,7 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

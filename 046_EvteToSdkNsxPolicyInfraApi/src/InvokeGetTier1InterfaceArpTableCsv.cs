@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client serves as both the synchronous and the asynchronous client.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(/* Synchronous client: */ client, /* Asynchronous client: */ client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(/* Synchronous client: */ client, /* Asynchronous client: */ client, configuration, null);
         }
 
         // This is an iterator, so the request is sent only when the base class enumerates the

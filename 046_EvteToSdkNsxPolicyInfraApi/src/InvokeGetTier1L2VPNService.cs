@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLayer2VPNApi(client, client, configuration);
+            return new PolicyLayer2VPNApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLayer2VPNApi api)

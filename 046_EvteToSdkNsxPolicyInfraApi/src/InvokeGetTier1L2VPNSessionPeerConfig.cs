@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client is passed twice, once for synchronous use and once for asynchronous use,
             // so both share the same connection and configuration.
-            return new PolicyLayer2VPNApi(client, client, configuration);
+            return new PolicyLayer2VPNApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLayer2VPNApi api)

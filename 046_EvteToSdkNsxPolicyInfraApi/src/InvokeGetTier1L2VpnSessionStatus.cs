@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same ApiClient serves as both sync and async client.
-            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration);
+            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)
         {

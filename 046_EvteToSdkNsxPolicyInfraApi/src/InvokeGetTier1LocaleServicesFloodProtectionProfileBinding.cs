@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The same client instance fills both of the first two constructor arguments. The
             // proxy is rebuilt per client, so every server in Server gets a proxy bound to its own
             // connection.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

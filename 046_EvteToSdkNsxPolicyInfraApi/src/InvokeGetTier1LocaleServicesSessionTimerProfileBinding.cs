@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Both client parameters receive the same ApiClient. The configuration is passed
             // through unchanged from the base class.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client serves both sync and async calls.
-            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration);
+            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)
         {

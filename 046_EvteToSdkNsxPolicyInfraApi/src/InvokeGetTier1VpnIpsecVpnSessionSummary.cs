@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Shared client for sync and async use.
-            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration);
+            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)
         {

@@ -2,23 +2,15 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using AutoMapper;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Mappers;
-using EvteTo.Sdk.OpenApi.Cmdlets.Output;
-using EvteTo.Sdk.OpenApi.Cmdlets.Util;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Binding;
-using EvteTo.Sdk.Nsx.Policy.Types.Model;
 using DTO = EvteTo.Bindings.Nsx.Policy.Model;
 using API = EvteTo.Bindings.Nsx.Policy.Api;
-using SDK = EvteTo.Sdk.Nsx.Policy.Types.Model;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client acts as both the sync and async client.
-            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration);
+            return new PolicyVPNStatisticsApi(client: client, asyncClient: client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)
         {

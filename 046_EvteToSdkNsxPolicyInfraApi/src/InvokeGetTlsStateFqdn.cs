@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyTlsStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsStateApi(client, client, configuration);
+            return new PolicyTlsStateApi(client, client, configuration, null);
         }
         /// <summary>
         /// The request is sent lazily when enumerated, yielding one result.

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTlsStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsStateApi(client, client, configuration);
+            return new PolicyTlsStateApi(client, client, configuration, null);
         }
         /// <summary>
         /// Deferred call; one TlsStateObject is yielded per enumeration.

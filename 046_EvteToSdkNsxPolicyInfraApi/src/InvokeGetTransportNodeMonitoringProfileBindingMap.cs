@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
         {
             // The client object fills both client arguments of the proxy constructor.
-            return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+            return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(PolicyMonitoringProfileBindingApi api) 

@@ -105,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override VirtualNetworkApplianceClusterStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VirtualNetworkApplianceClusterStatisticsApi(client, client, configuration);
+            return new VirtualNetworkApplianceClusterStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VirtualNetworkApplianceClusterStatisticsApi api)

@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient instance is passed for both client arguments, so one connection
             // serves both roles of the proxy.
-            return new VirtualNetworkApplianceClusterApi(client, client, configuration);
+            return new VirtualNetworkApplianceClusterApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VirtualNetworkApplianceClusterApi api)

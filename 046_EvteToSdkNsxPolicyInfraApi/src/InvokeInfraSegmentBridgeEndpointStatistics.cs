@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client instance is passed for both client arguments, so every call made through
             // this proxy uses the same client.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
         // Always true because of "|| true", so listing never prompts.
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallConfigurationApi(client, client, configuration);
+        protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallConfigurationApi(client, client, configuration, null);
 
         // Returns one page per call. To fetch the next page, pass the cursor from the previous
         // result as Cursor. Unset optional parameters are passed as null, which leaves the choice

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyLldpInterfaceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLldpInterfaceApi(client, client, configuration);
+            return new PolicyLldpInterfaceApi(client, client, configuration, null);
         }
 
         /// <summary>

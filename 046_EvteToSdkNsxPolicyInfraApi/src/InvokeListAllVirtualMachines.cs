@@ -2,11 +2,9 @@ using System;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using cdate = System.DateTime;
-using static EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets.Constants;
 using EvteTo.Sdk.Nsx.Policy.Types;
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {

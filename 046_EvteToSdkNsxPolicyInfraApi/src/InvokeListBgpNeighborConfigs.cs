@@ -75,7 +75,7 @@ public class InvokeListBgpNeighborConfigs : OpenApiInvokeCmdlet2<PolicyConnectiv
     protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
         // The same client is passed as both arguments, so one client serves both roles the proxy
         // constructor takes.
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
     }
     /// <summary>Call the API operation on proxy objection.</summary>
     /// <param name="api">The <see cref="PolicyConnectivityApi"/> proxy object.</param>

@@ -68,7 +68,7 @@ public class InvokeListCommunityList : OpenApiInvokeCmdlet2<PolicyConnectivityAp
     /// <returns>The <see cref="PolicyConnectivityApi"/> proxy.</returns>
     protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
         // One client is supplied for both client arguments of the proxy constructor.
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
     }
     /// <summary>Call the API operation on proxy objection.</summary>
     /// <param name="api">The <see cref="PolicyConnectivityApi"/> proxy object.</param>

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRouteControllerApi CreateApiProxy(ApiClient client,
            IReadableConfiguration configuration) =>
-           new PolicyRouteControllerApi(client, client, configuration);
+           new PolicyRouteControllerApi(client, client, configuration, null);
 
         /// <summary>
         /// Returns exactly one item per controller id, the page of neighbor settings; arguments go

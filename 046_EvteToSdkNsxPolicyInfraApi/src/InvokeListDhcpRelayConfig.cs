@@ -60,7 +60,7 @@ public class InvokeListDhcpRelayConfig : OpenApiInvokeCmdlet2<PolicyConnectivity
     /// <returns>The <see cref="PolicyConnectivityApi"/> proxy.</returns>
     protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
         // The same client fills both client arguments of the proxy.
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
     }
     /// <summary>Call the API operation on proxy objection.</summary>
     /// <param name="api">The <see cref="PolicyConnectivityApi"/> proxy object.</param>

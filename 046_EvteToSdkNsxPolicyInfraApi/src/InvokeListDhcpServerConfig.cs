@@ -60,7 +60,7 @@ public class InvokeListDhcpServerConfig : OpenApiInvokeCmdlet2<PolicyConnectivit
     /// <returns>The <see cref="PolicyConnectivityApi"/> proxy.</returns>
     protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
         // The same client is passed for both client arguments.
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
     }
     /// <summary>Call the API operation on proxy objection.</summary>
     /// <param name="api">The <see cref="PolicyConnectivityApi"/> proxy object.</param>

@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // responses go through the same client and share its connection state. The
             // configuration comes from the base class for the chosen server, so a fresh proxy is
             // built per server, and no state carries over from one server to the next.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration, null);
         }
         
         ///

@@ -8,7 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
@@ -82,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object fills both the synchronous and asynchronous client arguments.
-            return new PolicyRealizedStateApi(client, client, configuration);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)

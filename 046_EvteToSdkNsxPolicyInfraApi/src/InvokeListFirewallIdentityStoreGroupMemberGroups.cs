@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         // Arguments are passed by position, so their order must match the proxy method's parameter

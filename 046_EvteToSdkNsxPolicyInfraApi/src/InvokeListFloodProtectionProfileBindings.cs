@@ -121,7 +121,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The same ApiClient fills both client roles of the proxy, and the configuration is
             // per server. A new proxy is built for each target server, so no paging or sort state
             // carries over between servers.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration, null);
         }
         
         ///

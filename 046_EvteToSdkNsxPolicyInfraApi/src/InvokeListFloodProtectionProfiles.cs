@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // Both client arguments get the one ApiClient, and the configuration belongs to the
             // server being called. The proxy is rebuilt for each server, so results from different
             // servers never share state.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration, null);
         }
         
         ///

@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
                 client,
                 client,
                 configuration
-                );
+                , null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIDSApi api)

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         // Arguments are passed by position in the order store id, group id, IncludeUsers, and the

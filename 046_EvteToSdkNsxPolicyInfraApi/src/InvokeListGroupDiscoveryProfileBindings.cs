@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed as both of the first two arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration );
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration , null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api) {

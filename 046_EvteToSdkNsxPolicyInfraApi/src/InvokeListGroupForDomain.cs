@@ -78,7 +78,7 @@ public class InvokeListGroupForDomain  : OpenApiInvokeCmdlet2<VM_Nsx_P_S_Api.Pol
     /// serve every call this proxy makes.
     /// </summary>
     protected override VM_Nsx_P_S_Api.PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration);
+        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration, null);
 
     /// <summary>
     /// Makes one request and yields one page. Follow-up pages need another run with the returned

@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient is passed as both the synchronous and the asynchronous client. A
             // new proxy is built for each server connection.
-            return new PolicyHeatmapApi(client, client, configuration);
+            return new PolicyHeatmapApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyHeatmapApi api)

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -72,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client is passed twice, once for each of the two client roles the generated API
             // constructor takes.
-            return new HostTransportNodeCollectionApi(client, client, configuration);
+            return new HostTransportNodeCollectionApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(HostTransportNodeCollectionApi api)

@@ -8,7 +8,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Extensions.Streams;
 
 using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
@@ -81,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
         protected override PolicyHostTransportNodeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyHostTransportNodeApi(client, client, configuration);
+            return new PolicyHostTransportNodeApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyHostTransportNodeApi api)

@@ -114,7 +114,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         // The same client is passed in both client positions of the proxy constructor.
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyIDSApi(client, client, configuration);
+            new PolicyIDSApi(client, client, configuration, null);
 
         // Arguments are positional and must keep the proxy method's order: cursor, enforcement
         // point path, mark-for-delete flag, fields, page size, sort direction, sort field.

@@ -101,7 +101,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyIDSApi(client, client, configuration);
+            new PolicyIDSApi(client, client, configuration, null);
 
         // Positional order must match the proxy method: cursor, mark-for-delete flag, fields, page
         // size, sort direction, sort field. There is no enforcement point argument here.

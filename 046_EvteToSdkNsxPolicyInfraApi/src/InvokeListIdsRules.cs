@@ -116,7 +116,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyIDSApi(client, client, configuration);
+            new PolicyIDSApi(client, client, configuration, null);
 
         // The two path identifiers come first, then the optional query values in the proxy's
         // positional order. Swapping the domain and the policy would not be caught at compile

@@ -121,7 +121,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyIDSApi(client, client, configuration);
+            new PolicyIDSApi(client, client, configuration, null);
 
         // The order must match the proxy: domain, cursor, mark-for-delete flag, rule-count flag,
         // fields, page size, sort direction, sort field. The rule-count flag sits between two

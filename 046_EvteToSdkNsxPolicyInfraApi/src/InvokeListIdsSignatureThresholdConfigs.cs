@@ -101,7 +101,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         // The proxy is built with the same client object in both client arguments.
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyIDSApi(client, client, configuration);
+            new PolicyIDSApi(client, client, configuration, null);
 
         // Arguments follow the proxy's positional order: cursor, mark-for-delete flag, fields,
         // page size, sort direction, sort field.

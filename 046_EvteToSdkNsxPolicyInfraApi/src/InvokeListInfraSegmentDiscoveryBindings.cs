@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is supplied for both of the first two constructor parameters.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration );
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration , null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api) {

@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client instance is supplied for both client arguments, so every call through
             // this proxy shares that instance.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client instance is passed for both client arguments, so the proxy issues
             // every request through that single client.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

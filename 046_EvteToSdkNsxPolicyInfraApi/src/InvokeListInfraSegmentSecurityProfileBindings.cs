@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Collections;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Repository;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// The same client object is given for both client arguments.
         /// </summary>
-        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi(client, client, configuration);
+        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// As an iterator, it runs only when enumerated and yields exactly one page.

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
         {
             // The client fills both of the first two constructor arguments.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
         {
             // The same client object serves as both of the first two constructor arguments.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyL2VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyL2VpnApi(client, client, configuration);
+            => new PolicyL2VpnApi(client, client, configuration, null);
 
         /// <summary>
         /// The request is sent only when the iterator is enumerated, and exactly one result object

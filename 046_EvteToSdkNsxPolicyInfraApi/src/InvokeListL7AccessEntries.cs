@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override L7AccessProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new L7AccessProfileApi(client, client, configuration);
+            return new L7AccessProfileApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime.Binding;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -122,7 +121,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// calls; the configuration carries the server connection settings.
         /// </summary>
         protected override L7AccessProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new L7AccessProfileApi(client, client, configuration);
+            return new L7AccessProfileApi(client, client, configuration, null);
         }
         /// <summary>
         /// This is an iterator, so the request runs only when the base class enumerates the result,

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client object is passed twice, once per client role the generated
             // constructor takes.
-            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration);
+            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteToApi.PolicyLoadBalancerApi api)

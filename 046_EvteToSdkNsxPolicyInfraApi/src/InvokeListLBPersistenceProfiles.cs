@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override EvteToApi.PolicyLoadBalancerApi CreateApiProxy(EvteToClient.ApiClient client, EvteToClient.IReadableConfiguration configuration)
         {
             // The client is supplied for both client arguments of the generated constructor.
-            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration);
+            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteToApi.PolicyLoadBalancerApi api)

@@ -10,7 +10,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using CannotExtractResourceParametersException = EvteTo.Sdk.OpenApi.Cmdlets.CmdletException.CannotExtractResourceParametersException;
 using CmdletAttribute = System.Management.Automation.CmdletAttribute;
 // WARNING: This is generated code.  Make changes to the template, not
 // the individual cmdlets.
@@ -64,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyMetadataProxyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyMetadataProxyApi(client, client, configuration);
+            return new PolicyMetadataProxyApi(client, client, configuration, null);
         }
         /// <summary>
         /// Yields exactly one item, the whole list result page, rather than one item per config.

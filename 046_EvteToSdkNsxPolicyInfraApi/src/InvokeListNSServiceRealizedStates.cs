@@ -57,14 +57,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         // Yields exactly one result: a single page per invocation. Further pages need another call
         // with the cursor the server returns.
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             yield return api.ListNSServiceRealizedStates(
-                EnforcementPointName: this.EnforcementPointName,
+                enforcementPointName: this.EnforcementPointName,
                 Cursor: this.Cursor,
                 IncludedFields: this.IncludedFields,
                 PageSize: this.PageSize,

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Collections.Generic;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Utility;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

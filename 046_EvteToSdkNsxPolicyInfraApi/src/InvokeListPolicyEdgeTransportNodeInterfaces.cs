@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same ApiClient instance is passed for both client arguments, so every call made
             // through this proxy shares one connection object.
-            return new PolicyEdgeTransportNodeStatisticsApi(client, client, configuration);
+            return new PolicyEdgeTransportNodeStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyBaseHostSwitchProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyBaseHostSwitchProfileApi(client, client, configuration);
+            return new PolicyBaseHostSwitchProfileApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyBaseHostSwitchProfileApi api)

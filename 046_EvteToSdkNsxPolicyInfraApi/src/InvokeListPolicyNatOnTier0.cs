@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
                                     IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new PolicyNATApi(client, client, configuration);
+            return new PolicyNATApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyNATApi api)

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyServiceInsertionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is passed twice, as both of the first two constructor arguments.
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyServiceInsertionApi api)

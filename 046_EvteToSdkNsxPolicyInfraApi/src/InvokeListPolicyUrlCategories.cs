@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The same client is passed as both the synchronous and asynchronous client.
         /// </summary>
         protected override PolicyUrlCategorizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyUrlCategorizationApi(client, client, configuration);
+            return new PolicyUrlCategorizationApi(client, client, configuration, null);
         }
         /// <summary>
         /// Every filter is optional and passed as given; a null value leaves that query option

@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess { get  { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration );
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration , null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api) {

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess { get => "get".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true; }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyQoSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyQoSApi(client, client, configuration);
+            return new PolicyQoSApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyQoSApi api) {
             // Returns a single list-result object for one page; it is not unrolled into individual

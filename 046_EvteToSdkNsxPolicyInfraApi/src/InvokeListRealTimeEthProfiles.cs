@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthApi api)
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // A single yield returns the whole page; paging is left to the caller through Cursor
             // and PageSize, with no loop over later pages here.
             yield return api.ListRealTimeEthProfiles(
-                Cursor: this.Cursor,
+                cursor: this.Cursor,
                 IncludedFields: this.IncludedFields,
                 PageSize: this.PageSize,
                 SortAscending: this.SortAscending,

@@ -38,14 +38,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             // Returns a single list result. This operation takes no paging or sorting options,
             // only the intent path and an optional site path.
             yield return api.ListRealizedEntities(
-                IntentPath: this.IntentPath,
+                intentPath: this.IntentPath,
                 SitePath: this.SitePath);
         }
 

@@ -118,7 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One ApiClient serves as both the synchronous and the asynchronous client. A proxy is
             // created for each selected server.
-            return new PolicyHeatmapApi(client, client, configuration);
+            return new PolicyHeatmapApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyHeatmapApi api)

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRouteControllerApi CreateApiProxy(ApiClient client,
            IReadableConfiguration configuration) =>
-           new PolicyRouteControllerApi(client, client, configuration);
+           new PolicyRouteControllerApi(client, client, configuration, null);
 
         /// <summary>
         /// Yields a single list result per piped controller id, with the optional arguments passed

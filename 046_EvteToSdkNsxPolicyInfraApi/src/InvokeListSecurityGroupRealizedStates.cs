@@ -52,14 +52,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             // One request per pipeline item returns one page. To fetch the next page, call again
             // with the returned cursor.
             yield return api.ListSecurityGroupRealizedStates(
-                EnforcementPointName: this.EnforcementPointName,
+                enforcementPointName: this.EnforcementPointName,
                 Cursor: this.Cursor,
                 IncludedFields: this.IncludedFields,
                 PageSize: this.PageSize,

@@ -94,7 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client object is supplied for both client arguments, so all requests from
             // this proxy share one instance.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Collections;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Repository;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
@@ -70,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// One client object serves as both client arguments.
         /// </summary>
-        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi(client, client, configuration);
+        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicySecurityProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator that makes its single call lazily, once per enumeration, and returns

@@ -73,7 +73,7 @@ public class InvokeListServiceEntries  : OpenApiInvokeCmdlet2<VM_Nsx_P_S_Api.Pol
     /// One client is used for both constructor arguments of the proxy.
     /// </summary>
     protected override VM_Nsx_P_S_Api.PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration);
+        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration, null);
 
     /// <summary>
     /// Sends a single request and yields its one result page. Paging onward means calling again

@@ -72,7 +72,7 @@ public class InvokeListServicesForTenant  : OpenApiInvokeCmdlet2<VM_Nsx_P_S_Api.
     /// The same client fills both constructor arguments.
     /// </summary>
     protected override VM_Nsx_P_S_Api.PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration);
+        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration, null);
 
     /// <summary>
     /// Issues one request per run and yields its page. An empty result still yields the result

@@ -121,7 +121,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The single ApiClient serves both client roles, with the configuration for the
             // current server. A new proxy is created for each server in turn, so nothing carries
             // over between them.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration, null);
         }
         
         ///

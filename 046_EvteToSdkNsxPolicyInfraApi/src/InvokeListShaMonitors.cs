@@ -5,19 +5,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Exceptions;
-using EvteTo.Sdk.Nsx.Policy.Types.Binding.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.OpenApi.Runtime.Binding.Bindings.Cloud.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Common_Internal;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Sample;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
-using EvteTo.Sdk.OpenApi.Cmdlets.Exceptions;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
@@ -76,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyShaMonitorApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyShaMonitorApi(client, client, configuration);
+            return new PolicyShaMonitorApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // Every filter is nullable, and unset parameters are passed as null, leaving them to
             // the API defaults. This yields one page. To get the next page, pass the cursor from
             // the result back in as Cursor, which can also arrive from the pipeline.
-            yield return api.ListShares(Cursor: Cursor,
+            yield return api.ListShares(cursor: Cursor,
                 IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
                 IncludedFields: IncludedFields,
                 PageSize: PageSize,

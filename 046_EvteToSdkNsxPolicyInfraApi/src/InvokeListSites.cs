@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-    using EvteTo.Bindings.Nsx.Policy.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -95,7 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client object is passed for both of the first two constructor arguments.
         /// </summary>
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyEnforcementPointManagementApi(client, client, configuration);
+            new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         
         /// <summary>
         /// As an iterator, nothing here runs until the base class enumerates the result, so the

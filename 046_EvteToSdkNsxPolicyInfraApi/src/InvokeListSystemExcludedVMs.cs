@@ -51,14 +51,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             // Yields exactly one page. Query and the paging options are passed unchanged, and null
             // values are left to the server.
             yield return api.ListSystemExcludedVMs(
-                Cursor: this.Cursor,
+                cursor: this.Cursor,
                 IncludedFields: this.IncludedFields,
                 PageSize: this.PageSize,
                 Query: this.Query,

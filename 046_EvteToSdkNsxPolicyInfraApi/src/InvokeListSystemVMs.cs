@@ -50,14 +50,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             // One page per invocation, with every optional argument forwarded as given, nulls
             // included.
             yield return api.ListSystemVMs(
-                Cursor: this.Cursor,
+                cursor: this.Cursor,
                 IncludedFields: this.IncludedFields,
                 PageSize: this.PageSize,
                 Query: this.Query,

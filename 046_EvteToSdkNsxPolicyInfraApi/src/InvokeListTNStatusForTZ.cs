@@ -118,7 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client is given for both the synchronous and the asynchronous roles. A
             // proxy is built for each connection.
-            return new PolicyHeatmapApi(client, client, configuration);
+            return new PolicyHeatmapApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyHeatmapApi api)

@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same ApiClient serves both client parameters of the proxy.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi(client,client,configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi(client,client,configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi api) {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     * <p>API path: <code>/policy/api/v1/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints</code></p>
     * </summary>
     */
-   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsCommon.Invoke, "ListTier0IPSecVpnLocalEndpoints", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
+   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsLifecycle.Invoke, "ListTier0IPSecVpnLocalEndpoints", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
    [global::System.Management.Automation.OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnLocalEndpointListResult))]
    public class InvokeListTier0IPSecVpnLocalEndpoints : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi> {
       /**
@@ -179,7 +179,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // One ApiClient fills both client roles of the proxy, and a fresh proxy is built for each
          // server the cmdlet targets.
-         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration, null);
       }
 
       /**

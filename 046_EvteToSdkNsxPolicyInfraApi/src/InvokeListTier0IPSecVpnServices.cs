@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     * <p>API path: <code>/policy/api/v1/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services</code></p>
     * </summary>
     */
-   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsCommon.Invoke, "ListTier0IPSecVpnServices", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
+   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsLifecycle.Invoke, "ListTier0IPSecVpnServices", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
    [global::System.Management.Automation.OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnServiceListResult))]
    public class InvokeListTier0IPSecVpnServices : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi> {
       /**
@@ -169,7 +169,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // The same client is passed for both client parameters, together with the configuration
          // of the server currently being targeted.
-         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration, null);
       }
 
       /**

@@ -104,7 +104,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// new proxy is built from whatever client and configuration the base class supplies for
         /// the selected server.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields a single page per invocation rather than following the cursor. To get the
@@ -209,7 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client is passed for both client arguments of the proxy constructor, as in the
         /// other cmdlets in this file.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one result page per invocation, fetched lazily when the base class
@@ -309,7 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// A new proxy is built over the supplied client and configuration, with the same client
         /// given for both client arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one page of static routes per invocation, fetched lazily when enumerated.
@@ -404,7 +404,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// A new proxy is built over the supplied client and configuration, with the same client
         /// given for both client arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one page of tier-0 routers per invocation, fetched lazily when enumerated.
@@ -497,7 +497,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// A new proxy is built over the supplied client and configuration, with the same client
         /// given for both client arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one page of tier-1 routers per invocation, fetched lazily when enumerated.

@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// </summary>
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One ApiClient instance fills both of the first two constructor slots.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>

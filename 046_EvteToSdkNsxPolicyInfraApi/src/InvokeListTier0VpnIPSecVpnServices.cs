@@ -125,7 +125,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// </summary>
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is passed twice, so both client roles use one instance.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>

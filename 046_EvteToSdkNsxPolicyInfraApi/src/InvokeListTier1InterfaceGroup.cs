@@ -135,7 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             IReadableConfiguration configuration)
         {
             // The same client is passed twice, as both arguments ahead of the configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

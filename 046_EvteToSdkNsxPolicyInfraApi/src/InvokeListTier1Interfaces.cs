@@ -134,7 +134,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             IReadableConfiguration configuration)
         {
             // The client is given as both of the first two constructor arguments.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

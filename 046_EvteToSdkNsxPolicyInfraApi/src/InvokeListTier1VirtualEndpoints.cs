@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Client is supplied for both synchronous and asynchronous call paths.
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         /// <summary>

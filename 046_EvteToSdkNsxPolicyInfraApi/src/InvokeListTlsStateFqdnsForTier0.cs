@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         }
 
         protected override PolicyTlsStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyTlsStateApi(client, client, configuration);
+            return new PolicyTlsStateApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTlsStateApi api) {

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client object fills both the synchronous and asynchronous roles.
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
 
         /// <summary>

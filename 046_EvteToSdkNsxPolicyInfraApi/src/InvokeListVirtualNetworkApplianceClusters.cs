@@ -168,7 +168,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override VirtualNetworkApplianceClusterApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VirtualNetworkApplianceClusterApi(client, client, configuration);
+            return new VirtualNetworkApplianceClusterApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VirtualNetworkApplianceClusterApi api)

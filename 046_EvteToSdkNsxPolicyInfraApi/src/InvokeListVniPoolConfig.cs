@@ -61,13 +61,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { 
             // The same client is passed twice to the constructor.
-            return new PolicyConnectivityApi(client, client, configuration); 
+            return new PolicyConnectivityApi(client, client, configuration, null); 
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // The listing is yielded as one result object. Only the page picked by Cursor is
             // requested; later pages need another call with the next cursor.
-            yield return api.ListVniPoolConfig(Cursor: Cursor, IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects, IncludedFields: IncludedFields, PageSize: PageSize, SortAscending: SortAscending, SortBy: SortBy);
+            yield return api.ListVniPoolConfig(cursor: Cursor, IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects, IncludedFields: IncludedFields, PageSize: PageSize, SortAscending: SortAscending, SortBy: SortBy);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override SubClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SubClusterApi(client, client, configuration);
+            return new SubClusterApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -43,13 +43,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { 
             // The same client is passed twice, as in the other cmdlets of this set.
-            return new PolicyConnectivityApi(client, client, configuration); 
+            return new PolicyConnectivityApi(client, client, configuration, null); 
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // The patch returns nothing to pass on, so the body only makes the call and then ends
             // the sequence with no output.
-            api.PatchAntreaTraceflowConfig(TraceflowId: TraceflowId, AntreaTraceflowConfig: AntreaTraceflowConfig);
+            api.PatchAntreaTraceflowConfig(traceflowId: TraceflowId, AntreaTraceflowConfig: AntreaTraceflowConfig);
             yield break;
         }
     }

@@ -45,12 +45,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { 
-            return new PolicyConnectivityApi(client, client, configuration); 
+            return new PolicyConnectivityApi(client, client, configuration, null); 
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // Override is nullable; when it is not given it is passed on as null.
-            api.PatchBfdProfile(BfdProfileId: BfdProfileId, BfdProfile: BfdProfile, Override: Override);
+            api.PatchBfdProfile(bfdProfileId: BfdProfileId, BfdProfile: BfdProfile, Override: Override);
             // No result is yielded, which matches the void output type.
             yield break;
         }

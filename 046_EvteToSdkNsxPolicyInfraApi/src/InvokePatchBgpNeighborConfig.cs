@@ -52,13 +52,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { 
-            return new PolicyConnectivityApi(client, client, configuration); 
+            return new PolicyConnectivityApi(client, client, configuration, null); 
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // Tier0Id, LocaleServiceId and NeighborId together name the neighbor that is patched,
             // and all three are mandatory. Override is passed as null when it is not given.
-            api.PatchBgpNeighborConfig(Tier0Id: Tier0Id, LocaleServiceId: LocaleServiceId, NeighborId: NeighborId, BgpNeighborConfig: BgpNeighborConfig, Override: Override);
+            api.PatchBgpNeighborConfig(tier0Id: Tier0Id, LocaleServiceId: LocaleServiceId, NeighborId: NeighborId, BgpNeighborConfig: BgpNeighborConfig, Override: Override);
             // No result is yielded, which matches the void output type.
             yield break;
         }

@@ -48,13 +48,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { 
-            return new PolicyConnectivityApi(client, client, configuration); 
+            return new PolicyConnectivityApi(client, client, configuration, null); 
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // Tier0Id and LocaleServiceId together name the routing config that is patched.
             // Override is passed as null when it is not given.
-            api.PatchBgpRoutingConfig(Tier0Id: Tier0Id, LocaleServiceId: LocaleServiceId, BgpRoutingConfig: BgpRoutingConfig, Override: Override);
+            api.PatchBgpRoutingConfig(tier0Id: Tier0Id, LocaleServiceId: LocaleServiceId, BgpRoutingConfig: BgpRoutingConfig, Override: Override);
             // No result is yielded, which matches the void output type.
             yield break;
         }

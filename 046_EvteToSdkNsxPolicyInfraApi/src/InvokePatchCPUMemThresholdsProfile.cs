@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The one ApiClient fills both client arguments, with the configuration for the
             // current server. Because a new proxy is built per server, the patch is sent to each
             // target server on its own.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration, null);
         }
         
         ///
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // called. The argument is named _override because override is a C# keyword. When
             // Override is left unset, null is passed. The profile object comes from the JSON
             // wrapper transformation, so JSON input is converted to the model before it gets here.
-            api.PatchCPUMemThresholdsProfile(profileId: ProfileId, policyFirewallCpuMemThresholdsProfile: PolicyFirewallCpuMemThresholdsProfile, _override: Override);
+            api.PatchCPUMemThresholdsProfile(profileId: ProfileId, policyFirewallCpuMemThresholdsProfile: PolicyFirewallCpuMemThresholdsProfile, _Override: Override);
             // Nothing is yielded, so the command writes no output, in line with OutputType void.
             // Success is shown only by the absence of an error.
             yield break;

@@ -50,7 +50,7 @@ public class InvokePatchConnectivityGlobalConfig  : OpenApiInvokeCmdlet2<VM_Nsx_
     /// One client is passed for both constructor arguments.
     /// </summary>
     protected override VM_Nsx_P_S_Api.PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration);
+        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration, null);
 
     /// <summary>
     /// The PATCH has no response body to emit, so nothing is written to the pipeline. OutputType is

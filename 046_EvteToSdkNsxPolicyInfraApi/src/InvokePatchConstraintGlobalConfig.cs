@@ -47,7 +47,7 @@ public class InvokePatchConstraintGlobalConfig  : OpenApiInvokeCmdlet2<VM_Nsx_P_
     /// The same client is used for both constructor arguments.
     /// </summary>
     protected override VM_Nsx_P_S_Api.PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration);
+        new VM_Nsx_P_S_Api.PolicyApi(client, client, configuration, null);
 
     /// <summary>
     /// The update returns no body, so nothing is yielded.

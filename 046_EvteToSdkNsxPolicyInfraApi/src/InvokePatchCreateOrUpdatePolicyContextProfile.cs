@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed for both constructor arguments, so this proxy uses a
             // single connection for both its roles, with the configuration of the current server.
-            return new PolicyContextProfileApi(client, client, configuration);
+            return new PolicyContextProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

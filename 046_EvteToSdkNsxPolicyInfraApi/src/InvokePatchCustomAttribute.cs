@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The custom attribute commands build the context-profile proxy because
             // PatchCustomAttribute is defined on PolicyContextProfileApi. The client fills both
             // constructor arguments.
-            return new PolicyContextProfileApi(client, client, configuration);
+            return new PolicyContextProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

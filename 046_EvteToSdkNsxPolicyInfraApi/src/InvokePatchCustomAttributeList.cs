@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // PatchCustomAttributeList also lives on PolicyContextProfileApi, so this uses the
             // same proxy type as the other context-profile commands, with the client passed twice.
-            return new PolicyContextProfileApi(client, client, configuration);
+            return new PolicyContextProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
         {
-            return new PolicyProfileApi(client, client, configuration);
+            return new PolicyProfileApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyProfileApi api)

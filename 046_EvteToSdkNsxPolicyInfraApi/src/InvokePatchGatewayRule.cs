@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // even for this PATCH.
         protected override System.Boolean SuppressShouldProcess => "PATCH".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration);
+        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
         {

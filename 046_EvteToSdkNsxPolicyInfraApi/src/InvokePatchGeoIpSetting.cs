@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override PolicyGeoIpApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
            // The same client is passed twice, so both client roles share one connection.
-           return new PolicyGeoIpApi(client, client, configuration);
+           return new PolicyGeoIpApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyGeoIpApi api) {

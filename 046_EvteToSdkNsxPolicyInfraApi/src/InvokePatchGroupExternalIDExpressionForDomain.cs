@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

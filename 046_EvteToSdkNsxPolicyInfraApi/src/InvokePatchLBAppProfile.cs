@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Transformations;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using Anno = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -50,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyLoadBalancerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed for both client arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLoadBalancerApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLoadBalancerApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyLoadBalancerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance is passed for both client parameters.
-            return new PolicyLoadBalancerApi(client, client, configuration);
+            return new PolicyLoadBalancerApi(client, client, configuration, null);
         }
            
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLoadBalancerApi api)

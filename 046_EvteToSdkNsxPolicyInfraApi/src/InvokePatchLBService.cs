@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyLoadBalancerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client object is given for both client slots.
-            return new PolicyLoadBalancerApi(client, client, configuration);
+            return new PolicyLoadBalancerApi(client, client, configuration, null);
         }
            
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLoadBalancerApi api)

@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyOdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>

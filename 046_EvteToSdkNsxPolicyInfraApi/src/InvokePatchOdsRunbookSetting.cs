@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.PowerCLI.CmdletGen.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -75,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client object is passed for both of the first two constructor arguments, so
             // both roles share one connection setup; the configuration comes from the base class
             // for the server connection being processed.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
         protected override PolicyFirewallFloodProtectionProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyFirewallFloodProtectionProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallFloodProtectionProfileBindingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyFirewallFloodProtectionProfileBindingApi api)
         {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Core;
 
     /// <summary>
     /// Cmdlet that sends a PATCH for one service instance under a tier-0 locale service;

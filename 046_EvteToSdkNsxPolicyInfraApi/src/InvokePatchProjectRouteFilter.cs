@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       /// client object as its first two arguments.
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;      protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
         // Because this method is an iterator, the patch request is sent only when the returned

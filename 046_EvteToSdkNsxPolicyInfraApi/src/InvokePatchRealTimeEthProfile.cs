@@ -60,13 +60,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthApi api)
         {
             api.PatchRealTimeEthProfile(
-                RealTimeEthProfileId: this.RealTimeEthProfileId,
+                realTimeEthProfileId: this.RealTimeEthProfileId,
                 RealTimeEthProfile: this.RealTimeEthProfile
             );    
             // The update call returns nothing to pass on, so the iterator ends without yielding

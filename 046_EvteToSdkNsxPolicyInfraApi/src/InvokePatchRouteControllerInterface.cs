@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi(client, client, configuration, null);
         }
         /// <summary>
         /// Being an iterator, the PATCH runs only when the caller enumerates the result; yield

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       /// arguments.
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;      protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
         // Arguments go in path order: Tier-0 id first, then route map id, then body. Because this

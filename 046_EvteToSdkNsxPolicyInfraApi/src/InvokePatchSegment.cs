@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       /// arguments.
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;      protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
         // The Tier-1 id comes first and the segment id second, matching the nesting of the

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       /// true on every call. The proxy factory on this line passes the same client object twice.
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;      protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
         // The ids are passed outermost first: Tier-1, then segment, then binding. The request is

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
       /// proxy factory on the same line gives the client object as both of its first two arguments.
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;      protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyConnectivityApi(client, client, configuration);
+        return new PolicyConnectivityApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
         // Arguments follow the path: Tier-0, locale service, interface, then body. The summary

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // Share is mandatory and may be given as JSON text, which the wrapper transformation
             // converts to a Share object. The patch runs only when the base class enumerates this
             // iterator.
-            api.PatchShare(ShareId: ShareId,
+            api.PatchShare(shareId: ShareId,
                 Share: Share);
             // Nothing is emitted, which matches the declared void output type. A successful call
             // writes no objects to the pipeline.

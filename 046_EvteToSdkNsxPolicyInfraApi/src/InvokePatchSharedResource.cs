@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // All three parameters are mandatory. SharedResource accepts an object or JSON
             // converted by the wrapper transformation. Only ShareId binds from the pipeline, so
             // each piped ID applies the same SharedResource body to the same SharedResourceId.
-            api.PatchSharedResource(ShareId: ShareId,
+            api.PatchSharedResource(shareId: ShareId,
                 SharedResourceId: SharedResourceId,
                 SharedResource: SharedResource);
             // No output is produced, in line with the declared void output type.

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         } = "global:defaultNsxConnections";
 
         protected override PolicySpoofGuardApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySpoofGuardApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySpoofGuardApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicySpoofGuardApi api) {

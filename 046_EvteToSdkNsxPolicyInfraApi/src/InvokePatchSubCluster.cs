@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override SubClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SubClusterApi(client, client, configuration);
+            return new SubClusterApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// If given, the array must hold at least one server; null or empty is rejected before the
         /// command runs.
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter()]
         [ValidateNotNullOrEmpty()]
         public NsxServer[] Server { get; set; }
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public System.String InterfaceId { get; set; }
 
         [Parameter(Mandatory = true)]
-        [Attributes.JsonWrapperTransformation(typeof(ServiceInterface), typeof(ServiceInterfaceJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(ServiceInterface), typeof(ServiceInterfaceJsonWrapper))]
         public ServiceInterface ServiceInterface { get; set; }
 
 

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// If given, the array must hold at least one server; null or empty is rejected.
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter()]
         [ValidateNotNullOrEmpty()]
         public NsxServer[] Server { get; set; }
@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public System.String RouteId { get; set; }
 
         [Parameter(Mandatory = true)]
-        [Attributes.JsonWrapperTransformation(typeof(StaticRoutes), typeof(StaticRoutesJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(StaticRoutes), typeof(StaticRoutesJsonWrapper))]
         public StaticRoutes StaticRoutes { get; set; }
 
 

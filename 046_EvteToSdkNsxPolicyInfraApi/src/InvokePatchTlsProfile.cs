@@ -4,10 +4,8 @@ using System.Management.Automation.Runspaces;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
@@ -50,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyTlsActionProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsActionProfileApi(client, client, configuration);
+            return new PolicyTlsActionProfileApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyTlsActionProfileApi api)

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", System.StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsPolicyApi(client, client, configuration);
+            return new PolicyTlsPolicyApi(client, client, configuration, null);
         }
         /// <summary>
         /// The PATCH runs lazily when the base class enumerates this, producing one item.

@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       /// </summary>
       protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+         return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
       }
 
       protected override bool SuppressShouldProcess

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// If given, the array must hold at least one server; null or empty is rejected.
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter()]
         [ValidateNotNullOrEmpty()]
         public NsxServer[] Server { get; set; }
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public System.String TunnelId { get; set; }
 
         [Parameter(Mandatory = true)]
-        [Attributes.JsonWrapperTransformation(typeof(Tunnel), typeof(TunnelJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(Tunnel), typeof(TunnelJsonWrapper))]
         public Tunnel Tunnel { get; set; }
 
 

@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override VirtualNetworkApplianceClusterApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // One ApiClient is passed for both client roles.
-            return new VirtualNetworkApplianceClusterApi(client, client, configuration);
+            return new VirtualNetworkApplianceClusterApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VirtualNetworkApplianceClusterApi api)

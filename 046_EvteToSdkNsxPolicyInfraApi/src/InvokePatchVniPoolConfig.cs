@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// If given, the array must hold at least one server; null or empty is rejected.
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter()]
         [ValidateNotNullOrEmpty()]
         public NsxServer[] Server { get; set; }
@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public System.String VniPoolId { get; set; }
 
         [Parameter(Mandatory = true)]
-        [Attributes.JsonWrapperTransformation(typeof(VniPoolConfig), typeof(VniPoolConfigJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(VniPoolConfig), typeof(VniPoolConfigJsonWrapper))]
         public VniPoolConfig VniPoolConfig { get; set; }
 
 

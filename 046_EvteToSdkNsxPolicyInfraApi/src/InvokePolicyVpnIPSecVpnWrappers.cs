@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client instance fills both of the first two constructor parameters. Each
             // cmdlet builds its own proxy through this override.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // This builds the same proxy type as the service cmdlet, with the one client passed
             // for both client parameters.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // This uses the same proxy construction as the other cmdlets in this file, with the
             // client given twice.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // This uses the same proxy construction as the other cmdlets in this file, with the
             // client given twice.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // This uses the same proxy construction as the other cmdlets in this file, with the
             // client given twice.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>

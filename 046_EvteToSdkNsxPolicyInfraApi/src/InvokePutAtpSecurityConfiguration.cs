@@ -9,7 +9,6 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using Newtonsoft.Json;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {

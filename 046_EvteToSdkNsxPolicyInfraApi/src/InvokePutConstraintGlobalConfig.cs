@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client is passed twice, so it serves as both the synchronous and the
             // asynchronous client of the proxy.
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is used for both constructor arguments, as in the PATCH variant of this
             // command.
-            return new PolicyContextProfileApi(client, client, configuration);
+            return new PolicyContextProfileApi(client, client, configuration, null);
         }
 
         /// <summary>

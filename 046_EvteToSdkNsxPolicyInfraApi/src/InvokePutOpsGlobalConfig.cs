@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyApi CreateApiProxy(BindingsClient.ApiClient client, BindingsClient.IReadableConfiguration configuration)
         {
             // The same client object fills both client slots of the proxy constructor.
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyDfwApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDfwApi(client, client, configuration);
+            return new PolicyDfwApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyApi CreateApiProxy(BindingsClient.ApiClient client, BindingsClient.IReadableConfiguration configuration)
         {
             // The client is reused for both client roles the proxy constructor takes.
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override Api.PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(Api.PolicyConnectivityStatisticsApi api)

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using AnyOfAlias = EvteTo.Bindings.Nsx.Policy.Schemas.AnyOfAlias;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;

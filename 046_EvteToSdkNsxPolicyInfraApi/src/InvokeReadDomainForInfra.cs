@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyApi CreateApiProxy(BindingsClient.ApiClient client, BindingsClient.IReadableConfiguration configuration)
         {
             // The same client object is passed for both client arguments.
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicySiteGMApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same ApiClient instance serves as both the synchronous and the asynchronous
             // client, so both call paths share one connection and one configuration.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySiteGMApi(client /* ISynchronousClient */, client /* IAsynchronousClient */, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySiteGMApi(client /* ISynchronousClient */, client /* IAsynchronousClient */, configuration, null);
         }
         
         /// <summary>

@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyApi CreateApiProxy(BindingsClient.ApiClient client, BindingsClient.IReadableConfiguration configuration)
         {
             // One client serves both client roles of the proxy.
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// One client object is passed for both client parameters.
         /// </summary>
         protected override PolicyL2VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyL2VpnApi(client, client, configuration);
+            => new PolicyL2VpnApi(client, client, configuration, null);
 
         /// <summary>
         /// This is a lazy iterator: the GET happens on enumeration and yields one L2Vpn.

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyL2VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new PolicyL2VpnApi(client, client, configuration);
+            => new PolicyL2VpnApi(client, client, configuration, null);
 
         /// <summary>
         /// The GET runs only on enumeration and yields one L2VpnContext.

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyL3VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyL3VpnApi(client, client, configuration);
+        protected override PolicyL3VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyL3VpnApi(client, client, configuration, null);
 
         /// <summary>
         /// Lazily yields one L3Vpn per call, and the request is sent only when the base class

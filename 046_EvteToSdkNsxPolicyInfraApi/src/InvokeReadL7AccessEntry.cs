@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime.Binding;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => string.Equals("get", "GET", System.StringComparison.OrdinalIgnoreCase) ? true : true;
         protected override L7AccessProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new L7AccessProfileApi(client, client, configuration);
+            return new L7AccessProfileApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(L7AccessProfileApi api) {
             // Yields one entry; both IDs are mandatory, so binding fails before any request if

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyLoadBalancerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed as both client arguments.
-            return new PolicyLoadBalancerApi(client, client, configuration);
+            return new PolicyLoadBalancerApi(client, client, configuration, null);
         }
            
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLoadBalancerApi api)

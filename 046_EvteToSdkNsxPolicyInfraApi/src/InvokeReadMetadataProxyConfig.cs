@@ -10,7 +10,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using CannotExtractResourceParametersException = EvteTo.Sdk.OpenApi.Cmdlets.CmdletException.CannotExtractResourceParametersException;
 using CmdletAttribute = System.Management.Automation.CmdletAttribute;
 // WARNING: This is generated code.  Make changes to the template, not
 // the individual cmdlets.
@@ -48,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyMetadataProxyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyMetadataProxyApi(client, client, configuration);
+            return new PolicyMetadataProxyApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyMetadataProxyApi api)
         {

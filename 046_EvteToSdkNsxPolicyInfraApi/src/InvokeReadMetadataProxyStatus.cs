@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One ApiClient serves as both the sync and the async client, so both paths share one
             // connection and configuration.
-            return new PolicyMetadataProxyApi(/* sync-client= */ client, /* async-client= */ client, configuration);
+            return new PolicyMetadataProxyApi(/* sync-client= */ client, /* async-client= */ client, configuration, null);
         }
 
         /// <summary>

@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyNetworkSpanApi(
                 client,
                 client,
-                configuration);
+                configuration, null);
         }
 
         /// <summary>

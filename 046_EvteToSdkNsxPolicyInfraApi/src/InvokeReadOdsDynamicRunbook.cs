@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.PowerCLI.CmdletGen.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The client fills both of the first two constructor parameters, so the proxy uses a
             // single client for both roles; the configuration belongs to the connection the base
             // class is currently handling.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.PowerCLI.CmdletGen.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The proxy receives the same client instance twice, once for each of its first two
             // client parameters, together with the configuration of the connection the base class
             // is processing at that moment.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.PowerCLI.CmdletGen.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -67,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Both of the first two constructor arguments are the same client, so one client
             // serves both roles; the configuration is supplied per connection by the base class.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.PowerCLI.CmdletGen.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client instance fills both of the first two constructor parameters, paired
             // with the configuration of the connection currently being processed by the base
             // class.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -55,13 +55,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthApi api)
         {
             yield return api.ReadRealTimeEthProfile(
-                RealTimeEthProfileId: this.RealTimeEthProfileId
+                realTimeEthProfileId: this.RealTimeEthProfileId
             );    
         }
 

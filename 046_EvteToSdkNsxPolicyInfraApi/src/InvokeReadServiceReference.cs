@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client is passed twice, once for synchronous and once for asynchronous
             // calls.
             return new PolicyServiceInsertionApi(client,
-                client, configuration);
+                client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName

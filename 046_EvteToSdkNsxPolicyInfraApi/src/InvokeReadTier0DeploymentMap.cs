@@ -12,7 +12,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Management.Automation.Runspaces;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Exceptions;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;
@@ -56,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)

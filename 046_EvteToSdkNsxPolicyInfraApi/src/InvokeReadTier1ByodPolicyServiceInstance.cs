@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client serves as both the synchronous and asynchronous client.
             return new PolicyServiceInsertionApi(client,
-                client, configuration);
+                client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The client is given twice because it fills both the synchronous and asynchronous
             // client roles.
             return new PolicyServiceInsertionApi(client,
-                client, configuration);
+                client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName

@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client instance is used as both the synchronous and asynchronous client.
             return new PolicyServiceInsertionApi(client,
-                client, configuration);
+                client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName

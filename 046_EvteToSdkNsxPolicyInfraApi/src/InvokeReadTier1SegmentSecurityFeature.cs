@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Client;
 
     /// <summary>
     /// Invokes the read operation for one segment's security features under a Tier-1 gateway; the
@@ -78,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicySegmentSecurityFeatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicySegmentSecurityFeatureApi(client, client, configuration);
+            return new PolicySegmentSecurityFeatureApi(client, client, configuration, null);
         }
 
 

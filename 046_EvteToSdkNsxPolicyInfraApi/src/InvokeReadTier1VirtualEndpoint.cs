@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client fills both the synchronous and asynchronous client roles.
             return new PolicyServiceInsertionApi(client,
-                client, configuration);
+                client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName

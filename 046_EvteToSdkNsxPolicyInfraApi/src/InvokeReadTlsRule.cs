@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsPolicyApi(client, client, configuration);
+            return new PolicyTlsPolicyApi(client, client, configuration, null);
         }
         /// <summary>
         /// Deferred: the read happens when the base class enumerates this, yielding one TlsRule.

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         override protected PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed as both the first and the second constructor argument.
-            return new PolicyRealizedStateApi(client, client, configuration);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyRealizedStateApi api)

@@ -105,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override VirtualNetworkApplianceClusterApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same ApiClient is passed twice, once for each client role of the proxy.
-            return new VirtualNetworkApplianceClusterApi(client, client, configuration);
+            return new VirtualNetworkApplianceClusterApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VirtualNetworkApplianceClusterApi api)

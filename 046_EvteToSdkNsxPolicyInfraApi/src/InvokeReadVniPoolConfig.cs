@@ -11,7 +11,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using Bindings = EvteTo.Bindings.Nsx.Policy.Api;
     using BindingModel = EvteTo.Bindings.Nsx.Policy.Model;
     using Binding.OpenApi.Client;
-    using Bindings.Api;
     using BaseClient = Binding.OpenApi.Client;
     using System.Collections.Generic;
     using System.Management.Automation.Runspaces;
@@ -19,7 +18,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.OpenApi.Binding;
     using EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
@@ -79,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 #pragma warning restore 108
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, BaseClient.IReadableConfiguration configuration)
         {
-            return new Bindings.Api.PolicyConnectivityApi(client, client, configuration);
+            return new Bindings.Api.PolicyConnectivityApi(client, client, configuration, null);
 
         }
 

@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override NetworkApplianceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkApplianceApi(client, client, configuration);
+            return new NetworkApplianceApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client instance is passed for both client arguments the proxy constructor
             // takes.
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         // Because this is an iterator, the PUT is sent only when the base class enumerates the

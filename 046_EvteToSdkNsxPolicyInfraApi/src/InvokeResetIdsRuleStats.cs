@@ -7,9 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using global::System.Net.Http;
     using global::System.Net.Http.Headers;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
-    using global::EvteTo.Bindings.Nsx.Policy.Client;
     using global::EvteTo.Bindings.Nsx.Policy.Model;
-    using global::EvteTo.Sdk.Nsx.Policy.Cmdlets;
     using global::EvteTo.Sdk.OpenApi.Cmdlets;
     using global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using global::System.Collections.Generic;

@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // The same client is passed twice, once for each of the two constructor roles it fills.
         protected override PolicyHostTransportNodeApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyHostTransportNodeApi(client, client, configuration);
+            return new PolicyHostTransportNodeApi(client, client, configuration, null);
         }
 
         // An iterator, so the REST call runs only when the caller enumerates the result, not when

@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // One client instance fills both client arguments of the proxy.
         protected override PolicyHostTransportNodeApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyHostTransportNodeApi(client, client, configuration);
+            return new PolicyHostTransportNodeApi(client, client, configuration, null);
         }
 
         // The yield makes this lazy: the resync request is sent only when the sequence is

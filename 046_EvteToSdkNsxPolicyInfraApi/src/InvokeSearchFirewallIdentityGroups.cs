@@ -129,7 +129,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         // Yields one page per call. To get more pages, the caller runs the cmdlet again with the

@@ -73,5 +73,5 @@ protected override Aes.PolicyLldpInterfaceApi CreateApiProxy(Client.ApiClient cl
 // The same client instance fills both client arguments of the proxy constructor, so both paths
 // share one connection and configuration. A new proxy is built for each call, so no state carries
 // over between servers.
-return new Aes.PolicyLldpInterfaceApi(client, client, configuration);
+return new Aes.PolicyLldpInterfaceApi(client, client, configuration, null);
 }}}

@@ -72,5 +72,5 @@ protected override Collections.IEnumerable CallApiProxy(Aes.PolicyLldpInterfaceA
 protected override Aes.PolicyLldpInterfaceApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration) {
 // Both client arguments receive the same ApiClient, so requests go through one configured client.
 // The proxy is created fresh each time and holds no state between calls.
-return new Aes.PolicyLldpInterfaceApi(client, client, configuration);
+return new Aes.PolicyLldpInterfaceApi(client, client, configuration, null);
 }}}

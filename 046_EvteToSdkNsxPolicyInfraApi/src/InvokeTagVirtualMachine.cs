@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         override protected PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealizedStateApi(client, client, configuration);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyRealizedStateApi api)

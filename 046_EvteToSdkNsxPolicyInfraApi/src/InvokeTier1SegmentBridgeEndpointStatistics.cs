@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The one client is passed as both constructor arguments; the configuration comes from
             // the caller.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -5,7 +5,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.Struct.Containers;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -53,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyConnectivityApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-            new PolicyConnectivityApi(client, client, configuration);
+            new PolicyConnectivityApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

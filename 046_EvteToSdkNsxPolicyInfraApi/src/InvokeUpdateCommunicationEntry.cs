@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyDfwApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDfwApi(client, client, configuration);
+            return new PolicyDfwApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client is passed for both of the first two constructor arguments.
-            return new PolicyProfileApi(client, client, configuration);
+            return new PolicyProfileApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyProfileApi api) {
             // One call per invocation, and its single result object is the cmdlet's output.

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client object fills both of the first two constructor parameters.
-            return new PolicyProfileApi(client, client, configuration);
+            return new PolicyProfileApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyProfileApi api) {
             // Yields exactly one result; a failed request surfaces from this call rather than as

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override PolicyGeoIpApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
            // One client fills both client roles of the proxy.
-           return new PolicyGeoIpApi(client, client, configuration);
+           return new PolicyGeoIpApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyGeoIpApi api) {

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyIDSCustomSignatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed for both of the first two constructor arguments.
-            return new PolicyIDSCustomSignatureApi(client, client, configuration);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSCustomSignatureApi api)
         {

@@ -7,10 +7,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Interceptors;
-using EvteTo.Bindings.Nsx.Policy.Dto;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.ClientRuntime;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api

@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 		protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 		protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+			return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
 		}
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
 		{

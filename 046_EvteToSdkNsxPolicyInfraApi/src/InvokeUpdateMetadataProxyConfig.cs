@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyMetadataProxyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyMetadataProxyApi(/* sync-client= */ client, /* async-client= */ client, configuration);
+            return new PolicyMetadataProxyApi(/* sync-client= */ client, /* async-client= */ client, configuration, null);
         }
 
         /// <summary>

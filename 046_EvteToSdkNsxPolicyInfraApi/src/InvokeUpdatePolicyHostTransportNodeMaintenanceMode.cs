@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // The single client fills both client arguments of the proxy.
         protected override PolicyHostTransportNodeApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyHostTransportNodeApi(client, client, configuration);
+            return new PolicyHostTransportNodeApi(client, client, configuration, null);
         }
 
         // Iterator: the maintenance mode request is sent only when the sequence is enumerated.

@@ -1,11 +1,9 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.OpenApi.Cmdlets.ParameterGroups.Multitenancy;
 using System;
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.Sdk.OpenApi.Cmdlets.ParameterGroups.InOut;
 using System.Net.Http;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // request this proxy sends goes through the one client and configuration that the base
             // cmdlet set up for the current server. A new proxy is built from those values each
             // time the base asks for one.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         /// <inheritdoc/>

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// served by one ApiClient.
         /// </summary>
         protected override PolicyShareApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyShareApi(client, client, configuration);
+            return new PolicyShareApi(client, client, configuration, null);
         }
     
         /// <summary>

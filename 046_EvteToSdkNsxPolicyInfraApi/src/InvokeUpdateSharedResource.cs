@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     
         protected override PolicyShareApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // One ApiClient fills both client arguments of the proxy constructor.
-            return new PolicyShareApi(client, client, configuration);
+            return new PolicyShareApi(client, client, configuration, null);
         }
     
         /// <summary>

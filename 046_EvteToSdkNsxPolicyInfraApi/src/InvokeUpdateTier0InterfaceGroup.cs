@@ -3,12 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Collections;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Common.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Common.Services;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-    using EvteTo.VimAutomation.Sdk.Reflection;
-    using EvteTo.VimAutomation.Sdk.Services.Logging;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using Bindings = EvteTo.Bindings.Nsx.Policy;

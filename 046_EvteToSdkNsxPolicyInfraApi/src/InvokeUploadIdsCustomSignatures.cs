@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyIDSCustomSignatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSCustomSignatureApi(client, client, configuration);
+            return new PolicyIDSCustomSignatureApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(PolicyIDSCustomSignatureApi api)
         {

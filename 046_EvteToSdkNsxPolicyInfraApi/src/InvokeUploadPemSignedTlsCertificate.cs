@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// The same client instance is passed for both of the first two constructor arguments.
         /// </summary>
-        protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration);
+        protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyCertificateApi api)
         {
             // Because this is an iterator, the upload runs only when the base class enumerates the

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// "global:" prefix belongs to the name.
         /// </summary>
         protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
-        protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration);
+        protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyCertificateApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyCertificateApi api)
         {
             // The call is deferred until the sequence is enumerated and yields one result. The

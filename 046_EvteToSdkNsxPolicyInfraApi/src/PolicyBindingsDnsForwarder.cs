@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Initialize.ArgumentCompleters;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
@@ -92,7 +91,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Bindings.Nsx.Policy;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.ArgumentCompleters;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>
@@ -156,7 +154,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Bindings.Nsx.Policy;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.ArgumentCompleters;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>
@@ -220,7 +217,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Bindings.Nsx.Policy;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.ArgumentCompleters;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>
@@ -283,7 +279,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Bindings.Nsx.Policy;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.ArgumentCompleters;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client object fills both client arguments of the generated proxy.
         /// </summary>
         protected override PolicyBridgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyBridgeFirewallApi(client, client, configuration);
+            new PolicyBridgeFirewallApi(client, client, configuration, null);
         /// <summary>
         /// Because this is an iterator, the REST call runs only when the sequence is enumerated. It
         /// yields exactly one response per enumeration.
@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "POST".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyBridgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyBridgeFirewallApi(client, client, configuration);
+            new PolicyBridgeFirewallApi(client, client, configuration, null);
         /// <summary>
         /// The call is lazy and runs only when enumerated. The argument order must follow the
         /// binding's signature: domain, policy, rule, then the body.

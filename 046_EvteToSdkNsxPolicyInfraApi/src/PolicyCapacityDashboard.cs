@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyCapacityDashboardApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-            new PolicyCapacityDashboardApi(client, client, configuration);
+            new PolicyCapacityDashboardApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so nothing is sent until the caller enumerates the result.
@@ -128,7 +128,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyCapacityDashboardApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-            new PolicyCapacityDashboardApi(client, client, configuration);
+            new PolicyCapacityDashboardApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(
             PolicyCapacityDashboardApi api)

@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client object fills both client arguments of the generated proxy.
         /// </summary>
         protected override PolicyCapacityDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyCapacityDashboardApi(client, client, configuration);
+            new PolicyCapacityDashboardApi(client, client, configuration, null);
         /// <summary>
         /// One lazy call that yields a single page. To read further pages, run the cmdlet again
         /// with the cursor from the current page. The arguments are positional, so their order must
@@ -159,7 +159,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "GET".Equals("GET", StringComparison.OrdinalIgnoreCase) || false;
         protected override PolicyCapacityDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyCapacityDashboardApi(client, client, configuration);
+            new PolicyCapacityDashboardApi(client, client, configuration, null);
         /// <summary>
         /// The call runs only on enumeration and yields one CapacityThresholdList.
         /// </summary>
@@ -261,7 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "GET".Equals("GET", StringComparison.OrdinalIgnoreCase) || false;
         protected override PolicyCapacityDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyCapacityDashboardApi(client, client, configuration);
+            new PolicyCapacityDashboardApi(client, client, configuration, null);
         /// <summary>
         /// The arguments are positional and there is no Force slot, so Cursor is followed directly
         /// by IncludedFields. Copying the dashboard call's argument list here would shift every

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyCertificateApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-            new PolicyCertificateApi(client, client, configuration);
+            new PolicyCertificateApi(client, client, configuration, null);
 
         /// <summary>
         /// This is a lazy iterator. The request is sent only when it is enumerated, and it yields
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyCertificateApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-            new PolicyCertificateApi(client, client, configuration);
+            new PolicyCertificateApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(
             PolicyCertificateApi api)
@@ -199,7 +199,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyCertificateApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-            new PolicyCertificateApi(client, client, configuration);
+            new PolicyCertificateApi(client, client, configuration, null);
 
         /// <summary>
         /// The upload is sent only when this iterator is enumerated, and it yields one bundle.

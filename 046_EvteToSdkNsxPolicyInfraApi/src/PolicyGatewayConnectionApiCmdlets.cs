@@ -128,7 +128,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration, null);
         }
 
 
@@ -274,7 +274,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // A new proxy is created for each client handed over by the base class. The same
             // client object fills both client arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration, null);
         }
 
 
@@ -391,7 +391,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration, null);
         }
 
 
@@ -507,7 +507,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration, null);
         }
 
 
@@ -618,7 +618,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(client, client, configuration, null);
         }
 
 

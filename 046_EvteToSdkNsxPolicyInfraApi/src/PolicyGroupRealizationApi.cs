@@ -8,7 +8,6 @@ using ISynchronousClient = EvteTo.Binding.OpenApi.Client.ISynchronousClient;
 using OpenApiCmdlet = EvteTo.Sdk.OpenApi.Cmdlets;
 using PolicyGroupRealizationApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi;
 using ServerByNameTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;
-using ValidationAttribute = System.Management.Automation.ValidateAttribute;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {

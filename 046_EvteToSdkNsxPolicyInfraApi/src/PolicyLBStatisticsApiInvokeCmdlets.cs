@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Client;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true); } }
         protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLBStatisticsApi(client, client, configuration);
+            return new PolicyLBStatisticsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLBStatisticsApi api)
         {
@@ -76,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true); } }
         protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLBStatisticsApi(client, client, configuration);
+            return new PolicyLBStatisticsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLBStatisticsApi api)
         {
@@ -121,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true); } }
         protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLBStatisticsApi(client, client, configuration);
+            return new PolicyLBStatisticsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLBStatisticsApi api)
         {

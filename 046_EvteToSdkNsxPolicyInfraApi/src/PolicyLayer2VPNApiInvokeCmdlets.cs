@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Client;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new PolicyLayer2VPNApi(client, client, configuration);
+            return new PolicyLayer2VPNApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLayer2VPNApi api)
         {
@@ -115,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true); } }
         protected override PolicyLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyLayer2VPNApi(client, client, configuration);
+            return new PolicyLayer2VPNApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(PolicyLayer2VPNApi api)
         {

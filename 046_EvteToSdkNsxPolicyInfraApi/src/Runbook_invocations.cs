@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // The same ApiClient instance fills both client arguments, so both client roles share
             // its configuration and connection state. A new proxy is built on each call, so no
             // state carries over from a previous connection.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the api operation and return the response</summary>
@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyOdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Built the same way as the other proxies in this file, with one ApiClient used for
             // both client arguments.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the api operation and return the response</summary>
@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyOdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Same proxy construction as the other cmdlets here. Keep it identical so that every
             // operation on this API uses the connection in the same way.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the api operation and return the response</summary>
@@ -174,7 +174,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyOdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Proxy for the remedy call, built with the same shared-client pattern as the read
             // cmdlets.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the api operation and return the response</summary>
@@ -225,7 +225,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyOdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Proxy for the uninstall call, built with the same shared-client pattern as the other
             // cmdlets.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the api operation and return the response</summary>
@@ -276,7 +276,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyOdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // Proxy for the update call, built with the same shared-client pattern as the other
             // cmdlets.
-            return new PolicyOdsApi(client, client, configuration);
+            return new PolicyOdsApi(client, client, configuration, null);
         }
 
         /// <summary>Call the api operation and return the response</summary>

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // Both IDs are mandatory, so PowerShell prompts for or rejects a missing value before
             // this runs. ShareId can also come from the pipeline, and each pipeline value produces
             // one lookup. This yields a single shared resource.
-            yield return api.GetSharedResource(ShareId: ShareId,
+            yield return api.GetSharedResource(shareId: ShareId,
                 SharedResourceId: SharedResourceId);
         }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // ResourceType is optional. When it is omitted, null is passed through, and the query
             // is sent without that filter value from this cmdlet. This yields one list result
             // object, not the individual items.
-            yield return api.ListSharedResources(ShareId: ShareId,
+            yield return api.ListSharedResources(shareId: ShareId,
                 ResourceType: ResourceType);
         }
 

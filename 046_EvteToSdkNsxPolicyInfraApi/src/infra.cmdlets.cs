@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     protected override HostTransportNodeCollectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
       // The same ApiClient is handed in twice, filling both client slots of the generated proxy
       // constructor.
-      return new HostTransportNodeCollectionApi(client, client, configuration);
+      return new HostTransportNodeCollectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(HostTransportNodeCollectionApi api) {
@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
     protected override HostTransportNodeCollectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-      return new HostTransportNodeCollectionApi(client, client, configuration);
+      return new HostTransportNodeCollectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(HostTransportNodeCollectionApi api) {
@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
     protected override HostTransportNodeCollectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-      return new HostTransportNodeCollectionApi(client, client, configuration);
+      return new HostTransportNodeCollectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(HostTransportNodeCollectionApi api) {
@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
     protected override L7AccessProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-      return new L7AccessProfileApi(client, client, configuration);
+      return new L7AccessProfileApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(L7AccessProfileApi api) {
@@ -176,7 +176,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
     protected override L7AccessProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-      return new L7AccessProfileApi(client, client, configuration);
+      return new L7AccessProfileApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(L7AccessProfileApi api) {

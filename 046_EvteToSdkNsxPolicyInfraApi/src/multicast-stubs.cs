@@ -1,17 +1,13 @@
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using Cmdlet = System.Management.Automation.CmdletAttribute;
     using ConfirmImpact = System.Management.Automation.ConfirmImpact;
-    using HelpMessageAttribute = System.Management.Automation.HelpMessageAttribute;
     using OutputType = System.Management.Automation.OutputTypeAttribute;
     using Parameter = System.Management.Automation.ParameterAttribute;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using OpenApiInvokeCmdlet2 = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyMulticastApi>;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using ExpirationStrategy = EvteTo.Binding.OpenApi.Cache.ExpirationStrategy;
-    using RequestCacheAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.RequestCacheAttribute;
     using Alias = System.Management.Automation.AliasAttribute;
     using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
-    using ServerTransformation = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerTransformationAttribute;
     using IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
     using JsonWrapperTransformation = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute;
     using AllowNull = System.Management.Automation.AllowNullAttribute;
@@ -75,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// slots. It is built once for each connection the base class resolves.
         /// </summary>
         protected override PolicyMulticastApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMulticastApi(client, client, configuration);
+            return new PolicyMulticastApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -135,7 +131,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         #region IEnumerable APIs helper methods
         protected override PolicyMulticastApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMulticastApi(client, client, configuration);
+            return new PolicyMulticastApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -194,7 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         #region IEnumerable APIs helper methods
         protected override PolicyMulticastApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMulticastApi(client, client, configuration);
+            return new PolicyMulticastApi(client, client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

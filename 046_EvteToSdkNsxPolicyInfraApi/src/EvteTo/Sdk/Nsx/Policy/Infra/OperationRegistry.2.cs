@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Model.Enums;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra
 {
