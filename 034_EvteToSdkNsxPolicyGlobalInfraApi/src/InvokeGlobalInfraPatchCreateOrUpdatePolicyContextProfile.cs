@@ -67,9 +67,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override System.Collections.IEnumerable CallApiProxy(PolicyContextProfileApi api) {
             api.GlobalInfraPatchCreateOrUpdatePolicyContextProfile(
-                ContextProfileId: ContextProfileId,
-                PolicyContextProfile: PolicyContextProfile,
-                Override: Override);
+                contextProfileId: ContextProfileId,
+                policyContextProfile: PolicyContextProfile,
+                _Override: Override);
             // The PATCH call returns nothing, so nothing reaches the pipeline, which matches
             // OutputType(void).
             yield break;

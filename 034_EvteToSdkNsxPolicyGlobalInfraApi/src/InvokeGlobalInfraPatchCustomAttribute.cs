@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyContextProfileApi api) {
             api.GlobalInfraPatchCustomAttribute(
-                PolicyCustomAttributes: PolicyCustomAttributes);
+                policyCustomAttributes: PolicyCustomAttributes);
             // The call has no result, so the cmdlet writes no output, which matches
             // OutputType(void).
             yield break;

@@ -76,8 +76,8 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             // OutputType void.
             api.GlobalInfraPatchIdsGatewayPolicy(
                 domainId: DomainId,
-                PolicyId: PolicyId,
-                IdsGatewayPolicy: IdsGatewayPolicy
+                policyId: PolicyId,
+                idsGatewayPolicy: IdsGatewayPolicy
             );
             yield break;
         }

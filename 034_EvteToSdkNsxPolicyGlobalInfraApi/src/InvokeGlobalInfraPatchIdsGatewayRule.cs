@@ -78,9 +78,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             // All three ids are mandatory, so a request is never sent with an unset id.
             api.GlobalInfraPatchIdsGatewayRule(
                 domainId: DomainId,
-                PolicyId: PolicyId,
-                RuleId: RuleId,
-                IdsRule: IdsRule
+                policyId: PolicyId,
+                ruleId: RuleId,
+                idsRule: IdsRule
             );
             yield break;
         }

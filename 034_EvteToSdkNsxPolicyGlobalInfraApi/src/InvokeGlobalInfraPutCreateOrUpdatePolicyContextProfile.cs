@@ -65,9 +65,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             // Unlike the PATCH variant, this call returns the resulting profile, and it is written
             // to the pipeline as one object.
             yield return api.GlobalInfraPutCreateOrUpdatePolicyContextProfile(
-                ContextProfileId: ContextProfileId,
-                PolicyContextProfile: PolicyContextProfile,
-                Override: Override);
+                contextProfileId: ContextProfileId,
+                policyContextProfile: PolicyContextProfile,
+                _Override: Override);
         }
     }
 }

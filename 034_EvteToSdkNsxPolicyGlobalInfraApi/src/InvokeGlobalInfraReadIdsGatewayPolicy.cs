@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             // Emits the single IdsGatewayPolicy returned by the proxy for this domain and policy.
             yield return api.GlobalInfraReadIdsGatewayPolicy(
                 domainId: DomainId,
-                PolicyId: PolicyId
+                policyId: PolicyId
             );
         }
     }

@@ -64,8 +64,8 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             // Emits exactly one IdsRule per invocation for the given domain, policy and rule ids.
             yield return api.GlobalInfraReadIdsGatewayRule(
                 domainId: DomainId,
-                PolicyId: PolicyId,
-                RuleId: RuleId
+                policyId: PolicyId,
+                ruleId: RuleId
             );
         }
     }

@@ -81,10 +81,10 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             // back.
             yield return api.GlobalInfraReviseIdsGatewayPolicy(
                 domainId: DomainId,
-                PolicyId: PolicyId,
-                IdsGatewayPolicy: IdsGatewayPolicy,
-                AnchorPath: AnchorPath,
-                Operation: Operation
+                policyId: PolicyId,
+                idsGatewayPolicy: IdsGatewayPolicy,
+                anchorPath: AnchorPath,
+                operation: Operation
             );
         }
     }

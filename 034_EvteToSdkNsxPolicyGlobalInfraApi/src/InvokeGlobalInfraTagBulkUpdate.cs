@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
                                                            IReadableConfiguration configuration)
         {
             // The same client is passed for both the synchronous and asynchronous slots.
-            return new Api.PolicyTagApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi api)
         {

@@ -18,6 +18,7 @@ namespace EvteTo.StandIn
             yield return new ImageFactoryServer();
             yield return new CisServer();
             yield return new SddcManagerServer();
+            yield return new NsxServer();
         }
 
         /// <summary>

@@ -68,9 +68,21 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceBgpTroubleshootConfig", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp/troubleshoot", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceBgpTroubleshootConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceBgpTroubleshootConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceCommunityList", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceCommunityList", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceCommunityList)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceDhcpRelayConfig", "PolicyConnectivityApi", "/global-infra/dhcp-relay-configs/{dhcp-relay-config-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceDhcpRelayConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceDhcpRelayConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceDhcpServerConfig", "PolicyConnectivityApi", "/global-infra/dhcp-server-configs/{dhcp-server-config-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceDhcpServerConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceDhcpServerConfig)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceGatewayPolicyForDomain", "PolicyEdgeFirewallApi", "/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeFirewallApi), GetPolicyEdgeFirewallApiAccessor,
                 new string[] { "PolicyEdgeFirewall" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceGatewayPolicyForDomain", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceGatewayPolicyForDomain)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceGatewayQosProfile", "PolicyConnectivityApi", "/global-infra/gateway-qos-profiles/{qos-profile-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceGatewayQosProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceGatewayQosProfile)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceGatewayRule", "PolicyEdgeFirewallApi", "/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeFirewallApi), GetPolicyEdgeFirewallApiAccessor,
                 new string[] { "PolicyEdgeFirewall" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceGatewayRule)), new CommandInfo[] { }));
@@ -140,12 +152,21 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceTier1LocaleServices", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-services-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceTier1LocaleServices", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceTier1LocaleServices)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceTier1SegmentPort", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceTier1SegmentPort", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceTier1SegmentPort)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrReplaceTier1StaticRoutes", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/static-routes/{route-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrReplaceTier1StaticRoutes", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrReplaceTier1StaticRoutes)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateDomainDeploymentMapForInfra", "PolicyEnforcementPointManagementApi", "/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi), GetPolicyEnforcementPointManagementApiAccessor,
                 new string[] { "PolicyEnforcementPointManagement" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateDomainDeploymentMapForInfra", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateDomainDeploymentMapForInfra)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateEnforcementPointForSite", "PolicyEnforcementPointManagementApi", "/global-infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi), GetPolicyEnforcementPointManagementApiAccessor,
                 new string[] { "PolicyEnforcementPointManagement" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateEnforcementPointForSite", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateEnforcementPointForSite)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateEvpnTenantConfig", "PolicyConnectivityApi", "/global-infra/evpn-tenant-configs/{config-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateEvpnTenantConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateEvpnTenantConfig)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateGlobalIdsSignatureGM", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/gsm/global-signatures/{signature-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
                 new string[] { "PolicyIDS" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateGlobalIdsSignatureGM", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateGlobalIdsSignatureGM)), new CommandInfo[] { }));
@@ -158,6 +179,12 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateIdsProfile", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/profiles/{profile-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
                 new string[] { "PolicyIDS" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateIdsProfile)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateIdsRule", "PolicyIDSApi", "/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateIdsRule)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateIdsSecurityPolicy", "PolicyIDSApi", "/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateIdsSecurityPolicy)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraCreateOrUpdateIdsSiteVersionMapping", "IDSSiteVersionMappingApi", "/global-infra/settings/firewall/security/intrusion-services/site-version-mappings/{mapping-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.IDSSiteVersionMappingApi), GetIDSSiteVersionMappingApiAccessor,
                 new string[] { "IDSSiteVersionMapping" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateIdsSiteVersionMapping", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraCreateOrUpdateIdsSiteVersionMapping)), new CommandInfo[] { }));
@@ -287,6 +314,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraDeleteIdsGatewayRule", "PolicyIDSGatewayApi", "/global-infra/domains/{domain-id}/intrusion-service-gateway-policies/{policy-id}/rules/{rule-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSGatewayApi), GetPolicyIDSGatewayApiAccessor,
                 new string[] { "PolicyIDSGateway" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraDeleteIdsGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraDeleteIdsGatewayRule)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraDeleteIdsPcapFile", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/pcaps/{id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraDeleteIdsPcapFile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraDeleteIdsPcapFile)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraDeleteIdsProfile", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/profiles/{profile-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
                 new string[] { "PolicyIDS" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraDeleteIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraDeleteIdsProfile)), new CommandInfo[] { }));
@@ -329,6 +359,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraDeleteInfraSegmentQoSBinding", "PolicyQoSProfileBindingApi", "/global-infra/segments/{segment-id}/segment-qos-profile-binding-maps/{segment-qos-profile-binding-map-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi), GetPolicyQoSProfileBindingApiAccessor,
                 new string[] { "PolicyQoSProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraDeleteInfraSegmentQoSBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraDeleteInfraSegmentQoSBinding)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraDeleteInfraSegmentRealTimeEthBinding", "PolicyRealTimeEthProfileBindingApi", "/global-infra/segments/{segment-id}/segment-real-time-eth-profile-binding-maps/{segment-real-time-eth-profile-binding-map-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyRealTimeEthProfileBindingApi), GetPolicyRealTimeEthProfileBindingApiAccessor,
+                new string[] { "PolicyRealTimeEthProfileBinding" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraDeleteInfraSegmentRealTimeEthBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraDeleteInfraSegmentRealTimeEthBinding)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraDeleteInfraSegmentSecurityProfileBinding", "PolicySecurityProfileBindingApi", "/global-infra/segments/{segment-id}/segment-security-profile-binding-maps/{segment-security-profile-binding-map-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi), GetPolicySecurityProfileBindingApiAccessor,
                 new string[] { "PolicySecurityProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraDeleteInfraSegmentSecurityProfileBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraDeleteInfraSegmentSecurityProfileBinding)), new CommandInfo[] { }));
@@ -539,9 +572,15 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraForceDeleteInfraSegment", "PolicyConnectivityApi", "/global-infra/segments/{segment-id}?force=true", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraForceDeleteInfraSegment", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraForceDeleteInfraSegment)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraForceDeleteSegment", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}?force=true", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraForceDeleteSegment", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraForceDeleteSegment)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraFullSyncEnforcementPointForSite", "PolicyEnforcementPointManagementApi", "/global-infra/sites/{site-id}/enforcement-points/{enforcement-point-id}?action=full-sync", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi), GetPolicyEnforcementPointManagementApiAccessor,
                 new string[] { "PolicyEnforcementPointManagement" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraFullSyncEnforcementPointForSite", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraFullSyncEnforcementPointForSite)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGatewaySiteFailoverAction", "PolicyConnectivityApi", "/global-infra/tier-0s?action=site_failover", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGatewaySiteFailoverAction", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGatewaySiteFailoverAction)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraGenerateHostConfigReportInCsv", "PolicyFirewallConfigurationApi", "/global-infra/settings/security/host-configuration-report", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi), GetPolicyFirewallConfigurationApiAccessor,
                 new string[] { "PolicyFirewallConfiguration" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGenerateHostConfigReportInCsv", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGenerateHostConfigReportInCsv)), new CommandInfo[] { }));
@@ -827,6 +866,21 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraGetIdsSecurityPolicyStatistics", "PolicyIDSStatsApi", "/global-infra/domains/{domain-id}/intrusion-service-policies/{ids-policy-id}/statistics", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSStatsApi), GetPolicyIDSStatsApiAccessor,
                 new string[] { "PolicyIDSStats" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetIdsSecurityPolicyStatistics", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetIdsSecurityPolicyStatistics)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGetIdsSignature", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/signature-versions/{version-id}/signatures/{sig-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGetIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetIdsSignature)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGetIdsSignatureStatus", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/signatures/status", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGetIdsSignatureStatus", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetIdsSignatureStatus)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGetIdsSignatureThresholdConfig", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/global-signatures/threshold-configs/{signature-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGetIdsSignatureThresholdConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetIdsSignatureThresholdConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGetIdsSignatureVersion", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/signature-versions/{version-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGetIdsSignatureVersion", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetIdsSignatureVersion)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGetIdsSignatureVersions", "PolicyIDSApi", "/global-infra/settings/firewall/security/intrusion-services/signature-versions", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGetIdsSignatureVersions", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetIdsSignatureVersions)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraGetIdsSiteVersionMapping", "IDSSiteVersionMappingApi", "/global-infra/settings/firewall/security/intrusion-services/site-version-mappings/{mapping-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.IDSSiteVersionMappingApi), GetIDSSiteVersionMappingApiAccessor,
                 new string[] { "IDSSiteVersionMapping" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetIdsSiteVersionMapping", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetIdsSiteVersionMapping)), new CommandInfo[] { }));
@@ -860,6 +914,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraGetInfraSegmentMacTableInCsv", "PolicyConnectivityStatisticsApi", "/global-infra/segments/{segment-id}/mac-table?format=csv", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetInfraSegmentMacTableInCsv", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetInfraSegmentMacTableInCsv)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGetInfraSegmentPort", "PolicyConnectivityApi", "/global-infra/segments/{segment-id}/ports/{port-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGetInfraSegmentPort", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetInfraSegmentPort)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraGetInfraSegmentPortMacTable", "PolicyConnectivityStatisticsApi", "/global-infra/segments/{segment-id}/ports/{port-id}/mac-table", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetInfraSegmentPortMacTable", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetInfraSegmentPortMacTable)), new CommandInfo[] { }));
@@ -893,12 +950,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraGetInfraSegmentTepTable", "PolicyConnectivityStatisticsApi", "/global-infra/segments/{segment-id}/tep-table", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetInfraSegmentTepTable", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetInfraSegmentTepTable)), new CommandInfo[] { }));
-            AddOperation(new ApiOperation("GlobalInfraGetInfraSegmentTepTableInCsv", "PolicyConnectivityStatisticsApi", "/global-infra/segments/{segment-id}/tep-table?format=csv", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
-                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
-                new CmdletInfo("Invoke-GlobalInfraGetInfraSegmentTepTableInCsv", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetInfraSegmentTepTableInCsv)), new CommandInfo[] { }));
-            AddOperation(new ApiOperation("GlobalInfraGetInfraSegmentsByState", "PolicyConnectivityStatisticsApi", "/global-infra/segments/state", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
-                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
-                new CmdletInfo("Invoke-GlobalInfraGetInfraSegmentsByState", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetInfraSegmentsByState)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraGetInfraSiteListenerCertificate", "PolicySiteGMApi", "/global-infra/sites/listener_certificate", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySiteGMApi), GetPolicySiteGMApiAccessor,
                 new string[] { "PolicySiteGM" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetInfraSiteListenerCertificate", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetInfraSiteListenerCertificate)), new CommandInfo[] { }));
@@ -956,12 +1007,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraGetPolicyIdsDashboardSummary", "PolicyIDSMetricsApi", "/global-infra/settings/firewall/security/intrusion-services/ids-summary", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSMetricsApi), GetPolicyIDSMetricsApiAccessor,
                 new string[] { "PolicyIDSMetrics" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetPolicyIdsDashboardSummary", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetPolicyIdsDashboardSummary)), new CommandInfo[] { }));
-            AddOperation(new ApiOperation("GlobalInfraGetPolicyInterSiteBgpSummary", "PolicyConnectivityStatisticsApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/inter-site/bgp-summary", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
-                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
-                new CmdletInfo("Invoke-GlobalInfraGetPolicyInterSiteBgpSummary", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetPolicyInterSiteBgpSummary)), new CommandInfo[] { }));
-            AddOperation(new ApiOperation("GlobalInfraGetPolicyInterSiteStatus", "PolicyConnectivityStatisticsApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/inter-site/status", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
-                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
-                new CmdletInfo("Invoke-GlobalInfraGetPolicyInterSiteStatus", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetPolicyInterSiteStatus)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraGetPolicyMonitoringConfig", "PolicyMonitoringApi", "/global-infra/config", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringApi), GetPolicyMonitoringApiAccessor,
                 new string[] { "PolicyMonitoring" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetPolicyMonitoringConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetPolicyMonitoringConfig)), new CommandInfo[] { }));
@@ -1001,9 +1046,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraGetSecurityPolicyStatistics", "DfwSecurityPolicyApi", "/global-infra/domains/{domain-id}/security-policies/{security-policy-id}/statistics", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.DfwSecurityPolicyApi), GetDfwSecurityPolicyApiAccessor,
                 new string[] { "DfwSecurityPolicy" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetSecurityPolicyStatistics", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetSecurityPolicyStatistics)), new CommandInfo[] { }));
-            AddOperation(new ApiOperation("GlobalInfraGetSegmentCsSpanInfo", "PolicyConnectivityStatisticsApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/inter-site-forwarder/site-span-info", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
-                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
-                new CmdletInfo("Invoke-GlobalInfraGetSegmentCsSpanInfo", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetSegmentCsSpanInfo)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraGetSegmentCsTrafficStatistics", "PolicyConnectivityStatisticsApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/inter-site-forwarder/statistics", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetSegmentCsTrafficStatistics", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetSegmentCsTrafficStatistics)), new CommandInfo[] { }));
@@ -1202,6 +1244,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraGetTier1SegmentMacTable", "PolicyConnectivityStatisticsApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-table", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetTier1SegmentMacTable", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetTier1SegmentMacTable)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraGetTier1SegmentPort", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraGetTier1SegmentPort", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetTier1SegmentPort)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraGetTier1SegmentPortState", "PolicyConnectivityStatisticsApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/state", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraGetTier1SegmentPortState", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraGetTier1SegmentPortState)), new CommandInfo[] { }));
@@ -1472,9 +1517,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraListPrefixLists", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/prefix-lists", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraListPrefixLists", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraListPrefixLists)), new CommandInfo[] { }));
-            AddOperation(new ApiOperation("GlobalInfraListProfileSupportedAttributes", "PolicyContextProfileApi", "/global-infra/context-profiles/attributes", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyContextProfileApi), GetPolicyContextProfileApiAccessor,
-                new string[] { "PolicyContextProfile" }, new string[] { },
-                new CmdletInfo("Invoke-GlobalInfraListProfileSupportedAttributes", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraListProfileSupportedAttributes)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraListRealizedEntities", "PolicyRealizedStateApi", "/global-infra/realized-state/realized-entities", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyRealizedStateApi), GetPolicyRealizedStateApiAccessor,
                 new string[] { "PolicyRealizedState" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraListRealizedEntities", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraListRealizedEntities)), new CommandInfo[] { }));
@@ -1637,12 +1679,30 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraPatchBfdProfile", "PolicyConnectivityApi", "/global-infra/bfd-profiles/{bfd-profile-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchBfdProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchBfdProfile)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchBgpNeighborConfig", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp/neighbors/{neighbor-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchBgpNeighborConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchBgpNeighborConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchBgpRoutingConfig", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchBgpRoutingConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchBgpRoutingConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchBgpTroubleshootConfig", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp/troubleshoot", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchBgpTroubleshootConfig", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchBgpTroubleshootConfig)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchCPUMemThresholdsProfile", "PolicyProfileApi", "/global-infra/settings/firewall/cpu-mem-thresholds-profiles/{profile-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi), GetPolicyProfileApiAccessor,
                 new string[] { "PolicyProfile" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchCPUMemThresholdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchCPUMemThresholdsProfile)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchCommunityList", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchCommunityList", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchCommunityList)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchCreateOrUpdatePolicyContextProfile", "PolicyContextProfileApi", "/global-infra/context-profiles/{context-profile-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyContextProfileApi), GetPolicyContextProfileApiAccessor,
+                new string[] { "PolicyContextProfile" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchCreateOrUpdatePolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchCreateOrUpdatePolicyContextProfile)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchCustomAttribute", "PolicyContextProfileApi", "/global-infra/context-profiles/custom-attributes/default", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyContextProfileApi), GetPolicyContextProfileApiAccessor,
+                new string[] { "PolicyContextProfile" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchCustomAttribute", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchCustomAttribute)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchCustomAttributeList", "PolicyContextProfileApi", "/global-infra/context-profiles/custom-attributes", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyContextProfileApi), GetPolicyContextProfileApiAccessor,
+                new string[] { "PolicyContextProfile" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchCustomAttributeList", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchCustomAttributeList)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchDfwFirewallConfiguration", "PolicyFirewallConfigurationApi", "/global-infra/settings/firewall/security", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi), GetPolicyFirewallConfigurationApiAccessor,
                 new string[] { "PolicyFirewallConfiguration" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchDfwFirewallConfiguration", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchDfwFirewallConfiguration)), new CommandInfo[] { }));
@@ -1757,21 +1817,39 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraPatchInfraPortQoSBinding", "PolicyQoSProfileBindingApi", "/global-infra/segments/{segment-id}/ports/{port-id}/port-qos-profile-binding-maps/{port-qos-profile-binding-map-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi), GetPolicyQoSProfileBindingApiAccessor,
                 new string[] { "PolicyQoSProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchInfraPortQoSBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraPortQoSBinding)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchInfraSegment", "PolicyConnectivityApi", "/global-infra/segments/{segment-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchInfraSegment", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegment)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentDhcpStaticBinding", "PolicyConnectivityApi", "/global-infra/segments/{segment-id}/dhcp-static-binding-configs/{binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentDhcpStaticBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentDhcpStaticBinding)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentDiscoveryBinding", "PolicyDiscoveryProfileBindingApi", "/global-infra/segments/{infra-segment-id}/segment-discovery-profile-binding-maps/{segment-discovery-profile-binding-map-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi), GetPolicyDiscoveryProfileBindingApiAccessor,
                 new string[] { "PolicyDiscoveryProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentDiscoveryBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentDiscoveryBinding)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentPort", "PolicyConnectivityApi", "/global-infra/segments/{segment-id}/ports/{port-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentPort", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentPort)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentPortSecurityProfileBinding", "PolicySecurityProfileBindingApi", "/global-infra/segments/{segment-id}/ports/{port-id}/port-security-profile-binding-maps/{port-security-profile-binding-map-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi), GetPolicySecurityProfileBindingApiAccessor,
                 new string[] { "PolicySecurityProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentPortSecurityProfileBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentPortSecurityProfileBinding)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentQoSBinding", "PolicyQoSProfileBindingApi", "/global-infra/segments/{segment-id}/segment-qos-profile-binding-maps/{segment-qos-profile-binding-map-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi), GetPolicyQoSProfileBindingApiAccessor,
                 new string[] { "PolicyQoSProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentQoSBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentQoSBinding)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentRealTimeEthBinding", "PolicyRealTimeEthProfileBindingApi", "/global-infra/segments/{segment-id}/segment-real-time-eth-profile-binding-maps/{segment-real-time-eth-profile-binding-map-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyRealTimeEthProfileBindingApi), GetPolicyRealTimeEthProfileBindingApiAccessor,
+                new string[] { "PolicyRealTimeEthProfileBinding" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentRealTimeEthBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentRealTimeEthBinding)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentSecurityProfileBinding", "PolicySecurityProfileBindingApi", "/global-infra/segments/{segment-id}/segment-security-profile-binding-maps/{segment-security-profile-binding-map-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi), GetPolicySecurityProfileBindingApiAccessor,
                 new string[] { "PolicySecurityProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentSecurityProfileBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentSecurityProfileBinding)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchInfraSegmentWithForce", "PolicyConnectivityApi", "/global-infra/segments/{segment-id}?force=true", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchInfraSegmentWithForce", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSegmentWithForce)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchInfraSite", "PolicySiteGMApi", "/global-infra/sites/{site-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySiteGMApi), GetPolicySiteGMApiAccessor,
                 new string[] { "PolicySiteGM" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchInfraSite", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchInfraSite)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchIpv6DadProfile", "PolicyConnectivityApi", "/global-infra/ipv6-dad-profiles/{dad-profile-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchIpv6DadProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchIpv6DadProfile)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchIpv6NdraProfile", "PolicyConnectivityApi", "/global-infra/ipv6-ndra-profiles/{ndra-profile-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchIpv6NdraProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchIpv6NdraProfile)), new CommandInfo[] { }));
@@ -1784,6 +1862,12 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraPatchOrCreateFirewallIdentityStoreLdapServer", "PolicyIdentityApi", "/global-infra/identity-firewall-stores/{identity-firewall-store-id}/ldap-servers/{ldap-server-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIdentityApi), GetPolicyIdentityApiAccessor,
                 new string[] { "PolicyIdentity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchOrCreateFirewallIdentityStoreLdapServer", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchOrCreateFirewallIdentityStoreLdapServer)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchPolicyDnsForwarderOnTier1", "PolicyDnsForwarderApi", "/global-infra/tier-1s/{tier-1-id}/dns-forwarder", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi), GetPolicyDnsForwarderApiAccessor,
+                new string[] { "PolicyDnsForwarder" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchPolicyDnsForwarderOnTier1", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchPolicyDnsForwarderOnTier1)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchPolicyDnsForwarderZone", "PolicyDnsForwarderApi", "/global-infra/dns-forwarder-zones/{dns-forwarder-zone-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi), GetPolicyDnsForwarderApiAccessor,
+                new string[] { "PolicyDnsForwarder" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchPolicyDnsForwarderZone", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchPolicyDnsForwarderZone)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchPolicyFirewallSessionTimerProfile", "PolicyFirewallSessionTimerProfileApi", "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi), GetPolicyFirewallSessionTimerProfileApiAccessor,
                 new string[] { "PolicyFirewallSessionTimerProfile" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchPolicyFirewallSessionTimerProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchPolicyFirewallSessionTimerProfile)), new CommandInfo[] { }));
@@ -1871,15 +1955,27 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraPatchTier0Interface", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0Interface", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier0Interface)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchTier0InterfaceGroup", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interface-groups/{label-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchTier0InterfaceGroup", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier0InterfaceGroup)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap", "PolicyGatewayProfileBindingApi", "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
                 new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchTier0LocaleServices", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchTier0LocaleServices", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier0LocaleServices)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap", "PolicyGatewayProfileBindingApi", "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
                 new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchTier0SessionTimerProfileBindingMap", "PolicyGatewayProfileBindingApi", "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
                 new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0SessionTimerProfileBindingMap", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier0SessionTimerProfileBindingMap)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchTier0StaticRoutes", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/static-routes/{route-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchTier0StaticRoutes", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier0StaticRoutes)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchTier1", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchTier1", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchTier1FloodProtectionProfileBindingMap", "PolicyGatewayProfileBindingApi", "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
                 new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1FloodProtectionProfileBindingMap", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1FloodProtectionProfileBindingMap)), new CommandInfo[] { }));
@@ -1892,12 +1988,18 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap", "PolicyGatewayProfileBindingApi", "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
                 new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap", "PolicyGatewayProfileBindingApi", "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchTier1SegmentPort", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1SegmentPort", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1SegmentPort)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchTier1ServiceInterface", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/service-interfaces/{interface-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1ServiceInterface", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1ServiceInterface)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPatchTier1SessionTimerProfileBindingMap", "PolicyGatewayProfileBindingApi", "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPatchTier1SessionTimerProfileBindingMap", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1SessionTimerProfileBindingMap)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPatchTier1StaticRoutes", "PolicyConnectivityApi", "/global-infra/tier-1s/{tier-1-id}/static-routes/{route-id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1StaticRoutes", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchTier1StaticRoutes)), new CommandInfo[] { }));
@@ -1910,6 +2012,12 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraPatchVMTagReplicationPolicy", "VMTagReplicationPolicyApi", "/global-infra/vm-tag-replication-policies/{id}", "PATCH", typeof(EvteTo.Bindings.Nsx.Policy.Api.VMTagReplicationPolicyApi), GetVMTagReplicationPolicyApiAccessor,
                 new string[] { "VMTagReplicationPolicy" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPatchVMTagReplicationPolicy", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPatchVMTagReplicationPolicy)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPerformEPActionForDnsForwarderAtTier0", "PolicyDnsForwarderApi", "/global-infra/tier-0s/{tier-0-id}/dns-forwarder", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi), GetPolicyDnsForwarderApiAccessor,
+                new string[] { "PolicyDnsForwarder" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPerformEPActionForDnsForwarderAtTier0", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPerformEPActionForDnsForwarderAtTier0)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPerformEPActionForDnsForwarderAtTier1", "PolicyDnsForwarderApi", "/global-infra/tier-1s/{tier-1-id}/dns-forwarder", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi), GetPolicyDnsForwarderApiAccessor,
+                new string[] { "PolicyDnsForwarder" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPerformEPActionForDnsForwarderAtTier1", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPerformEPActionForDnsForwarderAtTier1)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPerformIdentityFirewallStoreDeltaSync", "PolicyIdentityApi", "/global-infra/identity-firewall-stores/action/delta-sync", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIdentityApi), GetPolicyIdentityApiAccessor,
                 new string[] { "PolicyIdentity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPerformIdentityFirewallStoreDeltaSync", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPerformIdentityFirewallStoreDeltaSync)), new CommandInfo[] { }));
@@ -1928,9 +2036,21 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraPutAtpSecurityConfiguration", "ATPSecurityConfigurationApi", "/global-infra/settings/advanced-security-configuration", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.ATPSecurityConfigurationApi), GetATPSecurityConfigurationApiAccessor,
                 new string[] { "ATPSecurityConfiguration" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPutAtpSecurityConfiguration", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPutAtpSecurityConfiguration)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPutCreateOrUpdatePolicyContextProfile", "PolicyContextProfileApi", "/global-infra/context-profiles/{context-profile-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyContextProfileApi), GetPolicyContextProfileApiAccessor,
+                new string[] { "PolicyContextProfile" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPutCreateOrUpdatePolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPutCreateOrUpdatePolicyContextProfile)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPutDfwFirewallConfiguration", "PolicyFirewallConfigurationApi", "/global-infra/settings/firewall/security", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi), GetPolicyFirewallConfigurationApiAccessor,
+                new string[] { "PolicyFirewallConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPutDfwFirewallConfiguration", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPutDfwFirewallConfiguration)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPutDraft", "PolicyDraftApi", "/global-infra/drafts/{draft-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDraftApi), GetPolicyDraftApiAccessor,
                 new string[] { "PolicyDraft" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPutDraft", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPutDraft)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPutExcludeList", "PolicyFirewallConfigurationApi", "/global-infra/settings/firewall/security/exclude-list", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi), GetPolicyFirewallConfigurationApiAccessor,
+                new string[] { "PolicyFirewallConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPutExcludeList", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPutExcludeList)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraPutGlobalIdentityFirewallConfiguration", "PolicyFirewallConfigurationApi", "/global-infra/settings/firewall/idfw/global-config-setting", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi), GetPolicyFirewallConfigurationApiAccessor,
+                new string[] { "PolicyFirewallConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraPutGlobalIdentityFirewallConfiguration", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPutGlobalIdentityFirewallConfiguration)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraPutSiteSecuritySetting", "PolicySiteSecuritySettingsApi", "/global-infra/sites/{site-id}/security-setting", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySiteSecuritySettingsApi), GetPolicySiteSecuritySettingsApiAccessor,
                 new string[] { "PolicySiteSecuritySettings" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraPutSiteSecuritySetting", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraPutSiteSecuritySetting)), new CommandInfo[] { }));
@@ -2234,6 +2354,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraReviseIdsRule", "PolicyIDSApi", "/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}?action=revise", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
                 new string[] { "PolicyIDS" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraReviseIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraReviseIdsRule)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraReviseIdsSecurityPolicy", "PolicyIDSApi", "/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}?action=revise", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi), GetPolicyIDSApiAccessor,
+                new string[] { "PolicyIDS" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraReviseIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraReviseIdsSecurityPolicy)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraReviseSecurityPolicies", "DfwSecurityPolicyApi", "/global-infra/domains/{domain-id}/security-policies/{security-policy-id}?action=revise", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.DfwSecurityPolicyApi), GetDfwSecurityPolicyApiAccessor,
                 new string[] { "DfwSecurityPolicy" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraReviseSecurityPolicies", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraReviseSecurityPolicies)), new CommandInfo[] { }));
@@ -2315,6 +2438,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraUpdateInfraSegmentQoSBinding", "PolicyQoSProfileBindingApi", "/global-infra/segments/{segment-id}/segment-qos-profile-binding-maps/{segment-qos-profile-binding-map-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi), GetPolicyQoSProfileBindingApiAccessor,
                 new string[] { "PolicyQoSProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraUpdateInfraSegmentQoSBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraUpdateInfraSegmentQoSBinding)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraUpdateInfraSegmentRealTimeEthBinding", "PolicyRealTimeEthProfileBindingApi", "/global-infra/segments/{segment-id}/segment-real-time-eth-profile-binding-maps/{segment-real-time-eth-profile-binding-map-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyRealTimeEthProfileBindingApi), GetPolicyRealTimeEthProfileBindingApiAccessor,
+                new string[] { "PolicyRealTimeEthProfileBinding" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraUpdateInfraSegmentRealTimeEthBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraUpdateInfraSegmentRealTimeEthBinding)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraUpdatePolicyDnsForwarderOnTier0", "PolicyDnsForwarderApi", "/global-infra/tier-0s/{tier-0-id}/dns-forwarder", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi), GetPolicyDnsForwarderApiAccessor,
                 new string[] { "PolicyDnsForwarder" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraUpdatePolicyDnsForwarderOnTier0", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraUpdatePolicyDnsForwarderOnTier0)), new CommandInfo[] { }));
@@ -2360,6 +2486,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraUpdateSiteToLdapServerMappings", "PolicyIdentitySiteMappingApi", "/global-infra/identity-firewall-stores/{identity-firewall-store-id}/site-to-ldap-server-mappings/{site-mapping-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIdentitySiteMappingApi), GetPolicyIdentitySiteMappingApiAccessor,
                 new string[] { "PolicyIdentitySiteMapping" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraUpdateSiteToLdapServerMappings", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraUpdateSiteToLdapServerMappings)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding", "PolicyGatewayProfileBindingApi", "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding", "PolicyGatewayProfileBindingApi", "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
                 new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding)), new CommandInfo[] { }));

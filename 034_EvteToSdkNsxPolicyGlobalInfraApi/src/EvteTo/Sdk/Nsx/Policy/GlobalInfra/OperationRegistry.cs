@@ -107,10 +107,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi(accessor);
         }
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyDNSStatisticsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi(accessor);
-        }
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyDraftApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDraftApi(accessor);
@@ -143,10 +139,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi(accessor);
         }
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallFloodProtectionProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi(accessor);
-        }
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallIpReputationApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallIpReputationApi(accessor);
@@ -164,14 +156,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi(accessor);
         }
-        /// <summary>
-        /// This is the binding half of the session timer pair. It attaches an existing profile and
-        /// does not create one.
-        /// </summary>
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallSessionTimerProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi(accessor);
-        }
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFullSyncApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFullSyncApi(accessor);
@@ -179,10 +163,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewayProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(accessor);
-        }
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewaySecurityFeatureApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi(accessor);
         }
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGeoIpApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -228,14 +208,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyIpDiscoveryApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIpDiscoveryApi(accessor);
-        }
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyLabelApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(accessor);
-        }
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyMacDiscoveryApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMacDiscoveryApi(accessor);
         }
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyMetadataProxyApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -317,17 +289,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi(accessor);
         }
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyTaskApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi(accessor);
-        }
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyTransportZoneApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransportZoneApi(accessor);
-        }
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyTransportZoneProfileApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransportZoneProfileApi(accessor);
         }
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyVPNStatisticsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
