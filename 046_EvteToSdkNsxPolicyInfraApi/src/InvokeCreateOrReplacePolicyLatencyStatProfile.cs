@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override API CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new API(client, client, configuration);
+            return new API(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(API api) {

@@ -69,8 +69,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             api.DeleteInfraPortRealTimeEthBinding(
                 segmentId: this.SegmentId,
-                PortId: this.PortId,
-                PortRealTimeEthProfileBindingMapId: this.PortRealTimeEthProfileBindingMapId
+                portId: this.PortId,
+                portRealTimeEthProfileBindingMapId: this.PortRealTimeEthProfileBindingMapId
             );    
             // The delete call returns nothing to pass on, so the iterator ends without yielding
             // and nothing is written to the pipeline.

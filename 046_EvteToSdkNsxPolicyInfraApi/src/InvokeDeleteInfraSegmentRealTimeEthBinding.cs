@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             api.DeleteInfraSegmentRealTimeEthBinding(
                 segmentId: this.SegmentId,
-                SegmentRealTimeEthProfileBindingMapId: this.SegmentRealTimeEthProfileBindingMapId
+                segmentRealTimeEthProfileBindingMapId: this.SegmentRealTimeEthProfileBindingMapId
             );    
             // The delete call returns nothing to pass on, so the iterator ends without yielding
             // and nothing is written to the pipeline.

@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client object is passed twice, once for each client role the proxy takes,
             // so both kinds of call share one connection and configuration.
-            return new Api.PolicyIpamApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CallApiProxy(object)"/></summary>

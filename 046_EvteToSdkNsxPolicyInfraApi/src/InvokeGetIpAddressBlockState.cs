@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client fills both client roles of the proxy, so both kinds of call share
             // one configuration.
-            return new Api.PolicyIpamApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>Override of <see cref="Sdk.OpenApi.Cmdlets.ApiOperation.CallApiProxy(object)"/></summary>

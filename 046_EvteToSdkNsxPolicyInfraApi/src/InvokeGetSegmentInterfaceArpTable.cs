@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client is passed twice, once for synchronous and once for asynchronous
             // calls, so both share its settings.
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // CmdletCreation: Invocation of API proxy method

@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client object fills both the synchronous and asynchronous client slots of the
             // proxy.
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // CmdletCreation: Invocation of API proxy method

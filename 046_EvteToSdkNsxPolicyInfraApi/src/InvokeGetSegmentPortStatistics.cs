@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration)
         {
             // The same client serves as both synchronous and asynchronous client of the proxy.
-            return new Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         // CmdletCreation: Invocation of API proxy method

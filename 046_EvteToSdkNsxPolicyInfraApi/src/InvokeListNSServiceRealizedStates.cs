@@ -65,11 +65,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             yield return api.ListNSServiceRealizedStates(
                 enforcementPointName: this.EnforcementPointName,
-                Cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy);
+                cursor: this.Cursor,
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy);
         }
 
         // When Server is not given, connections are read from this global session variable.

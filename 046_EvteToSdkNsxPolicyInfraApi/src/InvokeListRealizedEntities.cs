@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // only the intent path and an optional site path.
             yield return api.ListRealizedEntities(
                 intentPath: this.IntentPath,
-                SitePath: this.SitePath);
+                sitePath: this.SitePath);
         }
 
         // The global variable read for connections when Server is omitted.

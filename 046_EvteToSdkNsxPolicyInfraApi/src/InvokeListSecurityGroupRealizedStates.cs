@@ -60,11 +60,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // with the returned cursor.
             yield return api.ListSecurityGroupRealizedStates(
                 enforcementPointName: this.EnforcementPointName,
-                Cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy);
+                cursor: this.Cursor,
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy);
         }
 
         // Connections fall back to this global variable when Server is not supplied.

@@ -91,11 +91,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // the API defaults. This yields one page. To get the next page, pass the cursor from
             // the result back in as Cursor, which can also arrive from the pipeline.
             yield return api.ListShares(cursor: Cursor,
-                IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                includeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
 
         /// <summary>

@@ -59,11 +59,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // values are left to the server.
             yield return api.ListSystemExcludedVMs(
                 cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                Query: this.Query,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy);
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                query: this.Query,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy);
         }
 
         // Read when Server is omitted to pick the default connections.

@@ -58,11 +58,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // included.
             yield return api.ListSystemVMs(
                 cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                Query: this.Query,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy);
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                query: this.Query,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy);
         }
 
         // Global session variable holding the default connections, used when Server is absent.

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // The listing is yielded as one result object. Only the page picked by Cursor is
             // requested; later pages need another call with the next cursor.
-            yield return api.ListVniPoolConfig(cursor: Cursor, IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects, IncludedFields: IncludedFields, PageSize: PageSize, SortAscending: SortAscending, SortBy: SortBy);
+            yield return api.ListVniPoolConfig(cursor: Cursor, includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, includedFields: IncludedFields, pageSize: PageSize, sortAscending: SortAscending, sortBy: SortBy);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // The patch returns nothing to pass on, so the body only makes the call and then ends
             // the sequence with no output.
-            api.PatchAntreaTraceflowConfig(traceflowId: TraceflowId, AntreaTraceflowConfig: AntreaTraceflowConfig);
+            api.PatchAntreaTraceflowConfig(traceflowId: TraceflowId, antreaTraceflowConfig: AntreaTraceflowConfig);
             yield break;
         }
     }

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // Override is nullable; when it is not given it is passed on as null.
-            api.PatchBfdProfile(bfdProfileId: BfdProfileId, BfdProfile: BfdProfile, Override: Override);
+            api.PatchBfdProfile(bfdProfileId: BfdProfileId, bfdProfile: BfdProfile, _Override: Override);
             // No result is yielded, which matches the void output type.
             yield break;
         }

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // Tier0Id, LocaleServiceId and NeighborId together name the neighbor that is patched,
             // and all three are mandatory. Override is passed as null when it is not given.
-            api.PatchBgpNeighborConfig(tier0Id: Tier0Id, LocaleServiceId: LocaleServiceId, NeighborId: NeighborId, BgpNeighborConfig: BgpNeighborConfig, Override: Override);
+            api.PatchBgpNeighborConfig(tier0Id: Tier0Id, localeServiceId: LocaleServiceId, neighborId: NeighborId, bgpNeighborConfig: BgpNeighborConfig, _Override: Override);
             // No result is yielded, which matches the void output type.
             yield break;
         }

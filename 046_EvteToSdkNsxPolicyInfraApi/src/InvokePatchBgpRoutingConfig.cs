@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
             // Tier0Id and LocaleServiceId together name the routing config that is patched.
             // Override is passed as null when it is not given.
-            api.PatchBgpRoutingConfig(tier0Id: Tier0Id, LocaleServiceId: LocaleServiceId, BgpRoutingConfig: BgpRoutingConfig, Override: Override);
+            api.PatchBgpRoutingConfig(tier0Id: Tier0Id, localeServiceId: LocaleServiceId, bgpRoutingConfig: BgpRoutingConfig, _Override: Override);
             // No result is yielded, which matches the void output type.
             yield break;
         }

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <returns>An instance of the SDK API proxy class</returns>
         protected override Proxy CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Proxy(client, client, configuration);
+            return new Proxy(client, client, configuration, null);
         }
 
         /// <summary>

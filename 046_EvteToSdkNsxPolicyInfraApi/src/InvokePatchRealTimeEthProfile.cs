@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             api.PatchRealTimeEthProfile(
                 realTimeEthProfileId: this.RealTimeEthProfileId,
-                RealTimeEthProfile: this.RealTimeEthProfile
+                realTimeEthProfile: this.RealTimeEthProfile
             );    
             // The update call returns nothing to pass on, so the iterator ends without yielding
             // and nothing is written to the pipeline.

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // converts to a Share object. The patch runs only when the base class enumerates this
             // iterator.
             api.PatchShare(shareId: ShareId,
-                Share: Share);
+                share: Share);
             // Nothing is emitted, which matches the declared void output type. A successful call
             // writes no objects to the pipeline.
             yield break;

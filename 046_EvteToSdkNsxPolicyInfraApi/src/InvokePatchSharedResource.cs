@@ -74,8 +74,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // converted by the wrapper transformation. Only ShareId binds from the pipeline, so
             // each piped ID applies the same SharedResource body to the same SharedResourceId.
             api.PatchSharedResource(shareId: ShareId,
-                SharedResourceId: SharedResourceId,
-                SharedResource: SharedResource);
+                sharedResourceId: SharedResourceId,
+                sharedResource: SharedResource);
             // No output is produced, in line with the declared void output type.
             yield break;
         }

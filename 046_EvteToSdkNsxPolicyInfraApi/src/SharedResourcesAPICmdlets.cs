@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // this runs. ShareId can also come from the pipeline, and each pipeline value produces
             // one lookup. This yields a single shared resource.
             yield return api.GetSharedResource(shareId: ShareId,
-                SharedResourceId: SharedResourceId);
+                sharedResourceId: SharedResourceId);
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // is sent without that filter value from this cmdlet. This yields one list result
             // object, not the individual items.
             yield return api.ListSharedResources(shareId: ShareId,
-                ResourceType: ResourceType);
+                resourceType: ResourceType);
         }
 
         /// <summary>

@@ -74,10 +74,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             return new PolicySiteGMApi(accessor);
         }
 
-        private IApiAccessor GetPolicySiteOffboardingApiAccessor(IHttpApiAccessor accessor)
-        {
-            return new PolicySiteOffboardingApi(accessor);
-        }
 
         private IApiAccessor GetPolicySitesSpanApiAccessor(IHttpApiAccessor accessor)
         {
@@ -104,10 +100,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             return new PolicyTagApi(accessor);
         }
 
-        private IApiAccessor GetPolicyTaskApiAccessor(IHttpApiAccessor accessor)
-        {
-            return new PolicyTaskApi(accessor);
-        }
 
         private IApiAccessor GetPolicyTlsActionProfileApiAccessor(IHttpApiAccessor accessor)
         {
@@ -129,10 +121,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             return new PolicyTransportZoneApi(accessor);
         }
 
-        private IApiAccessor GetPolicyTransportZoneProfileApiAccessor(IHttpApiAccessor accessor)
-        {
-            return new PolicyTransportZoneProfileApi(accessor);
-        }
 
         private IApiAccessor GetPolicyUrlCategorizationApiAccessor(IHttpApiAccessor accessor)
         {

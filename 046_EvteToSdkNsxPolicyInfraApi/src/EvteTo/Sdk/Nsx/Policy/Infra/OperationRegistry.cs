@@ -24,18 +24,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new OperationRegistry();
     }
 
-    /// <summary>
-    /// Each Get...ApiAccessor method follows one rule: wrap the caller's HTTP accessor in a new
-    /// client for one area of the policy service and return it as IApiAccessor. Every call
-    /// constructs a new client, so repeated calls yield distinct objects. They all sit on the same
-    /// accessor, and therefore the same connection settings, that was passed in. Whatever the
-    /// client constructor does with a null accessor applies here unchanged, since nothing is
-    /// checked before it is passed on.
-    /// </summary>
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetAnalyticsAgentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.AnalyticsAgentApi(accessor);
-    }
 
     /// <summary>
     /// The return type is the common IApiAccessor, not the concrete client type. Callers that need
@@ -70,24 +58,12 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.DfwSecurityPolicyApi(accessor);
     }
 
-    /// <summary>
-    /// This collection-level client is separate from the per-node PolicyHostTransportNodeApi client
-    /// created further down. Both use the accessor passed in.
-    /// </summary>
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetHostTransportNodeCollectionApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetL7AccessProfileApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
         return new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetMetricsAgentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetNetworkApplianceApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -104,10 +80,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyAntiMalwareApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyAntiMalwareApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyAntreaMonitoringApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -154,10 +126,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyCloudNativeApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyCloudNativeCommonAgentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyCloudNativeCommonAgentApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyCloudNativePlatformApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -209,10 +177,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyDNSStatisticsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyDraftApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -279,10 +243,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallFloodProtectionProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallIpReputationApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -299,34 +259,18 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi(accessor);
     }
 
-    /// <summary>
-    /// The profile and profile-binding factories return different client types. A change to one
-    /// does not affect the other, even though both are backed by the same accessor.
-    /// </summary>
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallSessionTimerProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFullSyncApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFullSyncApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewayConnectionApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewayProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewaySecurityFeatureApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGeoIpApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -348,10 +292,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGuestIntrospectionApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyHealthCheckApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyHealthCheckApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyHeatmapApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -413,10 +353,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyIPFIXSwitchApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXSwitchApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyIPSecVpnApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -437,10 +373,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyL3VpnApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyLabelApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyLatencyApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -472,10 +404,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLoadBalancerApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyMacDiscoveryApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMacDiscoveryApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyMetadataProxyApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -492,10 +420,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMulticastApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyNappRegistrationApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyNappRegistrationApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyNATApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
@@ -567,10 +491,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyRealTimeEthProfileBindingApi(accessor);
     }
 
-    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyRouteControllerApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-    {
-        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi(accessor);
-    }
 
     private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyRouteControllerStatisticsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
     {
