@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
     using Newtonsoft.Json;
 
-    using EvteTo.Sdk.Nsx.Policy.Infra.Api.Authorization;
-    using EvteTo.Sdk.Nsx.Policy.Infra.Settings.Authorization;
     using EvteToModel = EvteTo.Bindings.Nsx.Policy.Model;
 
     using System.Management.Automation;
@@ -16,8 +14,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Sdk.Nsx.Policy.Types;
-    using EvteTo.Sdk.OpenApi.Extensions;
-    using EvteTo.Sdk.Nsx.Policy.Extensions.Operators;
 
     /// <summary>
     /// Cmdlet to invoke the CreateOrUpdateRoleBindingMultitenancyProject operation - Create RoleBinding for given user for this project

@@ -1,17 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Cmdlets.Api;
-using EvteTo.Binding.OpenApi.Cmdlets.Types;
-using EvteTo.Binding.OpenApi.Cmdlets.Util;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Binding.Extensions;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Util;
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
 /// <summary>

@@ -7,12 +7,12 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
+    using Infra = EvteTo.Bindings.Nsx.Policy.Model.Infra;
     /// <summary>
     /// cmdlet to invoke PolicyApi#GlobalInfraPatchInfra
     /// <para>Create or update a Infra component, a container for the entire tree.</para>
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 
@@ -164,7 +164,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 
@@ -234,7 +234,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 

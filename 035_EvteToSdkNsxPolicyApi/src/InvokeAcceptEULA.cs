@@ -4,10 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Serdes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Serdes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Sdk;
     using System.Collections;
     using System.Collections.Generic;
     using System;

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using System;
     using System.Management.Automation;
     using EvteTo.Sdk.Nsx.Policy.Api;
-    using EvteTo.Sdk.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.Nsx.Policy;
     using EvteTo.Sdk.OpenApi.Cmdlets;

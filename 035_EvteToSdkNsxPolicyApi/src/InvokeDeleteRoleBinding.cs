@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Serialization;
 using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using ApiProxy = EvteTo.Bindings.Nsx.Policy.Api;
 

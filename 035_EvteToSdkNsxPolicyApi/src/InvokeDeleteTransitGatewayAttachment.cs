@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi(
                 (ISynchronousClient)client,
                 (IAsynchronousClient)client,
-                configuration);
+                configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi api)

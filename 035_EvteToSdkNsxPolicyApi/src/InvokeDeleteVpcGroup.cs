@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Nsx.Policy.VpcOrg_.VpcProject.VpcGroup;
     
     /// <summary>
     /// Cmdlet that deletes one group in a VPC. It writes nothing to the pipeline, which matches the

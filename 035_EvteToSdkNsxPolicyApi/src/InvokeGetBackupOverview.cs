@@ -79,14 +79,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override IEnumerable CallApiProxy(BackupConfigurationApi api) {
             yield return api.GetBackupOverview(
-                Cursor:Cursor,
-                FrameType:FrameType,
-                IncludedFields:IncludedFields,
-                PageSize:PageSize,
-                ShowBackupsList:ShowBackupsList,
-                SiteId:SiteId,
-                SortAscending:SortAscending,
-                SortBy:SortBy
+                cursor:Cursor,
+                frameType:FrameType,
+                includedFields:IncludedFields,
+                pageSize:PageSize,
+                showBackupsList:ShowBackupsList,
+                siteId:SiteId,
+                sortAscending:SortAscending,
+                sortBy:SortBy
             );
         }
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Connections;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

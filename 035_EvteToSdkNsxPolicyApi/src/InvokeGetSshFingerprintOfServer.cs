@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override IEnumerable CallApiProxy(BackupConfigurationApi api) {
             yield return api.GetSshFingerprintOfServer(
-                RemoteServerFingerprintRequest:RemoteServerFingerprintRequest
+                remoteServerFingerprintRequest:RemoteServerFingerprintRequest
             );
         }
 

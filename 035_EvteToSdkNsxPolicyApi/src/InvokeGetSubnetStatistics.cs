@@ -6,11 +6,9 @@ using System.Management.Automation;
 using System.Collections;
 using System.Runtime.InteropServices; 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using NsxPolicyUtilityClass = EvteTo.Sdk.Nsx.Policy.Utility.Utility;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

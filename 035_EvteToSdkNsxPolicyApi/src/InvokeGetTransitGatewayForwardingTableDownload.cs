@@ -2,7 +2,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Transformations;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using System.Collections.Generic;
 using System.Management.Automation;

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     public class InvokeGetVpcForwardingTableDownload : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcStatisticsApi>
     {
         /// <summary>Backing property for the <see cref="Server" /> cmdlet parameter.</summary>
-        [Attributes.ServerByNameTransformationAttribute(typeof(Types.NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(Types.NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty()]
         public Types.NsxServer[] Server { get; set; }

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Nsx.Policy.VpcOrg_.VpcProject.VpcGroup;
     
     /// <summary>
     /// Cmdlet that reads one group, identified by org, project, VPC and group ids, and writes it as

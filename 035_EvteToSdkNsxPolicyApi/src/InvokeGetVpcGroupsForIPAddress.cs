@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api 
 {

@@ -4,11 +4,9 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using NsxPolicyUtilityClass = EvteTo.Sdk.Nsx.Policy.Utility.Utility;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -1,15 +1,8 @@
 using System;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections.Providers;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Types.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using PolicyObjects = EvteTo.Sdk.Nsx.Policy.Cmdlets.Types.Types;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api

@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
                 (ISynchronousClient) client,
                 (IAsynchronousClient) client,
                 configuration
-            );
+            , null);
         }
 
         /// <summary>

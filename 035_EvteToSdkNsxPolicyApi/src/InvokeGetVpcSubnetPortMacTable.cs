@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
                 (ISynchronousClient) client,
                 (IAsynchronousClient) client,
                 configuration
-            );
+            , null);
         }
 
         /// <summary>

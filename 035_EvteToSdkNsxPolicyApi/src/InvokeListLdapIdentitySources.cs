@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-    using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 using EvteTo.Binding.OpenApi.Client;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// List resource id and type. Possibly added cursor information in the result.
     /// </remarks>
     /// <exclude/>
-    [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
     [Cmdlet(VerbsLifecycle.Invoke, "ListResourceInfo", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ResourceInfoListResult))]
     public class InvokeListResourceInfo : OpenApiInvokeCmdlet2<PolicyFineTuningApi>
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
         [Parameter(Mandatory = false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }
 
@@ -34,61 +33,61 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Opaque cursor to be used for getting next page of records (supplied by current result page)
         /// </summary>
         [Parameter(Mandatory=false, ValueFromPipeline=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string Cursor { get; set; }
 
         /// <summary>
         /// Indicates whether to include objects marked for deletion in results
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public System.Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
 
         /// <summary>
         /// Comma separated list of fields that should be included in query result
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string IncludedFields { get; set; }
 
         /// <summary>
         /// Maximum number of results to return in this page (server may return fewer)
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public System.Nullable<ulong> PageSize { get; set; }
 
         /// <summary>
         /// (Optional) Indicates sort order
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public System.Nullable<bool> SortAscending { get; set; }
 
         /// <summary>
         /// (Optional) Field by which records are sorted
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string SortBy { get; set; }
 
         /// <summary>
         /// Type of resource
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string Type { get; set; }
 
         /// <summary>
         /// operation identifier.
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override string OpenAPIOperationId { get { return "ListResourceInfo"; } }
 
         /// <summary>
          /// suppress should process
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
@@ -97,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <param name="client">The client used to create the proxy, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
         /// <param name="configuration">The client configuration options, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
         /// <returns>An object that represents the PolicyFineTuningApi api.</returns>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override PolicyFineTuningApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new PolicyFineTuningApi(client, client, configuration, null);
@@ -106,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>
         /// Calls the API proxy.
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override System.Collections.IEnumerable CallApiProxy(PolicyFineTuningApi api)
         {
             yield return api.ListResourceInfo(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy, Type);
@@ -115,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>
         /// Default connections variable name
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
     }
 }

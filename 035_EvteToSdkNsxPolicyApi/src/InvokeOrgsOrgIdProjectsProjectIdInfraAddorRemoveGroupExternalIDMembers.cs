@@ -1,6 +1,7 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
     using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
 
     using global::EvteTo.Bindings.Nsx.Policy.Api;
     using global::EvteTo.Sdk.Nsx.Policy.Types;

@@ -5,7 +5,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Extensions;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api

@@ -1,8 +1,5 @@
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

@@ -6,6 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using global::EvteTo.Sdk.OpenApi.Cmdlets;
     using global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
     /// <summary>
     /// Declares a PowerShell cmdlet that sends one PUT to create or replace a subnet of an address
     /// pool; ConfirmImpact High means a confirmation prompt appears under the default confirm

@@ -7,9 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets.Transformations;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets.Transformations;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Transformations;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {

@@ -1,17 +1,12 @@
 using System;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.OpenApi.Cmdlets.RuntimeBinder;
-using EvteTo.Sdk.OpenApi.Runtime;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Nsx.Policy.Help;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegmentConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]

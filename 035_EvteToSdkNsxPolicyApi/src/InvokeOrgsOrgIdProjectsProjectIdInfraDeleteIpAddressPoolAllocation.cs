@@ -6,6 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using global::EvteTo.Sdk.OpenApi.Cmdlets;
     using global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
     /// <summary>
     /// Declares a cmdlet that deletes one allocation from an address pool; the pool and allocation
     /// ids together select it.

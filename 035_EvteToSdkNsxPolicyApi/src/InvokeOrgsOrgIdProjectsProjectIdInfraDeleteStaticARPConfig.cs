@@ -14,7 +14,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Client.Http;
 
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;

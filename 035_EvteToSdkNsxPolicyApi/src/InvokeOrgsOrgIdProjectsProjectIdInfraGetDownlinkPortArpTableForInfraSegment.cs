@@ -10,9 +10,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common.TypeInformation;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 

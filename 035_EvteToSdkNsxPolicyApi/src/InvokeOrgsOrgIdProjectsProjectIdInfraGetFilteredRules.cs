@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 using EvteTo.Binding.OpenApi.Client;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Retrieves the list of filtered security policy rules visible to a given scope.
     /// </remarks>
     /// <exclude/>
-    [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetFilteredRules", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetFilteredRules : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
         [Parameter(Mandatory = false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }
 
@@ -34,47 +33,47 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Organization ID
         /// </summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string OrgId { get; set; }
 
         /// <summary>
         /// Project ID
         /// </summary>
         [Parameter(Mandatory=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string ProjectId { get; set; }
 
         /// <summary>
         /// scope
         /// </summary>
         [Parameter(Mandatory=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string Scope { get; set; }
 
         /// <summary>
         /// enforcement_point_path
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string EnforcementPointPath { get; set; }
 
         /// <summary>
         /// Parent Path
         /// </summary>
         [Parameter(Mandatory=false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string ParentPath { get; set; }
 
         /// <summary>
         /// operation identifier.
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraGetFilteredRules"; } }
 
         /// <summary>
          /// suppress should process
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
@@ -83,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <param name="client">The client used to create the proxy, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
         /// <param name="configuration">The client configuration options, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
         /// <returns>An object that represents the PolicyFirewallConfigurationApi api.</returns>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new PolicyFirewallConfigurationApi(client, client, configuration, null);
@@ -92,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>
         /// Calls the API proxy.
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override System.Collections.IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api)
         {
             yield return api.OrgsOrgIdProjectsProjectIdInfraGetFilteredRules(OrgId, ProjectId, Scope, EnforcementPointPath, ParentPath);
@@ -101,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>
         /// Default connections variable name
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
     }
 }

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Sdk.OpenApi.Cmdlets.ArgumentCompleters;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
     /// <summary>

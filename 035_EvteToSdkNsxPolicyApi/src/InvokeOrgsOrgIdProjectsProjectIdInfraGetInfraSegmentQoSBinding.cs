@@ -7,7 +7,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types; // (argument transformation)
 using EvteTo.Bindings.Nsx.Policy.Api; // API class
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model; // Data classes
 
 

@@ -1,6 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using System.Management.Automation;
     using System.Runtime.Versioning;
 
-    using EvteTo.Binding.OpenApi.Attributes;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Bindings.Nsx.Policy.Api;

@@ -1,7 +1,6 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.v1;
 using System.Collections;
 using System;
 using System.Collections.Generic;
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess => "get".Equals(@"GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyFirewallSessionTimerProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSessionTimerProfileApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration);
+            return new PolicyFirewallSessionTimerProfileApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";

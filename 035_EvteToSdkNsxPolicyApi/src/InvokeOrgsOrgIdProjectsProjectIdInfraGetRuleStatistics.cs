@@ -7,9 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets; // Needed for connection import due to transformation
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets; // Needed for type import due to transformation
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets; // Needed for type import due to transformation
 using EvteTo.Sdk.Nsx.Policy.Types; // Needed for type import due to transformation
 
 namespace EvteTo.Sdk.Nsx.Policy.Api

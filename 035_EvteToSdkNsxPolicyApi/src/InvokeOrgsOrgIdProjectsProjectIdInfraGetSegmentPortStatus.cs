@@ -2,8 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using EvteTo.Sdk.OpenApi.Runtime;
-using EvteTo.Sdk.OpenApi.Cmdlets.Context;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Model;

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Help;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Transformers;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using NsxServer = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 

@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// The names given are converted to NsxServer objects. An empty array or null elements are
         /// rejected before the cmdlet runs.
         /// </summary>
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }

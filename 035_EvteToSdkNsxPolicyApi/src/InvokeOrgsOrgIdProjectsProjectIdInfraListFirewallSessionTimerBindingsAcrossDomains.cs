@@ -9,7 +9,6 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
     using _ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
-    using _IApiClient = EvteTo.Binding.OpenApi.Client.IApiClient;
     using _IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
     using PolicyFirewallSessionTimerProfileBindingMapListResult = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResult;
     using PolicyFirewallSessionTimerProfileBindingMapListResultJsonWrapper = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResultJsonWrapper;

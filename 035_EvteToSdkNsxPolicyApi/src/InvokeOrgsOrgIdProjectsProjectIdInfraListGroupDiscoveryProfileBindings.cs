@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using global::Nsx.Policy.Types;
     
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -8,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Provider.Internals;
     
     /// <summary>
     /// Confirmation is declared at high impact, but SuppressShouldProcess always returns true, so

@@ -8,7 +8,6 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {

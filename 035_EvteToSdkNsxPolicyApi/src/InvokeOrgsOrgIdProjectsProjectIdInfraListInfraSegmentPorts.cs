@@ -4,23 +4,12 @@ using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-using EvteTo.Binding.OpenApi.Cmdlets;
-using EvteTo.Binding.OpenApi.Cmdlets.Attributes;
-using EvteTo.Binding.OpenApi.Cmdlets.Util;
-using EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using D = System.Diagnostics;
 using DotnetyStatusCode = System.Net.HttpStatusCode;
-using OpenApiBasicType = EvteTo.Sdk.OpenApi.Runtime.Binding.OpenApiBasicType;
-using OpenApiDateTimeType = EvteTo.Sdk.OpenApi.Runtime.Binding.OpenApiDateTimeType;
-using OpenApiDateType = EvteTo.Sdk.OpenApi.Runtime.Binding.OpenApiDateType;
-using OpenApiListType = EvteTo.Sdk.OpenApi.Runtime.Binding.OpenApiListType;
-using OpenApiMapType = EvteTo.Sdk.OpenApi.Runtime.Binding.OpenApiMapType;
-using OpenApiOptionalType = EvteTo.Sdk.OpenApi.Runtime.Binding.OpenApiOptionalType;
-using TypeConverter = EvteTo.Sdk.OpenApi.Runtime.Binding.TypeConverter;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {

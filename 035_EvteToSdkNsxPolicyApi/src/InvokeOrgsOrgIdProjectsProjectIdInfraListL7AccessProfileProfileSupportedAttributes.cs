@@ -7,11 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using ModelNs = EvteTo.Bindings.Nsx.Policy.Model;
-using BindingCommon = EvteTo.Sdk.OpenApi.Cmdlets.Common;
-using BindingsNsxPolicyCommon = EvteTo.Sdk.Nsx.Policy.Cmdlets.Common;
 using EvteTo.Sdk.Nsx.Policy.Types;        
-using BindingException = EvteTo.Sdk.OpenApi.Cmdlets.BindingException;
-using NotImplementedException = EvteTo.Sdk.OpenApi.Cmdlets.BindingNotImplementedException;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {

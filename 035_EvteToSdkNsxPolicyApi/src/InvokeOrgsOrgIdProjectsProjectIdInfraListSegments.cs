@@ -6,6 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
 
     /// <summary>
     /// Cmdlet that lists segments under one tier-1 gateway of a project in an org. Each call sends

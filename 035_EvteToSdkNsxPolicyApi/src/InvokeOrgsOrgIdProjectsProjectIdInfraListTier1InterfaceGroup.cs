@@ -6,6 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
 
     /// <summary>
     /// Cmdlet that lists interface groups under one locale service of a tier-1 gateway in a

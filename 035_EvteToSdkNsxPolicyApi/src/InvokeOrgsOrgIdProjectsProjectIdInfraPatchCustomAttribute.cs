@@ -2,15 +2,9 @@ using System;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Json.Converters;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Sender;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using AutoMapper;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Json.Serializers;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Attributes;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 #if NET_FRAMEWORK
 using EvteTo.Binding.OpenApi.Client.Collections;

@@ -6,7 +6,6 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Types.Client;
 using System.Runtime.CompilerServices;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;

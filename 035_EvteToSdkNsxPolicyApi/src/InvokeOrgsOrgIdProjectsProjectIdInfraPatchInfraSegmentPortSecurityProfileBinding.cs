@@ -7,7 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Core;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// </summary>
     [Cmdlets.Parameter()]
     [Cmdlets.ValidateNotNullOrEmpty()]
-    [Attributes.ServerByNameTransformation(typeof(Types.NsxServer)) ]
+    [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(Types.NsxServer)) ]
     public Types.NsxServer[] Server { get; set; }
     
         /// <summary>
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// type and yields the model type.
         /// </summary>
         [Cmdlets.Parameter(Mandatory = true)]
-        [Attributes.JsonWrapperTransformation(typeof(Model.PolicyDnsForwarderZone), typeof(Model.PolicyDnsForwarderZoneJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.PolicyDnsForwarderZone), typeof(Model.PolicyDnsForwarderZoneJsonWrapper))]
         public Model.PolicyDnsForwarderZone /* PolicyDnsForwarderZone */ PolicyDnsForwarderZone { get; set; }
 
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraPatchPolicyDnsForwarderZone"; }

@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy;
-    using EvteTo.Sdk.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Typeconverter;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

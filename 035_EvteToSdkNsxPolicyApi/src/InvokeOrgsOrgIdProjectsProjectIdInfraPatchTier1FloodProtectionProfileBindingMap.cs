@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1FloodProtectionProfileBindingMap : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// </summary>
     [Cmdlets.Parameter()]
     [Cmdlets.ValidateNotNullOrEmpty()]
-    [Attributes.ServerByNameTransformation(typeof(Types.NsxServer)) ]
+    [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(Types.NsxServer)) ]
     public Types.NsxServer[] Server { get; set; }
     
         /// <summary>

@@ -6,7 +6,6 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Types.Client;
 using System.Runtime.CompilerServices;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -14,6 +13,7 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
+    using Infra = EvteTo.Bindings.Nsx.Policy.Model.Infra;
     /// <summary>
     /// Publishes the draft through a POST that takes an Infra body rather than a PolicyDraft. It
     /// emits no pipeline output.

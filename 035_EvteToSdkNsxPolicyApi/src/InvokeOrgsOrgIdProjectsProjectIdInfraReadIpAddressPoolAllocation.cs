@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api

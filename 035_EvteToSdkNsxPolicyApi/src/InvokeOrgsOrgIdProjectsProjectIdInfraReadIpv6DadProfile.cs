@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
 

@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using System.Security;
 
    using EvteTo.Binding.OpenApi;
-   using EvteTo.Binding.OpenApi.Runtime.Metadata;
-   using EvteTo.Binding.OpenApi.Runtime.SecurityContext;
    using EvteTo.Binding.OpenApi.Client;
    using EvteTo.Sdk.OpenApi.Cmdlets;
    using EvteTo.Bindings.Nsx.Policy;

@@ -7,7 +7,6 @@ using ParameterAttribute = System.Management.Automation.ParameterAttribute;
 using ServerByNameTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;
 using StringComparison = System.StringComparison;
 using ValidateNotNullOrEmptyAttribute = System.Management.Automation.ValidateNotNullOrEmptyAttribute;
-using WriteParameterPreprocessingAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.WriteParameterPreprocessingAttribute;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {

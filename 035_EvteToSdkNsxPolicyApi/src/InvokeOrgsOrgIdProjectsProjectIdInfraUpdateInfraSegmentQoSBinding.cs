@@ -8,9 +8,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
 
 #pragma warning disable CS0105
-using EvteTo.Sdk.OpenApi.Common;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Model.TypeConverters;
 #pragma warning restore CS0105
 
 namespace EvteTo.Sdk.Nsx.Policy.Api

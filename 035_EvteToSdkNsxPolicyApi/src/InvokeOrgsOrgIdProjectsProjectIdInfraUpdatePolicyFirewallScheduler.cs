@@ -1,7 +1,6 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.v1;
 using System.Collections;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Serialization.v1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>

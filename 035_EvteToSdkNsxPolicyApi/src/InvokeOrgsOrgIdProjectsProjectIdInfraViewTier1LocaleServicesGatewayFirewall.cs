@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 using EvteTo.Binding.OpenApi.Client;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// This API queries the firewall configuration (sections and firewall rules) applicable to a particular Tier-1 locale-services (SR) and the corresponding Gateway Edge node, including Inter-SR firewall rules and any user-defined Gateway firewall rules.
     /// </remarks>
     /// <exclude/>
-    [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayPolicyListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
         [Parameter(Mandatory = false)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }
 
@@ -34,40 +33,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Organization id
         /// </summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string OrgId { get; set; }
 
         /// <summary>
         /// Project id
         /// </summary>
         [Parameter(Mandatory=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string ProjectId { get; set; }
 
         /// <summary>
         /// Tier-1 ID
         /// </summary>
         [Parameter(Mandatory=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string Tier1Id { get; set; }
 
         /// <summary>
         /// Locale Services Id
         /// </summary>
         [Parameter(Mandatory=true)]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         public string LocaleServicesId { get; set; }
 
         /// <summary>
         /// operation identifier.
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall"; } }
 
         /// <summary>
          /// suppress should process
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
@@ -76,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <param name="client">The client used to create the proxy, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
         /// <param name="configuration">The client configuration options, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
         /// <returns>An object that represents the PolicyEdgeFirewallApi api.</returns>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new PolicyEdgeFirewallApi(client, client, configuration, null);
@@ -85,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>
         /// Calls the API proxy.
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
         {
             yield return api.OrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall(OrgId, ProjectId, Tier1Id, LocaleServicesId);
@@ -94,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <summary>
         /// Default connections variable name
         /// </summary>
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("", "")]
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
     }
 }

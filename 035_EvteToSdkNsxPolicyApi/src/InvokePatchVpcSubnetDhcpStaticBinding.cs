@@ -4,7 +4,6 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using InvocationState = EvteTo.Sdk.OpenApi.Cmdlets.InvocationState;
     using OpenApiInvokeCmdlet2 = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi>;
     using PolicyVpcSubnetApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi;
     using VarsConnection = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;

@@ -7,7 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 
@@ -72,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyALBControllerOnBoardingApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyALBControllerOnBoardingApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 

@@ -10,8 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-    using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-    using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     using EvteTo.Bindings.Nsx.Policy.Api;

@@ -6,8 +6,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 using EvteTo.Binding.OpenApi.Client;
 

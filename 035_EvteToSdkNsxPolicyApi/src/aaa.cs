@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The same client is passed both as the synchronous and the asynchronous client; the final
         /// argument is left null.
         /// </summary>
-        protected override Apincan.AAAApi CreateApiProxy(Bindings.Client.ApiClient client, Bindings.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
+        protected override Apincan.AAAApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
 
         /// <summary>
         /// CallApiProxy is an iterator, so the request is sent only when the base class enumerates
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override string DefaultConnectionsVarName=> "global:defaultNsxConnections";
 
-        protected override Apincan.AAAApi CreateApiProxy(Bindings.Client.ApiClient client, Bindings.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
+        protected override Apincan.AAAApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(Apincan.AAAApi api) {
             yield return api.GetCurrentUserInfo(ProvideFlatListing, RootPath);
@@ -148,7 +148,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override string DefaultConnectionsVarName=> "global:defaultNsxConnections";
 
-        protected override Apincan.AAAApi CreateApiProxy(Bindings.Client.ApiClient client, Bindings.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
+        protected override Apincan.AAAApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(Apincan.AAAApi api) {
             yield return api.GetGroupVidmSearchResult(SearchString, Cursor, IncludedFields, PageSize, SortAscending, SortBy);
@@ -211,7 +211,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override string DefaultConnectionsVarName=> "global:defaultNsxConnections";
 
-        protected override Apincan.AAAApi CreateApiProxy(Bindings.Client.ApiClient client, Bindings.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
+        protected override Apincan.AAAApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(Apincan.AAAApi api) {
             // Arguments are positional and must follow the order of the generated GetRoleBinding
@@ -239,7 +239,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override string DefaultConnectionsVarName=> "global:defaultNsxConnections";
 
-        protected override Apincan.AAAApi CreateApiProxy(Bindings.Client.ApiClient client, Bindings.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
+        protected override Apincan.AAAApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new Apincan.AAAApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(Apincan.AAAApi api) {
             yield return api.GetRoleInfo(Role);

@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {
@@ -52,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy
         ///     The password.
         /// </summary>
         [Parameter]
-        [BaseCmdlet.SecureStringArgumentTransformation]
+        [SecureStringArgumentTransformation]
         public SecureString Password { get; set; }
 
         protected override void BeginProcessingErrorHandled()
@@ -60,21 +61,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             _username = Credential == null ? User : Credential.UserName.TrimStart('\\');
             _password = Credential?.Password ?? Password;
 
-            if (_password == null || _username == null)
+            if (string.IsNullOrEmpty(_username) || _password == null)
             {
-                if (CommonUtil.InInteractiveMode(Host.UI))
-                {
-                    CommonUtil.PromptForCredential(ref _username, ref _password, "server", Host.UI);
-                }
-                else
-                {
-                    throw new ArgumentException(userOrPassForServerNotDeterminedErrorMsg);
-                }
-
-                if (string.IsNullOrEmpty(_username) || _password == null)
-                {
-                    throw new ArgumentException(userOrPassForServerNotDeterminedErrorMsg);
-                }
+                throw new ArgumentException(userOrPassForServerNotDeterminedErrorMsg);
             }
 
             base.BeginProcessingErrorHandled();

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// </summary>
         public override void Connect()
         {
-            using (var request = new HttpRequestMessage(HttpMethod.Get, Configuration.BasePath + "/infra"))
+            using (var request = new HttpRequestMessage(System.Net.Http.HttpMethod.Get, Configuration.BasePath + "/infra"))
             {
                 request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 request.Headers.Authorization = new AuthenticationHeaderValue("Basic",

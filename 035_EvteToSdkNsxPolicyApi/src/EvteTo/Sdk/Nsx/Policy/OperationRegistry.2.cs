@@ -1,7 +1,6 @@
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Module = EvteTo.Sdk.OpenApi.Cmdlets.Module;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {
@@ -24,14 +23,8 @@ namespace EvteTo.Sdk.Nsx.Policy
         private Binding.OpenApi.Client.IApiAccessor GetSearchApiAccessor(Binding.OpenApi.Client.IHttpApiAccessor accessor)
             => new Bindings.Nsx.Policy.Api.SearchApi(accessor);
 
-        private Binding.OpenApi.Client.IApiAccessor GetSecurityLicenseUsageApiAccessor(Binding.OpenApi.Client.IHttpApiAccessor accessor)
-            => new Bindings.Nsx.Policy.Api.SecurityLicenseUsageApi(accessor);
 
-        private Binding.OpenApi.Client.IApiAccessor GetSensorRegistrationTokenEndPointApiAccessor(Binding.OpenApi.Client.IHttpApiAccessor accessor)
-            => new Bindings.Nsx.Policy.Api.SensorRegistrationTokenEndPointApi(accessor);
 
-        private Binding.OpenApi.Client.IApiAccessor GetTasksApiAccessor(Binding.OpenApi.Client.IHttpApiAccessor accessor)
-            => new Bindings.Nsx.Policy.Api.TasksApi(accessor);
 
         private Binding.OpenApi.Client.IApiAccessor GetVCSyncApiAccessor(Binding.OpenApi.Client.IHttpApiAccessor accessor)
             => new Bindings.Nsx.Policy.Api.VCSyncApi(accessor);

@@ -34,13 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.AAAApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetAnalyticsAgentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.AnalyticsAgentApi(accessor);
-        }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetApiServiceConfigApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.ApiServiceConfigApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetATPSecurityConfigurationApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.ATPSecurityConfigurationApi(accessor);
@@ -50,21 +44,12 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetBatchApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.BatchApi(accessor);
-        }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetClusterNodeVMDeploymentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.ClusterNodeVMDeploymentApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetClusterRestoreApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.ClusterRestoreApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetConfigManagementApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.ConfigManagementApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetDfwSecurityPolicyApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.DfwSecurityPolicyApi(accessor);
@@ -90,9 +75,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.GmOperationalStateApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetHealthMonitoringApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.HealthMonitoringApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetL7AccessProfileApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(accessor);
@@ -102,47 +84,15 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetMetricsAgentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetNsxDashboardApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.NsxDashboardApi(accessor);
         }
 
-        /// <summary>
-        /// NSX is upper case here and Nsx in the neighbouring methods, which follows the type names
-        /// NSXDeploymentInfoApi and NsxDashboardApi. A method and its type must change together.
-        /// </summary>
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetNSXDeploymentInfoApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.NSXDeploymentInfoApi(accessor);
-        }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetNsxMalwarePreventionDeploymentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.NsxMalwarePreventionDeploymentApi(accessor);
-        }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetNsxMalwarePreventionTeaserApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.NsxMalwarePreventionTeaserApi(accessor);
-        }
 
-        /// <summary>
-        /// The casing of ALB differs between this method and the one below it. Each method name
-        /// mirrors the casing of its client type, and PolicyALBControllerDeploymentApi and
-        /// PolicyAlbControllerInfoApi are separate types. A name must not be normalised unless the
-        /// type it builds is renamed too.
-        /// </summary>
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyALBControllerDeploymentApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerDeploymentApi(accessor);
-        }
 
-        /// <summary>
-        /// Alb here is spelled to match the PolicyAlbControllerInfoApi type exactly. It is not the
-        /// same type as the ALB-cased clients around it.
-        /// </summary>
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyAlbControllerInfoApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyAlbControllerInfoApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyALBControllerOnBoardingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi(accessor);
@@ -164,9 +114,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyComplianceApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyComplianceApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyConnectivityApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(accessor);
@@ -192,13 +139,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi(accessor);
         }
 
-        /// <summary>
-        /// DNS is in capitals to match PolicyDNSStatisticsApi, while PolicyDnsForwarderApi above
-        /// uses Dns. Both spellings exist side by side as distinct types.
-        /// </summary>
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyDNSStatisticsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyDraftApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDraftApi(accessor);
@@ -220,9 +160,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallFloodProtectionProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallSchedulerApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSchedulerApi(accessor);
@@ -232,17 +169,11 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyFirewallSessionTimerProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewayProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewaySecurityFeatureApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGeoIpApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGeoIpApi(accessor);
@@ -256,9 +187,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupStatisticsApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyIdfwLoginLogoutEventsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIdfwLoginLogoutEventsApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyIDSApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi(accessor);
@@ -284,17 +212,11 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIpDiscoveryApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyLabelApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyLimitApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLimitApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyMacDiscoveryApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMacDiscoveryApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyMonitoringProfileBindingApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(accessor);
@@ -385,9 +307,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyTaskApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi(accessor);
-        }
 
         /// <summary>
         /// The transit gateway factories split its IPSec VPN, NAT and statistics into their own
@@ -397,9 +316,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyTransitGatewayIPSecVpnApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayIPSecVpnApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyTransitGatewayNatApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTransitGatewayNatApi(accessor);
@@ -462,9 +378,6 @@ namespace EvteTo.Sdk.Nsx.Policy
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi(accessor);
         }
 
-        private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyVpcSubnetIpamApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetIpamApi(accessor);
-        }
 
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyVpcSubnetStatisticsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor) {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(accessor);
