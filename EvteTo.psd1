@@ -10,7 +10,10 @@
         'EvteTo.VimAutomation.Common.dll',
         'EvteTo.Vcf.Sso.Interop.V1.dll',
         'EvteTo.Vcf.Sso.Impl.dll',
-        'EvteTo.ImageBuilder.dll'
+        'EvteTo.ImageBuilder.dll',
+        'EvteTo.Sdk.Nsx.Policy.GlobalInfra.dll',
+        'EvteTo.Sdk.Nsx.Policy.Infra.dll',
+        'EvteTo.Sdk.Nsx.Policy.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

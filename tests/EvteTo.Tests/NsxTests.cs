@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.StandIn;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    /// <summary>
+    /// The stand-in with every kind on a free port; the network manager kind ("Nsx") is reached over
+    /// plain http on 127.0.0.1.
+    /// </summary>
+    public sealed class NsxFixture : IDisposable
+    {
+        public NsxFixture()
+        {
+            var overrides = new Dictionary<string, string>();
+            foreach (var kind in Program.Kinds())
+            {
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpsPort"] = "0";
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
+            }
+            Host = StandInHost.Start(overrides);
+        }
+
+        public StandInHost Host { get; }
+
+        public PowerShellHost.Result Run(string script, string password = null)
+        {
+            var variables = new Dictionary<string, object>
+            {
+                ["port"] = new Uri(Host.HttpUrl("Nsx")).Port,
+                ["user"] = Host.Configuration["StandIn:User"],
+                ["password"] = password ?? Host.Configuration["StandIn:Password"],
+            };
+            return PowerShellHost.Run("$null = Connect-NsxServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n" + script, variables);
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+        }
+    }
+
+    [Collection("StandIn")]
+    public class NsxTests : IClassFixture<NsxFixture>
+    {
+        private readonly NsxFixture _f;
+
+        public NsxTests(NsxFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        private static string Unique(string name) => name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [Fact]
+        public void SegmentPatchedThroughTheConnectionIsReadBackAndListed()
+        {
+            string id = Unique("web");
+            var result = _f.Run($@"
+                $global:defaultNsxConnections.Count
+                Invoke-PatchInfraSegment -SegmentId {id} -Segment '{{""display_name"":""web tier"",""subnets"":[{{""gateway_address"":""10.1.1.1/24""}}]}}'
+                $segment = Invoke-ReadInfraSegment -SegmentId {id}
+                $segment.DisplayName
+                $segment.Subnets[0].GatewayAddress
+                (Invoke-ListAllInfraSegments).Results.Id -contains '{id}'");
+
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { 1, "web tier", "10.1.1.1/24", true }, result.Values);
+        }
+
+        [Fact]
+        public void RegistryOperationWithItsParametersSetCreatesAGroupTheCmdletReads()
+        {
+            string id = Unique("app");
+            var result = _f.Run($@"
+                $operation = Get-NsxOperation -Method Patch -Path '/infra/domains/{{domain-id}}/groups/{{group-id}}'
+                $operation.CommandInfo.Name
+                Set-NsxOperationParameter -Operation $operation -Name domainId -Value default
+                Set-NsxOperationParameter -Operation $operation -Name groupId -Value {id}
+                Set-NsxOperationParameter -Operation $operation -Name group -Value ([EvteTo.Bindings.Nsx.Policy.Model.Group]::new())
+                $null = $operation | Invoke-NsxOperation -Confirm:$false
+                (Invoke-ReadGroupForDomain -DomainId default -GroupId {id}).Id");
+
+            Assert.Null(result.Terminating);
+            Assert.Equal("Invoke-PatchGroupForDomain", result.Values[0]);
+            Assert.Equal(id, result.Values.Last());
+        }
+
+        [Fact]
+        public void ConnectWithAWrongPasswordFailsAndLeavesNoDefaultConnection()
+        {
+            var result = _f.Run("@($global:defaultNsxConnections).Count", "wrong-password");
+
+            Assert.Contains(result.Errors, e => e.Exception.ToString().Contains("incorrect user name or password"));
+            Assert.Equal(new object[] { 0 }, result.Values);
+        }
+
+        [Fact]
+        public void InvokeAfterDisconnectFindsNoServer()
+        {
+            var result = _f.Run(@"
+                Disconnect-NsxServer -Server $global:defaultNsxConnections -Confirm:$false
+                Invoke-ReadInfraSegment -SegmentId any");
+
+            Assert.NotNull(result.Terminating);
+            Assert.Contains("not currently connected", result.Terminating.Exception.Message);
+        }
+    }
+}
