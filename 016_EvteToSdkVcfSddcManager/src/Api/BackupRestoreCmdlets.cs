@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime.Operation;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -102,7 +101,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -144,7 +143,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -181,7 +180,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -219,7 +218,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -255,7 +254,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)

@@ -2,8 +2,6 @@ using EvteTo.Bindings.Vcf.SddcManager.Api;
 using System.Collections;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.Sdk.Vcf.SddcManager.Cmdlets.Utilities;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -39,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi api) {

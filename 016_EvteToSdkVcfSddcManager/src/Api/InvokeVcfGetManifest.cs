@@ -56,13 +56,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// arguments.
         /// </summary>
         protected override ManifestsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ManifestsApi(client, client, configuration);
+            return new ManifestsApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>
         /// Iterator method with no inputs, so each enumeration sends one GET request.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
     #pragma warning restore CS1998
             // One Manifest is yielded per enumeration, the service's current manifest.
             yield return api.GetManifest();

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Internal;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     using EvteTo.VimAutomation.Sdk.Types.V1;
 
@@ -36,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // Always true: the trailing "|| true" makes the result independent of the method-name
             // comparison.
-            get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override SddcManagersApi CreateApiProxy(
@@ -48,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new SddcManagersApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

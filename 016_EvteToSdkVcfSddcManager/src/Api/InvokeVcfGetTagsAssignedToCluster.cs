@@ -10,10 +10,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     
     using System.Collections.Generic;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Model;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Model;
 
     /// <summary>
     /// Cmdlet that returns the tags already assigned to the cluster given by Id, as a single
@@ -53,10 +49,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration){
             // The same client fills both client arguments of the proxy constructor.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration, null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
+        protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
             // One PageOfTag per id is written to the pipeline unchanged.
             yield return api.GetTagsAssignedToCluster(this.Id);
         }

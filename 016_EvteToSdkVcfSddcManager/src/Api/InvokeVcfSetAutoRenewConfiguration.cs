@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
@@ -63,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       // The client is passed twice, as the first and second arguments, along with the
       // configuration.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // This sets the global auto-renew configuration and has no domain Id. The pipeline input

@@ -64,14 +64,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same client object fills both of the first two LicenseKeysApi constructor arguments.
         /// </summary>
         protected override LicenseKeysApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new LicenseKeysApi(client, client, configuration);
+            return new LicenseKeysApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>
         /// Iterator method: the PUT is sent only when the base class enumerates the result, not
         /// when it is called.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
     #pragma warning restore CS1998
             // Exactly one item per enumeration, the service's reply, matching the declared output
             // type of Task.

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using System.Management.Automation;
     using System.Collections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Bindings.Vcf.SddcManager.Client;
     using EvteTo.Bindings.Vcf.SddcManager.Api;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
 		protected override UpgradesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-			new UpgradesApi(client, client, configuration);
+			new UpgradesApi(client, client, configuration, null);
 
 		/// <summary>
 		/// The id comes before the spec to match UpdateUpgradeSchedule's parameter order. One

@@ -4,13 +4,12 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Sdk.Vcf.SddcManager.Binding;
 using EvteTo.Sdk.Vcf.SddcManager.Model;
 using EvteTo.VimAutomation.Common;
-using EvteTo.VimAutomation.Common.Logging;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
