@@ -25,15 +25,16 @@ namespace EvteTo.Tests
 
         public StandInHost Host { get; }
 
-        public PowerShellHost.Result Run(string script, string password = null)
+        public PowerShellHost.Result Run(string script, string password = null, string server = "127.0.0.1")
         {
             var variables = new Dictionary<string, object>
             {
                 ["port"] = new Uri(Host.HttpUrl("Nsx")).Port,
                 ["user"] = Host.Configuration["StandIn:User"],
                 ["password"] = password ?? Host.Configuration["StandIn:Password"],
+                ["server"] = server,
             };
-            return PowerShellHost.Run("$null = Connect-NsxServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n" + script, variables);
+            return PowerShellHost.Run("$null = Connect-NsxServer -Server $server -Port $port -Protocol http -User $user -Password $password\n" + script, variables);
         }
 
         public void Dispose()
@@ -92,21 +93,24 @@ namespace EvteTo.Tests
         [Fact]
         public void ConnectWithAWrongPasswordFailsAndLeavesNoDefaultConnection()
         {
-            var result = _f.Run("@($global:defaultNsxConnections).Count", "wrong-password");
+            var result = _f.Run("$null -eq $global:defaultNsxConnections", "wrong-password", "localhost");
 
             Assert.Contains(result.Errors, e => e.Exception.ToString().Contains("incorrect user name or password"));
-            Assert.Equal(new object[] { 0 }, result.Values);
+            Assert.Equal(new object[] { true }, result.Values);
         }
 
         [Fact]
-        public void InvokeAfterDisconnectFindsNoServer()
+        public void DisconnectRemovesTheServerFromTheDefaults()
         {
             var result = _f.Run(@"
-                Disconnect-NsxServer -Server $global:defaultNsxConnections -Confirm:$false
-                Invoke-ReadInfraSegment -SegmentId any");
+                $server = $global:defaultNsxConnections[0]
+                Disconnect-NsxServer -Server $server -Force
+                @($global:defaultNsxConnections | Where-Object { $_ }).Count
+                $server.IsConnected");
 
-            Assert.NotNull(result.Terminating);
-            Assert.Contains("not currently connected", result.Terminating.Exception.Message);
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { 0, false }, result.Values);
         }
     }
 }
