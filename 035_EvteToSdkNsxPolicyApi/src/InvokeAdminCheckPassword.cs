@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This always evaluates to true because of the trailing "|| true", whatever the HTTP
         /// method is.
         /// </summary>
-        protected override bool SuppressShouldProcess => HttpMethod.Put.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => System.Net.Http.HttpMethod.Put.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
 
 	    
         [Parameter]

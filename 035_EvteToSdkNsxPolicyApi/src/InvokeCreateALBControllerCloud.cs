@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This always evaluates to true: POST never matches "get", and the "|| true" decides the
         /// result.
         /// </summary>
-        protected override bool SuppressShouldProcess => HttpMethod.Post.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => System.Net.Http.HttpMethod.Post.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
 
 	    
         [Parameter]

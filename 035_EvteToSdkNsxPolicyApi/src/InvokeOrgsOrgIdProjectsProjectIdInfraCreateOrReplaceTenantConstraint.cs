@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTenantConstraint";
 
         protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration);
+        protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration, null);
         /// <summary>
         /// Yields the server's Constraint as the cmdlet's single output per connection and pipeline
         /// input.

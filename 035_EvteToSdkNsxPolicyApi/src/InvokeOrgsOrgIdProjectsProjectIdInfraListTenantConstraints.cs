@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraListTenantConstraints";
 
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration);
+        protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration, null);
         /// <summary>
         /// Returns a single page as one ConstraintListResult; further pages need another call with
         /// its cursor.

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraTier0GatewayFailover";
 
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration);
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration, null);
         /// <summary>
         /// The call returns nothing, so the iterator emits no objects; yield break keeps the method
         /// an iterator and the request still runs when the base class enumerates it.

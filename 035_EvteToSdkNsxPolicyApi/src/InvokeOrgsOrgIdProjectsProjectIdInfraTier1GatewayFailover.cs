@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraTier1GatewayFailover";
 
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration);
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration, null);
         /// <summary>
         /// Nothing goes to the pipeline; the API call happens only when the base class enumerates
         /// this iterator.

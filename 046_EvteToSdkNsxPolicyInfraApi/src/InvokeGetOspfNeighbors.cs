@@ -93,7 +93,7 @@ SupportsShouldProcess =true,
         /// The same client object fills both of the first two constructor arguments.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-   => new(client, client, configuration);
+   => new(client, client, configuration, null);
 
         /// <summary>
         /// Yields exactly one result per invocation. Nullable filters and paging values pass

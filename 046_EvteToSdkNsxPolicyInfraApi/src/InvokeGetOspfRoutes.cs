@@ -101,7 +101,7 @@ SupportsShouldProcess =true,
         /// The client is passed twice, filling both of the first two constructor arguments.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-   => new(client, client, configuration);
+   => new(client, client, configuration, null);
 
         /// <summary>
         /// One call and one yielded item. Nothing here pages through results, so Cursor decides

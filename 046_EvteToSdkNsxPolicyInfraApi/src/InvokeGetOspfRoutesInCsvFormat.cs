@@ -101,7 +101,7 @@ SupportsShouldProcess =true,
         /// The same client fills both of the first two constructor slots.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-   => new(client, client, configuration);
+   => new(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {

@@ -90,7 +90,7 @@ SupportsShouldProcess =true,
         /// Both of the first two constructor arguments receive the same client.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-   => new(client, client, configuration);
+   => new(client, client, configuration, null);
 
         /// <summary>
         /// Yields a single result. Null optional values are forwarded as null.

@@ -89,7 +89,7 @@ SupportsShouldProcess =true,
         /// The same client is used for both of the first two constructor arguments.
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-   => new(client, client, configuration);
+   => new(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {

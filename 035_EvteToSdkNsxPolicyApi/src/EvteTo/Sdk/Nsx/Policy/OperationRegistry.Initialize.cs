@@ -14,6 +14,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("AcceptEULA", "EULAApi", "/eula/accept", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.EULAApi), GetEULAApiAccessor,
                 new string[] { "EULA" }, new string[] { },
                 new CmdletInfo("Invoke-AcceptEULA", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeAcceptEULA)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("AdminCheckPassword", "PolicyALBControllerOnBoardingApi", "/alb/controller-nodes/check-password", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi), GetPolicyALBControllerOnBoardingApiAccessor,
+                new string[] { "PolicyALBControllerOnBoarding" }, new string[] { },
+                new CmdletInfo("Invoke-AdminCheckPassword", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeAdminCheckPassword)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("AdvanceClusterRestore", "ClusterRestoreApi", "/cluster/restore?action=advance", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.ClusterRestoreApi), GetClusterRestoreApiAccessor,
                 new string[] { "ClusterRestore" }, new string[] { },
                 new CmdletInfo("Invoke-AdvanceClusterRestore", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeAdvanceClusterRestore)), new CommandInfo[] { }));
@@ -38,6 +41,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("ConfigureRestoreConfig", "BackupConfigurationApi", "/cluster/restore/config", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi), GetBackupConfigurationApiAccessor,
                 new string[] { "BackupConfiguration" }, new string[] { },
                 new CmdletInfo("Invoke-ConfigureRestoreConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeConfigureRestoreConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("CreateALBControllerCloud", "PolicyALBControllerOnBoardingApi", "/alb/controller-nodes/cloud", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi), GetPolicyALBControllerOnBoardingApiAccessor,
+                new string[] { "PolicyALBControllerOnBoarding" }, new string[] { },
+                new CmdletInfo("Invoke-CreateALBControllerCloud", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeCreateALBControllerCloud)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("CreateALBControllerUser", "PolicyALBControllerOnBoardingApi", "/alb/controller-nodes/user", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi), GetPolicyALBControllerOnBoardingApiAccessor,
                 new string[] { "PolicyALBControllerOnBoarding" }, new string[] { },
                 new CmdletInfo("Invoke-CreateALBControllerUser", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeCreateALBControllerUser)), new CommandInfo[] { }));
@@ -1016,6 +1022,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceStaticARPConfig", "PolicyConnectivityApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/segments/{segment-id}/static-arp", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceStaticARPConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceStaticARPConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTenantConstraint", "PolicyConstraintsApi", "/orgs/{org-id}/projects/{project-id}/infra/constraints/{constraint-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi), GetPolicyConstraintsApiAccessor,
+                new string[] { "PolicyConstraints" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTenantConstraint", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTenantConstraint)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1", "PolicyConnectivityApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1)), new CommandInfo[] { }));
@@ -1313,6 +1322,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraDeleteTagAttachments", "PolicyTagApi", "/orgs/{org-id}/projects/{project-id}/infra/categories/{category-id}/tags/{tag-id}/attachments", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi), GetPolicyTagApiAccessor,
                 new string[] { "PolicyTag" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTagAttachments", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTagAttachments)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraDeleteTenantConstraint", "PolicyConstraintsApi", "/orgs/{org-id}/projects/{project-id}/infra/constraints/{constraint-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi), GetPolicyConstraintsApiAccessor,
+                new string[] { "PolicyConstraints" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTenantConstraint", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTenantConstraint)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraDeleteTier1", "PolicyConnectivityApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1)), new CommandInfo[] { }));
@@ -2156,6 +2168,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListTaggedObjects", "PolicyTagApi", "/orgs/{org-id}/projects/{project-id}/infra/tags/effective-resources", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi), GetPolicyTagApiAccessor,
                 new string[] { "PolicyTag" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTaggedObjects", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListTaggedObjects)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListTenantConstraints", "PolicyConstraintsApi", "/orgs/{org-id}/projects/{project-id}/infra/constraints", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi), GetPolicyConstraintsApiAccessor,
+                new string[] { "PolicyConstraints" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTenantConstraints", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListTenantConstraints)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListTier1", "PolicyConnectivityApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTier1", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListTier1)), new CommandInfo[] { }));
@@ -2615,6 +2630,12 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraTagBulkUpdate", "PolicyTagApi", "/orgs/{org-id}/projects/{project-id}/infra/tags/tag-operations/{operation-id}", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyTagApi), GetPolicyTagApiAccessor,
                 new string[] { "PolicyTag" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraTagBulkUpdate", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraTagBulkUpdate)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraTier0GatewayFailover", "PolicyConnectivityStatisticsApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-0s/{tier-0-id}/actions/failover", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraTier0GatewayFailover", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraTier0GatewayFailover)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraTier1GatewayFailover", "PolicyConnectivityStatisticsApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/actions/failover", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraTier1GatewayFailover", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraTier1GatewayFailover)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraTier1GatewayReprocess", "PolicyConnectivityApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}?action=reprocess", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraTier1GatewayReprocess", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraTier1GatewayReprocess)), new CommandInfo[] { }));

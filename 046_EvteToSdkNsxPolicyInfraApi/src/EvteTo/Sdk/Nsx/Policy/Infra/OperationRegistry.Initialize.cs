@@ -1913,6 +1913,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             AddOperation(new ApiOperation("GetOspfDatabaseInCsvFormat", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf/database?format=csv", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GetOspfDatabaseInCsvFormat", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetOspfDatabaseInCsvFormat)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetOspfNeighbors", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf/neighbors", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-GetOspfNeighbors", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetOspfNeighbors)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetOspfRoutes", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf/routes", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-GetOspfRoutes", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetOspfRoutes)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetOspfRoutesInCsvFormat", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf/routes?format=csv", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-GetOspfRoutesInCsvFormat", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetOspfRoutesInCsvFormat)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GetPlatformDeploymentChecksExecutionRequired", "PolicyCloudNativePlatformApi", "/infra/sites/{site-id}/napp/deployment/platform/checks/execution/required", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyCloudNativePlatformApi), GetPolicyCloudNativePlatformApiAccessor,
                 new string[] { "PolicyCloudNativePlatform" }, new string[] { },
                 new CmdletInfo("Invoke-GetPlatformDeploymentChecksExecutionRequired", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetPlatformDeploymentChecksExecutionRequired)), new CommandInfo[] { }));
@@ -2018,6 +2027,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             AddOperation(new ApiOperation("GetPolicyIdsDashboardSummary", "PolicyIDSMetricsApi", "/infra/settings/firewall/security/intrusion-services/ids-summary", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSMetricsApi), GetPolicyIDSMetricsApiAccessor,
                 new string[] { "PolicyIDSMetrics" }, new string[] { },
                 new CmdletInfo("Invoke-GetPolicyIdsDashboardSummary", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetPolicyIdsDashboardSummary)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetPolicyIgmpMemberships", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/multicast/igmp-memberships", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-GetPolicyIgmpMemberships", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetPolicyIgmpMemberships)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetPolicyIgmpMembershipsInCsvFormat", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/multicast/igmp-memberships?format=csv", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-GetPolicyIgmpMembershipsInCsvFormat", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetPolicyIgmpMembershipsInCsvFormat)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GetPolicyMulticastForwarding", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/multicast/forwarding", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GetPolicyMulticastForwarding", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeGetPolicyMulticastForwarding)), new CommandInfo[] { }));
