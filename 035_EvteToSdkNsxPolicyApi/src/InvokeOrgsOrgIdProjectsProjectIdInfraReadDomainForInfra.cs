@@ -15,8 +15,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// below turns the confirmation prompt off for this read.
     /// </summary>
     [CmdletAttribute("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDomainForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(Nsx.Model.Domain))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDomainForInfra : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Nsx.Api.PolicyApi>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Domain))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDomainForInfra : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
     {
         /// <summary>
         /// Server names given as strings are turned into NsxServer objects; an empty array or null
@@ -68,14 +68,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             }
         }
         
-        protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed for both client arguments of the proxy, along with
             // the configuration.
-            return new Nsx.Api.PolicyApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi api)
         {
             // Yields one result per invocation. OrgId can come from the pipeline, so each piped
             // value runs this once with the bound ProjectId and DomainId.

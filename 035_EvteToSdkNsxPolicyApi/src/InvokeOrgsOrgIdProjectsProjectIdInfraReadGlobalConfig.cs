@@ -15,8 +15,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// runs without a prompt.
     /// </summary>
     [CmdletAttribute("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(Nsx.Model.GlobalConfig))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGlobalConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Nsx.Api.PolicyApi>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGlobalConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
     {
         /// <summary>
         /// Accepts server names or NsxServer objects; ValidateNotNullOrEmpty rejects an empty array
@@ -68,13 +68,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             }
         }
         
-        protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The one client instance fills both client parameters of the proxy constructor.
-            return new Nsx.Api.PolicyApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi api)
         {
             // ApplyLocally is nullable and passed through unchanged, so leaving it out sends null
             // rather than false. Each piped OrgId yields one GlobalConfig.

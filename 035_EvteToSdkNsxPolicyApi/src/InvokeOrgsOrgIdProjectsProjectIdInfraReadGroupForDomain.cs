@@ -15,8 +15,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// SuppressShouldProcess.
     /// </summary>
     [CmdletAttribute("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(Nsx.Model.Group))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGroupForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Nsx.Api.PolicyApi>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Group))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGroupForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
     {
         /// <summary>
         /// Server strings are mapped to NsxServer by name; null or empty input fails parameter
@@ -74,14 +74,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             }
         }
         
-        protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // Passes the same client as both client arguments, plus the configuration from the
             // base cmdlet.
-            return new Nsx.Api.PolicyApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi api)
         {
             // Argument order must match the proxy signature: org, project, domain, then group. All
             // four are mandatory; OrgId may be piped, one call per value.

@@ -14,8 +14,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// The high confirm impact is overridden below, so this read does not prompt.
     /// </summary>
     [CmdletAttribute("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(Nsx.Model.Infra))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadInfra : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Nsx.Api.PolicyApi>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Infra))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadInfra : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
     {
         /// <summary>
         /// Server names resolve to NsxServer objects; an empty or null value is rejected during
@@ -83,13 +83,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             }
         }
         
-        protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The single client object is given for both client parameters.
-            return new Nsx.Api.PolicyApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi api)
         {
             // BasePath, Filter and TypeFilter are optional and pass as null when omitted; per the
             // parameter docs, a null BasePath returns the whole Infra tree. Order must follow the

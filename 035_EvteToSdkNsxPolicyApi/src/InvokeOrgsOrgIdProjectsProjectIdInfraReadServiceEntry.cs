@@ -14,8 +14,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Declared high impact, but SuppressShouldProcess below disables the prompt for this read.
     /// </summary>
     [CmdletAttribute("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadServiceEntry", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(Nsx.Model.ServiceEntry))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceEntry : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<Nsx.Api.PolicyApi>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceEntry : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
     {
         /// <summary>
         /// Accepts names or NsxServer objects; ValidateNotNullOrEmpty stops an empty array or null
@@ -73,13 +73,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             }
         }
         
-        protected override Nsx.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is supplied as both client arguments of the proxy.
-            return new Nsx.Api.PolicyApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Nsx.Api.PolicyApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi api)
         {
             // Both ServiceId and ServiceEntryId are mandatory and are passed in that order after
             // org and project. Each piped OrgId triggers one read and yields one ServiceEntry.

@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 #pragma warning restore 108
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, BaseClient.IReadableConfiguration configuration)
         {
-            return new Bindings.Api.PolicyConnectivityApi(client, client, configuration, null);
+            return new Bindings.PolicyConnectivityApi(client, client, configuration, null);
 
         }
 

@@ -2486,6 +2486,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadDnsSecurityProfile", "PolicyProfileApi", "/orgs/{org-id}/projects/{project-id}/infra/dns-security-profiles/{profile-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi), GetPolicyProfileApiAccessor,
                 new string[] { "PolicyProfile" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadDnsSecurityProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadDnsSecurityProfile)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadDomainForInfra", "PolicyApi", "/orgs/{org-id}/projects/{project-id}/infra/domains/{domain-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi), GetPolicyApiAccessor,
+                new string[] { "Policy" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadDomainForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadDomainForInfra)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadGatewayPolicyForDomain", "PolicyEdgeFirewallApi", "/orgs/{org-id}/projects/{project-id}/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeFirewallApi), GetPolicyEdgeFirewallApiAccessor,
                 new string[] { "PolicyEdgeFirewall" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadGatewayPolicyForDomain", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadGatewayPolicyForDomain)), new CommandInfo[] { }));
@@ -2495,6 +2498,15 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadGatewayRule", "PolicyEdgeFirewallApi", "/orgs/{org-id}/projects/{project-id}/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeFirewallApi), GetPolicyEdgeFirewallApiAccessor,
                 new string[] { "PolicyEdgeFirewall" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadGatewayRule)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadGlobalConfig", "PolicyApi", "/orgs/{org-id}/projects/{project-id}/infra/global-config", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi), GetPolicyApiAccessor,
+                new string[] { "Policy" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadGlobalConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadGlobalConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadGroupForDomain", "PolicyApi", "/orgs/{org-id}/projects/{project-id}/infra/domains/{domain-id}/groups/{group-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi), GetPolicyApiAccessor,
+                new string[] { "Policy" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadGroupForDomain", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadGroupForDomain)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadInfra", "PolicyApi", "/orgs/{org-id}/projects/{project-id}/infra", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi), GetPolicyApiAccessor,
+                new string[] { "Policy" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadInfra)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadInfraSegment", "PolicyConnectivityApi", "/orgs/{org-id}/projects/{project-id}/infra/segments/{segment-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadInfraSegment", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadInfraSegment)), new CommandInfo[] { }));
@@ -2552,6 +2564,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadSegmentDhcpStaticBindingState", "PolicyConnectivityStatisticsApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/segments/{segment-id}/dhcp-static-bindings/{binding-id}/state", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadSegmentDhcpStaticBindingState", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadSegmentDhcpStaticBindingState)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadServiceEntry", "PolicyApi", "/orgs/{org-id}/projects/{project-id}/infra/services/{service-id}/service-entries/{service-entry-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi), GetPolicyApiAccessor,
+                new string[] { "Policy" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadServiceEntry", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceEntry)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraReadServiceForTenant", "PolicyApi", "/orgs/{org-id}/projects/{project-id}/infra/services/{service-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi), GetPolicyApiAccessor,
                 new string[] { "Policy" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadServiceForTenant", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceForTenant)), new CommandInfo[] { }));

@@ -4610,6 +4610,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             AddOperation(new ApiOperation("RemoveFirewallIdentityStoreLdapServer", "PolicyIdentityApi", "/infra/identity-firewall-stores/{identity-firewall-store-id}/ldap-servers/{ldap-server-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIdentityApi), GetPolicyIdentityApiAccessor,
                 new string[] { "PolicyIdentity" }, new string[] { },
                 new CmdletInfo("Invoke-RemoveFirewallIdentityStoreLdapServer", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeRemoveFirewallIdentityStoreLdapServer)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("RemoveRouteMap", "PolicyConnectivityApi", "/infra/tier-0s/{tier-0-id}/route-maps/{route-map-id}", "DELETE", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-RemoveRouteMap", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeRemoveRouteMap)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("RenewAuthenticationTokensForPolicyServiceInstance", "PolicyServiceInsertionApi", "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/service-instances/{service-instance-id}?action=reauth", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyServiceInsertionApi), GetPolicyServiceInsertionApiAccessor,
                 new string[] { "PolicyServiceInsertion" }, new string[] { },
                 new CmdletInfo("Invoke-RenewAuthenticationTokensForPolicyServiceInstance", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeRenewAuthenticationTokensForPolicyServiceInstance)), new CommandInfo[] { }));
@@ -4649,6 +4652,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             AddOperation(new ApiOperation("ResetTier1VpnIPSecVpnSessionStatistics", "PolicyVPNStatisticsApi", "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi), GetPolicyVPNStatisticsApiAccessor,
                 new string[] { "PolicyVPNStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-ResetTier1VpnIPSecVpnSessionStatistics", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeResetTier1VpnIPSecVpnSessionStatistics)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("RestartAntreaTraceflow", "PolicyConnectivityApi", "/infra/antrea/traceflows/{traceflow-id}", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-RestartAntreaTraceflow", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeRestartAntreaTraceflow)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("RestartLivetrace", "PolicyConnectivityApi", "/infra/livetraces/{livetrace-id}", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-RestartLivetrace", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeRestartLivetrace)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("RestartTraceflow", "PolicyConnectivityApi", "/infra/traceflows/{traceflow-id}", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-RestartTraceflow", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeRestartTraceflow)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("RestoreParentClusterConfigurationOnHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}?action=restore_cluster_config", "PUT", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor,
                 new string[] { "PolicyHostTransportNode" }, new string[] { },
                 new CmdletInfo("Invoke-RestoreParentClusterConfigurationOnHostTransportNode", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeRestoreParentClusterConfigurationOnHostTransportNode)), new CommandInfo[] { }));
@@ -4742,6 +4754,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             AddOperation(new ApiOperation("Tier0GatewayFailover", "PolicyConnectivityStatisticsApi", "/infra/tier-0s/{tier-0-id}/actions/failover", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-Tier0GatewayFailover", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeTier0GatewayFailover)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("Tier0GatewayReprocess", "PolicyConnectivityApi", "/infra/tier-0s/{tier-0-id}?action=reprocess", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
+                new string[] { "PolicyConnectivity" }, new string[] { },
+                new CmdletInfo("Invoke-Tier0GatewayReprocess", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeTier0GatewayReprocess)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("Tier1GatewayFailover", "PolicyConnectivityStatisticsApi", "/infra/tier-1s/{tier-1-id}/actions/failover", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
                 new string[] { "PolicyConnectivityStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-Tier1GatewayFailover", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeTier1GatewayFailover)), new CommandInfo[] { }));
