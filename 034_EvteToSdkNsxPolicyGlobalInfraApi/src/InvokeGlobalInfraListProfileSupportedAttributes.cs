@@ -106,13 +106,13 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override System.Collections.IEnumerable CallApiProxy(PolicyContextProfileApi api) {
             yield return api.GlobalInfraListProfileSupportedAttributes(
                 attributeKey: AttributeKey,
-                AttributeSource: AttributeSource,
-                Cursor: Cursor,
-                IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                attributeSource: AttributeSource,
+                cursor: Cursor,
+                includeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 }

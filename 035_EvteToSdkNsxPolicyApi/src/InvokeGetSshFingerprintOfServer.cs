@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "post" == "GET".ToLower() || true;
         protected override BackupConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi(syncClient: client, asyncClient: client, configuration: configuration, exceptionFactory: null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi(client: client, asyncClient: client, configuration: configuration, exceptionFactory: null);
         }
 
         /// <summary>

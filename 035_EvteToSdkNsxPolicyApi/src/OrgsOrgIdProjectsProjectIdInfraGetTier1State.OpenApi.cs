@@ -111,9 +111,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         )
         {
             return new PolicyConnectivityStatisticsApi(
-                syncClient: client,
-                asyncClient: client,
-                configuration
+                client, client,
+                configuration, null
             );
         }
 

@@ -80,10 +80,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // and PageSize, with no loop over later pages here.
             yield return api.ListRealTimeEthProfiles(
                 cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy
             );    
         }
 

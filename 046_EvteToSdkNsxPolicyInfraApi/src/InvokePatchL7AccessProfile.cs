@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // "override" is a C# keyword, hence the @ prefix. If the flag is null, the server
             // default applies; if it is true, entries missing from the body are removed from the
             // existing profile.
-            yield return api.PatchL7AccessProfile(l7AccessProfileId: this.L7AccessProfileId, l7AccessProfile: this.L7AccessProfile, @override: this.Override);
+            yield return api.PatchL7AccessProfile(l7AccessProfileId: this.L7AccessProfileId, l7AccessProfile: this.L7AccessProfile, _Override: this.Override);
         }
     }
 }

@@ -299,6 +299,18 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("GetAutoRejectIPOptionsGatewayFirewallConfig", "PolicySystemConfigApi", "/system-config/auto-reject-ip-options-gateway-firewall", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySystemConfigApi), GetPolicySystemConfigApiAccessor,
                 new string[] { "PolicySystemConfig" }, new string[] { },
                 new CmdletInfo("Invoke-GetAutoRejectIPOptionsGatewayFirewallConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetAutoRejectIPOptionsGatewayFirewallConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetBackupConfig", "BackupConfigurationApi", "/cluster/backups/config", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi), GetBackupConfigurationApiAccessor,
+                new string[] { "BackupConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GetBackupConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetBackupConfig)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetBackupHistory", "BackupConfigurationApi", "/cluster/backups/history", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi), GetBackupConfigurationApiAccessor,
+                new string[] { "BackupConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GetBackupHistory", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetBackupHistory)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetBackupOverview", "BackupConfigurationApi", "/cluster/backups/overview", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi), GetBackupConfigurationApiAccessor,
+                new string[] { "BackupConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GetBackupOverview", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetBackupOverview)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetBackupStatus", "BackupConfigurationApi", "/cluster/backups/status", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi), GetBackupConfigurationApiAccessor,
+                new string[] { "BackupConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GetBackupStatus", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetBackupStatus)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GetBridgeConnection", "PolicyVpcSubnetApi", "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/bridge-connections/{bridge-connection-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi), GetPolicyVpcSubnetApiAccessor,
                 new string[] { "PolicyVpcSubnet" }, new string[] { },
                 new CmdletInfo("Invoke-GetBridgeConnection", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetBridgeConnection)), new CommandInfo[] { }));
@@ -377,6 +389,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("GetRegistrationToken", "RegistrationTokenEndPointApi", "/aaa/registration-token/{token}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.RegistrationTokenEndPointApi), GetRegistrationTokenEndPointApiAccessor,
                 new string[] { "RegistrationTokenEndPoint" }, new string[] { },
                 new CmdletInfo("Invoke-GetRegistrationToken", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetRegistrationToken)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetRestoreConfig", "BackupConfigurationApi", "/cluster/restore/config", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi), GetBackupConfigurationApiAccessor,
+                new string[] { "BackupConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GetRestoreConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetRestoreConfig)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GetRoleBinding", "AAAApi", "/aaa/role-bindings/{binding-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.AAAApi), GetAAAApiAccessor,
                 new string[] { "AAA" }, new string[] { },
                 new CmdletInfo("Invoke-GetRoleBinding", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetRoleBinding)), new CommandInfo[] { }));
@@ -395,6 +410,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("GetSecurityStrategy", "PolicyVpcSecurityProfileApi", "/orgs/{org-id}/projects/{project-id}/security-strategies/{security-strategy-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi), GetPolicyVpcSecurityProfileApiAccessor,
                 new string[] { "PolicyVpcSecurityProfile" }, new string[] { },
                 new CmdletInfo("Invoke-GetSecurityStrategy", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetSecurityStrategy)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GetSshFingerprintOfServer", "BackupConfigurationApi", "/cluster/backups?action=retrieve_ssh_fingerprint", "POST", typeof(EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi), GetBackupConfigurationApiAccessor,
+                new string[] { "BackupConfiguration" }, new string[] { },
+                new CmdletInfo("Invoke-GetSshFingerprintOfServer", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetSshFingerprintOfServer)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GetSubnetPortStatistics", "PolicyVpcSubnetStatisticsApi", "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/ports/{port-id}/statistics", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi), GetPolicyVpcSubnetStatisticsApiAccessor,
                 new string[] { "PolicyVpcSubnetStatistics" }, new string[] { },
                 new CmdletInfo("Invoke-GetSubnetPortStatistics", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeGetSubnetPortStatistics)), new CommandInfo[] { }));
@@ -1892,6 +1910,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding", "PolicyGatewayProfileBindingApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi), GetPolicyGatewayProfileBindingApiAccessor,
                 new string[] { "PolicyGatewayProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraGetTier1State", "PolicyConnectivityStatisticsApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/state", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1State", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1State)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint", "PolicyVpnIPSecVpnApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi), GetPolicyVpnIPSecVpnApiAccessor,
                 new string[] { "PolicyVpnIPSecVpn" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint)), new CommandInfo[] { }));
@@ -2039,12 +2060,18 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings", "PolicyDiscoveryProfileBindingApi", "/orgs/{org-id}/projects/{project-id}/infra/segments/{infra-segment-id}/segment-discovery-profile-binding-maps", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi), GetPolicyDiscoveryProfileBindingApiAccessor,
                 new string[] { "PolicyDiscoveryProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListInfraSegmentEffectiveProfiles", "PolicyConnectivityStatisticsApi", "/orgs/{org-id}/projects/{project-id}/infra/segments/{segment-id}/effective-profiles", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListInfraSegmentEffectiveProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentEffectiveProfiles)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortSecurityProfileBindings", "PolicySecurityProfileBindingApi", "/orgs/{org-id}/projects/{project-id}/infra/segments/{segment-id}/ports/{port-id}/port-security-profile-binding-maps", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi), GetPolicySecurityProfileBindingApiAccessor,
                 new string[] { "PolicySecurityProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortSecurityProfileBindings", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortSecurityProfileBindings)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListInfraSegmentPorts", "PolicyConnectivityApi", "/orgs/{org-id}/projects/{project-id}/infra/segments/{segment-id}/ports", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListInfraSegmentPorts", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentPorts)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortsEffectiveProfiles", "PolicyConnectivityStatisticsApi", "/orgs/{org-id}/projects/{project-id}/infra/segments/{segment-id}/ports/{port-id}/effective-profiles", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortsEffectiveProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortsEffectiveProfiles)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListInfraSegmentQoSBindings", "PolicyQoSProfileBindingApi", "/orgs/{org-id}/projects/{project-id}/infra/segments/{segment-id}/segment-qos-profile-binding-maps", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi), GetPolicyQoSProfileBindingApiAccessor,
                 new string[] { "PolicyQoSProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListInfraSegmentQoSBindings", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentQoSBindings)), new CommandInfo[] { }));
@@ -2135,6 +2162,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListSegmentDiscoveryBindings", "PolicyDiscoveryProfileBindingApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-discovery-profile-binding-maps", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi), GetPolicyDiscoveryProfileBindingApiAccessor,
                 new string[] { "PolicyDiscoveryProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListSegmentDiscoveryBindings", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListSegmentDiscoveryBindings)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles", "PolicyConnectivityStatisticsApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/segments/{segment-id}/effective-profiles", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi), GetPolicyConnectivityStatisticsApiAccessor,
+                new string[] { "PolicyConnectivityStatistics" }, new string[] { },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListSegmentQoSBindings", "PolicyQoSProfileBindingApi", "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-qos-profile-binding-maps", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi), GetPolicyQoSProfileBindingApiAccessor,
                 new string[] { "PolicyQoSProfileBinding" }, new string[] { },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListSegmentQoSBindings", typeof(EvteTo.Sdk.Nsx.Policy.Api.InvokeOrgsOrgIdProjectsProjectIdInfraListSegmentQoSBindings)), new CommandInfo[] { }));

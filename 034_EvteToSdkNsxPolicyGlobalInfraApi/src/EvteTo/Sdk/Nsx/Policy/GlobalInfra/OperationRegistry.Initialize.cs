@@ -1517,6 +1517,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra
             AddOperation(new ApiOperation("GlobalInfraListPrefixLists", "PolicyConnectivityApi", "/global-infra/tier-0s/{tier-0-id}/prefix-lists", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraListPrefixLists", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraListPrefixLists)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("GlobalInfraListProfileSupportedAttributes", "PolicyContextProfileApi", "/global-infra/context-profiles/attributes", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyContextProfileApi), GetPolicyContextProfileApiAccessor,
+                new string[] { "PolicyContextProfile" }, new string[] { },
+                new CmdletInfo("Invoke-GlobalInfraListProfileSupportedAttributes", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraListProfileSupportedAttributes)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("GlobalInfraListRealizedEntities", "PolicyRealizedStateApi", "/global-infra/realized-state/realized-entities", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyRealizedStateApi), GetPolicyRealizedStateApiAccessor,
                 new string[] { "PolicyRealizedState" }, new string[] { },
                 new CmdletInfo("Invoke-GlobalInfraListRealizedEntities", typeof(EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api.InvokeGlobalInfraListRealizedEntities)), new CommandInfo[] { }));

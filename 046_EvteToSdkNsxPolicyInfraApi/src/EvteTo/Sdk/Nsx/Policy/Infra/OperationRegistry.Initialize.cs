@@ -3113,6 +3113,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra
             AddOperation(new ApiOperation("ListProjectRouteFilters", "PolicyConnectivityApi", "/infra/routing-config/project-route-filters", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi), GetPolicyConnectivityApiAccessor,
                 new string[] { "PolicyConnectivity" }, new string[] { },
                 new CmdletInfo("Invoke-ListProjectRouteFilters", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeListProjectRouteFilters)), new CommandInfo[] { }));
+            AddOperation(new ApiOperation("ListRealTimeEthProfiles", "PolicyRealTimeEthApi", "/infra/real-time-eth-profiles", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyRealTimeEthApi), GetPolicyRealTimeEthApiAccessor,
+                new string[] { "PolicyRealTimeEth" }, new string[] { },
+                new CmdletInfo("Invoke-ListRealTimeEthProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeListRealTimeEthProfiles)), new CommandInfo[] { }));
             AddOperation(new ApiOperation("ListRealizedEntities", "PolicyRealizedStateApi", "/infra/realized-state/realized-entities", "GET", typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyRealizedStateApi), GetPolicyRealizedStateApiAccessor,
                 new string[] { "PolicyRealizedState" }, new string[] { },
                 new CmdletInfo("Invoke-ListRealizedEntities", typeof(EvteTo.Sdk.Nsx.Policy.Infra.Api.InvokeListRealizedEntities)), new CommandInfo[] { }));
