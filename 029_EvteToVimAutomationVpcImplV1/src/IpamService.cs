@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.Vpc.Impl.V1.ErrorHandling;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Vpc.Interop.V1.Services;
 using EvteTo.VimAutomation.Vpc.Types.V1;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {
@@ -288,7 +289,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         public IpBlockInterop SetIpBlock(IpBlock ipBlock, string name = null, string[] addCidr = null, string[] removeCidr = null,
                                             string[] addIpRange = null, string[] removeIpRange = null,
                                             string[] addReservedIp = null, string[] removeReservedIp = null, 
-                                            IpBlockVisibility visibility = IpBlockVisibility.Default, string description = null)
+                                            IpBlockVisibility visibility = IpBlockVisibility.Unset, string description = null)
         {
             var ipAddressBlock = GetPolicyIpBlock(ipBlock.IpBlockId);
             if(name != null)
@@ -320,8 +321,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 ipAddressBlock.ExcludedIps = ToIpPoolRangeList(reservedIp);
             }
             
-            // Default is a marker for "leave unchanged" and is never sent to the service.
-            if(visibility != IpBlockVisibility.Default)
+            // Unset is a marker for "leave unchanged" and is never sent to the service.
+            if(visibility != IpBlockVisibility.Unset)
             {
                 ipAddressBlock.Visibility = (IpAddressBlock.VisibilityEnum)visibility;
             }

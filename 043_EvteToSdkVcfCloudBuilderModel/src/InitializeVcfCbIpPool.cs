@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds one IpPool from Start and VarEnd, validates it, and writes it to the pipeline only
     /// when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIpPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIpPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpPool))]
     public class InitializeVcfCbIpPool : PSCmdlet
     {

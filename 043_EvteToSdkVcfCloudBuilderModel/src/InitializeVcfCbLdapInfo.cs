@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds an LdapInfo holding optional SourceDetails, validates it, and emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLdapInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLdapInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LdapInfo))]
     public class InitializeVcfCbLdapInfo : PSCmdlet
     {

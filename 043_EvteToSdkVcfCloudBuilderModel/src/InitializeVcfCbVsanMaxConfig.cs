@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Security;
     using EvteTo.Sdk;
     using EvteTo.Sdk.Vcf.CloudBuilder;
-    using EvteTo.Sdk.Vcf.CloudBuilder.Runtime;
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Bindings.Vcf.CloudBuilder;
 
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanMaxConfig</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanMaxConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanMaxConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanMaxConfig))]
     public class InitializeVcfCbVsanMaxConfig : PSCmdlet
     {

@@ -38,16 +38,7 @@ namespace EvteTo.Tests
 </depot>");
             File.WriteAllText(Path.Combine(Directory, "spec.json"), "{\"base_image\":{\"version\":\"8.0.0\"},\"add_on\":{\"name\":\"NicAddon\",\"version\":\"2.0\"}}");
 
-            var overrides = new Dictionary<string, string>();
-            foreach (var kind in Program.Kinds())
-            {
-                overrides["StandIn:Kinds:" + kind.Name + ":HttpsPort"] = "0";
-                if (kind.Name != "ImageFactory")
-                {
-                    overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
-                }
-            }
-            Host = StandInHost.Start(overrides);
+            Host = TestStandIn.Start(new Dictionary<string, string> { ["StandIn:Kinds:ImageFactory:HttpPort"] = "9081" });
         }
 
         public string Directory { get; }

@@ -16,6 +16,7 @@ namespace EvteTo.Tests
     /// The OpenAPI runtime through a real binding class (048's NetworkPoolsApi, HostsApi) against the
     /// stand-in's REST store, over https with the certificate the stand-in made.
     /// </summary>
+    [Collection("StandIn")]
     public sealed class OpenApiBindingTests : IDisposable
     {
         private readonly StandInHost _host;
@@ -24,7 +25,7 @@ namespace EvteTo.Tests
 
         public OpenApiBindingTests()
         {
-            _host = StandInHost.Start(new Dictionary<string, string>
+            _host = TestStandIn.Start(new Dictionary<string, string>
             {
                 ["StandIn:Kinds:Rest:HttpsPort"] = "0",
                 ["StandIn:Kinds:Rest:HttpPort"] = "",

@@ -4,11 +4,11 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.CmdletHelpers;
 using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Cmdlet that adds property values to a resource through a push adapter kind, with no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsAddPropertiesUsingPushAdapterKind", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsAddPropertiesUsingPushAdapterKind", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeVcfOpsAddPropertiesUsingPushAdapterKind : OpenApiInvokeCmdlet2<ResourceApi>
     {
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         { get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         // Deferred call; runs only on enumeration and yields nothing.

@@ -5,10 +5,10 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.Util;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Same push as Invoke-VcfOpsAddStats, but sent through a push adapter kind. ConfirmImpact High
     /// prompts by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsAddStatsUsingPushAdapterKind",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsAddStatsUsingPushAdapterKind",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsAddStatsUsingPushAdapterKind : OpenApiInvokeCmdlet2<ResourceApi>
@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -9,9 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using System.Collections.Generic;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
     using EvteTo.Vcf.Sso.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
@@ -28,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Marked high impact, so PowerShell asks for confirmation by default unless the base class
     /// skips ShouldProcess, which SuppressShouldProcess below turns on.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsCreateVcenterIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsCreateVcenterIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.VcenterIntegration))]
     public class InvokeVcfOpsCreateVcenterIntegration : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

@@ -13,12 +13,13 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
     /// <summary>
     /// Declares ShouldProcess support with High impact, but the override below decides whether the
     /// confirmation prompt is actually raised.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteNotificationTemplate : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

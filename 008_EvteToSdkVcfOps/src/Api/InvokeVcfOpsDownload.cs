@@ -4,14 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.Vcf.Ops.Testbeds;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers.Attributes;
-using EvteTo.Vim.Common.Vapi.Core.Commands;
 
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Api;
@@ -21,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Downloads content from the server and writes it as a single byte array. No parameters are
     /// taken apart from Server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDownload", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDownload", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(byte[])})]    
     public class InvokeVcfOpsDownload : OpenApiInvokeCmdlet2<ContentManagementApi> {
@@ -43,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         }
     
         protected override EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration, null);
         }
                 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi api) {

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.Util;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Binding.OpenApi.Client;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Fetches derived statistics for several resources. The confirmation level is High even though
     /// the operation only reads data.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetDTStatsOfResource",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetDTStatsOfResource",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatsOfResources))]
     public class InvokeVcfOpsGetDTStatsOfResource : OpenApiInvokeCmdlet2<ResourceApi>
@@ -73,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         /// <summary>

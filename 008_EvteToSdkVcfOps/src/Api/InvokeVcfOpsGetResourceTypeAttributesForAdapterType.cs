@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10.Commands;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
@@ -54,7 +53,7 @@ using EvteTo.Sdk.Vcf.Ops.Types;
         protected override bool SuppressShouldProcess => "GET".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override EvteTo.Bindings.Vcf.Ops.Api.AdapterKindsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.AdapterKindsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.AdapterKindsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.AdapterKindsApi api) {

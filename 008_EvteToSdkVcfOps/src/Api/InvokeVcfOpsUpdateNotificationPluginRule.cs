@@ -13,8 +13,9 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsUpdateNotificationPluginRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateNotificationPluginRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationRule))]
     public class InvokeVcfOpsUpdateNotificationPluginRule : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

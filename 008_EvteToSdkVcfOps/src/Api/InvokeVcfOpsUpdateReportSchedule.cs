@@ -4,11 +4,11 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.CmdletHelpers;
 using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that replaces the report schedule with the given Id by the supplied body, returning
     /// the updated schedule.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsUpdateReportSchedule", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsUpdateReportSchedule", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(ReportSchedule)})]
     public class InvokeVcfOpsUpdateReportSchedule : OpenApiInvokeCmdlet2<ReportsApi>
     {
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         { get { return "get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         // Deferred until enumerated; yields exactly one ReportSchedule per call.

@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -27,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds one StatContent entry from its key, timestamps and optional numeric or string
     /// samples.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatcontent")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatcontent")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatContent))]
     public class InitializeVcfOpsStatContent : PSCmdlet
     {

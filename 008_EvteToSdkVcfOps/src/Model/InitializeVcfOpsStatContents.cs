@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -27,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Wraps a list of StatContent objects, typically made with Initialize-VcfOpsstatcontent, into
     /// one StatContents.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatcontents")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatcontents")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatContents))]
     public class InitializeVcfOpsStatContents : PSCmdlet
     {

@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds a storage-policy rate from a charge period, a numeric rate and a type string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstoragepolicyrate")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstoragepolicyrate")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StoragePolicyRate))]
     public class InitializeVcfOpsStoragePolicyRate : PSCmdlet
     {

@@ -6,9 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Util10s;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Reflection.VirtualObjects;
     using VMW = EvteTo.Bindings.Vcf.Ops;
     using VMODL = EvteTo.Binding.OpenApi;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a password account search request; each given parameter is set as a filter, and
     /// omitted ones stay null.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfPasswordAccountSearchRequest")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfPasswordAccountSearchRequest")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfPasswordAccountSearchRequest))]
     public class InitializeVcfOpsVcfPasswordAccountSearchRequest : PSCmdlet
     {

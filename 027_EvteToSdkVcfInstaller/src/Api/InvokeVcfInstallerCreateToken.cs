@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.Installer.Api;
-using EvteTo.Bindings.Vcf.Installer.Utilities;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -44,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 
-        protected override TokensApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TokensApi(client, client, configuration);
+        protected override TokensApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TokensApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so CreateToken is called only when it is enumerated. It yields

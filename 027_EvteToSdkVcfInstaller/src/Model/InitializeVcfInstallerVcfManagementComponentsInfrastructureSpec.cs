@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Wraps the two region network specs, which are usually built with
     /// Initialize-VcfInstallerVcfManagementComponentsNetworkSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfManagementComponentsInfrastructureSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfManagementComponentsInfrastructureSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfManagementComponentsInfrastructureSpec))]
 public class InitializeVcfInstallerVcfManagementComponentsInfrastructureSpec : PSCmdlet
 {

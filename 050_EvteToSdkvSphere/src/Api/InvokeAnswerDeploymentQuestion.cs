@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// writes nothing to the pipeline, so the declared output type is void.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "AnswerDeploymentQuestion", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeAnswerDeploymentQuestion : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentQuestionApi>
     {
         /// <summary>
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterDeploymentQuestionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentQuestionApi(client, client, configuration);
+            return new VcenterDeploymentQuestionApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterDeploymentQuestionApi api)

@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
      /// <para type="output">System.Collections.Generic.List`1[EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementStorageProfilesSummary]</para>
      /// </summary>
     [OutputType(new Type[] { typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementStorageProfilesSummary>) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckCompatibilityStorageProfiles", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckCompatibilityStorageProfiles : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementStorageProfilesApi>
     {
          /// <summary>
@@ -57,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // Returns the storage profiles proxy for the supplied client and configuration.
         protected override VcenterNamespaceManagementStorageProfilesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementStorageProfilesApi(client, client, configuration);
+            return new VcenterNamespaceManagementStorageProfilesApi(client, client, configuration, null);
         }
 
          // The filter spec is mandatory and comes from the pipeline or from JSON through the

@@ -7,13 +7,13 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Sdk;
 
     /// <summary>
     /// This Cmdlet registers a vSphere Namespace in vCenter Server and makes it visible to vCenter Server hooks
     /// and extensions.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateNamespaceInstancesRegistervm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateNamespaceInstancesRegistervm : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// Declared output is void, since deletion returns nothing to the pipeline.
    /// </summary>
    [OutputType(new[] { typeof(void) })]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteServiceKms", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeDeleteServiceKms : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi>
    {
       // If left out, the global default connections are used.
@@ -47,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi(client, client, configuration, null);
       }
 
       protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi api)

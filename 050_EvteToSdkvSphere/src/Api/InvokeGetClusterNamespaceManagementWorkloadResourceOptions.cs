@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// </summary>
 	[OutputType(typeof(VcenterNamespaceManagementNamespaceResourceOptionsInfo))]
 
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterNamespaceManagementWorkloadResourceOptions", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeGetClusterNamespaceManagementWorkloadResourceOptions : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNamespaceResourceOptionsApi>
 	{
 		/// <summary>
@@ -45,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
 		protected override VcenterNamespaceManagementNamespaceResourceOptionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementNamespaceResourceOptionsApi(client, client, configuration);
+			return new VcenterNamespaceManagementNamespaceResourceOptionsApi(client, client, configuration, null);
 		}
 
 		/// <summary>

@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Attributes;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using NSApi = EvteTo.Bindings.vSphere.Api;
 using NSModel = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Messages;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
@@ -20,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// directly, with no task involved.
     /// </summary>
     [OutputType(typeof(NSModel.VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetHostTrustedInfrastructureAttestation", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetHostTrustedInfrastructureAttestation : BaseOpenApiVSphereInvokeCmdlet<NSApi.VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -18,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// broader list of all vSphere distributed switch configurations in the vCenter Server system.
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementDistributedSwitchCompatibilitySummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementDistributedSwitchCompatibility", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementDistributedSwitchCompatibility : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementDistributedSwitchCompatibilityApi>
     {
 
@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client serves both client roles of the proxy constructor, sharing one
             // configuration.
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementDistributedSwitchCompatibilityApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementDistributedSwitchCompatibilityApi(client, client, configuration, null);
         }
 
         /// <summary>

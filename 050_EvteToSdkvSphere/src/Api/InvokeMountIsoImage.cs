@@ -3,15 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Data.Definitions;
 using System.Net;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-using EvteTo.Binding.OpenApi.Runtime;
 
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -55,6 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </ul>
     /// </summary>
     [OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "MountIsoImage", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeMountIsoImage : BaseOpenApiVSphereInvokeCmdlet<VcenterIsoImageApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -93,7 +91,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client object is supplied for the first two constructor arguments. The
             // configuration is passed through unchanged.
-            return new VcenterIsoImageApi(client, client, configuration);
+            return new VcenterIsoImageApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterIsoImageApi api)
@@ -130,6 +128,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     /// <returns>void</returns>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UnmountIsoImage", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUnmountIsoImage : BaseOpenApiVSphereInvokeCmdlet<VcenterIsoImageApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -175,7 +174,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // This builds the same proxy type as the mount command, with the shared client passed
             // twice and the configuration passed as given.
-            return new VcenterIsoImageApi(client, client, configuration);
+            return new VcenterIsoImageApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterIsoImageApi api)

@@ -7,8 +7,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.ErrorHandling;
-using EvteTo.Sdk.OpenApi.vSphere;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// The output type is void because the server sends back no body for a restart.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RestartService", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRestartService : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi>
     {
 
@@ -52,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration, null);
         }
 
         // This is an iterator, so nothing is sent until the caller enumerates it.

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateClusterTemplateNamespaceTemplatesNamespaces", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateClusterTemplateNamespaceTemplatesNamespaces : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNamespaceTemplatesApi>
     
     {
@@ -52,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             return new VcenterNamespacesNamespaceTemplatesApi(client,
                 client,
-                configuration);
+                configuration, null);
         }
        
         protected override IEnumerable CallApiProxy(VcenterNamespacesNamespaceTemplatesApi api)

@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.vSphere.Api
    using EvteTo.Binding.OpenApi.Client;
    using System.Collections.Generic;
    using EvteTo.VimAutomation.ViCore.Types.V1;
-   using EvteTo.Sdk.vSphere.Impl.Cmdlets;
-   using EvteTo.Sdk.vSphere.Outputs;
    using EvteTo.Bindings.vSphere.Model;
    using System;
    using EvteTo.Bindings.vSphere.Api;
    using Newtonsoft.Json;
 
    [OutputType(typeof(void))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateIdStatsAcqSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeUpdateIdStatsAcqSpecs: BaseOpenApiVSphereInvokeCmdlet<VstatsAcqSpecsApi> {
       [ServerByNameTransformation(typeof(VIServer))]
       [Parameter()]
@@ -33,7 +32,7 @@ namespace EvteTo.Sdk.vSphere.Api
       protected override bool SuppressShouldProcess { get => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase); }
 
       protected override VstatsAcqSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new VstatsAcqSpecsApi(client,client,configuration);
+         return new VstatsAcqSpecsApi(client,client,configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VstatsAcqSpecsApi api) {

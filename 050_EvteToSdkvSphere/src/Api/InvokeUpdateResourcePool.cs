@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateResourcePool", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateResourcePool : BaseOpenApiVSphereInvokeCmdlet<VcenterResourcePoolApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -39,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterResourcePoolApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterResourcePoolApi(client, client, configuration);
+            return new VcenterResourcePoolApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterResourcePoolApi api)

@@ -7,12 +7,11 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.ErrorHandling;
-using EvteTo.Sdk.OpenApi.vSphere;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateService", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateService : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi>
     {
 
@@ -58,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration, null);
         }
 
         // This is an iterator, so the update is sent only on enumeration, using the same spec for

@@ -12,10 +12,10 @@ using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
 
 
-using EvteTo = global::EvteTo;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(typeof(List<VcenterCryptoFipsModulesInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoFipsModulesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoFipsModulesList : BaseOpenApiVSphereInvokeCmdlet<VcenterCryptoFipsModulesApi> {
 
         /// <summary>

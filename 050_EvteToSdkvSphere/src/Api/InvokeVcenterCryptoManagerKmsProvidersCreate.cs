@@ -4,13 +4,13 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Client.Caching;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoManagerKmsProvidersCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoManagerKmsProvidersCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterCryptoManagerKmsProvidersApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string OpenAPIOperationId => "VcenterCryptoManagerKmsProvidersCreate";
         protected override VcenterCryptoManagerKmsProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration);
+            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration, null);
         }
         // The compare is false, so this POST goes through ShouldProcess and honours WhatIf and
         // Confirm.

@@ -3,13 +3,13 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Client.Caching;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoManagerKmsProvidersDelete", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoManagerKmsProvidersDelete : BaseOpenApiVSphereInvokeCmdlet<VcenterCryptoManagerKmsProvidersApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string OpenAPIOperationId => "VcenterCryptoManagerKmsProvidersDelete";
         protected override VcenterCryptoManagerKmsProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration);
+            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration, null);
         }
         // The compare is false, so the delete is subject to ShouldProcess confirmation.
         protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that reads the server's current deployment information and writes a single object.
     /// </summary>
     [OutputType(typeof(VcenterDeploymentDeploymentInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentSizeGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentSizeGet : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentSizeApi>
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterDeploymentSizeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentSizeApi(client, client, configuration);
+            return new VcenterDeploymentSizeApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterDeploymentSizeApi api)

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that reports the status of a deployment size change and writes one status object.
     /// </summary>
     [OutputType(typeof(VcenterDeploymentSizeStatusInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentSizeStatusGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentSizeStatusGet : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentSizeStatusApi>
     {
         /// <summary>
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterDeploymentSizeStatusApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentSizeStatusApi(client, client, configuration);
+            return new VcenterDeploymentSizeStatusApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterDeploymentSizeStatusApi api)

@@ -3,8 +3,6 @@ using System;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Transformation;
-using EvteTo.VimAutomation.ViCore.Cmdlets.UtilityPS.Transformation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Get planned downtime for unified stage1 and stage2 of migration/upgrade.
     /// </summary>
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDeploymentMigrationUpgradePlannedDowntimeGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDeploymentMigrationUpgradePlannedDowntimeGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeApi>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(VcenterLcmDeploymentRepositoryInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDeploymentRepositoryGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDeploymentRepositoryGet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDeploymentRepositoryApi>
     {
         /// <summary>
@@ -40,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDeploymentRepositoryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance fills both client arguments of the constructor.
-            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration);
+            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(VcenterLcmDepotServicesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDepotServicesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDepotServicesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDepotServicesApi>
     {
         /// <summary>
@@ -40,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDepotServicesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Both client arguments receive the same client instance.
-            return new VcenterLcmDepotServicesApi(client, client, configuration);
+            return new VcenterLcmDepotServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Types.V1.Util;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that deletes one policy per pipeline input and writes nothing back.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementInfrastructurePoliciesDelete", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementInfrastructurePoliciesDelete
          : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementInfrastructurePoliciesApi>
     {

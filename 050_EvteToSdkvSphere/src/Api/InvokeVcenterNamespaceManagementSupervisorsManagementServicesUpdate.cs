@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsManagementServicesUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsManagementServicesUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsManagementServicesApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]
@@ -39,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         }
 
         protected override VcenterNamespaceManagementSupervisorsManagementServicesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new VcenterNamespaceManagementSupervisorsManagementServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsManagementServicesApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsManagementServicesApi api) {

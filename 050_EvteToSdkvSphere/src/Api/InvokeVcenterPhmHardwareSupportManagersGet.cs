@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -19,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns the hardware support package information for the specified identifier.
     /// </summary>
     [OutputType(new Type[] { typeof(VcenterPhmHardwareSupportManagersInfo) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterPhmHardwareSupportManagersGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterPhmHardwareSupportManagersGet : BaseOpenApiVSphereInvokeCmdlet<VcenterPhmHardwareSupportManagersApi>
     {
         /// <summary>
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // Construction is identical to the Create and Delete cmdlets, with one client filling both
         // of the first two arguments.
         protected override VcenterPhmHardwareSupportManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration);
+            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation through the API proxy and returns its result.

@@ -66,11 +66,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             }
         }
 
-        internal void WriteNonTerminatingEvent(VimException ex)
-        {
-            WriteNonTerminatingEventToUi(ex);
-        }
-
         /// <inheritdoc />
         protected override void BeginProcessing()
         {

@@ -17,6 +17,7 @@ using TaskService = EvteTo.Vcf.SddcManager.Interop.V1.Services.TaskService;
 using EvteTo.Vcf.SddcManager.Interop.V1.Types;
 using EvteTo.Vcf.SddcManager.Api.Model;
 using EvteTo.Vcf.SddcManager.Types;
+using Task = EvteTo.Vcf.SddcManager.Types.Task;
 
 
    namespace EvteTo.Vcf.SddcManager.Commands { 
