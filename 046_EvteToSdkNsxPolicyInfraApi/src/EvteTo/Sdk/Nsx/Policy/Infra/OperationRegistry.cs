@@ -503,6 +503,18 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
         // Disposing or reconfiguring that accessor affects every client built from it.
         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyScrxResizeApi(accessor);
     }
+    /// <summary>
+    /// This collection-level client is separate from the per-node PolicyHostTransportNodeApi client
+    /// created further down. Both use the accessor passed in.
+    /// </summary>
+    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetHostTransportNodeCollectionApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
+    {
+        return new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(accessor);
+    }
+    private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyGatewayConnectionApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
+    {
+        return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayConnectionApi(accessor);
+    }
 }
 
 }
