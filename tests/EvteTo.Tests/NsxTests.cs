@@ -112,5 +112,17 @@ namespace EvteTo.Tests
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { 0, false }, result.Values);
         }
+
+        [Fact]
+        public void InvokeWithoutAConnectionIsRefusedBeforeAnyRequest()
+        {
+            var result = _f.Run(@"
+                Disconnect-NsxServer -Server $global:defaultNsxConnections[0] -Force
+                Invoke-ReadInfraSegment -SegmentId any");
+
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.Contains("not currently connected", error.Exception.Message);
+            Assert.Empty(result.Output);
+        }
     }
 }
