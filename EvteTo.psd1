@@ -32,7 +32,10 @@
         'EvteTo.VimAutomation.VROps.Views.dll',
         'EvteTo.VimAutomation.Vds.Interop.dll',
         'EvteTo.VimAutomation.vROps.Impl.dll',
-        'EvteTo.VimAutomation.vROps.Commands.dll'
+        'EvteTo.VimAutomation.vROps.Commands.dll',
+        'EvteTo.Sdk.Nsx.Policy.GlobalInfra.dll',
+        'EvteTo.Sdk.Nsx.Policy.Infra.dll',
+        'EvteTo.Sdk.Nsx.Policy.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

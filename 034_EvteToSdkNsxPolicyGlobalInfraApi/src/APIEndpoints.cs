@@ -9,11 +9,9 @@ using VSOC = EvteTo.Sdk.OpenApi.Client;
 using VSOCa = EvteTo.Sdk.OpenApi.Cmdlets;
 using VSOCaA = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Model.Converter;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Transformation;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
@@ -71,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>
         /// The same client instance is passed for both of the first two constructor arguments.
         /// </summary>
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// Exactly one item is yielded per call: the binding map returned for the three ids. The
@@ -121,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// Exactly one item is yielded per call: the binding map for the given tier-1 id and
@@ -188,7 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PATCH request is sent only when the returned sequence is
@@ -261,7 +259,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PATCH request is sent only when the returned sequence is
@@ -323,7 +321,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration);
+        protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGatewayProfileBindingApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PATCH request is sent only when the returned sequence is

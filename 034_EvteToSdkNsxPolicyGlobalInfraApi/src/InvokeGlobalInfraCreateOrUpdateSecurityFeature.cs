@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -52,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi(client, client, configuration, null);
         }
         
         /// <summary>

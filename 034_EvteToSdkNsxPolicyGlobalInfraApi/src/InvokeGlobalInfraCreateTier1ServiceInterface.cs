@@ -9,8 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System;
     using System.Collections;
     using System.Management.Automation;
-    using static EvteTo.Sdk.OpenApi.Cmdlets.Helpers;
-    using static EvteTo.Sdk.Nsx.Policy.Types.Helpers;
 
     using static EvteTo.Binding.OpenApi.Client.ClientUtils;
 
@@ -56,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

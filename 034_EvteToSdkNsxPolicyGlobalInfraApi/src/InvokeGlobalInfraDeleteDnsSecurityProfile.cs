@@ -3,11 +3,9 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Support;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <para type="synopsis">Delete a DNS security policy profile</para>
     /// <para type="description">Delete a DNS security policy profile</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteDnsSecurityProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDnsSecurityProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDnsSecurityProfile : OpenApiInvokeCmdlet2<PolicyProfileApi>
     {

@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -67,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))  || (true)) ;
 
     protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyApi(client, client, configuration);
+      return new PolicyApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using Microsoft.PowerShell.Cmdlets;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -7,8 +6,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
-using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -47,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override IDSSiteVersionMappingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new IDSSiteVersionMappingApi(client, client, configuration);
+            return new IDSSiteVersionMappingApi(client, client, configuration, null);
         }
 
         /// <summary>

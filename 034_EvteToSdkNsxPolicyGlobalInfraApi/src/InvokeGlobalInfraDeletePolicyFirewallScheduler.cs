@@ -6,13 +6,12 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Cmdlet that deletes a global firewall time schedule by id and writes nothing to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeletePolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePolicyFirewallScheduler : OpenApiInvokeCmdlet2<PolicyFirewallSchedulerApi> {
         [ServerByNameTransformation(typeof(NsxServer))]
@@ -43,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallSchedulerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSchedulerApi(client, client, configuration);
+            return new PolicyFirewallSchedulerApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSchedulerApi api) {
             // The delete has no result, so the call runs for its effect and the iterator ends with

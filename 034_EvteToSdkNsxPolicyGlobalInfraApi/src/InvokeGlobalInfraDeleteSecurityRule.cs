@@ -2,11 +2,9 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Sdk.Nsx.Policy.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Binding.OpenApi.Client;
@@ -52,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override DfwSecurityPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
         /// <summary>
         /// The rule is identified by the domain, policy and rule ids together, in that order. The

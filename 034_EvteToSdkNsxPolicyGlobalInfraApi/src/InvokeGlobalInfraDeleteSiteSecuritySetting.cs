@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.RequestHandlers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that deletes the security setting of the site named by SiteId. It writes nothing to
     /// the pipeline, matching OutputType void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteSiteSecuritySetting : OpenApiInvokeCmdlet2<PolicySiteSecuritySettingsApi> {
         /// <summary>
@@ -39,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             ApiClient client, IReadableConfiguration configuration
         ) {
             // The same ApiClient is passed for both client arguments.
-            return new PolicySiteSecuritySettingsApi(client, client, configuration);
+            return new PolicySiteSecuritySettingsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Because this is an iterator, the delete request is sent only once the result is

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Asks the manager for a previously exported packet-capture file. No object is written to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraDownloadExportedPcapFile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDownloadExportedPcapFile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDownloadExportedPcapFile : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

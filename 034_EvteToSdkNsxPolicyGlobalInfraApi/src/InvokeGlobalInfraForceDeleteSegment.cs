@@ -1,6 +1,5 @@
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// SegmentId must always be given by name.
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraForceDeleteSegment",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraForceDeleteSegment",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraForceDeleteSegment : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client is passed twice, once for synchronous and once for asynchronous use,
             // with the connection's configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

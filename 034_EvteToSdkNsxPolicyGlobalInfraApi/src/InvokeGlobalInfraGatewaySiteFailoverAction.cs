@@ -1,7 +1,6 @@
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System;
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// transformation lets JSON input bind as this model type.
     /// </summary>
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGatewaySiteFailoverAction",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGatewaySiteFailoverAction",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGatewaySiteFailoverAction : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The one client serves as both the synchronous and the asynchronous client of the API
             // proxy.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

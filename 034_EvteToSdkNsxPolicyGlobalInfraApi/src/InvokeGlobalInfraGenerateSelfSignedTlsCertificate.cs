@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using System.Collections.Generic;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;
@@ -52,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         /// <seealso cref="OpenApiInvokeCmdlet{TApi}.CreateApiProxy"/>
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyCertificateApi(client, client, configuration);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
 
         /// <seealso cref="OpenApiCmdlet{TApi}.CallApiProxy(TApi)"/>

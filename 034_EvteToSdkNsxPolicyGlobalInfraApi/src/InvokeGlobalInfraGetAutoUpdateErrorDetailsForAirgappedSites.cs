@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists auto-update errors reported for air-gapped sites. It takes no input besides the target
     /// servers.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraGetAutoUpdateErrorDetailsForAirgappedSites", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetAutoUpdateErrorDetailsForAirgappedSites", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(AutoUpdateErrorsOnAirgappedSitesListResult))]
     public class InvokeGlobalInfraGetAutoUpdateErrorDetailsForAirgappedSites : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetFullSyncStates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetFullSyncStates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FullSyncState))]
     public class InvokeGlobalInfraGetFullSyncStates : OpenApiInvokeCmdlet2<PolicyFullSyncApi>
     {
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>
         /// Uses the full-sync API, not the binding API used by the other cmdlets in this namespace.
         /// </summary>
-        override protected PolicyFullSyncApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFullSyncApi(client, client, configuration);
+        override protected PolicyFullSyncApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFullSyncApi(client, client, configuration, null);
         
         override protected IEnumerable CallApiProxy(PolicyFullSyncApi api)
         {

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads the global intrusion-detection settings, which are written out as one
     /// GlobalIdsSettings object.
     /// </summary>
-    [Cmdlet(VERB_Invoke, "GlobalInfraGetGlobalIdsSettings", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGlobalIdsSettings", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(GlobalIdsSettings))]
     public class InvokeGlobalInfraGetGlobalIdsSettings : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;
-    using EvteTo.Sdk.Nsx.Policy.Types.ReadableConfigurations;
 
     /// <summary>
     /// Read-only cmdlet returning one page of segment members of a group; ShouldProcess is declared
@@ -108,7 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             #region Auto generated
 
             // One client instance is supplied for both of the first two arguments.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
 
             #endregion
         }

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy.Types;
-    using EvteTo.Sdk.Nsx.Policy.Types.ReadableConfigurations;
 
     /// <summary>
     /// Read-only cmdlet returning the tags of a group; it has no paging or sort parameters, and
@@ -82,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             #region Auto generated
 
             // Both of the first two arguments receive the same client.
-            return new PolicyGroupRealizationApi(client, client, configuration);
+            return new PolicyGroupRealizationApi(client, client, configuration, null);
 
             #endregion
         }

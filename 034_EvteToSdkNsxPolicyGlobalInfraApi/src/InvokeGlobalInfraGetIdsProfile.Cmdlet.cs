@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Models;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -59,7 +58,7 @@ public class InvokeGlobalInfraGetIdsProfile : OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
         // The same client instance fills both leading constructor arguments, so requests share one
         // connection and configuration.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Models;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -64,7 +63,7 @@ public class InvokeGlobalInfraGetIdsProfileSignatures : OpenApiInvokeCmdlet2<Pol
     {
         // One client instance is passed twice, so both roles of the proxy share a single
         // connection and configuration.
-        return new PolicyIDSApi(client, client, configuration);
+        return new PolicyIDSApi(client, client, configuration, null);
     }
 
     /// <summary>Call the method in the proxy class.</summary>

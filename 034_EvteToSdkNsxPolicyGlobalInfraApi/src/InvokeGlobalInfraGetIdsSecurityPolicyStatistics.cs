@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Types.Model;
     using System;
     using EvteTo.Binding.OpenApi.Client;
 
@@ -49,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIDSStatsApi(client, client, configuration);
+        protected override PolicyIDSStatsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIDSStatsApi(client, client, configuration, null);
 
         /// <summary>
         /// Yields exactly one item, the API response. Unset optional paths go to the proxy as null.

@@ -1,7 +1,6 @@
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System;
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// PortId stays fixed by name.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentPort",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPort",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGetInfraSegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -69,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client serves both the synchronous and the asynchronous roles, together
             // with the session configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

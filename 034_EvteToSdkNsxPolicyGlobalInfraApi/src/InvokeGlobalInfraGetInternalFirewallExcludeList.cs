@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 	/// <summary>
 	/// Api to get firewall exclude members.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetInternalFirewallExcludeList", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInternalFirewallExcludeList", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(
 		typeof(PolicyExcludeList))]
 	public class InvokeGlobalInfraGetInternalFirewallExcludeList : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>
@@ -46,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
 			// The same client object is passed for both client arguments of the proxy.
-			return new PolicyFirewallConfigurationApi(client, client, configuration);
+			return new PolicyFirewallConfigurationApi(client, client, configuration, null);
 		}
 
 		protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api)

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 
-using EvteTo.Binding.OpenApi.Authentication;
 using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -66,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
          protected override PolicyEdgeClusterStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
          {
-            return new PolicyEdgeClusterStatisticsApi(client, client, configuration);
+            return new PolicyEdgeClusterStatisticsApi(client, client, configuration, null);
          }
 
          protected override IEnumerable CallApiProxy(PolicyEdgeClusterStatisticsApi api)

@@ -6,13 +6,12 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Cmdlet that reads the global IP-reputation configuration; it takes no identifiers, only an
     /// optional server list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallIpReputationConfig))]
     public class InvokeGlobalInfraGetPolicyFirewallIpReputationConfig : OpenApiInvokeCmdlet2<PolicyFirewallIpReputationApi> {
         [ServerByNameTransformation(typeof(NsxServer))]
@@ -33,7 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallIpReputationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallIpReputationApi(client, client, configuration);
+            return new PolicyFirewallIpReputationApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallIpReputationApi api) {
             // One configuration object is yielded per server call.

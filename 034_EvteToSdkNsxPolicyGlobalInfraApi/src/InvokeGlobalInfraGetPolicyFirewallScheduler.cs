@@ -6,12 +6,11 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Cmdlet that reads one global firewall time schedule by id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetPolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyFirewallScheduler", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallScheduler))]
     public class InvokeGlobalInfraGetPolicyFirewallScheduler : OpenApiInvokeCmdlet2<PolicyFirewallSchedulerApi> {
         [ServerByNameTransformation(typeof(NsxServer))]
@@ -39,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallSchedulerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallSchedulerApi(client, client, configuration);
+            return new PolicyFirewallSchedulerApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSchedulerApi api) {
             // Yields the single schedule returned for this id.

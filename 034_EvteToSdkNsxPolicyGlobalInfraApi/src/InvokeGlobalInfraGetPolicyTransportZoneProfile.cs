@@ -7,7 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess => @"get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTransportZoneProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTransportZoneProfileApi(client, client, configuration);
+            return new PolicyTransportZoneProfileApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTransportZoneProfileApi api)

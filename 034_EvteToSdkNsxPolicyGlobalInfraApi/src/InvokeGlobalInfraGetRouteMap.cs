@@ -1,7 +1,6 @@
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System;
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// every piped tier-0 id.
     /// </summary>
     [OutputType(typeof(Tier0RouteMap))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetRouteMap",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetRouteMap",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGetRouteMap : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -68,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // One client fills both the synchronous and the asynchronous client slots of the
             // proxy, sharing one configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.RequestHandlers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Cmdlet that reads the security setting of one site and emits it as a SiteSecuritySetting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SiteSecuritySetting))]
     public class InvokeGlobalInfraGetSiteSecuritySetting : OpenApiInvokeCmdlet2<PolicySiteSecuritySettingsApi> {
         /// <summary>
@@ -38,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             ApiClient client, IReadableConfiguration configuration
         ) {
             // The single ApiClient fills both client parameters.
-            return new PolicySiteSecuritySettingsApi(client, client, configuration);
+            return new PolicySiteSecuritySettingsApi(client, client, configuration, null);
         }
         /// <summary>
         /// The request is deferred until enumeration. It yields exactly one response object.

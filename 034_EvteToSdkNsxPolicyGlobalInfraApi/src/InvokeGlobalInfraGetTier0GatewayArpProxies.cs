@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -111,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // A client lacking either interface throws InvalidCastException here, before any
             // request is sent.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -79,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Same proxy type as the paged list command; only the operation called on it differs.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         /// <summary>

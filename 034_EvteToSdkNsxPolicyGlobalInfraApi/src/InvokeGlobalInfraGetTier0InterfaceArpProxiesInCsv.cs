@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -92,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // Same construction as the list commands, so changes to the proxy constructor affect
             // all four commands.
-            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new PolicyConnectivityStatisticsApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Testing;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Declares SupportsShouldProcess with High impact, but SuppressShouldProcess below always
     /// returns true, so this read-only call runs without a confirmation prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0InterfaceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics))]
     public class InvokeGlobalInfraGetTier0InterfaceStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -99,7 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is passed as both of the first two arguments.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

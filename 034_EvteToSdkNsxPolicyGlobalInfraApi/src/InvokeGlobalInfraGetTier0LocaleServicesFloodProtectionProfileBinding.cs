@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads one flood-protection profile binding under a locale service of a tier-0 gateway in the
     /// global policy tree. The record comes back as a FloodProtectionProfileBindingMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding"
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap))]
@@ -53,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is passed twice, once for sync and once for async calls.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)

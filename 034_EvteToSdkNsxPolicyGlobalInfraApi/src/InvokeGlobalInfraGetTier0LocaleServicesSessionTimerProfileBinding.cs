@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Reads one session-timer profile binding under a locale service of a tier-0 gateway in the
     /// global policy tree. The record comes back as a SessionTimerProfileBindingMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding"
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.SessionTimerProfileBindingMap))]
@@ -53,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client fills both the synchronous and asynchronous roles of the proxy.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)

@@ -3,10 +3,8 @@ using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Reads the ARP proxy tables of one locale service under a tier-1 gateway, as a
 /// PolicyArpProxyTableListResult.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1ArpProxies",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ArpProxies",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(PolicyArpProxyTableListResult))]
 public class InvokeGlobalInfraGetTier1ArpProxies : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

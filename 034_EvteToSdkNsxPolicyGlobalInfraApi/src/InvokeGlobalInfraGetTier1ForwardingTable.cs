@@ -3,10 +3,8 @@ using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Reads the forwarding table of a tier-1 gateway as structured RoutingTableListResult records. The
 /// CSV command takes the same parameters.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1ForwardingTable",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ForwardingTable",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(RoutingTableListResult))]
 public class InvokeGlobalInfraGetTier1ForwardingTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

@@ -3,10 +3,8 @@ using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Same query as the forwarding table command, but the result is a GatewayRouteTableInCsvFormat
 /// rather than record objects.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1ForwardingTableCsv",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ForwardingTableCsv",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(GatewayRouteTableInCsvFormat))]
 public class InvokeGlobalInfraGetTier1ForwardingTableCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

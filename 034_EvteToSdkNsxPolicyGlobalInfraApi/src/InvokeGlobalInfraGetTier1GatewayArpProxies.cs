@@ -3,10 +3,8 @@ using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 /// Reads the ARP proxy tables across the whole tier-1 gateway. It takes no locale service id,
 /// unlike the per-locale-service command.
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1GatewayArpProxies",
+[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1GatewayArpProxies",
     SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(PolicyArpProxyTableListResult))]
 public class InvokeGlobalInfraGetTier1GatewayArpProxies : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>

@@ -1,7 +1,6 @@
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System;
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// are reused for each piped tier-1 id.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetTier1SegmentPort",
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPort",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraGetTier1SegmentPort : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -67,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client object is passed as both the synchronous and the asynchronous client.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

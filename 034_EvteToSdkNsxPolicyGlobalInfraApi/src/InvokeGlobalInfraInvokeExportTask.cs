@@ -7,7 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 
@@ -44,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override PolicyTaskApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTaskApi(client, client, configuration);
+            return new PolicyTaskApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTaskApi api)

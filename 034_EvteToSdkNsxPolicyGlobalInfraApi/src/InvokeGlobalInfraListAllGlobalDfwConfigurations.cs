@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 	/// <summary>
 	/// Returns paginated list of all GlobalDfwConfigurations for infra ().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraListAllGlobalDfwConfigurations", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListAllGlobalDfwConfigurations", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(
 		typeof(GlobalDfwConfigurationListResult))]
 	public class InvokeGlobalInfraListAllGlobalDfwConfigurations : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>
@@ -69,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyFirewallConfigurationApi(client, client, configuration);
+			return new PolicyFirewallConfigurationApi(client, client, configuration, null);
 		}
 
 		protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api)

@@ -6,9 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Common.Errors;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Request;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists the gateway firewall policies of one domain and writes the whole list result as a
     /// single object, as declared by OutputType.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListGatewayPoliciesForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGatewayPoliciesForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeGlobalInfraListGatewayPoliciesForDomain : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -6,9 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Common.Errors;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Request;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists the rules of one gateway policy in a domain. The whole RuleListResult is written as a
     /// single object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListGatewayRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGatewayRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RuleListResult))]
     public class InvokeGlobalInfraListGatewayRules : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

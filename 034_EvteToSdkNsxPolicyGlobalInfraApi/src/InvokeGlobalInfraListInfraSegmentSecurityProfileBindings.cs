@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -53,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override bool SuppressShouldProcess { get { return $"get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicySecurityProfileBindingApi(client, client, configuration);
+            return new PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicySecurityProfileBindingApi api) {

@@ -5,10 +5,8 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using CM = System.Management.Automation.ConfirmImpact;
 using VL = System.Management.Automation.ValidateLengthAttribute;
-using VM = System.Management.Automation.ValidateMultipleAttribute;
 using VN = System.Management.Automation.ValidateNotNullAttribute;
 using VNOE = System.Management.Automation.ValidateNotNullOrEmptyAttribute;
-using VNOWS = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ValidateNotNullOrWhiteSpaceAttribute;
 using VP = System.Management.Automation.ValidatePatternAttribute;
 using VR = System.Management.Automation.ValidateRangeAttribute;
 using VS = System.Management.Automation.ValidateSetAttribute;
@@ -77,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicySecurityProfileBindingApi(client, client, configuration);
+            new PolicySecurityProfileBindingApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicySecurityProfileBindingApi api)
         {

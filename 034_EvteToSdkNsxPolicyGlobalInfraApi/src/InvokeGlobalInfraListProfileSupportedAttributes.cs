@@ -105,14 +105,14 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override System.Collections.IEnumerable CallApiProxy(PolicyContextProfileApi api) {
             yield return api.GlobalInfraListProfileSupportedAttributes(
-                AttributeKey: AttributeKey,
-                AttributeSource: AttributeSource,
-                Cursor: Cursor,
-                IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                attributeKey: AttributeKey,
+                attributeSource: AttributeSource,
+                cursor: Cursor,
+                includeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 }

@@ -6,9 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Common.Errors;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Request;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Lists the groups of one tier-0 gateway. The whole GroupListResult is written as a single
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GroupListResult))]
     public class InvokeGlobalInfraListTier0Group : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// aggregate answer.
     /// </summary>
     [
-        Cmdlet(VerbsCommon.Invoke, "GlobalInfraLookupAddressViaTier0DNSForwarder", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
+        Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraLookupAddressViaTier0DNSForwarder", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High),
         OutputType(typeof(AggregatePolicyDnsAnswer)),
     ]
     public class InvokeGlobalInfraLookupAddressViaTier0DNSForwarder : OpenApiInvokeCmdlet2<PolicyDnsForwarderApi>
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDnsForwarderApi(client, client, configuration);
+            return new PolicyDnsForwarderApi(client, client, configuration, null);
         }
 
 

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// policy exclude list object
         /// </summary>
         [ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
-        [JsonWrapperTransformationAttribute(targetType: typeof(PolicyExcludeList), sourceType: typeof(PolicyExcludeListJsonWrapper))]
+        [JsonWrapperTransformationAttribute(typeof(PolicyExcludeList), typeof(PolicyExcludeListJsonWrapper))]
         public PolicyExcludeList PolicyExcludeList { get; set; }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             // The same client object is passed for both of the first two constructor arguments.
             // Changing either one alone would split the two roles across different clients.
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -6,9 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Common.Errors;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Request;
 
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Updates one rule inside a gateway policy. Nothing is written to the pipeline, matching
     /// OutputType void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {

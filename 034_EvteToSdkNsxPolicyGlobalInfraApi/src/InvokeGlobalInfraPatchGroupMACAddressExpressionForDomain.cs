@@ -11,7 +11,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 {
     [OutputType(typeof(void))]
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchGroupMACAddressExpressionForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGroupMACAddressExpressionForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGlobalInfraPatchGroupMACAddressExpressionForDomain : OpenApiInvokeCmdlet2<PolicyApi>
     {
         [ServerByNameTransformation(typeof(NsxServer))]
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyApi api)

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// pipeline on success.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraPatchIdsGatewayPolicy",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -68,16 +68,16 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // The call's result is not returned; "yield break" keeps the output empty, matching
             // OutputType void.
             api.GlobalInfraPatchIdsGatewayPolicy(
-                DomainId: DomainId,
-                PolicyId: PolicyId,
-                IdsGatewayPolicy: IdsGatewayPolicy
+                domainId: DomainId,
+                policyId: PolicyId,
+                idsGatewayPolicy: IdsGatewayPolicy
             );
             yield break;
         }

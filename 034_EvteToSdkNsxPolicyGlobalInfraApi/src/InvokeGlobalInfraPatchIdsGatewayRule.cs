@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// nothing.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraPatchIdsGatewayRule",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -71,16 +71,16 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // All three ids are mandatory, so a request is never sent with an unset id.
             api.GlobalInfraPatchIdsGatewayRule(
-                DomainId: DomainId,
-                PolicyId: PolicyId,
-                RuleId: RuleId,
-                IdsRule: IdsRule
+                domainId: DomainId,
+                policyId: PolicyId,
+                ruleId: RuleId,
+                idsRule: IdsRule
             );
             yield break;
         }

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Binding.OpenApi.Client;
     using System.Collections.Generic;
-    using Validate = EvteTo.Sdk.OpenApi.Cmdlets.Validate;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
 
@@ -61,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

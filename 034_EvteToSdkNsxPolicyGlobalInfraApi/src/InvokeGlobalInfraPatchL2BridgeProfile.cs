@@ -11,8 +11,6 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
-    using EvteTo.Sdk.Nsx.Policy.Types.Exceptions;
     
     /// <summary>
     /// Patch Edge Bridge Profile on Active Edge
@@ -22,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <li><b>Default Variable:</b> $global:defaultNsxConnections</li>
     /// </ul>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchL2BridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchL2BridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     #if !NSX_QUALALIA
     [OutputType(typeof(void))]
     #endif    
@@ -77,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.RequestHandlers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// <summary>
     /// Cmdlet that sends a patch of a site's security setting. It produces no pipeline output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchSiteSecuritySetting", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchSiteSecuritySetting : OpenApiInvokeCmdlet2<PolicySiteSecuritySettingsApi> {
         /// <summary>
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             ApiClient client, IReadableConfiguration configuration
         ) {
             // The same ApiClient is used for both client arguments.
-            return new PolicySiteSecuritySettingsApi(client, client, configuration);
+            return new PolicySiteSecuritySettingsApi(client, client, configuration, null);
         }
         /// <summary>
         /// The patch is sent only when the iterator is enumerated, using the SiteId and body bound

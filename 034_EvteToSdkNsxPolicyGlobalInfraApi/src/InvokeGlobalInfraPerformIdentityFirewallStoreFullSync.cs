@@ -17,14 +17,14 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 	/// <summary>
 	/// Cmdlet for operation GlobalInfraPerformIdentityFirewallStoreFullSync
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraPerformIdentityFirewallStoreFullSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPerformIdentityFirewallStoreFullSync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(void))]
 	public class InvokeGlobalInfraPerformIdentityFirewallStoreFullSync : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
 
 		/// <summary>
 		/// Parameter Server
 		/// </summary>
-		[ServerByNameTransformation(nsxServerType: typeof(NsxServer))]
+		[ServerByNameTransformation(typeof(NsxServer))]
 		[Parameter()]
 		[ValidateNotNullOrEmpty()]
 		public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 		/// <returns>API client proxy.</returns>
 		protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
 			// The same client object is passed for both of the first two constructor arguments.
-			return new PolicyIdentityApi(client, client, configuration);
+			return new PolicyIdentityApi(client, client, configuration, null);
 		}
 
 		/// <summary>

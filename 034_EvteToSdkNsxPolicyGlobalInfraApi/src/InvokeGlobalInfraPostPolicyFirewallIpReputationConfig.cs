@@ -6,13 +6,12 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Cmdlet that triggers an operation on the global IP-reputation configuration and returns the
     /// resulting configuration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPostPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPostPolicyFirewallIpReputationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallIpReputationConfig))]
     public class InvokeGlobalInfraPostPolicyFirewallIpReputationConfig : OpenApiInvokeCmdlet2<PolicyFirewallIpReputationApi> {
         [ServerByNameTransformation(typeof(NsxServer))]
@@ -48,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallIpReputationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallIpReputationApi(client, client, configuration);
+            return new PolicyFirewallIpReputationApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallIpReputationApi api) {
             // Operation and EnforcementPointPath are passed positionally in this order.

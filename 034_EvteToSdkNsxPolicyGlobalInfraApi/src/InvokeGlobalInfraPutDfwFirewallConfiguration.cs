@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// DFW firewall config
         /// </summary>
         [ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
-        [JsonWrapperTransformationAttribute(targetType: typeof(DfwFirewallConfiguration), sourceType: typeof(DfwFirewallConfigurationJsonWrapper))]
+        [JsonWrapperTransformationAttribute(typeof(DfwFirewallConfiguration), typeof(DfwFirewallConfigurationJsonWrapper))]
         public DfwFirewallConfiguration DfwFirewallConfiguration { get; set; }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, once for each of the two client roles of the proxy.
-            return new PolicyFirewallConfigurationApi(client, client, configuration);
+            return new PolicyFirewallConfigurationApi(client, client, configuration, null);
         }
         
         /// <summary>

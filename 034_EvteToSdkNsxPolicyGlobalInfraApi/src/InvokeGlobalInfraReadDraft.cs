@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 
-using EvteTo.Binding.OpenApi.Authentication;
 using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -41,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
          protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
          {
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
          }
 
          protected override IEnumerable CallApiProxy(PolicyDraftApi api)

@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.RequestHandlers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that fetches the federation configuration and writes it as a single FederationConfig
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadFederationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadFederationConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FederationConfig))]
     public class InvokeGlobalInfraReadFederationConfig : OpenApiInvokeCmdlet2<PolicySiteGMApi> {
         /// <summary>
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicySiteGMApi CreateApiProxy(
             ApiClient client, IReadableConfiguration configuration
         ) {
-            return new PolicySiteGMApi(client, client, configuration);
+            return new PolicySiteGMApi(client, client, configuration, null);
         }
         /// <summary>
         /// An iterator, so the request is sent only when the caller enumerates the result. Exactly

@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Security.Cryptography;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extensions;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Get details of a gateway policy with the given id
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraReadGatewayPolicyForDomain", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGatewayPolicyForDomain", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayPolicy))]
     public class InvokeGlobalInfraReadGatewayPolicyForDomain : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {
@@ -70,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override  PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyEdgeFirewallApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration);
+            return new PolicyEdgeFirewallApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

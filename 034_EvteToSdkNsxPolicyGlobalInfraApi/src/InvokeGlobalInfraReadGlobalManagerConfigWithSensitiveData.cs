@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.RequestHandlers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// Cmdlet that fetches the global manager configuration including sensitive data. Anything that
     /// logs or formats its output can expose those values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadGlobalManagerConfigWithSensitiveData", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGlobalManagerConfigWithSensitiveData", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalManagerConfig))]
     public class InvokeGlobalInfraReadGlobalManagerConfigWithSensitiveData : OpenApiInvokeCmdlet2<PolicySiteGMApi> {
         /// <summary>
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override PolicySiteGMApi CreateApiProxy(
             ApiClient client, IReadableConfiguration configuration
         ) {
-            return new PolicySiteGMApi(client, client, configuration);
+            return new PolicySiteGMApi(client, client, configuration, null);
         }
         /// <summary>
         /// The call is deferred until enumeration. It yields one GlobalManagerConfig per

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet that reads one IDS gateway policy by domain and policy id and emits it.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraReadIdsGatewayPolicy",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -55,14 +55,14 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // Emits the single IdsGatewayPolicy returned by the proxy for this domain and policy.
             yield return api.GlobalInfraReadIdsGatewayPolicy(
-                DomainId: DomainId,
-                PolicyId: PolicyId
+                domainId: DomainId,
+                policyId: PolicyId
             );
         }
     }

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// Cmdlet that reads one IDS rule of a gateway policy and emits it as an IdsRule.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraReadIdsGatewayRule",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -57,15 +57,15 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // Emits exactly one IdsRule per invocation for the given domain, policy and rule ids.
             yield return api.GlobalInfraReadIdsGatewayRule(
-                DomainId: DomainId,
-                PolicyId: PolicyId,
-                RuleId: RuleId
+                domainId: DomainId,
+                policyId: PolicyId,
+                ruleId: RuleId
             );
         }
     }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Internal.Cmdlets.Arguments;
 
 using Model = EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
@@ -40,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyShaApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object is passed for both of the first two constructor arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyShaApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyShaApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyShaApi api) {

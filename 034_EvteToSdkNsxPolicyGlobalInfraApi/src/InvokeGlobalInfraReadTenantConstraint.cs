@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// <summary>
     /// Cmdlet for reading one tenant constraint by id.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke,
+    [CmdletAttribute(VerbsLifecycle.Invoke,
        "GlobalInfraReadTenantConstraint", SupportsShouldProcess = true, 
        ConfirmImpact = ConfirmImpact.High)]
     
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         }
         protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConstraintsApi(client, client, configuration);
+            return new PolicyConstraintsApi(client, client, configuration, null);
         }
 
         /// <summary>

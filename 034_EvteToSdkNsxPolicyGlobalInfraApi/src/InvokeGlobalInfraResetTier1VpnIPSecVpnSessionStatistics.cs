@@ -6,7 +6,6 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Primitives;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -74,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 		/// </summary>
 		protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyVPNStatisticsApi(client, client, configuration);
+			return new PolicyVPNStatisticsApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)

@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Security.Cryptography;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extensions;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// 
     /// In order to create the rule, security intent path must be specified in body as anchor.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GlobalInfraReviseGatewayRule", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReviseGatewayRule", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Rule))]
     public class InvokeGlobalInfraReviseGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {
@@ -88,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override  PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyEdgeFirewallApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration);
+            return new PolicyEdgeFirewallApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// policy the server returns.
     /// </summary>
     [Cmdlet(
-        VerbsData.Invoke,
+        VerbsLifecycle.Invoke,
         "GlobalInfraReviseIdsGatewayPolicy",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -73,18 +73,18 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override PolicyIDSGatewayApi CreateApiProxy(
             ApiClient client,
             IReadableConfiguration configuration
-        ) => new PolicyIDSGatewayApi(client, client, configuration);
+        ) => new PolicyIDSGatewayApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyIDSGatewayApi api)
         {
             // Unlike the PATCH cmdlets, the result is emitted, so callers get the revised policy
             // back.
             yield return api.GlobalInfraReviseIdsGatewayPolicy(
-                DomainId: DomainId,
-                PolicyId: PolicyId,
-                IdsGatewayPolicy: IdsGatewayPolicy,
-                AnchorPath: AnchorPath,
-                Operation: Operation
+                domainId: DomainId,
+                policyId: PolicyId,
+                idsGatewayPolicy: IdsGatewayPolicy,
+                anchorPath: AnchorPath,
+                operation: Operation
             );
         }
     }

@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using System.Management.Automation;
 using System.Collections;
-using EvteTo.Sdk.OpenApi.Cmdlets.Base;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 /// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateInfraSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(SegmentQoSProfileBindingMap))]
-	public class InvokeGlobalInfraUpdateInfraSegmentQoSBinding : Cmdlets.OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi> {
+	public class InvokeGlobalInfraUpdateInfraSegmentQoSBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi> {
 		/// <summary>
 		/// <para type="description">Optional NSX server(s) on which to execute the request (defaults to all connected servers)</para>
 		/// </summary>
@@ -80,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
                 /// two constructor arguments.
                 /// </summary>
                 protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-                    return new PolicyQoSProfileBindingApi(client, client, configuration);
+                    return new PolicyQoSProfileBindingApi(client, client, configuration, null);
                 }
 
                 /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
     /// 
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateL2BridgeProfile", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateL2BridgeProfile", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(L2BridgeEndpointProfile))]
     public class InvokeGlobalInfraUpdateL2BridgeProfile
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         
         protected override Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         
         /// <summary>

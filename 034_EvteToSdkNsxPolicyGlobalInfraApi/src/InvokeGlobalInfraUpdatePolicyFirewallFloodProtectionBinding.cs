@@ -6,13 +6,12 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Cmdlet that replaces the flood-protection profile binding map of one group in a domain,
     /// sending a single PUT-style request to each selected server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdatePolicyFirewallFloodProtectionBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdatePolicyFirewallFloodProtectionBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallFloodProtectionProfileBindingMap))]
     public class InvokeGlobalInfraUpdatePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet2<PolicyFirewallFloodProtectionProfileBindingApi> {
         /// <summary>
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             get { return "get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override PolicyFirewallFloodProtectionProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyFirewallFloodProtectionProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallFloodProtectionProfileBindingApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi api) {
             // All four path and body values are passed in the order the API method declares; the

@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
     using Newtonsoft.Json;
 
-    using EvteTo.Sdk.Nsx.Policy.Infra.Api.Authorization;
-    using EvteTo.Sdk.Nsx.Policy.Infra.Settings.Authorization;
     using EvteToModel = EvteTo.Bindings.Nsx.Policy.Model;
 
     using System.Management.Automation;
@@ -16,14 +14,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Sdk.Nsx.Policy.Types;
-    using EvteTo.Sdk.OpenApi.Extensions;
-    using EvteTo.Sdk.Nsx.Policy.Extensions.Operators;
 
     /// <summary>
     /// Cmdlet to invoke the CreateOrUpdateRoleBindingMultitenancyProject operation - Create RoleBinding for given user for this project
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteToModel.RoleBinding))]
     public class InvokeCreateOrUpdateRoleBindingMultitenancyProject : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {
@@ -77,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client instance is passed for both client parameters of the proxy, so the
             // calls share one connection and configuration.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)
@@ -100,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet to invoke the CreateOrUpdateRoleBindingMultitenancyVPC operation - Create RoleBinding for given user for this vpc
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(EvteToModel.RoleBinding))]
     public class InvokeCreateOrUpdateRoleBindingMultitenancyVPC : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {
@@ -140,7 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)
@@ -158,7 +154,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet to invoke the DeleteRoleBindingMultitenancyProject operation - Delete role binding for this project
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteRoleBindingMultitenancyProject", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteRoleBindingMultitenancyProject : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {
@@ -237,7 +233,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)
@@ -259,7 +255,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet to invoke the DeleteRoleBindingMultitenancyVPC operation - Delete role binding for this VPC.
     /// </summary>
     /// <exclude/>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteRoleBindingMultitenancyVPC", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteRoleBindingMultitenancyVPC : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi>
     {
@@ -340,7 +336,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi api)

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Patch NAT rule<p class="description">Create a NAT rule if it does not already exist</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyNatRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyNatRule : OpenApiInvokeCmdlet2<PolicyNATApi> {
@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override PolicyNATApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client instance is passed for both of the first two constructor arguments,
             // so every request from this proxy goes through one client and one configuration.
-            return new PolicyNATApi(client, client, configuration);
+            return new PolicyNATApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Read Org
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(Org))]
     public class InvokeGetOrg : OpenApiInvokeCmdlet2<PolicyOrgApi> {
@@ -142,7 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override PolicyOrgApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The proxy is built from the client and configuration the base class supplies for the
             // chosen server.
-            return new PolicyOrgApi(client, client, configuration);
+            return new PolicyOrgApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// List Organizations
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListOrg", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(OrgListResult))]
     public class InvokeListOrg : OpenApiInvokeCmdlet2<PolicyOrgApi> {
@@ -220,7 +220,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyOrgApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyOrgApi(client, client, configuration);
+            return new PolicyOrgApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -248,7 +248,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Update Org
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(void))]
     public class InvokePatchOrgRoot : OpenApiInvokeCmdlet2<PolicyOrgRootApi> {
@@ -285,7 +285,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyOrgRootApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyOrgRootApi(client, client, configuration);
+            return new PolicyOrgRootApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -308,7 +308,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Read Org root object
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOrgRoot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     
     [OutputType(typeof(OrgRoot))]
     public class InvokeReadOrgRoot : OpenApiInvokeCmdlet2<PolicyOrgRootApi> {
@@ -350,7 +350,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyOrgRootApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new PolicyOrgRootApi(client, client, configuration);
+            return new PolicyOrgRootApi(client, client, configuration, null);
         }
         
         /// <summary>

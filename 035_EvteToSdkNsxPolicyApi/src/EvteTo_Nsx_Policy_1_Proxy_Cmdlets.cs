@@ -6,7 +6,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Metadata;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -52,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		{
 			// The same client instance fills both of the first two constructor arguments, so every
 			// call from this proxy goes through one client.
-			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -115,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
 		protected override EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -183,7 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
 			// The same client instance fills both of the first two constructor arguments.
-			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -241,7 +240,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
 		protected override EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.MetricsAgentApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591
@@ -294,7 +293,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override EvteTo.Bindings.Nsx.Policy.Api.NsxDashboardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
 			// The same client instance fills both of the first two constructor arguments.
-			return new EvteTo.Bindings.Nsx.Policy.Api.NsxDashboardApi(client, client, configuration);
+			return new EvteTo.Bindings.Nsx.Policy.Api.NsxDashboardApi(client, client, configuration, null);
 		}
 
 #pragma warning disable CS1591

@@ -7,17 +7,17 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
+    using Infra = EvteTo.Bindings.Nsx.Policy.Model.Infra;
     /// <summary>
     /// cmdlet to invoke PolicyApi#GlobalInfraPatchInfra
     /// <para>Create or update a Infra component, a container for the entire tree.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchInfra : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyApi#GlobalInfraReadInfra
     /// <para>Get the top-level Infra object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Infra))]
     public class InvokeGlobalInfraReadInfra : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -164,7 +164,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 
@@ -190,7 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyApi#GlobalInfraUpdateInfra
     /// <para>Update a Infra component, a container for the entire tree.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraUpdateInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Infra))]
     public class InvokeGlobalInfraUpdateInfra : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -234,7 +234,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 

@@ -8,13 +8,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Enums;
 
     
     /// <summary>
     /// ConfirmImpact is High, yet SuppressShouldProcess below always returns true for this read.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {

@@ -4,10 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Serdes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Serdes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Sdk;
     using System.Collections;
     using System.Collections.Generic;
     using System;
@@ -50,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override EULAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new EULAApi(client, client, configuration);
+            new EULAApi(client, client, configuration, null);
     
         /// <summary>
         /// Runs lazily on enumeration; yields nothing because accepting returns no body.

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that sends a controller admin credential to be checked and outputs nothing; the
     /// server's response is the only signal of the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "AdminCheckPassword", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "AdminCheckPassword", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeAdminCheckPassword : OpenApiInvokeCmdlet2<PolicyALBControllerOnBoardingApi>
     {
@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This always evaluates to true because of the trailing "|| true", whatever the HTTP
         /// method is.
         /// </summary>
-        protected override bool SuppressShouldProcess => HttpMethod.Put.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => System.Net.Http.HttpMethod.Put.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
 
 	    
         [Parameter]
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration);
+        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyALBControllerOnBoardingApi api)
         {
             // The call runs only when the iterator is enumerated, and its return value, if any, is

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Backup SFTP Configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ConfigureBackupConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ConfigureBackupConfig", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BackupConfiguration))]
     public class InvokeConfigureBackupConfig : OpenApiInvokeCmdlet2<BackupConfigurationApi>
     {
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override BackupConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupConfigurationApi(client, client, configuration);
+            return new BackupConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that creates a controller cloud from a creation request and outputs the request
     /// object that the call returns.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateALBControllerCloud", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateALBControllerCloud", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(ALBControllerCloudCreationRequest))]
     public class InvokeCreateALBControllerCloud : OpenApiInvokeCmdlet2<PolicyALBControllerOnBoardingApi>
     {
@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This always evaluates to true: POST never matches "get", and the "|| true" decides the
         /// result.
         /// </summary>
-        protected override bool SuppressShouldProcess => HttpMethod.Post.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => System.Net.Http.HttpMethod.Post.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
 
 	    
         [Parameter]
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// Uses the on-boarding API proxy, the same one as the admin password check, and not the
         /// controller-info API.
         /// </summary>
-        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration);
+        protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyALBControllerOnBoardingApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyALBControllerOnBoardingApi api)
         {
             // Deferred: the POST is sent only when the base class enumerates this iterator.

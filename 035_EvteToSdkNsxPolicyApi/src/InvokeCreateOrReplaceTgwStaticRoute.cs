@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   ///  Create a static route under specific transit gateway
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTgwStaticRoute", 
+  [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTgwStaticRoute", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(StaticRoutes))]
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     protected override bool SuppressShouldProcess { get { return (("PUT".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("PUT".Equals("HEAD", StringComparison.OrdinalIgnoreCase)) || (true))); } }
 
     protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyTransitGatewayApi(client, client, configuration);
+      return new PolicyTransitGatewayApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   ///  Create a transit gateway
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTransitGateway", 
+  [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTransitGateway", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(TransitGateway))]
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     protected override bool SuppressShouldProcess { get { return (("PUT".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("PUT".Equals("HEAD", StringComparison.OrdinalIgnoreCase)) || (true))); } }
 
     protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyTransitGatewayApi(client, client, configuration);
+      return new PolicyTransitGatewayApi(client, client, configuration, null);
     }
 
     /// <summary>

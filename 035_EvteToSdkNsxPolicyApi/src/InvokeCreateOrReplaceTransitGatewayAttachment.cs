@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
   /// . If attachment type is unspecified, the API creates VpcAttachment.
   ///  Can be overloaded to take inputs and execute.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTransitGatewayAttachment", 
+  [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTransitGatewayAttachment", 
       SupportsShouldProcess = true,
       ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(TransitGatewayAttachment))]
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     protected override bool SuppressShouldProcess { get { return (("PUT".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("PUT".Equals("HEAD", StringComparison.OrdinalIgnoreCase)) || (true))); } }
 
     protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-      return new PolicyTransitGatewayApi(client, client, configuration);
+      return new PolicyTransitGatewayApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that deletes the stored details of one controller and writes nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteAlbControllerInfo : OpenApiInvokeCmdlet2<PolicyAlbControllerInfoApi>
     {
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration);
+        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyAlbControllerInfoApi api)
         {
             // The call sits inside an iterator, so the DELETE happens only when the returned

@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Serialization;
 using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using ApiProxy = EvteTo.Bindings.Nsx.Policy.Api;
 
@@ -62,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override ApiProxy.AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ApiProxy.AAAApi(client, client, configuration);
+            return new ApiProxy.AAAApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -6,8 +6,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 using EvteTo.Binding.OpenApi.Client;
 
@@ -20,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that deletes one load-balancer application profile from a VPC and writes nothing to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteVpcLBAppProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcLBAppProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcLBAppProfile : OpenApiInvokeCmdlet2<PolicyVpcLBApi>
     {

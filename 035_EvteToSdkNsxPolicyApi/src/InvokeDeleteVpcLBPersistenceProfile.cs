@@ -6,8 +6,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 using EvteTo.Binding.OpenApi.Client;
 
@@ -19,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that deletes one load-balancer persistence profile from a VPC and returns no objects.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteVpcLBPersistenceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcLBPersistenceProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcLBPersistenceProfile : OpenApiInvokeCmdlet2<PolicyVpcLBApi>
     {

@@ -5,6 +5,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
@@ -12,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     /// Delete VpcSubnet
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteVpcSubnet : OpenApiInvokeCmdlet2<PolicyVpcSubnetApi> {
 

@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Get API Service Configuration.</summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
     "GetApiServiceConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApiServiceConfig))]
     public class InvokeGetApiServiceConfig : OpenApiInvokeCmdlet2<ApiServiceConfigApi> {
@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 	protected override ApiServiceConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 	{
 	    // Both of the first two constructor arguments receive the same client.
-	    return new ApiServiceConfigApi(client, client, configuration);
+	    return new ApiServiceConfigApi(client, client, configuration, null);
 	}
 
 	protected override IEnumerable CallApiProxy(ApiServiceConfigApi api)

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Connections;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">GetDnsForwarderStats</para>
     /// <para type="description">Returns per Policy DNS forwarder VPC level statistics</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetDnsForwarderStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDnsForwarderStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DnsForwarderStats))]
     public class InvokeGetDnsForwarderStats : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that reads one error resolver catalogue entry by ErrorId; despite being a read, it
     /// carries ConfirmImpact High.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GetErrorResolverInfo", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetErrorResolverInfo", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ErrorResolverInfo))]
     public class InvokeGetErrorResolverInfo : OpenApiInvokeCmdlet2<ErrorResolverApi>
     {
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override ErrorResolverApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ErrorResolverApi(client, client, configuration);
+            return new ErrorResolverApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ErrorResolverApi api)

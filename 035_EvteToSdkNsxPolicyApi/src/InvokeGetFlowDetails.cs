@@ -4,10 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Serdes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Serdes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Sdk;
     using System.Collections;
     using System.Collections.Generic;
     using System;
@@ -55,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override FederationObservabilityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new FederationObservabilityApi(client, client, configuration);
+            new FederationObservabilityApi(client, client, configuration, null);
     
         /// <summary>
         /// Lazy iterator: the request goes out only on enumeration, yielding one monitoring result.

@@ -4,10 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Serdes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Serdes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Sdk;
     using System.Collections;
     using System.Collections.Generic;
     using System;
@@ -50,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override GmOperationalStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new GmOperationalStateApi(client, client, configuration);
+            new GmOperationalStateApi(client, client, configuration, null);
     
         /// <summary>
         /// Yields the single state object when enumerated; per the summary, callers can wait for

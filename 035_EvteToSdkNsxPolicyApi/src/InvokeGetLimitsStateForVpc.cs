@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using System.Security;
 
    using EvteTo.Binding.OpenApi;
-   using EvteTo.Binding.OpenApi.Runtime.Metadata;
-   using EvteTo.Binding.OpenApi.Runtime.SecurityContext;
    using EvteTo.Binding.OpenApi.Client;
    using EvteTo.Sdk.OpenApi.Cmdlets;
    using EvteTo.Bindings.Nsx.Policy;
@@ -18,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// A read-only query that is still declared with ConfirmImpact High; SuppressShouldProcess below
    /// returns true.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GetLimitsStateForVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GetLimitsStateForVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(LimitStateListResult))]
    public class InvokeGetLimitsStateForVpc : OpenApiInvokeCmdlet2<PolicyLimitApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -57,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       /// The same client instance is passed twice to the API constructor.
       /// </summary>
       protected override PolicyLimitApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new PolicyLimitApi(client, client, configuration);
+         return new PolicyLimitApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyLimitApi api) {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Help;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -20,7 +18,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api
     /// granularity, the client can poll statistics using the realtime parameter, for
     /// which statistics are retrieved from the enforcement point (such as NSX Edge).
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayNatRuleStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayNatRuleStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyNatRuleStatisticsListResult))]
     public class InvokeGetTransitGatewayNatRuleStatistics : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Help;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +15,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api
     /// Returns all Layer 3 routes used by the router that were collected from the
     /// service components for csv format download .
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayRoutingTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayRoutingTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGetTransitGatewayRoutingTableDownload : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Attributes;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Help;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +15,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api
     /// Polling from policy for transit gateway state.Information includes state for
     /// each sub component Tier0, Tier1 serving Transit Gateway .
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTransitGatewayState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTransitGatewayState", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransitGatewayState))]
     public class InvokeGetTransitGatewayState : OpenApiInvokeCmdlet2<PolicyTransitGatewayStatisticsApi>
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Connections;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">GetVpcAdvertisedNetworks</para>
     /// <para type="description">Returns per Policy route advertisement VPC level statistics</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcAdvertisedNetworks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcAdvertisedNetworks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyAdvertisedNetworksListResult))]
     public class InvokeGetVpcAdvertisedNetworks : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Registered as Invoke-GetVpcForwardingTable. It filters by edge, host, route source and
     /// prefix, and supports cursor paging and sorting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RoutingTableListResult))]
     public class InvokeGetVpcForwardingTable : OpenApiInvokeCmdlet2<PolicyVpcStatisticsApi>
     {
@@ -142,7 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// Creates the api proxy.
         /// </summary>
         /// <returns>PolicyVpcStatisticsApi.</returns>
-        protected override PolicyVpcStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVpcStatisticsApi(client, client, configuration);
+        protected override PolicyVpcStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVpcStatisticsApi(client, client, configuration, null);
 
         /// <summary>
         /// Calls the API proxy.

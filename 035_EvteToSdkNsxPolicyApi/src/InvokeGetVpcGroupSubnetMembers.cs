@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Nsx.Policy.VpcOrg_.VpcProject.VpcGroup;
     
     /// <summary>
     /// Cmdlet that lists the subnet members of a VPC group, one page per call, as a
@@ -95,7 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
                                IReadableConfiguration configuration)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcGroupApi(
-                client, client, configuration);
+                client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable 
         CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcGroupApi api)

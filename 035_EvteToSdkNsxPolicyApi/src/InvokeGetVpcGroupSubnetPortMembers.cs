@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api 
 {
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Cmdlet for one read call. ConfirmImpact is High, but SuppressShouldProcess below always
 	/// returns true, so no confirmation prompt is expected.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupSubnetPortMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupSubnetPortMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupMembersListResult))]
 	public class InvokeGetVpcGroupSubnetPortMembers : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{
@@ -84,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override string DefaultConnectionsVarName { get; } =  "global:defaultNsxConnections";
 
 		protected override PolicyVpcGroupApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new PolicyVpcGroupApi(client, client, configuration);
+			return new PolicyVpcGroupApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcGroupApi api) {

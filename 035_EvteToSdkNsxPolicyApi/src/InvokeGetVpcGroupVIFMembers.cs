@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api 
 {
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Same shape as the other group-member cmdlets. Only the operation id, output type and proxy
 	/// method differ.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupVIFMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupVIFMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VirtualNetworkInterfaceListResult))]
 	public class InvokeGetVpcGroupVIFMembers : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{
@@ -87,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override string DefaultConnectionsVarName { get; } =  "global:defaultNsxConnections";
 
 		protected override PolicyVpcGroupApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new PolicyVpcGroupApi(client, client, configuration);
+			return new PolicyVpcGroupApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcGroupApi api) {

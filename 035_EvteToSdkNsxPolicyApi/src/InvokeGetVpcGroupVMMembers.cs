@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api 
 {
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Lists virtual machine members of a VPC group. It mirrors the VIF and subnet port cmdlets
 	/// except for the operation id and result type.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupVMMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupVMMembers", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RealizedVirtualMachineListResult))]
 	public class InvokeGetVpcGroupVMMembers : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{
@@ -82,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override string DefaultConnectionsVarName { get; } =  "global:defaultNsxConnections";
 
 		protected override PolicyVpcGroupApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new PolicyVpcGroupApi(client, client, configuration);
+			return new PolicyVpcGroupApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcGroupApi api) {

@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api 
 {
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 	/// Looks up groups by IP address rather than listing a group. IpAddress takes GroupId's
 	/// position in the call.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetVpcGroupsForIPAddress", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetVpcGroupsForIPAddress", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
 	public class InvokeGetVpcGroupsForIPAddress : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
 	{
@@ -86,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 		protected override string DefaultConnectionsVarName { get; } =  "global:defaultNsxConnections";
 
 		protected override PolicyVpcGroupApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new PolicyVpcGroupApi(client, client, configuration);
+			return new PolicyVpcGroupApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcGroupApi api) {

@@ -4,11 +4,9 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using NsxPolicyUtilityClass = EvteTo.Sdk.Nsx.Policy.Utility.Utility;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -27,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Get VPC subnet alarms (e.g. default logical switch)
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetAlarms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetAlarms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyVpcSubnetAlarm))]
     public class InvokeGetVpcSubnetAlarms : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi>
     {
@@ -39,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         [Parameter]
         [ValidateNotNullOrEmpty]
 #pragma warning restore CS1591
-        public override EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
 
         /// <summary>
         /// orgId
@@ -114,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 #pragma warning restore CS1591
             // The same proxy type serves statistics, alarms and ARP proxy cmdlets; only the
             // invoked method differs.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
         
         /// <summary>

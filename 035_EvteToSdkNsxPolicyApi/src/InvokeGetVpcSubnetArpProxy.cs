@@ -6,11 +6,9 @@ using System.Management.Automation;
 using System.Collections;
 using System.Runtime.InteropServices; 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using NsxPolicyUtilityClass = EvteTo.Sdk.Nsx.Policy.Utility.Utility;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -29,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Retrieve VPC subnet ARP proxy cache.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetArpProxy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetArpProxy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
     public class InvokeGetVpcSubnetArpProxy : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi>
     {
@@ -41,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         [Parameter]
         [ValidateNotNullOrEmpty]
 #pragma warning restore CS1591
-        public override EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
 
         /// <summary>
         /// orgId
@@ -188,7 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 #pragma warning restore CS1591
             // The client is given in both constructor positions so the proxy reuses one connection
             // for both roles.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
         
         /// <summary>

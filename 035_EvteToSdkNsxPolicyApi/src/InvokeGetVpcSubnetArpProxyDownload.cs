@@ -5,11 +5,9 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using NsxPolicyUtilityClass = EvteTo.Sdk.Nsx.Policy.Utility.Utility;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -28,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Retrieve VPC subnet cached proxy ARP
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetArpProxyDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetArpProxyDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableCsvListResult))]
     public class InvokeGetVpcSubnetArpProxyDownload : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi>
     {
@@ -40,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         [Parameter]
         [ValidateNotNullOrEmpty]
 #pragma warning restore CS1591
-        public override EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
 
         /// <summary>
         /// orgId
@@ -146,7 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
 #pragma warning restore CS1591
             // One client serves both roles the proxy constructor asks for.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetStatisticsApi(client, client, configuration, null);
         }
         
         /// <summary>

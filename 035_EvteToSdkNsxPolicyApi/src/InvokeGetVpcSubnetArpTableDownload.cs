@@ -1,15 +1,8 @@
 using System;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections.Providers;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Types.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using PolicyObjects = EvteTo.Sdk.Nsx.Policy.Cmdlets.Types.Types;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -20,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// InterfaceArpTableInCsvFormat object. OrgId can come from the pipeline, while the other IDs
     /// and filters are the same as for the plain ARP table cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetArpTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetArpTableDownload", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
     public class InvokeGetVpcSubnetArpTableDownload : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyVpcSubnetStatisticsApi>
     {

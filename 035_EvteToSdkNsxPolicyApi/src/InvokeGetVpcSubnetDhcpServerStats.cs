@@ -1,15 +1,8 @@
 using System;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections.Providers;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Types.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using PolicyObjects = EvteTo.Sdk.Nsx.Policy.Cmdlets.Types.Types;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -20,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// DhcpServerStatistics object. Unlike the ARP cmdlets it has no node path filters, but it adds
     /// IncludeMarkForDeleteObjects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetDhcpServerStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetDhcpServerStats", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpServerStatistics))]
     public class InvokeGetVpcSubnetDhcpServerStats : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyVpcSubnetStatisticsApi>
     {

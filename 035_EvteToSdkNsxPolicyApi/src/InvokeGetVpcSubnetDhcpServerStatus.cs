@@ -1,15 +1,8 @@
 using System;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.Authentication.SuiteConnections.Providers;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Types.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using PolicyObjects = EvteTo.Sdk.Nsx.Policy.Cmdlets.Types.Types;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -19,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that reads DHCP server status for one VPC subnet and returns a single
     /// DhcpServerStatus object. It takes the same parameters as the DHCP stats cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetVpcSubnetDhcpServerStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcSubnetDhcpServerStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpServerStatus))]
     public class InvokeGetVpcSubnetDhcpServerStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyVpcSubnetStatisticsApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists the stored details of all controllers as a single AlbControllerInfoList
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(AlbControllerInfoList))]
     public class InvokeListAlbControllerInfo : OpenApiInvokeCmdlet2<PolicyAlbControllerInfoApi>
     {
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration);
+        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyAlbControllerInfoApi api)
         {
             // Yields the whole list as one object rather than one item per controller.

@@ -10,8 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-    using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-    using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -22,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists resources shared with one VPC, addressed by organisation, project and VPC. It emits
     /// SharedResourceListResult.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListResourcesSharedWithMeVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourcesSharedWithMeVpc", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SharedResourceListResult))]
     public class InvokeListResourcesSharedWithMeVpc : OpenApiInvokeCmdlet2<PolicyShareApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists the static routes of one transit gateway and writes a single
     /// StaticRoutesListResult per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTgwStaticRoute", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTgwStaticRoute", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(StaticRoutesListResult))]
     public class InvokeListTgwStaticRoute : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {
@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyTransitGatewayApi api)

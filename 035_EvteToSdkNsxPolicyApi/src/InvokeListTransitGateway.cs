@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that lists the transit gateways of a project and writes a single
     /// TransitGatewayListResult per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTransitGateway", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTransitGateway", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransitGatewayListResult))]
     public class InvokeListTransitGateway : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {
@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Both the first and second constructor arguments receive the same client.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyTransitGatewayApi api)

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// ConfirmImpact is High, but SuppressShouldProcess below returns true, so this listing never
     /// asks for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.LBServiceListResult)
     )]
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The same client is passed as both of the first two arguments to the proxy.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         /// <summary>

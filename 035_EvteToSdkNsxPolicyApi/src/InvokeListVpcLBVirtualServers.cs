@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// ConfirmImpact is High, but SuppressShouldProcess below always returns true, so no
     /// confirmation prompt is shown.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBVirtualServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBVirtualServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.LBVirtualServerListResult)
     )]
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// One client instance serves as both of the first two constructor arguments.
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         /// <summary>

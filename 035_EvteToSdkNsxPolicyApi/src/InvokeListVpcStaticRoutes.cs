@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Connections;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">ListVpcStaticRoutes</para>
     /// <para type="description">Paginated list of all VPC StaticRoutes for a Project</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutesListResult))]
     public class InvokeListVpcStaticRoutes : OpenApiInvokeCmdlet2<PolicyVpcStaticRoutesApi>
     {

@@ -6,10 +6,8 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Interfaces;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -89,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new PolicyVpcSubnetIpamApi(client, client, configuration);
+            return new PolicyVpcSubnetIpamApi(client, client, configuration, null);
         }
         
         // Make an API invocation based on the REST operation represented by this cmdlet

@@ -5,7 +5,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Extensions;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -64,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One ApiClient instance is reused for both client parameters of the proxy
             // constructor.
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)

@@ -44,7 +44,7 @@
 		/// transformation turns into the native model before binding.
 		/// </summary>
 		[Parameter(Mandatory=true)]
-		[JsonWrapperTransformation(nativeType:typeof(IpAddressBlock), jsonWrapperType:typeof(IpAddressBlockJsonWrapper))]
+		[JsonWrapperTransformation(typeof(IpAddressBlock), typeof(IpAddressBlockJsonWrapper))]
 		public IpAddressBlock IpAddressBlock  { get; set; }
 		
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressBlock"; }
@@ -61,7 +61,7 @@
 
 		protected override PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
 		{
-			return new PolicyIpamApi(client, client, configuration);
+			return new PolicyIpamApi(client, client, configuration, null);
 		}
 
 	   

@@ -43,7 +43,7 @@
 		/// IpAddressPoolJsonWrapper.
 		/// </summary>
 		[Parameter(Mandatory=true)]
-		[JsonWrapperTransformation(nativeType:typeof(IpAddressPool), jsonWrapperType:typeof(IpAddressPoolJsonWrapper))]
+		[JsonWrapperTransformation(typeof(IpAddressPool), typeof(IpAddressPoolJsonWrapper))]
 		public IpAddressPool IpAddressPool  { get; set; }
 		
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPool"; }
@@ -60,7 +60,7 @@
 
 		protected override PolicyIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
 		{
-			return new PolicyIpamApi(client, client, configuration);
+			return new PolicyIpamApi(client, client, configuration, null);
 		}
 
 	   

@@ -1,8 +1,5 @@
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -78,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client fills both the synchronous and asynchronous client slots of the proxy.
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

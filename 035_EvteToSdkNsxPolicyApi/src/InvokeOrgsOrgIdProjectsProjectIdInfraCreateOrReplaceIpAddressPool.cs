@@ -1,8 +1,5 @@
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -77,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is used as both the synchronous and asynchronous client.
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

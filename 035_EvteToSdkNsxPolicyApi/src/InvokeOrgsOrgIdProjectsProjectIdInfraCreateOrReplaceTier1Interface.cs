@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <remarks>
     /// Create a Tier-1 (logical) router interface
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Tier1Interface))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed as both of the first two arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,9 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets.Transformations;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets.Transformations;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Transformations;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
@@ -19,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// unless -Confirm:$false is given.
     /// </summary>
     [Cmdlet(
-	VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1StaticRoutes",
+	VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1StaticRoutes",
 	SupportsShouldProcess = true,
 	ConfirmImpact = ConfirmImpact.High
     )]

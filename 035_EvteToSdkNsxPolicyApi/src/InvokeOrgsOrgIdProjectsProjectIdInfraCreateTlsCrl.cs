@@ -12,7 +12,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
     /// The output type differs from CreateOrUpdate: this operation's call result is declared as
     /// TlsCrlListResult.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraCreateTlsCrl", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsCrlListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateTlsCrl : OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {
@@ -56,7 +56,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyCertificateApi(client, client, configuration);
+            return new PolicyCertificateApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// prompts by default before the change is made.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpLease",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

@@ -5,8 +5,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -20,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that removes the real-time Ethernet profile binding map from one segment port; it
     /// writes nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteInfraPortRealTimeEthBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteInfraPortRealTimeEthBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteInfraPortRealTimeEthBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyRealTimeEthProfileBindingApi>
     {
@@ -66,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // This cmdlet uses the binding API proxy, not PolicyRealTimeEthApi, and passes the
             // same client in both client slots.
-            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyRealTimeEthProfileBindingApi api)

@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using System.Security;
 
    using EvteTo.Binding.OpenApi;
-   using EvteTo.Binding.OpenApi.Runtime.Metadata;
-   using EvteTo.Binding.OpenApi.Runtime.SecurityContext;
    using EvteTo.Binding.OpenApi.Client;
    using EvteTo.Sdk.OpenApi.Cmdlets;
    using EvteTo.Bindings.Nsx.Policy;
@@ -18,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// Declared with ConfirmImpact High, but SuppressShouldProcess below always returns true for
    /// this DELETE command.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(void))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra : OpenApiInvokeCmdlet2<PolicyLabelApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -53,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
       protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new PolicyLabelApi(client, client, configuration);
+         return new PolicyLabelApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyLabelApi api) {

@@ -5,8 +5,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -20,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that deletes one real-time Ethernet profile in the given org and project; it writes
     /// nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteRealTimeEthProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteRealTimeEthProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteRealTimeEthProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyRealTimeEthApi>
     {
@@ -60,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same ApiClient is passed in both client slots of the proxy.
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyRealTimeEthApi api)

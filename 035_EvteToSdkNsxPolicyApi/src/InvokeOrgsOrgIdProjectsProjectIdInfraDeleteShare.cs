@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// </summary>
     [SuppressMessage("Microsoft.PowerShell", "PS1008:BuiltInCmdletsVerbsMustHaveHelpDocumentation", Justification = "Built In Cmdlets Verbs wont have Help Documentation")]
     [SuppressMessage("Microsoft.PowerShell", "PS1007:BuiltInCmdletsMustHaveCmdletAttribute", Justification = "Built In Cmdlets have Cmdlet Attribute already defined in the base class")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteShare", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteShare", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteShare : OpenApiInvokeCmdlet2<PolicyShareApi>
     {
@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
            // one client and its connection state. The configuration comes from the base class for
            // whichever server connection is being used. A new PolicyShareApi is built per call,
            // and nothing here caches it.
-           return new PolicyShareApi(client,client ,configuration);
+           return new PolicyShareApi(client,client ,configuration, null);
 
         }
 

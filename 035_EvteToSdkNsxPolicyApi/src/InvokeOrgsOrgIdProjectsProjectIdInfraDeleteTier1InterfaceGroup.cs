@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// ConfirmImpact High means a prompt appears under the default ConfirmPreference; use
     /// -Confirm:$false to skip it in scripts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1InterfaceGroup"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyConnectivityApi CreateApiProxy(
             Binding.OpenApi.Client.ApiClient client,
             Binding.OpenApi.Client.IReadableConfiguration configuration
-        ) => new PolicyConnectivityApi(client, client, configuration);
+        ) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// Written with yield, so nothing is sent until the caller enumerates the result; the

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Deleting locale service settings has High impact, so the default ConfirmPreference asks
     /// first; -Confirm:$false suppresses the prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServices"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High
@@ -57,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyConnectivityApi CreateApiProxy(
             Binding.OpenApi.Client.ApiClient client,
             Binding.OpenApi.Client.IReadableConfiguration configuration
-        ) => new PolicyConnectivityApi(client, client, configuration);
+        ) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// Being an iterator, the call does not run until the caller enumerates the result, and the

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// The High ConfirmImpact prompts under the default ConfirmPreference; scripts need
     /// -Confirm:$false to run unattended.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "OrgsOrgIdProjectsProjectIdInfraDeleteTier1SegmentConnectionBindingMap"
         , SupportsShouldProcess = true
         , ConfirmImpact = ConfirmImpact.High
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyConnectivityApi CreateApiProxy(
             Binding.OpenApi.Client.ApiClient client,
             Binding.OpenApi.Client.IReadableConfiguration configuration
-        ) => new PolicyConnectivityApi(client, client, configuration);
+        ) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// Because of yield break this is an iterator: the delete happens only on enumeration, and

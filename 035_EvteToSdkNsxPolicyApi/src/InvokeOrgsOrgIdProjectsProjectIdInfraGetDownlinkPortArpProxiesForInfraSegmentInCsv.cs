@@ -10,9 +10,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common.TypeInformation;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -24,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Declared with SupportsShouldProcess and a high confirm impact, but the SuppressShouldProcess
     /// override below always yields true, so the request is never held back for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -91,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object fills both of the first two constructor arguments.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -10,9 +10,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common.TypeInformation;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -24,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// The confirm impact is high, but ShouldProcess is suppressed below for this GET operation, so
     /// no prompt ever appears.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1Segment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1Segment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1Segment : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -123,7 +121,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

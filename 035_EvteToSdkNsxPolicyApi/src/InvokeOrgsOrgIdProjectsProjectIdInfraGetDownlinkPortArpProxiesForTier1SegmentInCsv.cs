@@ -10,9 +10,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common.TypeInformation;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -24,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Even though a high confirm impact is declared, no confirmation prompt appears, because
     /// SuppressShouldProcess is always true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1SegmentInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1SegmentInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForTier1SegmentInCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -88,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed as both of the first two arguments.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Returns a specific IPsec VPN DPD profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile", SupportsShouldProcess = true, 
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile", SupportsShouldProcess = true, 
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnDpdProfile))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Returns a specific IPsec VPN tunnel profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile", SupportsShouldProcess = true, 
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile", SupportsShouldProcess = true, 
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnTunnelProfile))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>

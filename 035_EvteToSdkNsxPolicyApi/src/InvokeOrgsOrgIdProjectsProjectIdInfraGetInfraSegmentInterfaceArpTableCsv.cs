@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// <summary>
     ///  Returns ARP table for segment interface
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTableCsv", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTableCsv", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
 
@@ -102,7 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client object fills both client arguments of the proxy constructor.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types; // (argument transformation)
 using EvteTo.Bindings.Nsx.Policy.Api; // API class
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model; // Data classes
 
 
@@ -53,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client instance is passed twice, serving as both the synchronous and
             // asynchronous client for the proxy.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api) {

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using System.Management.Automation;
     using System.Runtime.Versioning;
 
-    using EvteTo.Binding.OpenApi.Attributes;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -141,7 +140,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <see cref="IReadableConfiguration"/> depicting the prepared configuration for the required connection.
         /// </param>
         protected override PolicyMacDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMacDiscoveryApi(client, client, configuration);
+            return new PolicyMacDiscoveryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
     using _ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
-    using _IApiClient = EvteTo.Binding.OpenApi.Client.IApiClient;
     using _IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
     using PolicyFirewallSessionTimerProfileBindingMap = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMap;
     using PolicyFirewallSessionTimerProfileBindingMapJsonWrapper = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapJsonWrapper;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that fetches one firewall session timer profile binding map of a group, addressed by
     /// org, project, domain, group and map id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMap))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi> {
         /// <summary>
@@ -57,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(_ApiClient client, _IReadableConfiguration configuration) {
             // The same client instance fills both of the first two constructor arguments.
-            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyFirewallSessionTimerProfileBindingApi api) {

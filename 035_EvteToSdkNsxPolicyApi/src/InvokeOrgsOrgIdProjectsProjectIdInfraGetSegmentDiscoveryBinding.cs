@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using global::Nsx.Policy.Types;
     
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -8,14 +7,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Provider.Internals;
     
     /// <summary>
     /// Declared as high-impact with ShouldProcess support, yet SuppressShouldProcess below always
     /// returns true, so this read does not prompt for confirmation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSegmentDiscoveryBinding",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSegmentDiscoveryBinding",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]
@@ -67,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)

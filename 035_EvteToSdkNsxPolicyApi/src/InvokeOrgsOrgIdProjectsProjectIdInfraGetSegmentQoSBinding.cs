@@ -7,7 +7,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types; // (argument transformation)
 using EvteTo.Bindings.Nsx.Policy.Api; // API class
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model; // Data classes
 
 
@@ -55,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The client is supplied as both the sync and async client, so both share one
             // configuration.
-            return new PolicyQoSProfileBindingApi(client, client, configuration);
+            return new PolicyQoSProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api) {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// </summary>
     [SuppressMessage("Microsoft.PowerShell", "PS1008:BuiltInCmdletsVerbsMustHaveHelpDocumentation", Justification = "Built In Cmdlets Verbs wont have Help Documentation")]
     [SuppressMessage("Microsoft.PowerShell", "PS1007:BuiltInCmdletsMustHaveCmdletAttribute", Justification = "Built In Cmdlets have Cmdlet Attribute already defined in the base class")]
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetShare", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetShare", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Share))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetShare : OpenApiInvokeCmdlet2<PolicyShareApi>
     {
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
            // one client and its connection state. The configuration is supplied by the base class
            // for the selected server connection. Each call builds its own PolicyShareApi, and no
            // instance is reused across servers.
-           return new PolicyShareApi(client,client ,configuration);
+           return new PolicyShareApi(client,client ,configuration, null);
 
         }
 

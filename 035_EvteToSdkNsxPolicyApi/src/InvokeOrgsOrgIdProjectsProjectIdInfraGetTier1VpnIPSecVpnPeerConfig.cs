@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Binding.OpenApi.Client;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Returns all configurations of the peer site(s) under the given IPSec VPN
     /// session.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig", SupportsShouldProcess = true, 
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig", SupportsShouldProcess = true, 
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>

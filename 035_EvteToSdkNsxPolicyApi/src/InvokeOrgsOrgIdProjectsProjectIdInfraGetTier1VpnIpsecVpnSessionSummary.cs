@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Summary works at the service level, so unlike the sibling cmdlets it takes no SessionId.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIpsecVpnSessionSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIpsecVpnSessionSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyIpsecVpnIkeServiceSummary))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIpsecVpnSessionSummary : OpenApiInvokeCmdlet2<PolicyVPNStatisticsApi>
     {
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVPNStatisticsApi(client, client, configuration);
+            return new PolicyVPNStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)

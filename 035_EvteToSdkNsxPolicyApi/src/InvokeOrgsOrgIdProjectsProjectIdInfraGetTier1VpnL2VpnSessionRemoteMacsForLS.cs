@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists remote MACs learned on an L2 VPN session, optionally narrowed by SegmentPath instead
     /// of Source.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnL2VpnSessionRemoteMacsForLS", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnL2VpnSessionRemoteMacsForLS", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL2VpnSessionRemoteMac))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnL2VpnSessionRemoteMacsForLS : OpenApiInvokeCmdlet2<PolicyVPNStatisticsApi>
     {
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVPNStatisticsApi(client, client, configuration);
+            return new PolicyVPNStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)

@@ -1,18 +1,8 @@
-using EvteTo.VimAutomation.Sdk.Common.CustomAttributes;
-using EvteTo.VimAutomation.Sdk.Common.Interop;
-using EvteTo.VimAutomation.Sdk.Common.Test;
-using EvteTo.VimAutomation.Sdk.Common.Types;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.Impl;
-using EvteTo.VimAutomation.Sdk.Reflection.Cli;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
-using EvteTo.VimAutomation.Sdk.Common.Helpers;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Sdk.Nsx.Policy.Types;
@@ -85,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTagApi CreateApiProxy (EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object fills both of the first two constructor arguments.
-            return new PolicyTagApi(client, client, configuration);
+            return new PolicyTagApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyTagApi api)

@@ -9,7 +9,6 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
     using _ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
-    using _IApiClient = EvteTo.Binding.OpenApi.Client.IApiClient;
     using _IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
     using PolicyFirewallSessionTimerProfileBindingMapListResult = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResult;
     using PolicyFirewallSessionTimerProfileBindingMapListResultJsonWrapper = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResultJsonWrapper;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that lists firewall session timer binding maps for a project across all domains, so
     /// it takes no domain or group id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMapListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]
@@ -69,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(_ApiClient client, _IReadableConfiguration configuration) {
-            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyFirewallSessionTimerProfileBindingApi api) {

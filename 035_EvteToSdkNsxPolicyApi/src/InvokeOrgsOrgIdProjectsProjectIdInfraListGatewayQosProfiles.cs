@@ -8,14 +8,13 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
     /// <summary>
     /// Cmdlet to invoke OrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Models.GatewayQosProfileListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using global::Nsx.Policy.Types;
     
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -8,14 +7,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Provider.Internals;
     
     /// <summary>
     /// Confirmation is declared at high impact, but SuppressShouldProcess always returns true, so
     /// listing runs without a prompt.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGroupDiscoveryProfileBindings",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListGroupDiscoveryProfileBindings",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]
@@ -83,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)

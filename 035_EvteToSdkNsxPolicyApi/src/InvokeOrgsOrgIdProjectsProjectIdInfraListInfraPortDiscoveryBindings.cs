@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using global::Nsx.Policy.Types;
     
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -8,14 +7,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Provider.Internals;
     
     /// <summary>
     /// High impact is declared, yet SuppressShouldProcess always returns true, so this list call
     /// never asks for confirmation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraPortDiscoveryBindings",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraPortDiscoveryBindings",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]
@@ -82,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client instance fills both of the first two constructor arguments.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)

@@ -8,14 +8,13 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
     /// <summary>
     /// Cmdlet to invoke OrgsOrgIdProjectsProjectIdInfraListInfraSegmentConnectionBindingMap
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentConnectionBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Models.SegmentConnectionBindingMapListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentConnectionBindingMap : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -8,14 +8,13 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
     /// <summary>
     /// Cmdlet to invoke OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDhcpStaticBinding
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDhcpStaticBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Models.DhcpStaticBindingConfigListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentDhcpStaticBinding : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {

@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using global::Nsx.Policy.Types;
     
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -8,14 +7,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Provider.Internals;
     
     /// <summary>
     /// Marked high-impact, but SuppressShouldProcess always returns true, so the listing is never
     /// confirmed interactively.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings",
+        VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     )]
@@ -78,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)

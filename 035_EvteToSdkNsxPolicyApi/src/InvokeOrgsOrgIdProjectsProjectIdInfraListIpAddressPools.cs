@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -84,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override PolicyIpamApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIpamApi(client, client, configuration);
+            return new PolicyIpamApi(client, client, configuration, null);
         }
 
         /// <summary>

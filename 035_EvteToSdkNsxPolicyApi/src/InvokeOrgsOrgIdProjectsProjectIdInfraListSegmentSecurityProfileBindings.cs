@@ -7,7 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Core;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Realized entities which are using segment security profile binding map constraint.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListSegmentSecurityProfileBindings", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListSegmentSecurityProfileBindings", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(SegmentSecurityProfileBindingMapListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListSegmentSecurityProfileBindings : OpenApiInvokeCmdlet2<PolicySecurityProfileBindingApi>
     {
@@ -88,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both of the first two constructor arguments.
-            return new PolicySecurityProfileBindingApi(client, client, configuration);
+            return new PolicySecurityProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

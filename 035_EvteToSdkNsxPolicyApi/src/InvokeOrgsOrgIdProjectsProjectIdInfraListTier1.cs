@@ -6,6 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
 
     /// <summary>
     /// Cmdlet that lists the tier-1 gateways of a project in an org. Unlike the segment and
@@ -110,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The proxy is built with the same ApiClient instance for both client arguments.
         /// </summary>
         override protected PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Runtime.Core;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
@@ -17,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// If the attachment does not exist, a new Group Profile Attachment will be created with a specified API Resource. Otherwise, a partial update is done on the Group Profile Attachment.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchGroupDiscoveryProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchGroupDiscoveryProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet2<PolicyDiscoveryProfileBindingApi>
     {
@@ -79,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // One client serves as both the synchronous and the asynchronous client for the
             // binding API.
-            return new PolicyDiscoveryProfileBindingApi(client, client, configuration);
+            return new PolicyDiscoveryProfileBindingApi(client, client, configuration, null);
         }
 
         /// <summary>

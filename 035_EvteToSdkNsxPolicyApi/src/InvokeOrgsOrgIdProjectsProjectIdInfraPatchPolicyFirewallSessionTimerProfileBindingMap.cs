@@ -9,7 +9,6 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api {
     using _ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
-    using _IApiClient = EvteTo.Binding.OpenApi.Client.IApiClient;
     using _IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
     using PolicyFirewallSessionTimerProfileBindingMap = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMap;
     using PolicyFirewallSessionTimerProfileBindingMapJsonWrapper = EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapJsonWrapper;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Cmdlet that creates or updates one binding map through a PATCH call. It writes nothing to
     /// the pipeline, matching its void output type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap : OpenApiInvokeCmdlet2<PolicyFirewallSessionTimerProfileBindingApi> {
         [ServerByNameTransformation(typeof(NsxServer))]
@@ -59,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(_ApiClient client, _IReadableConfiguration configuration) {
-            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration);
+            return new PolicyFirewallSessionTimerProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyFirewallSessionTimerProfileBindingApi api) {

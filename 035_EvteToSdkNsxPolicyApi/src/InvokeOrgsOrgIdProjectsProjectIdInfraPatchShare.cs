@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy;
-    using EvteTo.Sdk.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Typeconverter;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Sends a PATCH of the given Share body; the cmdlet writes nothing to the pipeline.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchShare", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraPatchShare", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchShare : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyShareApi>
     {

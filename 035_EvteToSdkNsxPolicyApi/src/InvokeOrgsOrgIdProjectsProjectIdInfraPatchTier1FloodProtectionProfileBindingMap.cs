@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1FloodProtectionProfileBindingMap : OpenApiInvokeCmdlet2<PolicyGatewayProfileBindingApi>
     {
-        [Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]
         [ValidateNotNullOrEmpty]
         public NsxServer[] Server { get; set; }
@@ -61,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // ApiClient implements both synchronous and asynchronous behavior through different interfaces.
-            return new PolicyGatewayProfileBindingApi(client, client, configuration);
+            return new PolicyGatewayProfileBindingApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyGatewayProfileBindingApi api)

@@ -6,7 +6,6 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Types.Client;
 using System.Runtime.CompilerServices;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -14,6 +13,7 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
+    using Infra = EvteTo.Bindings.Nsx.Policy.Model.Infra;
     /// <summary>
     /// Publishes the draft through a POST that takes an Infra body rather than a PolicyDraft. It
     /// emits no pipeline output.
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // PolicyDraftApi gets the client in both client slots, as in the other draft cmdlets.
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
         }
 
         /// <summary>

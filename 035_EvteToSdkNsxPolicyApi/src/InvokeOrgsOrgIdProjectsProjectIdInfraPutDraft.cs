@@ -6,7 +6,6 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Types.Client;
 using System.Runtime.CompilerServices;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -51,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both client arguments of the API constructor.
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
         }
 
         /// <summary>

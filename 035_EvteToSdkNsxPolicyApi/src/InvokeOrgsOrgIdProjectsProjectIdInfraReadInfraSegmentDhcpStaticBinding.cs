@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Nsx.Policy.Api;
 
@@ -56,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// <summary>
         /// The same client is passed for both client arguments of the proxy constructor.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {
             #region call-api-proxy

@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using System.Security;
 
    using EvteTo.Binding.OpenApi;
-   using EvteTo.Binding.OpenApi.Runtime.Metadata;
-   using EvteTo.Binding.OpenApi.Runtime.SecurityContext;
    using EvteTo.Binding.OpenApi.Client;
    using EvteTo.Sdk.OpenApi.Cmdlets;
    using EvteTo.Bindings.Nsx.Policy;
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// <summary>
    /// Declared with ConfirmImpact High even though this command only reads a single label.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(PolicyLabel))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra : OpenApiInvokeCmdlet2<PolicyLabelApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -54,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
       protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new PolicyLabelApi(client, client, configuration);
+         return new PolicyLabelApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyLabelApi api) {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Reads one service by its ids; ConfirmImpact is High, but SuppressShouldProcess below decides
     /// whether a prompt is raised.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReadServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Service))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceForTenant : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi(client, client, configuration);
+            new PolicyApi(client, client, configuration, null);
 
         /// <summary>
         /// The call is yielded lazily, so no request is sent until the result is enumerated, and

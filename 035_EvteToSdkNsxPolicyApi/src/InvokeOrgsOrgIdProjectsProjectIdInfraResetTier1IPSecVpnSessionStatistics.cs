@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -57,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess => @"get".Equals(@"POST", System.StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVPNStatisticsApi(client, client, configuration);
+        protected override PolicyVPNStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyVPNStatisticsApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyVPNStatisticsApi api)
         {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that repositions a rule within a project security policy; ConfirmImpact is High, so a
     /// confirmation prompt would appear by default unless suppressed by the override below.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseSecurityRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseSecurityRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Rule))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityRule : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {
@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override DfwSecurityPolicyApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed twice; the proxy receives it in both positions.
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DfwSecurityPolicyApi api)

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Updates the connectivity global config of a project. A PUT, yet SuppressShouldProcess below
     /// still evaluates to true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalConfig))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi(client, client, configuration);
+            new PolicyApi(client, client, configuration, null);
 
         /// <summary>
         /// Argument order must match the generated API method: org, project, config, then

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Updates one group inside a domain of a project; all four ids plus the Group body are
     /// mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Group))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyApi(client, client, configuration);
+            new PolicyApi(client, client, configuration, null);
 
         /// <summary>
         /// The ids are passed outer to inner (org, project, domain, group) before the body;

@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using System.Security;
 
    using EvteTo.Binding.OpenApi;
-   using EvteTo.Binding.OpenApi.Runtime.Metadata;
-   using EvteTo.Binding.OpenApi.Runtime.SecurityContext;
    using EvteTo.Binding.OpenApi.Client;
    using EvteTo.Sdk.OpenApi.Cmdlets;
    using EvteTo.Bindings.Nsx.Policy;
@@ -18,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    /// Declared with ConfirmImpact High, but SuppressShouldProcess below always returns true, so
    /// whether a confirmation prompt appears depends on how the base class uses that flag.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(IPDiscoveryProfile))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile : OpenApiInvokeCmdlet2<PolicyIpDiscoveryApi> {
       [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -70,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
       protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new PolicyIpDiscoveryApi(client, client, configuration);
+         return new PolicyIpDiscoveryApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(PolicyIpDiscoveryApi api) {

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using System.Management.Automation;
     using System.Runtime.Versioning;
     
-    using EvteTo.Binding.OpenApi.Attributes;
     
     using EvteTo.Binding.OpenApi.Client;
     
@@ -129,7 +128,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// <see cref="IReadableConfiguration"/> depicting the prepared configuration for the required connection.
         /// </param>
         protected override PolicyMacDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyMacDiscoveryApi(client, client, configuration);
+            return new PolicyMacDiscoveryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Sdk.Nsx.Policy;
-    using EvteTo.Sdk.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Typeconverter;
     using EvteTo.Sdk.Nsx.Policy.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Replaces one shared resource in a share with a PUT and emits the SharedResource the server
     /// returns.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"OrgsOrgIdProjectsProjectIdInfraUpdateSharedResource", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"OrgsOrgIdProjectsProjectIdInfraUpdateSharedResource", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.SharedResource))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSharedResource : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyShareApi>
     {

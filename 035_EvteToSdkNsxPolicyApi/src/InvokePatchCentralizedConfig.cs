@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that patches one centralized configuration of a transit gateway; it declares void
     /// output and writes nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchCentralizedConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchCentralizedConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchCentralizedConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyTransitGatewayApi>
     {
@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance fills both leading constructor arguments.
-            return new PolicyTransitGatewayApi(client, client, configuration);
+            return new PolicyTransitGatewayApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyTransitGatewayApi api)

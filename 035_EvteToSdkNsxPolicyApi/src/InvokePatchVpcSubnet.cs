@@ -4,14 +4,13 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using InvocationState = EvteTo.Sdk.OpenApi.Cmdlets.InvocationState;
     using OpenApiInvokeCmdlet2 = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi>;
     using PolicyVpcSubnetApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi;
     using VarsConnection = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;
     using VarsType = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 
     /// <summary>If a subnet with the subnet-id is not already present, create a new subnet with the subnet-id. If it already exists, patch the subnet.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcSubnet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokePatchVpcSubnet : OpenApiInvokeCmdlet2
     {

@@ -4,14 +4,13 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-    using InvocationState = EvteTo.Sdk.OpenApi.Cmdlets.InvocationState;
     using OpenApiInvokeCmdlet2 = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi>;
     using PolicyVpcSubnetApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetApi;
     using VarsConnection = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;
     using VarsType = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
 
     /// <summary>Create a VPC Subnet Bridge Profile</summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchVpcSubnetBridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcSubnetBridgeProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public partial class InvokePatchVpcSubnetBridgeProfile : OpenApiInvokeCmdlet2
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <summary>
     /// Cmdlet that reads the stored details of one controller by id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadAlbControllerInfo", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(AlbControllerInfo))]
     public class InvokeReadAlbControllerInfo : OpenApiInvokeCmdlet2<PolicyAlbControllerInfoApi>
     {
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration);
+        protected override PolicyAlbControllerInfoApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyAlbControllerInfoApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(PolicyAlbControllerInfoApi api)
         {
             // Deferred: the GET is issued only when the base class enumerates this iterator.

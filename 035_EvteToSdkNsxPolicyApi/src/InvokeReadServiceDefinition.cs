@@ -10,8 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-    using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-    using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     using EvteTo.Bindings.Nsx.Policy.Api;
@@ -22,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Reads one service definition from one enforcement point and emits it as a ServiceDefinition.
     /// ConfirmImpact is High, yet the SuppressShouldProcess override below always returns true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadServiceDefinition", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceDefinition", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceDefinition))]
     public class InvokeReadServiceDefinition : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi>
     {

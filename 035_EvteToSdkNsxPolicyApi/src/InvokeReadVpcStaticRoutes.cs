@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Connections;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// <para type="synopsis">ReadVpcStaticRoutes</para>
     /// <para type="description">Read a VpcStaticRoutes</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadVpcStaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes))]
     public class InvokeReadVpcStaticRoutes : OpenApiInvokeCmdlet2<PolicyVpcStaticRoutesApi>
     {

@@ -4,10 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     using EvteTo.Sdk.Nsx.Policy.Types;
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Nsx.Policy.Serdes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Serdes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Sdk;
     using System.Collections;
     using System.Collections.Generic;
     using System;
@@ -54,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override ErrorResolverApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new ErrorResolverApi(client, client, configuration);
+            new ErrorResolverApi(client, client, configuration, null);
     
         /// <summary>
         /// Iterator method: the request runs only when the caller enumerates the result, and

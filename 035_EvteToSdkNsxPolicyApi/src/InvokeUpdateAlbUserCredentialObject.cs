@@ -7,7 +7,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// cmdlet to invoke PolicyALBControllerOnBoardingApi#UpdateAlbUserCredentialObject
     /// <para>Provide user credential object to access the API endpoint of ALB Controller</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateAlbUserCredentialObject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateAlbUserCredentialObject", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ALBControllerUserCredentialResponse))]
     public class InvokeUpdateAlbUserCredentialObject : OpenApiInvokeCmdlet2<PolicyALBControllerOnBoardingApi>
     {
@@ -72,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override PolicyALBControllerOnBoardingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The "as" casts give null for whichever interface the client does not implement.
-            return new PolicyALBControllerOnBoardingApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyALBControllerOnBoardingApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
 

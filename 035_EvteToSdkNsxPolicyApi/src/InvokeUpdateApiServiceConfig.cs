@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Update API Service Configuration.</summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
     "UpdateApiServiceConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApiServiceConfig))]
     public class InvokeUpdateApiServiceConfig : OpenApiInvokeCmdlet2<ApiServiceConfigApi> {
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 	protected override ApiServiceConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 	{
 	    // The same client is passed as both of the first two constructor arguments.
-	    return new ApiServiceConfigApi(client, client, configuration);
+	    return new ApiServiceConfigApi(client, client, configuration, null);
 	}
 
 	/// <summary>

@@ -6,8 +6,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.Sdk.Nsx.Policy.Types;
-using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Infra.Cmdlets;
 
 using EvteTo.Binding.OpenApi.Client;
 
@@ -20,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Cmdlet that sends a PUT replacing the group GroupId in the given org, project and VPC;
     /// ConfirmImpact High makes PowerShell ask for confirmation under the default preference.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "UpdateVpcGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.Group))]
     public class InvokeUpdateVpcGroup : OpenApiInvokeCmdlet2<PolicyVpcGroupApi>
     {

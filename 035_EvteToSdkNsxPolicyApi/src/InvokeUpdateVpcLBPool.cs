@@ -7,10 +7,8 @@ using System.Text.Json.Serialization;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.OutCmdlets;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Core;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -18,7 +16,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api
 {
-   [Cmdlet(VerbsData.Invoke, "UpdateVpcLBPool", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcLBPool", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputType(
        
        typeof(LBPool)
@@ -64,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
       
       protected override PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new PolicyVpcLBApi(client, client, configuration);
+         return new PolicyVpcLBApi(client, client, configuration, null);
       }
 
       protected override IEnumerable CallApiProxy(PolicyVpcLBApi api)

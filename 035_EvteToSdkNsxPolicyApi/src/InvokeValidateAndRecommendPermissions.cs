@@ -11,7 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     /// <summary>Check for supplied permissions.</summary>
-    [Cmdlet(VerbsCommon.Invoke,
+    [Cmdlet(VerbsLifecycle.Invoke,
     "ValidateAndRecommendPermissions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RecommendedFeaturePermissionListResult))]
     public class InvokeValidateAndRecommendPermissions : OpenApiInvokeCmdlet2<AAAApi> {
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 	protected override AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 	{
 	    // The same client object fills both of the first two constructor arguments.
-	    return new AAAApi(client, client, configuration);
+	    return new AAAApi(client, client, configuration, null);
 	}
 
 	/// <summary>

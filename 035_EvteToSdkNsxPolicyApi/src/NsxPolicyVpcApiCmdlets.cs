@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// get the next page, pass the cursor from that page back as Cursor.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "ListVpc",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// A new proxy is built from the client and configuration supplied for each call.
         /// </summary>
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// previous page's cursor to get the next page.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "ListVpcAttachment",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -201,7 +201,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// states which fields are honoured.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "PatchVPC",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -273,7 +273,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Sends a partial update for one VPC attachment and writes no output.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "PatchVpcAttachment",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -352,7 +352,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     /// Sends a full update for one VPC and returns the Vpc object the server gives back.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "UpdateVpc",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
@@ -423,7 +423,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             || true;
 
         protected override Bindings.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration);
+            return new Bindings.Nsx.Policy.Api.PolicyVpcApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// pipeline, and ProjectId and Tier1Id must be given by name. ConfirmImpact is High, but
     /// SuppressShouldProcess below always returns true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTier1StaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTier1StaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutesListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTier1StaticRoutes
         : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // Passing one client object twice means both client roles share its settings and
             // connection.
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"
@@ -127,7 +127,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists traceflow configurations in an org and project, one page per call. OrgId can come from
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTraceflowConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTraceflowConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowConfigListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTraceflowConfig
         : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
@@ -209,7 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"
@@ -229,7 +229,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Lists the observations recorded for one traceflow, identified by TraceflowId, in an org and
     /// project.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTraceflowObservations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTraceflowObservations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTraceflowObservations
         : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
@@ -286,7 +286,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"
@@ -306,7 +306,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     /// Updates a DHCP relay config. DhcpRelayConfig is mandatory and may be supplied as a JSON
     /// wrapper, which is converted to the model type before the call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchDhcpRelayConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchDhcpRelayConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchDhcpRelayConfig
         : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
@@ -365,7 +365,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
         }
 
         #line 1 "C:/Modules/PowerNSXOpenAPI/cblocks/3.2.0/PowerShell_cmdlet_method.cs"

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Types;
@@ -77,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             // The same client instance is passed twice, once for each of the two client roles the
             // API constructor takes.
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -132,7 +131,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -187,7 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -235,7 +234,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)
@@ -285,7 +284,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyProjectApi(client, client, configuration);
+            return new PolicyProjectApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyProjectApi api)

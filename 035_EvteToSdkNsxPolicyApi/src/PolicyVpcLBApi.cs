@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     using EvteTo.Sdk.Nsx.Policy.Types;
 
     /// <summary>List all LBClientSslProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBClientSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBClientSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBClientSslProfileListResult))]
     public class InvokeListVpcLBClientSslProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         /// <summary>
@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object fills both the first and second constructor arguments, so one
             // ApiClient instance serves both roles the proxy asks for.
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBMonitorProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfileListResult))]
     public class InvokeListVpcLBMonitorProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -145,7 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -156,7 +156,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBPersistenceProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBPersistenceProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBPersistenceProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBPersistenceProfileListResult))]
     public class InvokeListVpcLBPersistenceProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -198,7 +198,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -209,7 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBPools.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBPoolListResult))]
     public class InvokeListVpcLBPools : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -254,7 +254,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {
@@ -265,7 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
     }
 
     /// <summary>List all LBServerSslProfiles.</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVpcLBServerSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcLBServerSslProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBServerSslProfileListResult))]
     public class InvokeListVpcLBServerSslProfiles : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
@@ -307,7 +307,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi api) {

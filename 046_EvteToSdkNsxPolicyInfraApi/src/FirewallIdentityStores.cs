@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an LDAP server or updates an existing LDAP server for Active  Directory domain Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrPatchFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryLdapServer))]
     public class InvokeCreateOrPatchFirewallIdentityStoreLdapServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // With the as casts, a client that lacks one of the two interfaces is passed as null
             // for that interface rather than raising a cast error here.
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds or updates an Active Directory domain Identity store depending  upon  if the ID is new or existing.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrReplaceFirewallIdentityStore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceFirewallIdentityStore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryDomain))]
     public class InvokeCreateOrReplaceFirewallIdentityStore : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -155,7 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The proxy gets both the synchronous and asynchronous views of the same client, and
             // either may be null if the client lacks that interface.
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -169,7 +169,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an event reporting server or updates an existing even log  server for Active Directory domain  Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrPatchFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchFirewallIdentityStoreEventLogServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -223,7 +223,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // This builds the proxy the same way as the other commands, so all of them share one
             // client and configuration per call.
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -239,7 +239,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an LDAP server or updates an existing LDAP server for Active  Directory domain Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrReplaceFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceFirewallIdentityStoreLdapServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryLdapServer))]
     public class InvokeCreateOrReplaceFirewallIdentityStoreLdapServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -290,7 +290,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
@@ -303,7 +303,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <summary>
     /// This API adds an event log server or replaces an existing event log server for Active Directory domain Identity store.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrReplaceFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceFirewallIdentityStoreEventLogServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DirectoryEventLogServer))]
     public class InvokeCreateOrReplaceFirewallIdentityStoreEventLogServer : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
         #region API Server Selection Parameters
@@ -354,7 +354,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+            return new PolicyIdentityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {

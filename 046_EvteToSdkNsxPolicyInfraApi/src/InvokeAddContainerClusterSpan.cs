@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Microsoft.PowerShell.Cmdletization.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Adds a container cluster to a security policy's span under a domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "AddContainerClusterSpan", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "AddContainerClusterSpan", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SecurityPolicyContainerCluster))]
     public class InvokeAddContainerClusterSpan : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {

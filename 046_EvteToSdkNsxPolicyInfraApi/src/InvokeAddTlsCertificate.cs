@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Add the TLS certificate
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "AddTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "AddTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(TlsCertificate)})]
     public class InvokeAddTlsCertificate: OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         // Create an API proxy instance.
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyCertificateApi(client, client, configuration);
+            new PolicyCertificateApi(client, client, configuration, null);
         
         
         // Call api method.

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Same PATCH rules as the dead-peer-detection profile: a missing id is created and an existing
     /// one is updated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchIPSecVpnIkeProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchIPSecVpnIkeProfile", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     ///
     /// Patch the IPSecVpnIkeProfile with the id in the request.
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => (
             "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) ||
             true);
-        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client, client, configuration);
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnIPSecVpnApi(client, client, configuration, null);
 
         /// <summary>
         /// The iterator yields no objects, so the cmdlet writes nothing on success.

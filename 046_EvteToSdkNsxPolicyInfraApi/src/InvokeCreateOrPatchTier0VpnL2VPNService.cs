@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
     /// <summary>
     /// <para type="synopsis"> Create or patch an L2VPN service for the given T0 gateway.
@@ -58,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke-CreateOrPatchTier0VpnL2VPNService -Server $ellxrllxpbvmwqozc -Tier0Id 'tier0Id' -ServiceId 'serviceId' -L2VPNService $l2vpnService
     ///
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrPatchTier0VpnL2VPNService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchTier0VpnL2VPNService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchTier0VpnL2VPNService : OpenApiInvokeCmdlet2<PolicyVpnLayer2VPNApi>
     {
@@ -112,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyVpnLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpnLayer2VPNApi(client, client, configuration);
+            return new PolicyVpnLayer2VPNApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that creates or replaces a real-time Ethernet profile under the given ID and writes
     /// the returned profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "CreateOrReplaceRealTimeEthProfile"
         , SupportsShouldProcess=true
         , ConfirmImpact=ConfirmImpact.High)]
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         override protected PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyRealTimeEthApi api)

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 	///        If a StaticRoutes with route-id is already present  replaces the StaticRoutes configuration with new specified StaticRoutes configuration
 	/// </para>
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTier1StaticRoutes",
+	[Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1StaticRoutes",
 		ConfirmImpact = ConfirmImpact.High,
 		SupportsShouldProcess = true
 	)]
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyConnectivityApi(client, client, configuration);
+			return new PolicyConnectivityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)

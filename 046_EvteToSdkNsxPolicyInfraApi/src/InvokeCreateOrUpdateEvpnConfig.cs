@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 	/// Create or update new EvpnConfig for a Tier0 Gateway on Edge Nodes for Policy based VLAN logical switch
 	/// </para>
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateEvpnConfig",
+	[Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateEvpnConfig",
 		ConfirmImpact = ConfirmImpact.High,
 		SupportsShouldProcess = true
 	)]
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 		protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new PolicyConnectivityApi(client, client, configuration);
+			return new PolicyConnectivityApi(client, client, configuration, null);
 		}
 
 		protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     ///   <code>NSX> Invoke-CreateOrUpdateTier0IPSecVpnSession -Tier0Id $Tier0Id -LocaleServiceId $LocaleServiceId -ServiceId $ServiceId -SessionId $SessionId -IPSecVpnSession $IPSecVpnSession</code>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateTier0IPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateTier0IPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnSession))]
     public class InvokeCreateOrUpdateTier0IPSecVpnSession : OpenApiInvokeCmdlet2<PolicyIPSecVpnApi>
     {
@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// property true whatever verb is named.
         /// </summary>
         protected override System.Boolean SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
-        protected override PolicyIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyIPSecVpnApi(client, client, configuration);
+        protected override PolicyIPSecVpnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyIPSecVpnApi(client, client, configuration, null);
         /// <summary>
         /// Each piped Tier0Id sends one put with the same session id and payload, so several
         /// tier-0s can receive the same session.

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// IPSec VPN service configuration
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(inputType: typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnService), jsonWrapperType: typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnServiceJsonWrapper))]
+        [JsonWrapperTransformation(typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnService), typeof(EvtetoBindingsNsxPolicyModel.IPSecVpnServiceJsonWrapper))]
         public EvtetoBindingsNsxPolicyModel.IPSecVpnService IPSecVpnService {get; set; }
         protected  override string OpenAPIOperationId
         {
@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client instance is passed for both of the first two constructor arguments,
             // so whatever the proxy does through either argument goes through one client and one
             // configuration.
-            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration);
+            return new EvtetoBindingsNsxPolicyApi.PolicyIPSecVpnApi(client, client, configuration, null);
         }
 
         // Make the API call

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <para type="synopsis">Delete BFD profile</para>
     /// <para type="description">Deletes a BFD profile.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteBfdProfile", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteBfdProfile", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
     [OutputType(typeof(void))]
     public class InvokeDeleteBfdProfile : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             // The same client object is passed for both of the first two constructor arguments.
             // Each server resolved by the base class gets its own proxy built from that server's
             // client and configuration.
-            return new PolicyConnectivityApi(client, client, configuration);
+            return new PolicyConnectivityApi(client, client, configuration, null);
         }
 
         /// <summary>

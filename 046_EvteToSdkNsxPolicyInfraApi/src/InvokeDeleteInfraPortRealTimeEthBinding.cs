@@ -62,15 +62,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthProfileBindingApi api)
         {
             api.DeleteInfraPortRealTimeEthBinding(
-                SegmentId: this.SegmentId,
-                PortId: this.PortId,
-                PortRealTimeEthProfileBindingMapId: this.PortRealTimeEthProfileBindingMapId
+                segmentId: this.SegmentId,
+                portId: this.PortId,
+                portRealTimeEthProfileBindingMapId: this.PortRealTimeEthProfileBindingMapId
             );    
             // The delete call returns nothing to pass on, so the iterator ends without yielding
             // and nothing is written to the pipeline.

@@ -59,14 +59,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration);
+            return new PolicyRealTimeEthProfileBindingApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthProfileBindingApi api)
         {
             api.DeleteInfraSegmentRealTimeEthBinding(
-                SegmentId: this.SegmentId,
-                SegmentRealTimeEthProfileBindingMapId: this.SegmentRealTimeEthProfileBindingMapId
+                segmentId: this.SegmentId,
+                segmentRealTimeEthProfileBindingMapId: this.SegmentRealTimeEthProfileBindingMapId
             );    
             // The delete call returns nothing to pass on, so the iterator ends without yielding
             // and nothing is written to the pipeline.

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Delete Policy Edge cluster
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeletePolicyEdgeCluster",
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyEdgeCluster",
             SupportsShouldProcess = true,  ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyEdgeCluster : OpenApiInvokeCmdlet2<PolicyEdgeClusterApi>
@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyEdgeClusterApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyEdgeClusterApi(client, client, configuration);
+            return new PolicyEdgeClusterApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-DeleteSegmentQoSBinding. It addresses the segment through a Tier1Id,
     /// unlike Invoke-DeleteInfraSegmentQoSBinding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSegmentQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteSegmentQoSBinding : OpenApiInvokeCmdlet2<Proxy>
     {
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <returns>An instance of the SDK API proxy class</returns>
         protected override Proxy CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Proxy(client, client, configuration);
+            return new Proxy(client, client, configuration, null);
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <remarks>
     /// Delete trusted certificate
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeDeleteTlsCertificate: OpenApiInvokeCmdlet2<PolicyCertificateApi>
     {
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         // Create an API proxy instance.
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new PolicyCertificateApi(client, client, configuration);
+            new PolicyCertificateApi(client, client, configuration, null);
         
         
         // Call api method.

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Each call reads the provider statistics of one router instance on one transport node and
     /// writes one VdrInstanceStats object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "FetchVdrInstanceStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "FetchVdrInstanceStats", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(VdrInstanceStats))]
     ///
     /// Get statistics of all the VDR providers for a VDR instance available on the specified Edge VM
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             "GET".Equals("GET", StringComparison.OrdinalIgnoreCase) ||
             "GET".Equals("HEAD", StringComparison.OrdinalIgnoreCase) ||
             false);
-        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi(client, client, configuration);
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVdrSystemCountersApi(client, client, configuration, null);
 
         /// <summary>
         /// Nothing is sent until the base class enumerates the returned sequence.

@@ -12,7 +12,6 @@ using System.Text.Json;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using VSCmdlet = EvteTo.Sdk.OpenApi.Cmdlets.VSCmdlet;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -22,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Reads the Statistics for different counters defined for a particular rule in Layer2 Firewall.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetBridgeFirewallRuleStatistics" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetBridgeFirewallRuleStatistics" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RuleStatisticsListResult))]
     public class InvokeGetBridgeFirewallRuleStatistics : OpenApiInvokeCmdlet2<PolicyBridgeFirewallApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Cmdlet that lists the container-cluster egress members of a security group, one page per
     /// call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetGroupAntreaEgressMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupAntreaEgressMembers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupAntreaEgressListResult))]
     public class InvokeGetGroupAntreaEgressMembers : OpenApiInvokeCmdlet2<PolicyGroupRealizationApi> {
 
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override PolicyGroupRealizationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
            // The same client object serves both client roles of the proxy.
-           return new PolicyGroupRealizationApi(client, client, configuration);
+           return new PolicyGroupRealizationApi(client, client, configuration, null);
         }
 
         /// <summary>

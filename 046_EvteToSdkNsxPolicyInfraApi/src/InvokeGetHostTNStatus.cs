@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet class to invoke the GetHostTNStatus API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHostTNStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHostTNStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransportNodeStatus))]
     public class InvokeGetHostTNStatus : OpenApiInvokeCmdlet2<PolicyHeatmapApi>
     {
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyHeatmapApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyHeatmapApi(client /* ISynchronousClient */ , client /* IAsynchronousClient */ , configuration);
+            return new PolicyHeatmapApi(client /* ISynchronousClient */ , client /* IAsynchronousClient */ , configuration, null);
         }
 
         /// <summary>

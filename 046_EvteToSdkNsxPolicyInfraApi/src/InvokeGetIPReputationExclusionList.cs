@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Microsoft.PowerShell.Cmdletization.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Reads the IP-reputation exclusion list, one page per invocation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetIPReputationExclusionList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetIPReputationExclusionList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPReputationExclusionList))]
     public class InvokeGetIPReputationExclusionList : OpenApiInvokeCmdlet2<DFWIPReputationSecurityConfigurationApi>
     {

@@ -9,7 +9,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Base;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// <para type="description">Invoke-GetInfraSegmentPortSecurityProfileBinding Cmdlet is used to Read Port Level Security Profile Binding present under infra</para>
     /// </summary>
     [OutputType(typeof(PortSecurityProfileBindingMap))]
-    [Cmdlet(VerbsCommon.Invoke, "GetInfraSegmentPortSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPortSecurityProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeGetInfraSegmentPortSecurityProfileBinding : OpenApiInvokeCmdlet2<PolicySecurityProfileBindingApi> {
         ///
         /// cmdlet properties

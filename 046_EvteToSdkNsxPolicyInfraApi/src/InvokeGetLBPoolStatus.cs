@@ -13,7 +13,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 /// Invokes EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi.GetLBPoolStatus.
 /// </summary>
 /// <OpenAPI>by gen/powershell-templates/APICmdletInvokeAPI.mustache</OpenAPI>
-[Cmdlet(verb: "Invoke", noun: "GetLBPoolStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet("Invoke", "GetLBPoolStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.AggregateLBPoolStatus)})]
 public class InvokeGetLBPoolStatus : OpenApiInvokeCmdlet2<PolicyLBStatisticsApi> {
     /// <summary>
@@ -78,7 +78,7 @@ public class InvokeGetLBPoolStatus : OpenApiInvokeCmdlet2<PolicyLBStatisticsApi>
     // The same client object fills both the first and second constructor arguments; a new proxy is
     // built from each client and configuration the base supplies.
     protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyLBStatisticsApi(client, client, configuration);
+        return new PolicyLBStatisticsApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(PolicyLBStatisticsApi api) {

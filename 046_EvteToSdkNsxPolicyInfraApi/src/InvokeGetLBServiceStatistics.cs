@@ -13,7 +13,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 /// Invokes EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi.GetLBServiceStatistics.
 /// </summary>
 /// <OpenAPI>by gen/powershell-templates/APICmdletInvokeAPI.mustache</OpenAPI>
-[Cmdlet(verb: "Invoke", noun: "GetLBServiceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet("Invoke", "GetLBServiceStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.AggregateLBServiceStatistics)})]
 public class InvokeGetLBServiceStatistics : OpenApiInvokeCmdlet2<PolicyLBStatisticsApi> {
     /// <summary>
@@ -67,7 +67,7 @@ public class InvokeGetLBServiceStatistics : OpenApiInvokeCmdlet2<PolicyLBStatist
     }
 
     protected override PolicyLBStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new PolicyLBStatisticsApi(client, client, configuration);
+        return new PolicyLBStatisticsApi(client, client, configuration, null);
     }
 
     // Being an iterator, the API call runs only when the base enumerates the result, and exactly

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
 	using EvteTo.Sdk.OpenApi.Cmdlets;
 	using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-	using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 	using EvteTo.Bindings.Nsx.Policy.Api;
 	using EvteTo.Bindings.Nsx.Policy.Model;
@@ -18,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 	///  This API does a POST operation with a large response which exceeds the agreed response
 	///  size for NSX ALB. Hence, the POST operation was changed to GET operation.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetPolicyDraftPaginatedAggregatedConfigurationResult", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetPolicyDraftPaginatedAggregatedConfigurationResult", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(PolicyDraftPaginatedAggregatedConfigurationResult))]
 	public class InvokeGetPolicyDraftPaginatedAggregatedConfigurationResult : OpenApiInvokeCmdlet2<PolicyDraftApi> {
 		/// <summary>

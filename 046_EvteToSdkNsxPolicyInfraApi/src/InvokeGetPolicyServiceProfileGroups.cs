@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Returns the list of security groups the service profile has been applied to.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyServiceProfileGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyServiceProfileGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ServiceProfileGroups))]
     public class InvokeGetPolicyServiceProfileGroups : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi> {
         #region Parameters
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
         /// <summary>
         /// Arguments go in the proxy's order: service reference, profile, enforcement point. If

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet for the API operation "GetPolicyTunnelStatistics". 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyTunnelStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyTunnelStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TunnelTrafficStatistics))]
     public class InvokeGetPolicyTunnelStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -153,7 +153,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // One client object fills both client roles, so the requests share one configured
             // connection.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
             
         }
         /// <summary>

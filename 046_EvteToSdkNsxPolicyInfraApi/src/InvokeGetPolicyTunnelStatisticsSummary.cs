@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Cmdlet for the API operation "GetPolicyTunnelStatisticsSummary". 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyTunnelStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyTunnelStatisticsSummary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateTunnelTrafficStatistics))]
     public class InvokeGetPolicyTunnelStatisticsSummary : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client serves both client parameters.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
             
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Returns policy SI status of all transport nodes
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetSiStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSiStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicySIStatusConfiguration))]
     public class InvokeGetSiStatus : OpenApiInvokeCmdlet2<PolicyServiceInsertionApi> {
         #region Parameters
@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new PolicyServiceInsertionApi(client, client, configuration);
+            return new PolicyServiceInsertionApi(client, client, configuration, null);
         }
         /// <summary>
         /// The call takes no parameters, and one status configuration covering all transport nodes

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// SuppressShouldProcess below always returns true, so no confirmation prompt is raised.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "GetTier0ForwardingTable",
+        VerbsLifecycle.Invoke, "GetTier0ForwardingTable",
         ConfirmImpact = ConfirmImpact.High,
         SupportsShouldProcess = true
     )]
@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
                                 IReadableConfiguration configuration) {
 
             // The same client is passed for both client arguments of the binding's constructor.
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable

@@ -2,7 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using EvteTo.Binding.OpenApi.Attributes;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     /// Registered with ConfirmImpact High, but SuppressShouldProcess below always returns true, so
     /// this read-only call is not held behind a confirmation prompt.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GetTier1AdvertisedNetworksInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GetTier1AdvertisedNetworksInCsvFormat", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.PolicyAdvertisedNetworkInCsvFormat))]
     public class InvokeGetTier1AdvertisedNetworksInCsvFormat : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     

@@ -2,13 +2,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using EvteTo.Binding.OpenApi.Attributes;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
 
-    [CmdletAttribute(VerbsCommon.Invoke, "GetTier1ForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GetTier1ForwardingTable", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult))]
     public class InvokeGetTier1ForwardingTable : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi> {
     

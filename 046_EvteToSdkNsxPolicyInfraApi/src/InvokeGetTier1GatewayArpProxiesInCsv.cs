@@ -4,7 +4,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using Cmdlets = EvteTo.Sdk.OpenApi.Cmdlets;
 using Cmdlets_Attrs = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Cmdlets_Types = EvteTo.Sdk.OpenApi.Cmdlets.Types;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// CSV variant of the gateway ARP proxy query. It takes no cursor, page size, sort or field
     /// options, so only the identifier and the three filters reach the server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1GatewayArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1GatewayArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGetTier1GatewayArpProxiesInCsv : Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -62,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using Cmdlets = EvteTo.Sdk.OpenApi.Cmdlets;
 using Cmdlets_Attrs = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Cmdlets_Types = EvteTo.Sdk.OpenApi.Cmdlets.Types;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Fetches ARP proxy entries for one interface, identified by tier-1 ID, locale service ID and
     /// interface ID. All three are mandatory, but only Tier1Id binds from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1InterfaceArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1InterfaceArpProxies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetTier1InterfaceArpProxies : Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -103,7 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using Cmdlets = EvteTo.Sdk.OpenApi.Cmdlets;
 using Cmdlets_Attrs = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Cmdlets_Types = EvteTo.Sdk.OpenApi.Cmdlets.Types;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// CSV form of the interface ARP proxy query. Its result type differs from the list variant,
     /// and it has no paging or sorting parameters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1InterfaceArpProxiesInCsv", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGetTier1InterfaceArpProxiesInCsv : Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
     {
@@ -73,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Same as the tier-1 state read, but the gateway id refers to a tier-0 gateway and a different
     /// operation is called.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTlsStateFqdnForTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTlsStateFqdnForTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsStateObject))]
     public class InvokeGetTlsStateFqdnForTier0: OpenApiInvokeCmdlet2<PolicyTlsStateApi>
     {
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTlsStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsStateApi(client, client, configuration);
+            return new PolicyTlsStateApi(client, client, configuration, null);
         }
         /// <summary>
         /// Deferred call; one TlsStateObject is yielded per enumeration.

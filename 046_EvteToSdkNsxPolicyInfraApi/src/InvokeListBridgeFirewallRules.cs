@@ -12,7 +12,6 @@ using System.Text.Json;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using VSCmdlet = EvteTo.Sdk.OpenApi.Cmdlets.VSCmdlet;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -22,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Get paginated list of all Rules in the given BridgeFirewall.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListBridgeFirewallRules" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListBridgeFirewallRules" , SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RuleListResult))]
     public class InvokeListBridgeFirewallRules : OpenApiInvokeCmdlet2<PolicyBridgeFirewallApi>
     {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Microsoft.PowerShell.Cmdletization.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -18,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Lists per-cluster security feature settings; ConfirmImpact is High, but
     /// SuppressShouldProcess below is always true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListClusterSecurityConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListClusterSecurityConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ClusterSecurityConfigurationListResult))]
     public class InvokeListClusterSecurityConfiguration : OpenApiInvokeCmdlet2<ClusterSecurityConfigEnablementApi>
     {

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
 	using EvteTo.Sdk.OpenApi.Cmdlets;
 	using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-	using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
 	using EvteTo.Bindings.Nsx.Policy.Api;
 	using EvteTo.Bindings.Nsx.Policy.Model;
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 	///  query parameter auto_drafts. This parameter will filter drafts by their auto_drafts
 	///  attribute.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "ListDrafts", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "ListDrafts", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	[OutputType(typeof(PolicyDraftListResult))]
 	public class InvokeListDrafts : OpenApiInvokeCmdlet2<PolicyDraftApi> {
 		/// <summary>

@@ -8,7 +8,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Lists edge clusters of one enforcement point within a site; the High impact is suppressed by
     /// SuppressShouldProcess returning true.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListEdgeClustersForEnforcementPoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListEdgeClustersForEnforcementPoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(PolicyEdgeClusterListResult) })]
     public class InvokeListEdgeClustersForEnforcementPoint : OpenApiInvokeCmdlet2<PolicyEnforcementPointManagementApi>
     {
@@ -77,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyEnforcementPointManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyEnforcementPointManagementApi(client, client, configuration);
+            return new PolicyEnforcementPointManagementApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)

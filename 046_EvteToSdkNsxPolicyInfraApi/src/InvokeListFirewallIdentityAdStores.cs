@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Only one cmdlet class per operation; the name given here is the command users type, and the
     /// OpenAPIOperationId below must stay in step with it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityAdStores", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityAdStores", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(IdentityFirewallStoreListResults) })]
     public class InvokeListFirewallIdentityAdStores : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         // Because this is an iterator, the request is sent only when the base class enumerates the

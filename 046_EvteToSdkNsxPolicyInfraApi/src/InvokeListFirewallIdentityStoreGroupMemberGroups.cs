@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Both FirewallIdentityStoreId and GroupId are mandatory, so PowerShell prompts for them or
     /// fails before any request is built.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStoreGroupMemberGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStoreGroupMemberGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(DirectoryGroupMemberListResults) })]
     public class InvokeListFirewallIdentityStoreGroupMemberGroups : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         // Arguments are passed by position, so their order must match the proxy method's parameter

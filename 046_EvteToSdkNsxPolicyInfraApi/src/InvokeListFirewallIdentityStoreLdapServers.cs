@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// FirewallIdentityStoreId is mandatory, so PowerShell prompts for it or fails before any
     /// request is built.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStoreLdapServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStoreLdapServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(DirectoryLdapServerListResults) })]
     public class InvokeListFirewallIdentityStoreLdapServers : OpenApiInvokeCmdlet2<PolicyIdentityApi>
     {
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIdentityApi(client, client, configuration);
+            return new PolicyIdentityApi(client, client, configuration, null);
         }
 
         // Arguments are passed by position, so their order must match the proxy method's parameter

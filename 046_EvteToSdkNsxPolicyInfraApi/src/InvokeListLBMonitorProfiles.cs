@@ -8,7 +8,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "ListLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBMonitorProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfileListResult)})]
     public class InvokeListLBMonitorProfiles : OpenApiInvokeCmdlet2<EvteToApi.PolicyLoadBalancerApi>
     {
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The same client object is passed twice, once per client role the generated
             // constructor takes.
-            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration);
+            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteToApi.PolicyLoadBalancerApi api)

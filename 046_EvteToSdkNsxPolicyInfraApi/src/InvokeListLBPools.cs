@@ -8,7 +8,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 {
-    [Cmdlet(VerbsCommon.Invoke, "ListLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBPools", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPoolListResult)})]
     public class InvokeListLBPools : OpenApiInvokeCmdlet2<EvteToApi.PolicyLoadBalancerApi>
     {
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override EvteToApi.PolicyLoadBalancerApi CreateApiProxy(EvteToClient.ApiClient client, EvteToClient.IReadableConfiguration configuration)
         {
             // One client instance fills both client parameters of the generated constructor.
-            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration);
+            return new EvteToApi.PolicyLoadBalancerApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteToApi.PolicyLoadBalancerApi api)

@@ -57,19 +57,19 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         // Yields exactly one result: a single page per invocation. Further pages need another call
         // with the cursor the server returns.
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             yield return api.ListNSServiceRealizedStates(
-                EnforcementPointName: this.EnforcementPointName,
-                Cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy);
+                enforcementPointName: this.EnforcementPointName,
+                cursor: this.Cursor,
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy);
         }
 
         // When Server is not given, connections are read from this global session variable.

@@ -52,19 +52,19 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             // One request per pipeline item returns one page. To fetch the next page, call again
             // with the returned cursor.
             yield return api.ListSecurityGroupRealizedStates(
-                EnforcementPointName: this.EnforcementPointName,
-                Cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy);
+                enforcementPointName: this.EnforcementPointName,
+                cursor: this.Cursor,
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy);
         }
 
         // Connections fall back to this global variable when Server is not supplied.

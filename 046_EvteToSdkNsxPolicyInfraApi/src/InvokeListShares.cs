@@ -90,12 +90,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             // Every filter is nullable, and unset parameters are passed as null, leaving them to
             // the API defaults. This yields one page. To get the next page, pass the cursor from
             // the result back in as Cursor, which can also arrive from the pipeline.
-            yield return api.ListShares(Cursor: Cursor,
-                IncludeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+            yield return api.ListShares(cursor: Cursor,
+                includeMarkForDeleteObjects: IncludeMarkForDeleteObjects,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
 
         /// <summary>

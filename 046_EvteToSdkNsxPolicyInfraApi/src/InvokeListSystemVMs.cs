@@ -50,19 +50,19 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override Boolean SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
         
         protected override PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new PolicyRealizedStateApi(client, client, configuration);
+            new PolicyRealizedStateApi(client, client, configuration, null);
         
         protected override IEnumerable CallApiProxy(PolicyRealizedStateApi api)
         {
             // One page per invocation, with every optional argument forwarded as given, nulls
             // included.
             yield return api.ListSystemVMs(
-                Cursor: this.Cursor,
-                IncludedFields: this.IncludedFields,
-                PageSize: this.PageSize,
-                Query: this.Query,
-                SortAscending: this.SortAscending,
-                SortBy: this.SortBy);
+                cursor: this.Cursor,
+                includedFields: this.IncludedFields,
+                pageSize: this.PageSize,
+                query: this.Query,
+                sortAscending: this.SortAscending,
+                sortBy: this.SortBy);
         }
 
         // Global session variable holding the default connections, used when Server is absent.

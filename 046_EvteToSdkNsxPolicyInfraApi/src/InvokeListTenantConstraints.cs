@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke cmdlet that lists constraints and emits one ConstraintListResult per call rather than
     /// the individual items.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTenantConstraints", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTenantConstraints", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(ConstraintListResult) })]
     public class InvokeListTenantConstraints : OpenApiInvokeCmdlet2<PolicyConstraintsApi>
     {
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyConstraintsApi(client, client, configuration);
+            return new PolicyConstraintsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConstraintsApi api)

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0Interfaces", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0Interfaces", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0InterfaceListResult))]
     public class InvokeListTier0Interfaces : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -104,7 +104,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// new proxy is built from whatever client and configuration the base class supplies for
         /// the selected server.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields a single page per invocation rather than following the cursor. To get the
@@ -138,7 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0LocaleServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LocaleServicesListResult))]
     public class InvokeListTier0LocaleServices : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -209,7 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// The same client is passed for both client arguments of the proxy constructor, as in the
         /// other cmdlets in this file.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one result page per invocation, fetched lazily when the base class
@@ -238,7 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0StaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0StaticRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutesListResult))]
     public class InvokeListTier0StaticRoutes : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -309,7 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// A new proxy is built over the supplied client and configuration, with the same client
         /// given for both client arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one page of static routes per invocation, fetched lazily when enumerated.
@@ -339,7 +339,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier0s", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0s", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0ListResult))]
     public class InvokeListTier0s : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -404,7 +404,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// A new proxy is built over the supplied client and configuration, with the same client
         /// given for both client arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one page of tier-0 routers per invocation, fetched lazily when enumerated.
@@ -432,7 +432,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// </para>
     /// </remarks>
     ///
-    [Cmdlet(VerbsCommon.Invoke, "ListTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1ListResult))]
     public class InvokeListTier1 : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
     {
@@ -497,7 +497,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// A new proxy is built over the supplied client and configuration, with the same client
         /// given for both client arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         /// <summary>
         /// This yields one page of tier-1 routers per invocation, fetched lazily when enumerated.

@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
 
     /// <summary>
     /// <para type="synopsis"> Lists all the IPSec VPN services for the given Realization-Entity-Namespace. Implementation API.
@@ -49,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Invoke-ListTier1VpnIPSecVpnServices -Server $cchptfxlrvjx -Tier1Id 'tier1Id'
     ///
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "ListTier1VpnIPSecVpnServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1VpnIPSecVpnServices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnServiceListResult))]
     public class InvokeListTier1VpnIPSecVpnServices : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>
     {
@@ -127,7 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+            return new PolicyVpnIPSecVpnApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Update cmdlet for one gateway firewall rule; High impact means a default confirmation
     /// preference will prompt before the change is sent.
     /// </summary>
-    [CmdletAttribute(VerbsData.Invoke, "PatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "PatchGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(void) })]
     public class InvokePatchGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // even for this PATCH.
         protected override System.Boolean SuppressShouldProcess => "PATCH".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration);
+        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
         {

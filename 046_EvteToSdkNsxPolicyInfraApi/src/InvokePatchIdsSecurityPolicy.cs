@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update to one IDS security policy within a domain, and asks for
     /// confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchIdsSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIdsSecurityPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchIdsSecurityPolicy : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSApi((ISynchronousClient)client, client, configuration);
+            return new PolicyIDSApi((ISynchronousClient)client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIDSApi api)

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update to the standalone host IDS configuration, and asks for
     /// confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchIdsStandaloneHostConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIdsStandaloneHostConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchIdsStandaloneHostConfig : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyIDSApi>
     {
@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyIDSApi((ISynchronousClient)client, client, configuration);
+            return new PolicyIDSApi((ISynchronousClient)client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIDSApi api)

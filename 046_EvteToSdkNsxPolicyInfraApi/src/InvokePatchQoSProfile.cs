@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-PatchQoSProfile. ConfirmImpact High together with SupportsShouldProcess
     /// means PowerShell asks for confirmation under the default confirm preference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchQoSProfile : OpenApiInvokeCmdlet2<Proxy>
     {
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <returns>An instance of the SDK API proxy class</returns>
         protected override Proxy CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Proxy(client, client, configuration);
+            return new Proxy(client, client, configuration, null);
         }
 
         /// <summary>

@@ -60,14 +60,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealTimeEthApi(client, client, configuration);
+            return new PolicyRealTimeEthApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyRealTimeEthApi api)
         {
             api.PatchRealTimeEthProfile(
-                RealTimeEthProfileId: this.RealTimeEthProfileId,
-                RealTimeEthProfile: this.RealTimeEthProfile
+                realTimeEthProfileId: this.RealTimeEthProfileId,
+                realTimeEthProfile: this.RealTimeEthProfile
             );    
             // The update call returns nothing to pass on, so the iterator ends without yielding
             // and nothing is written to the pipeline.

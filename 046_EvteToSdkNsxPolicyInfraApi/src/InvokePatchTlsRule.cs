@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that sends a partial update of one rule inside a TLS policy and writes the returned
     /// TlsRule.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTlsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsRule))]
     public class InvokePatchTlsRule: OpenApiInvokeCmdlet2<PolicyTlsPolicyApi>
     {
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", System.StringComparison.OrdinalIgnoreCase) || true;
         protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyTlsPolicyApi(client, client, configuration);
+            return new PolicyTlsPolicyApi(client, client, configuration, null);
         }
         /// <summary>
         /// The PATCH runs lazily when the base class enumerates this, producing one item.

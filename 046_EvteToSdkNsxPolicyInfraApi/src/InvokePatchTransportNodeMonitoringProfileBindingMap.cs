@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// Host Transport Node Monitoring Binding Map
    /// which belongs to the Group <see cref="PolicyMonitoringProfileBindingApi"/>.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "PatchTransportNodeMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+   [Cmdlet(VerbsLifecycle.Invoke, "PatchTransportNodeMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(void))]
    public class InvokePatchTransportNodeMonitoringProfileBindingMap : OpenApiInvokeCmdlet2<PolicyMonitoringProfileBindingApi>
    {
@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       /// </summary>
       protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+         return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
       }
 
       protected override bool SuppressShouldProcess

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that fetches one security policy (communication map) of a domain and writes the
     /// returned CommunicationMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadCommunicationMapForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadCommunicationMapForDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunicationMap))]
     public class InvokeReadCommunicationMapForDomain : OpenApiCmdlets.OpenApiInvokeCmdlet2<PolicyDfwApi>
     {
@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyDfwApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyDfwApi(client, client, configuration);
+            return new PolicyDfwApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// object to the pipeline.
     /// </summary>
     [OutputType(typeof(SecurityPolicyContainerCluster))]
-    [Cmdlet(VerbsData.Invoke, "ReadContainerClusterSpanForSecurityPolicy", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadContainerClusterSpanForSecurityPolicy", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     public class InvokeReadContainerClusterSpanForSecurityPolicy : OpenApiInvokeCmdlet2<DfwSecurityPolicyApi>
     {
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         
         protected override DfwSecurityPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new DfwSecurityPolicyApi(client, client, configuration);
+            return new DfwSecurityPolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DfwSecurityPolicyApi api)

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Reads the draft
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadDraft",
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDraft",
             SupportsShouldProcess = true,  ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyDraft))]
     public class InvokeReadDraft : OpenApiInvokeCmdlet2<PolicyDraftApi>
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override PolicyDraftApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new PolicyDraftApi(client, client, configuration);
+            return new PolicyDraftApi(client, client, configuration, null);
         }
 
         /// <summary>

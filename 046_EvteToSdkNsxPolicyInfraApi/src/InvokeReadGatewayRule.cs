@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read-only cmdlet that returns a single gateway firewall rule.
     /// </summary>
-    [CmdletAttribute(VerbsData.Invoke, "ReadGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "ReadGatewayRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(Rule) })]
     public class InvokeReadGatewayRule : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {
@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // Always true, so a High confirm impact never produces a prompt for this read.
         protected override System.Boolean SuppressShouldProcess => "GET".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration);
+        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
         {

@@ -4,8 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
-using EvteTo.Sdk.OpenApi.ModelManagement.Serde.Core.Context;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read global routing config of an inter VRF routing instance for a Tier-0
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadPolicyInterVrfRoutingConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPolicyInterVrfRoutingConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterVrfRoutingConfig))]
     public class InvokeReadPolicyInterVrfRoutingConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
@@ -57,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// The same client object is passed as both of the first two constructor arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

@@ -4,8 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
-using EvteTo.Sdk.OpenApi.ModelManagement.Serde.Core.Context;
 using EvteTo.Sdk.Nsx.Policy.Types;
 using EvteTo.Bindings.Nsx.Policy.Api;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read the configured prefix list for a Tier-0.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPrefixList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PrefixList))]
     public class InvokeReadPrefixList : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
@@ -56,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <summary>
         /// The one client instance fills both of the first two constructor arguments.
         /// </summary>
-        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration);
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
         {

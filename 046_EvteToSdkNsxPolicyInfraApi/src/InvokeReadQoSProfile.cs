@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet named Invoke-ReadQoSProfile. It is declared with High confirm impact even though it
     /// only reads.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadQoSProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(QoSProfile))]
     public class InvokeReadQoSProfile : OpenApiInvokeCmdlet2<Proxy>
     {
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// <returns>An instance of the SDK API proxy class</returns>
         protected override Proxy CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Proxy(client, client, configuration);
+            return new Proxy(client, client, configuration, null);
         }
 
         /// <summary>

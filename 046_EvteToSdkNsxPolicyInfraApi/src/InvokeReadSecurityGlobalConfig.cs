@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that reads the global security settings; it takes no identifiers, only the target
     /// servers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadSecurityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSecurityGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(InfraSecurityConfig))]
     public class InvokeReadSecurityGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
     {
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyApi(client, client, configuration);
+            return new PolicyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(PolicyApi api)

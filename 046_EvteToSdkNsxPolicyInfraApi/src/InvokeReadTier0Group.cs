@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// <summary>
     /// Read-only cmdlet that returns one group from a tier-0 gateway.
     /// </summary>
-    [CmdletAttribute(VerbsData.Invoke, "ReadTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "ReadTier0Group", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(Group) })]
     public class InvokeReadTier0Group : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
     {
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         // Always true, so reading a group is never gated by a confirmation prompt.
         protected override System.Boolean SuppressShouldProcess => "GET".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration);
+        protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyEdgeFirewallApi(client,client,configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
         {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// Cmdlet that applies a tag update to virtual machines under one enforcement point and
     /// produces no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke
+    [Cmdlet(VerbsLifecycle.Invoke
         , "TagVirtualMachine"
         , SupportsShouldProcess=true
         , ConfirmImpact=ConfirmImpact.High)]
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         override protected PolicyRealizedStateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new PolicyRealizedStateApi(client, client, configuration);
+            return new PolicyRealizedStateApi(client, client, configuration, null);
         }
 
         override protected IEnumerable CallApiProxy(PolicyRealizedStateApi api)

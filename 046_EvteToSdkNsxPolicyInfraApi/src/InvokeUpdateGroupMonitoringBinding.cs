@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// Monitoring Profile Binding
    /// which belongs to the Group <see cref="PolicyMonitoringProfileBindingApi"/>.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "UpdateGroupMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+   [Cmdlet(VerbsLifecycle.Invoke, "UpdateGroupMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(GroupMonitoringProfileBindingMap))]
    public class InvokeUpdateGroupMonitoringBinding : OpenApiInvokeCmdlet2<PolicyMonitoringProfileBindingApi>
    {
@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       /// </summary>
       protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+         return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
       }
 
       protected override bool SuppressShouldProcess

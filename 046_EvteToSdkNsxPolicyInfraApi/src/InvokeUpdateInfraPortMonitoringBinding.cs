@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
    /// Port Monitoring Profile Binding
    /// which belongs to the Group <see cref="PolicyMonitoringProfileBindingApi"/>.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "UpdateInfraPortMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+   [Cmdlet(VerbsLifecycle.Invoke, "UpdateInfraPortMonitoringBinding", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(PortMonitoringProfileBindingMap))]
    public class InvokeUpdateInfraPortMonitoringBinding : OpenApiInvokeCmdlet2<PolicyMonitoringProfileBindingApi>
    {
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
       /// </summary>
       protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new PolicyMonitoringProfileBindingApi(client, client, configuration);
+         return new PolicyMonitoringProfileBindingApi(client, client, configuration, null);
       }
 
       protected override bool SuppressShouldProcess

@@ -3,12 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Collections;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Common.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Common.Services;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-    using EvteTo.VimAutomation.Sdk.Reflection;
-    using EvteTo.VimAutomation.Sdk.Services.Logging;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using Bindings = EvteTo.Bindings.Nsx.Policy;
@@ -26,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// service mode, the Tier-0 gateway is configured to leverage High Availability.
     /// The Tier-1 gateway may also be configured to leverage High Availability.
     /// </remarks>
-    [Cmdlet(VerbsData.Invoke, "UpdateStaticRouteBfdPeer",
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateStaticRouteBfdPeer",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.StaticRouteBfdPeer))]
@@ -74,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // Both casts act on the same client instance; it has to implement both interfaces or
             // the proxy cannot be built.
-            return new ApiProxy((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration);
+            return new ApiProxy((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(ApiProxy api)

@@ -3,12 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     using System.Collections;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Common.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Common.Services;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-    using EvteTo.VimAutomation.Sdk.Reflection;
-    using EvteTo.VimAutomation.Sdk.Services.Logging;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using Bindings = EvteTo.Bindings.Nsx.Policy;
@@ -28,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     /// service mode, the Tier-0 gateway is configured to leverage High Availability.
     /// The Tier-1 gateway may also be configured to leverage High Availability.
     /// </remarks>
-    [Cmdlet(VerbsData.Invoke, "UpdateTier0InterfaceGroup",
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateTier0InterfaceGroup",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.Tier0InterfaceGroup))]
@@ -83,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             // The client has to implement both the synchronous and asynchronous interfaces, since
             // both casts are made on it.
-            return new ApiProxy((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration);
+            return new ApiProxy((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
         }
     
         protected override IEnumerable CallApiProxy(ApiProxy api)

@@ -28,6 +28,7 @@ namespace EvteTo.StandIn
             yield return new UpdateManagerServer();
             yield return new CloudDirectorServer();
             yield return new OperationsManagerServer();
+            yield return new NsxServer();
         }
 
         /// <summary>
