@@ -28,6 +28,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       private byte[] _passwordHash;
 
+      private System.Net.Http.HttpMessageInvoker _httpMessageHandler;
+
       public ConnectivityServiceImpl(VimClient client)
       {
          _client = client;
@@ -39,6 +41,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public EvteTo.Vim.VimClient ViNetClient
       {
          get { return _viNetClient; }
+      }
+
+      /// <summary>
+      /// Gets the HTTP handler of the connection: it sends the session's cookies and checks the
+      /// server certificate through the connection's validator.
+      /// </summary>
+      public System.Net.Http.HttpMessageInvoker ReusableHttpMessageHandler
+      {
+         get { return _httpMessageHandler; }
       }
 
       /// <summary>
@@ -281,6 +292,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          _session = null;
          _viNetClient = null;
+         _httpMessageHandler?.Dispose();
+         _httpMessageHandler = null;
       }
 
       private void Connect(string protocol, string server, int port, IServerCertificateValidationHandler certificateValidator, AuthenticationType authenticationType)
@@ -291,6 +304,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _client.Config.ServiceUrl = serviceUrl;
          _client.Config.AuthenticationType = authenticationType;
          _viNetClient = new VimClientImpl { CertificateValidationHandler = certificateValidator };
+         var httpHandler = new System.Net.Http.HttpClientHandler { CookieContainer = _viNetClient.Cookies };
+         if (certificateValidator != null)
+         {
+            httpHandler.ServerCertificateCustomValidationCallback = certificateValidator.ValidateServerCertificate;
+         }
+         _httpMessageHandler = new System.Net.Http.HttpMessageInvoker(httpHandler, true);
          try
          {
             _viNetClient.Connect(serviceUrl);

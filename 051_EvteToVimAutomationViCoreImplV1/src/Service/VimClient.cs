@@ -107,6 +107,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Gets the CIS service.
+      /// </summary>
+      public CisService CisService
+      {
+         get { return GetService<CisService>(); }
+      }
+
+      /// <summary>
       /// Gets the inventory service.
       /// </summary>
       public InventoryService InventoryService
