@@ -24,7 +24,9 @@
         'EvteTo.VimAutomation.Vpc.Types.V1.dll',
         'EvteTo.VimAutomation.Vpc.Interop.V1.dll',
         'RbdApi.dll',
-        'EvteTo.Sdk.vSphere.dll'
+        'EvteTo.Sdk.vSphere.dll',
+        'EvteTo.VimAutomation.ViCore.Impl.V1.dll',
+        'EvteTo.VimAutomation.ViCore.Cmdlets.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

@@ -7,15 +7,13 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class CoreInventoryTests
     {
-        private const string Blocked = "051 builds once 005 holds the vcenter.identity Providers binding; see the README";
-
         private static string Connect(EvteTo.StandIn.StandInHost host, string password)
         {
             var uri = new Uri(host.HttpUrl("Vim"));
             return $"Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{password}'";
         }
 
-        [Fact(Skip = Blocked)]
+        [Fact]
         public void ConnectVIServerReturnsTheServerAndMakesItTheDefault()
         {
             using var host = TestStandIn.Start();
@@ -29,7 +27,7 @@ namespace EvteTo.Tests
             Assert.Same(result.Values[0], result.Values[1]);
         }
 
-        [Fact(Skip = Blocked)]
+        [Fact]
         public void ConnectVIServerWithAWrongPasswordGivesTheLoginError()
         {
             using var host = TestStandIn.Start();
