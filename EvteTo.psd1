@@ -35,7 +35,9 @@
         'EvteTo.VimAutomation.vROps.Commands.dll',
         'EvteTo.Sdk.Nsx.Policy.GlobalInfra.dll',
         'EvteTo.Sdk.Nsx.Policy.Infra.dll',
-        'EvteTo.Sdk.Nsx.Policy.dll'
+        'EvteTo.Sdk.Nsx.Policy.dll',
+        'EvteTo.VimAutomation.ViCore.Impl.V1.dll',
+        'EvteTo.VimAutomation.ViCore.Cmdlets.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()
