@@ -255,7 +255,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop
         private IEnumerable<VDSwitchInterop> GetVDSwitchByIds(VIAutomation viclient, List<string> ids)
         {
             return VDServiceFactory.VDCoreService.ClientManager.GetClientByConnectionId(viclient.ConnectionId)
-                .VDSwitchService.GetVDSwitchById(ids);
+                .VDSwitchService.GetVDSwitchById(ids.ToArray());
         }
         #endregion
 

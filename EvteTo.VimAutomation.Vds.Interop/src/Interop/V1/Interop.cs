@@ -33,6 +33,9 @@ namespace EvteTo.VimAutomation.Vds.Interop.V1
    {
       /// <summary>The clients of the open connections.</summary>
       IList<VDClient> ClientList { get; }
+
+      /// <summary>The client of a connection.</summary>
+      VDClient GetClientByConnectionId(string connectionId);
    }
 
    /// <summary>The service of the distributed switch module.</summary>
@@ -64,6 +67,9 @@ namespace EvteTo.VimAutomation.Vds.Interop.V1.Service
    {
       /// <summary>The port groups of the given ids.</summary>
       IEnumerable<VDPortgroupInterop> GetVDPortgroup(string[] id);
+
+      /// <summary>The port groups backing the networks of the given ids.</summary>
+      IEnumerable<VDPortgroupInterop> GetVDPortgroupByNetworkId(string[] networkIds);
    }
 }
 

@@ -15,10 +15,12 @@ namespace EvteTo.VimAutomation.Vds.Types.V1
    /// <summary>A distributed port group.</summary>
    public interface VDPortgroup : VDObject
    {
+      /// <summary>The switch the port group belongs to.</summary>
+      VDSwitch VDSwitch { get; }
    }
 }
 
-namespace EvteTo.VimAutomation.Vds.Types.V1.RelatedObject
+namespace EvteTo.VimAutomation.Vds.Interop.V1.RelatedObject
 {
    /// <summary>An object that has related distributed switches.</summary>
    public interface VDSwitchRelatedObject

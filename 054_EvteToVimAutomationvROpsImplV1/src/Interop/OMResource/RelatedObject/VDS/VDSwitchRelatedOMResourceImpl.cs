@@ -5,7 +5,6 @@ using EvteTo.VimAutomation.vROps.Types.V1;
 using EvteTo.VimAutomation.Vds.Interop.V1;
 using EvteTo.VimAutomation.Vds.Interop.V1.RelatedObject;
 using EvteTo.VimAutomation.Vds.Types.V1;
-using EvteTo.VimAutomation.Vds.Types.V1.RelatedObject;
 
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VDS
 {
