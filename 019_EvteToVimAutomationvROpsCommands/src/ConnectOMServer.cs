@@ -18,7 +18,6 @@ using EvteTo.VimAutomation.vROps.Interop.V1;
 using EvteTo.VimAutomation.vROps.Types.V1;
 using EvteTo.Security.CredentialStore;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
-using RecentServerManager = EvteTo.VimAutomation.vROps.Commands.Util.PSSession.RecentServerManager;
 
 namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
 {

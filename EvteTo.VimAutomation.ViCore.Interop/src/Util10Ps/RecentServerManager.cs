@@ -14,33 +14,37 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
 
       private static readonly object Lock = new object();
 
-      private static string FilePath =>
-         Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvteTo", "RecentServerList.txt");
+      private static string FilePath(string group) =>
+         group == null
+            ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvteTo", "RecentServerList.txt")
+            : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvteTo", "RecentServers", group + ".txt");
 
       /// <summary>
-      /// Gets the recent servers, most recent first.
+      /// Gets the recent servers of a group (null: the virtualisation manager servers), most recent first.
       /// </summary>
-      public static string[] GetRecentServerList()
+      public static string[] GetRecentServerList(string group = null)
       {
          lock (Lock)
          {
-            return File.Exists(FilePath)
-               ? File.ReadAllLines(FilePath).Where(l => !string.IsNullOrWhiteSpace(l)).ToArray()
+            string path = FilePath(group);
+            return File.Exists(path)
+               ? File.ReadAllLines(path).Where(l => !string.IsNullOrWhiteSpace(l)).ToArray()
                : new string[0];
          }
       }
 
       /// <summary>
-      /// Moves the server to the top of the list.
+      /// Moves the server to the top of the list of its group.
       /// </summary>
-      public static void RegisterRecentServerHit(string server)
+      public static void RegisterRecentServerHit(string server, string group = null)
       {
          lock (Lock)
          {
-            List<string> servers = GetRecentServerList().Where(s => !string.Equals(s, server, StringComparison.OrdinalIgnoreCase)).ToList();
+            List<string> servers = GetRecentServerList(group).Where(s => !string.Equals(s, server, StringComparison.OrdinalIgnoreCase)).ToList();
             servers.Insert(0, server);
-            Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
-            File.WriteAllLines(FilePath, servers.Take(MaxEntries));
+            string path = FilePath(group);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllLines(path, servers.Take(MaxEntries));
          }
       }
    }
