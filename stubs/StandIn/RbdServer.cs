@@ -2,6 +2,7 @@
 // module (part 011) reaches through RbdPortType, plus its HTTP cache, backup and restore endpoints. It keeps the
 // rules, the working and active rule sets, boot profiles, script bundles, options, proxies, custom certificates,
 // entity associations and cache entries it is sent; a backup is that state as JSON in a zip, a restore replaces it.
+// When it starts it registers itself as an extension of the virtualisation manager stand-in (VimServer.Deploy.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,7 +13,13 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 
 namespace EvteTo.StandIn;
 
@@ -72,6 +79,31 @@ public sealed class RbdServer : IServerKind
         app.MapMethods("/rbd/cache/default-vc/{plugin}/{name}/content", new[] { "PUT", "POST" }, (HttpContext c, string plugin, string name) => Cache(c, plugin, name));
         app.MapGet("/rbd/backup", Backup);
         app.MapPost("/rbd/restore", Restore);
+        string key = settings.Get("ExtensionKey", "com.evteto.rbd");
+        app.Lifetime.ApplicationStarted.Register(() => Register(app, key, settings.Get("Path", "/rbd/sdk"), settings.Get("Version", "8.0.3")));
+        app.Lifetime.ApplicationStopping.Register(() => VimServer.UnregisterExtension(key));
+    }
+
+    /// <summary>
+    /// Registers the server as an extension of the virtualisation manager stand-in: its SOAP and "www" URLs on the
+    /// http address where there is one, and the certificate of its https address.
+    /// </summary>
+    static void Register(WebApplication app, string key, string path, string version)
+    {
+        var addresses = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.ToList();
+        string https = addresses.FirstOrDefault(a => a.StartsWith("https:", StringComparison.Ordinal));
+        string url = (addresses.FirstOrDefault(a => a.StartsWith("http:", StringComparison.Ordinal)) ?? https).TrimEnd('/');
+        string pem = https == null ? null : CertificatePem(new Uri(https));
+        VimServer.RegisterExtension(key, "EvteTo Stand-in", version, ("SOAP", url + path, pem), ("www", url + "/", pem));
+    }
+
+    static string CertificatePem(Uri address)
+    {
+        using var tcp = new TcpClient();
+        tcp.Connect(address.Host, address.Port);
+        using var ssl = new SslStream(tcp.GetStream(), false, (sender, certificate, chain, errors) => true);
+        ssl.AuthenticateAsClient("localhost");
+        return new X509Certificate2(ssl.RemoteCertificate).ExportCertificatePem();
     }
 
     static bool HasSession(HttpRequest request) =>

@@ -136,6 +136,9 @@ namespace ImageFactoryApi {
         public string[] tag;
         [XmlElement("sourceurl")]
         public string[] sourceurl;
+        public bool statelessready;
+        [XmlIgnore]
+        public bool statelessreadySpecified;
     }
 
     [XmlType(Namespace="urn:imagefactory")]

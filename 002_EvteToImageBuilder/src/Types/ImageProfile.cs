@@ -61,6 +61,14 @@ namespace EvteTo.ImageBuilder.Types
         public DateTime CreationTime { get; set; }
         public DateTime ModifiedTime { get; set; }
 
+        /// <summary>
+        /// Whether every package of the profile works on a host that boots without local state.
+        /// </summary>
+        public bool StatelessReady
+        {
+            get { return vibList == null || Array.TrueForAll(vibList, vib => vib.StatelessReady); }
+        }
+
         public SoftwarePackage[] VibList
         {
             get { return vibList; }

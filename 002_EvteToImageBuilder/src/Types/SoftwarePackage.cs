@@ -32,6 +32,7 @@ namespace EvteTo.ImageBuilder.Types
             ReleaseDate = wsdlSpec.releasedate;
             Tags = wsdlSpec.tag;
             SourceUrls = wsdlSpec.sourceurl;
+            StatelessReady = !wsdlSpec.statelessreadySpecified || wsdlSpec.statelessready;
         }
 
         public ImageFactoryApi.ImagefactoryPkgVibPackageSpec ToWsdl()
@@ -46,7 +47,9 @@ namespace EvteTo.ImageBuilder.Types
                 acceptancelevel = AcceptanceLevel,
                 releasedate = ReleaseDate,
                 tag = Tags,
-                sourceurl = SourceUrls
+                sourceurl = SourceUrls,
+                statelessready = StatelessReady,
+                statelessreadySpecified = true
             };
         }
 
@@ -59,6 +62,11 @@ namespace EvteTo.ImageBuilder.Types
         public DateTime ReleaseDate { get; set; }
         public string[] Tags { get; set; }
         public string[] SourceUrls { get; set; }
+
+        /// <summary>
+        /// Whether the package works on a host that boots without local state.
+        /// </summary>
+        public bool StatelessReady { get; set; }
 
         public override string ToString()
         {
