@@ -22,6 +22,15 @@ namespace EvteTo.Tests
             Directory.Delete(_dir, true);
         }
 
+        private static EvteTo.StandIn.StandInHost Start(string extensionKey = "com.evteto.rbd")
+        {
+            return TestStandIn.Start(new Dictionary<string, string>
+            {
+                ["StandIn:Kinds:Rbd:ExtensionKey"] = extensionKey,
+                ["StandIn:Kinds:Rbd:Options:vlan-id"] = "0",
+            });
+        }
+
         private static PowerShellHost.Result Run(EvteTo.StandIn.StandInHost host, string script)
         {
             var uri = new Uri(host.HttpUrl("Vim"));
@@ -48,7 +57,7 @@ namespace EvteTo.Tests
         [Fact]
         public void ARuleIsMadeAddedToTheRuleSetChangedAndRemoved()
         {
-            using var host = TestStandIn.Start();
+            using var host = Start();
             var result = Run(host, $@"
 $bundle = Add-ScriptBundle '{Bundle("setup")}'
 $rule = New-DeployRule -Name web -Pattern 'vendor=Acme' -Item $bundle
@@ -56,12 +65,90 @@ $null = Add-DeployRule $rule
 $before = (Get-DeployRuleSet).RuleList | ForEach-Object {{ $_.Name }}
 $null = Set-DeployRule web -Name web2
 $renamed = (Get-DeployRule web2).Name
-Remove-DeployRule web2 -Delete
+$null = Remove-DeployRule web2 -Delete
 @($before, $renamed, @(Get-DeployRule).Count, @((Get-DeployRuleSet).RuleList).Count)");
 
-            Assert.Empty(result.Errors);
-            Assert.Null(result.Terminating);
+            Assert.True(result.Errors.Count == 0 && result.Terminating == null, string.Join("\n----\n", result.Errors.Select(e => e.Exception.ToString())) + result.Terminating?.Exception);
             Assert.Equal(new object[] { "web", "web2", 0, 0 }, result.Values);
+        }
+        [Fact]
+        public void AScriptBundleIsAddedListedAndRemoved()
+        {
+            using var host = Start();
+            var result = Run(host, $@"
+$null = Add-ScriptBundle '{Bundle("setup")}'
+Get-ScriptBundle | ForEach-Object {{ $_.Name }}
+Remove-ScriptBundle setup
+@(Get-ScriptBundle).Count");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "setup", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void AScriptBundleOfTheSameNameIsRefusedWithoutUpdate()
+        {
+            using var host = Start();
+            string path = Bundle("setup");
+            var result = Run(host, $@"
+$null = Add-ScriptBundle '{path}'
+Add-ScriptBundle '{path}'");
+
+            var error = Assert.Single(result.Errors);
+            Assert.Equal("Bundle with name setup already exists", error.Exception.Message);
+        }
+
+        [Fact]
+        public void AnOptionIsSetAndRead()
+        {
+            using var host = Start();
+            var result = Run(host, @"
+Set-DeployOption vlan-id ' 12 '
+(Get-DeployOption vlan-id)['vlan-id']");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "12" }, result.Values);
+        }
+
+        [Fact]
+        public void AProxyServerIsAddedListedAndRemoved()
+        {
+            using var host = Start();
+            var result = Run(host, @"
+$null = Add-ProxyServer 'http://proxy.stand.in:3128'
+Get-ProxyServer | ForEach-Object { $_.Address }
+Remove-ProxyServer -Address 'http://proxy.stand.in:3128'
+@(Get-ProxyServer).Count");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "http://proxy.stand.in:3128", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void TheExportedStateComesBackOnImport()
+        {
+            using var host = Start();
+            var result = Run(host, $@"
+$bundle = Add-ScriptBundle '{Bundle("setup")}'
+$null = New-DeployRule -Name web -AllHosts -Item $bundle
+Export-AutoDeployState '{_dir}'
+$null = Remove-DeployRule web -Delete
+@(Get-DeployRule).Count
+Import-AutoDeployState '{Path.Combine(_dir, "rbd-backup.zip")}'
+Get-DeployRule | ForEach-Object {{ $_.Name }}");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { 0, "web" }, result.Values);
+        }
+
+        [Fact]
+        public void WithoutTheDeployServerRegisteredTheCommandsSaySo()
+        {
+            using var host = Start("com.evteto.other");
+            var result = Run(host, "Get-DeployRule");
+
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("NoRuleServerRegisteredWithVC", error.FullyQualifiedErrorId);
         }
     }
 }
