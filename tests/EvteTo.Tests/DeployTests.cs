@@ -150,5 +150,40 @@ Get-DeployRule | ForEach-Object {{ $_.Name }}");
             var error = result.Terminating ?? Assert.Single(result.Errors);
             Assert.StartsWith("NoRuleServerRegisteredWithVC", error.FullyQualifiedErrorId);
         }
+        [Fact]
+        public void AWorkingRuleSetIsSetWithoutActivationThenSwitchedToActive()
+        {
+            using var host = Start();
+            var result = Run(host, $@"
+$bundle = Add-ScriptBundle '{Bundle("setup")}'
+$null = New-DeployRule -Name a -AllHosts -Item $bundle
+$null = New-DeployRule -Name b -Pattern 'vendor=Acme' -Item $bundle
+$null = Set-DeployRuleSet b, a -NoActivate
+(Get-DeployRuleSet -Working).RuleList | ForEach-Object {{ $_.Name }}
+@((Get-DeployRuleSet -Active).RuleList).Count
+$null = Switch-ActiveDeployRuleSet (Get-DeployRuleSet -Working)
+(Get-DeployRuleSet -Active).RuleList | ForEach-Object {{ $_.Name }}");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "b", "a", 0, "b", "a" }, result.Values);
+        }
+
+        [Fact]
+        public void AHostCertificateIsAddedListedAndRemoved()
+        {
+            using var host = Start();
+            string cert = Path.Combine(_dir, "host.pem");
+            string key = Path.Combine(_dir, "host.key");
+            File.WriteAllText(cert, host.Certificate.ExportCertificatePem());
+            File.WriteAllText(key, "key");
+            var result = Run(host, $@"
+Add-CustomCertificate -HostId host-1 -Certificate '{cert}' -Key '{key}'
+Get-CustomCertificates | ForEach-Object {{ $_.HostId }}
+Remove-CustomCertificates -HostIds host-1
+@(Get-CustomCertificates).Count");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "host-1", 0 }, result.Values);
+        }
     }
 }
