@@ -185,5 +185,21 @@ Remove-CustomCertificates -HostIds host-1
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { "host-1", 0 }, result.Values);
         }
+        [Fact]
+        public void ACopiedRuleTakesTheReplacedPatternAndTheSourcesPlaceInTheRuleSet()
+        {
+            using var host = Start();
+            var result = Run(host, $@"
+$bundle = Add-ScriptBundle '{Bundle("setup")}'
+$null = Add-DeployRule (New-DeployRule -Name web -Pattern 'vendor=Acme', 'model=X1' -Item $bundle)
+$null = Copy-DeployRule web -Name web2 -ReplacePattern 'vendor=Other'
+(Get-DeployRule web2).PatternList | Sort-Object
+(Get-DeployRule web2).ItemList | ForEach-Object {{ $_.Name }}
+(Get-DeployRuleSet).RuleList | ForEach-Object {{ $_.Name }}
+@(Get-DeployRule).Count");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "model=X1", "vendor=Other", "setup", "web2", 2 }, result.Values);
+        }
     }
 }
