@@ -31,14 +31,14 @@ namespace EvteTo.Tests
             });
         }
 
-        private static PowerShellHost.Result Run(EvteTo.StandIn.StandInHost host, string script)
+        internal static PowerShellHost.Result Run(EvteTo.StandIn.StandInHost host, string script, IDictionary<string, object> variables = null)
         {
             var uri = new Uri(host.HttpUrl("Vim"));
             string dll = Path.Combine(PowerShellHost.ModuleDirectory, "EvteTo.DeployAutomation.dll");
             return PowerShellHost.Run(
                 $"if (-not (Get-Command New-DeployRule -ErrorAction SilentlyContinue)) {{ Import-Module '{dll}' }}\n" +
                 $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'\n" +
-                script);
+                script, variables);
         }
 
         private string Bundle(string name)
@@ -200,6 +200,36 @@ $null = Copy-DeployRule web -Name web2 -ReplacePattern 'vendor=Other'
 
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { "model=X1", "vendor=Other", "setup", "web2", 2 }, result.Values);
+        }
+    }
+
+    /// <summary>
+    /// Image profiles of the image builder's stand-in depot in deploy rules: the rule's image profile becomes a boot
+    /// profile whose packages go into the deploy server's cache.
+    /// </summary>
+    [Collection("StandIn")]
+    public class ImageProfileDeployTests : IClassFixture<ImageBuilderFixture>
+    {
+        private readonly ImageBuilderFixture _f;
+
+        public ImageProfileDeployTests(ImageBuilderFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        [Fact]
+        public void ARuleOfAnImageProfileMakesItsBootProfile()
+        {
+            var result = DeployTests.Run(_f.Host, @"
+$null = Add-EsxSoftwareDepot $depot
+$rule = New-DeployRule -Name img -AllHosts -Item (Get-EsxImageProfile TVC-standard)
+$rule.ItemList | ForEach-Object { $_.Name }
+Get-PxeProfile | ForEach-Object { $_.Name }", new Dictionary<string, object> { ["depot"] = _f.Depot });
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(2, result.Values.Count);
+            Assert.Equal("TVC-standard", result.Values[0]);
+            Assert.StartsWith("ip-TVC-TVC-standard-", (string)result.Values[1]);
         }
     }
 }

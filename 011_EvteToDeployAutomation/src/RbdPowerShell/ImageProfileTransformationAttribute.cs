@@ -11,6 +11,12 @@ namespace EvteTo.DeployAutomation.RbdPowerShell
     public class ImageProfileTransformationAttribute
         : ImageProfileConverterAttribute
     {
+        public override object Transform(System.Management.Automation.EngineIntrinsics engineIntrinsics, object inputData)
+        {
+            object data = base.Transform(engineIntrinsics, inputData);
+            return ConvertProfile(data is System.Management.Automation.PSObject ? ((System.Management.Automation.PSObject)data).BaseObject : data);
+        }
+
         object ConvertProfile(object input)
         {
             // Lists are copied into object[] first. A list such as a PowerShell collection is
