@@ -147,7 +147,8 @@ public sealed class RbdServer : IServerKind
         Mor M(string n) => ReadMor(req.Element(Ns + n));
         Mor[] Ms(string n) => req.Elements(Ns + n).Select(ReadMor).ToArray();
         string This() => M("_this")?.Value;
-        switch (op)
+        int prefixed = op.EndsWith("_Task", StringComparison.Ordinal) ? op.IndexOf("rbd", StringComparison.Ordinal) : -1;
+        switch (prefixed > 0 ? op.Substring(prefixed) : op)
         {
             case "RetrieveContent":
                 return new object[] { Rv(null, El("sessionManager", "RbdSessionManager", "SessionManager"), El("ruleManager", "RbdRuleManager", "RuleManager"),
@@ -189,7 +190,7 @@ public sealed class RbdServer : IServerKind
             case "RemoveCertificatesByHostId": { var ids = req.Elements(Ns + "hostIds").Select(e => (string)e).ToList(); _state.Certificates.RemoveAll(c => ids.Contains(c.HostId)); return null; }
 
             case "CreateRule":
-            case "comvmwarerbdCreateRuleWithTransform_Task":
+            case "rbdCreateRuleWithTransform_Task":
                 var rule = ReadRule(req.Element(Ns + "ruleSpec"));
                 rule.Name = (string)req.Element(Ns + "meta")?.Element(Ns + "name");
                 if (_state.Rules.Values.Any(r => r.Name == rule.Name)) throw new Fault("A rule named " + rule.Name + " already exists");
@@ -205,12 +206,12 @@ public sealed class RbdServer : IServerKind
                 if (_state.Rules.Any(r => r.Value != renamed && r.Value.Name == newName)) throw new Fault("A rule named " + newName + " already exists");
                 renamed.Name = newName; return null;
             case "UpdateRuleSpec":
-            case "comvmwarerbdUpdateSpecWithTransform_Task":
+            case "rbdUpdateSpecWithTransform_Task":
                 var target = Get(_state.Rules, This());
                 var spec = ReadRule(req.Element(Ns + "ruleSpec"));
                 target.Patterns = spec.Patterns; target.Items = spec.Items;
                 return op.EndsWith("_Task") ? Rv(MorEl("returnval", "Task", "rbd-task-" + (++_state.Next))) : null;
-            case "comvmwarerbdRecreateLcmClusterPxeProfile_Task": Get(_state.Rules, This()); return Rv(MorEl("returnval", "Task", "rbd-task-" + (++_state.Next)));
+            case "rbdRecreateLcmClusterPxeProfile_Task": Get(_state.Rules, This()); return Rv(MorEl("returnval", "Task", "rbd-task-" + (++_state.Next)));
             case "DestroyRule":
                 if (_state.RuleSets.Values.Any(s => s.Rules.Contains(This()))) throw new Fault("The rule is in a rule set");
                 if (!_state.Rules.Remove(This())) throw new Fault("No rule " + This()); return null;
