@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement;
 using EvteTo.VimAutomation.ViCore.Util10;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
 {

@@ -24,6 +24,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -31,7 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     {
         #region AnnotationManagement
 
-        public override IEnumerable<AnnotationInterop> GetAnnotations(Annotatable entity)
+        public IEnumerable<AnnotationInterop> GetAnnotations(Annotatable entity)
         {
             // The parsed reference supplies the managed object type needed for the property
             // lookup.
@@ -57,7 +58,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
         #region Folder
 
-        public override IEnumerable<FolderInterop> GetFolder(List<VIContainerInterop> containers,
+        public IEnumerable<FolderInterop> GetFolder(List<VIContainerInterop> containers,
             bool recurse, string[] id, string[] name, FolderType[] folderTypeFilter)
         {
             // Verify connection before initializing class info
@@ -96,7 +97,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         /// that are not HA-enabled are reported through the error service and skipped, so one bad
         /// cluster does not stop the rest.
         /// </summary>
-        public override IEnumerable<VMHost> GetHAPrimaryVMHost(ClusterInterop[] clusters)
+        public IEnumerable<VMHost> GetHAPrimaryVMHost(ClusterInterop[] clusters)
         {
             if (clusters == null)
             {

@@ -12,29 +12,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
 using EvteTo.VimAutomation.Sdk.Util10;
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     public partial class InventoryServiceImpl : InventoryService {
-        public override IEnumerable<VIObjectInterop> GetInventory
-   (string[] idList, string[] nameList, List<VIContainerInterop> containerList, bool recurse) {
-            // These are iterator methods, so this check runs on first enumeration, not when the
-            // method is called.
-            _client.ConnectivityService.TryVerifyIsConnected();
-            List<Type> inventoryTypes = new List<Type>();
-            inventoryTypes.Add(VMHostImpl.ClassInfo.Type);
-            inventoryTypes.Add(ResourcePoolImpl.ClassInfo.Type);
-            inventoryTypes.Add(VirtualMachineImpl.ClassInfo.Type);
-            inventoryTypes.Add(DatacenterImpl.ClassInfo.Type);
-            inventoryTypes.Add(ClusterImpl.ClassInfo.Type);
-            inventoryTypes.Add(FolderImpl.ClassInfo.Type);
-            inventoryTypes.Add(TemplateImpl.ClassInfo.Type);
-            // The vApp type is added only when the server supports API 4.0 or later, so older
-            // servers are never asked for a type they lack.
-            if (_client.ConnectivityService.IsApiVersionSupported(4, 0)) {
-                inventoryTypes.Add(VAppImpl.ClassInfo.Type);
-            }
-            foreach (VIObjectInterop item in GetInventory(inventoryTypes, idList, nameList, containerList, recurse)) {
-                yield return item;
-            }
-   }
-        public override IEnumerable<TemplateInterop> GetTemplateInventory
+        public IEnumerable<TemplateInterop> GetTemplateInventory
    (List<VIContainerInterop> containers, bool recurse, string[] id, string[] name, Dictionary<Type, ManagedClassInfo> typeMapping, List<StorageResourceInterop> datastores) {
             // The inventory templates are materialized into a list so the membership test below
             // does not re-query for each datastore template.
@@ -51,7 +29,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                 }
             }
    }
-        public override IEnumerable<VMHostInterop> GetVMHostByManagementState(IList<string> idList) {
+        public IEnumerable<VMHostInterop> GetVMHostByManagementState(IList<string> idList) {
             // An empty id list yields nothing, with no query made.
             if (CommonUtil.IsEmpty(idList)) {
                 yield break;
@@ -68,7 +46,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                 yield return (VMHostInterop)host;
             }
    }
-        public override IEnumerable<VMHostInterop> GetVMHostByTag(IList<VIObjectInterop> containerList, IList<TagInterop> tagList) {
+        public IEnumerable<VMHostInterop> GetVMHostByTag(IList<VIObjectInterop> containerList, IList<TagInterop> tagList) {
             // Tag lookup by parent needs the concrete tagging service. Any other implementation
             // fails at the first enumeration with InvalidOperationException.
             TaggingServiceImpl taggingService = TaggingService as TaggingServiceImpl;

@@ -92,7 +92,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          yield break;
       }
 
-      public override IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVM()
+      public IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVM()
       {
          // Connection is checked before anything else, so a dropped session fails here rather than
          // inside a background task.
@@ -198,7 +198,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
       }
 
-      public override IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVM(string[] name)
+      public IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVM(string[] name)
       {
          _client.ConnectivityService.TryVerifyIsConnected();
          var connectionId = _client.ConnectionId;

@@ -437,11 +437,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return result;
       }
 
-      internal virtual IEnumerable<VirtualMachineInterop> GetVMStream(IList<string> idList)
-      {
-         return GetVM(idList.ToArray(), null, null, null, false, null);
-      }
-
       /// <summary>
       /// A VM is returned only if it belongs to every container found by tag. For example, A
       /// holding {vm1, vm2} and B holding {vm2, vm3} gives {vm2}. No containers gives an empty

@@ -29,12 +29,12 @@ using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.Security.EntityAuthentication;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 
 public partial class InventoryServiceImpl : InventoryService
 {
-   private readonly VimClient _client;
 
    /// <summary>
    /// The filter is lazy and re-evaluated on each enumeration. It keeps entityList's order and does

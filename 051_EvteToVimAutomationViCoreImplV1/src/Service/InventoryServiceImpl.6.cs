@@ -17,6 +17,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement;
 using ViException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using VimMoRef = EvteTo.Vim.ManagedObjectReference;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

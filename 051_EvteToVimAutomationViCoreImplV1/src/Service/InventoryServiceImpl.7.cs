@@ -21,12 +21,12 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
-   public class InventoryServiceImpl : InventoryService
+   public partial class InventoryServiceImpl : InventoryService
    {
-      private readonly VimClient _client;
 
       private string[] GetPrivilegeIdList(IList<PrivilegeInterop> privilegeList)
       {
@@ -372,48 +372,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             foreach (VMHost vmHost in GetHAPrimaryVMHostStream(cluster))
             {
                yield return vmHost;
-            }
-         }
-      }
-
-      internal IEnumerable<VMHost> GetHAPrimaryVMHostStream(ClusterInterop cluster)
-      {
-         const string propToGet      = "host";
-         const string propFilter     = "config.dasConfig.fdmPrimaryVMHost.host";
-         const int    partId         = 1;
-         const int    maxPartCapacity = 500;
-
-         // The cast assumes the cluster is a ClusterImpl; any other implementation throws
-         // InvalidCastException.
-         var clusterImpl   = (ClusterImpl)cluster;
-         var objectContent = new ClusterComputeResource
-                             {
-                                MoRef = clusterImpl.MoRef
-                             };
-
-         // DasConfigInfo.FdmPrimaryVMHost must be set, or this line throws NullReferenceException
-         // before the query runs.
-         ManagedObjectReference propFilterSpec = clusterImpl.DasConfigInfo.FdmPrimaryVMHost.Host;
-         string propFilterStringValue = InteropHelper.ConvertToStringId(propFilterSpec);
-
-         var realtimeService = new ViewServiceFlatFilter<EntityDescriptor>(propToGet, partId, maxPartCapacity, _client, objectContent,
-                                                                           false, propFilter, new[] { propFilterStringValue });
-
-         IEnumerable<Type> applicableInterfaceTypes = ViewDataHelper.GetApplicableInterfaceTypesInTypeHierarchy(typeof(VMHostImpl));
-         foreach (Type interfaceType in applicableInterfaceTypes)
-         {
-            realtimeService.AddApplicableInterface(interfaceType);
-         }
-
-         IEnumerable<EntityDescriptor> resDesc = realtimeService.ExecuteAsStream();
-         foreach (EntityDescriptor result in resDesc)
-         {
-            // Each key in a descriptor yields its own host object, all sharing that descriptor's
-            // data.
-            foreach (string key in result.Keys)
-            {
-               yield return new VMHostImpl(result.DescriptionPath.CreateCopy().Append(new RelativeDistinguishedName("VMHost", key)),
-                                           result.DescriptionData);
             }
          }
       }

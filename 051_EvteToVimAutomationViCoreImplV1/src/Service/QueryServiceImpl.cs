@@ -27,6 +27,7 @@ using HostImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VMHostImpl;
 using HostInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop;
 using NoPermission = EvteTo.Vim.NoPermission;
 using VmImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VirtualMachineImpl;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -19,6 +19,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using SdkTaskInterop = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop;
 using SdkTask = EvteTo.VimAutomation.Sdk.Types.V1.Task;
+using TaskService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.TaskService;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
