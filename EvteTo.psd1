@@ -37,6 +37,8 @@
         'EvteTo.Sdk.Nsx.Policy.Infra.dll',
         'EvteTo.Sdk.Nsx.Policy.dll',
         'EvteTo.VimAutomation.ViCore.Impl.V1.dll',
+        'EvteTo.VimAutomation.License.Types.dll',
+        'EvteTo.VimAutomation.License.Impl.dll',
         'EvteTo.VimAutomation.ViCore.Cmdlets.dll'
     )
     CmdletsToExport   = '*'

@@ -2,7 +2,7 @@ using System;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.License.Interop;
-using InternalVimApi = InternalVimApi_50;
+using InternalVimApi = EvteTo.Vim.InternalVimService50;
 using EvteTo.VimAutomation.License.Types;
 
 namespace EvteTo.VimAutomation.License.Impl

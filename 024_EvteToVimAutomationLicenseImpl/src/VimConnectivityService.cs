@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using InternalVimApi_50 = EvteTo.Vim.InternalVimService50;
 
 namespace EvteTo.VimAutomation.License.Impl
 {
