@@ -2,6 +2,10 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+using EvteTo.VimAutomation.ViCore.Util10;
 
 namespace EvteTo.Sdk.vSphere
 {
@@ -31,8 +35,8 @@ namespace EvteTo.Sdk.vSphere
             }
             else
             {
-                _resolvedServers = PsUtils.ResolveDefaultServers<IApiConnection>("global:DefaultVIServers",
-                    SessionState);
+                _resolvedServers = PsUtils.ResolveDefaultServers<VIConnection>("global:DefaultVIServers",
+                    SessionState).Select(ToApiConnection).Where(c => c != null).ToArray();
             }
 
             // An empty default list ends the cmdlet before any record is processed.
@@ -51,6 +55,14 @@ namespace EvteTo.Sdk.vSphere
             {
                 ProcessSingleServer(server);
             }
+        }
+
+        private static IApiConnection ToApiConnection(VIConnection server)
+        {
+            return server as IApiConnection ??
+                (server is VIServer viServer && SharedParameterHelper.TryGetClient(server.Id) is VIAutomation2 client
+                    ? new VSphereViClientAdapter(viServer, client)
+                    : null);
         }
 
         private void ProcessSingleServer(IApiConnection server)

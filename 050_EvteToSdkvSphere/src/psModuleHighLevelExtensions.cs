@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.vSphere
         }
     }
 
-    public class VSphereViClientAdapter : OpenApiBaseVIClient
+    public class VSphereViClientAdapter : OpenApiBaseVIClient, IApiConnection
     {
         private VIAutomation2 _viClient;
         private VIServer _viConnection;

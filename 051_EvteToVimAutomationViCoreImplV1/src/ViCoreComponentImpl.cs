@@ -18,6 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public void Initialize()
       {
          ViCoreServiceFactory.ViCoreService = _viCoreService;
+         _viCoreService.RegisterServiceFactory<Interop.V1.Service.CisService>(client => new CisSessionServiceImpl(client));
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    [Collection("StandIn")]
+    public class VSphereRestTests
+    {
+        private static string Connect(EvteTo.StandIn.StandInHost host)
+        {
+            var uri = new Uri(host.HttpUrl("Vim"));
+            return $"Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}' | Out-Null\n";
+        }
+
+        private const string CreateLibrary =
+            "$model = Initialize-LibraryModel -Name 'iso' -Description 'Images' -Type 'LOCAL'\n" +
+            "$id = Invoke-CreateContentLocalLibrary -LibraryModel $model -Confirm:$false\n";
+
+        [Fact]
+        public void AnInvokeAfterConnectVIServerCreatesALibraryThatTheNextOneReadsBack()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) + CreateLibrary + "$id\nInvoke-GetLibraryIdContentLocalLibrary -LibraryId $id");
+
+            Assert.Empty(result.Errors);
+            Assert.Null(result.Terminating);
+            Assert.Equal(2, result.Output.Count);
+            var library = result.Output[1];
+            Assert.Equal(result.Values[0], library.Properties["Id"].Value);
+            Assert.Equal("iso", library.Properties["Name"].Value);
+            Assert.Equal("Images", library.Properties["Description"].Value);
+        }
+
+        [Fact]
+        public void TheOperationRegistryInvokesAnOperationWithTheParameterSetOnIt()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) + CreateLibrary +
+                "$op = Get-vSphereOperation -Name ContentLocalLibraryGet\n" +
+                "Set-vSphereOperationParameter -Operation $op -Name libraryid -Value \"$id\"\n" +
+                "Invoke-vSphereOperation -Operation $op -Confirm:$false");
+
+            Assert.Empty(result.Errors);
+            Assert.Null(result.Terminating);
+            var library = Assert.Single(result.Output);
+            Assert.Equal("iso", library.Properties["Name"].Value);
+        }
+
+        [Fact]
+        public void SettingAParameterWithAValueOfTheWrongTypeKeepsTheOldValue()
+        {
+            var result = PowerShellHost.Run(
+                "$op = Get-vSphereOperation -Name ContentLocalLibraryGet\n" +
+                "Set-vSphereOperationParameter -Operation $op -Name libraryId -Value 'c1'\n" +
+                "Set-vSphereOperationParameter -Operation $op -Name libraryId -Value 5\n" +
+                "$op.Parameters[0].Value");
+
+            var error = Assert.Single(result.Errors);
+            Assert.Contains("does not match", error.Exception.Message);
+            Assert.Equal("c1", Assert.Single(result.Values));
+        }
+
+        [Fact]
+        public void AnInvokeWithoutAConnectedServerFails()
+        {
+            var result = PowerShellHost.Run("Invoke-GetLibraryIdContentLocalLibrary -LibraryId 'c1'");
+
+            Assert.Empty(result.Values.Where(v => v != null));
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("Client_OpenApiClientDispatchingCmdlet_BeginProcessing_NoServer", error.FullyQualifiedErrorId);
+        }
+
+        [Fact]
+        public void ReadingALibraryTheServerDoesNotHoldGivesTheServersError()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) + "Invoke-GetLibraryIdContentLocalLibrary -LibraryId 'missing'");
+
+            Assert.Empty(result.Values.Where(v => v != null));
+            var error = Assert.Single(result.Errors);
+            Assert.Contains("NOT_FOUND", error.Exception.Message);
+        }
+    }
+}
