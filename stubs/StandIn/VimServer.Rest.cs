@@ -17,7 +17,7 @@ namespace EvteTo.StandIn
     /// <summary>
     /// The REST endpoint of the vim server. Every request under /api but the session login needs a live session id
     /// in the "evteto-api-session-id" header (else 401). POST on a collection stores the body as a new object and
-    /// answers its id as plain text (as the session login does); POST with an "action" query is refused; PUT stores, PATCH merges, GET gives
+    /// answers its id as a JSON string (as the session login does); POST with an "action" query is refused; PUT stores, PATCH merges, GET gives
     /// an object or the objects of a collection as a list, DELETE removes.
     /// </summary>
     public sealed partial class VimServer
@@ -38,7 +38,7 @@ namespace EvteTo.StandIn
                 }
                 string id = Guid.NewGuid().ToString("N");
                 _apiSessions[id] = user;
-                return Results.Text(id, "text/plain", statusCode: 201);
+                return Results.Json(id, statusCode: 201);
             });
             app.MapGet("/api/session", (HttpRequest request) =>
             {
@@ -116,7 +116,7 @@ namespace EvteTo.StandIn
                         found = (JsonObject)(body ?? new JsonObject()).DeepClone();
                         found["id"] = id;
                         _apiObjects[path + "/" + id] = found;
-                        return Results.Text(id, "text/plain", statusCode: 201);
+                        return Results.Json(id, statusCode: 201);
                     case "PUT":
                         _apiObjects[path] = (JsonObject)(body ?? new JsonObject()).DeepClone();
                         return Results.NoContent();

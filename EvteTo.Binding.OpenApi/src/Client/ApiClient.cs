@@ -314,7 +314,7 @@ namespace EvteTo.Binding.OpenApi.Client
             }
             if (type == typeof(string))
             {
-                return (T)(object)rawContent;
+                return (T)(object)(rawContent.TrimStart().StartsWith("\"") ? JsonConvert.DeserializeObject<string>(rawContent) : rawContent);
             }
             if (string.IsNullOrWhiteSpace(rawContent))
             {
