@@ -83,7 +83,7 @@ namespace EvteTo.Binding.Wcf
          if (CookieContainer != null)
          {
             IHttpCookieContainerManager cookieManager =
-               client.ChannelFactory.GetProperty<IHttpCookieContainerManager>();
+               client.InnerChannel.GetProperty<IHttpCookieContainerManager>();
             if (cookieManager != null)
             {
                cookieManager.CookieContainer = CookieContainer;

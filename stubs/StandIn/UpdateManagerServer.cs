@@ -2,7 +2,8 @@
 // that the update manager module (parts 021 and 033) reaches through its IntegrityPortType. It logs in with a session
 // of the virtualisation manager (checked there with SessionIsActive), keeps the baselines it is sent, the patches the
 // settings seed, the baselines attached to inventory objects, and the compliance that scan, stage and remediation
-// tasks work out.
+// tasks work out. When it starts it registers itself as an extension of the virtualisation manager stand-in
+// (VimServer.Deploy.cs).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,8 +14,11 @@ using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace EvteTo.StandIn
 {
@@ -57,7 +61,16 @@ namespace EvteTo.StandIn
                 int id = int.Parse(update["Id"], CultureInfo.InvariantCulture);
                 _updates[id] = UpdateInfo(id, update);
             }
-            app.MapPost(settings.Get("Path", "/vci/sdk"), HandleAsync);
+            string path = settings.Get("Path", "/vci/sdk");
+            app.MapPost(path, HandleAsync);
+            string key = settings.Get("ExtensionKey", "com.evteto.vcIntegrity");
+            app.Lifetime.ApplicationStarted.Register(() =>
+            {
+                var addresses = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.ToList();
+                string url = (addresses.FirstOrDefault(a => a.StartsWith("http:", StringComparison.Ordinal)) ?? addresses.First()).TrimEnd('/');
+                VimServer.RegisterExtension(key, "EvteTo Stand-in", settings.Get("Version", "8.0.3"), ("SOAP", url + path, null));
+            });
+            app.Lifetime.ApplicationStopping.Register(() => VimServer.UnregisterExtension(key));
         }
 
         private sealed class Baseline

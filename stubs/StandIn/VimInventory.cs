@@ -275,7 +275,8 @@ namespace EvteTo.StandIn
                 "PropertyCollector:propertyCollector", "SessionManager:SessionManager", "CustomFieldsManager:CustomFieldsManager",
                 "TaskManager:TaskManager", "AuthorizationManager:AuthorizationManager", "OptionManager:VpxSettings",
                 "UserDirectory:UserDirectory", "EventManager:EventManager", "PerformanceManager:PerfMgr",
-                "DiagnosticManager:DiagMgr", "ViewManager:ViewManager", "SearchIndex:SearchIndex"
+                "DiagnosticManager:DiagMgr", "ViewManager:ViewManager", "SearchIndex:SearchIndex",
+                "ExtensionManager:ExtensionManager"
             };
             foreach (string service in services)
             {
@@ -299,7 +300,7 @@ namespace EvteTo.StandIn
                 Ref("setting", Get("VpxSettings")), Ref("userDirectory", Get("UserDirectory")), Ref("sessionManager", Get("SessionManager")),
                 Ref("authorizationManager", Get("AuthorizationManager")), Ref("perfManager", Get("PerfMgr")), Ref("eventManager", Get("EventManager")),
                 Ref("taskManager", Get("TaskManager")), Ref("customFieldsManager", Get("CustomFieldsManager")), Ref("diagnosticManager", Get("DiagMgr")),
-                Ref("searchIndex", Get("SearchIndex"))));
+                Ref("searchIndex", Get("SearchIndex")), Ref("extensionManager", Get("ExtensionManager"))));
             Set(instance, El("capability", "Capability", Bool("provisioningSupported", true), Bool("multiHostSupported", true), Bool("userShellAccessSupported", false)));
             Set(instance, Time("serverClock", now));
             Entity(root, "Datacenters", null);

@@ -22,7 +22,7 @@ namespace EvteTo.StandIn
     /// Settings: "Path" (default /sdk), "PageSize" (objects per RetrievePropertiesEx page when the request
     /// sets none, default 100) and "Inventory" (see appsettings.json).
     /// </summary>
-    public sealed class VimServer : IServerKind
+    public sealed partial class VimServer : IServerKind
     {
         private const string SessionCookie = "vim_session";
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
@@ -156,6 +156,8 @@ namespace EvteTo.StandIn
                     return Return(VimInventory.Str("returnval", ticket));
                 case "SessionIsActive":
                     return Return(VimInventory.Bool("returnval", _sessions.Values.Any(s => s.Element(V + "key").Value == Arg(call, "sessionID"))));
+                case "FindExtension":
+                    return FindExtension(call);
                 case "CurrentTime":
                     return Return(VimInventory.Time("returnval", DateTime.UtcNow));
                 case "RetrieveProperties":

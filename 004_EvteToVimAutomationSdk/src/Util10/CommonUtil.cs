@@ -84,7 +84,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
     /// <summary>
     /// Converts objects between the versions of their interfaces.
     /// </summary>
-    public static class MoHelper
+    public static partial class MoHelper
     {
         /// <summary>
         /// Returns the object as the given version; null gives the default.

@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
     /// <summary>
     /// The settings of the module, read from the user settings file.
     /// </summary>
-    public static class SettingsManager
+    public static partial class SettingsManager
     {
         /// <summary>
         /// The names of the settings.

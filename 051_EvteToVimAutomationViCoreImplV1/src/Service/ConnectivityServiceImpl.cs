@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// Logs a client in to the server's SOAP service and keeps its session.
    /// </summary>
-   public class ConnectivityServiceImpl : ViCoreInterop.Service.ConnectivityService
+   public partial class ConnectivityServiceImpl : ViCoreInterop.Service.ConnectivityService
    {
       private const string ServicePath = "/sdk";
 

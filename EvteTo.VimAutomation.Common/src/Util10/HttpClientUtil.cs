@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.Common.Util10
     /// <summary>
     /// Creates HTTP clients that check server certificates through a validation handler.
     /// </summary>
-    public static class HttpClientUtil
+    public static partial class HttpClientUtil
     {
         /// <summary>
         /// Creates an HTTP client; without a handler the system's certificate check applies.

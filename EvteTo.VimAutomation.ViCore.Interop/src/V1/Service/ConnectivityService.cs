@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
    /// <summary>
    /// Keeps the connection of a client to its server.
    /// </summary>
-   public interface ConnectivityService
+   public partial interface ConnectivityService
    {
       /// <summary>
       /// Gets the HTTP handler of the connection, shared by the REST clients that work on it.

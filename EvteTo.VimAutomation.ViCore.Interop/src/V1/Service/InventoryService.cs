@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
    /// <summary>
    /// The inventory service of a client, given by the core service.
    /// </summary>
-   public interface InventoryService
+   public partial interface InventoryService
    {
       /// <summary>
       /// Gets the cluster.
