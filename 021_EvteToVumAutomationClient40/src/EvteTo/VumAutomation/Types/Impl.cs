@@ -13,7 +13,7 @@ namespace EvteTo.VumAutomation.Types
       {
          Id = id;
          IsSystemDefined = isSystemDefined;
-         _uid = client.ConnectionId + "/Baseline=" + id;
+         _uid = VimAutomation.Sdk.Types.V1.DistinguishedName.AppendRdn(client.ConnectionId, "Baseline", id.ToString());
       }
 
       /// <inheritdoc/>
@@ -138,7 +138,7 @@ namespace EvteTo.VumAutomation.Types
          : base(client.VimClient)
       {
          Id = id;
-         _uid = client.ConnectionId + "/Patch=" + id;
+         _uid = VimAutomation.Sdk.Types.V1.DistinguishedName.AppendRdn(client.ConnectionId, "Patch", id.ToString());
       }
 
       /// <inheritdoc/>
@@ -241,7 +241,7 @@ namespace EvteTo.VumAutomation.Types
       {
          Name = name;
          Id = id;
-         _uid = client.ConnectionId + "/UpgradeRelease=" + id;
+         _uid = VimAutomation.Sdk.Types.V1.DistinguishedName.AppendRdn(client.ConnectionId, "UpgradeRelease", id.ToString());
       }
 
       /// <inheritdoc/>
@@ -316,7 +316,7 @@ namespace EvteTo.VumAutomation.Types
       {
          Url = url;
          IsSystemDefined = isSystemDefined;
-         _uid = client.ConnectionId + "/PatchDownloadSource=" + url;
+         _uid = VimAutomation.Sdk.Types.V1.DistinguishedName.AppendRdn(client.ConnectionId, "PatchDownloadSource", url.ToString());
       }
 
       /// <inheritdoc/>

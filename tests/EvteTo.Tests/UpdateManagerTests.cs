@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    [Collection("StandIn")]
+    public class UpdateManagerTests
+    {
+        private static EvteTo.StandIn.StandInHost Start(IDictionary<string, string> settings = null)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int vimPort = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var overrides = new Dictionary<string, string>
+            {
+                ["StandIn:Kinds:Vim:HttpPort"] = vimPort.ToString(),
+                ["StandIn:Kinds:UpdateManager:VimUrl"] = $"http://127.0.0.1:{vimPort}/sdk"
+            };
+            foreach (var pair in settings ?? new Dictionary<string, string>())
+            {
+                overrides[pair.Key] = pair.Value;
+            }
+            return TestStandIn.Start(overrides);
+        }
+
+        private static string Connect(EvteTo.StandIn.StandInHost host)
+        {
+            var uri = new Uri(host.HttpUrl("Vim"));
+            return $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'\n";
+        }
+
+        [Fact]
+        public void APatchBaselineIsMadeFromPatchesReadChangedAndRemoved()
+        {
+            using var host = Start();
+            var result = PowerShellHost.Run(Connect(host) + @"
+$patches = Get-Patch -Vendor EvteTo
+$baseline = New-PatchBaseline -Name 'Host fixes' -Description 'first' -Static -IncludePatch $patches
+(Get-PatchBaseline -Name 'Host fixes').CurrentPatches.Count
+$null = Set-PatchBaseline -Baseline $baseline -Description 'second'
+(Get-PatchBaseline -Name 'Host fixes').Description
+Remove-Baseline -Baseline $baseline -Confirm:$false
+@(Get-Baseline -Name 'Host fixes' -ErrorAction SilentlyContinue).Count
+");
+
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { 2, "second", 0 }, result.Values.ToArray());
+        }
+
+        [Fact]
+        public void WithoutTheUpdateManagerExtensionTheCmdletsSayItIsNotInstalled()
+        {
+            using var host = Start(new Dictionary<string, string> { ["StandIn:Kinds:UpdateManager:ExtensionKey"] = "com.evteto.other" });
+            var result = PowerShellHost.Run(Connect(host) + "Get-Patch");
+
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("No_VUM_Extension_For_VC", error.FullyQualifiedErrorId);
+        }
+    }
+}
