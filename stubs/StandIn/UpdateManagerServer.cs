@@ -42,7 +42,6 @@ namespace EvteTo.StandIn
         private readonly Dictionary<string, HashSet<int>> _staged = new Dictionary<string, HashSet<int>>();
         private readonly Dictionary<string, Dictionary<int, string>> _compliance = new Dictionary<string, Dictionary<int, string>>();
         private readonly Dictionary<string, string> _collectors = new Dictionary<string, string>();
-        private readonly Dictionary<string, string> _tasks = new Dictionary<string, string>();
         private int _nextBaseline = 1;
         private int _nextObject = 1;
         private KindSettings _settings;
@@ -115,6 +114,10 @@ namespace EvteTo.StandIn
                 {
                     string op = call.Name.LocalName;
                     XElement[] returns = op == "VciLogin" ? await LoginAsync(call) : Dispatch(op, call);
+                    if (op.EndsWith("_Task", StringComparison.Ordinal))
+                    {
+                        returns = Return(TaskRef(await VimTaskAsync(op.Substring(0, op.Length - "_Task".Length), call.Element(Ns + "entity"))));
+                    }
                     body = new XElement(Ns + (op + "Response"), returns);
                 }
                 catch (VciFault fault)
@@ -161,35 +164,71 @@ namespace EvteTo.StandIn
                 new XElement(Ns + "locale", Arg(call, "locale") ?? "en")));
         }
 
+        private async Task<XElement> CallVimAsync(HttpClient client, XElement request)
+        {
+            var envelope = new XElement(Soap + "Envelope", new XElement(Soap + "Body", request));
+            using (var content = new StringContent(envelope.ToString(), Encoding.UTF8, "text/xml"))
+            using (HttpResponseMessage response = await client.PostAsync(_vimUrl, content))
+            {
+                XDocument doc = XDocument.Parse(await response.Content.ReadAsStringAsync());
+                return doc.Root.Element(Soap + "Body").Elements().First();
+            }
+        }
+
+        private async Task<bool> VimLoginAsync(HttpClient client)
+        {
+            XNamespace v = "urn:vim25";
+            XElement login = await CallVimAsync(client, new XElement(v + "Login",
+                new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
+                new XElement(v + "userName", _settings.User),
+                new XElement(v + "password", _settings.Password)));
+            return login.Name != Soap + "Fault";
+        }
+
         private async Task<bool> IsVimSessionActiveAsync(string sessionId, string userName)
         {
             XNamespace v = "urn:vim25";
             using (var client = new HttpClient(new HttpClientHandler { UseCookies = true }))
             {
-                async Task<XElement> CallAsync(XElement request)
-                {
-                    var envelope = new XElement(Soap + "Envelope", new XElement(Soap + "Body", request));
-                    using (var content = new StringContent(envelope.ToString(), Encoding.UTF8, "text/xml"))
-                    using (HttpResponseMessage response = await client.PostAsync(_vimUrl, content))
-                    {
-                        XDocument doc = XDocument.Parse(await response.Content.ReadAsStringAsync());
-                        return doc.Root.Element(Soap + "Body").Elements().First();
-                    }
-                }
-
-                XElement login = await CallAsync(new XElement(v + "Login",
-                    new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
-                    new XElement(v + "userName", _settings.User),
-                    new XElement(v + "password", _settings.Password)));
-                if (login.Name == Soap + "Fault")
+                if (!await VimLoginAsync(client))
                 {
                     return false;
                 }
-                XElement active = await CallAsync(new XElement(v + "SessionIsActive",
+                XElement active = await CallVimAsync(client, new XElement(v + "SessionIsActive",
                     new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
                     new XElement(v + "sessionID", sessionId),
                     new XElement(v + "userName", userName)));
                 return (bool?)active.Element(v + "returnval") ?? false;
+            }
+        }
+
+        /// <summary>
+        /// Makes the task of an operation in the virtualisation manager's task list, completed, and gives its id.
+        /// </summary>
+        private async Task<string> VimTaskAsync(string operation, XElement entity)
+        {
+            XNamespace v = "urn:vim25";
+            using (var client = new HttpClient(new HttpClientHandler { UseCookies = true }))
+            {
+                if (!await VimLoginAsync(client))
+                {
+                    throw new VciFault("NotAuthenticated", "The update manager cannot log in to the virtualisation manager.");
+                }
+                XElement created = await CallVimAsync(client, new XElement(v + "CreateTask",
+                    new XElement(v + "_this", new XAttribute("type", "TaskManager"), "TaskManager"),
+                    entity == null ? null : new XElement(v + "obj", new XAttribute("type", (string)entity.Attribute("type") ?? "ManagedEntity"), entity.Value),
+                    new XElement(v + "taskTypeId", "com.evteto.vcIntegrity." + operation),
+                    new XElement(v + "initiatedBy", _settings.User),
+                    new XElement(v + "cancelable", false)));
+                string task = created.Element(v + "returnval")?.Element(v + "task")?.Value;
+                if (task == null)
+                {
+                    throw new VciFault("SystemError", "The virtualisation manager did not make the task.");
+                }
+                await CallVimAsync(client, new XElement(v + "SetTaskState",
+                    new XElement(v + "_this", new XAttribute("type", "Task"), task),
+                    new XElement(v + "state", "success")));
+                return task;
             }
         }
 
@@ -277,7 +316,7 @@ namespace EvteTo.StandIn
                             Scan(entity);
                         });
                     case "DownloadUpdateSignatures_Task":
-                        return Return(TaskRef(NewTask("success")));
+                        return Return();
                     default:
                         throw new VciFault("NotImplemented", "The operation " + op + " is not implemented by the stand-in.");
                 }
@@ -473,14 +512,7 @@ namespace EvteTo.StandIn
             {
                 work(EntityKey(entity));
             }
-            return Return(TaskRef(NewTask("success")));
-        }
-
-        private string NewTask(string state)
-        {
-            string id = "task-vci-" + _nextObject++;
-            _tasks[id] = state;
-            return id;
+            return Return();
         }
 
         private static XElement TaskRef(string id)

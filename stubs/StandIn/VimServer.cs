@@ -158,6 +158,10 @@ namespace EvteTo.StandIn
                     return Return(VimInventory.Bool("returnval", _sessions.Values.Any(s => s.Element(V + "key").Value == Arg(call, "sessionID"))));
                 case "FindExtension":
                     return FindExtension(call);
+                case "CreateTask":
+                    return CreateTask(call, session);
+                case "SetTaskState":
+                    return SetTaskState(target, call);
                 case "CurrentTime":
                     return Return(VimInventory.Time("returnval", DateTime.UtcNow));
                 case "RetrieveProperties":
