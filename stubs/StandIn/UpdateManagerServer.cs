@@ -25,7 +25,9 @@ namespace EvteTo.StandIn
     /// <summary>
     /// The update manager service. Settings: "Path" (SOAP endpoint, default /vci/sdk), "VimUrl" (the virtualisation
     /// manager's SOAP endpoint that checks the sessions, default http://127.0.0.1:9092/sdk), "Updates" (the patches:
-    /// Id, IdByVendor, Title, Vendor, Product, Severity, Category, TargetType, ReleaseDate, Description).
+    /// Id, IdByVendor, Title, Vendor, Product, Severity, Category, TargetType, ReleaseDate, Description), "Baselines" (the
+    /// predefined baselines: Name, Description, TargetType, Updates, and AttachedTo, the type of object every one of
+    /// which has it attached), "ExtensionKey" and "Version" (of the extension it registers).
     /// </summary>
     public sealed class UpdateManagerServer : IServerKind
     {
@@ -60,6 +62,16 @@ namespace EvteTo.StandIn
                 int id = int.Parse(update["Id"], CultureInfo.InvariantCulture);
                 _updates[id] = UpdateInfo(id, update);
             }
+            foreach (IConfigurationSection seeded in settings.Section.GetSection("Baselines").GetChildren())
+            {
+                var spec = new XElement(Ns + "spec", new XAttribute(Xsi + "type", "UpdateBaselineSpec"),
+                    new XElement(Ns + "name", seeded["Name"]),
+                    new XElement(Ns + "description", seeded["Description"]),
+                    new XElement(Ns + "attribute", new XElement(Ns + "type", "Patch"), new XElement(Ns + "targetType", seeded["TargetType"] ?? "Host")),
+                    new XElement(Ns + "updates", seeded.GetSection("Updates").GetChildren().Select(u => new XElement(Ns + "updateId", u.Value))));
+                var baseline = new Baseline { Id = _nextBaseline++, Spec = spec, ContentType = "Static", Builtin = true, LastUpdate = DateTime.UtcNow, AttachedTo = seeded["AttachedTo"] };
+                _baselines[baseline.Id] = baseline;
+            }
             string path = settings.Get("Path", "/vci/sdk");
             app.MapPost(path, HandleAsync);
             string key = settings.Get("ExtensionKey", "com.evteto.vcIntegrity");
@@ -79,6 +91,7 @@ namespace EvteTo.StandIn
             public string ContentType;
             public bool Builtin;
             public DateTime LastUpdate;
+            public string AttachedTo;
         }
 
         private sealed class VciFault : Exception
@@ -419,11 +432,22 @@ namespace EvteTo.StandIn
 
         private XElement[] QueryBaselinesForEntity(XElement entity)
         {
-            HashSet<int> attached;
-            _attached.TryGetValue(EntityKey(entity), out attached);
             return Return(new XElement(Ns + "returnval",
                 Named(entity, "entity"),
-                (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey).OrderBy(i => i).Select(i => new XElement(Ns + "baselineId", i))));
+                Attached(EntityKey(entity)).OrderBy(i => i).Select(i => new XElement(Ns + "baselineId", i))));
+        }
+
+        /// <summary>
+        /// The baselines attached to an object: those sent for it, and the predefined ones the settings attach to every
+        /// object of its type.
+        /// </summary>
+        private IEnumerable<int> Attached(string entity)
+        {
+            HashSet<int> attached;
+            _attached.TryGetValue(entity, out attached);
+            string type = entity.Substring(0, entity.IndexOf(':'));
+            return (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey)
+                .Union(_baselines.Values.Where(b => b.AttachedTo == type).Select(b => b.Id));
         }
 
         #endregion
@@ -495,11 +519,9 @@ namespace EvteTo.StandIn
 
         private void Scan(string entity)
         {
-            HashSet<int> attached;
-            _attached.TryGetValue(entity, out attached);
             HashSet<int> installed = Set(_installed, entity);
             var statuses = new Dictionary<int, string>();
-            foreach (int id in (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey))
+            foreach (int id in Attached(entity))
             {
                 statuses[id] = CurrentUpdates(_baselines[id]).All(installed.Contains) ? "Compliant" : "NotCompliant";
             }

@@ -46,11 +46,28 @@ $null = Set-PatchBaseline -Baseline $baseline -Description 'second'
 (Get-PatchBaseline -Name 'Host fixes').Description
 Remove-Baseline -Baseline $baseline -Confirm:$false
 @(Get-Baseline -Name 'Host fixes' -ErrorAction SilentlyContinue).Count
+(Get-Baseline).Name
 ");
 
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { 2, "second", 0 }, result.Values.ToArray());
+            Assert.Equal(new object[] { 2, "second", 0, "Critical Host Patches (Predefined)" }, result.Values.ToArray());
+        }
+
+        [Fact]
+        public void APredefinedBaselineIsNotChanged()
+        {
+            using var host = Start();
+            var result = PowerShellHost.Run(Connect(host) + @"
+$predefined = Get-PatchBaseline -Name 'Critical Host Patches (Predefined)'
+$predefined.IsSystemDefined
+Set-PatchBaseline -Baseline $predefined -Description 'changed'
+(Get-PatchBaseline -Name 'Critical Host Patches (Predefined)').Description
+");
+
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("SetBaseline_CannotEditReadOnlyBaseline", error.FullyQualifiedErrorId);
+            Assert.Equal(new object[] { true, "The critical patches of the hosts." }, result.Values.ToArray());
         }
 
         [Fact]
