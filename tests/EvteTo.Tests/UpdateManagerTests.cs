@@ -54,6 +54,25 @@ Remove-Baseline -Baseline $baseline -Confirm:$false
             Assert.Equal(new object[] { 2, "second", 0, "Critical Host Patches (Predefined)" }, result.Values.ToArray());
         }
 
+        [Fact(Skip = "Needs the core module's inventory (Get-VMHost) and task services, which are not in the build yet")]
+        public void AHostIsScannedStagedAndRemediatedToCompliance()
+        {
+            using var host = Start();
+            var result = PowerShellHost.Run(Connect(host) + @"
+$vmhost = Get-VMHost | Select-Object -First 1
+$null = Sync-Patch
+$null = Test-Compliance -Entity $vmhost -Confirm:$false
+(Get-Compliance -Entity $vmhost).Status.ToString()
+$null = Copy-Patch -Entity $vmhost -Confirm:$false
+$null = Update-Entity -Entity $vmhost -Baseline (Get-PatchBaseline -Name 'Critical Host Patches (Predefined)') -Confirm:$false
+(Get-Compliance -Entity $vmhost).Status.ToString()
+");
+
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "NotCompliant", "Compliant" }, result.Values.ToArray());
+        }
+
         [Fact]
         public void APredefinedBaselineIsNotChanged()
         {
