@@ -39,6 +39,7 @@ namespace EvteTo.Tests
         {
             using var host = Start();
             var result = PowerShellHost.Run(Connect(host) + @"
+$null -ne [EvteTo.VumAutomation.VumAutomationComponent]::Instance.ViCoreService
 $patches = Get-Patch -Vendor EvteTo
 $baseline = New-PatchBaseline -Name 'Host fixes' -Description 'first' -Static -IncludePatch $patches
 (Get-PatchBaseline -Name 'Host fixes').CurrentPatches.Count
@@ -51,7 +52,7 @@ Remove-Baseline -Baseline $baseline -Confirm:$false
 
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { 2, "second", 0, "Critical Host Patches (Predefined)" }, result.Values.ToArray());
+            Assert.Equal(new object[] { true, 2, "second", 0, "Critical Host Patches (Predefined)" }, result.Values.ToArray());
         }
 
         [Fact(Skip = "Needs the core module's inventory (Get-VMHost) and task services, which are not in the build yet")]
