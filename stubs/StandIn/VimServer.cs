@@ -158,10 +158,6 @@ namespace EvteTo.StandIn
                     return Return(VimInventory.Bool("returnval", _sessions.Values.Any(s => s.Element(V + "key").Value == Arg(call, "sessionID"))));
                 case "FindExtension":
                     return FindExtension(call);
-                case "CreateTask":
-                    return CreateTask(call, session);
-                case "SetTaskState":
-                    return SetTaskState(target, call);
                 case "CurrentTime":
                     return Return(VimInventory.Time("returnval", DateTime.UtcNow));
                 case "RetrieveProperties":
@@ -265,6 +261,10 @@ namespace EvteTo.StandIn
                     return Task(target, on ? "PowerOn" : "PowerOff", session, () => SetPower(target, on));
                 case "Destroy_Task":
                     return Task(target, "Destroy", session, () => Destroy(target));
+                case "CreateTask":
+                    return CreateTask(call, session);
+                case "SetTaskState":
+                    return SetTaskState(target, call);
                 default:
                     throw new VimFault("NotImplemented", "The operation " + operation + " is not implemented by the stand-in.");
             }
