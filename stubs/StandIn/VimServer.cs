@@ -157,6 +157,8 @@ namespace EvteTo.StandIn
                     return Return(VimInventory.Str("returnval", ticket));
                 case "SessionIsActive":
                     return Return(VimInventory.Bool("returnval", _sessions.Values.Any(s => s.Element(V + "key").Value == Arg(call, "sessionID"))));
+                case "FindExtension":
+                    return FindExtension(call);
                 case "CurrentTime":
                     return Return(VimInventory.Time("returnval", DateTime.UtcNow));
                 case "RetrieveProperties":
@@ -260,6 +262,10 @@ namespace EvteTo.StandIn
                     return Task(target, on ? "PowerOn" : "PowerOff", session, () => SetPower(target, on));
                 case "Destroy_Task":
                     return Task(target, "Destroy", session, () => Destroy(target));
+                case "CreateTask":
+                    return CreateTask(call, session);
+                case "SetTaskState":
+                    return SetTaskState(target, call);
                 default:
                     throw new VimFault("NotImplemented", "The operation " + operation + " is not implemented by the stand-in.");
             }
