@@ -2,7 +2,8 @@
 // that the update manager module (parts 021 and 033) reaches through its IntegrityPortType. It logs in with a session
 // of the virtualisation manager (checked there with SessionIsActive), keeps the baselines it is sent, the patches the
 // settings seed, the baselines attached to inventory objects, and the compliance that scan, stage and remediation
-// tasks work out.
+// tasks work out. When it starts it registers itself as an extension of the virtualisation manager stand-in
+// (VimServer.Deploy.cs).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,15 +14,20 @@ using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace EvteTo.StandIn
 {
     /// <summary>
     /// The update manager service. Settings: "Path" (SOAP endpoint, default /vci/sdk), "VimUrl" (the virtualisation
     /// manager's SOAP endpoint that checks the sessions, default http://127.0.0.1:9092/sdk), "Updates" (the patches:
-    /// Id, IdByVendor, Title, Vendor, Product, Severity, Category, TargetType, ReleaseDate, Description).
+    /// Id, IdByVendor, Title, Vendor, Product, Severity, Category, TargetType, ReleaseDate, Description), "Baselines" (the
+    /// predefined baselines: Name, Description, TargetType, Updates, and AttachedTo, the type of object every one of
+    /// which has it attached), "ExtensionKey" and "Version" (of the extension it registers).
     /// </summary>
     public sealed class UpdateManagerServer : IServerKind
     {
@@ -38,7 +44,6 @@ namespace EvteTo.StandIn
         private readonly Dictionary<string, HashSet<int>> _staged = new Dictionary<string, HashSet<int>>();
         private readonly Dictionary<string, Dictionary<int, string>> _compliance = new Dictionary<string, Dictionary<int, string>>();
         private readonly Dictionary<string, string> _collectors = new Dictionary<string, string>();
-        private readonly Dictionary<string, string> _tasks = new Dictionary<string, string>();
         private int _nextBaseline = 1;
         private int _nextObject = 1;
         private KindSettings _settings;
@@ -57,7 +62,26 @@ namespace EvteTo.StandIn
                 int id = int.Parse(update["Id"], CultureInfo.InvariantCulture);
                 _updates[id] = UpdateInfo(id, update);
             }
-            app.MapPost(settings.Get("Path", "/vci/sdk"), HandleAsync);
+            foreach (IConfigurationSection seeded in settings.Section.GetSection("Baselines").GetChildren())
+            {
+                var spec = new XElement(Ns + "spec", new XAttribute(Xsi + "type", "UpdateBaselineSpec"),
+                    new XElement(Ns + "name", seeded["Name"]),
+                    new XElement(Ns + "description", seeded["Description"]),
+                    new XElement(Ns + "attribute", new XElement(Ns + "type", "Patch"), new XElement(Ns + "targetType", seeded["TargetType"] ?? "Host")),
+                    new XElement(Ns + "updates", seeded.GetSection("Updates").GetChildren().Select(u => new XElement(Ns + "updateId", u.Value))));
+                var baseline = new Baseline { Id = _nextBaseline++, Spec = spec, ContentType = "Static", Builtin = true, LastUpdate = DateTime.UtcNow, AttachedTo = seeded["AttachedTo"] };
+                _baselines[baseline.Id] = baseline;
+            }
+            string path = settings.Get("Path", "/vci/sdk");
+            app.MapPost(path, HandleAsync);
+            string key = settings.Get("ExtensionKey", "com.evteto.vcIntegrity");
+            app.Lifetime.ApplicationStarted.Register(() =>
+            {
+                var addresses = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.ToList();
+                string url = (addresses.FirstOrDefault(a => a.StartsWith("http:", StringComparison.Ordinal)) ?? addresses.First()).TrimEnd('/');
+                VimServer.RegisterExtension(key, "EvteTo Stand-in", settings.Get("Version", "8.0.3"), ("SOAP", url + path, null));
+            });
+            app.Lifetime.ApplicationStopping.Register(() => VimServer.UnregisterExtension(key));
         }
 
         private sealed class Baseline
@@ -67,6 +91,7 @@ namespace EvteTo.StandIn
             public string ContentType;
             public bool Builtin;
             public DateTime LastUpdate;
+            public string AttachedTo;
         }
 
         private sealed class VciFault : Exception
@@ -102,6 +127,10 @@ namespace EvteTo.StandIn
                 {
                     string op = call.Name.LocalName;
                     XElement[] returns = op == "VciLogin" ? await LoginAsync(call) : Dispatch(op, call);
+                    if (op.EndsWith("_Task", StringComparison.Ordinal))
+                    {
+                        returns = Return(TaskRef(await VimTaskAsync(op.Substring(0, op.Length - "_Task".Length), call.Element(Ns + "entity"))));
+                    }
                     body = new XElement(Ns + (op + "Response"), returns);
                 }
                 catch (VciFault fault)
@@ -148,35 +177,71 @@ namespace EvteTo.StandIn
                 new XElement(Ns + "locale", Arg(call, "locale") ?? "en")));
         }
 
+        private async Task<XElement> CallVimAsync(HttpClient client, XElement request)
+        {
+            var envelope = new XElement(Soap + "Envelope", new XElement(Soap + "Body", request));
+            using (var content = new StringContent(envelope.ToString(), Encoding.UTF8, "text/xml"))
+            using (HttpResponseMessage response = await client.PostAsync(_vimUrl, content))
+            {
+                XDocument doc = XDocument.Parse(await response.Content.ReadAsStringAsync());
+                return doc.Root.Element(Soap + "Body").Elements().First();
+            }
+        }
+
+        private async Task<bool> VimLoginAsync(HttpClient client)
+        {
+            XNamespace v = "urn:vim25";
+            XElement login = await CallVimAsync(client, new XElement(v + "Login",
+                new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
+                new XElement(v + "userName", _settings.User),
+                new XElement(v + "password", _settings.Password)));
+            return login.Name != Soap + "Fault";
+        }
+
         private async Task<bool> IsVimSessionActiveAsync(string sessionId, string userName)
         {
             XNamespace v = "urn:vim25";
             using (var client = new HttpClient(new HttpClientHandler { UseCookies = true }))
             {
-                async Task<XElement> CallAsync(XElement request)
-                {
-                    var envelope = new XElement(Soap + "Envelope", new XElement(Soap + "Body", request));
-                    using (var content = new StringContent(envelope.ToString(), Encoding.UTF8, "text/xml"))
-                    using (HttpResponseMessage response = await client.PostAsync(_vimUrl, content))
-                    {
-                        XDocument doc = XDocument.Parse(await response.Content.ReadAsStringAsync());
-                        return doc.Root.Element(Soap + "Body").Elements().First();
-                    }
-                }
-
-                XElement login = await CallAsync(new XElement(v + "Login",
-                    new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
-                    new XElement(v + "userName", _settings.User),
-                    new XElement(v + "password", _settings.Password)));
-                if (login.Name == Soap + "Fault")
+                if (!await VimLoginAsync(client))
                 {
                     return false;
                 }
-                XElement active = await CallAsync(new XElement(v + "SessionIsActive",
+                XElement active = await CallVimAsync(client, new XElement(v + "SessionIsActive",
                     new XElement(v + "_this", new XAttribute("type", "SessionManager"), "SessionManager"),
                     new XElement(v + "sessionID", sessionId),
                     new XElement(v + "userName", userName)));
                 return (bool?)active.Element(v + "returnval") ?? false;
+            }
+        }
+
+        /// <summary>
+        /// Makes the task of an operation in the virtualisation manager's task list, completed, and gives its id.
+        /// </summary>
+        private async Task<string> VimTaskAsync(string operation, XElement entity)
+        {
+            XNamespace v = "urn:vim25";
+            using (var client = new HttpClient(new HttpClientHandler { UseCookies = true }))
+            {
+                if (!await VimLoginAsync(client))
+                {
+                    throw new VciFault("NotAuthenticated", "The update manager cannot log in to the virtualisation manager.");
+                }
+                XElement created = await CallVimAsync(client, new XElement(v + "CreateTask",
+                    new XElement(v + "_this", new XAttribute("type", "TaskManager"), "TaskManager"),
+                    entity == null ? null : new XElement(v + "obj", new XAttribute("type", (string)entity.Attribute("type") ?? "ManagedEntity"), entity.Value),
+                    new XElement(v + "taskTypeId", "com.evteto.vcIntegrity." + operation),
+                    new XElement(v + "initiatedBy", _settings.User),
+                    new XElement(v + "cancelable", false)));
+                string task = created.Element(v + "returnval")?.Element(v + "task")?.Value;
+                if (task == null)
+                {
+                    throw new VciFault("SystemError", "The virtualisation manager did not make the task.");
+                }
+                await CallVimAsync(client, new XElement(v + "SetTaskState",
+                    new XElement(v + "_this", new XAttribute("type", "Task"), task),
+                    new XElement(v + "state", "success")));
+                return task;
             }
         }
 
@@ -264,7 +329,7 @@ namespace EvteTo.StandIn
                             Scan(entity);
                         });
                     case "DownloadUpdateSignatures_Task":
-                        return Return(TaskRef(NewTask("success")));
+                        return Return();
                     default:
                         throw new VciFault("NotImplemented", "The operation " + op + " is not implemented by the stand-in.");
                 }
@@ -367,11 +432,22 @@ namespace EvteTo.StandIn
 
         private XElement[] QueryBaselinesForEntity(XElement entity)
         {
-            HashSet<int> attached;
-            _attached.TryGetValue(EntityKey(entity), out attached);
             return Return(new XElement(Ns + "returnval",
                 Named(entity, "entity"),
-                (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey).OrderBy(i => i).Select(i => new XElement(Ns + "baselineId", i))));
+                Attached(EntityKey(entity)).OrderBy(i => i).Select(i => new XElement(Ns + "baselineId", i))));
+        }
+
+        /// <summary>
+        /// The baselines attached to an object: those sent for it, and the predefined ones the settings attach to every
+        /// object of its type.
+        /// </summary>
+        private IEnumerable<int> Attached(string entity)
+        {
+            HashSet<int> attached;
+            _attached.TryGetValue(entity, out attached);
+            string type = entity.Substring(0, entity.IndexOf(':'));
+            return (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey)
+                .Union(_baselines.Values.Where(b => b.AttachedTo == type).Select(b => b.Id));
         }
 
         #endregion
@@ -443,11 +519,9 @@ namespace EvteTo.StandIn
 
         private void Scan(string entity)
         {
-            HashSet<int> attached;
-            _attached.TryGetValue(entity, out attached);
             HashSet<int> installed = Set(_installed, entity);
             var statuses = new Dictionary<int, string>();
-            foreach (int id in (attached ?? new HashSet<int>()).Where(_baselines.ContainsKey))
+            foreach (int id in Attached(entity))
             {
                 statuses[id] = CurrentUpdates(_baselines[id]).All(installed.Contains) ? "Compliant" : "NotCompliant";
             }
@@ -460,14 +534,7 @@ namespace EvteTo.StandIn
             {
                 work(EntityKey(entity));
             }
-            return Return(TaskRef(NewTask("success")));
-        }
-
-        private string NewTask(string state)
-        {
-            string id = "task-vci-" + _nextObject++;
-            _tasks[id] = state;
-            return id;
+            return Return();
         }
 
         private static XElement TaskRef(string id)

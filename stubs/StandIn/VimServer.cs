@@ -50,6 +50,7 @@ namespace EvteTo.StandIn
             _pageSize = int.Parse(settings.Get("PageSize", "100"), CultureInfo.InvariantCulture);
             _waitSeconds = int.Parse(settings.Get("WaitSeconds", "10"), CultureInfo.InvariantCulture);
             app.MapPost(settings.Get("Path", "/sdk"), HandleAsync);
+            MapRest(app, settings);
         }
 
         private async Task HandleAsync(HttpContext context)
@@ -261,6 +262,10 @@ namespace EvteTo.StandIn
                     return Task(target, on ? "PowerOn" : "PowerOff", session, () => SetPower(target, on));
                 case "Destroy_Task":
                     return Task(target, "Destroy", session, () => Destroy(target));
+                case "CreateTask":
+                    return CreateTask(call, session);
+                case "SetTaskState":
+                    return SetTaskState(target, call);
                 default:
                     throw new VimFault("NotImplemented", "The operation " + operation + " is not implemented by the stand-in.");
             }
