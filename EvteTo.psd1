@@ -39,7 +39,8 @@
         'EvteTo.VimAutomation.ViCore.Impl.V1.dll',
         'EvteTo.VimAutomation.License.Types.dll',
         'EvteTo.VimAutomation.License.Impl.dll',
-        'EvteTo.VimAutomation.ViCore.Cmdlets.dll'
+        'EvteTo.VimAutomation.ViCore.Cmdlets.dll',
+        'EvteTo.VumAutomation.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()
