@@ -24,6 +24,7 @@
         'EvteTo.VimAutomation.Vpc.Types.V1.dll',
         'EvteTo.VimAutomation.Vpc.Interop.V1.dll',
         'RbdApi.dll',
+        'EvteTo.DeployAutomation.dll',
         'EvteTo.Sdk.vSphere.dll',
         'EvteTo.VimAutomation.Cloud.Commands.dll',
         'EvteTo.VimAutomation.Cloud.Impl.V1.dll',

@@ -34,9 +34,7 @@ namespace EvteTo.Tests
         internal static PowerShellHost.Result Run(EvteTo.StandIn.StandInHost host, string script, IDictionary<string, object> variables = null)
         {
             var uri = new Uri(host.HttpUrl("Vim"));
-            string dll = Path.Combine(PowerShellHost.ModuleDirectory, "EvteTo.DeployAutomation.dll");
             return PowerShellHost.Run(
-                $"if (-not (Get-Command New-DeployRule -ErrorAction SilentlyContinue)) {{ Import-Module '{dll}' }}\n" +
                 $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'\n" +
                 script, variables);
         }
