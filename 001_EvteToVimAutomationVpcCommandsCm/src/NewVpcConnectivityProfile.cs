@@ -17,6 +17,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets 

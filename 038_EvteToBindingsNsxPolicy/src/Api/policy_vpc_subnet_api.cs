@@ -105,6 +105,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="bridgeConnectionId"></param>
         /// <returns>ApiResponse of Object(void)</returns>
         ApiResponse<Object> DeleteBridgeConnectionWithHttpInfo(string orgId, string projectId, string vpcId, string subnetId, string bridgeConnectionId);
+
+        /// <summary>
+        /// Get the status of a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        VpcSubnetStatusListResult GetVpcSubnetStatus(string orgId, string projectId, string vpcId, string subnetId);
+
+        /// <summary>
+        /// Read a DHCP static binding of a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        DhcpStaticBindingConfig ReadVpcSubnetDhcpStaticBinding(string orgId, string projectId, string vpcId, string subnetId, string bindingId);
+
+        /// <summary>
+        /// Create or patch a DHCP static binding of a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void PatchVpcSubnetDhcpStaticBinding(string orgId, string projectId, string vpcId, string subnetId, string bindingId, DhcpStaticBindingConfig dhcpStaticBindingConfig);
+
+        /// <summary>
+        /// Create or patch a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void PatchVpcSubnet(string orgId, string projectId, string vpcId, string subnetId, VpcSubnet vpcSubnet);
+
+        /// <summary>
+        /// List the DHCP static bindings of a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        DhcpStaticBindingConfigListResult ListVpcSubnetDhcpStaticBinding(string orgId, string projectId, string vpcId, string subnetId, string cursor = null, bool? includeMarkForDeleteObjects = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null);
+
+        /// <summary>
+        /// List the subnets of a VPC
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        VpcSubnetListResult ListVpcSubnet(string orgId, string projectId, string vpcId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+
+        /// <summary>
+        /// Read a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        VpcSubnet GetVpcSubnet(string orgId, string projectId, string vpcId, string subnetId);
+
+        /// <summary>
+        /// Delete a DHCP static binding of a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void DeleteVpcSubnetDhcpStaticBinding(string orgId, string projectId, string vpcId, string subnetId, string bindingId);
+
+        /// <summary>
+        /// Delete a VPC subnet
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void DeleteVpcSubnet(string orgId, string projectId, string vpcId, string subnetId);
         #endregion Synchronous Operations
     }
 

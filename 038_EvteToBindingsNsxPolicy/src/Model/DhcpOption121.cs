@@ -34,6 +34,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public DhcpOption121() { }
 
         /// <summary>
+        /// Classless static routes and their routers
+        /// </summary>
+        [DataMember(Name = "static_routes", EmitDefaultValue = false)]
+        public virtual List<ClasslessStaticRoute> StaticRoutes { get; set; }
+
+        /// <summary>
         /// Gets extension data
         /// </summary>
         /// <returns>Any data not bound to a field/property during deserialization</returns>

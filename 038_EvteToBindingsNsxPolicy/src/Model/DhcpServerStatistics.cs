@@ -34,6 +34,66 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public DhcpServerStatistics() { }
 
         /// <summary>
+        /// Number of DHCP DISCOVERS packets
+        /// </summary>
+        [DataMember(Name = "discovers", EmitDefaultValue = false)]
+        public virtual long? Discovers { get; set; }
+
+        /// <summary>
+        /// Number of DHCP OFFERS packets
+        /// </summary>
+        [DataMember(Name = "offers", EmitDefaultValue = false)]
+        public virtual long? Offers { get; set; }
+
+        /// <summary>
+        /// Number of DHCP REQUESTS packets
+        /// </summary>
+        [DataMember(Name = "requests", EmitDefaultValue = false)]
+        public virtual long? Requests { get; set; }
+
+        /// <summary>
+        /// Number of DHCP ACKS packets
+        /// </summary>
+        [DataMember(Name = "acks", EmitDefaultValue = false)]
+        public virtual long? Acks { get; set; }
+
+        /// <summary>
+        /// Number of DHCP NACKS packets
+        /// </summary>
+        [DataMember(Name = "nacks", EmitDefaultValue = false)]
+        public virtual long? Nacks { get; set; }
+
+        /// <summary>
+        /// Number of DHCP DECLINES packets
+        /// </summary>
+        [DataMember(Name = "declines", EmitDefaultValue = false)]
+        public virtual long? Declines { get; set; }
+
+        /// <summary>
+        /// Number of DHCP RELEASES packets
+        /// </summary>
+        [DataMember(Name = "releases", EmitDefaultValue = false)]
+        public virtual long? Releases { get; set; }
+
+        /// <summary>
+        /// Number of DHCP INFORMS packets
+        /// </summary>
+        [DataMember(Name = "informs", EmitDefaultValue = false)]
+        public virtual long? Informs { get; set; }
+
+        /// <summary>
+        /// Number of DHCP errors
+        /// </summary>
+        [DataMember(Name = "errors", EmitDefaultValue = false)]
+        public virtual long? Errors { get; set; }
+
+        /// <summary>
+        /// DHCP ip pool usage statistics
+        /// </summary>
+        [DataMember(Name = "ip_pool_stats", EmitDefaultValue = false)]
+        public virtual List<DhcpIpPoolUsage> IpPoolStats { get; set; }
+
+        /// <summary>
         /// Gets extension data
         /// </summary>
         /// <returns>Any data not bound to a field/property during deserialization</returns>

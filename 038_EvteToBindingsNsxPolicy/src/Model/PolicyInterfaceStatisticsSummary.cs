@@ -34,6 +34,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public PolicyInterfaceStatisticsSummary() { }
 
         /// <summary>
+        /// Received counters
+        /// </summary>
+        [DataMember(Name = "rx", EmitDefaultValue = false)]
+        public virtual ServiceGatewayCounter Rx { get; set; }
+
+        /// <summary>
+        /// Transmitted counters
+        /// </summary>
+        [DataMember(Name = "tx", EmitDefaultValue = false)]
+        public virtual ServiceGatewayCounter Tx { get; set; }
+
+        /// <summary>
         /// Gets extension data
         /// </summary>
         /// <returns>Any data not bound to a field/property during deserialization</returns>
