@@ -18,6 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public void Initialize()
       {
          ViCoreServiceFactory.ViCoreService = _viCoreService;
+         _viCoreService.RegisterServiceFactory<Interop.V1.Service.CisService>(c => new VimSessionCisServiceImpl(c));
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

@@ -15,7 +15,7 @@ namespace EvteTo.StandIn
     /// In-memory JSON objects by path. A path that has held children is a collection: GET on it
     /// gives the children as a list, filtered by the query parameters that name a property.
     /// </summary>
-    public class RestStore
+    public partial class RestStore
     {
         private readonly object _lock = new object();
         private readonly Dictionary<string, JsonObject> _objects = new Dictionary<string, JsonObject>(StringComparer.Ordinal);

@@ -22,7 +22,7 @@ namespace EvteTo.StandIn
     /// Settings: "Path" (default /sdk), "PageSize" (objects per RetrievePropertiesEx page when the request
     /// sets none, default 100) and "Inventory" (see appsettings.json).
     /// </summary>
-    public sealed class VimServer : IServerKind
+    public sealed partial class VimServer : IServerKind
     {
         private const string SessionCookie = "vim_session";
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
@@ -50,6 +50,7 @@ namespace EvteTo.StandIn
             _pageSize = int.Parse(settings.Get("PageSize", "100"), CultureInfo.InvariantCulture);
             _waitSeconds = int.Parse(settings.Get("WaitSeconds", "10"), CultureInfo.InvariantCulture);
             app.MapPost(settings.Get("Path", "/sdk"), HandleAsync);
+            MapPolicy(app, settings);
         }
 
         private async Task HandleAsync(HttpContext context)

@@ -75,10 +75,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             if (!(client is VimClient vimClient) || !_serviceFactories.TryGetValue(serviceType, out Func<VimClient, object> factory))
             {
-               throw new VimException(
-                  "ViCore_ViCoreServiceImpl_GetClientService_NotAvailable", ErrorCategory.NotImplemented,
-                  string.Format(Strings.ViCore_ViCoreServiceImpl_GetClientService_NotAvailable, serviceType.Name),
-                  connectionServerId: client.ConnectionId);
+               throw new IndexOutOfRangeException(string.Format(Strings.ViCore_ViCoreServiceImpl_GetClientService_NotAvailable, serviceType.Name));
             }
             service = factory(vimClient);
             _clientServices[key] = service;

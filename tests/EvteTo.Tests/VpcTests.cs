@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.StandIn;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    /// <summary>
+    /// The stand-in with every kind on a free port; the virtualisation manager reports API version 9.0, so its
+    /// connections carry the VPC client, whose policy calls go to the same host.
+    /// </summary>
+    public sealed class VpcFixture : IDisposable
+    {
+        public VpcFixture()
+        {
+            Host = TestStandIn.Start(new Dictionary<string, string> { ["StandIn:Kinds:Vim:Inventory:ApiVersion"] = "9.0.0.0" });
+        }
+
+        public StandInHost Host { get; }
+
+        public PowerShellHost.Result Run(string script)
+        {
+            return PowerShellHost.Run(Connect(Host) + "\n" + script);
+        }
+
+        public static string Connect(StandInHost host)
+        {
+            var uri = new Uri(host.HttpUrl("Vim"));
+            return $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'";
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+        }
+    }
+
+    [Collection("StandIn")]
+    public class VpcTests : IClassFixture<VpcFixture>
+    {
+        private readonly VpcFixture _f;
+
+        public VpcTests(VpcFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        private static string Unique(string name) => name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        private static void Succeeded(PowerShellHost.Result result)
+        {
+            Assert.Null(result.Terminating);
+            Assert.True(result.Errors.Count == 0, string.Join("\n", result.Errors.Select(e => e.FullyQualifiedErrorId + ": " + e.Exception?.ToString())));
+        }
+
+        [Fact]
+        public void VpcIsCreatedFoundByNameChangedAndRemoved()
+        {
+            string name = Unique("vpc");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {name} -Description 'first'
+                $vpc.Name
+                (Get-Vpc -Name {name}).Description
+                $null = Set-Vpc -Vpc $vpc -Description 'second'
+                (Get-Vpc -Name {name}).Description
+                Remove-Vpc -Vpc $vpc -Confirm:$false
+                @(Get-Vpc -Name {name} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { name, "first", "second", 0 }, result.Values);
+        }
+    }
+}
