@@ -70,5 +70,51 @@ namespace EvteTo.Tests
             Succeeded(result);
             Assert.Equal(new object[] { name, "first", "second", 0 }, result.Values);
         }
+        [Fact]
+        public void SubnetIsCreatedInAVpcFoundChangedAndRemoved()
+        {
+            string vpcName = Unique("vpc");
+            string name = Unique("subnet");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $subnet = New-VpcSubnet -Vpc $vpc -Name {name} -Description 'first'
+                $subnet.Name
+                (Get-VpcSubnet -Vpc $vpc -Name {name}).Description
+                $null = Set-VpcSubnet -Subnet $subnet -Description 'second'
+                (Get-VpcSubnet -Vpc $vpc -Name {name}).Description
+                Remove-VpcSubnet -Subnet $subnet -Confirm:$false
+                @(Get-VpcSubnet -Vpc $vpc -ErrorAction SilentlyContinue).Count
+                Remove-Vpc -Vpc $vpc -Confirm:$false");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { name, "first", "second", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void IpBlockIsCreatedFoundChangedAndRemoved()
+        {
+            string name = Unique("block");
+            var result = _f.Run($@"
+                $block = New-VpcIpBlock -Name {name} -Cidr 10.20.0.0/16
+                $block.Name
+                (Get-VpcIpBlock -Name {name}).Cidr
+                $null = Set-VpcIpBlock -IpBlock $block -AddCidr 10.30.0.0/16
+                (Get-VpcIpBlock -Name {name}).Cidr -join ','
+                Remove-VpcIpBlock -IpBlock $block -Confirm:$false
+                @(Get-VpcIpBlock -Name {name} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { name, "10.20.0.0/16", "10.20.0.0/16,10.30.0.0/16", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void ServerBeforeApiVersionNineIsRefused()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(VpcFixture.Connect(host) + "\nNew-Vpc -Name refused");
+
+            var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Vpc.Impl.VpcClientManagerImpl.GetClientByConnectionIdNotSupportedBefore90", error.FullyQualifiedErrorId);
+        }
     }
 }

@@ -43,6 +43,20 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       /// </summary>
       public string Uid { get; }
 
+      /// <summary>
+      /// Objects are equal when they have the same unique id, so one server object read twice is the same object.
+      /// </summary>
+      public override bool Equals(object obj)
+      {
+         return obj is VIObjectImpl other && other.GetType() == GetType() && string.Equals(other.Uid, Uid, System.StringComparison.OrdinalIgnoreCase);
+      }
+
+      /// <inheritdoc />
+      public override int GetHashCode()
+      {
+         return System.StringComparer.OrdinalIgnoreCase.GetHashCode(Uid ?? string.Empty);
+      }
+
       /// <inheritdoc />
       public override string ToString()
       {
