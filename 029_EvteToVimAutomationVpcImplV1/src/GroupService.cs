@@ -193,8 +193,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         {
             try
             {
-                var result = CreateApiProxy(client).OrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain(
-                    orgId: DEFAULT_ORG, projectId: DEFAULT_PROJECT, domainId: DEFAULT_DOMAIN, groupId: groupId, group: group);
+                var result = CreateApiProxy(client).UpdateGroupForDomain(
+                    domainId: DEFAULT_DOMAIN, groupId: groupId, group: group);
                 return result;
             }
             catch (EvteTo.Binding.OpenApi.Client.ApiException e)

@@ -1,8 +1,8 @@
 // Stand-in for the network policy API that the virtualisation manager serves on its own host (settings kind
 // "Vim"): POST /api/session turns the caller's vim session cookie into an API session id, and /policy/api/v1
 // is a REST store (default org, project, domain, site and enforcement point from the start) reached with
-// that id in the "evteto-api-session-id" header, plus /search/query over the stored objects; the status, statistics and usage of a stored object read
-// as empty (no runtime counters are kept).
+// that id in the "evteto-api-session-id" header, plus /search/query over the stored objects; the status, statistics and usage of a stored object
+// read as one entry without counters (no runtime counters are kept).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,7 +26,7 @@ namespace EvteTo.StandIn
         {
             "projects", "vpcs", "subnets", "dhcp-static-binding-configs", "vpc-connectivity-profiles", "vpc-service-profiles",
             "ip-blocks", "transit-gateways", "attachments", "connectivity-policies", "groups", "network-spans", "edge-clusters",
-            "virtual-network-appliance-clusters", "nat-rules", "gateway-connections", "distributed-vlan-connections",
+            "virtual-network-appliance-clusters", "nat", "nat-rules", "gateway-connections", "distributed-vlan-connections", "transport-node-collections", "members",
         };
 
         private static readonly HashSet<string> RuntimeReads = new HashSet<string>(StringComparer.Ordinal) { "status", "statistics", "usage", "stats" };
@@ -93,9 +93,14 @@ namespace EvteTo.StandIn
                 }
                 if (node is JsonObject body)
                 {
-                    if (body["display_name"] == null && (HttpMethods.IsPut(request.Method) || _policy.All(o => (string)o["path"] == path).Count == 0))
+                    if (HttpMethods.IsPut(request.Method) || _policy.All(o => (string)o["path"] == path).Count == 0)
                     {
-                        body["display_name"] = path.Substring(path.LastIndexOf('/') + 1);
+                        body["display_name"] ??= path.Substring(path.LastIndexOf('/') + 1);
+                        string[] parts = path.Split('/');
+                        if (parts.Length == 7 && parts[5] == "vpcs")
+                        {
+                            body["vpc_service_profile"] ??= string.Join("/", parts.Take(5)) + "/vpc-service-profiles/default";
+                        }
                     }
                     byte[] bytes = Encoding.UTF8.GetBytes(PolicyObject(path, body).ToJsonString());
                     request.Body = new MemoryStream(bytes);
@@ -118,7 +123,7 @@ namespace EvteTo.StandIn
                 parent = parent.EndsWith("/dhcp-server-config", StringComparison.Ordinal) ? parent.Substring(0, parent.LastIndexOf('/')) : parent;
                 if (_policy.All(o => (string)o["path"] == parent).Count > 0)
                 {
-                    return Results.Json(new JsonObject { ["parent_path"] = parent, ["results"] = new JsonArray(), ["result_count"] = 0 });
+                    return Results.Json(new JsonObject { ["parent_path"] = parent, ["results"] = new JsonArray(new JsonObject { ["parent_path"] = parent }), ["result_count"] = 1 });
                 }
             }
             return result;

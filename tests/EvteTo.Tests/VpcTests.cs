@@ -51,7 +51,7 @@ namespace EvteTo.Tests
         private static void Succeeded(PowerShellHost.Result result)
         {
             Assert.Null(result.Terminating);
-            Assert.True(result.Errors.Count == 0, string.Join("\n", result.Errors.Select(e => e.FullyQualifiedErrorId + ": " + e.Exception?.ToString())));
+            Assert.True(result.Errors.Count == 0, string.Join("\n", result.Errors.Select(e => e.FullyQualifiedErrorId + ": " + e.Exception?.Message)));
         }
 
         [Fact]
@@ -105,6 +105,96 @@ namespace EvteTo.Tests
 
             Succeeded(result);
             Assert.Equal(new object[] { name, "10.20.0.0/16", "10.20.0.0/16,10.30.0.0/16", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void EachOtherKindIsListed()
+        {
+            var result = _f.Run(@"
+                (Get-VpcProject).Name
+                (Get-VpcConnectivityProfile).Name
+                (Get-VpcServiceProfile).Name
+                (Get-VpcTransitGateway).Name
+                @(Get-VpcEdgeCluster).Count
+                @(Get-VpcServiceCluster).Count
+                @(Get-VpcVcCluster).Count
+                @(Get-VpcAlarm).Count
+                @(Get-VpcExternalConnection).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { "Default", "default", "default", "default", 0, 0, 0, 0, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void TransitGatewayAndConnectivityProfileOnItAreCreatedChangedAndRemoved()
+        {
+            string tgw = Unique("tgw");
+            string profile = Unique("profile");
+            var result = _f.Run($@"
+                $t = New-VpcTransitGateway -Name {tgw} -Description 'first'
+                $p = New-VpcConnectivityProfile -Name {profile} -TransitGateway $t
+                (Get-VpcConnectivityProfile -Name {profile}).TransitGateway.Name
+                $null = Set-VpcTransitGateway -TransitGateway $t -Description 'second'
+                (Get-VpcTransitGateway -Name {tgw}).Description
+                Remove-VpcConnectivityProfile -ConnectivityProfile $p -Confirm:$false
+                Remove-VpcTransitGateway -TransitGateway $t -Confirm:$false
+                @(Get-VpcTransitGateway -Name {tgw} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { tgw, "second", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void DhcpStaticBindingCarriesItsOptionsAndRoutes()
+        {
+            string vpcName = Unique("vpc");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $subnet = New-VpcSubnet -Vpc $vpc -Name dhcp -DhcpMode Server
+                $option = New-VpcDhcpGenericOption -Code 66 -Value 'tftp.local'
+                $route = New-VpcDhcpClasslessStaticRoute -Network 10.9.0.0/16 -NextHop 10.1.1.1
+                $binding = New-VpcDhcpStaticBinding -Subnet $subnet -Name host1 -IpAddress 10.1.1.5 -MacAddress 00:50:56:00:00:01 -DhcpGenericOption $option -DhcpClasslessStaticRoute $route
+                $null = Set-VpcDhcpStaticBinding -Binding $binding -IpAddress 10.1.1.6
+                $read = Get-VpcDhcpStaticBinding -Subnet $subnet -Name host1
+                $read.IpAddress
+                $read.DhcpGenericOption[0].Values -join ','
+                $read.DhcpClasslessStaticRoute[0].NextHop
+                Remove-VpcDhcpStaticBinding -Binding $binding
+                @(Get-VpcDhcpStaticBinding -Subnet $subnet).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { "10.1.1.6", "tftp.local", "10.1.1.1", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void GroupOfVpcsGetsAConnectivityPolicy()
+        {
+            string vpcName = Unique("vpc");
+            string group = Unique("group");
+            string policy = Unique("policy");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $g = New-VpcGroup -Name {group} -Member $vpc
+                (Get-VpcGroup -Name {group}).Member.Name
+                $c = New-VpcConnectivityPolicy -Name {policy} -TransitGateway (Get-VpcTransitGateway -Name default) -Group $g
+                (Get-VpcConnectivityPolicy -Name {policy}).Group.Name
+                Remove-VpcConnectivityPolicy -ConnectivityPolicy $c -Confirm:$false
+                Remove-VpcGroup -Group $g -Confirm:$false
+                @(Get-VpcGroup -Name {group} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { vpcName, group, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void SecondVpcOfOneNameIsRefused()
+        {
+            string name = Unique("vpc");
+            var result = _f.Run($"$null = New-Vpc -Name {name}\nNew-Vpc -Name {name}");
+
+            var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Vpc.Impl.VpcService.NewVpc.InvalidOperation", error.FullyQualifiedErrorId);
+            Assert.Contains("Duplicate", error.Exception.Message);
         }
 
         [Fact]

@@ -8,7 +8,12 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Vpc
         /// <summary>
         /// A DHCP server of the subnet gives out addresses.
         /// </summary>
-        Local = 1,
+        Server = 1,
+
+        /// <summary>
+        /// The same mode as <see cref="Server"/>, by the name the services use.
+        /// </summary>
+        Local = Server,
 
         /// <summary>
         /// Requests are relayed to other DHCP servers.

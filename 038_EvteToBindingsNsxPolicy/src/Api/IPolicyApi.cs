@@ -1649,6 +1649,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         void PatchGroupForDomain(string domainId, string groupId, Group group);
 
         /// <summary>
+        /// Create or update a group of a domain
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        Group UpdateGroupForDomain(string domainId, string groupId, Group group);
+
+        /// <summary>
         /// Create or update a group on a domain
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
