@@ -52,6 +52,7 @@ namespace EvteTo.StandIn
             {
                 JsonObject body = members ?? new JsonObject();
                 body["display_name"] = name;
+                body["unique_id"] = Guid.NewGuid().ToString();
                 seed[PolicyBase + path] = PolicyObject(path, body);
             }
             _policy.Seed(seed);
@@ -93,9 +94,11 @@ namespace EvteTo.StandIn
                 }
                 if (node is JsonObject body)
                 {
-                    if (HttpMethods.IsPut(request.Method) || _policy.All(o => (string)o["path"] == path).Count == 0)
+                    JsonObject existing = _policy.All(o => (string)o["path"] == path).FirstOrDefault();
+                    if (HttpMethods.IsPut(request.Method) || existing == null)
                     {
                         body["display_name"] ??= path.Substring(path.LastIndexOf('/') + 1);
+                        body["unique_id"] = existing?["unique_id"]?.DeepClone() ?? Guid.NewGuid().ToString();
                         string[] parts = path.Split('/');
                         if (parts.Length == 7 && parts[5] == "vpcs")
                         {

@@ -126,6 +126,22 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void RuntimeStateOfAVpcAndItsSubnetIsRead()
+        {
+            string vpcName = Unique("vpc");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $subnet = New-VpcSubnet -Vpc $vpc -Name web
+                @(Get-VpcStatistics -Vpc $vpc).Count
+                @(Get-VpcSubnetStatus -Subnet $subnet).Count
+                @(Get-VpcSubnetDhcpServerStatus -Subnet $subnet).Count
+                @(Get-VpcNatRule -Vpc $vpc).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { 1, 1, 1, 0 }, result.Values);
+        }
+
+        [Fact]
         public void TransitGatewayAndConnectivityProfileOnItAreCreatedChangedAndRemoved()
         {
             string tgw = Unique("tgw");
