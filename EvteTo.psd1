@@ -23,6 +23,8 @@
         'EvteTo.Sdk.Vcf.Ops.dll',
         'EvteTo.VimAutomation.Vpc.Types.V1.dll',
         'EvteTo.VimAutomation.Vpc.Interop.V1.dll',
+        'EvteTo.VimAutomation.Vpc.Impl.dll',
+        'EvteTo.VimAutomation.Vpc.Commands.dll',
         'RbdApi.dll',
         'EvteTo.DeployAutomation.dll',
         'EvteTo.Sdk.vSphere.dll',

@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.StandIn;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    /// <summary>
+    /// The stand-in with every kind on a free port; the virtualisation manager reports API version 9.0, so its
+    /// connections carry the VPC client, whose policy calls go to the same host.
+    /// </summary>
+    public sealed class VpcFixture : IDisposable
+    {
+        public VpcFixture()
+        {
+            Host = TestStandIn.Start(new Dictionary<string, string> { ["StandIn:Kinds:Vim:Inventory:ApiVersion"] = "9.0.0.0" });
+        }
+
+        public StandInHost Host { get; }
+
+        public PowerShellHost.Result Run(string script)
+        {
+            return PowerShellHost.Run(Connect(Host) + "\n" + script);
+        }
+
+        public static string Connect(StandInHost host)
+        {
+            var uri = new Uri(host.HttpUrl("Vim"));
+            return $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'";
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+        }
+    }
+
+    [Collection("StandIn")]
+    public class VpcTests : IClassFixture<VpcFixture>
+    {
+        private readonly VpcFixture _f;
+
+        public VpcTests(VpcFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        private static string Unique(string name) => name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        private static void Succeeded(PowerShellHost.Result result)
+        {
+            Assert.Null(result.Terminating);
+            Assert.True(result.Errors.Count == 0, string.Join("\n", result.Errors.Select(e => e.FullyQualifiedErrorId + ": " + e.Exception?.Message)));
+        }
+
+        [Fact]
+        public void VpcIsCreatedFoundByNameChangedAndRemoved()
+        {
+            string name = Unique("vpc");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {name} -Description 'first'
+                $vpc.Name
+                (Get-Vpc -Name {name}).Description
+                $null = Set-Vpc -Vpc $vpc -Description 'second'
+                (Get-Vpc -Name {name}).Description
+                Remove-Vpc -Vpc $vpc -Confirm:$false
+                @(Get-Vpc -Name {name} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { name, "first", "second", 0 }, result.Values);
+        }
+        [Fact]
+        public void SubnetIsCreatedInAVpcFoundChangedAndRemoved()
+        {
+            string vpcName = Unique("vpc");
+            string name = Unique("subnet");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $subnet = New-VpcSubnet -Vpc $vpc -Name {name} -Description 'first'
+                $subnet.Name
+                (Get-VpcSubnet -Vpc $vpc -Name {name}).Description
+                $null = Set-VpcSubnet -Subnet $subnet -Description 'second'
+                (Get-VpcSubnet -Vpc $vpc -Name {name}).Description
+                Remove-VpcSubnet -Subnet $subnet -Confirm:$false
+                @(Get-VpcSubnet -Vpc $vpc -ErrorAction SilentlyContinue).Count
+                Remove-Vpc -Vpc $vpc -Confirm:$false");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { name, "first", "second", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void IpBlockIsCreatedFoundChangedAndRemoved()
+        {
+            string name = Unique("block");
+            var result = _f.Run($@"
+                $block = New-VpcIpBlock -Name {name} -Cidr 10.20.0.0/16
+                $block.Name
+                (Get-VpcIpBlock -Name {name}).Cidr
+                $null = Set-VpcIpBlock -IpBlock $block -AddCidr 10.30.0.0/16
+                (Get-VpcIpBlock -Name {name}).Cidr -join ','
+                Remove-VpcIpBlock -IpBlock $block -Confirm:$false
+                @(Get-VpcIpBlock -Name {name} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { name, "10.20.0.0/16", "10.20.0.0/16,10.30.0.0/16", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void EachOtherKindIsListed()
+        {
+            var result = _f.Run(@"
+                (Get-VpcProject).Name
+                (Get-VpcConnectivityProfile).Name
+                (Get-VpcServiceProfile).Name
+                (Get-VpcTransitGateway).Name
+                @(Get-VpcEdgeCluster).Count
+                @(Get-VpcServiceCluster).Count
+                @(Get-VpcVcCluster).Count
+                @(Get-VpcAlarm).Count
+                @(Get-VpcExternalConnection).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { "Default", "default", "default", "default", 0, 0, 0, 0, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void RuntimeStateOfAVpcAndItsSubnetIsRead()
+        {
+            string vpcName = Unique("vpc");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $subnet = New-VpcSubnet -Vpc $vpc -Name web
+                @(Get-VpcStatistics -Vpc $vpc).Count
+                @(Get-VpcSubnetStatus -Subnet $subnet).Count
+                @(Get-VpcSubnetDhcpServerStatus -Subnet $subnet).Count
+                @(Get-VpcNatRule -Vpc $vpc).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { 1, 1, 1, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void TransitGatewayAndConnectivityProfileOnItAreCreatedChangedAndRemoved()
+        {
+            string tgw = Unique("tgw");
+            string profile = Unique("profile");
+            var result = _f.Run($@"
+                $t = New-VpcTransitGateway -Name {tgw} -Description 'first'
+                $p = New-VpcConnectivityProfile -Name {profile} -TransitGateway $t
+                (Get-VpcConnectivityProfile -Name {profile}).TransitGateway.Name
+                $null = Set-VpcTransitGateway -TransitGateway $t -Description 'second'
+                (Get-VpcTransitGateway -Name {tgw}).Description
+                Remove-VpcConnectivityProfile -ConnectivityProfile $p -Confirm:$false
+                Remove-VpcTransitGateway -TransitGateway $t -Confirm:$false
+                @(Get-VpcTransitGateway -Name {tgw} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { tgw, "second", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void DhcpStaticBindingCarriesItsOptionsAndRoutes()
+        {
+            string vpcName = Unique("vpc");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $subnet = New-VpcSubnet -Vpc $vpc -Name dhcp -DhcpMode Server
+                $option = New-VpcDhcpGenericOption -Code 66 -Value 'tftp.local'
+                $route = New-VpcDhcpClasslessStaticRoute -Network 10.9.0.0/16 -NextHop 10.1.1.1
+                $binding = New-VpcDhcpStaticBinding -Subnet $subnet -Name host1 -IpAddress 10.1.1.5 -MacAddress 00:50:56:00:00:01 -DhcpGenericOption $option -DhcpClasslessStaticRoute $route
+                $null = Set-VpcDhcpStaticBinding -Binding $binding -IpAddress 10.1.1.6
+                $read = Get-VpcDhcpStaticBinding -Subnet $subnet -Name host1
+                $read.IpAddress
+                $read.DhcpGenericOption[0].Values -join ','
+                $read.DhcpClasslessStaticRoute[0].NextHop
+                Remove-VpcDhcpStaticBinding -Binding $binding
+                @(Get-VpcDhcpStaticBinding -Subnet $subnet).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { "10.1.1.6", "tftp.local", "10.1.1.1", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void GroupOfVpcsGetsAConnectivityPolicy()
+        {
+            string vpcName = Unique("vpc");
+            string group = Unique("group");
+            string policy = Unique("policy");
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $g = New-VpcGroup -Name {group} -Member $vpc
+                (Get-VpcGroup -Name {group}).Member.Name
+                $c = New-VpcConnectivityPolicy -Name {policy} -TransitGateway (Get-VpcTransitGateway -Name default) -Group $g
+                (Get-VpcConnectivityPolicy -Name {policy}).Group.Name
+                Remove-VpcConnectivityPolicy -ConnectivityPolicy $c -Confirm:$false
+                Remove-VpcGroup -Group $g -Confirm:$false
+                @(Get-VpcGroup -Name {group} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { vpcName, group, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void SecondVpcOfOneNameIsRefused()
+        {
+            string name = Unique("vpc");
+            var result = _f.Run($"$null = New-Vpc -Name {name}\nNew-Vpc -Name {name}");
+
+            var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Vpc.Impl.VpcService.NewVpc.InvalidOperation", error.FullyQualifiedErrorId);
+            Assert.Contains("Duplicate", error.Exception.Message);
+        }
+
+        [Fact]
+        public void ServerBeforeApiVersionNineIsRefused()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(VpcFixture.Connect(host) + "\nNew-Vpc -Name refused");
+
+            var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Vpc.Impl.VpcClientManagerImpl.GetClientByConnectionIdNotSupportedBefore90", error.FullyQualifiedErrorId);
+        }
+    }
+}
