@@ -482,7 +482,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          }
          if (uri == null) {
             throw new CloudException(string.Format(
-               Strings.Views_CloudClient_GetView_InvalidHref, href));
+               Strings.Views_CloudClient_GetView_InvalidHref, href, _serverUrl));
          }
          return this.GetView(uri);
       }

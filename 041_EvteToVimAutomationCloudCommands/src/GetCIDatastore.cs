@@ -88,7 +88,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          // After all connections finish, this reports any Id or Name that matched nothing, so a
          // missing datastore becomes one error at the end rather than one per server.
          _outputHelper.ReportErrorIfNotFound(Id, typeof(VIObject).GetProperty("Id"));
-         _outputHelper.ReportErrorIfNotFound(Name, typeof(VIObject).GetProperty("Name"));
+         _outputHelper.ReportErrorIfNotFound(Name, typeof(NamedObject).GetProperty("Name"));
 
          base.EndProcessingErrorHandled();
       }

@@ -117,7 +117,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          // Reported once after all connections finish, so a role found on any server is not
          // flagged as missing.
          _outputHelper.ReportErrorIfNotFound(Id, typeof(VIObject).GetProperty("Id"));
-         _outputHelper.ReportErrorIfNotFound(Name, typeof(VIObject).GetProperty("Name"));
+         _outputHelper.ReportErrorIfNotFound(Name, typeof(NamedObject).GetProperty("Name"));
 
          base.EndProcessingErrorHandled();
       }

@@ -299,6 +299,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
             return new HttpClient(continuation(handler));
          });
          ConnectivityService = new ConnectivityServiceImpl(this, _viewClient, _server, ServiceUri);
+         if (ConnectivityService.IsSysAdmin())
+         {
+            ProviderVdcService.ProviderVdcLink = new Link(new Uri(ServiceUri, "admin/extension/providerVdcReferences").ToString());
+         }
          IsConnected = true;
       }
 

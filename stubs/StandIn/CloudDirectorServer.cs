@@ -198,6 +198,12 @@ namespace EvteTo.StandIn
                         new XAttribute("type", "application/vnd.evteto.admin.vcloud+xml"),
                         Link("add", api + "admin/orgs", "application/vnd.evteto.admin.organization+xml")));
                 }
+                if (path == "admin/extension/providerVdcReferences" && HttpMethods.IsGet(method))
+                {
+                    return Xml(new XElement(ExtNs + "VMWProviderVdcReferences", new XAttribute("href", api + path),
+                        All("providerVdc").Select(p => new XElement(ExtNs + "ProviderVdcReference",
+                            Ref("ProviderVdcReference", api, p, "admin/extension/providervdc", "application/vnd.evteto.admin.vmwprovidervdc+xml").Attributes()))));
+                }
                 return HandleObject(api, path, method, body);
             }
         }
@@ -280,6 +286,16 @@ namespace EvteTo.StandIn
 
         private IEnumerable<Entry> All(string kind) => _objects.Values.Where(e => e.Kind == kind).ToList();
 
+        /// <summary>
+        /// The object an object lives in: a VM's vApp, a vApp's VDC, a VDC's, catalog's or user's organization.
+        /// </summary>
+        private Entry Parent(Entry entry)
+        {
+            string vApp = (string)entry.Xml.Attribute("vAppGuid");
+            return vApp != null ? Find("vapp-" + vApp)
+                : Find((string)entry.Xml.Attribute("vdcGuid") ?? (string)entry.Xml.Attribute("catalogGuid") ?? (string)entry.Xml.Attribute("orgGuid") ?? string.Empty);
+        }
+
         private static string LastSegment(string path) => path.Substring(path.LastIndexOf('/') + 1);
 
         private static string NameOf(Entry entry) => (string)entry.Xml.Attribute("name");
@@ -295,6 +311,10 @@ namespace EvteTo.StandIn
         private XElement View(string api, Entry entry, string path)
         {
             var xml = new XElement(entry.Xml);
+            foreach (XAttribute href in xml.Descendants().Attributes("href").Where(a => !a.Value.StartsWith("http", StringComparison.Ordinal)))
+            {
+                href.Value = api + href.Value;
+            }
             xml.SetAttributeValue("href", Href(api, entry));
             xml.SetAttributeValue("id", Id(entry));
             if (entry.Kind == "org" || entry.Kind == "vdc")
@@ -310,8 +330,8 @@ namespace EvteTo.StandIn
                     xml.Add(new XElement(Ns + "Vdcs", All("vdc").Where(v => v.ParentPath == "admin/vdc/" && (string)v.Xml.Attribute("orgGuid") == entry.Guid)
                         .Select(v => Ref("Vdc", api, v, "vdc", MediaType("Vdc")))));
                 }
-                xml.Attributes("orgGuid").Remove();
             }
+            xml.Attributes().Where(a => a.Name.LocalName.EndsWith("Guid", StringComparison.Ordinal)).Remove();
             return xml;
         }
 
@@ -517,11 +537,32 @@ namespace EvteTo.StandIn
             {
                 return Error(403, "ACCESS_TO_RESOURCE_IS_FORBIDDEN", "No entity " + urn + " is visible.");
             }
-            string type = entry.Kind == "datastore" ? "application/vnd.evteto.admin.datastore+xml" : "application/vnd.evteto.vcloud." + entry.Kind + "+xml";
+            var links = new List<XElement>();
+            switch (entry.Kind)
+            {
+                case "org":
+                case "vdc":
+                    links.Add(Link("alternate", api + entry.Kind + "/" + entry.Guid, "application/vnd.evteto.vcloud." + entry.Kind + "+xml"));
+                    links.Add(Link("alternate", api + "admin/" + entry.Kind + "/" + entry.Guid, "application/vnd.evteto.admin." + (entry.Kind == "org" ? "organization" : "vdc") + "+xml"));
+                    break;
+                default:
+                    links.Add(Link("alternate", Href(api, entry), EntityTypes.TryGetValue(entry.Kind, out string type) ? type : "application/vnd.evteto.vcloud." + entry.Kind + "+xml"));
+                    break;
+            }
             return Xml(new XElement(Ns + "Entity", new XAttribute("href", api + "entity/" + urn), new XAttribute("id", urn),
-                new XAttribute("name", NameOf(entry) ?? urn), new XAttribute("type", "application/vnd.evteto.vcloud.entity+xml"),
-                Link("alternate", Href(api, entry), type)));
+                new XAttribute("name", NameOf(entry) ?? urn), new XAttribute("type", "application/vnd.evteto.vcloud.entity+xml"), links));
         }
+
+        private static readonly Dictionary<string, string> EntityTypes = new Dictionary<string, string>
+        {
+            { "providerVdc", "application/vnd.evteto.admin.vmwprovidervdc+xml" },
+            { "datastore", "application/vnd.evteto.admin.datastore+xml" },
+            { "vapp", "application/vnd.evteto.vcloud.vApp+xml" },
+            { "vappTemplate", "application/vnd.evteto.vcloud.vAppTemplate+xml" },
+            { "network", "application/vnd.evteto.vcloud.orgVdcNetwork+xml" },
+            { "user", "application/vnd.evteto.admin.user+xml" },
+            { "role", "application/vnd.evteto.admin.role+xml" },
+        };
 
         private static readonly Dictionary<string, (string Kind, string Record, string Path)> QueryTypes =
             new Dictionary<string, (string, string, string)>(StringComparer.OrdinalIgnoreCase)
@@ -532,6 +573,8 @@ namespace EvteTo.StandIn
                 { "providerVdc", ("providerVdc", "VMWProviderVdcRecord", "admin/extension/providervdc/") },
                 { "adminRole", ("role", "AdminRoleRecord", "admin/role/") },
                 { "role", ("role", "RoleRecord", "admin/role/") },
+                { "user", ("user", "UserRecord", "admin/user/") },
+                { "adminUser", ("user", "AdminUserRecord", "admin/user/") },
                 { "right", ("right", "RightRecord", "admin/right/") },
                 { "datastore", ("datastore", "DatastoreRecord", "admin/extension/datastore/") },
                 { "vm", ("vm", "VMRecord", "vApp/") },
@@ -547,6 +590,13 @@ namespace EvteTo.StandIn
                 { "orgVdcNetwork", ("network", "OrgVdcNetworkRecord", "admin/network/") },
                 { "adminOrgVdcNetwork", ("network", "AdminOrgVdcNetworkRecord", "admin/network/") },
             };
+
+        private static readonly Dictionary<string, string> StatusNames = new Dictionary<string, string>
+        {
+            { "-1", "FAILED_CREATION" }, { "0", "UNRESOLVED" }, { "1", "RESOLVED" }, { "2", "DEPLOYED" }, { "3", "SUSPENDED" },
+            { "4", "POWERED_ON" }, { "5", "WAITING_FOR_INPUT" }, { "6", "UNKNOWN" }, { "7", "UNRECOGNIZED" }, { "8", "POWERED_OFF" },
+            { "9", "INCONSISTENT_STATE" }, { "10", "MIXED" },
+        };
 
         private IResult Query(string api, HttpRequest request, (string User, string Org) session)
         {
@@ -587,13 +637,18 @@ namespace EvteTo.StandIn
             {
                 record.Add(new XAttribute("isEnabled", isEnabled));
             }
-            Entry parent = Find((string)entry.Xml.Attribute("orgGuid") ?? (string)entry.Xml.Attribute("vAppGuid")
-                ?? (string)entry.Xml.Attribute("vdcGuid") ?? (string)entry.Xml.Attribute("catalogGuid") ?? string.Empty)
-                ?? Find("vapp-" + (string)entry.Xml.Attribute("vAppGuid"));
-            if (parent != null)
+            string status = (string)entry.Xml.Attribute("status");
+            if (status != null && (entry.Kind == "vapp" || entry.Kind == "vm" || entry.Kind == "vappTemplate"))
             {
-                record.Add(new XAttribute(parent.Kind == "org" ? "orgName" : parent.Kind == "catalog" ? "catalogName" : parent.Kind == "vdc" ? "vdcName" : "containerName", NameOf(parent)));
-                record.Add(new XAttribute(parent.Kind == "org" ? "org" : parent.Kind == "catalog" ? "catalog" : parent.Kind == "vdc" ? "vdc" : "container", Href(api, parent)));
+                record.Add(new XAttribute("status", StatusNames.TryGetValue(status, out string statusName) ? statusName : "UNKNOWN"));
+            }
+            for (Entry parent = Parent(entry); parent != null; parent = Parent(parent))
+            {
+                string attribute = parent.Kind == "vapp" ? "container" : parent.Kind;
+                if (record.Attribute(attribute) == null)
+                {
+                    record.Add(new XAttribute(attribute + "Name", NameOf(parent)), new XAttribute(attribute, Href(api, parent)));
+                }
             }
             foreach (string name in new[] { "entity", "entityType" })
             {
@@ -620,7 +675,7 @@ namespace EvteTo.StandIn
                 }
                 string name = part.Substring(0, eq);
                 var pattern = new Regex("^" + Regex.Escape(Uri.UnescapeDataString(part.Substring(eq + 2))).Replace("\\*", ".*") + "$", RegexOptions.IgnoreCase);
-                result.Add(record => pattern.IsMatch((string)record.Attribute(name) ?? string.Empty));
+                result.Add(record => pattern.IsMatch((string)record.Attribute(name) ?? (pattern.IsMatch("false") ? "false" : string.Empty)));
             }
             return result;
         }
@@ -640,18 +695,34 @@ namespace EvteTo.StandIn
                 new XElement(Ns + "FullName", "System organization"), new XElement(Ns + "IsEnabled", "true")));
             Entry tenant = Add("org", DeterministicGuid(OrgName), "admin/org/", new XElement(Ns + "AdminOrg", new XAttribute("name", OrgName),
                 new XElement(Ns + "FullName", OrgName), new XElement(Ns + "IsEnabled", "true")));
+            Entry storageProfile = Add("pvdcStorageProfile", DeterministicGuid("pvdcStorageProfile"), "admin/pvdcStorageProfile/",
+                new XElement(ExtNs + "VMWProviderVdcStorageProfile", new XAttribute("name", "*"), new XElement(Ns + "CapacityTotal", "1048576"),
+                    new XElement(Ns + "CapacityUsed", "0"), new XElement(Ns + "Enabled", "true"), new XElement(Ns + "Units", "MB")));
+            Func<string, long, XElement> capacity = (name, total) => new XElement(Ns + name, new XElement(Ns + "Allocation", "0"),
+                new XElement(Ns + "Overhead", "0"), new XElement(Ns + "Total", total), new XElement(Ns + "Units", name == "Cpu" ? "MHz" : "MB"), new XElement(Ns + "Used", "0"));
             Add("providerVdc", DeterministicGuid("pvdc"), "admin/extension/providervdc/", new XElement(ExtNs + "VMWProviderVdc",
-                new XAttribute("name", "ProviderVdc1"), new XAttribute("isEnabled", "true"), new XAttribute("status", "1")));
+                new XAttribute("name", "ProviderVdc1"), new XAttribute("isEnabled", "true"), new XAttribute("status", "1"),
+                new XElement(Ns + "ComputeCapacity", capacity("Cpu", 48000), capacity("Memory", 262144)), new XElement(Ns + "IsEnabled", "true"),
+                new XElement(Ns + "StorageProfiles", new XElement(Ns + "ProviderVdcStorageProfile", new XAttribute("href", "admin/pvdcStorageProfile/" + storageProfile.Guid),
+                    new XAttribute("name", "*"), new XAttribute("type", "application/vnd.evteto.admin.vmwPvdcStorageProfile+xml"))),
+                new XElement(ExtNs + "HighestSupportedHardwareVersion", "vmx-19")));
             Add("datastore", DeterministicGuid("datastore"), "admin/extension/datastore/", new XElement(ExtNs + "Datastore",
                 new XAttribute("name", "datastore1"), new XAttribute("datastoreType", "VMFS5"), new XAttribute("isEnabled", "true"),
                 new XElement(ExtNs + "VimObjectRef", new XElement(ExtNs + "MoRef", "datastore-1"), new XElement(ExtNs + "VimObjectType", "DATASTORE"))));
             var rights = new[] { "vApp: Create a vApp", "vApp: Delete a vApp", "Catalog: View Private and Shared Catalogs" }
                 .Select(r => Add("right", DeterministicGuid(r), "admin/right/", new XElement(Ns + "Right", new XAttribute("name", r)))).ToList();
+            var roles = new List<Entry>();
             foreach (string role in new[] { "Organization Administrator", "vApp User" })
             {
-                Add("role", DeterministicGuid(role), "admin/role/", new XElement(Ns + "Role", new XAttribute("name", role),
+                roles.Add(Add("role", DeterministicGuid(role), "admin/role/", new XElement(Ns + "Role", new XAttribute("name", role), new XAttribute("orgGuid", tenant.Guid),
                     new XElement(Ns + "RightReferences", rights.Select(r => new XElement(Ns + "RightReference",
-                        new XAttribute("href", "right/" + r.Guid), new XAttribute("name", NameOf(r)), new XAttribute("type", MediaType("AdminRight")))))));
+                        new XAttribute("href", "admin/right/" + r.Guid), new XAttribute("name", NameOf(r)), new XAttribute("type", MediaType("AdminRight"))))))));
+            }
+            foreach (var (user, org, role) in new[] { (_settings.Get("SystemUser", "administrator"), SystemOrg, roles[0]), (_settings.Get("OrgUser", "orguser"), OrgName, roles[1]) })
+            {
+                Add("user", DeterministicGuid(user + "@" + org), "admin/user/", new XElement(Ns + "User", new XAttribute("name", user),
+                    new XAttribute("orgGuid", DeterministicGuid(org)), new XElement(Ns + "IsEnabled", "true"), new XElement(Ns + "IsGroupRole", "false"),
+                    new XElement(Ns + "Role", new XAttribute("href", "admin/role/" + role.Guid), new XAttribute("name", NameOf(role)), new XAttribute("type", MediaType("AdminRole")))));
             }
             Entry vdc = Add("vdc", DeterministicGuid("vdc"), "admin/vdc/", new XElement(Ns + "AdminVdc", new XAttribute("name", OrgName + "-vdc"),
                 new XAttribute("orgGuid", tenant.Guid), new XAttribute("status", "1"), new XElement(Ns + "AllocationModel", "AllocationVApp"),
@@ -664,6 +735,8 @@ namespace EvteTo.StandIn
                     new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
                         new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
                         new XElement(Ns + "MACAddress", "00:50:56:01:00:01"), new XElement(Ns + "IpAddressAllocationMode", "NONE")))));
+            Add("vapp", DeterministicGuid("vapp2"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp2"),
+                new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
             Entry catalog = Add("catalog", DeterministicGuid("catalog"), "catalog/", new XElement(Ns + "Catalog", new XAttribute("name", "catalog1"),
                 new XAttribute("orgGuid", tenant.Guid)));
             Entry template = Add("vappTemplate", DeterministicGuid("template"), "vAppTemplate/", new XElement(Ns + "VAppTemplate",

@@ -79,5 +79,104 @@ Remove-Org -Org $org -Force -Confirm:$false
             var error = result.Terminating ?? Assert.Single(result.Errors);
             Assert.Contains("system administrator", error.Exception.Message);
         }
+
+        [Fact]
+        public void GetCIRoleReadsARoleWithItsRights()
+        {
+            var result = _fixture.Run("$role = Get-CIRole -Name 'vApp User'; $role.Name; $role.Rights.Count");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "vApp User", 3 }, result.Values);
+        }
+
+        [Fact]
+        public void GetCIRoleReportsANameThatMatchesNoRole()
+        {
+            var result = _fixture.Run("Get-CIRole -Name 'NoSuchRole'");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Output);
+            Assert.Equal("Could not find any of the objects specified by Name 'NoSuchRole'.", Assert.Single(result.Errors).Exception.Message);
+        }
+
+        [Fact]
+        public void GetCIDatastoreFindsTheProviderDatastoreByName()
+        {
+            var result = _fixture.Run("$ds = Get-CIDatastore -Name 'datastore1'; $ds.Name; $ds.Enabled");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "datastore1", true }, result.Values);
+        }
+
+        [Fact]
+        public void GetCINetworkAdapterReadsTheVMsConnections()
+        {
+            var result = _fixture.Run("$nic = Get-CINetworkAdapter -VM 'vm1'; $nic.MACAddress; $nic.Primary");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "00:50:56:01:00:01", true }, result.Values);
+        }
+
+        [Fact]
+        public void AnOrgVdcWithANetworkIsMadeAndRemoved()
+        {
+            var result = _fixture.Run(@"
+$vdc = New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'Org1' -ProviderVdc 'ProviderVdc1' -Confirm:$false
+$vdc.Name
+$net = New-OrgVdcNetwork -Name 'CloudTestsNet' -OrgVdc $vdc -Internal -Gateway 10.0.0.1 -Netmask 255.255.255.0 -Confirm:$false
+$net.Name
+Remove-OrgVdc -OrgVdc $vdc -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "CloudTestsVdc", "CloudTestsNet" }, result.Values);
+        }
+
+        [Fact]
+        public void NewCIVMAddsAVMToAVAppAndRemoveCIVAppRemovesBoth()
+        {
+            var result = _fixture.Run(@"
+$vm = New-CIVM -Name 'CloudTestsVm' -VApp 'vApp2' -MemoryGB 1 -DiskGB 2 -Confirm:$false
+$vm.Name
+Remove-CIVApp -VApp 'vApp2' -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "CloudTestsVm" }, result.Values);
+        }
+
+        [Fact]
+        public void ImportCIVAppTemplateFromAUrlAndRemoveCIVAppTemplate()
+        {
+            var result = _fixture.Run(@"
+$template = Import-CIVAppTemplate -Name 'CloudTestsTemplate' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false
+$template.Name
+Remove-CIVAppTemplate -VAppTemplate $template -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "CloudTestsTemplate" }, result.Values);
+        }
+
+        [Fact]
+        public void AnAccessControlRuleIsGrantedAndRemoved()
+        {
+            var result = _fixture.Run(@"
+$rule = New-CIAccessControlRule -Entity 'catalog1' -User 'orguser' -AccessLevel Read -Confirm:$false
+$rule.AccessLevel.ToString()
+Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "Read" }, result.Values);
+        }
+
+        [Fact]
+        public void DisconnectCIServerEndsTheSession()
+        {
+            var result = _fixture.Run("Disconnect-CIServer -Server $server -Confirm:$false; $global:DefaultCIServers.Count");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { 0 }, result.Values);
+        }
     }
 }

@@ -3285,8 +3285,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
-    public partial class IpTypeType
+    public enum IpTypeType
     {
+        IPV4,
+        IPV6,
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]

@@ -269,7 +269,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                   // When no context is given, a single null context is used. The result replaces
                   // the parameter, so every later interface type reuses the context of the first
                   // type.
-                  if (contextList == null)
+                  if (contextList == null || contextList.Count == 0)
                   {
                      contextList = GetDefaultContextByType(client, interfaceType);
                   }
@@ -280,18 +280,19 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
                      // The cache is shared by all threads, so the lookup and the insert happen
                      // under one lock. A miss followed by a fetch therefore cannot race with
-                     // another insert for the same key. If CreateObjectCache was not called,
-                     // _obnCache is null and lock throws.
-                     lock (_obnCache)
+                     // another insert for the same key. Without a cache from CreateObjectCache,
+                     // this lookup uses one of its own.
+                     ObnCache cache = _obnCache ?? new ObnCache();
+                     lock (cache)
                      {
-                        if (!_obnCache.TryGetObjectList(client, interfaceType, context, nameFilter,
+                        if (!cache.TryGetObjectList(client, interfaceType, context, nameFilter,
                            out resultSubList))
                         {
                            resultSubList = GetObjectListFromServer(nameFilter, client, interfaceType, context,
                               contextRelationName);
                            // The cache key includes the client, type, context and name filter. The
                            // same names asked for in a different context cause a new server query.
-                           _obnCache.InsertObjectList(client, interfaceType, context, nameFilter, resultSubList);
+                           cache.InsertObjectList(client, interfaceType, context, nameFilter, resultSubList);
                         }
                      }
 

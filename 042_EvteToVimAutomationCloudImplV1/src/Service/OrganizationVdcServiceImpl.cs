@@ -446,7 +446,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // Load properties that are not available from records, such as Href
             var view =
                (AdminVdc) Client.ConnectivityService.ViewClient.GetView(
-                  adminVdcRecord.Id);
+                  adminVdcRecord.Id, CIViewLevel.Admin);
 
             Org org = Client.OrganizationService.GetOrganization(adminVdcRecord.Org, adminVdcRecord.OrgName);
             ProviderVdc pvdc = new ProviderVdcImpl(
@@ -538,7 +538,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          try
          {
             AdminVdcStorageProfile view =
-               (AdminVdcStorageProfile)Client.ConnectivityService.ViewClient.GetView(adminVdcStorageProfileRecord.Id);
+               (AdminVdcStorageProfile)Client.ConnectivityService.ViewClient.GetView(adminVdcStorageProfileRecord.Id, CIViewLevel.Admin);
 
             storageProfile = new VdcStorageProfileImpl(
                view.Id,
@@ -570,7 +570,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          try
          {
             AdminVdcStorageProfile view =
-               (AdminVdcStorageProfile)Client.ConnectivityService.ViewClient.GetView(vdcStorageProfileRecord.Id);
+               (AdminVdcStorageProfile)Client.ConnectivityService.ViewClient.GetView(vdcStorageProfileRecord.Id, CIViewLevel.Admin);
 
             storageProfile = new VdcStorageProfileImpl(
                view.Id,
