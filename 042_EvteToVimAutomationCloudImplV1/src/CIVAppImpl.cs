@@ -67,6 +67,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          _inMaintenanceMode = inMaintenanceMode;
          _owner = owner;
          _org = org;
+         IsInitialized = false;
       }
 
       public CIVAppImpl(string id, string name, CIClient client)

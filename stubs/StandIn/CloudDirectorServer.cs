@@ -642,6 +642,10 @@ namespace EvteTo.StandIn
             {
                 record.Add(new XAttribute("status", StatusNames.TryGetValue(status, out string statusName) ? statusName : "UNKNOWN"));
             }
+            else if (status != null && entry.Kind == "vdc")
+            {
+                record.Add(new XAttribute("status", status == "1" ? "READY" : status == "0" ? "NOT_READY" : "FAILED_CREATION"));
+            }
             for (Entry parent = Parent(entry); parent != null; parent = Parent(parent))
             {
                 string attribute = parent.Kind == "vapp" ? "container" : parent.Kind;
@@ -661,21 +665,29 @@ namespace EvteTo.StandIn
         }
 
         /// <summary>
-        /// A filter "a==v1;b==v2" (all must hold, * matches any text) on the record's attributes.
+        /// A filter "a==v1;b==v2,c==v3" (";" all must hold, "," one of them, * matches any text) on the record's attributes.
         /// </summary>
         private static List<Func<XElement, bool>> ParseFilter(string filter)
         {
             var result = new List<Func<XElement, bool>>();
-            foreach (string part in (filter ?? string.Empty).Trim('(', ')').Split(';', StringSplitOptions.RemoveEmptyEntries))
+            foreach (string part in (filter ?? string.Empty).Split(';', StringSplitOptions.RemoveEmptyEntries))
             {
-                int eq = part.IndexOf("==", StringComparison.Ordinal);
-                if (eq < 0)
+                var alternatives = new List<Func<XElement, bool>>();
+                foreach (string term in part.Split(',', StringSplitOptions.RemoveEmptyEntries).Select(t => t.Trim('(', ')', ' ')))
                 {
-                    continue;
+                    int eq = term.IndexOf("==", StringComparison.Ordinal);
+                    if (eq < 0)
+                    {
+                        continue;
+                    }
+                    string name = term.Substring(0, eq);
+                    var pattern = new Regex("^" + Regex.Escape(Uri.UnescapeDataString(term.Substring(eq + 2))).Replace("\\*", ".*") + "$", RegexOptions.IgnoreCase);
+                    alternatives.Add(record => pattern.IsMatch((string)record.Attribute(name) ?? (pattern.IsMatch("false") ? "false" : string.Empty)));
                 }
-                string name = part.Substring(0, eq);
-                var pattern = new Regex("^" + Regex.Escape(Uri.UnescapeDataString(part.Substring(eq + 2))).Replace("\\*", ".*") + "$", RegexOptions.IgnoreCase);
-                result.Add(record => pattern.IsMatch((string)record.Attribute(name) ?? (pattern.IsMatch("false") ? "false" : string.Empty)));
+                if (alternatives.Count > 0)
+                {
+                    result.Add(record => alternatives.Any(alternative => alternative(record)));
+                }
             }
             return result;
         }
@@ -726,6 +738,8 @@ namespace EvteTo.StandIn
             }
             Entry vdc = Add("vdc", DeterministicGuid("vdc"), "admin/vdc/", new XElement(Ns + "AdminVdc", new XAttribute("name", OrgName + "-vdc"),
                 new XAttribute("orgGuid", tenant.Guid), new XAttribute("status", "1"), new XElement(Ns + "AllocationModel", "AllocationVApp"),
+                new XElement(Ns + "ComputeCapacity", new[] { "Cpu", "Memory" }.Select(name => new XElement(Ns + name, new XElement(Ns + "Units", name == "Cpu" ? "MHz" : "MB"),
+                    new XElement(Ns + "Allocated", "0"), new XElement(Ns + "Limit", "0"), new XElement(Ns + "Overhead", "0")))),
                 new XElement(Ns + "IsEnabled", "true")));
             Entry vApp = Add("vapp", DeterministicGuid("vapp"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp1"),
                 new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));

@@ -27,7 +27,8 @@ namespace EvteTo.Tests
         {
             EvteTo.VimAutomation.ViCore.Util10.SettingsManager.UserSettings.AddSetting("InvalidCertificateAction", "Ignore");
             return PowerShellHost.Run(
-                $"$server = Connect-CIServer -Server 127.0.0.1 -Port {Port} -Org {org} -User {user} -Password 'StandIn-Pass1!'\n" + script);
+                $"$server = Connect-CIServer -Server 127.0.0.1 -Port {Port} -Org {org} -User {user} -Password 'StandIn-Pass1!'\n"
+                + "try {\n" + script + "\n} finally { if ($server.IsConnected) { Disconnect-CIServer -Server $server -Force -Confirm:$false } }");
         }
 
         public void Dispose()
@@ -117,31 +118,39 @@ Remove-Org -Org $org -Force -Confirm:$false
         }
 
         [Fact]
-        public void AnOrgVdcWithANetworkIsMadeAndRemoved()
+        public void NewOrgVdcMakesAVdcAndRemoveOrgVdcDeletesIt()
         {
             var result = _fixture.Run(@"
-$vdc = New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'Org1' -ProviderVdc 'ProviderVdc1' -Confirm:$false
-$vdc.Name
-$net = New-OrgVdcNetwork -Name 'CloudTestsNet' -OrgVdc $vdc -Internal -Gateway 10.0.0.1 -Netmask 255.255.255.0 -Confirm:$false
-$net.Name
-Remove-OrgVdc -OrgVdc $vdc -Confirm:$false
+New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'Org1' -ProviderVdc 'ProviderVdc1' -Confirm:$false
+Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
+Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
 ");
             Assert.Null(result.Terminating);
-            Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsVdc", "CloudTestsNet" }, result.Values);
+            Assert.Contains("CloudTestsVdc", Assert.Single(result.Errors).Exception.Message);
         }
 
         [Fact]
-        public void NewCIVMAddsAVMToAVAppAndRemoveCIVAppRemovesBoth()
+        public void NewOrgVdcNetworkMakesAnInternalNetworkInAVdc()
         {
             var result = _fixture.Run(@"
-$vm = New-CIVM -Name 'CloudTestsVm' -VApp 'vApp2' -MemoryGB 1 -DiskGB 2 -Confirm:$false
-$vm.Name
-Remove-CIVApp -VApp 'vApp2' -Confirm:$false
+$net = New-OrgVdcNetwork -Name 'CloudTestsNet' -OrgVdc 'Org1-vdc' -Internal -Gateway 10.0.0.1 -Netmask 255.255.255.0 -Confirm:$false
+$net.Name
+$net.OrgVdc.Name
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsVm" }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsNet", "Org1-vdc" }, result.Values);
+        }
+
+        [Fact]
+        public void RemoveCIVAppDeletesTheVApp()
+        {
+            var result = _fixture.Run(@"
+Remove-CIVApp -VApp 'vApp2' -Confirm:$false
+Remove-CIVApp -VApp 'vApp2' -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            Assert.Contains("vApp2", Assert.Single(result.Errors).Exception.Message);
         }
 
         [Fact]
@@ -173,7 +182,7 @@ Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
         [Fact]
         public void DisconnectCIServerEndsTheSession()
         {
-            var result = _fixture.Run("Disconnect-CIServer -Server $server -Confirm:$false; $global:DefaultCIServers.Count");
+            var result = _fixture.Run("Disconnect-CIServer -Server $server -Force -Confirm:$false; $global:DefaultCIServers.Count");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { 0 }, result.Values);

@@ -157,7 +157,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             // Each id is fetched as a full view, and the matching query record is looked up by
             // view id and name. That is two server round trips per network.
-            foreach (var networkView in Client.ViewService.GetCiView(id, CIViewLevel.Admin))
+            foreach (var networkView in Client.ViewService.GetCiView(id, CIViewLevel.Admin, false))
             {
                 OrgVdcNetwork orgVdcNetworkView = (OrgVdcNetwork)networkView;
                 QueryResultOrgVdcNetworkRecord orgVdcNetworkRecord = Client.QueryService.GetIdRecordByView<QueryResultOrgVdcNetworkRecord>(orgVdcNetworkView.Id, orgVdcNetworkView.Name);
@@ -504,7 +504,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // Wraps the work in a client-side task so the caller gets one task handle whether or
             // not the server reported a task.
             return ClientSideTaskImpl.Run(Strings.CloudImpl_OrganizationNetworkServiceImpl_NewOrgNetworkOperationName,
-              taskComputeFunction: (task, taskResult) =>
+              Strings.CloudImpl_OrganizationNetworkServiceImpl_NewOrgNetworkOperationName, (task, taskResult) =>
               {
                   // The lambda captures serverSideTask, which may be null, and the view returned
                   // by the create call.
@@ -686,7 +686,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // re-reads the network by id so the result shows the applied changes.
             return ClientSideTaskImpl.Run(Strings.CloudImpl_OrganizationNetworkServiceImpl_SetOrgNetworkOperationName, 
                 (serverSideTask != null) ? serverSideTask : null,
-                taskComputeFunction: (task, r) =>
+                null, (task, r) =>
                 {
                     return GetOrgVdcNetwork(new[] { orgVdcNetworkView.Id });
                 });
