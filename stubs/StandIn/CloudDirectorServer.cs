@@ -331,6 +331,12 @@ namespace EvteTo.StandIn
                         .Select(v => Ref("Vdc", api, v, "vdc", MediaType("Vdc")))));
                 }
             }
+            Entry parent = Parent(entry);
+            if (parent != null && entry.Kind != "vdc")
+            {
+                string parentHref = parent.Kind == "org" || parent.Kind == "vdc" ? api + parent.Kind + "/" + parent.Guid : Href(api, parent);
+                xml.AddFirst(Link("up", parentHref, EntityTypes.TryGetValue(parent.Kind, out string parentType) ? parentType : "application/vnd.evteto.vcloud." + parent.Kind + "+xml"));
+            }
             xml.Attributes().Where(a => a.Name.LocalName.EndsWith("Guid", StringComparison.Ordinal)).Remove();
             return xml;
         }
@@ -749,8 +755,10 @@ namespace EvteTo.StandIn
                     new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
                         new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
                         new XElement(Ns + "MACAddress", "00:50:56:01:00:01"), new XElement(Ns + "IpAddressAllocationMode", "NONE")))));
-            Add("vapp", DeterministicGuid("vapp2"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp2"),
+            Entry vApp2 = Add("vapp", DeterministicGuid("vapp2"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp2"),
                 new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
+            Add("vm", DeterministicGuid("vm2"), "vApp/", new XElement(Ns + "Vm", new XAttribute("name", "vm2"), new XAttribute("status", "8"),
+                new XAttribute("vAppGuid", vApp2.Guid), new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0"))));
             Entry catalog = Add("catalog", DeterministicGuid("catalog"), "catalog/", new XElement(Ns + "Catalog", new XAttribute("name", "catalog1"),
                 new XAttribute("orgGuid", tenant.Guid)));
             Entry template = Add("vappTemplate", DeterministicGuid("template"), "vAppTemplate/", new XElement(Ns + "VAppTemplate",

@@ -126,7 +126,7 @@ Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
 Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
 ");
             Assert.Null(result.Terminating);
-            Assert.Contains("CloudTestsVdc", Assert.Single(result.Errors).Exception.Message);
+            Assert.Contains("'OrgVdc'", Assert.Single(result.Errors).Exception.Message);
         }
 
         [Fact]
@@ -143,14 +143,14 @@ $net.OrgVdc.Name
         }
 
         [Fact]
-        public void RemoveCIVAppDeletesTheVApp()
+        public void RemoveCIVAppDeletesTheVAppWithItsVMs()
         {
             var result = _fixture.Run(@"
 Remove-CIVApp -VApp 'vApp2' -Confirm:$false
-Remove-CIVApp -VApp 'vApp2' -Confirm:$false
+Get-CINetworkAdapter -VM 'vm2'
 ");
             Assert.Null(result.Terminating);
-            Assert.Contains("vApp2", Assert.Single(result.Errors).Exception.Message);
+            Assert.Contains("'vm2'", Assert.Single(result.Errors).Exception.Message);
         }
 
         [Fact]

@@ -42,6 +42,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     {
         public string AccessLevel { get; set; }
 
+        [XmlElement("Subject", typeof(ReferenceType))]
         public object Item { get; set; }
 
     }

@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.Cloud.Interop.V1
     /// <summary>
     /// The interop view of <see cref="CIVApp"/>.
     /// </summary>
-    public interface CIVAppInterop : CIObjectInterop, CIVApp
+    public interface CIVAppInterop : AccessControlledEntityInterop, CIVApp
     {
     }
 
@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.Cloud.Interop.V1
     /// <summary>
     /// The interop view of <see cref="Catalog"/>.
     /// </summary>
-    public interface CatalogInterop : CIObjectInterop, Catalog
+    public interface CatalogInterop : AccessControlledEntityInterop, Catalog
     {
     }
 
