@@ -302,7 +302,7 @@ namespace EvteTo.StandIn
 
         private static string Href(string api, Entry entry) => api + entry.ParentPath + Key(entry.Kind, entry.Guid);
 
-        private static string Id(Entry entry) => "urn:vcloud:" + entry.Kind + ":" + entry.Guid;
+        private static string Id(Entry entry) => "urn:vcloud:" + entry.Kind.ToLowerInvariant() + ":" + entry.Guid;
 
         /// <summary>
         /// The object as the client reads it: its stored XML with href, id and type set, under the
@@ -330,6 +330,11 @@ namespace EvteTo.StandIn
                     xml.Add(new XElement(Ns + "Vdcs", All("vdc").Where(v => v.ParentPath == "admin/vdc/" && (string)v.Xml.Attribute("orgGuid") == entry.Guid)
                         .Select(v => Ref("Vdc", api, v, "vdc", MediaType("Vdc")))));
                 }
+            }
+            if (entry.Kind == "catalog")
+            {
+                xml.Add(new XElement(Ns + "CatalogItems", All("catalogItem").Where(i => (string)i.Xml.Attribute("catalogGuid") == entry.Guid)
+                    .Select(i => Ref("CatalogItem", api, i, "catalogItem", "application/vnd.evteto.vcloud.catalogItem+xml"))));
             }
             Entry parent = Parent(entry);
             if (parent != null && entry.Kind != "vdc")
@@ -439,11 +444,37 @@ namespace EvteTo.StandIn
                     target.Xml.Elements(Ns + "ControlAccessParams").Remove();
                     target.Xml.Add(new XElement(body));
                     return Xml(ControlAccess(target));
+                case "upload":
+                    return Upload(api, target, body);
                 case "recomposeVApp":
                     return Recompose(api, target, body);
                 default:
                     return Error(400, "BAD_REQUEST", "Unknown action " + action + ".");
             }
+        }
+
+        /// <summary>
+        /// A vApp template uploaded to a catalog from its source: the template (with its finished
+        /// upload task) and the catalog item that holds it.
+        /// </summary>
+        private IResult Upload(string api, Entry catalog, XElement body)
+        {
+            string name = (string)body?.Attribute("name");
+            if (catalog.Kind != "catalog" || string.IsNullOrEmpty(name))
+            {
+                return Error(400, "BAD_REQUEST", "A vApp template is uploaded to a catalog under a name.");
+            }
+            if (All("catalogItem").Any(i => (string)i.Xml.Attribute("catalogGuid") == catalog.Guid && string.Equals(NameOf(i), name, StringComparison.OrdinalIgnoreCase)))
+            {
+                return Error(400, "DUPLICATE_NAME", "The catalog already has an item named " + name + ".");
+            }
+            Entry template = Add("vappTemplate", Guid.NewGuid().ToString(), "vAppTemplate/", new XElement(Ns + "VAppTemplate",
+                new XAttribute("name", name), new XAttribute("status", "8"), new XAttribute("catalogGuid", catalog.Guid)));
+            template.Xml.Add(new XElement(Ns + "Tasks", NewTask(api, "vdcUploadOvfContents", template, null)));
+            Entry item = Add("catalogItem", Guid.NewGuid().ToString(), "catalogItem/", new XElement(Ns + "CatalogItem", new XAttribute("name", name),
+                new XAttribute("entityType", "vapptemplate"), new XAttribute("entity", Id(template)), new XAttribute("catalogGuid", catalog.Guid),
+                new XElement(Ns + "Entity", new XAttribute("href", Href(api, template)), new XAttribute("name", name), new XAttribute("type", EntityTypes["vappTemplate"]))));
+            return Xml(View(api, item, "catalogItem/" + item.Guid), 201);
         }
 
         private XElement ControlAccess(Entry target)
@@ -501,6 +532,10 @@ namespace EvteTo.StandIn
                 return Error(400, "BAD_REQUEST", "The VDC still has networks.");
             }
             _objects.Remove(Key(entry.Kind, entry.Guid));
+            foreach (Entry item in All("catalogItem").Where(i => (string)i.Xml.Attribute("entity") == Id(entry)))
+            {
+                _objects.Remove(Key(item.Kind, item.Guid));
+            }
             if (entry.Kind == "vapp")
             {
                 foreach (Entry vm in All("vm").Where(v => (string)v.Xml.Attribute("vAppGuid") == entry.Guid))
@@ -764,7 +799,9 @@ namespace EvteTo.StandIn
             Entry template = Add("vappTemplate", DeterministicGuid("template"), "vAppTemplate/", new XElement(Ns + "VAppTemplate",
                 new XAttribute("name", "template1"), new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
             Add("catalogItem", DeterministicGuid("catalogItem"), "catalogItem/", new XElement(Ns + "CatalogItem", new XAttribute("name", "template1"),
-                new XAttribute("entityType", "vapptemplate"), new XAttribute("entity", Id(template)), new XAttribute("catalogGuid", catalog.Guid)));
+                new XAttribute("entityType", "vapptemplate"), new XAttribute("entity", Id(template)), new XAttribute("catalogGuid", catalog.Guid),
+                new XElement(Ns + "Entity", new XAttribute("href", "vAppTemplate/" + Key(template.Kind, template.Guid)), new XAttribute("name", "template1"),
+                    new XAttribute("type", EntityTypes["vappTemplate"]))));
         }
 
         private static string DeterministicGuid(string text)

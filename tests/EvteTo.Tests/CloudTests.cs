@@ -160,10 +160,11 @@ Get-CINetworkAdapter -VM 'vm2'
 $template = Import-CIVAppTemplate -Name 'CloudTestsTemplate' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false
 $template.Name
 Remove-CIVAppTemplate -VAppTemplate $template -Confirm:$false
+(Import-CIVAppTemplate -Name 'CloudTestsTemplate' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false).Name
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsTemplate" }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsTemplate", "CloudTestsTemplate" }, result.Values);
         }
 
         [Fact]
