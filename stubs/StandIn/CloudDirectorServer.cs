@@ -503,6 +503,13 @@ namespace EvteTo.StandIn
                     new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0")));
                 Add("vm", Guid.NewGuid().ToString(), "vApp/", vm);
             }
+            foreach (XElement item in body.Elements(Ns + "CreateItem"))
+            {
+                var vm = new XElement(Ns + "Vm", new XAttribute("name", (string)item.Attribute("name") ?? "vm"), new XAttribute("status", "8"),
+                    new XAttribute("vAppGuid", vApp.Guid), item.Element(Ns + "NetworkConnectionSection")
+                        ?? new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0")));
+                Add("vm", Guid.NewGuid().ToString(), "vApp/", vm);
+            }
             foreach (XElement item in body.Elements(Ns + "DeleteItem"))
             {
                 Entry vm = Find(LastSegment((string)item.Attribute("href") ?? string.Empty));
@@ -790,10 +797,8 @@ namespace EvteTo.StandIn
                     new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
                         new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
                         new XElement(Ns + "MACAddress", "00:50:56:01:00:01"), new XElement(Ns + "IpAddressAllocationMode", "NONE")))));
-            Entry vApp2 = Add("vapp", DeterministicGuid("vapp2"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp2"),
+            Add("vapp", DeterministicGuid("vapp2"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp2"),
                 new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
-            Add("vm", DeterministicGuid("vm2"), "vApp/", new XElement(Ns + "Vm", new XAttribute("name", "vm2"), new XAttribute("status", "8"),
-                new XAttribute("vAppGuid", vApp2.Guid), new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0"))));
             Entry catalog = Add("catalog", DeterministicGuid("catalog"), "catalog/", new XElement(Ns + "Catalog", new XAttribute("name", "catalog1"),
                 new XAttribute("orgGuid", tenant.Guid)));
             Entry template = Add("vappTemplate", DeterministicGuid("template"), "vAppTemplate/", new XElement(Ns + "VAppTemplate",

@@ -143,14 +143,18 @@ $net.OrgVdc.Name
         }
 
         [Fact]
-        public void RemoveCIVAppDeletesTheVAppWithItsVMs()
+        public void NewCIVMAddsAVMToAVAppAndRemoveCIVAppRemovesBoth()
         {
             var result = _fixture.Run(@"
+$vm = New-CIVM -Name 'CloudTestsVm' -VApp 'vApp2' -MemoryGB 1 -DiskGB 2 -Confirm:$false
+$vm.Name
+$vm.VApp.Name
 Remove-CIVApp -VApp 'vApp2' -Confirm:$false
-Get-CINetworkAdapter -VM 'vm2'
+Get-CINetworkAdapter -VM 'CloudTestsVm'
 ");
             Assert.Null(result.Terminating);
-            Assert.Contains("'vm2'", Assert.Single(result.Errors).Exception.Message);
+            Assert.Equal(new object[] { "CloudTestsVm", "vApp2" }, result.Values);
+            Assert.Contains("'CloudTestsVm'", Assert.Single(result.Errors).Exception.Message);
         }
 
         [Fact]
@@ -187,6 +191,51 @@ Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { 0 }, result.Values);
+        }
+        [Fact]
+        public void NewOrgVdcRefusesAStorageAllocationOfZero()
+        {
+            var result = _fixture.Run("New-OrgVdc -Name 'NoStorageVdc' -AllocationModelAllocationPool -CpuAllocationGHz 1 -MemoryAllocationGB 1 -StorageAllocationGB 0 -Org 'Org1' -ProviderVdc 'ProviderVdc1' -Confirm:$false");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_StorageAllocationGB", error.FullyQualifiedErrorId);
+        }
+
+        [Fact]
+        public void ImportCIVAppTemplateRefusesARelativeUrl()
+        {
+            var result = _fixture.Run("Import-CIVAppTemplate -Name 'Relative' -Url 'templates/web.ovf' -Catalog 'catalog1' -Confirm:$false");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("Cloud_ImportVAppTemplate_ImportVAppFromUrl_BadUrl", error.FullyQualifiedErrorId);
+        }
+
+        [Fact]
+        public void ImportCIVAppTemplateRefusesANameTheCatalogHolds()
+        {
+            var result = _fixture.Run("Import-CIVAppTemplate -Name 'template1' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.Equal("DuplicateNameException", error.Exception.InnerException?.GetType().Name);
+        }
+
+        [Fact]
+        public void NewCIAccessControlRuleReplacesAUsersRuleOnlyWithForce()
+        {
+            var result = _fixture.Run(@"
+New-CIAccessControlRule -Entity 'vApp1' -User 'orguser' -AccessLevel Read -Confirm:$false | Out-Null
+try { New-CIAccessControlRule -Entity 'vApp1' -User 'orguser' -AccessLevel FullControl -Confirm:$false } catch { $_.FullyQualifiedErrorId }
+(New-CIAccessControlRule -Entity 'vApp1' -User 'orguser' -AccessLevel FullControl -Force -Confirm:$false).AccessLevel.ToString()
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.StartsWith("CloudImpl_AccessControlServiceImpl_NewAccessControlRule_RuleExists", (string)result.Values[0]);
+            Assert.Equal("FullControl", result.Values[1]);
+        }
+
+        [Fact]
+        public void GetCIDatastoreNeedsSystemAdministratorRights()
+        {
+            var result = _fixture.Run("Get-CIDatastore -Name 'datastore1'", org: "Org1", user: "orguser");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.Contains("system administrator", error.Exception.Message);
         }
     }
 }

@@ -24,7 +24,30 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlIgnore]
         public bool DateCreatedSpecified { get; set; }
 
-        [XmlElement("Items")]
+        [XmlElement("AnnotationSection", typeof(AnnotationSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("BootOrderSection", typeof(BootOrderSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("CpuCompatibilitySection", typeof(CpuCompatibilitySection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("CustomizationSection", typeof(CustomizationSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("DeploymentOptionSection", typeof(DeploymentOptionSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("DiskSection", typeof(DiskSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("EulaSection", typeof(EulaSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("GuestCustomizationSection", typeof(GuestCustomizationSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("InstallSection", typeof(InstallSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("IpAssignmentSection", typeof(IpAssignmentSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("LeaseSettingsSection", typeof(LeaseSettingsSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkConfigSection", typeof(NetworkConfigSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkConnectionSection", typeof(NetworkConnectionSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkSection", typeof(NetworkSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("OperatingSystemSection", typeof(OperatingSystemSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("ProductSection", typeof(ProductSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("ResourceAllocationSection", typeof(ResourceAllocationSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("RuntimeInfoSection", typeof(RuntimeInfoSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("SnapshotSection", typeof(SnapshotSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("StartupSection", typeof(StartupSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("StorageGroupSection", typeof(StorageGroupSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("StorageSection", typeof(StorageSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("VirtualHardwareSection", typeof(VirtualHardwareSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("VmSpecSection", typeof(VmSpecSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
         public object[] Items { get; set; }
 
         public ReferenceType VAppParent { get; set; }
@@ -3183,7 +3206,30 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class InstantiationParamsType : VCloudExtensibleType
     {
-        [XmlElement("Items")]
+        [XmlElement("AnnotationSection", typeof(AnnotationSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("BootOrderSection", typeof(BootOrderSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("CpuCompatibilitySection", typeof(CpuCompatibilitySection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("CustomizationSection", typeof(CustomizationSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("DeploymentOptionSection", typeof(DeploymentOptionSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("DiskSection", typeof(DiskSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("EulaSection", typeof(EulaSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("GuestCustomizationSection", typeof(GuestCustomizationSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("InstallSection", typeof(InstallSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("IpAssignmentSection", typeof(IpAssignmentSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("LeaseSettingsSection", typeof(LeaseSettingsSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkConfigSection", typeof(NetworkConfigSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkConnectionSection", typeof(NetworkConnectionSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkSection", typeof(NetworkSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("OperatingSystemSection", typeof(OperatingSystemSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("ProductSection", typeof(ProductSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("ResourceAllocationSection", typeof(ResourceAllocationSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("RuntimeInfoSection", typeof(RuntimeInfoSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("SnapshotSection", typeof(SnapshotSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("StartupSection", typeof(StartupSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("StorageGroupSection", typeof(StorageGroupSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("StorageSection", typeof(StorageSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("VirtualHardwareSection", typeof(VirtualHardwareSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("VmSpecSection", typeof(VmSpecSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
         public object[] Items { get; set; }
 
     }
@@ -12958,7 +13004,7 @@ namespace EvteTo.VimAutomation.Cloud.Schema
         [XmlAnyElement]
         public XmlElement[] Any { get; set; }
 
-        [XmlElement("Item")]
+        [XmlElement("Item", typeof(RASD_Type))]
         public object[] Item { get; set; }
 
         public VSSD_Type System { get; set; }
