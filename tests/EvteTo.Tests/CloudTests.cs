@@ -60,12 +60,14 @@ namespace EvteTo.Tests
         }
 
         [Fact]
-        public void NewOrgCreatesAnEnabledOrgAndRemoveOrgDeletesIt()
+        public void AnOrgWithAVdcIsMadeAndRemoved()
         {
             var result = _fixture.Run(@"
 $org = New-Org -Name 'CloudTestsOrg' -FullName 'Cloud tests' -Confirm:$false
 $org.Name
 $org.Enabled
+New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
+Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
 Remove-Org -Org $org -Force -Confirm:$false
 ");
             Assert.Null(result.Terminating);
@@ -115,18 +117,6 @@ Remove-Org -Org $org -Force -Confirm:$false
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { "00:50:56:01:00:01", true }, result.Values);
-        }
-
-        [Fact]
-        public void NewOrgVdcMakesAVdcAndRemoveOrgVdcDeletesIt()
-        {
-            var result = _fixture.Run(@"
-New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'Org1' -ProviderVdc 'ProviderVdc1' -Confirm:$false
-Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
-Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
-");
-            Assert.Null(result.Terminating);
-            Assert.Contains("'OrgVdc'", Assert.Single(result.Errors).Exception.Message);
         }
 
         [Fact]

@@ -143,11 +143,12 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                            }
                         }
                      }
-                     catch (VimException vex)
+                     catch (Exception ex)
                      {
                         lock (exceptionList)
                         {
-                           exceptionList.Add(vex);
+                           exceptionList.Add(ex as VimException
+                              ?? ExceptionUtil.ConvertException(ex, "CloudImpl_Core_GetObn", clientBind.ConnectionId));
                         }
                      }
                   }
