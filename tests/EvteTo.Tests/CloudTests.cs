@@ -177,11 +177,12 @@ Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
         [Fact]
         public void DisconnectCIServerEndsTheSession()
         {
-            var result = _fixture.Run("Disconnect-CIServer -Server $server -Force -Confirm:$false; $global:DefaultCIServers.Count");
+            var result = _fixture.Run("Disconnect-CIServer -Confirm:$false; $server.IsConnected; $global:DefaultCIServers.Count");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { 0 }, result.Values);
+            Assert.Equal(new object[] { false, 0 }, result.Values);
         }
+
         [Fact]
         public void NewOrgVdcRefusesAStorageAllocationOfZero()
         {
