@@ -57,6 +57,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          ViewService = new ViewServiceImpl(this);
          AccessControlService = new AccessControlServiceImpl(this);
          VIObjectInteropService = new EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop.VIObjectInteropServiceImpl(this);
+         VMTemplateService = new VMTemplateServiceImpl(this);
          VmTemplateService = VMTemplateService;
       }
 
