@@ -57,6 +57,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          ViewService = new ViewServiceImpl(this);
          AccessControlService = new AccessControlServiceImpl(this);
          VIObjectInteropService = new EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop.VIObjectInteropServiceImpl(this);
+         VMTemplateService = new VMTemplateServiceImpl(this);
          VmTemplateService = VMTemplateService;
       }
 
@@ -299,6 +300,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
             return new HttpClient(continuation(handler));
          });
          ConnectivityService = new ConnectivityServiceImpl(this, _viewClient, _server, ServiceUri);
+         if (ConnectivityService.IsSysAdmin())
+         {
+            ProviderVdcService.ProviderVdcLink = new Link(new Uri(ServiceUri, "admin/extension/providerVdcReferences").ToString());
+         }
          IsConnected = true;
       }
 

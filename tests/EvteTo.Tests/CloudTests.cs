@@ -27,7 +27,8 @@ namespace EvteTo.Tests
         {
             EvteTo.VimAutomation.ViCore.Util10.SettingsManager.UserSettings.AddSetting("InvalidCertificateAction", "Ignore");
             return PowerShellHost.Run(
-                $"$server = Connect-CIServer -Server 127.0.0.1 -Port {Port} -Org {org} -User {user} -Password 'StandIn-Pass1!'\n" + script);
+                $"$server = Connect-CIServer -Server 127.0.0.1 -Port {Port} -Org {org} -User {user} -Password 'StandIn-Pass1!'\n"
+                + "try {\n" + script + "\n} finally { if ($server.IsConnected) { Disconnect-CIServer -Server $server -Force -Confirm:$false } }");
         }
 
         public void Dispose()
@@ -59,12 +60,14 @@ namespace EvteTo.Tests
         }
 
         [Fact]
-        public void NewOrgCreatesAnEnabledOrgAndRemoveOrgDeletesIt()
+        public void AnOrgWithAVdcIsMadeAndRemoved()
         {
             var result = _fixture.Run(@"
 $org = New-Org -Name 'CloudTestsOrg' -FullName 'Cloud tests' -Confirm:$false
 $org.Name
 $org.Enabled
+New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
+Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
 Remove-Org -Org $org -Force -Confirm:$false
 ");
             Assert.Null(result.Terminating);
@@ -76,6 +79,152 @@ Remove-Org -Org $org -Force -Confirm:$false
         public void NewOrgNeedsSystemAdministratorRights()
         {
             var result = _fixture.Run("New-Org -Name 'TenantsOrg' -FullName 'Not allowed' -Confirm:$false", org: "Org1", user: "orguser");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.Contains("system administrator", error.Exception.Message);
+        }
+
+        [Fact]
+        public void GetCIRoleReadsARoleWithItsRights()
+        {
+            var result = _fixture.Run("$role = Get-CIRole -Name 'vApp User'; $role.Name; $role.Rights.Count");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "vApp User", 3 }, result.Values);
+        }
+
+        [Fact]
+        public void GetCIRoleReportsANameThatMatchesNoRole()
+        {
+            var result = _fixture.Run("Get-CIRole -Name 'NoSuchRole'");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Output);
+            Assert.Equal("Could not find any of the objects specified by Name 'NoSuchRole'.", Assert.Single(result.Errors).Exception.Message);
+        }
+
+        [Fact]
+        public void GetCIDatastoreFindsTheProviderDatastoreByName()
+        {
+            var result = _fixture.Run("$ds = Get-CIDatastore -Name 'datastore1'; $ds.Name; $ds.Enabled");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "datastore1", true }, result.Values);
+        }
+
+        [Fact]
+        public void GetCINetworkAdapterReadsTheVMsConnections()
+        {
+            var result = _fixture.Run("$nic = Get-CINetworkAdapter -VM 'vm1'; $nic.MACAddress; $nic.Primary");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "00:50:56:01:00:01", true }, result.Values);
+        }
+
+        [Fact]
+        public void NewOrgVdcNetworkMakesAnInternalNetworkInAVdc()
+        {
+            var result = _fixture.Run(@"
+$net = New-OrgVdcNetwork -Name 'CloudTestsNet' -OrgVdc 'Org1-vdc' -Internal -Gateway 10.0.0.1 -Netmask 255.255.255.0 -Confirm:$false
+$net.Name
+$net.OrgVdc.Name
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "CloudTestsNet", "Org1-vdc" }, result.Values);
+        }
+
+        [Fact]
+        public void NewCIVMAddsAVMToAVAppAndRemoveCIVAppRemovesBoth()
+        {
+            var result = _fixture.Run(@"
+$vm = New-CIVM -Name 'CloudTestsVm' -VApp 'vApp2' -MemoryGB 1 -DiskGB 2 -Confirm:$false
+$vm.Name
+$vm.VApp.Name
+Remove-CIVApp -VApp 'vApp2' -Confirm:$false
+Get-CINetworkAdapter -VM 'CloudTestsVm'
+");
+            Assert.Null(result.Terminating);
+            Assert.Equal(new object[] { "CloudTestsVm", "vApp2" }, result.Values);
+            Assert.Contains("'CloudTestsVm'", Assert.Single(result.Errors).Exception.Message);
+        }
+
+        [Fact]
+        public void ImportCIVAppTemplateFromAUrlAndRemoveCIVAppTemplate()
+        {
+            var result = _fixture.Run(@"
+$template = Import-CIVAppTemplate -Name 'CloudTestsTemplate' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false
+$template.Name
+Remove-CIVAppTemplate -VAppTemplate $template -Confirm:$false
+(Import-CIVAppTemplate -Name 'CloudTestsTemplate' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false).Name
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "CloudTestsTemplate", "CloudTestsTemplate" }, result.Values);
+        }
+
+        [Fact]
+        public void AnAccessControlRuleIsGrantedAndRemoved()
+        {
+            var result = _fixture.Run(@"
+$rule = New-CIAccessControlRule -Entity 'catalog1' -User 'orguser' -AccessLevel Read -Confirm:$false
+$rule.AccessLevel.ToString()
+Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "Read" }, result.Values);
+        }
+
+        [Fact]
+        public void DisconnectCIServerEndsTheSession()
+        {
+            var result = _fixture.Run("Disconnect-CIServer -Confirm:$false; $server.IsConnected; $global:DefaultCIServers.Count");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { false, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void NewOrgVdcRefusesAStorageAllocationOfZero()
+        {
+            var result = _fixture.Run("New-OrgVdc -Name 'NoStorageVdc' -AllocationModelAllocationPool -CpuAllocationGHz 1 -MemoryAllocationGB 1 -StorageAllocationGB 0 -Org 'Org1' -ProviderVdc 'ProviderVdc1' -Confirm:$false");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_StorageAllocationGB", error.FullyQualifiedErrorId);
+        }
+
+        [Fact]
+        public void ImportCIVAppTemplateRefusesARelativeUrl()
+        {
+            var result = _fixture.Run("Import-CIVAppTemplate -Name 'Relative' -Url 'templates/web.ovf' -Catalog 'catalog1' -Confirm:$false");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.StartsWith("Cloud_ImportVAppTemplate_ImportVAppFromUrl_BadUrl", error.FullyQualifiedErrorId);
+        }
+
+        [Fact]
+        public void ImportCIVAppTemplateRefusesANameTheCatalogHolds()
+        {
+            var result = _fixture.Run("Import-CIVAppTemplate -Name 'template1' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.Equal("DuplicateNameException", error.Exception.InnerException?.GetType().Name);
+        }
+
+        [Fact]
+        public void NewCIAccessControlRuleReplacesAUsersRuleOnlyWithForce()
+        {
+            var result = _fixture.Run(@"
+New-CIAccessControlRule -Entity 'vApp1' -User 'orguser' -AccessLevel Read -Confirm:$false | Out-Null
+try { New-CIAccessControlRule -Entity 'vApp1' -User 'orguser' -AccessLevel FullControl -Confirm:$false } catch { $_.FullyQualifiedErrorId }
+(New-CIAccessControlRule -Entity 'vApp1' -User 'orguser' -AccessLevel FullControl -Force -Confirm:$false).AccessLevel.ToString()
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.StartsWith("CloudImpl_AccessControlServiceImpl_NewAccessControlRule_RuleExists", (string)result.Values[0]);
+            Assert.Equal("FullControl", result.Values[1]);
+        }
+
+        [Fact]
+        public void GetCIDatastoreNeedsSystemAdministratorRights()
+        {
+            var result = _fixture.Run("Get-CIDatastore -Name 'datastore1'", org: "Org1", user: "orguser");
             var error = result.Terminating ?? Assert.Single(result.Errors);
             Assert.Contains("system administrator", error.Exception.Message);
         }
