@@ -19,6 +19,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       {
          ViCoreServiceFactory.ViCoreService = _viCoreService;
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CisService>(client => new CisSessionServiceImpl(client));
+         _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ServicesService>(client => new Service.Appliance.ServicesServiceImpl(client));
+         _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

@@ -51,6 +51,7 @@ namespace EvteTo.StandIn
             _waitSeconds = int.Parse(settings.Get("WaitSeconds", "10"), CultureInfo.InvariantCulture);
             app.MapPost(settings.Get("Path", "/sdk"), HandleAsync);
             MapRest(app, settings);
+            MapAppliance(app, settings);
         }
 
         private async Task HandleAsync(HttpContext context)

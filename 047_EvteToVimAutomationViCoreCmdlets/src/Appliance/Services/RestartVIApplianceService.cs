@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Appliance.Services
    /// Restarts appliance services after confirmation for each service. The impact is High, so by
    /// default every service prompts.
    /// </summary>
-   [Cmdlet(VerbsCommon.Restart, "VIApplianceService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Restart, "VIApplianceService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(ViApplianceServiceInfo))]
    public class RestartVIApplianceService : BaseCmdlet
    {

@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Appliance.Services
       /// <summary>
       /// Constructs a ViApplianceServiceInfo
       /// </summary>
-      internal ViApplianceServiceInfoImpl(string id, string name, VIAutomation client) : base(id, name, "ViApplianceService", client)
+      internal ViApplianceServiceInfoImpl(string id, string name, VIAutomation client) : base(id, name, "ViApplianceService", client.ConnectionId)
       {       
       }
 

@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.ErrorHandling
             string errorId,
             ErrorCategory errorCategory,
             string message,
-            VimExceptionSeverity severity = VimExceptionSeverity.Trivial,
+            VimExceptionSeverity severity = VimExceptionSeverity.NotSpecified,
             object targetObject = null,
             Exception innerException = null,
             string recommendedAction = null,
@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.ErrorHandling
                 message = apiException?.Message;
             }
 
-            return new BindingApiException(errorId, ErrorCategory.NotSpecified, message, severity: VimExceptionSeverity.Trivial, innerException: apiException);
+            return new BindingApiException(errorId, ErrorCategory.NotSpecified, message, severity: VimExceptionSeverity.NotSpecified, innerException: apiException);
         }
     }
 }
