@@ -70,6 +70,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Appliance.Services
 
          foreach(var result in results)
          {
+            _outputHelper.Add(result);
             WriteObject(result);
          }
 
