@@ -15,18 +15,19 @@ namespace EvteTo.Tests
         }
 
         [Fact]
-        public void StartingAStoppedApplianceServiceIsReadBackStarted()
+        public void StartingAStoppedApplianceServiceIsReadBackStartedAndARestartKeepsItStarted()
         {
             using var host = TestStandIn.Start();
             var result = PowerShellHost.Run(Connect(host) +
                 "$before = (Get-VIApplianceService -Name 'lookup*').State\n" +
                 "Get-VIApplianceService -Name lookupsvc | Start-VIApplianceService | Out-Null\n" +
                 "$before\n(Get-VIApplianceService -Id lookupsvc).State\n" +
-                "(Get-VIApplianceService -State Started | Measure-Object).Count");
+                "(Get-VIApplianceService -State Started | Measure-Object).Count\n" +
+                "(Get-VIApplianceService -Id lookupsvc | Restart-VIApplianceService -Confirm:$false).State");
 
             Assert.Empty(result.Errors);
             Assert.Null(result.Terminating);
-            Assert.Equal(new[] { "Stopped", "Started", "4" }, result.Values.Select(v => v.ToString()));
+            Assert.Equal(new[] { "Stopped", "Started", "4", "Started" }, result.Values.Select(v => v.ToString()));
         }
 
         [Fact]
