@@ -6,7 +6,6 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -98,7 +97,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Tagging
       {
          var client = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
          SharedParameterHelper.TryValidateServerSupportsTagging(client);
-         return new GetTagWorker(outputSink, connectionId, moList.DowncastList<global::EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop, VIObjectCoreInterop>(), Name, Id, Category);
+         return new GetTagWorker(outputSink, connectionId, moList.DowncastList<VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop>(), Name, Id, Category);
       }
 
       public void WriteOutput(object obj)
