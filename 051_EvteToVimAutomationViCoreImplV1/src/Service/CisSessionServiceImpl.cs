@@ -38,6 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   _client.ConnectivityService.TryVerifyIsConnected();
                   var apiUri = new UriBuilder(_client.ServerUri) { Path = "/api", Query = string.Empty }.Uri;
                   var connectionService = new CisSessionConnectionService(_client.ConnectivityService.ReusableHttpMessageHandler, apiUri);
+                  connectionService.ValidationHandler = _client.ConnectivityService.GetValidationHandlerForCurrentServer();
                   connectionService.Login();
                   _cisClient = new CisSessionClient(connectionService);
                }
@@ -99,7 +100,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// Holds the session of the REST endpoint, created and ended through its session API.
    /// </summary>
-   public class CisSessionConnectionService : CisConnectionService
+   public partial class CisSessionConnectionService : CisConnectionServiceBase
    {
       private const string SessionHeader = "evteto-api-session-id";
 
@@ -118,7 +119,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Gets the id of the session, sent with each REST request; null when there is none.
       /// </summary>
-      public char[] SessionId
+      public override char[] SessionId
       {
          get { return _sessionId; }
       }

@@ -57,7 +57,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
          if (_cachedCisClient == null)
          {
             if (!_client.ConnectivityService.IsApiVersionSupported(apiMajorVersion, apiMinorVersion, apiRevisionVersion)
-               || _client.ConnectivityService.GetApiInfo().ApiType != ApiType.Server)
+               || _client.ConnectivityService.GetApiInfo().ApiType != ApiType.VirtualCenter)
             {
                var msg = String.Format(Strings.ViCore_Cis_ApiFacade_Impl_CisServiceFactory_UnSupportedVersion,
                   $"{apiMajorVersion}.{apiMinorVersion}.{apiRevisionVersion}");

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Types.V1.Cis;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
 {
