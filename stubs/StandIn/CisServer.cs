@@ -18,7 +18,7 @@ namespace EvteTo.StandIn
     /// <c>{"error":{"name","value"}}</c>. Values are plain JSON: a structure is an object of its fields, an unset
     /// optional is null. Settings: "Path" (default /api).
     /// </summary>
-    public sealed class CisServer : IServerKind
+    public sealed partial class CisServer : IServerKind
     {
         private const string Errors = "com.evteto.vapi.std.errors.";
         private const string CategoryService = "com.evteto.cis.tagging.category";

@@ -52,6 +52,7 @@ namespace EvteTo.StandIn
             app.MapPost(settings.Get("Path", "/sdk"), HandleAsync);
             MapRest(app, settings);
             MapPolicy(app, settings);
+            MapVapi(app, settings);
         }
 
         private async Task HandleAsync(HttpContext context)
