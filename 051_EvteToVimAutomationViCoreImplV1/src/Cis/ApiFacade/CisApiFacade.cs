@@ -87,6 +87,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade
    /// </summary>
    internal interface ICisTagAssociationService : CisServiceFacade
    {
+      void Attach(string tagId, evteto.vapi.std.DynamicID objectId);
+
+      TagAssociationTypes.BatchResult AttachMultipleTagsToObject(evteto.vapi.std.DynamicID objectId, List<string> tagIds);
+
+      TagAssociationTypes.BatchResult AttachTagToMultipleObjects(string tagId, List<evteto.vapi.std.DynamicID> objectIds);
+
+      TagAssociationTypes.BatchResult DetachMultipleTagsFromObject(evteto.vapi.std.DynamicID objectId, List<string> tagIds);
+
+      TagAssociationTypes.BatchResult DetachTagFromMultipleObjects(string tagId, List<evteto.vapi.std.DynamicID> objectIds);
+
+      List<TagAssociationTypes.TagToObjects> ListAttachedObjectsOnTags(List<string> tagIds);
+
+      List<TagAssociationTypes.ObjectToTags> ListAttachedTagsOnObjects(List<evteto.vapi.std.DynamicID> objectIds);
    }
 
    /// <summary>

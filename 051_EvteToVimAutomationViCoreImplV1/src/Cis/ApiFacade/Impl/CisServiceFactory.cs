@@ -13,6 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
          {
             { typeof(ICisTagService), client => new CisTagService(client) },
             { typeof(ICisTagCategoryService), client => new CisTagCategoryService(client) },
+            { typeof(ICisTagAssociationService), client => new CisTagAssociationService(client) },
             { typeof(ICisDataService), client => new CisDataService(client) },
          };
 
