@@ -91,6 +91,8 @@ namespace EvteTo.StandIn
                         result = serviceId == CategoryService ? Category(operationId, input)
                             : serviceId == TagService ? Tag(operationId, input)
                             : serviceId == TokenService ? Exchange(operationId, input, user)
+                            : serviceId == DataService ? Data(operationId, input)
+                            : serviceId == AssociationService ? Association(operationId, input)
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }
