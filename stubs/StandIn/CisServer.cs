@@ -18,7 +18,7 @@ namespace EvteTo.StandIn
     /// <c>{"error":{"name","value"}}</c>. Values are plain JSON: a structure is an object of its fields, an unset
     /// optional is null. Settings: "Path" (default /api).
     /// </summary>
-    public sealed class CisServer : IServerKind
+    public sealed partial class CisServer : IServerKind
     {
         private const string Errors = "com.evteto.vapi.std.errors.";
         private const string CategoryService = "com.evteto.cis.tagging.category";
@@ -91,6 +91,8 @@ namespace EvteTo.StandIn
                         result = serviceId == CategoryService ? Category(operationId, input)
                             : serviceId == TagService ? Tag(operationId, input)
                             : serviceId == TokenService ? Exchange(operationId, input, user)
+                            : serviceId == DataService ? Data(operationId, input)
+                            : serviceId == AssociationService ? Association(operationId, input)
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }
