@@ -42,6 +42,7 @@ namespace EvteTo.StandIn
             public string Guid;
             public string ParentPath;
             public XElement Xml;
+            public readonly List<XElement> Metadata = new List<XElement>();
         }
 
         /// <inheritdoc/>
@@ -147,6 +148,15 @@ namespace EvteTo.StandIn
             string path = request.Path.Value.Substring("/api/".Length).Trim('/');
             string method = request.Method;
             XElement body = null;
+            if (path.StartsWith("transfer/", StringComparison.Ordinal) && HttpMethods.IsPut(method))
+            {
+                var content = new MemoryStream();
+                await request.Body.CopyToAsync(content);
+                lock (_lock)
+                {
+                    return Transfer(api, path, request.Headers["Content-Range"].ToString(), content.ToArray());
+                }
+            }
             if (HttpMethods.IsPost(method) || HttpMethods.IsPut(method))
             {
                 string text = await new StreamReader(request.Body).ReadToEndAsync();
@@ -237,6 +247,12 @@ namespace EvteTo.StandIn
                 Entry catalog = Find(child.Groups["cat"].Value);
                 return catalog == null ? NotFound(path) : Xml(ControlAccess(catalog));
             }
+            child = Regex.Match(path, "^vAppTemplate/(?<template>[^/]+)/metadata(/(?<key>[^/]+))?$");
+            if (child.Success)
+            {
+                Entry template = Find(child.Groups["template"].Value);
+                return template == null ? NotFound(path) : Metadata(api, template, child.Groups["key"].Success ? Uri.UnescapeDataString(child.Groups["key"].Value) : null, method, body);
+            }
             child = Regex.Match(path, "^(?<obj>.+)/networkConnectionSection$");
             if (child.Success && HttpMethods.IsGet(method))
             {
@@ -292,7 +308,9 @@ namespace EvteTo.StandIn
         private Entry Parent(Entry entry)
         {
             string vApp = (string)entry.Xml.Attribute("vAppGuid");
+            string vAppTemplate = (string)entry.Xml.Attribute("vAppTemplateGuid");
             return vApp != null ? Find("vapp-" + vApp)
+                : vAppTemplate != null ? Find("vappTemplate-" + vAppTemplate)
                 : Find((string)entry.Xml.Attribute("vdcGuid") ?? (string)entry.Xml.Attribute("catalogGuid") ?? (string)entry.Xml.Attribute("orgGuid") ?? string.Empty);
         }
 
@@ -470,11 +488,122 @@ namespace EvteTo.StandIn
             }
             Entry template = Add("vappTemplate", Guid.NewGuid().ToString(), "vAppTemplate/", new XElement(Ns + "VAppTemplate",
                 new XAttribute("name", name), new XAttribute("status", "8"), new XAttribute("catalogGuid", catalog.Guid)));
-            template.Xml.Add(new XElement(Ns + "Tasks", NewTask(api, "vdcUploadOvfContents", template, null)));
+            if (body.Attribute("sourceHref") != null)
+            {
+                template.Xml.Add(new XElement(Ns + "Tasks", NewTask(api, "vdcUploadOvfContents", template, null)));
+            }
+            else
+            {
+                template.Xml.SetAttributeValue("status", "0");
+                template.Xml.SetAttributeValue("ovfDescriptorUploaded", "false");
+                template.Xml.Add(new XElement(Ns + "Files", UploadFile(template, "descriptor.ovf", -1)));
+            }
             Entry item = Add("catalogItem", Guid.NewGuid().ToString(), "catalogItem/", new XElement(Ns + "CatalogItem", new XAttribute("name", name),
                 new XAttribute("entityType", "vapptemplate"), new XAttribute("entity", Id(template)), new XAttribute("catalogGuid", catalog.Guid),
                 new XElement(Ns + "Entity", new XAttribute("href", Href(api, template)), new XAttribute("name", name), new XAttribute("type", EntityTypes["vappTemplate"]))));
             return Xml(View(api, item, "catalogItem/" + item.Guid), 201);
+        }
+
+        /// <summary>
+        /// A file of a template that waits for its upload, with the link it is uploaded to.
+        /// </summary>
+        private static XElement UploadFile(Entry template, string name, long size)
+        {
+            return new XElement(Ns + "File", new XAttribute("name", name), new XAttribute("size", size), new XAttribute("bytesTransferred", "0"),
+                Link("upload:default", "transfer/" + template.Guid + "/" + name, "application/octet-stream"));
+        }
+
+        /// <summary>
+        /// An upload to a template's file: the descriptor lists the files that follow; a file's bytes
+        /// (from the offset of its Content-Range) count as transferred; once every file is whole the
+        /// template is resolved and its upload task has ended.
+        /// </summary>
+        private IResult Transfer(string api, string path, string contentRange, byte[] content)
+        {
+            string[] parts = path.Split('/', 3);
+            Entry template = parts.Length == 3 ? Find("vappTemplate-" + parts[1]) : null;
+            XElement file = template?.Xml.Element(Ns + "Files")?.Elements(Ns + "File").FirstOrDefault(f => (string)f.Attribute("name") == parts[2]);
+            if (file == null || (string)template.Xml.Attribute("status") != "0")
+            {
+                return NotFound(path);
+            }
+            if ((string)template.Xml.Attribute("ovfDescriptorUploaded") == "false")
+            {
+                XElement descriptor;
+                try
+                {
+                    descriptor = XElement.Parse(Encoding.UTF8.GetString(content));
+                }
+                catch (System.Xml.XmlException e)
+                {
+                    return Error(400, "BAD_REQUEST", "The OVF descriptor is no valid XML: " + e.Message);
+                }
+                file.SetAttributeValue("size", content.Length);
+                file.SetAttributeValue("bytesTransferred", content.Length);
+                file.Elements(Ns + "Link").Remove();
+                template.Xml.SetAttributeValue("ovfDescriptorUploaded", "true");
+                foreach (XElement reference in descriptor.Elements().Where(e => e.Name.LocalName == "References").Elements().Where(e => e.Name.LocalName == "File"))
+                {
+                    string href = (string)reference.Attributes().FirstOrDefault(a => a.Name.LocalName == "href");
+                    long.TryParse((string)reference.Attributes().FirstOrDefault(a => a.Name.LocalName == "size"), out long size);
+                    file.Parent.Add(UploadFile(template, href, size));
+                }
+            }
+            else
+            {
+                Match range = Regex.Match(contentRange ?? string.Empty, @"^bytes (?<from>\d+)-");
+                long offset = range.Success ? long.Parse(range.Groups["from"].Value) : 0;
+                file.SetAttributeValue("bytesTransferred", Math.Min(offset + content.Length, (long)file.Attribute("size")));
+            }
+            if (template.Xml.Element(Ns + "Files").Elements(Ns + "File").All(f => (string)f.Attribute("size") == (string)f.Attribute("bytesTransferred")))
+            {
+                template.Xml.SetAttributeValue("status", "8");
+                template.Xml.Element(Ns + "Files").Elements(Ns + "File").Elements(Ns + "Link").Remove();
+                template.Xml.Add(new XElement(Ns + "Tasks", NewTask(api, "vdcUploadOvfContents", template, null)));
+            }
+            return Results.Ok();
+        }
+
+        /// <summary>
+        /// The metadata of a template: all of it (read, or entries added), or the value of one key (read or deleted).
+        /// </summary>
+        private IResult Metadata(string api, Entry template, string key, string method, XElement body)
+        {
+            XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
+            string href = Href(api, template) + "/metadata";
+            Func<XElement, XElement> typedValue = entry => new XElement(Ns + "TypedValue", new XAttribute(XNamespace.Xmlns + "vc", Ns.NamespaceName),
+                new XAttribute(xsi + "type", "vc:" + ((string)entry.Element(Ns + "TypedValue")?.Attribute(xsi + "type") ?? "MetadataStringValue").Split(':').Last()),
+                new XElement(Ns + "Value", (string)entry.Element(Ns + "TypedValue")?.Element(Ns + "Value") ?? (string)entry.Element(Ns + "TypedValue")));
+            XElement found = key == null ? null : template.Metadata.FirstOrDefault(e => string.Equals((string)e.Element(Ns + "Key"), key, StringComparison.OrdinalIgnoreCase));
+            if (key == null && HttpMethods.IsGet(method))
+            {
+                return Xml(new XElement(Ns + "Metadata", new XAttribute("href", href), new XAttribute("type", "application/vnd.evteto.vcloud.metadata+xml"),
+                    template.Metadata.Select(e => new XElement(Ns + "MetadataEntry", new XAttribute("href", href + "/" + (string)e.Element(Ns + "Key")),
+                        new XElement(Ns + "Key", (string)e.Element(Ns + "Key")), typedValue(e)))));
+            }
+            if (key == null && HttpMethods.IsPost(method) && body != null)
+            {
+                foreach (XElement entry in body.Elements(Ns + "MetadataEntry"))
+                {
+                    template.Metadata.RemoveAll(e => string.Equals((string)e.Element(Ns + "Key"), (string)entry.Element(Ns + "Key"), StringComparison.OrdinalIgnoreCase));
+                    template.Metadata.Add(new XElement(Ns + "MetadataEntry", new XElement(Ns + "Key", (string)entry.Element(Ns + "Key")), typedValue(entry)));
+                }
+                return Xml(NewTask(api, "metadataUpdate", template, null), 202);
+            }
+            if (found == null)
+            {
+                return NotFound(href + "/" + key);
+            }
+            if (HttpMethods.IsGet(method))
+            {
+                return Xml(new XElement(Ns + "MetadataValue", new XAttribute("href", href + "/" + key), new XAttribute("type", "application/vnd.evteto.vcloud.metadata.value+xml"), typedValue(found)));
+            }
+            if (HttpMethods.IsDelete(method))
+            {
+                template.Metadata.Remove(found);
+                return Xml(NewTask(api, "metadataDelete", template, null), 202);
+            }
+            return Error(405, "METHOD_NOT_ALLOWED", method + " is not allowed on " + href + "/" + key + ".");
         }
 
         private XElement ControlAccess(Entry target)
@@ -536,7 +665,7 @@ namespace EvteTo.StandIn
             }
             if (entry.Kind == "vdc" && All("network").Any(n => (string)n.Xml.Attribute("vdcGuid") == entry.Guid))
             {
-                return Error(400, "BAD_REQUEST", "The VDC still has networks.");
+                return Xml(NewTask(api, "vdcDeleteVdc", entry, null, "The VDC still has networks."), 202);
             }
             _objects.Remove(Key(entry.Kind, entry.Guid));
             foreach (Entry item in All("catalogItem").Where(i => (string)i.Xml.Attribute("entity") == Id(entry)))
@@ -554,18 +683,23 @@ namespace EvteTo.StandIn
         }
 
         /// <summary>
-        /// A task of the operation; the stand-in's work is done at once, so the task has succeeded.
+        /// A task of the operation; the stand-in's work is done at once, so the task has succeeded,
+        /// or failed with the error given.
         /// </summary>
-        private XElement NewTask(string api, string operationName, Entry owner, XElement ownerView)
+        private XElement NewTask(string api, string operationName, Entry owner, XElement ownerView, string error = null)
         {
             string guid = Guid.NewGuid().ToString();
             var task = new XElement(Ns + "Task",
-                new XAttribute("name", "task"), new XAttribute("status", "success"),
+                new XAttribute("name", "task"), new XAttribute("status", error == null ? "success" : "error"),
                 new XAttribute("operationName", operationName), new XAttribute("operation", operationName + " " + (NameOf(owner) ?? string.Empty)),
                 new XAttribute("startTime", DateTime.UtcNow.ToString("o")), new XAttribute("endTime", DateTime.UtcNow.ToString("o")),
                 new XElement(Ns + "Owner", new XAttribute("href", (string)ownerView?.Attribute("href") ?? Href(api, owner)),
                     new XAttribute("name", NameOf(owner) ?? string.Empty), new XAttribute("type", "application/vnd.evteto.vcloud." + owner.Kind + "+xml")),
                 new XElement(Ns + "Progress", "100"));
+            if (error != null)
+            {
+                task.Add(new XElement(Ns + "Error", new XAttribute("majorErrorCode", 400), new XAttribute("minorErrorCode", "BAD_REQUEST"), new XAttribute("message", error)));
+            }
             Entry entry = Add("task", guid, "task/", task);
             task.SetAttributeValue("href", Href(api, entry));
             task.SetAttributeValue("id", Id(entry));
@@ -694,9 +828,13 @@ namespace EvteTo.StandIn
             {
                 record.Add(new XAttribute("status", status == "1" ? "READY" : status == "0" ? "NOT_READY" : "FAILED_CREATION"));
             }
+            if (entry.Kind == "vm")
+            {
+                record.Add(new XAttribute("isVAppTemplate", Parent(entry)?.Kind == "vappTemplate" ? "true" : "false"));
+            }
             for (Entry parent = Parent(entry); parent != null; parent = Parent(parent))
             {
-                string attribute = parent.Kind == "vapp" ? "container" : parent.Kind;
+                string attribute = parent.Kind == "vapp" || parent.Kind == "vappTemplate" ? "container" : parent.Kind;
                 if (record.Attribute(attribute) == null)
                 {
                     record.Add(new XAttribute(attribute + "Name", NameOf(parent)), new XAttribute(attribute, Href(api, parent)));
@@ -803,6 +941,12 @@ namespace EvteTo.StandIn
                 new XAttribute("orgGuid", tenant.Guid)));
             Entry template = Add("vappTemplate", DeterministicGuid("template"), "vAppTemplate/", new XElement(Ns + "VAppTemplate",
                 new XAttribute("name", "template1"), new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
+            Add("vm", DeterministicGuid("vmTemplate"), "vApp/", new XElement(Ns + "VAppTemplate", new XAttribute("name", "vmTemplate1"),
+                new XAttribute("status", "8"), new XAttribute("vAppTemplateGuid", template.Guid),
+                new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0"),
+                    new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
+                        new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
+                        new XElement(Ns + "IpAddressAllocationMode", "NONE")))));
             Add("catalogItem", DeterministicGuid("catalogItem"), "catalogItem/", new XElement(Ns + "CatalogItem", new XAttribute("name", "template1"),
                 new XAttribute("entityType", "vapptemplate"), new XAttribute("entity", Id(template)), new XAttribute("catalogGuid", catalog.Guid),
                 new XElement(Ns + "Entity", new XAttribute("href", "vAppTemplate/" + Key(template.Kind, template.Guid)), new XAttribute("name", "template1"),

@@ -66,13 +66,16 @@ namespace EvteTo.Tests
 $org = New-Org -Name 'CloudTestsOrg' -FullName 'Cloud tests' -Confirm:$false
 $org.Name
 $org.Enabled
-New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
-Remove-OrgVdc -OrgVdc 'CloudTestsVdc' -Confirm:$false
+$vdc = New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
+$vdc.Name
+$vdc.Org.Name
+$vdc.VMCpuCoreMHz
+Remove-OrgVdc -OrgVdc $vdc -Confirm:$false
 Remove-Org -Org $org -Force -Confirm:$false
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsOrg", true }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsOrg", true, "CloudTestsVdc", "CloudTestsOrg", 1000L }, result.Values);
         }
 
         [Fact]
@@ -148,6 +151,19 @@ Get-CINetworkAdapter -VM 'CloudTestsVm'
         }
 
         [Fact]
+        public void NewCIVMAddsAVMFromAVMTemplate()
+        {
+            var result = _fixture.Run(@"
+$vm = New-CIVM -VMTemplate 'vmTemplate1' -VApp 'vApp1' -Name 'CloudTestsFromTemplate' -Confirm:$false
+$vm.Name
+$vm.VApp.Name
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "CloudTestsFromTemplate", "vApp1" }, result.Values);
+        }
+
+        [Fact]
         public void ImportCIVAppTemplateFromAUrlAndRemoveCIVAppTemplate()
         {
             var result = _fixture.Run(@"
@@ -159,6 +175,33 @@ Remove-CIVAppTemplate -VAppTemplate $template -Confirm:$false
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { "CloudTestsTemplate", "CloudTestsTemplate" }, result.Values);
+        }
+
+        [Fact]
+        public void ImportCIVAppTemplateUploadsALocalOvfPackage()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CloudTestsOvf" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                System.IO.File.WriteAllBytes(System.IO.Path.Combine(folder, "disk1.vmdk"), new byte[3000]);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "web.ovf"),
+                    "<Envelope xmlns='http://schemas.dmtf.org/ovf/envelope/1' xmlns:ovf='http://schemas.dmtf.org/ovf/envelope/1'>"
+                    + "<References><File ovf:id='file1' ovf:href='disk1.vmdk' ovf:size='3000'/></References></Envelope>");
+                var result = _fixture.Run($@"
+$template = Import-CIVAppTemplate -SourcePath '{System.IO.Path.Combine(folder, "web.ovf")}' -Catalog 'catalog1' -Confirm:$false
+$template.Name
+$template.ExtensionData.Files.File | Sort-Object Name | ForEach-Object {{ ""$($_.Name) $($_.BytesTransferred)"" }}
+Remove-CIVAppTemplate -VAppTemplate $template -Confirm:$false
+");
+                Assert.Null(result.Terminating);
+                Assert.Empty(result.Errors);
+                Assert.Equal(new object[] { "web", "descriptor.ovf 204", "disk1.vmdk 3000" }, result.Values);
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
         }
 
         [Fact]
@@ -219,6 +262,19 @@ try { New-CIAccessControlRule -Entity 'vApp1' -User 'orguser' -AccessLevel FullC
             Assert.Empty(result.Errors);
             Assert.StartsWith("CloudImpl_AccessControlServiceImpl_NewAccessControlRule_RuleExists", (string)result.Values[0]);
             Assert.Equal("FullControl", result.Values[1]);
+        }
+
+        [Fact]
+        public void RemoveOrgVdcReportsTheServersErrorOfAFailedTask()
+        {
+            var result = _fixture.Run(@"
+New-OrgVdcNetwork -Name 'CloudTestsBusyNet' -OrgVdc 'Org1-vdc' -Internal -Gateway 10.0.1.1 -Netmask 255.255.255.0 -Confirm:$false | Out-Null
+Remove-OrgVdc -OrgVdc 'Org1-vdc' -Confirm:$false
+");
+            Assert.Null(result.Terminating);
+            var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Core_BaseCmdlet_TaskFailed", error.FullyQualifiedErrorId);
+            Assert.EndsWith("failed: BAD_REQUEST: The VDC still has networks.", error.Exception.Message);
         }
 
         [Fact]

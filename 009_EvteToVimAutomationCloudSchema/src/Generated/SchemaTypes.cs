@@ -4047,7 +4047,6 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class MetadataBooleanValue : MetadataTypedValue
     {
-        [XmlText]
         public bool Value { get; set; }
 
     }
@@ -4055,7 +4054,6 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class MetadataDateTimeValue : MetadataTypedValue
     {
-        [XmlText]
         public System.DateTime Value { get; set; }
 
     }
@@ -4087,7 +4085,6 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class MetadataNumberValue : MetadataTypedValue
     {
-        [XmlText]
         public long Value { get; set; }
 
     }
@@ -4095,7 +4092,6 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
     public partial class MetadataStringValue : MetadataTypedValue
     {
-        [XmlText]
         public string Value { get; set; }
 
     }
@@ -4110,6 +4106,10 @@ namespace EvteTo.VimAutomation.Cloud.Schema
     }
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    [XmlInclude(typeof(MetadataBooleanValue))]
+    [XmlInclude(typeof(MetadataDateTimeValue))]
+    [XmlInclude(typeof(MetadataNumberValue))]
+    [XmlInclude(typeof(MetadataStringValue))]
     public partial class MetadataTypedValue
     {
     }
@@ -11926,7 +11926,30 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
         public string DefaultStorageProfile { get; set; }
 
-        [XmlElement("Items")]
+        [XmlElement("AnnotationSection", typeof(AnnotationSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("BootOrderSection", typeof(BootOrderSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("CpuCompatibilitySection", typeof(CpuCompatibilitySection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("CustomizationSection", typeof(CustomizationSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("DeploymentOptionSection", typeof(DeploymentOptionSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("DiskSection", typeof(DiskSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("EulaSection", typeof(EulaSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("GuestCustomizationSection", typeof(GuestCustomizationSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("InstallSection", typeof(InstallSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("IpAssignmentSection", typeof(IpAssignmentSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("LeaseSettingsSection", typeof(LeaseSettingsSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkConfigSection", typeof(NetworkConfigSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkConnectionSection", typeof(NetworkConnectionSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("NetworkSection", typeof(NetworkSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("OperatingSystemSection", typeof(OperatingSystemSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("ProductSection", typeof(ProductSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("ResourceAllocationSection", typeof(ResourceAllocationSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("RuntimeInfoSection", typeof(RuntimeInfoSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("SnapshotSection", typeof(SnapshotSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
+        [XmlElement("StartupSection", typeof(StartupSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("StorageGroupSection", typeof(StorageGroupSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("StorageSection", typeof(StorageSection_Type), Namespace = "http://www.evteto.com/schema/ovf")]
+        [XmlElement("VirtualHardwareSection", typeof(VirtualHardwareSection_Type), Namespace = "http://schemas.dmtf.org/ovf/envelope/1")]
+        [XmlElement("VmSpecSection", typeof(VmSpecSectionType), Namespace = "http://www.evteto.com/vcloud/v1.5")]
         public object[] Items { get; set; }
 
         public OwnerType Owner { get; set; }

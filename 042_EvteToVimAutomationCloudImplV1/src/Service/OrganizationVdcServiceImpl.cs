@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Cloud.Impl.Resources;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
+using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
@@ -769,7 +770,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
          if (createVdcTask != null)
          {
-            return Client.TaskService.GetTaskById(createVdcTask.Id);
+            return CiTaskServiceProviderImpl.CreateTaskByView(createVdcTask, Client,
+               new ResultConvertingCmdletTaskInfoImpl(
+                  Strings.CloudImpl_OrganizationVdcServiceImpl_NewOrgVdcOperationName, true,
+                  (task, taskInfo) => GetOrganizationVdc(new[] { newVdc.Id }).SingleOrDefault()));
          }
          // If create Vdc operation was finished synchronously simulate a dummy task. 
          var orgLocal = org;

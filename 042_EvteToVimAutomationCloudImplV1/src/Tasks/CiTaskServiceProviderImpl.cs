@@ -84,7 +84,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
             {
                remainingTaskList.Remove(task);
                completedTaskList.Add(task);
-               progressCallback(task, task.Result, true);
+               progressCallback(task, task.State == TaskState.Error && task.View.Error != null
+                  ? ExceptionUtil.CreateCiException("CloudImpl_CiTaskServiceProviderImpl_TaskFailed", task.GetClient().ConnectionId, task.View.Error)
+                  : task.Result, true);
             }
             else
             {

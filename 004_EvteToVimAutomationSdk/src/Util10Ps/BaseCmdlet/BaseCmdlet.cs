@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -195,16 +196,26 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                 WriteObject(tasks, true);
                 return;
             }
-            CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, null);
+            var completedResults = new Dictionary<TaskInterop, object>();
+            CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, (task, result, completed) =>
+            {
+                if (completed)
+                {
+                    completedResults[task] = result;
+                }
+            });
             foreach (var task in tasks)
             {
                 if (task.State == TaskState.Failed || task.State == TaskState.Error)
                 {
+                    completedResults.TryGetValue(task, out object result);
+                    var error = result as Exception;
                     CoreServiceFactory.CoreService.ErrorService.ProcessError(new VimException(
                         "Core_BaseCmdlet_TaskFailed",
                         ErrorCategory.InvalidResult,
-                        $"The task '{task.Name}' failed.",
-                        target: task));
+                        error == null ? $"The task '{task.Name}' failed." : $"The task '{task.Name}' failed: {error.Message}",
+                        target: task,
+                        innerException: error));
                 }
                 else if (task.Result != null)
                 {
