@@ -205,6 +205,29 @@ Remove-CIVAppTemplate -VAppTemplate $template -Confirm:$false
         }
 
         [Fact]
+        public void ImportCIVAppTemplateRefusesAFileShorterThanItsDescriptorSays()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CloudTestsOvf" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                System.IO.File.WriteAllBytes(System.IO.Path.Combine(folder, "disk1.vmdk"), new byte[1000]);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "short.ovf"),
+                    "<Envelope xmlns='http://schemas.dmtf.org/ovf/envelope/1' xmlns:ovf='http://schemas.dmtf.org/ovf/envelope/1'>"
+                    + "<References><File ovf:id='file1' ovf:href='disk1.vmdk' ovf:size='3000'/></References></Envelope>");
+                var result = _fixture.Run($@"
+Import-CIVAppTemplate -SourcePath '{System.IO.Path.Combine(folder, "short.ovf")}' -Catalog 'catalog1' -Confirm:$false
+");
+                Assert.Null(result.Terminating);
+                Assert.Contains("The file 'disk1.vmdk' was not uploaded completely", Assert.Single(result.Errors).Exception.Message);
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void AnAccessControlRuleIsGrantedAndRemoved()
         {
             var result = _fixture.Run(@"

@@ -188,10 +188,13 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Task
                 object serverResult = null;
                 if (_serverSideTask != null)
                 {
-                    CoreServiceFactory.CoreService.TaskService.WaitForTask(new[] { _serverSideTask }, null);
+                    object serverTaskResult = null;
+                    CoreServiceFactory.CoreService.TaskService.WaitForTask(new[] { _serverSideTask },
+                        (task, result, completed) => serverTaskResult = completed ? result : serverTaskResult);
                     if (_serverSideTask.State == TaskState.Error || _serverSideTask.State == TaskState.Failed)
                     {
-                        throw new InvalidOperationException(string.Format("The task '{0}' failed.", _serverSideTask.Name));
+                        throw serverTaskResult as Exception
+                            ?? new InvalidOperationException(string.Format("The task '{0}' failed.", _serverSideTask.Name));
                     }
                     serverResult = _serverSideTask.Result;
                     PercentComplete = (float)(100 * (_serverSideTaskProgressWeight ?? 1));
@@ -233,7 +236,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Task
                 foreach (var task in completedTaskList)
                 {
                     remainingTaskList.Remove(task);
-                    progressCallback(task, task.Result, true);
+                    progressCallback(task, task.State == TaskState.Error ? ((ClientSideTask)task).Error : task.Result, true);
                 }
             }
 
