@@ -772,7 +772,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             return CiTaskServiceProviderImpl.CreateTaskByView(createVdcTask, Client,
                new ResultConvertingCmdletTaskInfoImpl(
-                  Strings.CloudImpl_OrganizationVdcServiceImpl_NewOrgVdcOperationName, true,
+                  CmdletTaskNameListCi.NEW_ORGVDC, true,
                   (task, taskInfo) => GetOrganizationVdc(new[] { newVdc.Id }).SingleOrDefault()));
          }
          // If create Vdc operation was finished synchronously simulate a dummy task. 

@@ -391,6 +391,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
    {
       public const string NEW_CIVAPP = "New-CIVApp";
 
+      public const string NEW_ORGVDC = "New-OrgVdc";
+
       public const string SET_CIVAPP = "Set-CIVApp";
    }
 }
