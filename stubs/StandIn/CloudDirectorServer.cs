@@ -1,7 +1,8 @@
 // Stand-in for the cloud director's XML REST API (settings kind "CloudDirector"): version list, login
 // with session tokens, session, entity resolver, query service, organizations, VDCs, networks, vApps
-// with their VMs, vApp templates, catalogs and catalog items, roles, rights, datastores, access control
-// and tasks that complete. Objects live in memory as the XML they were created with.
+// with their VMs, vApp templates with their VM templates, uploads of an OVF package to a template's transfer
+// links, template metadata, catalogs and catalog items, roles, rights, datastores, access control and tasks
+// that complete (or fail with the server's error). Objects live in memory as the XML they were created with.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
