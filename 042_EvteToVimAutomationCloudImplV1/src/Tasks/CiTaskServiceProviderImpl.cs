@@ -84,7 +84,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
             {
                remainingTaskList.Remove(task);
                completedTaskList.Add(task);
-               progressCallback(task, task.Result, true);
+               progressCallback(task, task.State == TaskState.Error && task.View.Error != null
+                  ? ExceptionUtil.CreateCiException("CloudImpl_CiTaskServiceProviderImpl_TaskFailed", task.GetClient().ConnectionId, task.View.Error)
+                  : task.Result, true);
             }
             else
             {
@@ -388,6 +390,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
    internal static class CmdletTaskNameListCi
    {
       public const string NEW_CIVAPP = "New-CIVApp";
+
+      public const string NEW_ORGVDC = "New-OrgVdc";
 
       public const string SET_CIVAPP = "Set-CIVApp";
    }
