@@ -1,5 +1,6 @@
 using System;
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
@@ -11,14 +12,21 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    {
       protected string _connectionId;
 
+      protected string _name;
+
       private readonly string _distinguishedNameKey;
 
       protected VIObjectImpl(string id, string name, string distinguishedNameKey, string connectionId)
       {
          Id = id;
-         Name = name;
+         _name = name;
          _distinguishedNameKey = distinguishedNameKey;
          _connectionId = connectionId;
+      }
+
+      protected VIObjectImpl(string id, string name, string distinguishedNameKey, VIAutomation client)
+         : this(id, name, distinguishedNameKey, client.ConnectionId)
+      {
       }
 
       /// <summary>
@@ -29,7 +37,35 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// <summary>
       /// Gets the name of the object.
       /// </summary>
-      public virtual string Name { get; protected set; }
+      public virtual string Name
+      {
+         get { return _name; }
+         protected set { _name = value; }
+      }
+
+      /// <summary>
+      /// Gets the key of the object's kind in its distinguished name.
+      /// </summary>
+      protected string DistinguishedNameKey
+      {
+         get { return _distinguishedNameKey; }
+      }
+
+      /// <summary>
+      /// Gets the client of the object's connection as the module's own client.
+      /// </summary>
+      internal VimClient VimClient
+      {
+         get { return (VimClient)GetClient(); }
+      }
+
+      /// <summary>
+      /// Gets the reference of the object on its server.
+      /// </summary>
+      internal EvteTo.Vim.ManagedObjectReference MoRef
+      {
+         get { return InteropHelper.ConvertToMoRef(Id); }
+      }
 
       /// <summary>
       /// Gets the distinguished name of the object: its key and id under the connection.

@@ -10,6 +10,6 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
         /// <summary>
         /// The ids of the datastores the object uses.
         /// </summary>
-        IList<string> DatastoreIdList { get; }
+        string[] DatastoreIdList { get; }
     }
 }

@@ -87,6 +87,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
       {
          get { return _uid; }
       }
+
+      public string Id
+      {
+         get { return DistinguishedName.GetRdnValue(_uid); }
+      }
       #endregion
 
       #region public overrides
