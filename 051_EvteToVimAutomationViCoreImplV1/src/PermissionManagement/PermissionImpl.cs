@@ -5,7 +5,6 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCore;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 
@@ -157,7 +156,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
 
       #region VIObjectCore Interface
 
-      VIAutomation VIObjectCoreInterop.GetClient()
+      VIAutomation EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop.GetClient()
       {
          return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
       }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCore;
+using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
 

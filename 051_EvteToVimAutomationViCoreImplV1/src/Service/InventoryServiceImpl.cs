@@ -4,7 +4,6 @@ using System.Linq;
 
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.SdkUnit;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl;
 using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;

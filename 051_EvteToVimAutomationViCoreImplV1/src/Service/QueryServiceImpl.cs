@@ -17,7 +17,6 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.VM;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM;
 using EvteTo.VimAutomation.ViCore.Util10;

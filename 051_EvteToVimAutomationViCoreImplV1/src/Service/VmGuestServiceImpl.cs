@@ -7,7 +7,6 @@ using System.Net.Http;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Xml.Serialization;
-using EvteTo.Util.Sspi;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -18,7 +17,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Security;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -67,7 +65,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // A null OS type falls back to Linux, so a guest that reports no OS is handled with
             // POSIX paths and attributes.
-            guestType = guestType ?? OSType.linux;
+            guestType = guestType ?? OSType.Linux;
 
             CopyGuestFile(vm, source, destination, guestUserName, guestPassword, force,
                 copyFromGuest, guestType.Value, true);
@@ -97,7 +95,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // Unlike the copy path, an unknown OS type falls back to Linux here without a warning.
             return RunScriptFileInGuest(vm, scriptFile, scriptParamList, guestUserName, guestPassword,
-                toolsWaitSeconds, guestType ?? OSType.linux);
+                toolsWaitSeconds, guestType ?? OSType.Linux);
         }
 
         #endregion VmGuestService
@@ -338,11 +336,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Any OS type other than Windows or Linux gets plain base attributes.
             var guestFileAttributes = new GuestFileAttributes();
 
-            if (osType == OSType.windows)
+            if (osType == OSType.Windows)
             {
                 guestFileAttributes = new GuestWindowsFileAttributes { ReadOnly = false };
             }
-            else if (osType == OSType.linux)
+            else if (osType == OSType.Linux)
             {
                 // rwxrwxr-- (octal 774); the script being copied won't have executable permissions,
                 // so we supply those here to avoid a further chmod call

@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement
    /// <summary>
    /// The interop view of PrivilegeCheck.
    /// </summary>
-   public interface PrivilegeCheckInterop : EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.PrivilegeCheck, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   public interface PrivilegeCheckInterop : EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.PrivilegeCheck
    {
    }
 }
