@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {
@@ -18,6 +19,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public void Initialize()
       {
          ViCoreServiceFactory.ViCoreService = _viCoreService;
+         _viCoreService.RegisterServiceFactory<InventoryService>(client => new InventoryServiceImpl(client));
+         _viCoreService.RegisterServiceFactory<VmGuestService>(client => new VmGuestServiceImpl(client));
+         _viCoreService.RegisterServiceFactory<TaskService>(client => new TaskServiceImpl(client));
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1;

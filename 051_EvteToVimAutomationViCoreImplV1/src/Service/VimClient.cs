@@ -55,6 +55,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          Config = new VimClientConfig();
          ConnectivityService = new ConnectivityServiceImpl(this);
          ErrorService = new ErrorServiceImpl(this);
+         QueryService = new QueryServiceImpl(this);
+         MoService = new MoServiceImpl(this);
          RefCount = 1;
       }
 
@@ -100,6 +102,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Gets the error service.
       /// </summary>
       public ErrorServiceImpl ErrorService { get; }
+
+      /// <summary>
+      /// Gets the property collector queries of the connection.
+      /// </summary>
+      public QueryServiceImpl QueryService { get; }
+
+      /// <summary>
+      /// Gets the managed objects of the connection.
+      /// </summary>
+      public MoServiceImpl MoService { get; }
 
       ErrorService VIAutomation.ErrorService
       {
