@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement;
 
-namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
+namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {
    /// <summary>
    /// Reads the custom fields of an annotatable object from its server on first use and keeps them.
