@@ -2,15 +2,19 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {
    /// <summary>
    /// The core component of the module: it sets the core service and provides it as "ViCoreService".
    /// </summary>
-   public class ViCoreComponentImpl : ComponentInterop
+   public partial class ViCoreComponentImpl : ComponentInterop
    {
+      /// <summary>
+      /// Registers the services of the inventory layer for each client.
+      /// </summary>
+      partial void RegisterInventoryServices(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -19,9 +23,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public void Initialize()
       {
          ViCoreServiceFactory.ViCoreService = _viCoreService;
-         _viCoreService.RegisterServiceFactory<InventoryService>(client => new InventoryServiceImpl(client));
-         _viCoreService.RegisterServiceFactory<VmGuestService>(client => new VmGuestServiceImpl(client));
-         _viCoreService.RegisterServiceFactory<TaskService>(client => new TaskServiceImpl(client));
+         RegisterInventoryServices(_viCoreService);
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// The client of one server connection: its connectivity and error services, and the services of the
    /// module that work through it.
    /// </summary>
-   public class VimClient : VIAutomation2
+   public partial class VimClient : VIAutomation2
    {
       public VimClient(bool forServerMode)
       {
@@ -55,8 +55,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          Config = new VimClientConfig();
          ConnectivityService = new ConnectivityServiceImpl(this);
          ErrorService = new ErrorServiceImpl(this);
-         QueryService = new QueryServiceImpl(this);
-         MoService = new MoServiceImpl(this);
+
          RefCount = 1;
       }
 
@@ -102,16 +101,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Gets the error service.
       /// </summary>
       public ErrorServiceImpl ErrorService { get; }
-
-      /// <summary>
-      /// Gets the property collector queries of the connection.
-      /// </summary>
-      public QueryServiceImpl QueryService { get; }
-
-      /// <summary>
-      /// Gets the managed objects of the connection.
-      /// </summary>
-      public MoServiceImpl MoService { get; }
 
       ErrorService VIAutomation.ErrorService
       {
