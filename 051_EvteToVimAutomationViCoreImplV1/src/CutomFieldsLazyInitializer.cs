@@ -34,7 +34,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                var fields = new Dictionary<string, string>();
                foreach (var annotation in ((InventoryServiceImpl)client.InventoryService).GetAnnotations(_entity))
                {
-                  fields[annotation.Name] = annotation.Value;
+                  fields[((Annotation)annotation).Name] = annotation.Value;
                }
                _customFields = fields;
             }

@@ -972,7 +972,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          // Reads only config.template for one object instead of building the whole machine. The
          // connection is found from the uid's connection part and the object Id from its RDN
          // value.
-         var vimClient = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(DistinguishedName.GetConnectionDn(objectUid));
+         var vimClient = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(DistinguishedName.GetConnectionDn(objectUid));
 
          var objectId = DistinguishedName.GetRdnValue(objectUid);
 
