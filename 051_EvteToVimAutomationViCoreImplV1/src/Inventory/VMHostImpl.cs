@@ -50,6 +50,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
       private bool _swapfilePolicyInitialized;
       private VMHostNetworkInfo _networkInfo;
       private VMHostTimeZone _timeZone;
+      private VMHostStorageInfo _storageInfo;
 
       internal static ManagedClassInfo ClassInfo { get { return s_classInfo; } }
 
@@ -375,7 +376,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
       public VMHostStorageInfo StorageInfo
       {
-         get { throw NotAvailable(nameof(StorageInfo)); }
+         get
+         {
+            if (_storageInfo == null)
+            {
+               var storageSystem = ((MoServiceImpl)VimClient.MoService).GetMoSingleProperty(Id, "configManager.storageSystem") as ManagedObjectReference;
+               if (storageSystem != null)
+               {
+                  _storageInfo = new Host.Storage.VMHostStorageInfoImpl(InteropHelper.ConvertToStringId(storageSystem), Id, VimClient);
+               }
+            }
+            return _storageInfo;
+         }
       }
 
       public VMHostDiagnosticPartition DiagnosticPartition
