@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// <summary>
       /// Gets the class that stands for the object.
       /// </summary>
-      Type DataType { get; }
+      Type Type { get; }
    }
 
    /// <summary>
@@ -24,12 +24,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public PartialObjectImpl(string id, string name, Type dataType, VIAutomation client)
          : base(id, name, DnKeyListViCore.PartialObject, client)
       {
-         DataType = dataType;
+         Type = dataType;
       }
 
       /// <summary>
       /// Gets the class that stands for the object.
       /// </summary>
-      public Type DataType { get; }
+      public Type Type { get; }
    }
 }

@@ -13,7 +13,6 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using System.Linq;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using Datacenter = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Datacenter;
-using DatastoreSummary = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreSummary;
 using Folder = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder;
 using ViDatastore = EvteTo.Vim.Datastore;
 using ViDatastoreInfo = EvteTo.Vim.DatastoreInfo;
@@ -33,7 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
    /// Datastore object that either arrives fully populated from a factory Create call or is built
    /// from a uid alone and filled in lazily by Initialize on first property access.
    /// </summary>
-   public class DatastoreImpl : StorageResourceImpl, DatastoreInterop, Datastore, ViCoreExtensionData, Annotatable, EvteTo.VimAutomation.Client20.DatastoreImpl, global::Datastore
+   public class DatastoreImpl : StorageResourceImpl, DatastoreInterop, Datastore, ViCoreExtensionData, Annotatable, EvteTo.VimAutomation.Client20.DatastoreImpl
    {
       /// <summary>
       /// False only for objects built from a uid; every getter that reads loaded state calls
@@ -128,24 +127,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          }
       }
 
-      long global::Datastore.FreeSpaceMB
-      {
-         get
-         {
-            // Rounds up so a fractional value is never reported lower than it is, for example 10.2
-            // MB becomes 11.
-            return (long)Math.Ceiling(FreeSpaceMB);
-         }
-      }
-
-      long global::Datastore.CapacityMB
-      {
-         get
-         {
-            return (long)Math.Ceiling(CapacityMB);
-         }
-      }
-
       public virtual decimal FreeSpaceMB
       {
          get
@@ -187,7 +168,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          {
             Initialize();
             // Writes the obsolete warning on every read, after Initialize has loaded the value.
-            BaseCmdlet.MessageHelper.WriteObsoleteWarning(Strings.Client20_DatastoreImpl_Accessible_Obsolete, true);
+            EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.MessageHelper.WriteObsoleteWarning(Strings.Client20_DatastoreImpl_Accessible_Obsolete, true);
 
             return _accessible;
          }
@@ -611,15 +592,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
             {
                if (format.Equals(DatastoreSectorFormat.native_512.ToString(), StringComparison.InvariantCultureIgnoreCase))
                {
-                  sectorSizes.Add(VimVirtualDiskSectorSize.v512n);
+                  sectorSizes.Add(VimVirtualDiskSectorSize.NativeSector512);
                }
                else if (format.Equals(DatastoreSectorFormat.emulated_512.ToString(), StringComparison.InvariantCultureIgnoreCase))
                {
-                  sectorSizes.Add(VimVirtualDiskSectorSize.v512e);
+                  sectorSizes.Add(VimVirtualDiskSectorSize.EmulatedSector512);
                }
                else if (format.Equals(DatastoreSectorFormat.native_4k.ToString(), StringComparison.InvariantCultureIgnoreCase))
                {
-                  sectorSizes.Add(VimVirtualDiskSectorSize.v4k);
+                  sectorSizes.Add(VimVirtualDiskSectorSize.NativeSector4096);
                }
             }
          }

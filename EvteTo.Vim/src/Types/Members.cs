@@ -65,7 +65,7 @@ namespace EvteTo.Vim
    /// <summary>The members of DatastoreCapability that the core reads and calls.</summary>
    public partial class DatastoreCapability
    {
-      public bool? StorageIORMSupported { get; set; }
+      public bool StorageIORMSupported { get; set; }
    }
 
    /// <summary>The members of DatastoreInfo that the core reads and calls.</summary>
