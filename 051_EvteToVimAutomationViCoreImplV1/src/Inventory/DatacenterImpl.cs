@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          _isInitialized = true;
       }
 
-      internal static DatacenterImpl Create(ManagedObjectReference moRef, VimClient client, Dictionary<string, object> props, object extensionData)
+      internal static DatacenterImpl Create(ManagedObjectReference moRef, VimClient client, Dictionary<string, object> props, object extensionData = null)
       {
          return new DatacenterImpl(InteropHelper.ConvertToStringId(moRef),
                                    (string)GetProperty(props, "name"),
