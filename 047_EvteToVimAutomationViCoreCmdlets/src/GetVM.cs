@@ -30,6 +30,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
@@ -228,7 +230,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          List<Sdk.Interop.V1.VIObjectCoreInterop> moList)
       {
          List<ViCore.Interop.V1.VIObjectCoreInterop> convertedList =
-            CommonUtil.DowncastList<Sdk.Interop.V1.VIObjectCoreInterop, ViCore.Interop.V1.VIObjectCoreInterop>(moList);
+            CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, Sdk.Interop.V1.VIObjectCoreInterop>(moList);
          // ExtractPersistentId is evaluated here on the cmdlet thread, and its result is passed to
          // the worker with the name, id and recursion settings.
          return new GetVMWorker(outputSink, connectionId, convertedList, _name, ExtractPersistentId(), _id,
@@ -479,7 +481,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
             // locationList is replaced only when moList is non-null; otherwise both outputs stay
             // empty lists, never null, which DoWork relies on when it reads Count.
-            locationList = MoHelper.ConvertToVersion<ViInterop.V1.VIObjectInterop>(CommonUtil.NullToDefault(locationListInternal));
+            locationList = MoHelper.ConvertToVersion<ViInterop.V1.VIObjectInterop>(locationListInternal.NullToDefault());
          }
       }
 
@@ -594,7 +596,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// </summary>
       public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<Sdk.Interop.V1.VIObjectCoreInterop> moList)
       {
-         return new GetVMGuestWorker(outputSink, connectionId, CommonUtil.DowncastList<Sdk.Interop.V1.VIObjectCoreInterop, ViInterop.V1.VIObjectCoreInterop>(moList));
+         return new GetVMGuestWorker(outputSink, connectionId, CommonUtil.DowncastList<ViInterop.V1.VIObjectCoreInterop, Sdk.Interop.V1.VIObjectCoreInterop>(moList));
       }
 
       /// <summary>

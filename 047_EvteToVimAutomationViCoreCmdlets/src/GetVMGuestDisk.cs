@@ -10,12 +10,12 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Utils;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
 
@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
    /// </summary>
    [Cmdlet(VerbsCommon.Get, "VMGuestDisk", ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false, DefaultParameterSetName = BY_VM_PARAMETER_SET)]
    [OutputType(typeof(VMGuestDisk))]
-   public class GetVMGuestDisk : BaseCmdlet, ParallelConnectionExecutor {
+   public class GetVMGuestDisk : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor {
       /// <summary>
       /// These names are compared in the worker to choose the service call, so renaming one here
       /// changes which branch runs.
@@ -114,7 +114,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
          // Every parameter is passed along, together with the set name the worker uses to choose
          // its query.
          return new GetVMGuestDiskWorker(ParameterSetName, outputSink, connectionId,
-            CommonUtil.DowncastList<Sdk.Interop.V1.VIObjectCoreInterop, VIObjectCoreInterop>(moList),
+            CommonUtil.DowncastList<VIObjectCoreInterop, Sdk.Interop.V1.VIObjectCoreInterop>(moList),
             VM, DiskPath, Server, VMGuest, HardDisk);
       }
 

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Utils;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;

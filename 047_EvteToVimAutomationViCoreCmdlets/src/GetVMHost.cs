@@ -9,16 +9,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Utils;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Scsi;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
-using EvteTo.VimAutomation.ViCore.Types.V1.Host.Hardware;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Scsi.StorageSystemMO;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
@@ -28,6 +24,8 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
 
@@ -286,7 +284,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
          // The worker gets name, id, recursion and state filters; the other filters arrive only
          // through moList.
          return new GetVMHostWorker(outputSink, connectionId,
-            CommonUtil.DowncastList<Sdk.Interop.V1.VIObjectCoreInterop, VIObjectCoreInterop>(moList),
+            CommonUtil.DowncastList<VIObjectCoreInterop, Sdk.Interop.V1.VIObjectCoreInterop>(moList),
             _name, _id, _noRecursion, _state);
       }
 

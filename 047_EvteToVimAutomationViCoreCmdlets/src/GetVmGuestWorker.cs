@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Utils;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -23,7 +22,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
 
       protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList) {
          // A null list is treated as empty, so nothing is written and no error is raised.
-         foreach (var vm in CommonUtil.DowncastList<VIObjectCoreInterop, VirtualMachineInterop>(CommonUtil.NullToDefault(moList))) {
+         foreach (var vm in CommonUtil.DowncastList<VirtualMachineInterop, VIObjectCoreInterop>(moList.NullToDefault())) {
             try {
                var vmGuest = Client.VmGuestService.GetVmGuest(vm.Uid);
                WriteOutput(vmGuest);

@@ -19,6 +19,8 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands

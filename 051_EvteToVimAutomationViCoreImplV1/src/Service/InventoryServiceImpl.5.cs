@@ -6,7 +6,6 @@ using System.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Util;

@@ -1,3 +1,6 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Util10
@@ -32,6 +35,22 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       public static string GetRdnValue(this string dn)
       {
          return DistinguishedName.GetRdnValue(dn);
+      }
+
+      /// <summary>
+      /// Returns each of the objects as the given version, in a list; null gives null.
+      /// </summary>
+      public static List<T> ConvertToVersion<T>(IEnumerable objects)
+      {
+         return objects?.Cast<object>().Select(Sdk.Util10.MoHelper.ConvertToVersion<T>).ToList();
+      }
+
+      /// <summary>
+      /// Returns the object as the given version; null gives the default.
+      /// </summary>
+      public static T ConvertToVersion<T>(object obj)
+      {
+         return Sdk.Util10.MoHelper.ConvertToVersion<T>(obj);
       }
    }
 }
