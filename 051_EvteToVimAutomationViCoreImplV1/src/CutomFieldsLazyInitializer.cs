@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement;
 
-namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
+namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {
    /// <summary>
    /// Reads the custom fields of an annotatable object from its server on first use and keeps them.
@@ -34,7 +34,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
                var fields = new Dictionary<string, string>();
                foreach (var annotation in ((InventoryServiceImpl)client.InventoryService).GetAnnotations(_entity))
                {
-                  fields[annotation.Name] = annotation.Value;
+                  fields[((Annotation)annotation).Name] = annotation.Value;
                }
                _customFields = fields;
             }
