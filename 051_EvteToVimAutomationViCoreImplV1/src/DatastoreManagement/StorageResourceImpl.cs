@@ -1,5 +1,4 @@
 using System;
-using EvteTo.Binding.Ls2;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 

@@ -1,7 +1,6 @@
 using System;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
-using EvteTo.Binding.Ls2;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement

@@ -158,6 +158,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Tells whether the session is with a host directly rather than with a central server.
+      /// </summary>
+      public bool IsEsxSession()
+      {
+         return GetApiInfo().ApiType == ApiType.HostAgent;
+      }
+
+      /// <summary>
       /// Gets the servers linked with this one, as address and instance UUID; null when there are none.
       /// </summary>
       public string[][] GetLinkedServers()

@@ -45,8 +45,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private readonly Dictionary<Type, NetworkType> _networkTypeEnumMapping = new Dictionary<Type, NetworkType>()
       {
          { NetworkImpl.ClassInfo.Type, NetworkType.Network },
-         { DistributedNetworkImpl.ClassInfo.Type, NetworkType.DistributedNetwork },
-         { OpaqueNetworkImpl.ClassInfo.Type, NetworkType.OpaqueNetwork }
+         { DistributedNetworkImpl.ClassInfo.Type, NetworkType.Distributed },
+         { OpaqueNetworkImpl.ClassInfo.Type, NetworkType.Opaque }
       };
 
       public InventoryServiceImpl(VimClient client)
