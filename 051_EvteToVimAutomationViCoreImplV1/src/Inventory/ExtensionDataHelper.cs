@@ -4,7 +4,7 @@ using ObjectContent = EvteTo.Vim.ObjectContent;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Util10;
 
-namespace EvteTo.VimAutomation.ViCore.Impl.V1
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 {
    /// <summary>
    /// Builds the extension data (the server views) of retrieved objects in one round trip per object type.
