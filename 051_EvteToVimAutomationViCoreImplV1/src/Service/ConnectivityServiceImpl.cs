@@ -158,6 +158,52 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Gets the API version of the server as the version the module's property lists are keyed by.
+      /// </summary>
+      public ApiVersion ApiVersionSupported
+      {
+         get
+         {
+            if (IsApiVersionSupported(8, 0))
+               return ApiVersion.Vim80;
+            if (IsApiVersionSupported(7, 0, 1))
+               return ApiVersion.Vim70U1;
+            if (IsApiVersionSupported(6, 7))
+               return ApiVersion.Vim67;
+            if (IsApiVersionSupported(6, 5))
+               return ApiVersion.Vim65;
+            if (IsApiVersionSupported(5, 0))
+               return ApiVersion.ApiVersion50;
+            if (IsApiVersionSupported(4, 1))
+               return ApiVersion.ApiVersion41;
+            if (IsApiVersionSupported(4, 0))
+               return ApiVersion.Vim40;
+            return IsApiVersionSupported(2, 5) ? ApiVersion.Vim25 : ApiVersion.Unknown;
+         }
+      }
+
+      /// <summary>
+      /// Throws NotSupported when the server's API version is lower than the given one.
+      /// </summary>
+      public void TryValidateApiVersionSupported(int major, int? minor = null, int? revision = null)
+      {
+         TryValidateApiVersion(major, minor ?? 0, revision ?? 0,
+            string.Format("API version {0}.{1}{2}", major, minor ?? 0, revision.HasValue ? "." + revision : string.Empty));
+      }
+
+      /// <summary>
+      /// Throws NotSupported naming the capability when the server's API version is lower than the given one.
+      /// </summary>
+      public void TryValidateApiVersion(int major, int minor, int revision, string capability)
+      {
+         if (!IsApiVersionSupported(major, minor, revision))
+         {
+            throw EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewServerCapabilityUnavailableException(
+               capability, ServerAddress, _client.ConnectionId);
+         }
+      }
+
+      /// <summary>
       /// Tells whether the session is with a host directly rather than with a central server.
       /// </summary>
       public bool IsEsxSession()

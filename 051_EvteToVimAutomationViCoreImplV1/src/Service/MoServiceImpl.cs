@@ -142,7 +142,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Builds the object of the given class for a managed object from its retrieved properties.
       /// </summary>
-      public object CreateMo(ManagedObjectReference moRef, Dictionary<string, object> properties, Type type, object extensionData)
+      public VIObjectInterop CreateMo(ManagedObjectReference moRef, Dictionary<string, object> properties, Type type, object extensionData)
       {
          var create = type.GetMethod("Create", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
             new[] { typeof(ManagedObjectReference), typeof(VimClient), typeof(Dictionary<string, object>), typeof(object) }, null);
@@ -150,7 +150,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw new ArgumentException(string.Format("The type {0} cannot be built from a managed object.", type.FullName), nameof(type));
          }
-         return create.Invoke(null, new[] { moRef, _client, properties, extensionData });
+         return (VIObjectInterop)create.Invoke(null, new[] { moRef, _client, properties, extensionData });
       }
 
       /// <summary>

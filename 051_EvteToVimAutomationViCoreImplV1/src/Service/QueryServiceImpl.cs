@@ -27,6 +27,7 @@ using HostInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInter
 using NoPermission = EvteTo.Vim.NoPermission;
 using VmImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VirtualMachineImpl;
 using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         public IEnumerable<VMGuestDisk> GetVmGuestDisksByVmUids(IList<string> vmUids, string[] diskPath, bool continueOnError)
         {
             var result = new List<VMGuestDisk>();
-            foreach (var vmUid in CommonUtil.NullToDefault(vmUids))
+            foreach (var vmUid in vmUids ?? new List<string>())
             {
                 result.AddRange(GetGuestDisks(vmUid, diskPath, null, continueOnError));
             }
@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         public IEnumerable<VMGuestDisk> GetVmGuestDisksByGuestUids(IList<string> guestUids, string[] diskPath, bool continueOnError)
         {
             return GetVmGuestDisksByVmUids(
-                CommonUtil.NullToDefault(guestUids).Select(DistinguishedName.GetParentDn).ToList(), diskPath, continueOnError);
+                (guestUids ?? new List<string>()).Select(uid => DistinguishedName.GetParentDn(uid)).ToList(), diskPath, continueOnError);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         public IEnumerable<VMGuestDisk> GetVmGuestDisksByVirtualHarddisk(IList<string> hardDiskUids, string[] diskPath, bool continueOnError)
         {
             var result = new List<VMGuestDisk>();
-            foreach (var vmGroup in CommonUtil.NullToDefault(hardDiskUids).GroupBy(DistinguishedName.GetParentDn))
+            foreach (var vmGroup in (hardDiskUids ?? new List<string>()).GroupBy(uid => DistinguishedName.GetParentDn(uid)))
             {
                 var diskKeys = vmGroup.Select(uid => int.Parse(DistinguishedName.GetRdnValue(uid))).ToList();
                 result.AddRange(GetGuestDisks(vmGroup.Key, diskPath, diskKeys, continueOnError));

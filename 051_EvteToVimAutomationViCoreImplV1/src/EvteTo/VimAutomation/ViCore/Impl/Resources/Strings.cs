@@ -402,5 +402,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.Resources
       {
          get { return ResourceManager.GetString("ViCore_VmServiceImpl_diskSizes_sectorSizes_lengthMismatch", resourceCulture); }
       }
+
+      internal static string Client20_QueryServiceImpl_RetrieveProperties_NotAuthenticated
+      {
+         get { return ResourceManager.GetString("Client20_QueryServiceImpl_RetrieveProperties_NotAuthenticated", resourceCulture); }
+      }
    }
 }
