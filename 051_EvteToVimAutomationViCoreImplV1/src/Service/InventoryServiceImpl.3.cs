@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Util10;
+using EvteTo.VimAutomation.ViCore.Util10.Task;
 using DistinguishedName = EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using EventCategory = EvteTo.VimAutomation.ViCore.Types.V1.EventCategory;
