@@ -20,6 +20,7 @@ using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimExcepti
 using EventCategory = EvteTo.VimAutomation.ViCore.Types.V1.EventCategory;
 using ManagedObjectNotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
 using ViError = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
