@@ -25,11 +25,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       public SdkVimException ConvertRawServerException(string errorId, Exception ex)
       {
+         return ConvertRawServerException(errorId, ErrorCategory.NotSpecified, ex);
+      }
+
+      /// <summary>
+      /// Converts an error of the server or of the transport into a module error with the given id; the category is the
+      /// given one unless the server's fault tells a more precise one.
+      /// </summary>
+      public SdkVimException ConvertRawServerException(string errorId, ErrorCategory defaultCategory, Exception ex)
+      {
          if (ex is SdkVimException vimException)
          {
             return vimException;
          }
-         ErrorCategory category = ErrorCategory.NotSpecified;
+         ErrorCategory category = defaultCategory;
          string faultName = null;
          if (ex is EvteTo.Vim.VimException serverFault)
          {

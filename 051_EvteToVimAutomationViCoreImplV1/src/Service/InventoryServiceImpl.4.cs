@@ -264,10 +264,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 			case CustomAttributeTargetType.OpaqueNetwork:
 				type = typeof(EvteTo.VimAutomation.ViCore.Types.V1.Network.OpaqueNetwork);
 				break;
-			case CustomAttributeTargetType.DistributedSwitch:
+			case CustomAttributeTargetType.VDSwitch:
 				type = typeof(DistributedSwitchInterop);
 				break;
-			case CustomAttributeTargetType.DistributedPortGroup:
+			case CustomAttributeTargetType.VDPortgroup:
 				type = typeof(DistributedPortGroupInterop);
 				break;
 			case CustomAttributeTargetType.DatastoreCluster:
@@ -326,11 +326,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 				}
 				else if (text == "DistributedVirtualSwitch")
 				{
-					result = CustomAttributeTargetType.DistributedSwitch;
+					result = CustomAttributeTargetType.VDSwitch;
 				}
 				else if (text == "DistributedVirtualPortgroup")
 				{
-					result = CustomAttributeTargetType.DistributedPortGroup;
+					result = CustomAttributeTargetType.VDPortgroup;
 				}
 				else if (text == "StoragePod")
 				{

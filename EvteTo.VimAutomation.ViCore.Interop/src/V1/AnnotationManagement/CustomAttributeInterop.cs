@@ -5,5 +5,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement
    /// </summary>
    public interface CustomAttributeInterop : EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttribute, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
    {
+      /// <summary>
+      /// Gets the key of the custom field on the server.
+      /// </summary>
+      int Key { get; }
    }
 }
