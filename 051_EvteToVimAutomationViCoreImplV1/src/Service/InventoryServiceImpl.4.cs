@@ -14,6 +14,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -262,10 +264,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 			case CustomAttributeTargetType.OpaqueNetwork:
 				type = typeof(EvteTo.VimAutomation.ViCore.Types.V1.Network.OpaqueNetwork);
 				break;
-			case CustomAttributeTargetType.DistributedSwitch:
+			case CustomAttributeTargetType.VDSwitch:
 				type = typeof(DistributedSwitchInterop);
 				break;
-			case CustomAttributeTargetType.DistributedPortGroup:
+			case CustomAttributeTargetType.VDPortgroup:
 				type = typeof(DistributedPortGroupInterop);
 				break;
 			case CustomAttributeTargetType.DatastoreCluster:
@@ -324,11 +326,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 				}
 				else if (text == "DistributedVirtualSwitch")
 				{
-					result = CustomAttributeTargetType.DistributedSwitch;
+					result = CustomAttributeTargetType.VDSwitch;
 				}
 				else if (text == "DistributedVirtualPortgroup")
 				{
-					result = CustomAttributeTargetType.DistributedPortGroup;
+					result = CustomAttributeTargetType.VDPortgroup;
 				}
 				else if (text == "StoragePod")
 				{
