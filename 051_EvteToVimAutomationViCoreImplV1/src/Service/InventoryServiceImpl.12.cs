@@ -198,22 +198,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
       }
 
-      /// <summary>
-      /// Streams every virtual machine of the connection.
-      /// </summary>
-      public IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVMStream()
-      {
-         return GetVM();
-      }
-
-      /// <summary>
-      /// Streams the virtual machines whose names match one of the given names or patterns.
-      /// </summary>
-      public IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVMStreamByName(string[] name)
-      {
-         return GetVM(name);
-      }
-
       public IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVM(string[] name)
       {
          _client.ConnectivityService.TryVerifyIsConnected();
