@@ -54,9 +54,30 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          return new FolderImpl(InteropHelper.ConvertToStringId(moRef),
                                (string)GetProperty(props, "name"),
                                GetMoRefId(props, "parent"),
-                               GetFolderType(GetProperty(props, "childType") as string[]),
+                               GetFolderType(GetChildTypes(GetProperty(props, "childType"))),
                                client,
                                extensionData);
+      }
+
+      /// <summary>
+      /// The child types a folder allows, as the server sent them.
+      /// </summary>
+      private static string[] GetChildTypes(object childType)
+      {
+         var types = new List<string>();
+         var values = childType as System.Collections.IEnumerable;
+         if (childType is string)
+         {
+            types.Add((string)childType);
+         }
+         else if (values != null)
+         {
+            foreach (var value in values)
+            {
+               types.Add(value?.ToString());
+            }
+         }
+         return types.ToArray();
       }
 
       /// <summary>
