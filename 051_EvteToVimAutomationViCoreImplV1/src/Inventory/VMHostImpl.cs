@@ -51,6 +51,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
       private VMHostNetworkInfo _networkInfo;
       private VMHostTimeZone _timeZone;
       private VMHostStorageInfo _storageInfo;
+      private VMHostFirewallDefaultPolicy _firewallDefaultPolicy;
 
       internal static ManagedClassInfo ClassInfo { get { return s_classInfo; } }
 
@@ -429,7 +430,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
       public VMHostFirewallDefaultPolicy FirewallDefaultPolicy
       {
-         get { throw NotAvailable(nameof(FirewallDefaultPolicy)); }
+         get
+         {
+            if (_firewallDefaultPolicy == null)
+            {
+               var policy = ((MoServiceImpl)VimClient.MoService).GetMoSingleProperty(Id, "config.firewall.defaultPolicy") as EvteTo.Vim.HostFirewallDefaultPolicy;
+               if (policy != null)
+               {
+                  _firewallDefaultPolicy = new VMHostFirewallDefaultPolicyImpl(Uid, Id, policy);
+               }
+            }
+            return _firewallDefaultPolicy;
+         }
       }
 
       public string LicenseKey
@@ -474,7 +486,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
       #endregion
 
       /// <summary>
-      /// The host's storage, diagnostic, firewall, license and lifecycle data are read through services this
+      /// The host's diagnostic partition, license and lifecycle data are read through services this
       /// build does not hold.
       /// </summary>
       private static NotSupportedException NotAvailable(string property)
