@@ -364,7 +364,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public IEnumerable<PartialObject> RetrievePartialObjectsOfType(IEnumerable<Type> typeList)
       {
-         return _client.QueryService.RetrievePartialObjectsForFiltering(ConvertTypeListToTypeClassInfoMapping(typeList));
+         return _client.QueryService.RetrievePartialObjectsForFiltering(ConvertTypeListToTypeClassInfoMapping(typeList), null, true);
       }
 
       public IEnumerable<VIObjectInterop> RetrieveFullDataForPartialObjects(ICollection<PartialObject> partialObjectList)
@@ -380,7 +380,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
 
-         return _client.QueryService.RetrieveAllDataForPartialObjects(partialObjectList, ConvertTypeListToTypeClassInfoMapping(typeList));
+         return _client.QueryService.RetrieveAllDataForPartialObjects(partialObjectList, ConvertTypeListToTypeClassInfoMapping(typeList), null);
       }
       #endregion
 
