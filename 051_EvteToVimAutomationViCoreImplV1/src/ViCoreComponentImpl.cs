@@ -8,8 +8,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// <summary>
    /// The core component of the module: it sets the core service and provides it as "ViCoreService".
    /// </summary>
-   public class ViCoreComponentImpl : ComponentInterop
+   public partial class ViCoreComponentImpl : ComponentInterop
    {
+      /// <summary>
+      /// Registers the services of the inventory layer for each client.
+      /// </summary>
+      partial void RegisterInventoryServices(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -21,6 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CisService>(client => new CisSessionServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ServicesService>(client => new Service.Appliance.ServicesServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));
+         RegisterInventoryServices(_viCoreService);
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

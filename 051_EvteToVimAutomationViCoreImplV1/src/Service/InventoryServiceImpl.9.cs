@@ -5,9 +5,6 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Server;
-using EvteTo.VimAutomation.ViCore.Interop.V1.View;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Search;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
@@ -18,21 +15,20 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Util;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Server;
 using EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.ViCore.Impl.V1.View;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
-using EvteTo.VimAutomation.ViCore.Types.V1.Server;
 using static EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData.ApiVirtualMachine;
 using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

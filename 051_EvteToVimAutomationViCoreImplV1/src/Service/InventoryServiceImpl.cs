@@ -4,7 +4,6 @@ using System.Linq;
 
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.SdkUnit;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl;
 using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
@@ -46,8 +45,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private readonly Dictionary<Type, NetworkType> _networkTypeEnumMapping = new Dictionary<Type, NetworkType>()
       {
          { NetworkImpl.ClassInfo.Type, NetworkType.Network },
-         { DistributedNetworkImpl.ClassInfo.Type, NetworkType.DistributedNetwork },
-         { OpaqueNetworkImpl.ClassInfo.Type, NetworkType.OpaqueNetwork }
+         { DistributedNetworkImpl.ClassInfo.Type, NetworkType.Distributed },
+         { OpaqueNetworkImpl.ClassInfo.Type, NetworkType.Opaque }
       };
 
       public InventoryServiceImpl(VimClient client)
@@ -365,7 +364,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public IEnumerable<PartialObject> RetrievePartialObjectsOfType(IEnumerable<Type> typeList)
       {
-         return _client.QueryService.RetrievePartialObjectsForFiltering(ConvertTypeListToTypeClassInfoMapping(typeList));
+         return _client.QueryService.RetrievePartialObjectsForFiltering(ConvertTypeListToTypeClassInfoMapping(typeList), null, true);
       }
 
       public IEnumerable<VIObjectInterop> RetrieveFullDataForPartialObjects(ICollection<PartialObject> partialObjectList)
@@ -381,7 +380,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
 
-         return _client.QueryService.RetrieveAllDataForPartialObjects(partialObjectList, ConvertTypeListToTypeClassInfoMapping(typeList));
+         return _client.QueryService.RetrieveAllDataForPartialObjects(partialObjectList, ConvertTypeListToTypeClassInfoMapping(typeList), null);
       }
       #endregion
 

@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// The client of one server connection: its connectivity and error services, and the services of the
    /// module that work through it.
    /// </summary>
-   public class VimClient : VIAutomation2
+   public partial class VimClient : VIAutomation2
    {
       public VimClient(bool forServerMode)
       {
@@ -55,6 +55,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          Config = new VimClientConfig();
          ConnectivityService = new ConnectivityServiceImpl(this);
          ErrorService = new ErrorServiceImpl(this);
+
          RefCount = 1;
       }
 
