@@ -21,6 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CisService>(client => new CisSessionServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ServicesService>(client => new Service.Appliance.ServicesServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));
+         _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)

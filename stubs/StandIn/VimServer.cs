@@ -53,6 +53,7 @@ namespace EvteTo.StandIn
             MapRest(app, settings);
             MapPolicy(app, settings);
             MapAppliance(app, settings);
+            MapCertificates(app, settings);
         }
 
         private async Task HandleAsync(HttpContext context)

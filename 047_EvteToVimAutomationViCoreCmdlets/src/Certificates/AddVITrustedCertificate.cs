@@ -4,16 +4,11 @@ using System.Linq;
 using System.Management.Automation;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using EvteTo.VimAutomation.Common.Util10.Attributes;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
-using EvteTo.VimAutomation.Common.Util10.Commands;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10.Formatters;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -21,7 +16,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1.Certificates;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using TransformAttribute = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.TransformAttribute;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Certificates
@@ -155,14 +149,14 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Certificates
          {
             throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(ExceptionHelper.CreateClientSideException(
                "ViCore_AddVITrustedCertificate_TryValidateParameterList_MissingCertificate",
-               VimException.ErrorCategory.ClientSide, null, null, typeof(VimException.ViError), ResourceHelper.ResourceService, null));
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ClientSide, null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.ViError), ResourceHelper.ResourceService, null));
          }
 
          if (argCount > 1)
          {
             throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(ExceptionHelper.CreateClientSideException(
                "ViCore_AddVITrustedCertificate_TryValidateParameterList_TooManyCertificates",
-               VimException.ErrorCategory.ClientSide, null, null, typeof(VimException.ViError), ResourceHelper.ResourceService, null));
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ClientSide, null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.ViError), ResourceHelper.ResourceService, null));
          }
 
          return true;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Helpers;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Certificates;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -14,7 +13,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Attributes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using Task = System.Threading.Tasks.Task;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Helpers;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Certificates;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -12,10 +11,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Certificates;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.ShouldProcess;
-using EvteTo.VimAutomation.ViCore.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Attributes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using Task = System.Threading.Tasks.Task;
 

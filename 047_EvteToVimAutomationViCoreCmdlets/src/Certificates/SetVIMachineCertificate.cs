@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Helpers;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -17,10 +16,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Cryptography;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10Ps.ShouldProcess;
-using EvteTo.VimAutomation.ViCore.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Attributes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using Task = System.Threading.Tasks.Task;
 

@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Certificates
    /// Server certificate details; setters are internal, so only this assembly fills them and
    /// callers read a fixed snapshot.
    /// </summary>
-   public class CertificateInfo : CertificateInfoInterop
+   public class CertificateInfo : VIObjectCoreImpl, CertificateInfoInterop
    {
       #region Public properties
 

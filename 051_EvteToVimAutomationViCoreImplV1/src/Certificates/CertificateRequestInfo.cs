@@ -5,7 +5,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Certificates
    /// <summary>
    /// Holds a certificate signing request as PEM text, set only from inside this assembly.
    /// </summary>
-   public class CertificateRequestInfo : CertificateRequestInfoInterop
+   public class CertificateRequestInfo : VIObjectCoreImpl, CertificateRequestInfoInterop
    {
       #region Public properties
 

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Certificates
    /// Signing request for a machine; it also implements CertificateRequestInfoInterop, so code
    /// written for plain requests accepts it.
    /// </summary>
-   public class ViMachineCertificateRequestInfoImpl : ViMachineCertificateRequestInfoInterop, CertificateRequestInfoInterop
+   public class ViMachineCertificateRequestInfoImpl : VIObjectCoreImpl, ViMachineCertificateRequestInfoInterop, CertificateRequestInfoInterop
    {
       #region Public properties
 

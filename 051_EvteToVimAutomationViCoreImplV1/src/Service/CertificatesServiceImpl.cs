@@ -663,8 +663,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             Entity = target,
             EntityType = target is VIServer ?
-               CertificateEntityType.Server :
-               CertificateEntityType.VMHost,
+               CertificateEntityType.VCenter :
+               CertificateEntityType.EsxHost,
             CertificateRequestPEM = csrPem
          };
       }
@@ -722,8 +722,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             TrustedByEntity = target,
             EntityType = target is VIServer ?
-               CertificateEntityType.Server :
-               CertificateEntityType.VMHost
+               CertificateEntityType.VCenter :
+               CertificateEntityType.EsxHost
          };
 
          InitCertificateInfo(info, cert);
@@ -739,8 +739,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             Entity = target,
             EntityType = target is VIServer ?
-               CertificateEntityType.Server :
-               CertificateEntityType.VMHost
+               CertificateEntityType.VCenter :
+               CertificateEntityType.EsxHost
          };
 
          InitCertificateInfo(info, cert);
@@ -756,8 +756,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             Entity = target,
             EntityType = target != null ?
-               CertificateEntityType.Server :
-               CertificateEntityType.VMHost
+               CertificateEntityType.VCenter :
+               CertificateEntityType.EsxHost
          };
 
          InitCertificateInfo(info, cert);

@@ -33,6 +33,11 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       protected readonly OutputHelper _outputHelper = new OutputHelper();
 
       /// <summary>
+      /// Tells how the cmdlet's object ids are handed to their connections.
+      /// </summary>
+      protected readonly UidDispatchHelper _uidDispatchHelper = new UidDispatchHelper();
+
+      /// <summary>
       /// Gets the helper that writes the errors and warnings of the cmdlet.
       /// </summary>
       protected SdkBaseCmdlet.MessageHelper MessageHelper => _messageHelper;

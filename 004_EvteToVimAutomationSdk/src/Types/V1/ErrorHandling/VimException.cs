@@ -41,7 +41,8 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         NotEnabled,
         NotSupported,
         MethodInvocation,
-        ClientSide
+        ClientSide,
+        NotFound
     }
 
     /// <summary>
