@@ -57,7 +57,7 @@ namespace EvteTo.Tests
             Assert.Equal(2, request.Values.Count);
             Assert.NotEqual("Test Signing CA", request.Values[0].ToString());
 
-            var signingRequest = CertificateRequest.LoadSigningRequestPem(request.Values[1].ToString(), HashAlgorithmName.SHA256);
+            var signingRequest = CertificateRequest.LoadSigningRequestPem(request.Values[1].ToString(), HashAlgorithmName.SHA256, CertificateRequestLoadOptions.Default, RSASignaturePadding.Pkcs1);
             Assert.Contains("CN=vc.test.local", signingRequest.SubjectName.Name);
             using var signed = signingRequest.Create(root, DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(90), new byte[] { 1, 2, 3, 4 });
 
