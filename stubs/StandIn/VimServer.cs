@@ -54,6 +54,7 @@ namespace EvteTo.StandIn
             MapPolicy(app, settings);
             MapAppliance(app, settings);
             MapVapi(app, settings);
+            MapCertificates(app, settings);
         }
 
         private async Task HandleAsync(HttpContext context)
