@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VumAutomation.Types.ServiceInterfaces;
 
 namespace EvteTo.VumAutomation.Client40

@@ -1,7 +1,4 @@
-using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-
-namespace EvteTo.DeployAutomation.Client50
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
    /// The services of a server connection that the connection object does not expose itself, as the core service
@@ -12,7 +9,7 @@ namespace EvteTo.DeployAutomation.Client50
       extension(VIAutomation client)
       {
          /// <summary>
-         /// Gets the mo cache service of the connection.
+         /// Gets the managed object cache service of the connection.
          /// </summary>
          public MoCacheService MoCacheService => ViCoreServiceFactory.ViCoreService.GetClientService<MoCacheService>(client);
 
@@ -32,7 +29,7 @@ namespace EvteTo.DeployAutomation.Client50
          public DatastoreService DatastoreService => ViCoreServiceFactory.ViCoreService.GetClientService<DatastoreService>(client);
 
          /// <summary>
-         /// Gets the vm service of the connection.
+         /// Gets the VM service of the connection.
          /// </summary>
          public VmService VmService => ViCoreServiceFactory.ViCoreService.GetClientService<VmService>(client);
 
