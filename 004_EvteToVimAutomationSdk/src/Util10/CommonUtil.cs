@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -28,9 +29,87 @@ namespace EvteTo.VimAutomation.Sdk.Util10
         }
 
         /// <summary>
+        /// Tells whether a sequence has at least one element; null gives false.
+        /// </summary>
+        public static bool HasValue(this IEnumerable list)
+        {
+            if (list == null)
+            {
+                return false;
+            }
+            if (list is ICollection collection)
+            {
+                return collection.Count > 0;
+            }
+            IEnumerator enumerator = list.GetEnumerator();
+            try
+            {
+                return enumerator.MoveNext();
+            }
+            finally
+            {
+                (enumerator as IDisposable)?.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Returns the enum member whose name, ignoring case, is the text of the value (a name or a
+        /// member of another enum).
+        /// </summary>
+        /// <exception cref="ArgumentNullException">The value is null.</exception>
+        /// <exception cref="ArgumentException">The value names no member of the enum.</exception>
+        public static T ConvertEnumNameBased<T>(this object value) where T : struct
+        {
+            if (value == null)
+            {
+                throw new ArgumentNullException(nameof(value));
+            }
+            return (T)Enum.Parse(typeof(T), value.ToString(), true);
+        }
+
+        /// <summary>
+        /// Returns the items of the first stream, then those of the second; a null stream adds nothing.
+        /// </summary>
+        public static IEnumerable<T> JoinStreams<T>(IEnumerable<T> first, IEnumerable<T> second)
+        {
+            return (first ?? Enumerable.Empty<T>()).Concat(second ?? Enumerable.Empty<T>());
+        }
+
+        /// <summary>
+        /// Splits a stream into consecutive lists of at most the given size, read as they are needed.
+        /// </summary>
+        /// <exception cref="ArgumentOutOfRangeException">The size is less than one.</exception>
+        public static IEnumerable<List<T>> PartitionStream<T>(this IEnumerable<T> stream, int partitionSize)
+        {
+            if (partitionSize < 1)
+            {
+                throw new ArgumentOutOfRangeException(nameof(partitionSize));
+            }
+            return PartitionStreamCore(stream ?? Enumerable.Empty<T>(), partitionSize);
+        }
+
+        private static IEnumerable<List<T>> PartitionStreamCore<T>(IEnumerable<T> stream, int partitionSize)
+        {
+            var partition = new List<T>(partitionSize);
+            foreach (var item in stream)
+            {
+                partition.Add(item);
+                if (partition.Count == partitionSize)
+                {
+                    yield return partition;
+                    partition = new List<T>(partitionSize);
+                }
+            }
+            if (partition.Count > 0)
+            {
+                yield return partition;
+            }
+        }
+
+        /// <summary>
         /// Returns a list of the items as their base type; null gives null.
         /// </summary>
-        public static List<B> UpcastList<D, B>(IEnumerable<D> list) where D : B
+        public static List<B> UpcastList<D, B>(this IEnumerable<D> list) where D : B
         {
             return list?.Select(x => (B)x).ToList();
         }
@@ -46,7 +125,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
         /// <summary>
         /// Reads a whole stream into a list.
         /// </summary>
-        public static List<T> CollectStreamToList<T>(IEnumerable<T> stream)
+        public static List<T> CollectStreamToList<T>(this IEnumerable<T> stream)
         {
             return stream == null ? new List<T>() : new List<T>(stream);
         }
@@ -54,7 +133,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
         /// <summary>
         /// Reads a whole stream into an array.
         /// </summary>
-        public static T[] CollectStreamToArray<T>(IEnumerable<T> stream)
+        public static T[] CollectStreamToArray<T>(this IEnumerable<T> stream)
         {
             return stream == null ? new T[0] : stream.ToArray();
         }

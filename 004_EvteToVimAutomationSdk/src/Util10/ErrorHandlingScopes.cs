@@ -23,6 +23,14 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
         }
 
         /// <summary>
+        /// Opens a scope in which every reported error is thrown to the caller instead of being reported.
+        /// </summary>
+        public static ErrorCallbackScope CreateTerminatingScope()
+        {
+            return new ErrorCallbackScope(new StandardErrorCallback().SetTerminatingType(typeof(VimException)));
+        }
+
+        /// <summary>
         /// Closes the scope.
         /// </summary>
         public void Dispose()
@@ -36,11 +44,14 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
     }
 
     /// <summary>
-    /// Collects the reported errors of a type instead of reporting them.
+    /// Collects the reported errors of a type instead of reporting them, and throws the errors of
+    /// another type to the caller.
     /// </summary>
     public class StandardErrorCallback : ErrorCallback
     {
-        private Type _collectedType = typeof(Exception);
+        private Type _collectedType;
+
+        private Type _terminatingType;
 
         /// <summary>
         /// Gets the collected errors, or null when there were none.
@@ -57,11 +68,25 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
         }
 
         /// <summary>
-        /// Collects an error of the collected type; other errors are left to the next callback.
+        /// Sets the type of the errors that are thrown to the caller instead of being reported.
+        /// </summary>
+        public StandardErrorCallback SetTerminatingType(Type terminatingType)
+        {
+            _terminatingType = terminatingType;
+            return this;
+        }
+
+        /// <summary>
+        /// Throws an error of the terminating type, unless it must not stop the command; collects an
+        /// error of the collected type; other errors are left to the next callback.
         /// </summary>
         public bool HandleError(VimException exception, bool ensureNonTerminating)
         {
-            if (!_collectedType.IsInstanceOfType(exception))
+            if (!ensureNonTerminating && _terminatingType != null && _terminatingType.IsInstanceOfType(exception))
+            {
+                throw exception;
+            }
+            if (_collectedType == null || !_collectedType.IsInstanceOfType(exception))
             {
                 return false;
             }

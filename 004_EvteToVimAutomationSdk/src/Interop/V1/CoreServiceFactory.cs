@@ -58,6 +58,11 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
         public TaskService TaskService { get; } = new TaskService();
 
         /// <summary>
+        /// Gets the tracing service.
+        /// </summary>
+        public Diagnostics.DiagnosticService Diagnostics { get; } = new Diagnostics.DiagnosticService();
+
+        /// <summary>
         /// Registers the type that wraps a string given for an object of an interface type.
         /// </summary>
         public void RegisterWrapperType(Type interfaceType, Type wrapperType)

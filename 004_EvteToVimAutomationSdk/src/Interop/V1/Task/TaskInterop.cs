@@ -8,8 +8,15 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
     /// <summary>
     /// A task running on a server.
     /// </summary>
-    public interface TaskInterop : VIObjectInterop
+    public interface TaskInterop : VIObjectInterop, Types.V1.Task
     {
+        /// <summary>Gets or sets what the cmdlet that started the task records about it; tasks that keep no such record give null.</summary>
+        CmdletTaskInfo CmdletTaskInfo
+        {
+            get { return null; }
+            set { }
+        }
+
         /// <summary>Gets the state of the task.</summary>
         TaskState State { get; }
 

@@ -42,7 +42,10 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         NotSupported,
         MethodInvocation,
         ClientSide,
-        NotFound
+        NotFound,
+        None,
+        InternalError,
+        Unknown
     }
 
     /// <summary>
@@ -61,7 +64,9 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         Critical,
         Fatal,
         Informational,
-        Debug
+        Debug,
+        Unknown,
+        NonRecoverableError
     }
 
     /// <summary>
@@ -140,7 +145,8 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         public bool IsTerminating =>
             Severity == VimExceptionSeverity.Terminating ||
             Severity == VimExceptionSeverity.Critical ||
-            Severity == VimExceptionSeverity.Fatal;
+            Severity == VimExceptionSeverity.Fatal ||
+            Severity == VimExceptionSeverity.NonRecoverableError;
     }
 
     /// <summary>
