@@ -1013,7 +1013,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      distributedVirtualSwitch,
                      null,
                      description,
-                     _client.VirtualNetworkService.GetPortBindingFromDistributedPortGroupType(pgType),
+                     VirtualNetworkServiceImpl.GetPortBindingFromDistributedPortGroupType(pgType),
                      _client,
                      null);
                   // Add throws on a duplicate key, for example when the same port group comes back

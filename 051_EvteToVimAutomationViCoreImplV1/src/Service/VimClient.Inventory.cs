@@ -1,9 +1,12 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
+
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    public partial class VimClient
    {
       private QueryServiceImpl _queryService;
       private MoServiceImpl _moService;
+      private VmServiceImpl _vmService;
 
       /// <summary>
       /// Gets the property collector queries of the connection.
@@ -19,6 +22,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public MoServiceImpl MoService
       {
          get { return _moService ?? (_moService = new MoServiceImpl(this)); }
+      }
+
+      /// <summary>
+      /// Gets the VM service of the connection.
+      /// </summary>
+      public VmServiceImpl VmService
+      {
+         get { return _vmService ?? (_vmService = new VmServiceImpl(this)); }
+      }
+
+      /// <summary>
+      /// Gets the datastore service of the connection.
+      /// </summary>
+      public DatastoreServiceImpl DatastoreService
+      {
+         get { return (DatastoreServiceImpl)GetService<DatastoreService>(); }
       }
    }
 }

@@ -1,0 +1,37 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
+using ManagedObjectReference = EvteTo.Vim.ManagedObjectReference;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
+{
+   /// <summary>
+   /// The datastore service of a client: the datacenters that datastores and other inventory items belong to.
+   /// </summary>
+   public class DatastoreServiceImpl : DatastoreService
+   {
+      private readonly VimClient _client;
+
+      /// <summary>
+      /// Creates the datastore service of a client.
+      /// </summary>
+      public DatastoreServiceImpl(VimClient client)
+      {
+         _client = client;
+      }
+
+      /// <summary>
+      /// Gets the datacenter that holds the inventory item of the given id, by walking its parents on the server;
+      /// null when no datacenter is above it.
+      /// </summary>
+      public DatacenterInterop GetDatacenter(string id)
+      {
+         var moRef = id.ConvertToMoRef();
+         while (moRef != null && moRef.Type != "Datacenter")
+         {
+            moRef = _client.MoService.GetMoSingleProperty(moRef, "parent") as ManagedObjectReference;
+         }
+
+         return moRef == null ? null : _client.MoService.GetMoById<DatacenterInterop>(moRef.ConvertToStringId(), true);
+      }
+   }
+}
