@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Gets the provider path of a datastore: the inventory path of its datacenter followed by the datastore's name.
       /// </summary>
-      internal string GetDatastoreProviderPath(string datacenterId, string datastoreName)
+      public string GetDatastoreProviderPath(string datacenterId, string datastoreName)
       {
          if (string.IsNullOrEmpty(datacenterId))
          {

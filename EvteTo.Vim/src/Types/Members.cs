@@ -496,7 +496,7 @@ namespace EvteTo.Vim
    /// <summary>The members of VirtualMachineTicket that the core reads and calls.</summary>
    public partial class VirtualMachineTicket
    {
-      public string[] CertThumbprintList { get; set; }
+      public VirtualMachineCertThumbprint[] CertThumbprintList { get; set; }
    }
 
    /// <summary>The members of VirtualSriovEthernetCard that the core reads and calls.</summary>

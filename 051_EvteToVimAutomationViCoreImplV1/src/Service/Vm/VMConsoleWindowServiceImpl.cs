@@ -111,7 +111,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             var newClient = new Vim.VimClientImpl();
             // The cloned-session client copies the original client's timeout, proxy policy and
             // certificate handling, so its connection behaves the same way.
-            newClient.ServiceTimeout = client.Config.Timeout;
+            newClient.ServiceTimeout = client.ConnectivityService.ViNetClient.ServiceTimeout;
             newClient.UseSystemProxy = (SettingsManager.WebRequestDefaultProxyPolicy == ProxyPolicy.UseSystemProxy);
             newClient.IgnoreServerCertificateErrors = client.ConnectivityService.ViNetClient.IgnoreServerCertificateErrors;
             newClient.CertificateValidationHandler = client.ConnectivityService.ViNetClient.CertificateValidationHandler;

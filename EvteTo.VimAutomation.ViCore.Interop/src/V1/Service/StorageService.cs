@@ -33,5 +33,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// Gets the datastore cluster.
       /// </summary>
       IEnumerable<DatastoreClusterInterop> GetDatastoreCluster(string[] idList, string[] nameFilter);
+
+      /// <summary>
+      /// Gets the provider path of the datastore of the given name in the given datacenter.
+      /// </summary>
+      string GetDatastoreProviderPath(string datacenterId, string datastoreName);
    }
 }
