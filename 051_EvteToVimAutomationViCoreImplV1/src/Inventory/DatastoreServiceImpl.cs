@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Gets the datacenter that holds the inventory item of the given id, by walking its parents on the server;
+      /// Gets the datacenter that holds the inventory item of the given id, by walking its parents on the server (a VM of a vApp through its vApp);
       /// null when no datacenter is above it.
       /// </summary>
       public DatacenterInterop GetDatacenter(string id)
@@ -28,7 +28,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var moRef = id.ConvertToMoRef();
          while (moRef != null && moRef.Type != "Datacenter")
          {
-            moRef = _client.MoService.GetMoSingleProperty(moRef, "parent") as ManagedObjectReference;
+            var parent = _client.MoService.GetMoSingleProperty(moRef, "parent") as ManagedObjectReference;
+            if (parent == null && moRef.Type == "VirtualMachine")
+            {
+               parent = _client.MoService.GetMoSingleProperty(moRef, "parentVApp") as ManagedObjectReference;
+            }
+            moRef = parent;
          }
 
          return moRef == null ? null : _client.MoService.GetMoById<DatacenterInterop>(moRef.ConvertToStringId(), true);
