@@ -1,4 +1,6 @@
+using System.Linq;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
+using StoragePod = EvteTo.Vim.StoragePod;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -46,6 +48,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          var datacenterPath = ((InventoryServiceImpl)_client.InventoryService).GetInventoryPath(datacenterId);
          return datacenterPath + datastoreName;
+      }
+
+      /// <summary>
+      /// Gets whether the datastore cluster holds the VM (or template) of the given id: whether its storage DRS
+      /// configuration lists the VM.
+      /// </summary>
+      internal static bool MatchVM(StoragePod pod, string vmId)
+      {
+         var vmConfigs = pod.PodStorageDrsEntry?.StorageDrsConfig?.VmConfig;
+         return vmConfigs != null && vmConfigs.Any(vmConfig => vmConfig.Vm != null && vmConfig.Vm.ConvertToStringId() == vmId);
       }
    }
 }
