@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest;
+using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using SdkCommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using ViImpl = EvteTo.VimAutomation.ViCore.Impl.V1;
 using ViInterop = EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -16,12 +18,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    public partial class InventoryServiceImpl : ViInterop.Service.InventoryService
    {
       #region Virtual machines APIs
-
-      internal enum VMContainerType
-      {
-         Parent = 0,
-         Datastore = 1
-      }
 
       /// <summary>
       /// Streams the machines under the given parents or datastores that carry the given tags. Ids
@@ -308,6 +304,66 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                () => ApiVirtualMachine.GetSevEnabled(vmMoRef, printProps));
          }
       }
+      /// <summary>
+      /// The client is looked up by connection id when Value is first read, not when the Lazy is
+      /// created. All three values stay null if the VM has no related cluster properties.
+      /// </summary>
+      private static Lazy<Tuple<HARestartPriority?, HAIsolationResponse?, DrsAutomationLevel?>> GetLazyHAAndDrsProperties(ManagedObjectReference moRef, string connectionId)
+      {
+         return new Lazy<Tuple<HARestartPriority?, HAIsolationResponse?, DrsAutomationLevel?>>(
+            () =>
+            {
+               var client = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
+               HARestartPriority? dasVmRestartPriority = null;
+               HAIsolationResponse? dasVmIsolationResponse = null;
+               DrsAutomationLevel? drsAutomationLevel = null;
+               string drsVmConfigPropertyName = null;
+
+               var changedProperty = QueryServiceImpl.GetVmRelatedPropertiesFromCluster(moRef, client.ConnectivityService.ViNetClient);
+               if (changedProperty != null)
+               {
+                  // Only the cluster content is passed, so the dictionary holds just the das/drs
+                  // config keys.
+                  VmServiceImpl.GetDasAndDrsConfig(GetVmPropertyList(new[] { changedProperty }, connectionId), out dasVmRestartPriority, out dasVmIsolationResponse, out drsAutomationLevel, out drsVmConfigPropertyName);
+               }
+
+               return new Tuple<HARestartPriority?, HAIsolationResponse?, DrsAutomationLevel?>(dasVmRestartPriority, dasVmIsolationResponse, drsAutomationLevel);
+            });
+      }
+
+      /// <summary>
+      /// The VApp is resolved on first access. Null when the VM has no vApp reference.
+      /// </summary>
+      private static Lazy<VAppImpl> GetLazyVApp(Lazy<Dictionary<ApiData.ApiPropertyData, object>> nonPrintProperties, string connectionId)
+      {
+         return new Lazy<VAppImpl>(
+            () =>
+            {
+               var client = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
+               var vAppMoRef = (ManagedObjectReference)nonPrintProperties.Value[ApiData.ApiVirtualMachine.VAppMoRef];
+               if (vAppMoRef == null) return null;
+
+               return new VAppImpl(client.MoService.GetUid(vAppMoRef));
+            });
+      }
+
+      /// <summary>
+      /// The resource pool is resolved on first access. Null when the VM has no resource pool
+      /// reference.
+      /// </summary>
+      private static Lazy<ResourcePoolImpl> GetLazyResourcePool(Lazy<Dictionary<ApiData.ApiPropertyData, object>> nonPrintProperties, string connectionId)
+      {
+         return new Lazy<ResourcePoolImpl>(
+            () =>
+            {
+               var client = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
+               var resourcePoolMoRef = (ManagedObjectReference)nonPrintProperties.Value[ApiData.ApiVirtualMachine.ResourcePoolMoRef];
+               if (resourcePoolMoRef == null) return null;
+
+               return new ResourcePoolImpl(client.MoService.GetUid(resourcePoolMoRef));
+            });
+      }
+
       #endregion
    }
 

@@ -23,6 +23,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
    public partial class InventoryServiceImpl : InventoryService
    {
+      internal enum VMContainerType
+      {
+         Parent = 0,
+         Datastore = 1
+      }
+
       /// <summary>
       /// Finds VMs through the tag shortcut when it applies, otherwise through switch and container
       /// searches filtered by tag afterwards. Virtual switch entries are removed from the caller's
@@ -271,66 +277,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             result = result.FilterStream("PersistentId", persistentIdList, true);
          }
          return result;
-      }
-
-      /// <summary>
-      /// The client is looked up by connection id when Value is first read, not when the Lazy is
-      /// created. All three values stay null if the VM has no related cluster properties.
-      /// </summary>
-      private static Lazy<Tuple<HARestartPriority?, HAIsolationResponse?, DrsAutomationLevel?>> GetLazyHAAndDrsProperties(ManagedObjectReference moRef, string connectionId)
-      {
-         return new Lazy<Tuple<HARestartPriority?, HAIsolationResponse?, DrsAutomationLevel?>>(
-            () =>
-            {
-               var client = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
-               HARestartPriority? dasVmRestartPriority = null;
-               HAIsolationResponse? dasVmIsolationResponse = null;
-               DrsAutomationLevel? drsAutomationLevel = null;
-               string drsVmConfigPropertyName = null;
-
-               var changedProperty = QueryServiceImpl.GetVmRelatedPropertiesFromCluster(moRef, client.ConnectivityService.ViNetClient);
-               if (changedProperty != null)
-               {
-                  // Only the cluster content is passed, so the dictionary holds just the das/drs
-                  // config keys.
-                  VmServiceImpl.GetDasAndDrsConfig(GetVmPropertyList(new[] { changedProperty }, connectionId), out dasVmRestartPriority, out dasVmIsolationResponse, out drsAutomationLevel, out drsVmConfigPropertyName);
-               }
-
-               return new Tuple<HARestartPriority?, HAIsolationResponse?, DrsAutomationLevel?>(dasVmRestartPriority, dasVmIsolationResponse, drsAutomationLevel);
-            });
-      }
-
-      /// <summary>
-      /// The VApp is resolved on first access. Null when the VM has no vApp reference.
-      /// </summary>
-      private static Lazy<VAppImpl> GetLazyVApp(Lazy<Dictionary<ApiData.ApiPropertyData, object>> nonPrintProperties, string connectionId)
-      {
-         return new Lazy<VAppImpl>(
-            () =>
-            {
-               var client = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
-               var vAppMoRef = (ManagedObjectReference)nonPrintProperties.Value[ApiData.ApiVirtualMachine.VAppMoRef];
-               if (vAppMoRef == null) return null;
-
-               return new VAppImpl(client.MoService.GetUid(vAppMoRef));
-            });
-      }
-
-      /// <summary>
-      /// The resource pool is resolved on first access. Null when the VM has no resource pool
-      /// reference.
-      /// </summary>
-      private static Lazy<ResourcePoolImpl> GetLazyResourcePool(Lazy<Dictionary<ApiData.ApiPropertyData, object>> nonPrintProperties, string connectionId)
-      {
-         return new Lazy<ResourcePoolImpl>(
-            () =>
-            {
-               var client = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
-               var resourcePoolMoRef = (ManagedObjectReference)nonPrintProperties.Value[ApiData.ApiVirtualMachine.ResourcePoolMoRef];
-               if (resourcePoolMoRef == null) return null;
-
-               return new ResourcePoolImpl(client.MoService.GetUid(resourcePoolMoRef));
-            });
       }
 
       /// <summary>

@@ -36,7 +36,7 @@ public partial class InventoryServiceImpl : InventoryService
    /// </summary>
    private static IEnumerable<T> ApplyFilter<T>(IEnumerable<ManagedObjectReference> moRefList, IEnumerable<T> entityList) where T : VIObjectInterop
    {
-      return entityList.Where(entity => moRefList.Contains(entity.MoRef));
+      return entityList.Where(entity => moRefList.Contains(entity.Id.ConvertToMoRef()));
    }
 
    /// <summary>

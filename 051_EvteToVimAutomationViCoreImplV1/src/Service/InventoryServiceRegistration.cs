@@ -9,7 +9,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       {
          viCoreService.RegisterServiceFactory<InventoryService>(client => new InventoryServiceImpl(client));
          viCoreService.RegisterServiceFactory<VmGuestService>(client => new VmGuestServiceImpl(client));
-         viCoreService.RegisterServiceFactory<TaskService>(client => new TaskServiceImpl(client));
          viCoreService.RegisterServiceFactory<DatastoreService>(client => new DatastoreServiceImpl(client));
       }
    }

@@ -38,6 +38,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       #region Lookup
 
       /// <summary>
+      /// Reads the view of the object of a "Type-Value" reference.
+      /// </summary>
+      public T GetViNetView<T>(string moRef) where T : ViewBase
+      {
+         return (T)ViNetClient.GetView(new ManagedObjectReference(moRef), null);
+      }
+
+      /// <summary>
       /// Gets the object of the given id, or throws ManagedObjectNotFound when the server has none.
       /// </summary>
       public VIObjectInterop GetMoById(string id)

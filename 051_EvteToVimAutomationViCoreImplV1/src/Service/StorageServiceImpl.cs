@@ -19,6 +19,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

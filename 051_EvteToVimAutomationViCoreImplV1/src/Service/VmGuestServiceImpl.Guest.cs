@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
@@ -14,7 +15,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
-    public partial class VmGuestServiceImpl
+    public partial class VmGuestServiceImpl : VmGuestService
     {
         private readonly VimClient _client;
 

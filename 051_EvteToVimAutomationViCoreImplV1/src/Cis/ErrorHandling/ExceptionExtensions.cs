@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using evteto.vapi.std.errors;
 using evteto.vcenter.tokenservice;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ErrorHandling
 {

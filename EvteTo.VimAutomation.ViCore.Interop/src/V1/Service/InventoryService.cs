@@ -170,16 +170,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       IEnumerable<CustomAttributeInterop> GetAnnotation(string[] name, string[] idFilter, CustomAttributeTargetType[] targetType, bool global );
 
       /// <summary>
-      /// Gets privilege checks.
-      /// </summary>
-      List<PrivilegeCheckInterop> GetPrivilegeChecks(string startMarker, string endMarker, long pageSize = 10);
-
-      /// <summary>
-      /// Gets latest privilege checks.
-      /// </summary>
-      string GetLatestPrivilegeChecks();
-
-      /// <summary>
       /// Changes the annotation.
       /// </summary>
       CustomAttributeInterop SetAnnotation(CustomAttributeInterop customAttribute, string name);

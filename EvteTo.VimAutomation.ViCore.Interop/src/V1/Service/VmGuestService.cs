@@ -1,8 +1,6 @@
-using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
 using System.Collections.Generic;
-using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
@@ -32,10 +30,5 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// when paths are given.
       /// </summary>
       IEnumerable<VMGuestDisk> GetVmGuestDisksByVirtualHarddisk(IList<string> hardDiskUids, string[] diskPath, bool continueOnError);
-
-      /// <summary>
-      /// Runs the script file in guest.
-      /// </summary>
-      string RunScriptFileInGuest(VirtualMachineInterop vm, string scriptFile, string[] scriptParamList, string guestUserName, SecureString guestPassword, int toolsWaitSeconds);
    }
 }

@@ -16,7 +16,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
    using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-   using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Categories;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Storage.VDisk;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
    using EvteTo.VimAutomation.ViCore.Types.V1;
