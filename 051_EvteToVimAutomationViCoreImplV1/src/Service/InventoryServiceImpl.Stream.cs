@@ -95,5 +95,29 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return TaggingService.FilterStreamByTag(
             GetVM(id, persistentIdList, name, containers, recurse, datastoreList), tagList).ToList();
       }
+
+      /// <summary>
+      /// The datacenters with the given ids and names anywhere in the inventory.
+      /// </summary>
+      internal List<DatacenterInterop> GetDatacenter(string[] id, string[] name)
+      {
+         return GetDatacenter(id, name, null, true, null, null, null);
+      }
+
+      /// <summary>
+      /// The clusters with the given ids and names in the given containers.
+      /// </summary>
+      internal List<ClusterInterop> GetCluster(string[] id, string[] name, List<VIContainerInterop> containers, bool recurse)
+      {
+         return GetCluster(id, name, containers, recurse, null, null);
+      }
+
+      /// <summary>
+      /// The hosts with the given ids.
+      /// </summary>
+      internal List<VMHostInterop> GetVMHost(IList<string> id)
+      {
+         return GetVMHost(id, null, null, true, null, null, null, null);
+      }
    }
 }
