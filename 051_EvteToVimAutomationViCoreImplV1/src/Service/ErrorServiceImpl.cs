@@ -39,29 +39,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return vimException;
          }
          ErrorCategory category = defaultCategory;
-         string faultName = null;
          if (ex is EvteTo.Vim.VimException serverFault)
          {
-            faultName = serverFault.MethodFault?.GetType().Name;
-            switch (faultName)
-            {
-               case "InvalidLogin":
-               case "NotAuthenticated":
-                  category = ErrorCategory.AuthenticationError;
-                  break;
-               case "NoPermission":
-                  category = ErrorCategory.PermissionDenied;
-                  break;
-               case "ManagedObjectNotFound":
-                  category = ErrorCategory.ObjectNotFound;
-                  break;
-               case "InvalidArgument":
-                  category = ErrorCategory.InvalidArgument;
-                  break;
-               case "InvalidState":
-                  category = ErrorCategory.InvalidOperation;
-                  break;
-            }
+            category = GetFaultCategory(serverFault.MethodFault, defaultCategory);
          }
          else if (ex is System.Net.Http.HttpRequestException || ex is TimeoutException)
          {
@@ -69,6 +49,37 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          return new ViError(errorId, category, ExceptionHelper.FormatMessage(Strings.ResourceManager, errorId, ex.Message),
             VimExceptionSeverity.NonTerminating, null, ex, null, _client.ConnectionId);
+      }
+
+      /// <summary>
+      /// Converts a fault the server reported for one object or property into a non-terminating module error with the given
+      /// id and message; the category is the given one unless the fault tells a more precise one.
+      /// </summary>
+      public ViError ConvertMethodFault(EvteTo.Vim.MethodFault fault, string errorId, ErrorCategory defaultCategory, string message,
+         object failedObject, Exception innerException, string exceptionToolTip)
+      {
+         return new ViError(errorId, GetFaultCategory(fault, defaultCategory), message, VimExceptionSeverity.NonTerminating,
+            failedObject, innerException, exceptionToolTip, _client.ConnectionId);
+      }
+
+      private static ErrorCategory GetFaultCategory(EvteTo.Vim.MethodFault fault, ErrorCategory defaultCategory)
+      {
+         switch (fault?.GetType().Name)
+         {
+            case "InvalidLogin":
+            case "NotAuthenticated":
+               return ErrorCategory.AuthenticationError;
+            case "NoPermission":
+               return ErrorCategory.PermissionDenied;
+            case "ManagedObjectNotFound":
+               return ErrorCategory.ObjectNotFound;
+            case "InvalidArgument":
+               return ErrorCategory.InvalidArgument;
+            case "InvalidState":
+               return ErrorCategory.InvalidOperation;
+            default:
+               return defaultCategory;
+         }
       }
 
       /// <summary>
