@@ -43,7 +43,7 @@ namespace EvteTo.StandIn
             }
             _backupDuration = TimeSpan.FromSeconds(double.Parse(appliance["BackupSeconds"] ?? "2", CultureInfo.InvariantCulture));
 
-            app.MapGet("/api/appliance/services", (HttpRequest request) => WithApiSession(request, () =>
+            app.MapGet("/api/appliance/services", (HttpRequest request) => WithApiSession(request, _applianceServices, () =>
             {
                 var list = new JsonObject();
                 foreach (var service in _applianceServices.OrderBy(s => s.Key, StringComparer.Ordinal))
@@ -52,11 +52,11 @@ namespace EvteTo.StandIn
                 }
                 return Results.Json(list);
             }));
-            app.MapGet("/api/appliance/services/{id}", (HttpRequest request, string id) => WithApiSession(request, () =>
+            app.MapGet("/api/appliance/services/{id}", (HttpRequest request, string id) => WithApiSession(request, _applianceServices, () =>
                 _applianceServices.TryGetValue(id, out var service)
                     ? Results.Json(ServiceInfo(service))
                     : ApiError(404, "NOT_FOUND", "No appliance service " + id + ".")));
-            app.MapPost("/api/appliance/services/{id}", (HttpRequest request, string id) => WithApiSession(request, () =>
+            app.MapPost("/api/appliance/services/{id}", (HttpRequest request, string id) => WithApiSession(request, _applianceServices, () =>
             {
                 if (!_applianceServices.TryGetValue(id, out var service))
                 {
@@ -76,7 +76,7 @@ namespace EvteTo.StandIn
                 }
             }));
 
-            app.MapGet("/api/appliance/recovery/backup/parts", (HttpRequest request) => WithApiSession(request, () =>
+            app.MapGet("/api/appliance/recovery/backup/parts", (HttpRequest request) => WithApiSession(request, _applianceServices, () =>
                 Results.Json(new JsonArray(_backupParts.Select(p => (JsonNode)new JsonObject
                 {
                     ["id"] = p.Id,
@@ -85,13 +85,13 @@ namespace EvteTo.StandIn
                     ["optional"] = p.Optional,
                     ["selected_by_default"] = !p.Optional
                 }).ToArray()))));
-            app.MapGet("/api/appliance/recovery/backup/parts/{id}", (HttpRequest request, string id) => WithApiSession(request, () =>
+            app.MapGet("/api/appliance/recovery/backup/parts/{id}", (HttpRequest request, string id) => WithApiSession(request, _applianceServices, () =>
             {
                 var part = _backupParts.FirstOrDefault(p => p.Id == id);
                 return part.Id == null ? ApiError(404, "NOT_FOUND", "No backup part " + id + ".") : Results.Json(part.SizeMb);
             }));
 
-            app.MapGet("/api/appliance/recovery/backup/job", (HttpRequest request) => WithApiSession(request, () =>
+            app.MapGet("/api/appliance/recovery/backup/job", (HttpRequest request) => WithApiSession(request, _applianceServices, () =>
                 Results.Json(new JsonArray(_backupJobs.Values.OrderBy(j => j.Start).Select(j => (JsonNode)j.Id).ToArray()))));
             app.MapPost("/api/appliance/recovery/backup/job", async (HttpRequest request) =>
             {
@@ -104,9 +104,9 @@ namespace EvteTo.StandIn
                 {
                     return ApiError(400, "INVALID_ARGUMENT", "The body is no valid JSON: " + e.Message);
                 }
-                return WithApiSession(request, () => StartBackup(body));
+                return WithApiSession(request, _applianceServices, () => StartBackup(body));
             });
-            app.MapGet("/api/appliance/recovery/backup/job/details", (HttpRequest request) => WithApiSession(request, () =>
+            app.MapGet("/api/appliance/recovery/backup/job/details", (HttpRequest request) => WithApiSession(request, _applianceServices, () =>
             {
                 var ids = request.Query["jobs"].Where(j => !string.IsNullOrEmpty(j)).ToList();
                 var details = new JsonObject();
@@ -116,11 +116,11 @@ namespace EvteTo.StandIn
                 }
                 return Results.Json(details);
             }));
-            app.MapGet("/api/appliance/recovery/backup/job/{id}", (HttpRequest request, string id) => WithApiSession(request, () =>
+            app.MapGet("/api/appliance/recovery/backup/job/{id}", (HttpRequest request, string id) => WithApiSession(request, _applianceServices, () =>
                 _backupJobs.TryGetValue(id, out BackupJob job)
                     ? Results.Json(job.Status(DateTime.UtcNow, _backupDuration))
                     : ApiError(404, "NOT_FOUND", "No backup job " + id + ".")));
-            app.MapPost("/api/appliance/recovery/backup/job/{id}", (HttpRequest request, string id) => WithApiSession(request, () =>
+            app.MapPost("/api/appliance/recovery/backup/job/{id}", (HttpRequest request, string id) => WithApiSession(request, _applianceServices, () =>
             {
                 if (request.Query["action"] != "cancel")
                 {
@@ -143,18 +143,6 @@ namespace EvteTo.StandIn
                 }
                 return Results.Json(new JsonObject { ["status"] = status, ["messages"] = new JsonArray(Message("appliance.backup.job.cancel", message)) });
             }));
-        }
-
-        private IResult WithApiSession(HttpRequest request, Func<IResult> handle)
-        {
-            if (ApiSessionUser(request) == null)
-            {
-                return ApiError(401, "UNAUTHENTICATED", "The request carries no live session id.");
-            }
-            lock (_applianceServices)
-            {
-                return handle();
-            }
         }
 
         private IResult StartBackup(JsonObject body)

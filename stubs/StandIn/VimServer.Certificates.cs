@@ -38,43 +38,31 @@ namespace EvteTo.StandIn
             var request = new CertificateRequest("CN=" + settings.Get("CertificateName", "localhost"), _machineKey, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             _machineCertificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
 
-            app.MapGet(CertificatePath + "/tls", (HttpRequest req) => WithCertificateSession(req, () => Results.Json(TlsInfo(_machineCertificate))));
+            app.MapGet(CertificatePath + "/tls", (HttpRequest req) => WithApiSession(req, _certificateLock, () => Results.Json(TlsInfo(_machineCertificate))));
             app.MapPut(CertificatePath + "/tls", async (HttpRequest req) =>
             {
                 JsonObject body = await ReadJsonObject(req);
-                return WithCertificateSession(req, () => ReplaceMachineCertificate(body));
+                return WithApiSession(req, _certificateLock, () => ReplaceMachineCertificate(body));
             });
             app.MapPost(CertificatePath + "/tls-csr", async (HttpRequest req) =>
             {
                 JsonObject body = await ReadJsonObject(req);
-                return WithCertificateSession(req, () => CreateSigningRequest(body));
+                return WithApiSession(req, _certificateLock, () => CreateSigningRequest(body));
             });
 
-            app.MapGet(CertificatePath + "/trusted-root-chains", (HttpRequest req) => WithCertificateSession(req, () =>
+            app.MapGet(CertificatePath + "/trusted-root-chains", (HttpRequest req) => WithApiSession(req, _certificateLock, () =>
                 Results.Json(new JsonArray(_trustedRootChains.Keys.Select(k => (JsonNode)new JsonObject { ["chain"] = k }).ToArray()))));
-            app.MapGet(CertificatePath + "/trusted-root-chains/{chain}", (HttpRequest req, string chain) => WithCertificateSession(req, () =>
+            app.MapGet(CertificatePath + "/trusted-root-chains/{chain}", (HttpRequest req, string chain) => WithApiSession(req, _certificateLock, () =>
                 _trustedRootChains.TryGetValue(chain, out List<string> pems)
                     ? Results.Json(new JsonObject { ["cert_chain"] = new JsonObject { ["cert_chain"] = new JsonArray(pems.Select(p => (JsonNode)p).ToArray()) } })
                     : ApiError(404, "NOT_FOUND", "No trusted root chain " + chain + ".")));
             app.MapPost(CertificatePath + "/trusted-root-chains", async (HttpRequest req) =>
             {
                 JsonObject body = await ReadJsonObject(req);
-                return WithCertificateSession(req, () => CreateTrustedRootChain(body));
+                return WithApiSession(req, _certificateLock, () => CreateTrustedRootChain(body));
             });
-            app.MapDelete(CertificatePath + "/trusted-root-chains/{chain}", (HttpRequest req, string chain) => WithCertificateSession(req, () =>
+            app.MapDelete(CertificatePath + "/trusted-root-chains/{chain}", (HttpRequest req, string chain) => WithApiSession(req, _certificateLock, () =>
                 _trustedRootChains.Remove(chain) ? Results.NoContent() : ApiError(404, "NOT_FOUND", "No trusted root chain " + chain + ".")));
-        }
-
-        private IResult WithCertificateSession(HttpRequest request, Func<IResult> handle)
-        {
-            if (ApiSessionUser(request) == null)
-            {
-                return ApiError(401, "UNAUTHENTICATED", "The request carries no live session id.");
-            }
-            lock (_certificateLock)
-            {
-                return handle();
-            }
         }
 
         private static async Task<JsonObject> ReadJsonObject(HttpRequest request)

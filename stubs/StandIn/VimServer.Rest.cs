@@ -68,6 +68,22 @@ namespace EvteTo.StandIn
             return _apiSessions.TryGetValue(request.Headers[ApiSessionHeader].ToString(), out user) ? user : null;
         }
 
+        /// <summary>
+        /// Runs a handler of the /api endpoint under the lock of the state it works on, when the request carries a live
+        /// session id; else answers 401.
+        /// </summary>
+        private IResult WithApiSession(HttpRequest request, object stateLock, Func<IResult> handle)
+        {
+            if (ApiSessionUser(request) == null)
+            {
+                return ApiError(401, "UNAUTHENTICATED", "The request carries no live session id.");
+            }
+            lock (stateLock)
+            {
+                return handle();
+            }
+        }
+
         private async Task<IResult> HandleRestAsync(HttpRequest request)
         {
             if (ApiSessionUser(request) == null)
