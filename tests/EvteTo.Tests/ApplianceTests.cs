@@ -10,8 +10,7 @@ namespace EvteTo.Tests
     {
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
-            var uri = new Uri(host.HttpUrl("Vim"));
-            return $"Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}' | Out-Null\n";
+            return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
         }
 
         [Fact]

@@ -9,8 +9,7 @@ namespace EvteTo.Tests
     {
         private static string Connect(EvteTo.StandIn.StandInHost host, string password)
         {
-            var uri = new Uri(host.HttpUrl("Vim"));
-            return $"Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{password}'";
+            return TestStandIn.ConnectVIServer(host, password);
         }
 
         [Fact]

@@ -33,9 +33,8 @@ namespace EvteTo.Tests
 
         internal static PowerShellHost.Result Run(EvteTo.StandIn.StandInHost host, string script, IDictionary<string, object> variables = null)
         {
-            var uri = new Uri(host.HttpUrl("Vim"));
             return PowerShellHost.Run(
-                $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'\n" +
+                "$null = " + TestStandIn.ConnectVIServer(host) + "\n" +
                 script, variables);
         }
 

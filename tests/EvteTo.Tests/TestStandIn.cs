@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using EvteTo.StandIn;
 using Xunit;
@@ -14,6 +15,16 @@ namespace EvteTo.Tests
 
     internal static class TestStandIn
     {
+        /// <summary>
+        /// The Connect-VIServer command a user types for the stand-in's virtualisation manager, with the settings'
+        /// password unless another is given.
+        /// </summary>
+        public static string ConnectVIServer(StandInHost host, string password = null)
+        {
+            var uri = new Uri(host.HttpUrl("Vim"));
+            return $"Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{password ?? host.Configuration["StandIn:Password"]}'";
+        }
+
         /// <summary>
         /// Starts the stand-in with every kind on free ports, then the given settings on top.
         /// </summary>

@@ -30,8 +30,7 @@ namespace EvteTo.Tests
 
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
-            var uri = new Uri(host.HttpUrl("Vim"));
-            return $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'\n";
+            return "$null = " + TestStandIn.ConnectVIServer(host) + "\n";
         }
 
         [Fact]

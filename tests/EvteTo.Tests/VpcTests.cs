@@ -26,8 +26,7 @@ namespace EvteTo.Tests
 
         public static string Connect(StandInHost host)
         {
-            var uri = new Uri(host.HttpUrl("Vim"));
-            return $"$null = Connect-VIServer -Server {uri.Host} -Port {uri.Port} -Protocol http -User '{host.Configuration["StandIn:User"]}' -Password '{host.Configuration["StandIn:Password"]}'";
+            return "$null = " + TestStandIn.ConnectVIServer(host);
         }
 
         public void Dispose()
