@@ -271,9 +271,32 @@ namespace EvteTo.StandIn
                 case "SetTaskState":
                     return SetTaskState(target, call);
                 default:
-                    throw new VimFault("NotImplemented", "The operation " + operation + " is not implemented by the stand-in.");
+                    XElement[] result = null;
+                    DispatchVm(operation, target, call, session, ref result);
+                    DispatchDevices(operation, target, call, session, ref result);
+                    DispatchHost(operation, target, call, session, ref result);
+                    DispatchNetwork(operation, target, call, session, ref result);
+                    DispatchCluster(operation, target, call, session, ref result);
+                    DispatchAuthorization(operation, target, call, session, ref result);
+                    DispatchLcm(operation, target, call, session, ref result);
+                    return result ?? throw new VimFault("NotImplemented", "The operation " + operation + " is not implemented by the stand-in.");
             }
         }
+
+        // The operations of each area live in a partial file of their own (VimServer.<Area>.cs); each sets result when it handles the call.
+        partial void DispatchVm(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
+
+        partial void DispatchDevices(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
+
+        partial void DispatchHost(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
+
+        partial void DispatchNetwork(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
+
+        partial void DispatchCluster(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
+
+        partial void DispatchAuthorization(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
+
+        partial void DispatchLcm(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
 
         #region Sessions
 
