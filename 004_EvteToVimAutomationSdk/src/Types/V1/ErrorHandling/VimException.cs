@@ -45,7 +45,16 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         NotFound,
         None,
         InternalError,
-        Unknown
+        Unknown,
+        Cmdlet,
+        Default,
+        Unsupported,
+        Other,
+        ServerOperationFailed,
+        NotSet,
+        Internal,
+        Argument,
+        ResourceNotFound
     }
 
     /// <summary>
