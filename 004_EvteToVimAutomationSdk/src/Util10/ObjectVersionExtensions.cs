@@ -60,6 +60,14 @@ namespace EvteTo.VimAutomation.Sdk.Util10
         }
 
         /// <summary>
+        /// Returns the items of a stream of a base type as the derived type they are.
+        /// </summary>
+        public static IEnumerable<D> DowncastStream<B, D>(this IEnumerable<B> stream)
+        {
+            return stream?.Select(item => (D)(object)item);
+        }
+
+        /// <summary>
         /// Returns the list, or an empty list for null.
         /// </summary>
         public static List<T> NullToDefault<T>(this List<T> list)

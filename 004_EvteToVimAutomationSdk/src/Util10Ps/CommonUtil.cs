@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
         /// <summary>
         /// Creates case-insensitive matchers of the name patterns; no pattern gives null, which matches every name.
         /// </summary>
-        public static List<WildcardPattern> CreateMatcher(IEnumerable<string> patterns)
+        public static List<WildcardPattern> CreateMatcher(this IEnumerable<string> patterns)
         {
             if (patterns == null || !patterns.Any())
             {
@@ -37,13 +37,21 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
         /// <summary>
         /// Tells whether a name matches any matcher; a null matcher list matches every name.
         /// </summary>
-        public static bool MatchAny(IEnumerable<WildcardPattern> matcher, string name)
+        public static bool MatchAny(this IEnumerable<WildcardPattern> matcher, string name)
         {
             if (matcher == null)
             {
                 return true;
             }
             return name != null && matcher.Any(m => m.IsMatch(name));
+        }
+
+        /// <summary>
+        /// Tells whether a name matches any of the name patterns; no pattern matches every name.
+        /// </summary>
+        public static bool MatchAny(IEnumerable<string> patterns, string name)
+        {
+            return MatchAny(CreateMatcher(patterns), name);
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Network
     public enum NetworkType {
         Network,
         Distributed,
-        Opaque
+        Opaque,
+        EvtetoNsxt
     }
 }

@@ -5,6 +5,7 @@ using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
+using TaskInfo = EvteTo.VimAutomation.Cloud.Util10.TaskInfo;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using Task = EvteTo.VimAutomation.Cloud.Views.Task;
 

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using ManagedObjectReference = EvteTo.Vim.ManagedObjectReference;
@@ -37,6 +39,23 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          return moRef == null ? null : _client.MoService.GetMoById<DatacenterInterop>(moRef.ConvertToStringId(), true);
+      }
+
+      /// <summary>
+      /// Gets the datacenter of every datastore of the connection, by the datastore's id.
+      /// </summary>
+      public Dictionary<string, VIObjectInterop> GetDatacenterDatastoreList()
+      {
+         var result = new Dictionary<string, VIObjectInterop>();
+         foreach (var datacenter in _client.InventoryService.GetDatacenter(null, null, null, true, null, null, null))
+         {
+            var datastores = _client.MoService.GetMoSingleProperty(datacenter.Id.ConvertToMoRef(), "datastore") as ManagedObjectReference[];
+            foreach (var datastore in datastores ?? new ManagedObjectReference[0])
+            {
+               result[datastore.ConvertToStringId()] = datacenter;
+            }
+         }
+         return result;
       }
    }
 }

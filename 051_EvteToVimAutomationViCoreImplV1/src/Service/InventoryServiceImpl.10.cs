@@ -215,7 +215,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 null,
                 new VIContainerInterop[] { cluster },
                 true,
-                null,
+                (IList<EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.StorageResourceInterop>)null,
                 null,
                 null,
                 null))

@@ -153,7 +153,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // update vSwitches
             foreach (var vswitch in virtualSwitchFilter)
-               _client.VirtualNetworkService.GetVirtualSwitch(vswitch.Id, vswitch.VMHostId, ((HostSystem)((EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData)vswitch.VMHost).ExtensionData).ConfigManager.NetworkSystem.ConvertToStringId());
+               ((VirtualNetworkServiceImpl)_client.VirtualNetworkService).GetVirtualSwitch(vswitch.Id, vswitch.VMHostId, ((HostSystem)((EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData)vswitch.VMHost).ExtensionData).ConfigManager.NetworkSystem.ConvertToStringId());
 
             // it is important to create a unique list here so that
             // we don't pass in the same host twice, potentially getting
@@ -402,7 +402,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          foreach (var id in idList)
          {
-            var vmListByContainer = GetVM(null, null, null, new List<VIContainerInterop> { VIObjectTypeFactory.CreateFromStringId<VIContainerInterop>(id) }, false, null);
+            var vmListByContainer = GetVM(null, null, null, new List<VIContainerInterop> { (VIContainerInterop)_client.MoService.GetManagedObject(id) }, false, null);
             vmIdList.Add(vmListByContainer.Select(vm => vm.Id));
          }
 

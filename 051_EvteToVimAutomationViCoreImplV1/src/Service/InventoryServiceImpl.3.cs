@@ -20,6 +20,8 @@ using EventCategory = EvteTo.VimAutomation.ViCore.Types.V1.EventCategory;
 using ManagedObjectNotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
 using ViError = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
+using MoveTaskInfoImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Task.MoveTaskInfoImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

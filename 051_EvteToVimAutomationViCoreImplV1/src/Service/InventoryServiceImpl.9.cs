@@ -175,17 +175,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
         public IEnumerable<AnnotationInterop> GetAnnotationValue(Annotatable entity)
         {
-            // An entity with no extension data has no annotation values and yields nothing.
-            var extendedData = entity.ExtensionData;
-            if (extendedData == null)
-            {
-                yield break;
-            }
-
-            foreach (var entry in extendedData)
-            {
-                yield return new AnnotationImpl(entry.Key, entry.Value);
-            }
+            // The annotation values are the entity's custom values, read as GetAnnotations reads them.
+            return GetAnnotations(entity);
         }
 
         public IEnumerable<DatastoreUser> GetDatastoreUsers(

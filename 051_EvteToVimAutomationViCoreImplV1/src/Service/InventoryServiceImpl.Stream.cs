@@ -119,5 +119,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          return GetVMHost(id, null, null, true, null, null, null, null);
       }
+
+      /// <summary>
+      /// The host with the given id.
+      /// </summary>
+      internal List<VMHostInterop> GetVMHost(string id)
+      {
+         return GetVMHost(new[] { id });
+      }
    }
 }

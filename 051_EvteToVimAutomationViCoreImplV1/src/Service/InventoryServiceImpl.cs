@@ -20,6 +20,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Network;
+using VimClientImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -187,7 +188,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             yield break;
          }
 
-         var inventoryList = _client.QueryService.CollectList(new List<ManagedClassInfo>(),
+         var inventoryList = _client.QueryService.CollectList(new Dictionary<Type, ManagedClassInfo>(),
             containerList.UpcastList<VIContainerInterop, VIObjectInterop>(), recurse, idList, nameList);
 
          foreach (var item in inventoryList)
@@ -306,7 +307,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // Collect
-         var inventoryList = _client.QueryService.CollectList(new List<ManagedClassInfo>(),
+         var inventoryList = _client.QueryService.CollectList(new Dictionary<Type, ManagedClassInfo>(),
             containerList.UpcastList<VIContainerInterop, VIObjectInterop>(), recurse, idList, nameList).DowncastStream<VIObjectInterop, T>();
 
          foreach (var item in inventoryList)

@@ -1,5 +1,8 @@
+using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
+using TaskService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.TaskService;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {
@@ -10,6 +13,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          viCoreService.RegisterServiceFactory<InventoryService>(client => new InventoryServiceImpl(client));
          viCoreService.RegisterServiceFactory<VmGuestService>(client => new VmGuestServiceImpl(client));
          viCoreService.RegisterServiceFactory<DatastoreService>(client => new DatastoreServiceImpl(client));
+         viCoreService.RegisterServiceFactory<TaskService>(client => new TaskServiceImpl(client));
+         viCoreService.RegisterServiceFactory<MoCacheService>(client => new MoCacheServiceImpl(client));
+         CoreServiceFactory.CoreService.TaskService.AddCustomTaskProvider(ViCoreTaskCoreServiceProviderImpl.Instance);
       }
    }
 }

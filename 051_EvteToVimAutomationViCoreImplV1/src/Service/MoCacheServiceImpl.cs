@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return result;
         }
 
-        public void InvalidateCacheByType(Type[] types)
+        public void InvalidateCacheByType(params Type[] types)
         {
             // A null array removes nothing, and an empty one does the same.
             if (types != null)

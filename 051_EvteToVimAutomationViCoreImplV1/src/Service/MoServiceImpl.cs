@@ -35,6 +35,27 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          get { return _client.ConnectivityService.ViNetClient; }
       }
 
+      #region Removal
+
+      /// <summary>
+      /// Destroys the managed entity of the object on the server and gives the server's task with the cmdlet's record.
+      /// </summary>
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop Remove(VIObjectInterop obj, EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoProvider cmdletTaskInfoProvider)
+      {
+         ManagedObjectReference taskMoRef;
+         try
+         {
+            taskMoRef = new ManagedEntity(ViNetClient, InteropHelper.ConvertToMoRef(obj.Id)).Destroy_Task();
+         }
+         catch (Exception viException)
+         {
+            throw _client.ErrorService.ConvertRawServerException("Client20_MoServiceImpl_Remove_ViError", viException);
+         }
+         return _client.TaskService.GetTaskById(MoRefToUid(taskMoRef, "Task"), cmdletTaskInfoProvider);
+      }
+
+      #endregion
+
       #region Lookup
 
       /// <summary>
@@ -51,6 +72,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public VIObjectInterop GetMoById(string id)
       {
          return GetMoById<VIObjectInterop>(id, false);
+      }
+
+      /// <summary>
+      /// Gets the object of a distinguished name as the given type; null when the server has none.
+      /// </summary>
+      public T GetSmartLazyMo<T>(string uid) where T : class
+      {
+         return GetMoById<T>(DistinguishedName.GetRdnValue(uid), true);
+      }
+
+      /// <summary>
+      /// Gets the object of a managed object reference as the given type; with allowNoObject, null when there is none.
+      /// </summary>
+      public T GetMoByMoRef<T>(ManagedObjectReference moRef, bool allowNoObject) where T : class
+      {
+         return GetMoById<T>(InteropHelper.ConvertToStringId(moRef), allowNoObject);
       }
 
       /// <summary>

@@ -31,7 +31,7 @@ using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionH
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
-   public class QueryServiceImpl
+   public partial class QueryServiceImpl
    {
       #region Fields
 

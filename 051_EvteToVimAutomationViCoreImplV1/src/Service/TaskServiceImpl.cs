@@ -164,7 +164,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // The query is limited to this client's connection.
             result = CoreServiceFactory.CoreService.TaskService.GetTaskList(uids, 
-               new List<string> {_client.ConnectionId}).DowncastList<SdkTaskInterop, TaskInterop>();
+               new List<string> {_client.ConnectionId}).DowncastList<TaskInterop, SdkTaskInterop>();
 
             // Pruning happens only after a full listing, since a lookup by id returns a partial
             // list and would evict live tasks.

@@ -13,11 +13,15 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
 using TaskInterop = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop;
 using ViCoreTaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using TaskInfo = EvteTo.Vim.TaskInfo;
 using SdkTaskInfo = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
@@ -26,7 +30,7 @@ using RuntimeFault = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.RuntimeF
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
 {
-   internal class ViCoreTaskCoreServiceProviderImpl : ViCoreTaskCoreServiceProvider, TaskCoreServiceProvider
+   internal partial class ViCoreTaskCoreServiceProviderImpl : ViCoreTaskCoreServiceProvider, TaskCoreServiceProvider
    {
       /// <summary>
       /// One poll session per thread. Because the field is [ThreadStatic], each thread has its own
@@ -511,7 +515,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
          var client = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(DistinguishedName.GetConnectionDn(task.Uid));
 
          //IsRunning is not enough because for PowerOnVM_Task_Ex when migrating the task is in Queued State before is VM migrated, but after it goes in Running state
-         if (task.State != TaskState.running && task.State != TaskState.queued)
+         if (task.State != TaskState.Running && task.State != TaskState.Queued)
          {
             throw ExceptionHelper.CreateClientSideException("Client20_TaskServiceImpl_StopTask_NotRunning",
                                                             ErrorCategory.InvalidOperation, task,
@@ -553,7 +557,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
                // a cached running state.
                client.MoCacheService.InvalidateCacheByType(typeof (ViCoreTaskInterop));
                currentTask = client.MoService.GetMoByMoRef<ViCoreTaskInterop>(InteropHelper.ConvertToMoRef(task.Id), true);
-            } while (currentTask.State != TaskState.error && currentTask.State != TaskState.success);
+            } while (currentTask.State != TaskState.Error && currentTask.State != TaskState.Success);
 
          }
          catch (Exception e)
@@ -589,7 +593,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
             // The valid theoretical result is 'null'. We have to distinguish this valid result from the unsuccessful result.
 
             // If no converter has been called - we will not have result at all.
-            if (task.State == TaskState.success)
+            if (task.State == TaskState.Success)
             {
                // This is a successful task without result.
                result = taskInfo.Result;

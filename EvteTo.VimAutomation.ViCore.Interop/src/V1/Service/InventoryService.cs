@@ -155,6 +155,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       List<DatacenterInterop> GetDatacenter(string[] id, string[] name, List<VIContainerInterop> containers, bool recurse, ClusterInterop[] clusterList, VirtualMachineInterop[] vmList, VMHostInterop[] hostList);
 
       /// <summary>
+      /// Streams the networks of the given kinds (all kinds when none is given) with the given ids and names in the given containers.
+      /// </summary>
+      IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Network.NetworkInterop> GetVirtualNetworkStream(string[] id, string[] name, EvteTo.VimAutomation.ViCore.Types.V1.Network.NetworkType[] networkTypes, List<VIContainerInterop> containers, bool recurse);
+
+      /// <summary>
       /// Gets the VM.
       /// </summary>
       IEnumerable<ViInterop.Inventory.VirtualMachineInterop> GetVM();

@@ -20,6 +20,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <summary>
       /// Invalidate cache by type.
       /// </summary>
-      void InvalidateCacheByType(Type[] types);
+      void InvalidateCacheByType(params Type[] types);
    }
 }

@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.Vcf.SddcManager.Interop.V1.Types;
 using TaskInterop = EvteTo.Vcf.SddcManager.Interop.V1.Types.TaskInterop;
+using TaskInfo = EvteTo.Vcf.SddcManager.Api.Model.TaskInfo;
 
 namespace EvteTo.Vcf.SddcManager.Impl.V1
 {
