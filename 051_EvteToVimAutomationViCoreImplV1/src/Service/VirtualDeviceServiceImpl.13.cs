@@ -142,7 +142,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <param name="nameFilter">The name filter.</param>
       /// <param name="idFilterList">The id filter list.</param>
       /// <returns></returns>
-      public override IEnumerable<HardDiskInterop> GetVirtualHardDisk(
+      public IEnumerable<HardDiskInterop> GetVirtualHardDisk(
          IList<DatastoreInterop> datastore,
          IList<DatastoreItemInterop> datastoreItem,
          IList<string> datastorePath,
@@ -192,7 +192,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       #region Get-ScsiController cmdlet methods
 
-      public override IEnumerable<ScsiControllerInterop> GetVirtualScsiController(
+      public IEnumerable<ScsiControllerInterop> GetVirtualScsiController(
          IEnumerable<HardDiskInterop> hardDiskList,
          IEnumerable<string> parentUidList,
          IEnumerable<string> dnFilterList,

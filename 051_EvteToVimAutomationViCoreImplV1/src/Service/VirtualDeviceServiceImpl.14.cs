@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Returns only the devices assignable to T from the device list of the given VM or snapshot;
       /// results are yielded lazily inside the error scope.
       /// </summary>
-      public override IEnumerable<T> GetVirtualDevice<T>(VirtualMachineInterop vm)
+      public IEnumerable<T> GetVirtualDevice<T>(VirtualMachineInterop vm)
       {
          // Both type keys carry the same property so the query serves a VM or a snapshot alike.
          var properties = new Dictionary<string, Dictionary<string, ApiVersion>>();

@@ -1,4 +1,3 @@
-extern alias Legacy;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -48,26 +47,26 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         {
             DatastoreInterop destDatastore = null;
 
-            var diskLocator = new Legacy::EvteTo.Vim.PodDiskLocator();
+            var diskLocator = new EvteTo.Vim.PodDiskLocator();
             // The cast requires a HardDiskImpl. It happens outside the try, so a failed cast is
             // not converted to a server error.
             diskLocator.DiskId = ((HardDiskImpl) hardDisk).Key;
 
-            var vmPodConfig = new Legacy::EvteTo.Vim.VmPodConfigForPlacement();
+            var vmPodConfig = new EvteTo.Vim.VmPodConfigForPlacement();
             vmPodConfig.StoragePod = InteropHelper.ConvertToMoRef(datastoreCluster.Id);
             vmPodConfig.Disk = new[] {diskLocator};
 
-            var podSelSpec = new Legacy::EvteTo.Vim.StorageDrsPodSelectionSpec();
+            var podSelSpec = new EvteTo.Vim.StorageDrsPodSelectionSpec();
             podSelSpec.InitialVmConfig = new[] {vmPodConfig};
 
-            var placementSpec = new Legacy::EvteTo.Vim.StoragePlacementSpec();
+            var placementSpec = new EvteTo.Vim.StoragePlacementSpec();
             // A "relocate" placement asks storage DRS where to move an existing VM's disk within
             // the cluster.
             placementSpec.Type = "relocate";
             placementSpec.PodSelectionSpec = podSelSpec;
             placementSpec.Vm = InteropHelper.ConvertToMoRef(hardDisk.ParentId);
 
-            var storageResourceManager = new Legacy::EvteTo.Vim.StorageResourceManager(
+            var storageResourceManager = new EvteTo.Vim.StorageResourceManager(
                 _client.ConnectivityService.ViNetClient,
                 _client.ConnectivityService.ViNetClient.ServiceContent.StorageResourceManager);
 
@@ -76,7 +75,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // action.
             try
             {
-                Legacy::EvteTo.Vim.StoragePlacementResult result =
+                EvteTo.Vim.StoragePlacementResult result =
                     storageResourceManager.RecommendDatastores(placementSpec);
 
                 if (result.Recommendations.IsEmpty())
@@ -86,13 +85,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                 // Only the first recommendation and its first action are used. If that
                 // recommendation has no actions, the method returns null instead of throwing.
-                Legacy::EvteTo.Vim.ClusterRecommendation recommendation = result.Recommendations[0];
+                EvteTo.Vim.ClusterRecommendation recommendation = result.Recommendations[0];
 
                 // A recommendation has a key, a reason, a reason text, and the target
                 // datastore that DRS recommended.
                 if (!recommendation.Action.IsEmpty())
                 {
-                    var action = (Legacy::EvteTo.Vim.StoragePlacementAction) recommendation.Action[0];
+                    var action = (EvteTo.Vim.StoragePlacementAction) recommendation.Action[0];
                     // The null-conditional operator covers a null first action.
                     destDatastore = _client.MoService.GetMoByMoRef<DatastoreInterop>(action?.Destination, true);
                 }
@@ -154,7 +153,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             VirtualDiskStorageFormat? storageFormat, bool isRequestedAsync,
             ClientSideTask task)
         {
-            Legacy::EvteTo.Vim.VirtualMachine vmView = null;
+            EvteTo.Vim.VirtualMachine vmView = null;
 
             // vmView stays null when the parent is not a virtual machine. The validation below
             // then rejects the disk with the "not a VM" error.
@@ -162,7 +161,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                 // Only config.template is fetched, because it is the only property the validation
                 // reads.
-                vmView = _client.MoService.GetViNetView<Legacy::EvteTo.Vim.VirtualMachine>(hardDisk.ParentId,
+                vmView = _client.MoService.GetViNetView<EvteTo.Vim.VirtualMachine>(hardDisk.ParentId,
                     "config.template");
             }
 
@@ -182,7 +181,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         /// <param name="vmView">VM view with minimal properties for validating support of hard disk update operation.</param>
         ///
         /// <exception cref="VimException">If operation is not supported on given VM</exception>
-        private void ValidateHardDiskUpdateSupport(Legacy::EvteTo.Vim.VirtualMachine vmView)
+        private void ValidateHardDiskUpdateSupport(EvteTo.Vim.VirtualMachine vmView)
         {
             // The null check must come before vmView.Config is read.
             if (vmView == null)
@@ -292,6 +291,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
         }
 
+#if VIRTUAL_DEVICE_SEARCH_DATASTORES_V8
         /// <summary>
         /// Returns an IEnumerable list of HardDiskInterop based on a provided DatastoreInterop list and filter
         /// </summary>
@@ -334,6 +334,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 }
             }
         }
+#endif
 
         private static bool IsDatastoreRegularPath(DatastoreInterop datastore, string path)
         {
@@ -383,7 +384,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Child disk case
             if (((HardDiskImpl) hardDisk).IsAttachedToVM)
             {
-                Legacy::EvteTo.Vim.ObjectContent[] objContent =
+                EvteTo.Vim.ObjectContent[] objContent =
                     _client.InventoryService.GetDatacenterByVm(hardDisk.ParentId);
 
                 // Exactly one datacenter object with a non-null reference is required. Zero or
@@ -435,7 +436,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return targetDatastore;
         }
 
-        private VirtualDiskManager TryGetVirtualDiskManager(Legacy::EvteTo.Vim.VimClient vimClient)
+        private VirtualDiskManager TryGetVirtualDiskManager(EvteTo.Vim.VimClient vimClient)
         {
             // Throws a NotFound error when the server's service content has no virtual disk
             // manager.
@@ -458,10 +459,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (persistencePolicy == PersistencePolicy.Independent_NonPersistent
                 || persistencePolicy == PersistencePolicy.Independent_Persistent)
             {
-                var vm = _client.MoService.GetViNetView<Legacy::EvteTo.Vim.VirtualMachine>(vmId, "name", "runtime.host");
+                var vm = _client.MoService.GetViNetView<EvteTo.Vim.VirtualMachine>(vmId, "name", "runtime.host");
                 // The host checked is the one the VM is currently running on, taken from
                 // runtime.host.
-                var host = _client.MoService.GetViNetView<Legacy::EvteTo.Vim.HostSystem>(
+                var host = _client.MoService.GetViNetView<EvteTo.Vim.HostSystem>(
                     InteropHelper.ConvertToStringId(vm.Runtime.Host), "name",
                     "config.product.apiVersion");
                 var name = host.Name;
