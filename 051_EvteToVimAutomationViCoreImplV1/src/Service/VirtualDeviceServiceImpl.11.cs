@@ -10,7 +10,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice;
-using EvteTo.VimAutomation.ViCore.Impl.V1.VM.UpdateSupport;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;

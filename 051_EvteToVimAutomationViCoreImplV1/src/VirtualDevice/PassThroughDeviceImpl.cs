@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;
+using VersionedObjectImpl = EvteTo.VimAutomation.Sdk.Types.V1.VersionedObjectImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
 {

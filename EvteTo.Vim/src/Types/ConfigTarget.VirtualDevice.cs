@@ -1,0 +1,7 @@
+namespace EvteTo.Vim
+{
+   public partial class ConfigTarget
+   {
+      public VirtualMachineScsiPassthroughInfo[] ScsiPassthrough { get; set; }
+   }
+}
