@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
       /// <summary>
       /// Gets the key of the device in its machine.
       /// </summary>
-      internal int Key { get; }
+      public int Key { get; }
 
       /// <summary>
       /// Gets the id of the machine or template the device belongs to.

@@ -1,0 +1,46 @@
+using EvteTo.Vim;
+using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking;
+using VimVirtualEthernetCard = EvteTo.Vim.VirtualEthernetCard;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networking
+{
+   /// <summary>
+   /// Builds the device changes that add or edit a network adapter of a machine.
+   /// </summary>
+   public static class VirtualEthernetCard
+   {
+      private const int NewDeviceKey = -1;
+
+      /// <summary>
+      /// The change that adds a new adapter made by <paramref name="factory"/>, on <paramref name="backing"/> when given;
+      /// the server gives the adapter its key and, unless one is set later, its MAC address.
+      /// </summary>
+      public static VirtualDeviceConfigSpec CreateAddingNicSpec(VirtualEthernetCardFactory factory, VirtualDeviceBackingInfo backing = null)
+      {
+         VimVirtualEthernetCard card = factory.CreateCard();
+         card.Key = NewDeviceKey;
+         if (backing != null)
+         {
+            card.Backing = backing;
+         }
+         if (card.AddressType == null)
+         {
+            card.AddressType = "generated";
+         }
+         return new VirtualDeviceConfigSpec { Operation = VirtualDeviceConfigSpecOperation.add, Device = card };
+      }
+
+      /// <summary>
+      /// The change that edits the adapter <paramref name="nic"/>; a given <paramref name="backing"/> replaces its backing.
+      /// A protected adapter keeps its backing.
+      /// </summary>
+      public static VirtualDeviceConfigSpec CreateEditingNicSpec(VimVirtualEthernetCard nic, VirtualDeviceBackingInfo backing, bool isProtectedVnic)
+      {
+         if (backing != null && !isProtectedVnic)
+         {
+            nic.Backing = backing;
+         }
+         return new VirtualDeviceConfigSpec { Operation = VirtualDeviceConfigSpecOperation.edit, Device = nic };
+      }
+   }
+}
