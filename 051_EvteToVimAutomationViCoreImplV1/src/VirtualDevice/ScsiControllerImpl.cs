@@ -1,5 +1,5 @@
 using EvteTo.Vim;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networki
    /// <summary>
    /// Builds the device changes that add or edit a network adapter of a machine.
    /// </summary>
-   public static class VirtualEthernetCard
+   internal static class VirtualEthernetCard
    {
       private const int NewDeviceKey = -1;
 
