@@ -12,7 +12,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
 
-using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Helpers.Vm;
 
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage.VDisk;
 
@@ -21,20 +20,22 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
+using KeyProvider = EvteTo.VimAutomation.ViCore.Types.V1.Security.KeyProvider;
+using StoragePolicy = EvteTo.VimAutomation.ViCore.Types.V1.Storage.StoragePolicy;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Security;
 
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Telemetry;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 
 using EvteTo.VimAutomation.ViCore.Types.V1.Storage.VDisk;
 
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Formatters;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 {
@@ -59,7 +60,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
       private bool _capacityGBSpecified;
       private PersistencePolicy _persistence;
       private bool _persistenceSpecified;
-      private VirtualDevice.DiskType _diskType = VirtualDevice.DiskType.Flat;
+      private Types.V1.VirtualDevice.DiskType _diskType = Types.V1.VirtualDevice.DiskType.Flat;
       private SwitchParameter _split;
       private SwitchParameter _thinProvisioned;
       private VirtualDiskStorageFormat? _storageFormat;
@@ -124,7 +125,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
       }
 
       [Parameter]
-      [ObnArgumentTransformation(new System.Type[]{ typeof(ScsiController)}, Critical = true, ContextPrincipalName = VM.CONTEXT_PRINCIPALNAME)]
+      [ObnArgumentTransformation(new System.Type[]{ typeof(ScsiController)}, Critical = true, ContextPrincipalName = nameof(VM))]
       public ScsiController Controller
       {
          get { return _controller; }
@@ -133,7 +134,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
       [Parameter(Position = 2, ParameterSetName = PARAMSET_CREATENEW)]
       [ValidateNotNull]
-      public VirtualDevice.DiskType DiskType
+      public Types.V1.VirtualDevice.DiskType DiskType
       {
          get { return _diskType; }
          set { _diskType = value; }
@@ -309,11 +310,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
             // Non-flat disks (Raw, Physical and other values) have their size and layout set
             // elsewhere, so capacity, split, thin and most formats are refused. Raw alone may
             // carry a capacity.
-            if (_diskType != VirtualDevice.DiskType.Flat)
+            if (_diskType != Types.V1.VirtualDevice.DiskType.Flat)
             {
                if (_capacityKBSpecified|| _capacityGBSpecified)
                {
-                  if (_diskType != VirtualDevice.DiskType.Raw)
+                  if (_diskType != Types.V1.VirtualDevice.DiskType.Raw)
                   {
                         throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                            ExceptionHelper.NewInvalidArgument(
@@ -325,7 +326,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
                // A physical disk allows only Independent_Persistent, and only when a persistence
                // value was given explicitly.
-               if (_persistenceSpecified && _diskType == VirtualDevice.DiskType.Physical &&
+               if (_persistenceSpecified && _diskType == Types.V1.VirtualDevice.DiskType.Physical &&
                    _persistence != PersistencePolicy.Independent_Persistent)
                {
                   throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
