@@ -93,6 +93,11 @@ namespace EvteTo.StandIn
                             : serviceId == TokenService ? Exchange(operationId, input, user)
                             : serviceId == DataService ? Data(operationId, input)
                             : serviceId == AssociationService ? Association(operationId, input)
+                            : serviceId == LibraryService ? Library(operationId, input)
+                            : serviceId == ItemService ? Item(operationId, input)
+                            : serviceId == UpdateSessionService ? UpdateSession(operationId, input)
+                            : serviceId == SessionFileService ? SessionFile(operationId, input)
+                            : serviceId == ReadyForApplyService ? ReadyForApply(operationId, input)
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }

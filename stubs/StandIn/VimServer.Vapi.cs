@@ -15,6 +15,8 @@ namespace EvteTo.StandIn
                 string user;
                 return _apiSessions.TryGetValue(token, out user) ? user : null;
             });
+            MapContentLibrary(app, settings);
+            MapLcm();
         }
     }
 }

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
    /// <summary>
    /// Makes the CIS service facades over the client of the client factory, one implementation per interface.
    /// </summary>
-   internal class CisServiceFactory : ICisServiceFactory
+   internal partial class CisServiceFactory : ICisServiceFactory
    {
       private static readonly Dictionary<Type, Func<EvteTo.VimAutomation.Cis.Core.Interop.V1.CisClient, CisServiceFacade>> Implementations =
          new Dictionary<Type, Func<EvteTo.VimAutomation.Cis.Core.Interop.V1.CisClient, CisServiceFacade>>
