@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Common.Util10.Attributes;
-using EvteTo.VimAutomation.Common.Util10.Commands;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Util;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.ContentLibrary;
@@ -20,8 +18,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10.Formatters;
-using TransformAttribute = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.TransformAttribute;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
@@ -103,7 +99,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
       /// </para>
       /// </summary>
       [Parameter(ParameterSetName = PARAMETER_SET_LOCAL_FILES)]
-      // TransformAttribute is required for the resolution of relative paths
+      // The path transformation resolves relative paths
       [PathTransformation(resolveWildcards: true, noService: false, withContext: true)]
       public string[] Files { get; set; }
 
