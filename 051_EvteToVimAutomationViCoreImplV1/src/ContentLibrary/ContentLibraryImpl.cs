@@ -3,7 +3,6 @@ using System;
 using EvteTo.VimAutomation.ViCore.Interop.V1.ContentLibrary;
 using EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VMomi;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.Sdk.Types.V1;

@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm
 {
+	using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
 	/// <summary>
 	/// Desired state of a cluster; values are fixed at construction and arrays are kept by
 	/// reference without copying.

@@ -1,4 +1,5 @@
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using EvteTo.VimAutomation.ViCore.Interop.V1.ContentLibrary;
 using EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary;

@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
 {
+   using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
    /// <summary>
    /// Builds cluster compliance objects, including per-host results and their notifications.
    /// </summary>

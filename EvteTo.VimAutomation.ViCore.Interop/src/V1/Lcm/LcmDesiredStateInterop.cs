@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Lcm
    /// <summary>
    /// The interop view of LcmDesiredState.
    /// </summary>
-   public interface LcmDesiredStateInterop : EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmDesiredState, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   public interface LcmDesiredStateInterop : EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmDesiredState
    {
    }
 }
