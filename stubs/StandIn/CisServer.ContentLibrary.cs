@@ -24,15 +24,15 @@ namespace EvteTo.StandIn
         private readonly Dictionary<string, JsonObject> _updateSessions = new Dictionary<string, JsonObject>();
         private readonly Dictionary<string, Dictionary<string, JsonObject>> _sessionFiles = new Dictionary<string, Dictionary<string, JsonObject>>();
         private readonly Dictionary<string, Dictionary<string, byte[]>> _sessionData = new Dictionary<string, Dictionary<string, byte[]>>();
-        private string _uploadBase;
+        private Func<string> _uploadBase;
 
         /// <summary>
         /// Seeds the libraries ("ContentLibraries": [{"Name","Description","Items":[{"Name","Type","Description"}]}]) and
-        /// sets the base URL of the upload endpoint (<c>{base}/{session}/{file}</c>).
+        /// sets what gives the base URL of the upload endpoint (<c>{base}/{session}/{file}</c>).
         /// </summary>
-        internal void SeedContentLibraries(IConfigurationSection libraries, string uploadBase)
+        internal void SeedContentLibraries(IConfigurationSection libraries, Func<string> uploadBase)
         {
-            _uploadBase = uploadBase.TrimEnd('/');
+            _uploadBase = uploadBase;
             string now = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
             foreach (IConfigurationSection library in libraries.GetChildren())
             {
@@ -276,7 +276,7 @@ namespace EvteTo.StandIn
                     {
                         ["name"] = name, ["source_type"] = source, ["size"] = spec["size"]?.DeepClone(), ["bytes_transferred"] = 0,
                         ["status"] = "WAITING_FOR_TRANSFER",
-                        ["upload_endpoint"] = new JsonObject { ["uri"] = _uploadBase + "/" + sessionId + "/" + Uri.EscapeDataString(name) },
+                        ["upload_endpoint"] = new JsonObject { ["uri"] = _uploadBase().TrimEnd('/') + "/" + sessionId + "/" + Uri.EscapeDataString(name) },
                         ["keep_in_storage"] = null, ["checksum_info"] = null, ["error_message"] = null, ["source_endpoint"] = null
                     };
                     files[name] = file;
