@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          viCoreService.RegisterServiceFactory<DatastoreService>(client => new DatastoreServiceImpl(client));
          viCoreService.RegisterServiceFactory<TaskService>(client => new TaskServiceImpl(client));
          viCoreService.RegisterServiceFactory<MoCacheService>(client => new MoCacheServiceImpl(client));
+         viCoreService.RegisterServiceFactory<VappService>(client => new VappServiceImpl(client));
          CoreServiceFactory.CoreService.TaskService.AddCustomTaskProvider(ViCoreTaskCoreServiceProviderImpl.Instance);
       }
    }

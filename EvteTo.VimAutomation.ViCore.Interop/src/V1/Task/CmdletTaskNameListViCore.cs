@@ -41,6 +41,16 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Task
       public const string MOVE_DATACENTER = "MoveDatacenter";
 
       /// <summary>
+      /// The task "MoveFolder".
+      /// </summary>
+      public const string MOVE_FOLDER = "MoveFolder";
+
+      /// <summary>
+      /// The task "MoveVApp".
+      /// </summary>
+      public const string MOVE_VAPP = "MoveVApp";
+
+      /// <summary>
       /// The task "MoveTemplate".
       /// </summary>
       public const string MOVE_TEMPLATE = "MoveTemplate";
@@ -114,6 +124,16 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Task
       /// The task "RemoveDatacenter".
       /// </summary>
       public const string REMOVE_DATACENTER = "RemoveDatacenter";
+
+      /// <summary>
+      /// The task "RemoveFolder".
+      /// </summary>
+      public const string REMOVE_FOLDER = "RemoveFolder";
+
+      /// <summary>
+      /// The task "RemoveVApp".
+      /// </summary>
+      public const string REMOVE_VAPP = "RemoveVApp";
 
       /// <summary>
       /// The task "RemoveSnapshot".
