@@ -276,7 +276,7 @@ namespace EvteTo.StandIn
                 "TaskManager:TaskManager", "AuthorizationManager:AuthorizationManager", "OptionManager:VpxSettings",
                 "UserDirectory:UserDirectory", "EventManager:EventManager", "PerformanceManager:PerfMgr",
                 "DiagnosticManager:DiagMgr", "ViewManager:ViewManager", "SearchIndex:SearchIndex",
-                "ExtensionManager:ExtensionManager"
+                "ExtensionManager:ExtensionManager", "HostProfileManager:HostProfileManager"
             };
             foreach (string service in services)
             {
@@ -300,7 +300,7 @@ namespace EvteTo.StandIn
                 Ref("setting", Get("VpxSettings")), Ref("userDirectory", Get("UserDirectory")), Ref("sessionManager", Get("SessionManager")),
                 Ref("authorizationManager", Get("AuthorizationManager")), Ref("perfManager", Get("PerfMgr")), Ref("eventManager", Get("EventManager")),
                 Ref("taskManager", Get("TaskManager")), Ref("customFieldsManager", Get("CustomFieldsManager")), Ref("diagnosticManager", Get("DiagMgr")),
-                Ref("searchIndex", Get("SearchIndex")), Ref("extensionManager", Get("ExtensionManager"))));
+                Ref("searchIndex", Get("SearchIndex")), Ref("extensionManager", Get("ExtensionManager")), Ref("hostProfileManager", Get("HostProfileManager"))));
             Set(instance, El("capability", "Capability", Bool("provisioningSupported", true), Bool("multiHostSupported", true), Bool("userShellAccessSupported", false)));
             Set(instance, Time("serverClock", now));
             Entity(root, "Datacenters", null);
@@ -312,10 +312,26 @@ namespace EvteTo.StandIn
                 datacenters.Add(SeedDatacenter(dcSettings, root, now));
             }
             Set(root, Refs("childEntity", datacenters));
+            Set(Get("HostProfileManager"), Refs("profile", inventory.GetSection("HostProfiles").GetChildren().Select(p => SeedHostProfile(p, now)).ToList()));
             foreach (string field in inventory.GetSection("CustomFields").GetChildren().Select(c => c.Value))
             {
                 AddField(field, null);
             }
+        }
+
+        private ManagedObject SeedHostProfile(IConfigurationSection settings, DateTime now)
+        {
+            ManagedObject profile = Add("HostProfile", "hostprofile");
+            ManagedObject referenceHost = All.FirstOrDefault(h => h.Type == "HostSystem" && h.Props["name"].Value == settings["ReferenceHost"]);
+            Set(profile, Str("name", settings["Name"]));
+            Set(profile, El("config", "HostProfileConfigInfo", Str("name", settings["Name"]), Str("annotation", settings["Description"]), Bool("enabled", true),
+                El("applyProfile", "HostApplyProfile", Bool("enabled", true), El("datetime", "DateTimeProfile", Bool("enabled", true)))));
+            Set(profile, Ref("referenceHost", referenceHost));
+            Set(profile, Refs("entity", new ManagedObject[0]));
+            Set(profile, Str("complianceStatus", "unknown"));
+            Set(profile, Time("createdTime", now));
+            Set(profile, Time("modifiedTime", now));
+            return profile;
         }
 
         private ManagedObject SeedDatacenter(IConfigurationSection settings, ManagedObject root, DateTime now)
@@ -460,6 +476,10 @@ namespace EvteTo.StandIn
                 El("biosInfo", "HostBIOSInfo", Str("biosVersion", settings["BiosVersion"] ?? "1.0.0"), Str("vendor", "Stand-in"))));
             ManagedObject networkSystem = Add("HostNetworkSystem", "networkSystem");
             Set(host, El("configManager", "HostConfigManager", Ref("networkSystem", networkSystem)));
+            ManagedObject dateTimeSystem = Add("HostDateTimeSystem", "dateTimeSystem");
+            Set(dateTimeSystem, El("dateTimeInfo", "HostDateTimeInfo", El("timeZone", "HostDateTimeSystemTimeZone", Str("key", "UTC"), Str("name", "UTC"),
+                Str("description", "UTC"), Int("gmtOffset", 0)), El("ntpConfig", "HostNtpConfig", Items("String", settings.GetSection("NtpServers").GetChildren().Select(c => Str("server", c.Value))))));
+            host.Props["configManager"].Add(Ref("dateTimeSystem", dateTimeSystem));
             XElement vswitch = El("vswitch", "HostVirtualSwitch", Str("name", "vSwitch0"), Str("key", "key-vim.host.VirtualSwitch-vSwitch0"),
                 Int("numPorts", 128), Int("numPortsAvailable", 120), Int("mtu", 1500));
             XElement[] portgroups = networks.Select(n => El("portgroup", "HostPortGroup", Str("key", "key-vim.host.PortGroup-" + n.Props["name"].Value),
@@ -467,7 +487,7 @@ namespace EvteTo.StandIn
                 El("spec", "HostPortGroupSpec", Str("name", n.Props["name"].Value), Int("vlanId", 0), Str("vswitchName", "vSwitch0")))).ToArray();
             XElement network = El("network", "HostNetworkInfo", Items("HostVirtualSwitch", new[] { vswitch }), Items("HostPortGroup", portgroups));
             Set(networkSystem, new XElement(network) { Name = V + "networkInfo" });
-            Set(host, El("config", "HostConfigInfo", Ref("host", host), product("product"), network));
+            Set(host, El("config", "HostConfigInfo", Ref("host", host), product("product"), network, new XElement(dateTimeSystem.Props["dateTimeInfo"])));
             Set(host, Refs("vm", new ManagedObject[0]));
             Set(host, Refs("datastore", datastores));
             Set(host, Refs("network", networks));
