@@ -30,6 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using Impl = EvteTo.VimAutomation.ViCore.Impl;
    using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using VirtualMachine = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine;
+   using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 
    public partial class SystemManagementServiceImpl : SystemManagementService
    {

@@ -104,19 +104,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       #region VmHostModule related methods
 
       /// <summary>
-      /// The iterator is lazy, so no server call and no error happens until the caller enumerates
-      /// the result.
-      /// </summary>
-      public IEnumerable<VmHostModuleInterop> GetVmHostModule(VMHostInterop host, string[] nameList)
-      {
-         var serverPresentHostModuleList = GetVMHostModuleList(
-            GetHostKernelModuleSystem(host.Id),
-            nameList,
-            host.Id);
-         return serverPresentHostModuleList;
-      }
-
-      /// <summary>
       /// A null nameList lists every module on the host. Given names are not checked against the
       /// host first. Each name is looked up on its own, so one failing name does not stop the
       /// earlier ones from being yielded.

@@ -409,25 +409,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       #region VMHostProfile
 
-      #region Get
-
-      public IEnumerable<VMHostProfileInterop> GetVMHostProfile(
-         IList<string> name,
-         ICollection<string> id,
-         IList<string> description,
-         IList<VIObjectInterop> entityList,
-         IList<VMHostInterop> referenceHostList)
-      {
-         return this.GetVMHostProfileStream(
-            name,
-            id,
-            description,
-            entityList,
-            referenceHostList);
-      }
-
-      #endregion
-
       #region New
 
       public VMHostProfileInterop NewVMHostProfile(

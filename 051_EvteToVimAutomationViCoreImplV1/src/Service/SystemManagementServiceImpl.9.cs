@@ -31,6 +31,7 @@ using EvteTo.VimAutomation.ViCore.Util10Ps;
 using VMHostImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VMHostImpl;
 using VimClientUtils = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using VimFileSystemHelper = EvteTo.VimAutomation.ViCore.Util10.FileSystemHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
