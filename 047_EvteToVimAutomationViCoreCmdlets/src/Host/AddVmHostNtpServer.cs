@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Net;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Autocomplete;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -13,14 +12,12 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Util10.Formatters;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 {
-   using EvteTo.VimAutomation.Sdk.Util10.ValidationHelpers;
    
    /// <summary>
    /// <para type="synopsis">
@@ -42,7 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    /// </example>
    [Cmdlet("Add", "VMHostNtpServer",  ConfirmImpact = ConfirmImpact.Medium, SupportsShouldProcess = true)]
    [OutputType(new Type[] { typeof(string) })]
-   public class AddVmHostNtpServer : BaseCmdlet
+   public class AddVmHostNtpServer : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       #region Parameters
 

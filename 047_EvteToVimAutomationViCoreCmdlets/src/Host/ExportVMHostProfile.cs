@@ -2,20 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Autocomplete;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Util10.Formatters;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 {
-   using EvteTo.VimAutomation.Sdk.Util10.ValidationHelpers;
    using EvteTo.VimAutomation.ViCore.Types.V1;
    /// <summary>
    /// <para type="synopsis">
@@ -41,7 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          ConfirmImpact = ConfirmImpact.None,
          SupportsShouldProcess = false)]
    [OutputType(new Type[] { typeof(FileInfo) })]
-   public class ExportVMHostProfile : BaseCmdlet
+   public class ExportVMHostProfile : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       #region Parameters
 

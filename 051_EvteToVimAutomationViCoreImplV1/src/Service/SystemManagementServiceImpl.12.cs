@@ -8,15 +8,11 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Util;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Util.Cmdlet.Aspects;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Scsi;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Types.V1.CertificateManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -10,19 +10,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using System.Security;
    using System.Xml;
 
-   using EvteTo.Binding.Ls2;
-   using EvteTo.Binding.Sts;
-   using EvteTo.Util.Sspi;
    using EvteTo.Vim;
    using EvteTo.VimAutomation.Common.Util10;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
-   using EvteTo.VimAutomation.Sdk.Interop.V1.Util;
    using EvteTo.VimAutomation.Sdk.Types.V1;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-   using EvteTo.VimAutomation.Sdk.Util10.SspiUtil;
-   using EvteTo.VimAutomation.ViCore.Common;
    using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
    using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -32,8 +26,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
    using EvteTo.VimAutomation.ViCore.Types.V1.Host;
    using EvteTo.VimAutomation.ViCore.Util10;
-   using EvteTo.VimAutomation.Common.Interop.VersionFactory;
-   using EvteTo.VimAutomation.Common.Interop.Service.Connection;
 
    using Strings = EvteTo.VimAutomation.ViCore.Impl.Resources.Strings;
    using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;

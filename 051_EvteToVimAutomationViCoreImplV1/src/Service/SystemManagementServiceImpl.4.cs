@@ -7,7 +7,6 @@ using System.Management.Automation;
 using EvteTo.Vim;
 using static EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.EsxCli;
 using Util10Ps = EvteTo.VimAutomation.ViCore.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;

@@ -6,17 +6,12 @@ using System.Management.Automation;
 using System.Security;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Account;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.DomJoin;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.SoftwarePackage;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Account;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
-using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.DomJoin;
-using EvteTo.VimAutomation.Common.Types.V1.Service;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Host;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 
