@@ -36,6 +36,7 @@ namespace EvteTo.StandIn
                 case "ExportProfile":
                     XElement config = VimInventory.Clean(Of(target, "HostProfile").Props["config"]);
                     config.Name = V + "HostProfile";
+                    config.DescendantsAndSelf().Attributes(Xsi + "type").Remove();
                     result = Return(VimInventory.Str("returnval", config.ToString()));
                     break;
                 case "FindAssociatedProfile":
