@@ -10,8 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// Represents the firmware data provided by the vendor for a specific model of host hardware.
    /// Holds a reference to the file containing the firmware bundle.
    /// </summary>
-   public class HostFirmwareBundleImpl : HostFirmwareBundleInterop, HostFirmwareBundle,
-      EvteTo.VimAutomation.Client20.Host.HostFirmwareBundleImpl, EvteTo.VimAutomation.Types.Host.HostFirmwareBundle
+   public class HostFirmwareBundleImpl : HostFirmwareBundleInterop, HostFirmwareBundle
    {
       /// <summary>
       /// A reference to a file containing vendor-provided information encrypted in an .iso format.

@@ -19,8 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// <summary>
    /// Represents the firmware configuration of a vSphere host.
    /// </summary>
-   public class HostFirmwareImpl : HostFirmwareInterop, HostFirmware, ExtensionData,
-      EvteTo.VimAutomation.Client20.Host.HostFirmwareImpl, EvteTo.VimAutomation.Types.Host.HostFirmware
+   public class HostFirmwareImpl : HostFirmwareInterop, HostFirmware, ExtensionData
    {
       #region Private members
 

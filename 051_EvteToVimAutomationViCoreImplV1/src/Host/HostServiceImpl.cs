@@ -18,8 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// Represents a service on a host.
    /// </summary>
    public class HostServiceImpl : VersionedObjectImpl,
-   HostServiceInterop, HostService, ExtensionData,
-   EvteTo.VimAutomation.Client20.Host.HostServiceImpl, EvteTo.VimAutomation.Types.Host.HostService
+   HostServiceInterop, HostService, ExtensionData
    {
       #region Private members
 

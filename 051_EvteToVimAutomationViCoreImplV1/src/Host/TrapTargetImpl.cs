@@ -16,8 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// ExtensionData's Trap Target.
    /// </summary>
    public class TrapTargetImpl : VersionedObjectImpl,
-   TrapTargetInterop, TrapTarget,
-   EvteTo.VimAutomation.Client20.Host.TrapTargetImpl, EvteTo.VimAutomation.Types.Host.TrapTarget
+   TrapTargetInterop, TrapTarget
    {
       #region Private fields
 
