@@ -7,7 +7,6 @@ using System.Management.Automation;
 using EvteTo.Vim;
 using static EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.EsxCli;
 using Util10Ps = EvteTo.VimAutomation.ViCore.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -408,25 +407,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       #endregion
 
       #region VMHostProfile
-
-      #region Get
-
-      public IEnumerable<VMHostProfileInterop> GetVMHostProfile(
-         IList<string> name,
-         ICollection<string> id,
-         IList<string> description,
-         IList<VIObjectInterop> entityList,
-         IList<VMHostInterop> referenceHostList)
-      {
-         return this.GetVMHostProfileStream(
-            name,
-            id,
-            description,
-            entityList,
-            referenceHostList);
-      }
-
-      #endregion
 
       #region New
 
