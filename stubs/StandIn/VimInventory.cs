@@ -39,7 +39,7 @@ namespace EvteTo.StandIn
     /// The inventory store: managed objects by id, the vim25 type hierarchy they follow, and the builders and
     /// readers of their XML property values.
     /// </summary>
-    public sealed class VimInventory
+    public sealed partial class VimInventory
     {
         internal static readonly XNamespace V = "urn:vim25";
         internal static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
@@ -460,14 +460,10 @@ namespace EvteTo.StandIn
                 El("biosInfo", "HostBIOSInfo", Str("biosVersion", settings["BiosVersion"] ?? "1.0.0"), Str("vendor", "Stand-in"))));
             ManagedObject networkSystem = Add("HostNetworkSystem", "networkSystem");
             Set(host, El("configManager", "HostConfigManager", Ref("networkSystem", networkSystem)));
-            XElement vswitch = El("vswitch", "HostVirtualSwitch", Str("name", "vSwitch0"), Str("key", "key-vim.host.VirtualSwitch-vSwitch0"),
-                Int("numPorts", 128), Int("numPortsAvailable", 120), Int("mtu", 1500));
-            XElement[] portgroups = networks.Select(n => El("portgroup", "HostPortGroup", Str("key", "key-vim.host.PortGroup-" + n.Props["name"].Value),
-                Str("vswitch", "key-vim.host.VirtualSwitch-vSwitch0"),
-                El("spec", "HostPortGroupSpec", Str("name", n.Props["name"].Value), Int("vlanId", 0), Str("vswitchName", "vSwitch0")))).ToArray();
-            XElement network = El("network", "HostNetworkInfo", Items("HostVirtualSwitch", new[] { vswitch }), Items("HostPortGroup", portgroups));
+            XElement network = SeedHostNetwork(name, networks);
             Set(networkSystem, new XElement(network) { Name = V + "networkInfo" });
             Set(host, El("config", "HostConfigInfo", Ref("host", host), product("product"), network));
+            SeedNetworkManagers(host, networkSystem);
             Set(host, Refs("vm", new ManagedObject[0]));
             Set(host, Refs("datastore", datastores));
             Set(host, Refs("network", networks));
