@@ -5,7 +5,6 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.Common.Types.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Navigation;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -30,8 +29,9 @@ using PropertyFilterSpec = EvteTo.Vim.PropertyFilterSpec;
 using PropertySpec = EvteTo.Vim.PropertySpec;
 using SelectionSpec = EvteTo.Vim.SelectionSpec;
 using TraversalSpec = EvteTo.Vim.TraversalSpec;
-using VimClient = EvteTo.VimAutomation.ViCore.Impl.VimClient;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 using VimClientImpl = EvteTo.VimAutomation.ViCore.Impl.VimClientImpl;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

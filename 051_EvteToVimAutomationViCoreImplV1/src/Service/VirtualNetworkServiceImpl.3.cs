@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Compute;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -16,12 +15,9 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
-using VimCommonUtilV1 = EvteTo.VimAutomation.ViCore.Impl.V1.CommonUtil;
 using VimCommonUtilV10Ps = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil;
 using SdkCommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Compute;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Services.Model;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using ManagedObjectNotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
@@ -474,10 +470,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          
          // NB: Must not forget about VSS switches not backing DPGs
-         var nonDpgBackingVSS = VimCommonUtilV1.Difference(vswitchHostKeys.Keys, networkAdapterStream, (item, adapter) =>
-         {
-            return item.Item1 == adapter.VirtualSwitchKey;
-         });
+         var nonDpgBackingVSS = vswitchHostKeys.Keys.Where(item => !networkAdapterStream.Any(adapter => item.Item1 == adapter.VirtualSwitchKey)).ToList();
          
          foreach (var tuple in nonDpgBackingVSS)
          {

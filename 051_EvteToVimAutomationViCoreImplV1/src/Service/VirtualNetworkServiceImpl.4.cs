@@ -19,6 +19,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using VIM=EvteTo.Vim;
 using System.Linq;
 
+using HostVirtualNic = EvteTo.Vim.HostVirtualNic;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Util10;
 using static EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using HostVirtualNic = EvteTo.Vim.HostVirtualNic;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
