@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Autocomplete;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -11,9 +10,8 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10.Formatters;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 {
@@ -134,7 +132,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          // The parameter set name is passed along because the worker cannot read the cmdlet's
          // bound parameters. The list is downcast to the ViCore interop type that the worker
          // expects.
-         return new GetNicTeamingPolicyWorker(outputSink, connectionId, moList.DowncastList<EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop>(), ParameterSetName);
+         return new GetNicTeamingPolicyWorker(outputSink, connectionId, moList.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop>(), ParameterSetName);
       }
 
       /// <summary>

@@ -9,15 +9,11 @@ using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
-using VIB = EvteTo.VimAutomation.ViCore.Types.V1.Binding;
-using Interop = EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Base;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using vSphereDiagnostics;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
@@ -26,6 +22,8 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using Resources = EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
 using SdkBaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using HostVirtualNic = EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVirtualNic;
+using PhysicalNic = EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.PhysicalNic;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 {
@@ -631,8 +629,8 @@ public class SetVMHostNetworkAdapter : BaseCmdlet
    // returned task list is always empty, because every service call here returns the updated
    // adapter directly and queues no task.
    protected override List<TaskInterop> DoWork(
-      Interop.VIAutomation client,
-      List<Interop.VIObjectCoreInterop> moList)
+      Interop.V1.VIAutomation client,
+      List<Interop.V1.VIObjectCoreInterop> moList)
    {
       // Backup NFC traffic needs API 7.0 or later. This is checked once, before any adapter is
       // touched, so on an older server the whole call fails rather than partly applying.
@@ -641,7 +639,7 @@ public class SetVMHostNetworkAdapter : BaseCmdlet
           throw new ArgumentException(Resources.Strings.ViCore_SetVMHostNetworkAdapter_vSphereBackupNFCNotSupported);
       }
 
-      List<HostNicInterop> nics = CommonUtil.DowncastList<Interop.VIObjectCoreInterop, HostNicInterop>(moList);
+      List<HostNicInterop> nics = CommonUtil.DowncastList<HostNicInterop, Interop.V1.VIObjectCoreInterop>(moList);
 
       string actionCaption = Resources.Strings.Core_SetVMHostNetworkAdapter_DoWork_ActionCaption;
 

@@ -30,7 +30,6 @@ using PropertySpec = EvteTo.Vim.PropertySpec;
 using SelectionSpec = EvteTo.Vim.SelectionSpec;
 using TraversalSpec = EvteTo.Vim.TraversalSpec;
 using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
-using VimClientImpl = EvteTo.VimAutomation.ViCore.Impl.VimClientImpl;
 using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
@@ -1076,7 +1075,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// results are gathered, a cache reload for idList is started in the background and not
       /// awaited. Its result and any exception are not observed.
       /// </summary>
-      private IEnumerable<DistributedSwitchInterop> GetDistributedSwitchByIdList(string[] idList)
+      public IEnumerable<DistributedSwitchInterop> GetDistributedSwitchById(string[] idList)
       {
          // Out machinary.
          var exportedDistributedSwitches = new List<DistributedSwitchInterop>();

@@ -19,8 +19,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    public partial class VirtualNetworkServiceImpl : VirtualNetworkService
    {
-      private readonly VimClient _client;
-
       /// <summary>
       /// Creates a VMkernel or service console NIC on the host and attaches it to a standard switch
       /// port group, which is created if missing, or to a distributed switch port. Options that are
