@@ -654,7 +654,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                 DistributedPortGroupInterop portgroup)
       {
          // Create DistributedVirtualPortgroup instance.
-         var dvPort = new DistributedVirtualPortgroup(_client.ConnectivityService.ViNetClient, MoHelper.ConvertToViNetMoRef(portgroup.Id));
+         var dvPort = new DistributedVirtualPortgroup(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(portgroup.Id));
 
          IEnumerable<VirtualMachineInterop> virtualMachines;
          try

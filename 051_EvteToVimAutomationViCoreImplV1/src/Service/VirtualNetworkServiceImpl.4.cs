@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // GetVMHostNetworkInfoByVirtualSwitch
             var host = new VIM.HostSystem(_client.ConnectivityService.ViNetClient,
-                                      EvteTo.VimAutomation.ViCore.Util10.MoHelper.ConvertToViNetMoRef(virtualSwitch.VMHostId));
+                                      InteropHelper.ConvertToMoRef(virtualSwitch.VMHostId));
             try
             {
                 // Only the network system and its NetworkInfo are loaded. The property path read

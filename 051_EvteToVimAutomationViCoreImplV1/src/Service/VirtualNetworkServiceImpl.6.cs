@@ -17,6 +17,9 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using static EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using HostVirtualNic = EvteTo.Vim.HostVirtualNic;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using NotSupported = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.NotSupported;
+using PhysicalNic = EvteTo.Vim.PhysicalNic;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -193,7 +196,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             catch (EvteTo.Vim.VimException vimEx)
             {
-               ViError error = _client.ErrorService.ConvertRawServerException("Client20_VmHostServiceImpl_SetVMHostNetworkAdapter_ViError", vimEx);
+               var error = _client.ErrorService.ConvertRawServerException("Client20_VmHostServiceImpl_SetVMHostNetworkAdapter_ViError", vimEx);
                // The same rule applies when the vMotion or FT logging flag was given. A failed
                // network update is then reported and the refreshed adapter is still returned.
                if (useForVMotion != null || faultToleranceLoggingEnabled != null)
@@ -214,7 +217,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       private void SetVsanTrafficSetting(string hostId, string deviceName, bool vsanTrafficEnabled)
       {
-         ManagedObjectReference hostReference = MoHelper.ConvertToViNetMoRef(hostId);
+         ManagedObjectReference hostReference = InteropHelper.ConvertToMoRef(hostId);
          HostSystem hostSystem = new HostSystem(_client.ConnectivityService.ViNetClient, hostReference);
 
          try

@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       public void RemoveVirtualSwitchPhysicalNetworkAdapter(PhysicalNicInterop physicalNic)
       {
-         var nicMoRef = MoHelper.ConvertToViNetMoRef(((HostNic)physicalNic).VMHostId);
+         var nicMoRef = InteropHelper.ConvertToMoRef(((HostNic)physicalNic).VMHostId);
 
          var vmHost = new HostSystem(_client.ConnectivityService.ViNetClient, nicMoRef);
 

@@ -134,7 +134,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 throw CreateClientSideException("ViCore_VirtualNetworkServiceImpl_GetNetworkSystemRefByHostId_NetworkSystemNotFound",
                                                     ErrorCategory.ObjectNotFound,
                                                     hostId, null, typeof(EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException),
-                                                    ResourceService,
+                                                    ResourceHelper.ResourceService,
                                                     _client.ConnectionId,
                                                     hostId);
             }
@@ -222,7 +222,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (hostId == null)
             {
                 throw CreateClientSideException("Client20_VirtualNetworkServiceImpl_GetVmHostByNetworkSystemRef_HostNotFound",
-                                                    ErrorCategory.ResourceUnavailable, null, null, typeof(ViError), ResourceService,
+                                                    ErrorCategory.ResourceUnavailable, null, null, typeof(ViError), ResourceHelper.ResourceService,
                                                     _client.ConnectionId);
             }
 
@@ -238,7 +238,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
           IList<VirtualPortGroupInterop> virtualPortgroups, VirtualSwitchInterop virtualSwitch)
         {
             var vimHost = new VimTypes.HostSystem(_client.ConnectivityService.ViNetClient,
-                EvteTo.VimAutomation.ViCore.Util10.MoHelper.ConvertToViNetMoRef(virtualSwitch.VMHostId));
+                InteropHelper.ConvertToMoRef(virtualSwitch.VMHostId));
 
             #region Save host info
 

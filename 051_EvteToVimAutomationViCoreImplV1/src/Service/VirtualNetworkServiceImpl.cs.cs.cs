@@ -260,7 +260,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          // Re-reads the adapter by ID to return the server's state after the move. The result is
          // indexed at [0], so the lookup is expected to find it.
-         return GetVMHostNetworkAdapter(virtualNic.VMHostId, false, true, true, null, virtualNic.Id)[0];
+         return GetVMHostNetworkAdapter(virtualNic.VMHostId, false, true, true, null, new[] { virtualNic.Id })[0];
       }
 
       #endregion private methods
@@ -484,7 +484,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // Its text says "Enabling" or "Disabling" to match the requested value.
                CoreServiceFactory.CoreService.ErrorService.ProcessError(new VimException(null, ErrorCategory.Other, string.Format(
                   Strings.Client20_VirtualNetworkServiceImpl_UpdateNetworkConfig_IPv6_WarnThatRestartIsNeeded,
-                  (bool)ipv6Enabled ? "Enabling" : "Disabling"), VimExceptionSeverity.WarningNonfatal, null, null, null, _client.ConnectionId));
+                  (bool)ipv6Enabled ? "Enabling" : "Disabling"), VimExceptionSeverity.Warning, null, null, null, _client.ConnectionId));
             }
             catch (Exception e)
             {

@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
     /// <summary>
     /// A port group of a standard virtual switch.
     /// </summary>
-    public interface VirtualPortGroup : VirtualPortGroupBase
+    public partial interface VirtualPortGroup : VirtualPortGroupBase
     {
     }
 }
