@@ -189,11 +189,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 }
                 if (idList != null && idList.Count > 0)
                 {
-                    returnedStream = stream.FilterStream("Id", idList, false);
+                    returnedStream = stream.FilterStream("Id", idList.ToArray(), false);
                 }
                 if (uidList != null && uidList.Count > 0)
                 {
-                    returnedStream = stream.FilterStream("Uid", uidList, true, false);
+                    returnedStream = stream.FilterStream("Uid", uidList.ToArray(), true, false);
                 }
             }
             return returnedStream;
@@ -239,9 +239,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         targetObject: null,
                         innerException: null,
                         exceptionType: typeof(VimException.VimException),
-                        resourceService: ResourceHelper.ResourceService,
+                        resourceModule: ResourceHelper.ResourceService,
 			            connectionId: _client.ConnectionId,
-			            resourceArgs: new object[] { container.GetType().Name }));
+			            localizationParameters: new object[] { container.GetType().Name }));
                 return false;
             }
 
@@ -261,13 +261,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Deferred query: devices and port groups are read only when the result is enumerated.
             // Only VirtualEthernetCard devices count, and the backing's deviceName is read by
             // property name.
-            var stream = (from device in vm.ExtensionData.Config.Hardware.Device
+            var stream = (from device in ((EvteTo.Vim.VirtualMachine)vm.ExtensionData).Config.Hardware.Device
                           where device is VirtualEthernetCard
                           from portGroup in
                               GetVirtualPortGroup(((string)device.Backing.GetPropertyValue("deviceName")),
                                                   vm.Id)
                           select portGroup);
-            var runtimeVm = vm.ExtensionData.Runtime;
+            var runtimeVm = ((EvteTo.Vim.VirtualMachine)vm.ExtensionData).Runtime;
             // The console group is added only when the VM is powered on and ConsolidationNeeded is
             // known and false. A null flag leaves it out.
             if (runtimeVm != null &&
@@ -375,11 +375,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     "ViCore_VirtualNetworkServiceImpl_GetVirtualPortGroup_ViError",
                     VimException.ErrorCategory.InvalidOperation,
                     targetObject: uid,
-                    innerException: e,
-                    exceptionType: typeof(VimException.ViError),
+                    innerExceptionRaw: e,
+                    serverExceptionRawType: typeof(VimException.ViError),
                     resourceService: ResourceHelper.ResourceService,
 					connectionId: _client.ConnectionId,
-					resourceArgs: new object[] {portGroupKey});
+					localizationParameters: new object[] {portGroupKey});
             }
 
             var networkSystemId = InteropHelper.ConvertToStringId(viewHost.ConfigManager.NetworkSystem);
@@ -474,9 +474,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     targetObject: null,
                     innerException: null,
                     exceptionType: typeof(VimException.VimException),
-                    resourceService: ResourceHelper.ResourceService,
+                    resourceModule: ResourceHelper.ResourceService,
 					connectionId: _client.ConnectionId,
-					resourceArgs: new object[] { });
+					localizationParameters: new object[] { });
             }
 
             // A null or empty name keeps the current name, and a null vLanId keeps the current
@@ -686,7 +686,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 }
                 else
                 {
-                    var network = new Network(_client.ConnectivityService.ViNetClient, content[0].Obj);
+                    var network = new EvteTo.Vim.Network(_client.ConnectivityService.ViNetClient, content[0].Obj);
                     // The filter retrieves all properties, so the view gets its Name and Host list
                     // from this content.
                     network.SetViewData(content[0], null);
