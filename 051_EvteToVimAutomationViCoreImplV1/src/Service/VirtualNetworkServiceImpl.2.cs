@@ -31,6 +31,8 @@ using SelectionSpec = EvteTo.Vim.SelectionSpec;
 using TraversalSpec = EvteTo.Vim.TraversalSpec;
 using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -48,7 +50,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Maps the server port group type to a binding: earlyBinding to Static, lateBinding to
       /// Dynamic, ephemeral to Ephemeral.
       /// </summary>
-      internal DistributedPortGroupPortBinding GetPortBindingFromDistributedPortGroupType(
+      internal static DistributedPortGroupPortBinding GetPortBindingFromDistributedPortGroupType(
                                              DistributedVirtualPortgroupPortgroupType portgroupType)
       {
          switch (portgroupType)
@@ -670,7 +672,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (!CommonUtil.IsEmpty(dvPort.Vm))
          {
-            var vmIdList = Array.ConvertAll(dvPort.Vm, MoHelper.ConvertToStringId);
+            var vmIdList = Array.ConvertAll(dvPort.Vm, InteropHelper.ConvertToStringId);
             virtualMachines = _client.InventoryService.GetVMStream(vmIdList, null, null, null, false);
          }
          else

@@ -264,7 +264,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var stream = (from device in ((EvteTo.Vim.VirtualMachine)vm.ExtensionData).Config.Hardware.Device
                           where device is VirtualEthernetCard
                           from portGroup in
-                              GetVirtualPortGroup(((string)device.Backing.GetPropertyValue("deviceName")),
+                              GetVirtualPortGroup((device.Backing as VirtualEthernetCardNetworkBackingInfo)?.DeviceName,
                                                   vm.Id)
                           select portGroup);
             var runtimeVm = ((EvteTo.Vim.VirtualMachine)vm.ExtensionData).Runtime;
@@ -396,9 +396,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     targetObject: uid,
                     innerException: null,
                     exceptionType: typeof(ManagedObjectNotFound),
-                    resourceService: ResourceHelper.ResourceService,
+                    resourceModule: ResourceHelper.ResourceService,
 					connectionId: _client.ConnectionId,
-                    resourceArgs: new object[] { portGroupKey });
+                    localizationParameters: new object[] { portGroupKey });
             }
 
             var virtualPortGroup = HostPortGroupToVirtualPortGroup(portGroup, hostId, networkSystemId);
@@ -789,7 +789,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         // property, keyed by the reference's ToString() form.
                         if (datacenterNetworkList == null || datacenterNetworkList.ContainsKey(content.Obj.ToString()))
                         {
-                            yield return new DistributedPortGroupImpl(content, datacenterNetworkList, _client.ContextId);
+                            yield return _client.QueryService.GetDVPortgroupFromContent(new[] { content }, out _).Values.First();
                         }
                     }
                 }

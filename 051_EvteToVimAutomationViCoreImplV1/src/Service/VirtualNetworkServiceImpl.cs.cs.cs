@@ -412,7 +412,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // Reads the current DNS config from the single requested object and property. Null
             // means no config yet, so a new one is built.
-            var info = _client.MoService.GetMoPropertyList(networkSystemRef, "HostNetworkSystem", "dnsConfig")[0].PropSet[0].Val as HostDnsConfig;
+            var info = _client.MoService.GetMoPropertyList(networkSystemRef, "HostNetworkSystem", new[] { "dnsConfig" })[0].PropSet[0].Val as HostDnsConfig;
             if (info == null)
             {
                info = new HostDnsConfig();
