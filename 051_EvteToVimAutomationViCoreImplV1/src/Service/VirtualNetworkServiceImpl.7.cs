@@ -18,6 +18,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
+using NotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.NotFound;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -75,7 +77,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // overload raises the same id.
             throw new InvalidArgument(client: _client,
                                       typeStringId: "Client20_VirtualNetworkServiceImpl_HostNotFound",
-                                      category: ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
+                                      category: VimException.ErrorCategory.ObjectNotFound,
                                       message: Strings.Client20_VirtualNetworkServiceImpl_HostNotFound);
          }
 
@@ -84,7 +86,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var virtualSwitchSpec = Array.Find(switchList, item => item.Key == policy.VirtualSwitchId);
          if (virtualSwitchSpec == null)
          {
-            throw new VimException.VimException(client: _client, typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound", category: ErrorHandling.VimException.ErrorCategory.ObjectNotFound, message: Strings.Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound);
+            throw new VimException.VimException(client: _client, typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound", category: VimException.ErrorCategory.ObjectNotFound, message: Strings.Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound);
          }
 
          // The same spec object goes to ApplyNewSettings and then to UpdateVirtualSwitch. The
@@ -147,7 +149,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                throw new InvalidArgument(client: _client,
                                          typeStringId: "Client20_VirtualNetworkServiceImpl_HostNotFound",
-                                         category: ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
+                                         category: VimException.ErrorCategory.ObjectNotFound,
                                          message: Strings.Client20_VirtualNetworkServiceImpl_HostNotFound);
             }
 
@@ -168,7 +170,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
                   typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualPortGroupPolicy_MissingPortGroup",
-                  category: ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
+                  category: VimException.ErrorCategory.ObjectNotFound,
                   problemId: policy.VirtualPortGroupId,
                   vimExceptionType: typeof(VimException.VimException),
                   resourceService: ResourceHelper.ResourceService,
@@ -191,7 +193,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingPolicy_Error", category: ErrorHandling.VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingPolicy_Error", category: VimException.ErrorCategory.Default, sourceException: e);
          }
       }
 
@@ -223,7 +225,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // This NotFound is thrown inside the try, so the catch below wraps it as well.
                throw new NotFound(client: _client,
                                   typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_SwitchDoesNotExist",
-                                  category: ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
+                                  category: VimException.ErrorCategory.ObjectNotFound,
                                   message: $"Virtual switch '{virtualSwitchName}' does not exist.");
             }
 
@@ -238,7 +240,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_Error", category: ErrorHandling.VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_Error", category: VimException.ErrorCategory.Default, sourceException: e);
          }
       }
 
@@ -258,7 +260,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                throw new NotFound(client: _client,
                                   typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_PortGroupDoesNotExist",
-                                  category: ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
+                                  category: VimException.ErrorCategory.ObjectNotFound,
                                   message: $"Virtual PortGroup '{virtualPortGroupName}' does not exist.");
             }
 
@@ -282,7 +284,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_Error", category: ErrorHandling.VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_Error", category: VimException.ErrorCategory.Default, sourceException: e);
          }
       }
 
@@ -316,7 +318,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetSecurityPolicySwitch_Error", category: ErrorHandling.VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetSecurityPolicySwitch_Error", category: VimException.ErrorCategory.Default, sourceException: e);
          }
       }
 
@@ -352,7 +354,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetSecurityPolicyPortgroup_Error", category: ErrorHandling.VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetSecurityPolicyPortgroup_Error", category: VimException.ErrorCategory.Default, sourceException: e);
          }
       }
 
