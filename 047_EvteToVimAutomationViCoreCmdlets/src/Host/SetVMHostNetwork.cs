@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using System.Text.RegularExpressions;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 {

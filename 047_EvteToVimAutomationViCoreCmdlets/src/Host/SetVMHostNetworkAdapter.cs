@@ -22,6 +22,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using Resources = EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
 using SdkBaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using HostVirtualNic = EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVirtualNic;
 using PhysicalNic = EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.PhysicalNic;
 
@@ -697,7 +698,7 @@ public class SetVMHostNetworkAdapter : BaseCmdlet
 
                // Inside this scope any exception from the service is raised with terminating
                // severity. It does not stay a per-adapter error.
-               using (new ErrorCallbackScope(new StandardErrorCallback().SetTransformation(typeof(Exception), Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Terminating)))
+               using (new ErrorCallbackScope(new StandardErrorCallback().SetTerminatingType(typeof(Exception))))
                {
                    updatedNic = client.VirtualNetworkService.SetVMHostNetworkAdapter(
                       nic as HostVirtualNicInterop,
