@@ -16,6 +16,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       partial void RegisterInventoryServices(ViCoreServiceImpl viCoreService);
 
       /// <summary>
+      /// Registers the host networking service for each client.
+      /// </summary>
+      partial void RegisterNetworkServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
       /// Registers the services over the CIS endpoint (lifecycle, content library, CIS tasks) for each client.
       /// </summary>
       partial void RegisterCisServices(ViCoreServiceImpl viCoreService);
@@ -32,6 +37,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ServicesService>(client => new Service.Appliance.ServicesServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));
          RegisterInventoryServices(_viCoreService);
+         RegisterNetworkServices(_viCoreService);
          RegisterCisServices(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }

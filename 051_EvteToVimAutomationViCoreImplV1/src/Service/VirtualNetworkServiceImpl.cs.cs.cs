@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Host;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -16,7 +15,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Session;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
@@ -28,6 +26,7 @@ using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionH
 using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using NotSupported = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.NotSupported;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using HostVirtualNic = EvteTo.Vim.HostVirtualNic;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -261,7 +260,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          // Re-reads the adapter by ID to return the server's state after the move. The result is
          // indexed at [0], so the lookup is expected to find it.
-         return GetVMHostNetworkAdapter(virtualNic.VMHostId, false, true, true, null, virtualNic.Id)[0];
+         return GetVMHostNetworkAdapter(virtualNic.VMHostId, false, true, true, null, new[] { virtualNic.Id })[0];
       }
 
       #endregion private methods
@@ -413,7 +412,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // Reads the current DNS config from the single requested object and property. Null
             // means no config yet, so a new one is built.
-            var info = _client.MoService.GetMoPropertyList(networkSystemRef, "HostNetworkSystem", "dnsConfig")[0].PropSet[0].Val as HostDnsConfig;
+            var info = _client.MoService.GetMoPropertyList(networkSystemRef, "HostNetworkSystem", new[] { "dnsConfig" })[0].PropSet[0].Val as HostDnsConfig;
             if (info == null)
             {
                info = new HostDnsConfig();
@@ -485,7 +484,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // Its text says "Enabling" or "Disabling" to match the requested value.
                CoreServiceFactory.CoreService.ErrorService.ProcessError(new VimException(null, ErrorCategory.Other, string.Format(
                   Strings.Client20_VirtualNetworkServiceImpl_UpdateNetworkConfig_IPv6_WarnThatRestartIsNeeded,
-                  (bool)ipv6Enabled ? "Enabling" : "Disabling"), VimExceptionSeverity.WarningNonfatal, null, null, null, _client.ConnectionId));
+                  (bool)ipv6Enabled ? "Enabling" : "Disabling"), VimExceptionSeverity.Warning, null, null, null, _client.ConnectionId));
             }
             catch (Exception e)
             {
