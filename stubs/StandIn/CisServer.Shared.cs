@@ -2,6 +2,7 @@
 // API): the same JSON-RPC handling as the "Cis" kind, where a session id of the host's REST API is taken as a vAPI
 // session.
 using System;
+using System.Collections.Generic;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -13,6 +14,12 @@ namespace EvteTo.StandIn
     public sealed partial class CisServer
     {
         private Func<string, string> _hostSessionUser;
+
+        /// <summary>
+        /// The services the host kind answers itself, by service id: each gets the operation id, the input and the
+        /// session's user and returns the output value.
+        /// </summary>
+        public Dictionary<string, Func<string, JsonObject, string, JsonNode>> HostServices { get; } = new Dictionary<string, Func<string, JsonObject, string, JsonNode>>();
 
         /// <summary>
         /// Serves the JSON-RPC endpoint at POST /api of the host's app; a "session_id" security context whose id is a

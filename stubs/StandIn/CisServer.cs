@@ -93,6 +93,7 @@ namespace EvteTo.StandIn
                             : serviceId == TokenService ? Exchange(operationId, input, user)
                             : serviceId == DataService ? Data(operationId, input)
                             : serviceId == AssociationService ? Association(operationId, input)
+                            : HostServices.TryGetValue(serviceId, out Func<string, JsonObject, string, JsonNode> hosted) ? Output(hosted(operationId, input, user))
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }

@@ -39,7 +39,7 @@ namespace EvteTo.StandIn
     /// The inventory store: managed objects by id, the vim25 type hierarchy they follow, and the builders and
     /// readers of their XML property values.
     /// </summary>
-    public sealed class VimInventory
+    public sealed partial class VimInventory
     {
         internal static readonly XNamespace V = "urn:vim25";
         internal static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
@@ -312,6 +312,7 @@ namespace EvteTo.StandIn
                 datacenters.Add(SeedDatacenter(dcSettings, root, now));
             }
             Set(root, Refs("childEntity", datacenters));
+            SeedAuthorization(inventory, root);
             foreach (string field in inventory.GetSection("CustomFields").GetChildren().Select(c => c.Value))
             {
                 AddField(field, null);

@@ -15,6 +15,7 @@ namespace EvteTo.StandIn
                 string user;
                 return _apiSessions.TryGetValue(token, out user) ? user : null;
             });
+            MapPrivilegeChecks();
         }
     }
 }

@@ -150,6 +150,7 @@ namespace EvteTo.StandIn
                 throw new VimFault("ManagedObjectNotFound", "The object has already been deleted or has not been completely created",
                     call.Element(V + "_this") == null ? null : new XElement(call.Element(V + "_this")) { Name = V + "obj" });
             }
+            RecordPrivilegeCheck(operation, target, session);
             switch (operation)
             {
                 case "Logout":
@@ -297,6 +298,9 @@ namespace EvteTo.StandIn
         partial void DispatchAuthorization(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
 
         partial void DispatchLcm(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result);
+
+        // Records the privilege check of an operation while the privilege recorder is on (VimServer.Authorization.cs).
+        partial void RecordPrivilegeCheck(string operation, ManagedObject target, XElement session);
 
         #region Sessions
 

@@ -103,7 +103,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (!id.IsEmpty())
          {
-            var matchers = id.CreateMatcher();
+            var matchers = Sdk.Util10Ps.CommonUtil.CreateMatcher(id);
             var filtered = new List<PrivilegeInterop>();
             foreach (var priv in resultLst)
             {
@@ -186,7 +186,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public RoleInterop NewRole(string name, IList<PrivilegeInterop> privilegeList)
       {
-         TryValidateUniqueRoleName(name);
+         TryValidateUniqueRoleName(name, null);
 
          var authorizationManager = GetAuthorizationManager();
          var privilegeIdList = GetPrivilegeIdList(privilegeList);
@@ -277,7 +277,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                }
             }
          }
-         var permissions = GetPermission(authorizationManager, entityIds, showInherited: true);
+         var permissions = GetPermission(authorizationManager, entityIds, includeInherited: true);
          if (principal != null)
          {
             permissions = ApplyPrincipalFilter(permissions, principal);
@@ -436,7 +436,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   entityIds.Add(_client.ConnectivityService.ViNetClient.ServiceContent.RootFolder);
                   // The parent compute resource is also included when propagation is off, or when
                   // the API version check passes.
-                  if ((!propagate || _client.ConnectivityService.IsApiVersion(4, 1)) && entity.Parent != null &&
+                  if ((!propagate || _client.ConnectivityService.IsApiVersionSupported(4, 1)) && entity.Parent != null &&
                      entity.Parent.Type == ComputeResourceImpl.ClassInfo.TypeName)
                   {
                      entityIds.Add(entity.Parent);
