@@ -57,7 +57,7 @@ this( iApiProvider,  null,  config) {
  {
          var _inputValue = new evteto.vapi.bindings.StructValueBuilder(LatestDefinitions.get_Input.Value, converter);
     
-         return InvokeMethod<System.String>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _inputValue, LatestDefinitions.get_Input.Value, LatestDefinitions.get_Output.Value, errors: new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, invocationConfig: _invocationConfig, progress: _progress);
+         return InvokeMethod<System.String>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _inputValue.GetStructValue(), LatestDefinitions.get_Input.Value, LatestDefinitions.get_Output.Value, errors: new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, invocationConfig: _invocationConfig, progress: _progress);
      }
 
      // Wrapper for Async methods.
@@ -72,7 +72,7 @@ this( iApiProvider,  null,  config) {
  {
          var _inputValue = new evteto.vapi.bindings.StructValueBuilder(LatestDefinitions.get_Input.Value, converter);
     
-         return InvokeMethodAsync<System.String>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _inputValue, LatestDefinitions.get_Input.Value, LatestDefinitions.get_Output.Value, errors: new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, invocationConfig: _invocationConfig, progress: _progress);
+         return InvokeMethodAsync<System.String>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _inputValue.GetStructValue(), LatestDefinitions.get_Input.Value, LatestDefinitions.get_Output.Value, errors: new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, invocationConfig: _invocationConfig, progress: _progress);
      }
 
 }
