@@ -5,7 +5,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.MatchPair;
 using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -20,7 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
    [Cmdlet(VerbsCommon.Get, "VIPrivilege", DefaultParameterSetName = SERVER_PARAMETER_SET, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
 #pragma warning restore CS0618 // Type or member is obsolete
    [OutputType(typeof(Privilege))]
-   public class GetVIPrivilege : BaseCmdlet, ParallelConnectionExecutor
+   public class GetVIPrivilege : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor
    {
       /// <summary>
       /// Both switches are read only by the worker; when neither is set, the worker treats that as

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.MatchPair;
 using EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
@@ -21,7 +20,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
    [Cmdlet(VerbsCommon.Get, "VIRole", ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
 #pragma warning restore CS0618 // Type or member is obsolete
    [OutputType(typeof(Role))]
-   public class GetVIRole : BaseCmdlet, ParallelConnectionExecutor
+   public class GetVIRole : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor
    {
       private string[] _name;
       private string[] _id;

@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -38,7 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
       DefaultParameterSetName = PRINCIPAL_PARAMETER_SET, ConfirmImpact = ConfirmImpact.Low,
       SupportsShouldProcess = true)]
    [OutputType(typeof(Permission))]
-   public class NewVIPermission : BaseCmdlet
+   public class NewVIPermission : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       #region Constants
 

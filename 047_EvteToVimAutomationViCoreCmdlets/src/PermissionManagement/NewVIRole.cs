@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
    [Cmdlet(VerbsCommon.New, "VIRole",
       ConfirmImpact = ConfirmImpact.Low, SupportsShouldProcess = true)]
    [OutputType(typeof(Role))]
-   public class NewVIRole : BaseCmdlet
+   public class NewVIRole : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       #region Backing Fields
 

@@ -17,7 +17,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10.VersionData;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
@@ -28,7 +27,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
    [Cmdlet(VerbsCommon.Remove, "VIPermission",
       ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(void))]
-   public class RemoveVIPermission : BaseCmdlet
+   public class RemoveVIPermission : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       #region Backing Fields
 

@@ -17,7 +17,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10.VersionData;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
@@ -29,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
    [Cmdlet(VerbsCommon.Remove, "VIRole",
       ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
    [OutputType(typeof(void))]
-   public class RemoveVIRole : BaseCmdlet
+   public class RemoveVIRole : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       #region Backing Fields
 

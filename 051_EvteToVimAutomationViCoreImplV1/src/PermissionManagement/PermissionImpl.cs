@@ -2,6 +2,7 @@ using System.Diagnostics;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement;
@@ -85,7 +86,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
          var viewType = EvteTo.Vim.ViewBase.GetViewType(entityMoRef.Type);
          if (entityMoRef.Type == DatastoreImpl.ClassInfo.TypeName)
          {
-            var entities = client.StorageService.GetDatastore(null, null);
+            var entities = client.StorageService.GetDatastore(null, null, null, false);
             foreach (var inventoryObject in entities)
             {
                if (inventoryObject.Id == _entityId)
@@ -98,7 +99,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
          else if (entityMoRef.Type == DatastoreClusterImpl.ClassInfo.TypeName)
          {
             // The stream is collected fully, but only the first cluster returned is kept.
-            var storagePods = Sdk.Util10.CommonUtil.CollectStreamToArray(client.StorageService.GetDatastoreClusterStream(new string[] { _entityId }));
+            var storagePods = Sdk.Util10.CommonUtil.CollectStreamToArray(client.StorageService.GetDatastoreClusterStream(new string[] { _entityId }, null));
             if (storagePods.Length > 0)
                _entity = storagePods[0];
          }
@@ -117,7 +118,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
             if (_entity == null)
             {
                // The cast assumes the client for this connection is a VimClient.
-               _entity = ((VimClient)client).InventoryService.GetInventory(_entityId);
+               _entity = ((InventoryServiceImpl)((VimClient)client).InventoryService).GetInventory(_entityId);
             }
          }
       }

@@ -103,7 +103,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (!id.IsEmpty())
          {
-            var matchers = Sdk.Util10Ps.CommonUtil.CreateMatcher(id);
+            var matchers = id.CreateMatcher();
             var filtered = new List<PrivilegeInterop>();
             foreach (var priv in resultLst)
             {

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
     /// Objects and anything that is not a name pass unchanged.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
-    public class ObnArgumentTransformationAttribute : ArgumentTransformationAttribute
+    public partial class ObnArgumentTransformationAttribute : ArgumentTransformationAttribute
     {
         private readonly Type[] _types;
 
