@@ -168,7 +168,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
       {
          // The switches, filters and parameter set name are copied into the worker, because each
          // worker runs on its own connection and reads none of the cmdlet's state.
-         return new GetVIPrivilegeWorker(outputSink, connectionId, CommonUtil.DowncastList<VIObjectCoreInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop>(moList), this._privilegeGroup, this._privilegeItem, this._name, this.ParameterSetName, this._id);
+         return new GetVIPrivilegeWorker(outputSink, connectionId, CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, VIObjectCoreInterop>(moList), this._privilegeGroup, this._privilegeItem, this._name, this.ParameterSetName, this._id);
       }
 
       public void WriteOutput(object obj)

@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
       public Sdk.Util10Ps.BaseCmdlet.CmdletWorker CreateWorker(Sdk.Util10.ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
       {
          // The name and id filters are copied into each worker, which queries its own connection.
-         return new GetVIRoleWorker(outputSink, connectionId, CommonUtil.DowncastList<VIObjectCoreInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop>(moList), this._name, this._id);
+         return new GetVIRoleWorker(outputSink, connectionId, CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, VIObjectCoreInterop>(moList), this._name, this._id);
       }
 
       public void WriteOutput(object obj)

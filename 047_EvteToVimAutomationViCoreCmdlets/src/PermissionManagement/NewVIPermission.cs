@@ -174,9 +174,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
             // Only a principal given as a plain string wrapper yields a name here; a resolved
             // account object, or no principal at all, gives null. The Principal parameter's name
             // transformation reads this property by name.
-            if (_principal != null &&_principal is Sdk.Interop.V1.StringWrapper)
+            if (_principal != null &&_principal is Sdk.Util10.Surrogate.StringWrapperImpl)
             {
-               accountFullName = ((Sdk.Interop.V1.StringWrapper)_principal).String;
+               accountFullName = ((Sdk.Util10.Surrogate.StringWrapperImpl)(object)_principal).Value;
             }
 
             return accountFullName;
