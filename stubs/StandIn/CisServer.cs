@@ -98,6 +98,7 @@ namespace EvteTo.StandIn
                             : serviceId == UpdateSessionService ? UpdateSession(operationId, input)
                             : serviceId == SessionFileService ? SessionFile(operationId, input)
                             : serviceId == ReadyForApplyService ? ReadyForApply(operationId, input)
+                            : HostServices.TryGetValue(serviceId, out Func<string, JsonObject, string, JsonNode> hosted) ? Output(hosted(operationId, input, user))
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }

@@ -313,6 +313,7 @@ namespace EvteTo.StandIn
             }
             Set(root, Refs("childEntity", datacenters));
             Set(Get("HostProfileManager"), Refs("profile", inventory.GetSection("HostProfiles").GetChildren().Select(p => SeedHostProfile(p, now)).ToList()));
+            SeedAuthorization(inventory, root);
             foreach (string field in inventory.GetSection("CustomFields").GetChildren().Select(c => c.Value))
             {
                 AddField(field, null);

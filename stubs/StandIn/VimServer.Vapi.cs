@@ -17,6 +17,7 @@ namespace EvteTo.StandIn
             });
             MapContentLibrary(app, settings);
             MapLcm();
+            MapPrivilegeChecks();
         }
     }
 }

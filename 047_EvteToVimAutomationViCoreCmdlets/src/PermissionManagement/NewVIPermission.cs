@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -38,7 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
       DefaultParameterSetName = PRINCIPAL_PARAMETER_SET, ConfirmImpact = ConfirmImpact.Low,
       SupportsShouldProcess = true)]
    [OutputType(typeof(Permission))]
-   public class NewVIPermission : BaseCmdlet
+   public class NewVIPermission : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       #region Constants
 
@@ -173,9 +174,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
             // Only a principal given as a plain string wrapper yields a name here; a resolved
             // account object, or no principal at all, gives null. The Principal parameter's name
             // transformation reads this property by name.
-            if (_principal != null &&_principal is Sdk.Interop.V1.StringWrapper)
+            if (_principal != null &&_principal is Sdk.Util10.Surrogate.StringWrapperImpl)
             {
-               accountFullName = ((Sdk.Interop.V1.StringWrapper)_principal).String;
+               accountFullName = ((Sdk.Util10.Surrogate.StringWrapperImpl)(object)_principal).Value;
             }
 
             return accountFullName;
