@@ -2,6 +2,7 @@
 // API): the same JSON-RPC handling as the "Cis" kind, where a session id of the host's REST API is taken as a vAPI
 // session.
 using System;
+using System.Collections.Generic;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -12,7 +13,19 @@ namespace EvteTo.StandIn
 {
     public sealed partial class CisServer
     {
+        private readonly Dictionary<string, Func<string, JsonObject, string, JsonNode>> _hostServices =
+            new Dictionary<string, Func<string, JsonObject, string, JsonNode>>(StringComparer.Ordinal);
+
         private Func<string, string> _hostSessionUser;
+
+        /// <summary>
+        /// Adds a vAPI service that the host answers: the handler gets the operation, the input and the user, and returns the
+        /// output (or throws a <see cref="Fault"/>).
+        /// </summary>
+        public void AddHostService(string serviceId, Func<string, JsonObject, string, JsonNode> handler)
+        {
+            _hostServices[serviceId] = handler;
+        }
 
         /// <summary>
         /// Serves the JSON-RPC endpoint at POST /api of the host's app; a "session_id" security context whose id is a

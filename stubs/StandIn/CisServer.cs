@@ -93,6 +93,7 @@ namespace EvteTo.StandIn
                             : serviceId == TokenService ? Exchange(operationId, input, user)
                             : serviceId == DataService ? Data(operationId, input)
                             : serviceId == AssociationService ? Association(operationId, input)
+                            : _hostServices.TryGetValue(serviceId, out var hosted) ? Output(hosted(operationId, input, user))
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }
@@ -346,7 +347,7 @@ namespace EvteTo.StandIn
             });
         }
 
-        private sealed class Fault : Exception
+        internal sealed class Fault : Exception
         {
             public Fault(string kind, string message, string name = null) : base(message)
             {

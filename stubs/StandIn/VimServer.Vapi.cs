@@ -1,5 +1,6 @@
 // Stand-in for the vAPI JSON-RPC endpoint of the virtualisation manager (POST /api on the "Vim" kind's host, beside
-// its REST API): the "Cis" kind's JSON-RPC handling, with this host's REST sessions taken as vAPI sessions.
+// its REST API): the "Cis" kind's JSON-RPC handling, with this host's REST sessions taken as vAPI sessions, and the
+// identity broker's admin client service (a broker token for a tenant, VimServer.IdentityBroker.cs).
 using Microsoft.AspNetCore.Builder;
 
 namespace EvteTo.StandIn
@@ -15,6 +16,7 @@ namespace EvteTo.StandIn
                 string user;
                 return _apiSessions.TryGetValue(token, out user) ? user : null;
             });
+            _vapi.AddHostService("com.evteto.vcenter.identity.broker.tenants.admin_client", (operation, input, user) => IssueBrokerToken(operation, input));
         }
     }
 }

@@ -55,6 +55,7 @@ namespace EvteTo.StandIn
             MapAppliance(app, settings);
             MapVapi(app, settings);
             MapCertificates(app, settings);
+            MapIdentityBroker(app, settings);
         }
 
         private async Task HandleAsync(HttpContext context)

@@ -85,7 +85,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.IdentityBroker
             // The worker runs off the pipeline thread, so it gets copies of the parameter values
             // and the name of the parameter set instead of reading cmdlet state.
             return new GetOauth2ClientWorker(outputSink, connectionId,
-               moList.DowncastList<Sdk.Interop.V1.VIObjectCoreInterop, VIObjectCoreInterop>(),
+               moList.DowncastList<VIObjectCoreInterop, Sdk.Interop.V1.VIObjectCoreInterop>(),
                Name, Id, ParameterSetName);
         }
 

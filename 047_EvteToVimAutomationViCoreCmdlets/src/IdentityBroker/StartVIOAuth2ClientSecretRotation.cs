@@ -7,12 +7,9 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10.Formatters;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.ViCore.Util10Ps.Utils;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.IdentityBroker
 {

@@ -75,9 +75,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Authentication
          if (this._oAuth2SecurityContext == null)
          {
             throw new VimException(
-               errorCode: "ViCore_Oauth2SamlSecurityContext_GetSamlBearerToken_Disposed",
+               errorId: "ViCore_Oauth2SamlSecurityContext_GetSamlBearerToken_Disposed",
                errorCategory: ErrorCategory.InvalidOperation,
-               detailsMessage: Strings.ViCore_Oauth2SamlSecurityContext_GetSamlBearerToken_Disposed);
+               shortMessage: Strings.ViCore_Oauth2SamlSecurityContext_GetSamlBearerToken_Disposed);
          }
 
          // Convert Access Token to SAML.
@@ -103,7 +103,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Authentication
          // The call is authenticated with the same access token that is sent as the subject token
          // below.
          ExecutionContext.SecurityContext securityCtx = new OAuthSecurityContext(accessToken.ToCharArray());
-         InvocationConfig invConfig = new InvocationConfig(new ExecutionContext(securityContext: securityCtx));
+         InvocationConfig invConfig = new InvocationConfig(new ExecutionContext(wireData: null, securityContext: securityCtx));
 
          TokenExchange tokenExchangeService = new StubFactory(apiProvider).CreateStub<TokenExchange>();
          TokenExchangeTypes.ExchangeSpec exchangeSpec = new TokenExchangeTypes.ExchangeSpec();

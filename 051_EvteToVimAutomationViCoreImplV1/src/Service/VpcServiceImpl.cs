@@ -5,18 +5,16 @@ using System.Linq;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Model.Transformation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common.Logging;
+using Vpc = EvteTo.Bindings.Nsx.Policy.Model.Vpc;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
-using EvteTo.VimAutomation.ViCore.Util.Logging;
 using EvteTo.VimAutomation.ViCore.Util10;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
@@ -95,7 +93,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (ApiException ex)
          {
-            throw ex.ToApiException("ViCore.Impl.VpcService.ListVpcs.Error", projectId);
+            throw ex.ToApiException("ViCore.Impl.VpcService.ListVpcs.Error", new[] { projectId });
          }
       }
 
@@ -109,7 +107,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (ApiException ex)
          {
-            throw ex.ToApiException("ViCore.Impl.VpcService.ListVMs.Error", vpcId);
+            throw ex.ToApiException("ViCore.Impl.VpcService.ListVMs.Error", new[] { vpcId });
          }
       }
 
@@ -150,7 +148,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (ApiException apiException)
          {
-            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.SetExternalIp4VpcSubnetPort.Error", portId);
+            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.SetExternalIp4VpcSubnetPort.Error", new[] { portId });
          }
       }
 
@@ -177,7 +175,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (ApiException apiException)
          {
-            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.SetDefinedExternalIp4VpcSubnetPort.Error", portId);
+            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.SetDefinedExternalIp4VpcSubnetPort.Error", new[] { portId });
          }
       }
 
@@ -236,7 +234,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (ApiException apiException)
          {
-            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.GetVpcSubnetPort.Error", portId);
+            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.GetVpcSubnetPort.Error", new[] { portId });
          }
       }
 
@@ -248,7 +246,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (ApiException apiException)
          {
-            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.GetProjectName.Error", projectId);
+            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.GetProjectName.Error", new[] { projectId });
          }
       }
 
@@ -260,7 +258,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (ApiException apiException)
          {
-            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.GetVpcName.Error", vpcId);
+            throw apiException.ToApiException("ViCore.Impl.NetworkAdapter.GetVpcName.Error", new[] { vpcId });
          }
       }
 

@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
    /// implementation: in the interop assembly its name would clash with the framework's CommonUtil in the cmdlet
    /// files that import both namespaces.
    /// </summary>
-   internal static class CommonUtil
+   internal static partial class CommonUtil
    {
       /// <summary>
       /// Streams the objects whose property matches one of the patterns (wildcards allowed); all objects when no pattern

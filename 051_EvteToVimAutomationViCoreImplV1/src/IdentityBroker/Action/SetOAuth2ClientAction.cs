@@ -175,7 +175,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Action
                 // is made across the Ids.
                 throw new VimException("ViCore_SetOAuth2ClientAction_ValidateParameterIsSupported_Fail",
                     ErrorCategory.InvalidArgument, $"Parameter '{parameterName}' is not supported on this version of the server.",
-                    VimExceptionSeverity.@Error, null, connectionId: _contract.ConnectionId);
+                    VimExceptionSeverity.@Error, null, connectionServerId: _contract.ConnectionId);
             }
         }
 

@@ -8,16 +8,18 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
 using EvteTo.VimAutomation.Common.Util10;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Api
 {
     /// <summary>
-    /// Base for JSON REST clients against the connected server over HTTPS on port 443. Subclasses
-    /// supply the request headers and the error mapping.
+    /// Base for JSON REST clients against the connected server, at the scheme, host and port of the
+    /// connection's REST endpoint. Subclasses supply the request headers and the error mapping.
     /// </summary>
     internal abstract class BaseClient
     {
         protected readonly HttpClient _client;
+        protected readonly string _scheme;
         protected readonly string _serverName;
         protected readonly int _port;
         private readonly JsonSerializer _serializer;
@@ -27,13 +29,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Api
 
         internal BaseClient(VimClient cmdletClient)
         {
-            _serverName = ((CisConnectionServiceBase)cmdletClient.CisService
-                .CisClient.ConnectionService).ServerName;
+            var serviceUri = ((CisConnectionServiceBase)cmdletClient.CisService
+                .CisClient.ConnectionService).ServiceUri;
+            _scheme = serviceUri.Scheme;
+            _serverName = serviceUri.Host;
             // The server's certificate validation handler is reused, so this client follows the
             // same validation as the main connection.
             _client = HttpClientUtil.CreateHttpClient(
                 cmdletClient.ConnectivityService.GetValidationHandlerForCurrentServer(), null);
-            _port = 443;
+            _port = serviceUri.Port;
             // Null properties are left out of request bodies, so an update body carries only the
             // fields that are set.
             _serializer = JsonSerializer.Create(new JsonSerializerSettings
@@ -107,7 +111,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Api
                 // "page_size=20&start_index=1".
                 queryString = string.Join("&", query.Select(q => string.Format("{0}={1}", q.Item1, q.Item2)));
             }
-            UriBuilder result = new UriBuilder("https", _serverName, _port, path)
+            UriBuilder result = new UriBuilder(_scheme, _serverName, _port, path)
             {
                 Query = queryString
             };

@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
+using EvteTo.VimAutomation.Cis.Core.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Api.Errors;
 using EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Api.Inventory;
 using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using tenants = evteto.vcenter.identity.broker.tenants;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Api
@@ -80,7 +82,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.IdentityBroker.Api
                 // server's real expiry; the 60-second margin covers this. Only renewal sets it.
                 _tokenExpiresAt = DateTime.Now.AddSeconds(_tokenInfo.GetExpiresIn().Value);
             }
-            return CommonUtil.ConvertStringToSecureString(_tokenInfo.GetAccessToken());
+            return StringExtensions.ConvertStringToSecureString(_tokenInfo.GetAccessToken());
         }
 
         public BrokerOAuth2ClientMedia GetOauth2ClientById(string oauthClientId)
