@@ -13,19 +13,13 @@ namespace EvteTo.StandIn
 {
     public sealed partial class CisServer
     {
-        private readonly Dictionary<string, Func<string, JsonObject, string, JsonNode>> _hostServices =
-            new Dictionary<string, Func<string, JsonObject, string, JsonNode>>(StringComparer.Ordinal);
-
         private Func<string, string> _hostSessionUser;
 
         /// <summary>
-        /// Adds a vAPI service that the host answers: the handler gets the operation, the input and the user, and returns the
-        /// output (or throws a <see cref="Fault"/>).
+        /// The services the host kind answers itself, by service id: each gets the operation id, the input and the
+        /// session's user and returns the output value.
         /// </summary>
-        public void AddHostService(string serviceId, Func<string, JsonObject, string, JsonNode> handler)
-        {
-            _hostServices[serviceId] = handler;
-        }
+        public Dictionary<string, Func<string, JsonObject, string, JsonNode>> HostServices { get; } = new Dictionary<string, Func<string, JsonObject, string, JsonNode>>();
 
         /// <summary>
         /// Serves the JSON-RPC endpoint at POST /api of the host's app; a "session_id" security context whose id is a

@@ -93,7 +93,12 @@ namespace EvteTo.StandIn
                             : serviceId == TokenService ? Exchange(operationId, input, user)
                             : serviceId == DataService ? Data(operationId, input)
                             : serviceId == AssociationService ? Association(operationId, input)
-                            : _hostServices.TryGetValue(serviceId, out var hosted) ? Output(hosted(operationId, input, user))
+                            : serviceId == LibraryService ? Library(operationId, input)
+                            : serviceId == ItemService ? Item(operationId, input)
+                            : serviceId == UpdateSessionService ? UpdateSession(operationId, input)
+                            : serviceId == SessionFileService ? SessionFile(operationId, input)
+                            : serviceId == ReadyForApplyService ? ReadyForApply(operationId, input)
+                            : HostServices.TryGetValue(serviceId, out Func<string, JsonObject, string, JsonNode> hosted) ? Output(hosted(operationId, input, user))
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }

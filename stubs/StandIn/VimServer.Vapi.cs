@@ -16,7 +16,9 @@ namespace EvteTo.StandIn
                 string user;
                 return _apiSessions.TryGetValue(token, out user) ? user : null;
             });
-            _vapi.AddHostService("com.evteto.vcenter.identity.broker.tenants.admin_client", (operation, input, user) => IssueBrokerToken(operation, input));
+            MapContentLibrary(app, settings);
+            MapLcm();
+            _vapi.HostServices["com.evteto.vcenter.identity.broker.tenants.admin_client"] = (operation, input, user) => IssueBrokerToken(operation, input);
         }
     }
 }
