@@ -20,6 +20,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// </summary>
       partial void RegisterCisServices(ViCoreServiceImpl viCoreService);
 
+      /// <summary>
+      /// Registers the identity broker service (OAuth2 clients), where that part is built.
+      /// </summary>
+      partial void RegisterIdentityBrokerServices(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -33,6 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));
          RegisterInventoryServices(_viCoreService);
          RegisterCisServices(_viCoreService);
+         RegisterIdentityBrokerServices(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 
