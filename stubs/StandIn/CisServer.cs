@@ -352,7 +352,7 @@ namespace EvteTo.StandIn
             });
         }
 
-        private sealed class Fault : Exception
+        internal sealed class Fault : Exception
         {
             public Fault(string kind, string message, string name = null) : base(message)
             {
