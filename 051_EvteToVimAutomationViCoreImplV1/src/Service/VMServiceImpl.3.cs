@@ -5,14 +5,9 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.Cis;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.Tracing;
-using EvteTo.VimAutomation.Sdk.Types.V1.Tracing;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
-using EvteTo.VimAutomation.ViCore.Impl.Util.OperationTracing;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -27,13 +22,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
     public partial class VmServiceImpl : VmService
     {
-        private readonly VimClient _client;
-
-        private readonly Vm.VmDasDrsHelper _dasDrsHelper;
-
-        private readonly Network.NetworkTargetHelper _networkTargetHelper;
-        private readonly Vm.VMComputeResourceHelper _vmComputeResourceHelper;
-
         /// <summary>
         /// Deploys a VM or VApp from a template from a content library.
         /// If one or more custom OVF properties are required or optional, pass a hashtable containing all the properties.

@@ -8,9 +8,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     using EvteTo.Vim;
     using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
     using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters;
-    using EvteTo.VimAutomation.ViCore.Impl.ServiceHelper;
     using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Advanced;
     using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
     using EvteTo.VimAutomation.ViCore.Interop.V1;
     using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
@@ -21,6 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     using EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization;
     using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
     using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+    using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
     using EvteTo.VimAutomation.ViCore.Types;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
@@ -32,7 +31,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
     using EvteTo.VimAutomation.ViCore.Types.V1.VM;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.ViCore.Util10.Security;
     using EvteTo.VimAutomation.ViCore.Util10.Task;
     using EvteTo.VimAutomation.ViCore.Interop.V1.ContentLibrary;
     using EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary;

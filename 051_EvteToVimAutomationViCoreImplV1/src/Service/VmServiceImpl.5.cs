@@ -17,7 +17,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.ViCore.Types.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Security;
 using System.IO;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Task;

@@ -3,68 +3,37 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Interop.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.InvalidArgument;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
-using EvteTo.VimAutomation.ViCore.Impl.Util10;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Authorization;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Compute;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Content;
 using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Impl.V1.DrsRule;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Events;
-using EvteTo.VimAutomation.ViCore.Impl.V1.HA;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Network;
-using EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Scheduler;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Security;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
-using EvteTo.VimAutomation.ViCore.Impl.V1.StorageProfile;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
-using EvteTo.VimAutomation.ViCore.Impl.V1.VDS;
-using EvteTo.VimAutomation.ViCore.Impl.V1.VDS.Distributed;
-using EvteTo.VimAutomation.ViCore.Impl.V1.VDS.Host;
-using EvteTo.VimAutomation.ViCore.Impl.V1.View.Services;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.CBT;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Compute;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Content;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.DrsRule;
-using EvteTo.VimAutomation.ViCore.Interop.V1.General;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Network;
 using EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Scheduler;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage;
-using EvteTo.VimAutomation.ViCore.Interop.V1.StorageProfile;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VDS.Distributed;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VDS.Host;
-using EvteTo.VimAutomation.ViCore.Interop.V1.View.Services;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ArgumentException;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidOperation;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
-using EvteTo.VimAutomation.ViCore.Types.V1.VM.Compatibility;
-using EvteTo.VimAutomation.ViCore.Types.V1.VM.Provisioning;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Security;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 using ArgumentException = System.ArgumentException;
 using DatastoreCluster = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreCluster;
@@ -108,6 +77,25 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _vmComputeResourceHelper = new VMComputeResourceHelper(client);
          var cisClientFactory = new CachingCisClientFactory(client, ViCoreServiceFactory.ViCoreService);
          CisServiceFactory = new CisServiceFactory(cisClientFactory);
+      }
+
+      /// <summary>
+      /// Gets the CPU and memory resource settings of the VM; the server is read on first use of the result.
+      /// </summary>
+      internal VMResourceConfiguration GetVMResourceConfiguration(VirtualMachineImpl vm)
+      {
+         var vmMoRef = vm.MoRef;
+         return new VMResourceConfigurationImpl(vm.Uid, () =>
+         {
+            try
+            {
+               return (EvteTo.Vim.ResourceConfigSpec)_client.MoService.GetMoSingleProperty(vmMoRef, "resourceConfig");
+            }
+            catch (Exception e)
+            {
+               throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_GetVMResourceConfiguration_ViError", e);
+            }
+         });
       }
 
       #endregion
