@@ -23,7 +23,6 @@ using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
-using VIObjectCoreImpl = EvteTo.VimAutomation.Sdk.Util10.VIObjectCoreImpl;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Net.Security;
-using EvteTo.Binding.Wcf;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -22,7 +21,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
-using VirtualDevice = EvteTo.Vim.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
@@ -92,7 +90,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                       ManagedObjectReference storagePodRef,
                                                       List<AdvancedOption> options,
                                                       string ruleName,
-                                                      VirtualDevice[] devices,
+                                                      EvteTo.Vim.VirtualDevice[] devices,
                                                       int[] newDiskIds,
                                                       bool appendNewDisksInAffinityRule,
                                                       bool? intraVmAffinity,
@@ -198,7 +196,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                    ManagedObjectReference storagePodRef,
                                                    List<AdvancedOption> options,
                                                    string ruleName,
-                                                   VirtualDevice[] devices,
+                                                   EvteTo.Vim.VirtualDevice[] devices,
                                                    VirtualDiskStorageFormat? diskStorageFormat,
                                                    VirtualMachine vm)
       {
@@ -309,7 +307,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// found.
       /// </summary>
       private static PodDiskLocator[] GetPodDiskLocators(
-                                          VirtualDevice[] devices,
+                                          EvteTo.Vim.VirtualDevice[] devices,
                                           VirtualDiskStorageFormat? diskStorageFormat,
                                           VirtualMachineCloneSpec cloneSpec = null,
                                           CryptoKeyId cryptoKeyId = null,
