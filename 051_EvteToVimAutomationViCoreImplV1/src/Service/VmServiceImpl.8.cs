@@ -667,6 +667,61 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return MoveVM(vmToMove, uiDestination, destinationDatastore, diskStorageFormat, advancedOption, isRequestedAsync, vMotionPriority, network, networkAdapter, portGroup, inventoryLocation, storagePolicy, null, false);
       }
 
+      /// <summary>
+      /// Moves the VM: into a folder or the VM folder of a datacenter, or onto a host, cluster, resource pool or vApp
+      /// (a host or cluster takes the VM into its root resource pool), optionally to another datastore and into
+      /// another inventory folder.
+      /// </summary>
+      public TaskInterop MoveVM(VirtualMachineInterop vmToMove, VIContainerInterop uiDestination,
+                                StorageResourceInterop destinationDatastore,
+                                VirtualDiskStorageFormat? diskStorageFormat, AdvancedOption[] advancedOption,
+                                bool isRequestedAsync, VMotionPriority? vMotionPriority, List<NetworkInterop> network, List<NetworkAdapterInterop> networkAdapter, List<VirtualPortGroupBaseInterop> portGroup, FolderContainerInterop inventoryLocation, StoragePolicyInterop storagePolicy,
+                                string destinationSslThumbprint, bool destinationSslThumbprintSpecified)
+      {
+         _client.ConnectivityService.TryVerifyIsConnected();
+
+         var relocationHelper = new Vm.VmRelocationHelper(_client);
+         relocationHelper.CheckMoveVmParameters(uiDestination, destinationDatastore, vmToMove);
+
+         if (uiDestination is DatacenterInterop || uiDestination is FolderInterop)
+         {
+            return relocationHelper.MoveVmInDatacenterOrFolder(vmToMove, uiDestination, destinationDatastore, diskStorageFormat,
+               CmdletTaskNameListViCore.MOVE_VM, isRequestedAsync, null, vMotionPriority);
+         }
+
+         var spec = new VirtualMachineRelocateSpec
+         {
+            Datastore = destinationDatastore == null ? null : destinationDatastore.Id.ConvertToMoRef(),
+            Folder = inventoryLocation == null ? null : inventoryLocation.Id.ConvertToMoRef(),
+            Transform = diskStorageFormat == null ? (VirtualMachineRelocateTransformation?)null
+               : diskStorageFormat == VirtualDiskStorageFormat.Thin || diskStorageFormat == VirtualDiskStorageFormat.Thin2GB
+                  ? VirtualMachineRelocateTransformation.sparse : VirtualMachineRelocateTransformation.flat
+         };
+         try
+         {
+            if (uiDestination is VMHostInterop)
+            {
+               spec.Host = uiDestination.Id.ConvertToMoRef();
+               var computeResource = (ManagedObjectReference)_client.MoService.GetMoSingleProperty(spec.Host, "parent");
+               spec.Pool = (ManagedObjectReference)_client.MoService.GetMoSingleProperty(computeResource, "resourcePool");
+            }
+            else if (uiDestination is ClusterInterop)
+            {
+               spec.Pool = (ManagedObjectReference)_client.MoService.GetMoSingleProperty(uiDestination.Id.ConvertToMoRef(), "resourcePool");
+            }
+            else if (uiDestination != null)
+            {
+               spec.Pool = uiDestination.Id.ConvertToMoRef();
+            }
+         }
+         catch (Exception ex)
+         {
+            throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_MoveVM_ViError", ex);
+         }
+
+         return relocationHelper.Relocate(vmToMove, spec, CmdletTaskNameListViCore.MOVE_VM, isRequestedAsync, vMotionPriority);
+      }
+
       #endregion
    }
 }
