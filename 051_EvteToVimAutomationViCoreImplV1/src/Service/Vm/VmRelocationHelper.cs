@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
@@ -124,6 +125,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
          {
             throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_MoveVM_ViError", e);
          }
+      }
+
+      /// <summary>
+      /// Gets the network cards among the devices of a VM's property read ("config.hardware.device").
+      /// </summary>
+      public static VirtualEthernetCard[] ExtractVirtualNetworkCards(ObjectContent[] vmProperties)
+      {
+         return (vmProperties ?? new ObjectContent[0])
+            .SelectMany(content => content.PropSet ?? new DynamicProperty[0])
+            .Where(property => property.Name == "config.hardware.device")
+            .SelectMany(property => (property.Val as EvteTo.Vim.VirtualDevice[]) ?? new EvteTo.Vim.VirtualDevice[0])
+            .OfType<VirtualEthernetCard>()
+            .ToArray();
       }
 
       private static VirtualMachineRelocateTransformation? Transformation(VirtualDiskStorageFormat? format)
