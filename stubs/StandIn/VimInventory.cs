@@ -301,7 +301,8 @@ namespace EvteTo.StandIn
                 Ref("authorizationManager", Get("AuthorizationManager")), Ref("perfManager", Get("PerfMgr")), Ref("eventManager", Get("EventManager")),
                 Ref("taskManager", Get("TaskManager")), Ref("customFieldsManager", Get("CustomFieldsManager")), Ref("diagnosticManager", Get("DiagMgr")),
                 Ref("searchIndex", Get("SearchIndex")), Ref("extensionManager", Get("ExtensionManager"))));
-            Set(instance, El("capability", "Capability", Bool("provisioningSupported", true), Bool("multiHostSupported", true), Bool("userShellAccessSupported", false)));
+            Set(instance, El("capability", "Capability", Bool("provisioningSupported", true), Bool("multiHostSupported", true), Bool("userShellAccessSupported", false),
+                Items("EVCMode", new[] { "intel-merom", "intel-sandybridge" }.Select(k => El("supportedEVCMode", "EVCMode", Str("key", k), Str("label", k), Str("summary", k), Str("vendor", "intel"))))));
             Set(instance, Time("serverClock", now));
             Entity(root, "Datacenters", null);
             Set(root, Array("childType", "String", new[] { Str("x", "Folder"), Str("x", "Datacenter") }));

@@ -5,23 +5,23 @@ namespace EvteTo.Vim
    /// <summary>The members of Capability that the core reads and calls.</summary>
    public partial class Capability
    {
-      public bool? SupportedEVCMode { get; set; }
+      public EVCMode[] SupportedEVCMode { get; set; }
    }
 
    /// <summary>The members of ClusterComputeResource that the core reads and calls.</summary>
    public partial class ClusterComputeResource
    {
 
-      /// <summary>Calls ReconfigureComputeResource on the server.</summary>
+      /// <summary>Calls ReconfigureComputeResource_Task on the server and waits for it.</summary>
       public void ReconfigureComputeResource(ComputeResourceConfigSpec spec, bool modify)
       {
-         Client.Invoke<object>("ReconfigureComputeResource", MoRef, ("spec", spec), ("modify", modify));
+         Task.Wait(Client, Client.Invoke<ManagedObjectReference>("ReconfigureComputeResource_Task", MoRef, ("spec", spec), ("modify", modify)));
       }
 
-      /// <summary>Calls Rename on the server.</summary>
+      /// <summary>Calls Rename_Task on the server and waits for it.</summary>
       public void Rename(string newName)
       {
-         Client.Invoke<object>("Rename", MoRef, ("newName", newName));
+         Task.Wait(Client, Rename_Task(newName));
       }
    }
 

@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
    /// <summary>
    /// The compute resource service of a client, given by the core service.
    /// </summary>
-   public interface ComputeResourceService
+   public partial interface ComputeResourceService
    {
       /// <summary>
       /// Moves the resource pool.

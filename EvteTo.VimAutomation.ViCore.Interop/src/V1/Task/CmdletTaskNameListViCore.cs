@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Task
    /// <summary>
    /// The names of the tasks that cmdlets of the module run on the client side.
    /// </summary>
-   public static class CmdletTaskNameListViCore
+   public static partial class CmdletTaskNameListViCore
    {
       /// <summary>
       /// The task "ApplyVMHostProfile".
