@@ -1,10 +1,8 @@
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
-    using InventoryService55.Wcf;
 
-    using InternalVimService50.Wcf;
+    using InternalVimApi_50 = EvteTo.Vim.InternalVimService50;
 
-    using Microsoft.Management.Infrastructure;
 
     using System;
     using System.Collections;
@@ -16,7 +14,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using EvteTo.VimAutomation.Common.Types.V1;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Inventory;
     using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
     using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
@@ -31,15 +28,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
-    using EvteTo.VimAutomation.ViCore.Types.V1.Licensing;
     using EvteTo.VimAutomation.ViCore.Types.V1.Security;
     using EvteTo.VimAutomation.ViCore.Types.V1.Vsan;
     using EvteTo.VimAutomation.ViCore.Util10;
 
     using EvteTo.VimAutomation.Sdk.Util10;
 
-    using ClusterFlatteningBehaviour =
-       EvteTo.VimAutomation.ViCore.Types.V1.VirtualMachine.PersistentMemory.ClusterFlatteningBehaviour;
     using VirtualMachine = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine;
 
     using CryptoManagerKmip60 = EvteTo.Vim.CryptoManagerKmip;
@@ -49,22 +43,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using VsanUpgradeSystemUpgradeHistoryItem55 = EvteTo.Vim.VsanUpgradeSystemUpgradeHistoryItem;
     using VsanUpgradeSystemUpgradeHistoryDiskGroupOperationHealth55 = EvteTo.Vim.VsanUpgradeSystemUpgradeHistoryDiskGroupOperationHealth;
     using System.Threading.Tasks;
-    using static EvteTo.VimAutomation.ViCore.Util10.VerbosePreferenceHelper;
     using EvteTo.VimAutomation.ViCore.Types.V1.Network;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using EvteTo.Bindings.vSphere.Cluster_Compute;
     using EvteTo.Binding;
     using EvteTo.VimAutomation.ViCore.Impl.V1;
-    using EvteTo.VimAutomation.Sdk.Util.VICommon;
-    using EvteTo.VimAutomation.Sdk.Interop.UtilCore.EnumConversion;
-    using EvteTo.VimAutomation.Common.Util10.Workflow;
-    using EvteTo.VimAutomation.Common.Util.ResourceGroupingMigration2Core;
 
-    using TransitionalEVCManagerRequestType50 = InternalVimApi_50.TransitionalEVCManagerRequestType;
-    using ConfigureEVCRequestType50 = InternalVimApi_50.ConfigureEVCRequestType;
-    using DisableEVCRequestType50 = InternalVimApi_50.DisableEVCRequestType;
+    using TransitionalEVCManagerRequestType50 = EvteTo.Vim.InternalVimService50.TransitionalEVCManagerRequestType;
+    using ConfigureEVCRequestType50 = EvteTo.Vim.InternalVimService50.ConfigureEVCRequestType;
+    using DisableEVCRequestType50 = EvteTo.Vim.InternalVimService50.DisableEVCRequestType;
     using Resources = EvteTo.VimAutomation.ViCore.Impl.Resources.Strings;
+    using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 
     #region Compute Resource service
 

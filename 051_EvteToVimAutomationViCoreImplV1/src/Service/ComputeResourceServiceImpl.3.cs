@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Utils;
-using EvteTo.VimAutomation.ViCore.Impl.V1.SpecBuilders;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Utils.Helpers;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Lcm;
 using EvteTo.VimAutomation.ViCore.Types.V1.Security;

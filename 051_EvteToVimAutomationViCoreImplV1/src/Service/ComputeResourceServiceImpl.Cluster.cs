@@ -14,13 +14,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private const int MinHaFailoverLevel = 1;
       private const int MaxHaFailoverLevel = 31;
 
-      private readonly EvteTo.VimAutomation.ViCore.Impl.V1.VimClient _client;
+      private readonly EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient _client;
       private string[] _supportedEvcModes;
 
       /// <summary>
       /// Creates the compute resource service of the client.
       /// </summary>
-      public ComputeResourceServiceImpl(EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client)
+      public ComputeResourceServiceImpl(EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient client)
       {
          _client = client;
       }
@@ -45,7 +45,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          HAIsolationResponse? haIsolationResponse,
          ref bool? drsEnabled,
          DrsAutomationLevel? drsAutomationLevel,
-         EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client)
+         EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient client)
       {
          if (haEnabled == false && (haAdmissionControlEnabled == true || haFailoverLevel.HasValue || haRestartPriority.HasValue || haIsolationResponse.HasValue))
          {

@@ -209,7 +209,7 @@ namespace EvteTo.Vim.InternalVimService50
    #endregion
 
    /// <summary>The operations of the internal API.</summary>
-   public interface InternalvimPortType
+   public partial interface InternalvimPortType
    {
       /// <summary>Gets the service content.</summary>
       RetrieveServiceContentResponse1 RetrieveServiceContent(RetrieveServiceContentRequest request);
