@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 
 #endregion
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Alarm
 {

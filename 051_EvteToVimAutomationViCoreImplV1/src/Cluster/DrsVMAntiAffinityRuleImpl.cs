@@ -1,6 +1,5 @@
 using System;
 using EvteTo.Vim;
-using EvteTo.VimAutomation.Sdk.Difactory;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
@@ -9,6 +8,8 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Util10;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
+
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
 {
 

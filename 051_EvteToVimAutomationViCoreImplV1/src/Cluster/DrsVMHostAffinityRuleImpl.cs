@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Difactory;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -6,6 +5,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Util10;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
 {

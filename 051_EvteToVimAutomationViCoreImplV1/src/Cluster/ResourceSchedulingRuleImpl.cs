@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Util10;
 using ClusterRuleInfo = EvteTo.Vim.ClusterRuleInfo;
 using ExtensionData = EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
 {

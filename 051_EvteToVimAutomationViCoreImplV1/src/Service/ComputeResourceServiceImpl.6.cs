@@ -3,12 +3,8 @@ using System.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Cluster;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Type.Cluster;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
-using EvteTo.VimAutomation.ViCore.Type.Utils;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -21,7 +17,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
    using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
-   using EvteTo.VimAutomation.ViCore.Common;
    using Impl;
    using Interop.V1.Cluster;
    using Interop.V1.Host;
