@@ -5,5 +5,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
    /// </summary>
    public interface AlarmActionTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmActionTrigger, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
    {
+      /// <summary>
+      /// Gets the version of the alarm definition the object was read from.
+      /// </summary>
+      ulong AlarmVersion { get; }
    }
 }

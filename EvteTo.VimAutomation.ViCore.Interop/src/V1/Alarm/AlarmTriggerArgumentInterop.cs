@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
    /// <summary>
    /// The interop view of AlarmTriggerArgument.
    /// </summary>
-   public interface AlarmTriggerArgumentInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmTriggerArgument, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   public interface AlarmTriggerArgumentInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmTriggerArgument
    {
    }
 }

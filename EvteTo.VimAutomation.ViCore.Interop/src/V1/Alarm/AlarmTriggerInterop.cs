@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
    /// <summary>
    /// The interop view of AlarmTrigger.
    /// </summary>
-   public interface AlarmTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmTrigger, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   public interface AlarmTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmTrigger
    {
    }
 }

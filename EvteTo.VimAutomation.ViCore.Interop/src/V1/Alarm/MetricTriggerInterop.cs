@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
    /// <summary>
    /// The interop view of MetricTrigger.
    /// </summary>
-   public interface MetricTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.MetricTrigger, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   public interface MetricTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.MetricTrigger
    {
    }
 }

@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
    /// <summary>
    /// The interop view of StateTrigger.
    /// </summary>
-   public interface StateTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.StateTrigger, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   public interface StateTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.StateTrigger
    {
    }
 }
