@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using ClusterRuleInfo = EvteTo.Vim.ClusterRuleInfo;
 using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
 {

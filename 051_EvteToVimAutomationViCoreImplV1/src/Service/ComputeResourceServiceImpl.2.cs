@@ -54,6 +54,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using DisableEVCRequestType50 = EvteTo.Vim.InternalVimService50.DisableEVCRequestType;
     using Resources = EvteTo.VimAutomation.ViCore.Impl.Resources.Strings;
     using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+    using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
     #region Compute Resource service
 
@@ -557,7 +558,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             _client.ConnectivityService.GetInternalVimService50(out client, out serviceInstanceContent);
 
-            var clusterMoRef50 = InteropHelper.ConvertToMoRef50(MoHelper.ConvertToStringId(clusterMoRef));
+            var clusterMoRef50 = InteropHelper.ConvertToMoRef50(InteropHelper.ConvertToStringId(clusterMoRef));
 
             InternalVimApi_50.ManagedObjectReference evcManagerMoRef50;
             try
@@ -601,7 +602,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     "ViCore_ComputeResourceServiceImpl_SetClusterEvcModePre60_GeneralFault");
             }
 
-            return InteropHelper.ConvertToMoRef(evcManagerMoRef50);
+            return new ManagedObjectReference { Type = evcManagerMoRef50.type, Value = evcManagerMoRef50.Value };
         }
 
         public TaskInterop SetCluster(

@@ -318,7 +318,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                case CryptoMode.OnDemand:
                   return "onDemand";
-               case CryptoMode.Force_Enable:
+               case CryptoMode.ForceEnable:
                   return "forceEnable";
             }
          }

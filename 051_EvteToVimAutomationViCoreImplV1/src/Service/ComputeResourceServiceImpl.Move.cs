@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             computeResource.UpdateViewData("resourcePool");
             destinationMoRef = computeResource.ResourcePool;
          }
-         return ClientSideTaskImpl.Run(CmdletTaskNameListViCore.MOVE_RESOURCEPOOL, null, (task, taskOpId) =>
+         return EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl.Run(CmdletTaskNameListViCore.MOVE_RESOURCEPOOL, null, (task, taskOpId) =>
          {
             try
             {

@@ -376,7 +376,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
       }
 
-      public VMHost[] GetHAPrimaryVMHost(Cluster cluster)
+      public VMHost[] GetHAPrimaryVMHost(EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster cluster)
       {
          return CommonUtil.CollectStreamToArray(GetHAPrimaryVMHostStream((ClusterInterop)cluster));
       }
