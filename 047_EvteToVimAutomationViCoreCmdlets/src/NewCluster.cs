@@ -426,7 +426,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // rejected when the parameter is absent.
          if (_haIsolationResponseSpecified)
          {
-            if (_haIsolationResponse == HAIsolationResponse.Unset)
+            if (_haIsolationResponse == HAIsolationResponse.None)
             {
                throw new InvalidArgument("Core_NewCluster_TryValidateParameterList_Invalid_HaIsolationResponse",
                                           ErrorCategory.InvalidArgument,

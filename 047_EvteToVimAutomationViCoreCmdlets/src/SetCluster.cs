@@ -28,6 +28,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1.Security;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
@@ -149,7 +150,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             {
                 // A warning is queued whenever the obsolete DrsMode is bound, even when the value
                 // matches the new parameter.
-                RegisterObsoleteWarning(Strings.Core_SetCluster_DrsMode_Obsolete);
+                RegisterObsoleteWarning(Strings.Core_SetCluster_DrsMode_Obsolete, false);
                 _DRSAutomationLevel = (DrsAutomationLevel)value;
                 _drsAutomationLevelSpecified = true;
             }
@@ -235,7 +236,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             {
                 _vsanDiskClaimMode = value; _vsanDiskClaimModeSpecified = true;
                 // This warning is queued on every bind. The value is still sent to the server.
-                RegisterObsoleteWarning(Strings.Core_SetCluster_VsanDiskClaimMode_Obsolete);
+                RegisterObsoleteWarning(Strings.Core_SetCluster_VsanDiskClaimMode_Obsolete, false);
             }
         }
 

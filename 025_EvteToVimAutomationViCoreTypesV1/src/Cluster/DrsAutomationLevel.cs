@@ -12,6 +12,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
       FullyAutomated,
       Manual,
       PartiallyAutomated,
-      AsSpecifiedByCluster
+      AsSpecifiedByCluster,
+
+      /// <summary>
+      /// A level the server reports that has no name here.
+      /// </summary>
+      unknownAutomationLevel
    }
 }
