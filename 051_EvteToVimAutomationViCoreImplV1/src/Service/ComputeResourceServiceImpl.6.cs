@@ -56,7 +56,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Because && binds tighter than ||, each line is its own "filter given and not
             // matched" test. A rule is returned only when every given filter matches. For host
             // groups, a match on either the affine or the anti-affine name counts.
-            if (EvteTo.VimAutomation.Sdk.Util10.CommonUtil.HasValue(vmGroups) && !vmGroups.Any(group => castedRuleInfo.VmGroup == group.Name) ||
+            if (EvteTo.VimAutomation.Sdk.Util10.CommonUtil.HasValue(vmGroups) && !vmGroups.Any(group => castedRuleInfo.VmGroupName == group.Name) ||
                 EvteTo.VimAutomation.Sdk.Util10.CommonUtil.HasValue(vmHostGroups) && !vmHostGroups.Any(group =>
                    castedRuleInfo.AffineHostGroupName == group.Name ||
                    castedRuleInfo.AntiAffineHostGroupName == group.Name) ||
@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                castedRuleInfo.Enabled.GetValueOrDefault(),
                cluster, 
                GetVMHostRuleType(castedRuleInfo),
-               (DrsClusterVMGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == castedRuleInfo.VmGroup),
+               (DrsClusterVMGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == castedRuleInfo.VmGroupName),
                (DrsClusterVMHostGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == vmHostGroupName), 
                castedRuleInfo, 
                _client);

@@ -169,5 +169,30 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
       }
+   
+
+      /// <summary>
+      /// The rules of the cluster as its extended configuration holds them.
+      /// </summary>
+      private ClusterRuleInfo[] GetClusterRuleInfo(string clusterId)
+      {
+         var cluster = new ClusterComputeResource(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(clusterId));
+         cluster.UpdateViewData("configurationEx");
+         return (cluster.ConfigurationEx as ClusterConfigInfoEx)?.Rule ?? new ClusterRuleInfo[0];
+      }
+
+      /// <summary>
+      /// A rule naming an affine host group binds the VMs to the hosts, one naming an anti-affine group keeps them away;
+      /// a mandatory rule must hold, another should.
+      /// </summary>
+      private static DrsVMHostRuleType GetVMHostRuleType(ClusterVmHostRuleInfo ruleInfo)
+      {
+         bool mandatory = ruleInfo.Mandatory.GetValueOrDefault();
+         if (!string.IsNullOrEmpty(ruleInfo.AffineHostGroupName))
+         {
+            return mandatory ? DrsVMHostRuleType.MustRunOn : DrsVMHostRuleType.ShouldRunOn;
+         }
+         return mandatory ? DrsVMHostRuleType.MustNotRunOn : DrsVMHostRuleType.ShouldNotRunOn;
+      }
    }
 }
