@@ -194,5 +194,21 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          return mandatory ? DrsVMHostRuleType.MustNotRunOn : DrsVMHostRuleType.ShouldNotRunOn;
       }
+
+      /// <summary>
+      /// Whether the compute resource is a cluster and whether its DRS is on and fully automated.
+      /// </summary>
+      private void GetClusterHAandDRSInfo(ManagedObjectReference computeResourceMoRef, out bool isCluster, out bool isFullyAutomated)
+      {
+         isCluster = computeResourceMoRef.Type == "ClusterComputeResource";
+         isFullyAutomated = false;
+         if (isCluster)
+         {
+            var cluster = new ClusterComputeResource(_client.ConnectivityService.ViNetClient, computeResourceMoRef);
+            cluster.UpdateViewData("configurationEx");
+            var drsConfig = (cluster.ConfigurationEx as ClusterConfigInfoEx)?.DrsConfig;
+            isFullyAutomated = drsConfig?.Enabled == true && drsConfig.DefaultVmBehavior == "fullyAutomated";
+         }
+      }
    }
 }
