@@ -21,9 +21,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       partial void RegisterClusterServices(ViCoreServiceImpl viCoreService);
 
       /// <summary>
+      /// Registers the host networking service for each client.
+      /// </summary>
+      partial void RegisterNetworkServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
       /// Registers the services over the CIS endpoint (lifecycle, content library, CIS tasks) for each client.
       /// </summary>
       partial void RegisterCisServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
+      /// Registers the identity broker service (OAuth2 clients), where that part is built.
+      /// </summary>
+      partial void RegisterIdentityBrokerServices(ViCoreServiceImpl viCoreService);
 
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
@@ -38,7 +48,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));
          RegisterInventoryServices(_viCoreService);
          RegisterClusterServices(_viCoreService);
+         RegisterNetworkServices(_viCoreService);
          RegisterCisServices(_viCoreService);
+         RegisterIdentityBrokerServices(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.MatchPair;
 using EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
@@ -21,7 +20,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
    [Cmdlet(VerbsCommon.Get, "VIRole", ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
 #pragma warning restore CS0618 // Type or member is obsolete
    [OutputType(typeof(Role))]
-   public class GetVIRole : BaseCmdlet, ParallelConnectionExecutor
+   public class GetVIRole : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor
    {
       private string[] _name;
       private string[] _id;
@@ -87,7 +86,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
       public Sdk.Util10Ps.BaseCmdlet.CmdletWorker CreateWorker(Sdk.Util10.ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
       {
          // The name and id filters are copied into each worker, which queries its own connection.
-         return new GetVIRoleWorker(outputSink, connectionId, CommonUtil.DowncastList<VIObjectCoreInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop>(moList), this._name, this._id);
+         return new GetVIRoleWorker(outputSink, connectionId, CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, VIObjectCoreInterop>(moList), this._name, this._id);
       }
 
       public void WriteOutput(object obj)

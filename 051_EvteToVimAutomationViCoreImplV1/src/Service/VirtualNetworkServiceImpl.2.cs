@@ -5,7 +5,6 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.Common.Types.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Navigation;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -30,8 +29,10 @@ using PropertyFilterSpec = EvteTo.Vim.PropertyFilterSpec;
 using PropertySpec = EvteTo.Vim.PropertySpec;
 using SelectionSpec = EvteTo.Vim.SelectionSpec;
 using TraversalSpec = EvteTo.Vim.TraversalSpec;
-using VimClient = EvteTo.VimAutomation.ViCore.Impl.VimClient;
-using VimClientImpl = EvteTo.VimAutomation.ViCore.Impl.VimClientImpl;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -49,7 +50,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Maps the server port group type to a binding: earlyBinding to Static, lateBinding to
       /// Dynamic, ephemeral to Ephemeral.
       /// </summary>
-      internal DistributedPortGroupPortBinding GetPortBindingFromDistributedPortGroupType(
+      internal static DistributedPortGroupPortBinding GetPortBindingFromDistributedPortGroupType(
                                              DistributedVirtualPortgroupPortgroupType portgroupType)
       {
          switch (portgroupType)
@@ -655,7 +656,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                 DistributedPortGroupInterop portgroup)
       {
          // Create DistributedVirtualPortgroup instance.
-         var dvPort = new DistributedVirtualPortgroup(_client.ConnectivityService.ViNetClient, MoHelper.ConvertToViNetMoRef(portgroup.Id));
+         var dvPort = new DistributedVirtualPortgroup(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(portgroup.Id));
 
          IEnumerable<VirtualMachineInterop> virtualMachines;
          try
@@ -671,7 +672,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (!CommonUtil.IsEmpty(dvPort.Vm))
          {
-            var vmIdList = Array.ConvertAll(dvPort.Vm, MoHelper.ConvertToStringId);
+            var vmIdList = Array.ConvertAll(dvPort.Vm, InteropHelper.ConvertToStringId);
             virtualMachines = _client.InventoryService.GetVMStream(vmIdList, null, null, null, false);
          }
          else
@@ -1076,7 +1077,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// results are gathered, a cache reload for idList is started in the background and not
       /// awaited. Its result and any exception are not observed.
       /// </summary>
-      private IEnumerable<DistributedSwitchInterop> GetDistributedSwitchByIdList(string[] idList)
+      public IEnumerable<DistributedSwitchInterop> GetDistributedSwitchById(string[] idList)
       {
          // Out machinary.
          var exportedDistributedSwitches = new List<DistributedSwitchInterop>();

@@ -14,13 +14,12 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using NotSupported = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.NotSupported;
 using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    public partial class VirtualNetworkServiceImpl : VirtualNetworkService
    {
-      private readonly VimClient _client;
-
       /// <summary>
       /// Creates a VMkernel or service console NIC on the host and attaches it to a standard switch
       /// port group, which is created if missing, or to a distributed switch port. Options that are

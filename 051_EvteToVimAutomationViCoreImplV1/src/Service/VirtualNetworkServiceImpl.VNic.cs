@@ -2,24 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Security.Authentication;
 
-using EvteTo.VimAutomation.ViCore.Impl.V1.GuestOperations;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Util10;
-using Stat = EvteTo.VimAutomation.ViCore.Interop.V1.Stats;
 using System.Linq;
-using VimService = EvteTo.VimAutomation.ViCore.Impl.V1.VimServiceImpl;
 using EvteTo.Vim;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Errorhandling;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Validation;
 using static EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 using static EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
@@ -28,7 +22,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using VimTypes = EvteTo.Vim;
-using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
@@ -141,7 +134,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 throw CreateClientSideException("ViCore_VirtualNetworkServiceImpl_GetNetworkSystemRefByHostId_NetworkSystemNotFound",
                                                     ErrorCategory.ObjectNotFound,
                                                     hostId, null, typeof(EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException),
-                                                    ResourceService,
+                                                    ResourceHelper.ResourceService,
                                                     _client.ConnectionId,
                                                     hostId);
             }
@@ -229,7 +222,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (hostId == null)
             {
                 throw CreateClientSideException("Client20_VirtualNetworkServiceImpl_GetVmHostByNetworkSystemRef_HostNotFound",
-                                                    ErrorCategory.ResourceUnavailable, null, null, typeof(ViError), ResourceService,
+                                                    ErrorCategory.ResourceUnavailable, null, null, typeof(ViError), ResourceHelper.ResourceService,
                                                     _client.ConnectionId);
             }
 
@@ -245,7 +238,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
           IList<VirtualPortGroupInterop> virtualPortgroups, VirtualSwitchInterop virtualSwitch)
         {
             var vimHost = new VimTypes.HostSystem(_client.ConnectivityService.ViNetClient,
-                EvteTo.VimAutomation.ViCore.Util10.MoHelper.ConvertToViNetMoRef(virtualSwitch.VMHostId));
+                InteropHelper.ConvertToMoRef(virtualSwitch.VMHostId));
 
             #region Save host info
 

@@ -17,14 +17,12 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.ViCore.Types.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Security;
 using System.IO;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
-using VIObjectCoreImpl = EvteTo.VimAutomation.Sdk.Util10.VIObjectCoreImpl;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
