@@ -16,6 +16,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       partial void RegisterInventoryServices(ViCoreServiceImpl viCoreService);
 
       /// <summary>
+      /// Registers the compute resource (cluster) service for each client.
+      /// </summary>
+      partial void RegisterClusterServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
       /// Registers the host networking service for each client.
       /// </summary>
       partial void RegisterNetworkServices(ViCoreServiceImpl viCoreService);
@@ -42,6 +47,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ServicesService>(client => new Service.Appliance.ServicesServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));
          RegisterInventoryServices(_viCoreService);
+         RegisterClusterServices(_viCoreService);
          RegisterNetworkServices(_viCoreService);
          RegisterCisServices(_viCoreService);
          RegisterIdentityBrokerServices(_viCoreService);

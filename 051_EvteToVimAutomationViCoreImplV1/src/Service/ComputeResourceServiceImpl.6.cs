@@ -3,12 +3,8 @@ using System.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Cluster;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Type.Cluster;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
-using EvteTo.VimAutomation.ViCore.Type.Utils;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -21,7 +17,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
    using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
-   using EvteTo.VimAutomation.ViCore.Common;
    using Impl;
    using Interop.V1.Cluster;
    using Interop.V1.Host;
@@ -61,7 +56,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Because && binds tighter than ||, each line is its own "filter given and not
             // matched" test. A rule is returned only when every given filter matches. For host
             // groups, a match on either the affine or the anti-affine name counts.
-            if (EvteTo.VimAutomation.Sdk.Util10.CommonUtil.HasValue(vmGroups) && !vmGroups.Any(group => castedRuleInfo.VmGroup == group.Name) ||
+            if (EvteTo.VimAutomation.Sdk.Util10.CommonUtil.HasValue(vmGroups) && !vmGroups.Any(group => castedRuleInfo.VmGroupName == group.Name) ||
                 EvteTo.VimAutomation.Sdk.Util10.CommonUtil.HasValue(vmHostGroups) && !vmHostGroups.Any(group =>
                    castedRuleInfo.AffineHostGroupName == group.Name ||
                    castedRuleInfo.AntiAffineHostGroupName == group.Name) ||
@@ -84,7 +79,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                castedRuleInfo.Enabled.GetValueOrDefault(),
                cluster, 
                GetVMHostRuleType(castedRuleInfo),
-               (DrsClusterVMGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == castedRuleInfo.VmGroup),
+               (DrsClusterVMGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == castedRuleInfo.VmGroupName),
                (DrsClusterVMHostGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == vmHostGroupName), 
                castedRuleInfo, 
                _client);
