@@ -54,6 +54,25 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return _client.TaskService.GetTaskById(MoRefToUid(taskMoRef, "Task"), cmdletTaskInfoProvider);
       }
 
+
+      /// <summary>
+      /// Moves the object into the destination folder on the server and gives the server's task, whose result is the
+      /// moved object read again.
+      /// </summary>
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop MoveIntoFolder(VIObjectInterop obj, VIContainerInterop destination, string cmdletTaskName, bool isRequestedAsync)
+      {
+         ManagedObjectReference taskMoRef;
+         try
+         {
+            taskMoRef = new EvteTo.Vim.Folder(ViNetClient, InteropHelper.ConvertToMoRef(destination.Id)).MoveIntoFolder_Task(new[] { InteropHelper.ConvertToMoRef(obj.Id) });
+         }
+         catch (Exception viException)
+         {
+            throw _client.ErrorService.ConvertRawServerException("Client20_MoServiceImpl_MoveIntoFolder_ViError", viException);
+         }
+         return _client.TaskService.GetTaskById(MoRefToUid(taskMoRef, "Task"),
+            (EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoProvider)(task => new EvteTo.VimAutomation.ViCore.Impl.V1.Task.MoveTaskInfoImpl(cmdletTaskName, isRequestedAsync, new[] { obj }, destination)));
+      }
       #endregion
 
       #region Lookup

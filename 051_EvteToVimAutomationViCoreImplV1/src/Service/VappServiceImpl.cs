@@ -1,7 +1,6 @@
 using System;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -26,18 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       public TaskInterop MoveVApp(VAppInterop vApp, VIContainerInterop destination, bool isRequestedAsync)
       {
-         ManagedObjectReference taskMoRef;
-         try
-         {
-            taskMoRef = new Folder(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(destination.Id))
-               .MoveIntoFolder_Task(new[] { InteropHelper.ConvertToMoRef(vApp.Id) });
-         }
-         catch (Exception viException)
-         {
-            throw _client.ErrorService.ConvertRawServerException("Client20_VappServiceImpl_MoveVApp_ViError", viException);
-         }
-         return _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"),
-            (CmdletTaskInfoProvider)(task => new MoveTaskInfoImpl(CmdletTaskNameListViCore.MOVE_VAPP, isRequestedAsync, new VIObjectInterop[] { vApp }, destination)));
+         return _client.MoService.MoveIntoFolder(vApp, destination, CmdletTaskNameListViCore.MOVE_VAPP, isRequestedAsync);
       }
 
       /// <summary>
