@@ -14,7 +14,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
-using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
@@ -27,57 +26,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    public partial class StorageServiceImpl : StorageService
    {
-      private readonly VimClient _client;
-
-      /// <summary>
-      /// Creates the storage service of a client.
-      /// </summary>
-      public StorageServiceImpl(VimClient client)
-      {
-         _client = client;
-      }
-
-      /// <summary>
-      /// Gets the state of a datastore from its maintenance mode ("normal", "enteringMaintenance",
-      /// "inMaintenance"; null when the server does not report it) and whether it is accessible.
-      /// </summary>
-      internal static DatastoreState GetDatastoreState(string maintenanceMode, bool accessible)
-      {
-         switch (maintenanceMode)
-         {
-            case "inMaintenance":
-               return DatastoreState.Maintenance;
-            case "enteringMaintenance":
-               return DatastoreState.EnteringMaintenance;
-         }
-
-         return accessible ? DatastoreState.Available : DatastoreState.Unavailable;
-      }
-
-      /// <summary>
-      /// Gets the provider path of a datastore: the inventory path of its datacenter followed by the datastore's name.
-      /// </summary>
-      public string GetDatastoreProviderPath(string datacenterId, string datastoreName)
-      {
-         if (string.IsNullOrEmpty(datacenterId))
-         {
-            return null;
-         }
-
-         var datacenterPath = ((InventoryServiceImpl)_client.InventoryService).GetInventoryPath(datacenterId);
-         return datacenterPath + datastoreName;
-      }
-
-      /// <summary>
-      /// Gets whether the datastore cluster holds the VM (or template) of the given id: whether its storage DRS
-      /// configuration lists the VM.
-      /// </summary>
-      internal static bool MatchVM(EvteTo.Vim.StoragePod pod, string vmId)
-      {
-         var vmConfigs = pod.PodStorageDrsEntry?.StorageDrsConfig?.VmConfig;
-         return vmConfigs != null && vmConfigs.Any(vmConfig => vmConfig.Vm != null && vmConfig.Vm.ConvertToStringId() == vmId);
-      }
-
       #region Download related methods
 
       /// <summary>

@@ -28,25 +28,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Gets the CPU and memory resource settings of the VM; the server is read on first use of the result.
-      /// </summary>
-      internal VMResourceConfiguration GetVMResourceConfiguration(VirtualMachineImpl vm)
-      {
-         var vmMoRef = vm.MoRef;
-         return new VMResourceConfigurationImpl(vm.Uid, () =>
-         {
-            try
-            {
-               return (Vim.ResourceConfigSpec)_client.MoService.GetMoSingleProperty(vmMoRef, "resourceConfig");
-            }
-            catch (Exception e)
-            {
-               throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_GetVMResourceConfiguration_ViError", e);
-            }
-         });
-      }
-
-      /// <summary>
       /// Reads per-VM HA and DRS overrides from a property bag. Outputs stay null unless a key is
       /// present. When parentClusterId is present, any value still unset gets the defaults
       /// Disabled, PowerOff and Disabled.
