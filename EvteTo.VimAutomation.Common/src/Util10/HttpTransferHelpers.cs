@@ -109,7 +109,7 @@ namespace EvteTo.VimAutomation.Common.Util10
     /// <summary>
     /// Downloads files over HTTP with a client that carries no session of its own.
     /// </summary>
-    public class HttpDownloadHelper : IFileDownloader
+    public partial class HttpDownloadHelper : IFileDownloader
     {
         private readonly HttpClient _client;
 
