@@ -10,6 +10,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// </summary>
    public abstract class VIObjectImpl : VIObjectInterop
    {
+      /// <summary>
+      /// The API version of a property that every server version has.
+      /// </summary>
+      protected const ApiVersion NO_VERSION = ApiVersion.None;
+
       protected string _connectionId;
 
       protected string _name;
@@ -26,6 +31,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
 
       protected VIObjectImpl(string id, string name, string distinguishedNameKey, VIAutomation client)
          : this(id, name, distinguishedNameKey, client.ConnectionId)
+      {
+      }
+
+      protected VIObjectImpl(EvteTo.Vim.ManagedObjectReference moRef, string name, string distinguishedNameKey, VIAutomation client)
+         : this(InteropHelper.ConvertToStringId(moRef), name, distinguishedNameKey, client)
       {
       }
 

@@ -7,5 +7,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host
     /// </summary>
     public interface VMHostTimeZone : Sdk.VIObjectCore, Sdk.NamedObject
     {
+        /// <summary>
+        /// The key the host knows the time zone by.
+        /// </summary>
+        string Key { get; }
     }
 }

@@ -17,5 +17,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          TryValidateApiVersion(major, minor, revision, feature);
       }
+
+      /// <summary>
+      /// Throws NotSupported when the session is with a host directly rather than with a central server.
+      /// </summary>
+      public void TryValidateVCenterConnection()
+      {
+         if (IsEsxSession())
+         {
+            throw EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewServerCapabilityUnavailableException(
+               "a connection to a central server", ServerAddress, _client.ConnectionId);
+         }
+      }
    }
 }

@@ -102,6 +102,33 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Gets the object of a distinguished name through the client of its connection; null when the connection is
+      /// gone or the server has no such object.
+      /// </summary>
+      public static T CreateSmartLazyMo<T>(string uid) where T : class
+      {
+         var client = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(
+            DistinguishedName.GetConnectionDn(uid)) as VimClient;
+         return client?.MoService.GetSmartLazyMo<T>(uid);
+      }
+
+      /// <summary>
+      /// Gets the inventory object of a distinguished name through the client of its connection.
+      /// </summary>
+      public static VIObject CreateSmartLazyMo(string uid)
+      {
+         return CreateSmartLazyMo<VIObject>(uid);
+      }
+
+      /// <summary>
+      /// Gets the distinguished name key of the objects of a server type name; null for a type no class serves.
+      /// </summary>
+      internal static string GetDistinguishedNameKey(string typeName)
+      {
+         return GetClassInfo(typeName)?.DistinguishedNameKey;
+      }
+
+      /// <summary>
       /// Gets the object of a managed object reference as the given type; with allowNoObject, null when there is none.
       /// </summary>
       public T GetMoByMoRef<T>(ManagedObjectReference moRef, bool allowNoObject) where T : class

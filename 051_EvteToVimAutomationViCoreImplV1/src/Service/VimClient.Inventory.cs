@@ -33,6 +33,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Gets the managed object cache of the connection.
+      /// </summary>
+      public MoCacheService MoCacheService
+      {
+         get { return GetService<MoCacheService>(); }
+      }
+
+      /// <summary>
       /// Gets the datastore service of the connection.
       /// </summary>
       public DatastoreServiceImpl DatastoreService

@@ -8,15 +8,19 @@ namespace EvteTo.Vim
       public EVCMode[] SupportedEVCMode { get; set; }
    }
 
-   /// <summary>The members of ClusterComputeResource that the core reads and calls.</summary>
-   public partial class ClusterComputeResource
+   /// <summary>The members of ComputeResource that the core reads and calls.</summary>
+   public partial class ComputeResource
    {
-
       /// <summary>Calls ReconfigureComputeResource_Task on the server and waits for it.</summary>
       public void ReconfigureComputeResource(ComputeResourceConfigSpec spec, bool modify)
       {
          Task.Wait(Client, Client.Invoke<ManagedObjectReference>("ReconfigureComputeResource_Task", MoRef, ("spec", spec), ("modify", modify)));
       }
+   }
+
+   /// <summary>The members of ClusterComputeResource that the core reads and calls.</summary>
+   public partial class ClusterComputeResource
+   {
 
       /// <summary>Calls Rename_Task on the server and waits for it.</summary>
       public void Rename(string newName)

@@ -528,6 +528,8 @@ namespace EvteTo.Vim
 
       public LicenseManagerLicenseInfo[] Licenses { get; set; }
 
+      public ManagedObjectReference LicenseAssignmentManager { get; set; }
+
       /// <summary>Calls RemoveLicense on the server.</summary>
       public void RemoveLicense(string licenseKey)
       {
