@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using ManagedObjectReference = EvteTo.Vim.ManagedObjectReference;
@@ -39,6 +40,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          return moRef == null ? null : _client.MoService.GetMoById<DatacenterInterop>(moRef.ConvertToStringId(), true);
+      }
+
+      /// <summary>
+      /// Gets the datastore clusters of the given ids, or every datastore cluster of the inventory when no id is given,
+      /// that match the name filter.
+      /// </summary>
+      public IEnumerable<DatastoreClusterInterop> GetDatastoreCluster(string[] idList, string[] nameFilter)
+      {
+         return idList == null || idList.Length == 0
+            ? _client.StorageService.GetDatastoreClusterStream(new VIObjectInterop[0], nameFilter)
+            : _client.StorageService.GetDatastoreClusterStream(idList, nameFilter);
       }
 
       /// <summary>

@@ -125,9 +125,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var rootIdTypeList = new Dictionary<string, string>();
          foreach (var viServiceObject in viObjectCoreInterops)
          {
-            // Keys take the form "Id:Type", which matches the string id form used elsewhere. The
+            // Keys are the objects' ids, as GetDatastoreList's other callers give them. The
             // same object listed twice makes Dictionary.Add throw.
-            rootIdTypeList.Add(string.Format("{0}:{1}", viServiceObject.Id, viServiceObject.Type), viServiceObject.Type);
+            rootIdTypeList.Add(viServiceObject.Id, viServiceObject.Type);
          }
          return this.GetDatastoreList(rootIdTypeList, datacenterList, null);
       }
@@ -286,7 +286,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // The re-fetch passes false for refresh so the refreshed datastores are read back
             // without being refreshed again. It is limited to the collected ids and still honours
             // the original related objects and name filter.
-            var chunkOutput = this.GetDatastoreStream(objectList, nameList, objIds.ToArray(), false);
+            var chunkOutput = this.GetDatastore(objectList, objIds.ToArray(), nameList, false);
             foreach (var entry in chunkOutput)
             {
                yield return entry;
@@ -297,7 +297,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (objIds.Count > 0)
          {
-            var chunkOutput = this.GetDatastoreStream(objectList, nameList, objIds.ToArray(), false);
+            var chunkOutput = this.GetDatastore(objectList, objIds.ToArray(), nameList, false);
             foreach (var entry in chunkOutput)
             {
                yield return entry;

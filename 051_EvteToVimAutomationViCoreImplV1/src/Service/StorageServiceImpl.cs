@@ -21,6 +21,7 @@ using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -224,7 +225,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             if (CommonUtil.HasValue(datastoreMissingIdList))
             {
-               var matchingDatastores = GetDatastoreStream(null, null, datastoreMissingIdList.ToArray(), false);
+               var matchingDatastores = GetDatastore(null, datastoreMissingIdList.ToArray(), null, false);
                foreach (var datastore in matchingDatastores)
                {
                   yield return datastore;
@@ -290,7 +291,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          VIObjectInterop[] relatedObjectList, string[] nameFilter)
       {
          _client.ConnectivityService.TryValidateApiVersionSupported(5, 0);
-         foreach (var id in GetMatchingDatastoreClusterIds(nameFilter, relatedObjectList))
+         foreach (var id in GetDatastoreClusterIdStream(relatedObjectList, nameFilter))
          {
             DatastoreClusterInterop datastoreCluster = null;
             try

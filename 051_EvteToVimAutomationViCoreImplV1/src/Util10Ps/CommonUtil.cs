@@ -20,14 +20,14 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
       /// is given. With reportNotFound, each pattern without wildcards that matched no object is reported as a
       /// non-terminating ObjectNotFound error once the stream has been read.
       /// </summary>
-      internal static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, string propertyName, string[] patterns,
+      internal static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, string propertyName, IList<string> patterns,
          bool reportNotFound, bool ignoreCase = true)
       {
          if (stream == null)
          {
             yield break;
          }
-         if (patterns == null || patterns.Length == 0)
+         if (patterns == null || patterns.Count == 0)
          {
             foreach (var item in stream)
             {
@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
 
          var options = ignoreCase ? WildcardOptions.IgnoreCase : WildcardOptions.None;
          var matchers = patterns.Select(p => new WildcardPattern(p ?? string.Empty, options)).ToArray();
-         var matched = new bool[patterns.Length];
+         var matched = new bool[patterns.Count];
          foreach (var item in stream)
          {
             var value = GetPropertyValue(item, propertyName);
@@ -59,7 +59,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
 
          if (reportNotFound)
          {
-            for (int i = 0; i < patterns.Length; i++)
+            for (int i = 0; i < patterns.Count; i++)
             {
                if (!matched[i] && !WildcardPattern.ContainsWildcardCharacters(patterns[i]))
                {
