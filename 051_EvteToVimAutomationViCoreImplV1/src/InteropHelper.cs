@@ -38,5 +38,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       {
          return uid == null ? null : ConvertToMoRef(DistinguishedName.GetRdnValue(uid));
       }
+
+      /// <summary>
+      /// Gets the reference of the internal API for the managed object of an id; null for a null or empty id.
+      /// </summary>
+      public static EvteTo.Vim.InternalVimService50.ManagedObjectReference ConvertToMoRef50(string id)
+      {
+         var moRef = ConvertToMoRef(id);
+         return moRef == null ? null : new EvteTo.Vim.InternalVimService50.ManagedObjectReference { type = moRef.Type, Value = moRef.Value };
+      }
    }
 }

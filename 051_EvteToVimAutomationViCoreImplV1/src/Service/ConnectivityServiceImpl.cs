@@ -228,6 +228,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Gets the client of the internal API of servers before 6.0 and its service content; this client holds none.
+      /// </summary>
+      public void GetInternalVimService50(out EvteTo.Vim.InternalVimService50.InternalvimPortType service,
+         out EvteTo.Vim.InternalVimService50.InternalServiceInstanceContent serviceInstanceContent)
+      {
+         service = (EvteTo.Vim.InternalVimService50.InternalvimPortType)GetInternalVimService50Client();
+         serviceInstanceContent = null;
+      }
+
+      /// <summary>
       /// Logs in with a user name and password.
       /// </summary>
       public void Login(string protocol, string server, int port, string user, string password, IServerCertificateValidationHandler certificateValidator)

@@ -20,6 +20,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Converts a fault of the internal API into a module error with the given id.
+      /// </summary>
+      public SdkVimException HandleInternalVim50FaultException(System.ServiceModel.FaultException fault, string errorId)
+      {
+         return ConvertRawServerException(errorId, fault);
+      }
+
+      /// <summary>
       /// Converts an error of the server or of the transport into a non-terminating module error with the given id,
       /// whose message is the id's resource formatted with the server's message. A module error is returned as it is.
       /// </summary>
