@@ -47,5 +47,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          var moRef = ConvertToMoRef(id);
          return moRef == null ? null : new EvteTo.Vim.InternalVimService50.ManagedObjectReference { type = moRef.Type, Value = moRef.Value };
       }
+
+      /// <summary>
+      /// Gets the id of the object of a reference of the internal API; null for a null reference.
+      /// </summary>
+      public static string ConvertToStringId(EvteTo.Vim.InternalVimService50.ManagedObjectReference moRef)
+      {
+         return moRef == null ? null : ConvertToStringId(new ManagedObjectReference(moRef.type, moRef.Value));
+      }
    }
 }

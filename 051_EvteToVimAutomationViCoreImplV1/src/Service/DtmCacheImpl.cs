@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
 using EvteTo.VimAutomation.ViCore.Impl.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli;
-using EvteTo.VimAutomation.ViCore.Interop.Impl.V1.Cis;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using InternalVimApi_50 = EvteTo.Vim.InternalVimService50;
 
