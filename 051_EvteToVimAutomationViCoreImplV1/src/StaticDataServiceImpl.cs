@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
-using EvteTo.VimAutomation.Common.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Model;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.VimException;
 using EvteTo.Vim;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {
