@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
    /// <summary>
    /// Creates the errors of the virtualisation manager module whose messages come from string resources.
    /// </summary>
-   public static class ExceptionHelper
+   public static partial class ExceptionHelper
    {
       /// <summary>
       /// Creates the error for an argument that is not valid; the message is the resource named by the error id,

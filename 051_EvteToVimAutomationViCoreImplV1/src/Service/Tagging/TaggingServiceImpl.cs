@@ -16,7 +16,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Data.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
@@ -27,6 +26,9 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
 using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using InventoryService_55 = InventoryService55.Wcf;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
 {
@@ -90,7 +92,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
          if (CommonUtil.IsEmpty(name))
             return resultList;
 
-         return resultList.FilterStream(null, name);
+         return ViCore.Util10Ps.CommonUtil.FilterStream(resultList, null, name);
       }
 
       /// <summary>
@@ -129,7 +131,7 @@ for $category in $categories
          if (CommonUtil.IsEmpty(name))
             return resultList;
         
-         return resultList.FilterStream(null, name);
+         return ViCore.Util10Ps.CommonUtil.FilterStream(resultList, null, name);
       }
 
       /// <summary>
@@ -339,7 +341,7 @@ for $category in $categories
       /// </summary>
       /// <param name="name">Category's name to create.</param>
       public TagCategoryInterop NewCategory(string name, string description,
-                                            Cardinality cardinality = Cardinality.SingleAssignableTag,
+                                            Cardinality cardinality = Cardinality.Single,
                                             string[] entityType = null)
       {
          TryValidateCategoryName(name);
@@ -1343,9 +1345,9 @@ for $doc in $docs
 
       private void TryValidateNewCardinality(Cardinality newCardinality)
       {
-         if (newCardinality == Cardinality.SingleAssignableTag)
+         if (newCardinality == Cardinality.Single)
          {
-            // The exception built here is never thrown, so SingleAssignableTag passes validation.
+            // The exception built here is never thrown, so Single passes validation.
             ExceptionHelper.NewInvalidArgument(
                "ViCore_TaggingServiceImpl_TryValidateCategoryCardinality_InvalidCardinality",
                "Cardinality", ResourceHelper.ResourceService);
@@ -1543,6 +1545,28 @@ where $vm/datastore/@xlink:href = '{0}'
 ";
          return GetObjectIdListByTagAndRelatedObject<VirtualMachineInterop>(tagList, datastoreList,
                                                                             advancedFilterTemplate);
+      }
+
+      /// <summary>
+      /// Gets the ids of the containers of the list that carry every one of the tags.
+      /// </summary>
+      internal List<string> GetContainerIdListByTag(IList<VIObjectInterop> containerList, IList<TagInterop> tagList,
+                                                    InventoryServiceImpl.VMContainerType containerType)
+      {
+         if (CommonUtil.IsEmpty(containerList) || CommonUtil.IsEmpty(tagList))
+            return new List<string>();
+
+         var tagIdsByEntity = GetTagAssignment(containerList.ToArray<VIObjectCoreInterop>(), null)
+            .Where(assignment => assignment != null)
+            .GroupBy(assignment => assignment.Entity.Uid, StringComparer.OrdinalIgnoreCase)
+            .ToDictionary(group => group.Key, group => new HashSet<string>(group.Select(assignment => assignment.Tag.Id)),
+                          StringComparer.OrdinalIgnoreCase);
+
+         return containerList
+            .Where(container => tagIdsByEntity.TryGetValue(container.Uid, out HashSet<string> tagIds)
+                                && tagList.All(tag => tagIds.Contains(tag.Id)))
+            .Select(container => container.Id)
+            .ToList();
       }
 
       public IEnumerable<string[]> GetVMHostIdListByParentAndTag(IList<VIObjectInterop> parentList, IList<TagInterop> tagList)
@@ -2031,8 +2055,8 @@ for $entity in $docs[fn:contains(./xhive:metadata(., 'tags'),$tag)]/{2}
       // Convert Cardinality type to api data type
       private static InventoryService_55.InventoryServiceCategoryInfoCardinality ConvertCardinalityToApiType(Cardinality cardinality)
       {
-         // Any cardinality other than SingleAssignableTag is sent as MULTIPLE.
-         return cardinality == Cardinality.SingleAssignableTag ? InventoryService_55.InventoryServiceCategoryInfoCardinality.SINGLE : 
+         // Any cardinality other than Single is sent as MULTIPLE.
+         return cardinality == Cardinality.Single ? InventoryService_55.InventoryServiceCategoryInfoCardinality.SINGLE : 
                                                                  InventoryService_55.InventoryServiceCategoryInfoCardinality.MULTIPLE;
       }
 
