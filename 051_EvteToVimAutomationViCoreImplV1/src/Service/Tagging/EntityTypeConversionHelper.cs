@@ -61,7 +61,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
          new KeyValuePair<Type, string>(typeof(VirtualMachine), "VirtualMachine"),
          new KeyValuePair<Type, string>(typeof(Template), "VirtualMachine"),
          new KeyValuePair<Type, string>(typeof(VMHost), "HostSystem"),
-         new KeyValuePair<Type, string>(typeof(Cluster), "ClusterComputeResource"),
+         new KeyValuePair<Type, string>(typeof(EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster), "ClusterComputeResource"),
          new KeyValuePair<Type, string>(typeof(Datacenter), "Datacenter"),
          new KeyValuePair<Type, string>(typeof(Folder), "Folder"),
          new KeyValuePair<Type, string>(typeof(VApp), "VirtualApp"),
