@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// Managed objects of one connection: looks them up by id, builds the module's objects for them and reads their properties.
    /// </summary>
-   public class MoServiceImpl
+   public partial class MoServiceImpl
    {
       private static readonly Lazy<Dictionary<string, ManagedClassInfo>> s_classInfoByTypeName =
          new Lazy<Dictionary<string, ManagedClassInfo>>(CollectClassInfos);

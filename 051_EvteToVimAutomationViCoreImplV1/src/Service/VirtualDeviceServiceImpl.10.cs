@@ -22,6 +22,7 @@ using EvteTo.VimAutomation.ViCore.Util10Ps;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using ViError = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -704,11 +705,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // The field is replaced on every call, and Dictionary.Add throws on a repeated key. The
          // strings are the disk mode values the vSphere API accepts.
          _mappingPersistencePolicyToDiskMode = new Dictionary<PersistencePolicy, string>();
-         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.persistent, "persistent");
-         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.nonPersistent, "nonpersistent");
-         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.undoable, "undoable");
-         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.independentPersistent, "independent_persistent");
-         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.independentNonPersistent, "independent_nonpersistent");
+         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.Persistent, "persistent");
+         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.NonPersistent, "nonpersistent");
+         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.Undoable, "undoable");
+         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.Independent_Persistent, "independent_persistent");
+         _mappingPersistencePolicyToDiskMode.Add(PersistencePolicy.Independent_NonPersistent, "independent_nonpersistent");
       }
 
       #endregion

@@ -34,6 +34,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
     using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
     using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+    using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
     public partial class VirtualDeviceServiceImpl : VirtualDeviceService
     {
@@ -436,9 +437,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             switch (deviceProtocol)
             {
                 case "rocev1":
-                    return VrdmaDeviceProtocol.Rocev1;
+                    return VrdmaDeviceProtocol.RoCEv1;
                 case "rocev2":
-                    return VrdmaDeviceProtocol.Rocev2;
+                    return VrdmaDeviceProtocol.RoCEv2;
                 default:
                     // Only "rocev1" and "rocev2" are accepted. Any other value, null included,
                     // throws ArgumentException.

@@ -35,6 +35,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using VimNetVStorageObject = EvteTo.Vim;
    using VirtualDevice = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.VirtualDevice;
    using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
    public partial class VirtualDeviceServiceImpl : VirtualDeviceService
    {

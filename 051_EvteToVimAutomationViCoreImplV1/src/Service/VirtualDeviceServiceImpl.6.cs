@@ -26,6 +26,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
  using EvteTo.VimAutomation.ViCore.Util10;
  using HardDisk = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.HardDisk;
  using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
+ using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+ using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -40,7 +42,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          if (_client.ConnectivityService.IsEsxSession() &&
              destinationDiskFormat != null &&
-             destinationDiskFormat.Value == VirtualDiskStorageFormat.Thick2Gb)
+             destinationDiskFormat.Value == VirtualDiskStorageFormat.Thick2GB)
          {
             // Contains is a substring match, so any version string that includes "4.1" counts as
             // supported.

@@ -20,6 +20,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using VirtualDiskManager = EvteTo.Vim.VirtualDiskManager;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -225,20 +226,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
         private HardDiskInterop CreateVirtualHardDiskFromVmDiskFile(DatastoreVMDiskFileImpl vmDisk)
         {
-            // Only LeafPersistent disks get a flat disk object with a storage format. Every disk
+            // Only flat disks get a flat disk object with a storage format. Every disk
             // built here is reported as Persistent, and a missing capacity becomes 0.
-            if (vmDisk.DiskType == DiskType.LeafPersistent)
+            if (vmDisk.DiskType == DiskType.Flat)
             {
                 var storageFormat = VirtualDiskStorageFormat.Unknown;
                 // Thin is nullable, so only an explicit true selects Thin. A non-thin disk with
-                // more than one extent is TwoGbMaxExtentFlat, and anything else stays Unknown.
+                // more than one extent is Thick2GB, and anything else stays Unknown.
                 if (vmDisk.Thin == true)
                 {
                     storageFormat = VirtualDiskStorageFormat.Thin;
                 }
                 else if ((vmDisk.DiskExtents != null) && (vmDisk.DiskExtents.Length > 1))
                 {
-                    storageFormat = VirtualDiskStorageFormat.TwoGbMaxExtentFlat;
+                    storageFormat = VirtualDiskStorageFormat.Thick2GB;
                 }
                 return new FlatHardDiskImpl(vmDisk.DatastoreFullPath, vmDisk.Name, vmDisk.DatastoreId,
                     PersistencePolicy.Persistent, vmDisk.DiskType, vmDisk.DatastoreFullPath, vmDisk.CapacityKb.GetValueOrDefault(),
@@ -486,7 +487,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         private static void TryValidateHardDiskPersistenceTransition(HardDiskInterop hardDisk, PersistencePolicy targetPersistence)
         {
             // A raw disk cannot be switched to Undoable persistence
-            if (hardDisk.DiskType == DiskType.Raw
+            if ((hardDisk.DiskType == DiskType.RawPhysical || hardDisk.DiskType == DiskType.RawVirtual)
              && targetPersistence == PersistencePolicy.Undoable)
             {
                 throw ExceptionHelper.CreateClientSideException(

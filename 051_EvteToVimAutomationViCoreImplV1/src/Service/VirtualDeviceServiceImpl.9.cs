@@ -14,6 +14,8 @@ using EvteTo.VimAutomation.ViCore.Util10.Security;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
 using SharesLevel = EvteTo.VimAutomation.ViCore.Types.V1.SharesLevel;
+using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -407,7 +409,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                hardDiskInterop.Backing = CreateVirtualDiskFlatVer2BackingInfo(
                   backingFileName, persistence.Value, diskStorageFormat, writeThrough);
                break;
-            case DiskType.PMemDisk:
+            case DiskType.PMem:
                hardDiskInterop.Backing = CreateVirtualDiskLocalPMemBackingInfo(
                   backingFileName, persistence.Value);
                break;
@@ -454,15 +456,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             switch (sectorSize.Value)
             {
                case VirtualDiskSectorSize.EmulatedSector512:
-                  hardDiskInterop.VirtualDiskFormat = DatastoreSectorFormat.emulated512.ToString();
+                  hardDiskInterop.VirtualDiskFormat = DatastoreSectorFormat.emulated_512.ToString();
                   break;
 
                case VirtualDiskSectorSize.NativeSector512:
-                  hardDiskInterop.VirtualDiskFormat = DatastoreSectorFormat.native512.ToString();
+                  hardDiskInterop.VirtualDiskFormat = DatastoreSectorFormat.native_512.ToString();
                   break;
 
                case VirtualDiskSectorSize.NativeSector4096:
-                  hardDiskInterop.VirtualDiskFormat = DatastoreSectorFormat.native4k.ToString();
+                  hardDiskInterop.VirtualDiskFormat = DatastoreSectorFormat.native_4k.ToString();
                   break;
             }
          }

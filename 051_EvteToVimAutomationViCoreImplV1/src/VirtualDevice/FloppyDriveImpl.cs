@@ -5,6 +5,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;
 
 using EvteTo.Vim;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
 {

@@ -11,6 +11,7 @@ using VirtualDiskSectorSize = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice
 using VirtualDevice = EvteTo.Vim.VirtualDevice;
 using VirtualDeviceImpl = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.VirtualDeviceImpl;
 using VirtualDeviceService = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VirtualDeviceServiceImpl;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
 {
@@ -177,15 +178,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
       {
          if (format.Equals(DatastoreSectorFormat.emulated_512.ToString(), StringComparison.InvariantCultureIgnoreCase))
          {
-            _sectorSize = VirtualDiskSectorSize.Emulated512;
+            _sectorSize = VirtualDiskSectorSize.EmulatedSector512;
          }
          else if (format.Equals(DatastoreSectorFormat.native_512.ToString(), StringComparison.InvariantCultureIgnoreCase))
          {
-            _sectorSize = VirtualDiskSectorSize.Native512;
+            _sectorSize = VirtualDiskSectorSize.NativeSector512;
          }
          else if (format.Equals(DatastoreSectorFormat.native_4k.ToString(), StringComparison.InvariantCultureIgnoreCase))
          {
-            _sectorSize = VirtualDiskSectorSize.Native4k;
+            _sectorSize = VirtualDiskSectorSize.NativeSector4096;
          }
       }
 

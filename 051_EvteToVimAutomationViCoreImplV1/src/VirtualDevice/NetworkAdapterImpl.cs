@@ -6,6 +6,7 @@ using EvteTo.Vim;
 
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
 {

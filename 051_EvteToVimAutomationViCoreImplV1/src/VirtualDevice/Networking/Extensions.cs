@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using ViCoreImpl = EvteTo.VimAutomation.ViCore.Impl;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking
