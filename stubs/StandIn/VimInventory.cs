@@ -388,6 +388,7 @@ namespace EvteTo.StandIn
                 Set(pool, Ref("owner", cluster));
                 Set(pool, Refs("resourcePool", new ManagedObject[0]));
                 Set(cluster, Ref("resourcePool", pool));
+                Set(cluster, Ref("environmentBrowser", Add("EnvironmentBrowser", "envbrowser")));
                 var clusterHosts = new List<ManagedObject>();
                 foreach (IConfigurationSection hostSettings in clusterSettings.GetSection("Hosts").GetChildren())
                 {

@@ -1,7 +1,8 @@
 // Stand-in for the virtualisation manager's vim25 SOAP endpoint, the virtual device operations of a virtual
 // machine: ReconfigVM_Task (and its synchronous form ReconfigVM) applies the deviceChange of a
 // VirtualMachineConfigSpec to config.hardware.device of the machine in the inventory (add, edit, remove, device
-// keys, disk files), and AttachDisk attaches an existing disk file.
+// keys, disk files), AttachDisk attaches an existing disk file, and the EnvironmentBrowser of a compute resource
+// answers QueryConfigTarget (the datastores, networks and port groups of its hosts) and QueryConfigOption.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -26,6 +27,13 @@ namespace EvteTo.StandIn
                     Reconfigure(target, call.Element(V + "spec"));
                     result = Return();
                     break;
+                case "QueryConfigTarget":
+                    result = Return(ConfigTarget(target, Arg(call, "host")));
+                    break;
+                case "QueryConfigOption":
+                case "QueryConfigOptionEx":
+                    result = Return(ConfigOption(target));
+                    break;
                 case "AttachDisk":
                 case "AttachDisk_Task":
                     ManagedObject datastore = _inventory.Get(Arg(call, "datastore"));
@@ -42,6 +50,78 @@ namespace EvteTo.StandIn
                     }
                     break;
             }
+        }
+
+        /// <summary>
+        /// The guest operating systems the stand-in's hosts describe in their config option: id, family, full name,
+        /// recommended and supported adapters and controllers.
+        /// </summary>
+        private static readonly string[][] GuestOsCatalog =
+        {
+            new[] { "otherGuest64", "otherGuestFamily", "Other (64-bit)", "VirtualE1000", "VirtualE1000,VirtualE1000e,VirtualVmxnet3,VirtualPCNet32", "lsilogic" },
+            new[] { "ubuntu64Guest", "linuxGuest", "Ubuntu Linux (64-bit)", "VirtualVmxnet3", "VirtualE1000,VirtualE1000e,VirtualVmxnet3,VirtualVmxnet3Vrdma,VirtualSriovEthernetCard", "pvscsi" },
+            new[] { "centos8_64Guest", "linuxGuest", "CentOS 8 (64-bit)", "VirtualVmxnet3", "VirtualE1000,VirtualE1000e,VirtualVmxnet3,VirtualVmxnet3Vrdma,VirtualSriovEthernetCard", "pvscsi" },
+            new[] { "windows2019srv_64Guest", "windowsGuest", "Microsoft Windows Server 2019 (64-bit)", "VirtualE1000e", "VirtualE1000,VirtualE1000e,VirtualVmxnet3,VirtualSriovEthernetCard", "lsisas1068" }
+        };
+
+        /// <summary>
+        /// The config target of the compute resource that owns <paramref name="browser"/>: what its hosts (or the
+        /// host named) offer to virtual machines, read from the inventory.
+        /// </summary>
+        private XElement ConfigTarget(ManagedObject browser, string hostId)
+        {
+            ManagedObject owner = _inventory.All.FirstOrDefault(o => o.Props.TryGetValue("environmentBrowser", out XElement b) && b.Value == browser.Id)
+                ?? throw new VimFault("ManagedObjectNotFound", "The object has already been deleted or has not been completely created");
+            List<ManagedObject> hosts = RefIds(owner, "host").Select(_inventory.Get).Where(h => h != null && (hostId == null || h.Id == hostId)).ToList();
+            if (hostId != null && hosts.Count == 0)
+            {
+                throw new VimFault("InvalidArgument", "A specified parameter was not correct: host", VimInventory.Str("invalidProperty", "host"));
+            }
+            List<ManagedObject> datastores = hosts.SelectMany(h => RefIds(h, "datastore")).Distinct().Select(_inventory.Get).Where(d => d != null).ToList();
+            List<ManagedObject> networks = hosts.SelectMany(h => RefIds(h, "network")).Distinct().Select(_inventory.Get).Where(n => n != null).ToList();
+            int cpus = hosts.Sum(h => int.Parse(h.Props["summary"].Element(V + "hardware")?.Element(V + "numCpuThreads")?.Value ?? "0", CultureInfo.InvariantCulture));
+            int cores = hosts.Sum(h => int.Parse(h.Props["summary"].Element(V + "hardware")?.Element(V + "numCpuCores")?.Value ?? "0", CultureInfo.InvariantCulture));
+            IEnumerable<XElement> datastoreInfos = datastores.Select(d => VimInventory.El("datastore", "VirtualMachineDatastoreInfo",
+                VimInventory.Str("name", d.Props["name"].Value), new XElement(d.Props["summary"]) { Name = V + "datastore" },
+                VimInventory.El("capability", "DatastoreCapability", VimInventory.Bool("directoryHierarchySupported", true),
+                    VimInventory.Bool("rawDiskMappingsSupported", true), VimInventory.Bool("perFileThinProvisioningSupported", true))));
+            IEnumerable<XElement> networkInfos = networks.Where(n => n.Type == "Network").Select(n => VimInventory.El("network", "VirtualMachineNetworkInfo",
+                VimInventory.Str("name", n.Props["name"].Value), new XElement(n.Props["summary"]) { Name = V + "network" }));
+            IEnumerable<XElement> portgroupInfos = networks.Where(n => n.Type == "DistributedVirtualPortgroup").Select(PortgroupInfo).Where(p => p != null);
+            return VimInventory.El("returnval", "ConfigTarget", VimInventory.Int("numCpus", cpus), VimInventory.Int("numCpuCores", cores),
+                VimInventory.Int("numNumaNodes", hosts.Count), VimInventory.Items("VirtualMachineDatastoreInfo", datastoreInfos),
+                VimInventory.Items("VirtualMachineNetworkInfo", networkInfos), VimInventory.Items("DistributedVirtualPortgroupInfo", portgroupInfos));
+        }
+
+        private XElement PortgroupInfo(ManagedObject portgroup)
+        {
+            XElement config = portgroup.Props.TryGetValue("config", out XElement c) ? c : null;
+            ManagedObject dvs = _inventory.Get(config?.Element(V + "distributedVirtualSwitch")?.Value ?? "");
+            if (config == null || dvs == null)
+            {
+                return null;
+            }
+            return VimInventory.El("distributedVirtualPortgroup", "DistributedVirtualPortgroupInfo",
+                VimInventory.Str("switchName", dvs.Props["name"].Value), VimInventory.Str("switchUuid", dvs.Props.TryGetValue("uuid", out XElement u) ? u.Value : dvs.Id),
+                VimInventory.Str("portgroupName", portgroup.Props["name"].Value), VimInventory.Str("portgroupKey", config.Element(V + "key")?.Value ?? portgroup.Id),
+                VimInventory.Str("portgroupType", config.Element(V + "type")?.Value ?? "earlyBinding"), VimInventory.Bool("uplinkPortgroup", false),
+                VimInventory.Ref("portgroup", portgroup));
+        }
+
+        /// <summary>The default config option of a compute resource: the hardware version and the guest OS catalogue.</summary>
+        private static XElement ConfigOption(ManagedObject browser)
+        {
+            IEnumerable<XElement> descriptors = GuestOsCatalog.Select(g => VimInventory.El("guestOSDescriptor", "GuestOsDescriptor",
+                VimInventory.Str("id", g[0]), VimInventory.Str("family", g[1]), VimInventory.Str("fullName", g[2]),
+                VimInventory.Str("recommendedEthernetCard", g[3]), VimInventory.Items("String", g[4].Split(',').Select(card => VimInventory.Str("supportedEthernetCard", card))),
+                VimInventory.Str("recommendedSCSIController", g[5]), VimInventory.Int("supportedMaxCPUs", 768), VimInventory.Int("supportedMaxMemMB", 25165824)));
+            return VimInventory.El("returnval", "VirtualMachineConfigOption", VimInventory.Str("version", "vmx-21"),
+                VimInventory.Str("description", "Hardware version 21"), VimInventory.Items("GuestOsDescriptor", descriptors));
+        }
+
+        private static IEnumerable<string> RefIds(ManagedObject mo, string property)
+        {
+            return mo.Props.TryGetValue(property, out XElement refs) ? refs.Elements().Select(e => e.Value) : Enumerable.Empty<string>();
         }
 
         /// <summary>
