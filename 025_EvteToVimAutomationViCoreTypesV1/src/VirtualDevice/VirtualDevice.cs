@@ -5,7 +5,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice
     /// <summary>
     /// A virtual device of a virtual machine, template or snapshot.
     /// </summary>
-    public interface VirtualDevice : Sdk.VIObject, ExtensionData
+    public partial interface VirtualDevice : Sdk.VIObject, ExtensionData
     {
     }
 }

@@ -91,14 +91,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {                
                 // assign external ip immediatly
                 return ClientSideTaskImpl.Run("Set defined externalIp for subnet", task,
-                    completedCallback: (clientTask, taskResult) => SetSubnetDefinedExternalIp(vm.Uid, null,
+                    serverSideTaskProgressWeight: null, callback: (clientTask, taskResult) => SetSubnetDefinedExternalIp(vm.Uid, null,
                         subnet, clientTask, taskResult, task, externalIp));                
             }
             else if(autoAssignExternalIp)
             {
                 // assign external ip until reconfig vm task done, and auto assign the external ip
                 return ClientSideTaskImpl.Run("Set externalIp for subnet", null,
-                    completedCallback: (clientTask, taskResult) => SetSubnetExternalIp(vm.Uid, null,
+                    serverSideTaskProgressWeight: null, callback: (clientTask, taskResult) => SetSubnetExternalIp(vm.Uid, null,
                         subnet, clientTask, task, false));
             }
 

@@ -25,6 +25,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
          _vimConfig = device;
          ParentId = parentId;
          Key = device.Key;
+         ControllerKey = device.ControllerKey ?? 0;
+         UnitNumber = device.UnitNumber;
       }
 
       /// <summary>
@@ -47,9 +49,24 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
       public int Key { get; }
 
       /// <summary>
+      /// Gets the key of the controller the device is attached to (0 when it has none).
+      /// </summary>
+      public int ControllerKey { get; }
+
+      /// <summary>
+      /// Gets the unit number of the device on its controller.
+      /// </summary>
+      public int? UnitNumber { get; }
+
+      /// <summary>
       /// Gets the id of the machine or template the device belongs to.
       /// </summary>
       public string ParentId { get; }
+
+      /// <summary>
+      /// Gets the machine or template the device belongs to.
+      /// </summary>
+      public VIObject Parent => ParentId == null ? null : VimClient.MoService.GetMoById(ParentId);
 
       /// <summary>
       /// Gets the server's form of the device.
