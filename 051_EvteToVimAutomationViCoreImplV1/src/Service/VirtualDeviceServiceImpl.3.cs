@@ -34,6 +34,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
     using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
     using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+    using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
     public partial class VirtualDeviceServiceImpl : VirtualDeviceService
     {
@@ -90,14 +91,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {                
                 // assign external ip immediatly
                 return ClientSideTaskImpl.Run("Set defined externalIp for subnet", task,
-                    completedCallback: (clientTask, taskResult) => SetSubnetDefinedExternalIp(vm.Uid, null,
+                    serverSideTaskProgressWeight: null, callback: (clientTask, taskResult) => SetSubnetDefinedExternalIp(vm.Uid, null,
                         subnet, clientTask, taskResult, task, externalIp));                
             }
             else if(autoAssignExternalIp)
             {
                 // assign external ip until reconfig vm task done, and auto assign the external ip
                 return ClientSideTaskImpl.Run("Set externalIp for subnet", null,
-                    completedCallback: (clientTask, taskResult) => SetSubnetExternalIp(vm.Uid, null,
+                    serverSideTaskProgressWeight: null, callback: (clientTask, taskResult) => SetSubnetExternalIp(vm.Uid, null,
                         subnet, clientTask, task, false));
             }
 
@@ -436,9 +437,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             switch (deviceProtocol)
             {
                 case "rocev1":
-                    return VrdmaDeviceProtocol.Rocev1;
+                    return VrdmaDeviceProtocol.RoCEv1;
                 case "rocev2":
-                    return VrdmaDeviceProtocol.Rocev2;
+                    return VrdmaDeviceProtocol.RoCEv2;
                 default:
                     // Only "rocev1" and "rocev2" are accepted. Any other value, null included,
                     // throws ArgumentException.
