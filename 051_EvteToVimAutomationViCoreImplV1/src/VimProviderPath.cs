@@ -4,7 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// The delimiters of the module's paths: inventory paths as the PowerShell provider shows them, and paths in a
    /// datastore.
    /// </summary>
-   public static class VimProviderPath
+   public static partial class VimProviderPath
    {
       /// <summary>
       /// Separates the items of an inventory path.

@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
     /// <summary>
     /// A task that runs on the client: it waits for an optional server task, then computes its result.
     /// </summary>
-    public abstract class ClientSideTask : VersionedObjectImpl, TaskInterop
+    public abstract partial class ClientSideTask : VersionedObjectImpl, TaskInterop
     {
         private static int _lastId;
         private readonly string _id = "ClientSideTask-" + Interlocked.Increment(ref _lastId);
@@ -183,6 +183,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Task
         /// </summary>
         protected virtual void ThreadProc(object obj)
         {
+            Running = this;
             try
             {
                 object serverResult = null;
@@ -236,6 +237,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Task
                 foreach (var task in completedTaskList)
                 {
                     remainingTaskList.Remove(task);
+                    ((ClientSideTask)task).ReportNonTerminatingErrors();
                     progressCallback(task, task.State == TaskState.Error ? ((ClientSideTask)task).Error : task.Result, true);
                 }
             }

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
     /// <summary>
     /// A file or folder on a datastore.
     /// </summary>
-    public interface DatastoreItem : Sdk.VIObjectCore
+    public partial interface DatastoreItem : Sdk.VIObjectCore
     {
         /// <summary>
         /// The id of the datastore.

@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Util10;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
@@ -93,7 +92,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
             try {
                 // Only the hardware summary and BIOS version are fetched, to keep the batch
                 // request small.
-                foreach (HostSystem hostView in _client.ConnectivityService.ViNetClient.GetViews(hostMorefs, new[] { "summary.hardware", "hardware.biosInfo.biosVersion" }))
+                foreach (HostSystem hostView in _client.ConnectivityService.ViNetClient.GetViews(hostMorefs.ToArray(), new[] { "summary.hardware", "hardware.biosInfo.biosVersion" }))
                 {
                     hostViews.Add(hostView);
                 }

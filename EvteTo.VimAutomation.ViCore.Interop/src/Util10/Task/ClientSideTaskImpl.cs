@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Task
    /// <summary>
    /// A client-side task of the core module: work on a thread of its own, after a server task when one is given.
    /// </summary>
-   public class ClientSideTaskImpl : EvteTo.VimAutomation.Sdk.Util10.Task.ClientSideTaskImpl, EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop
+   public class ClientSideTaskImpl : EvteTo.VimAutomation.Sdk.Util10.Task.ClientSideTaskImpl, EvteTo.VimAutomation.ViCore.Interop.V1.Task.ClientSideTaskInterop
    {
       private readonly TaskInterop _serverSideTask;
 
