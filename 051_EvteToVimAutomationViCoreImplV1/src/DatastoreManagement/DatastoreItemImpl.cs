@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          var datastores = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId).StorageService.GetDatastore(null, null, null, false);
          // Loads every datastore on the connection and keeps the uid match; when none matches, the
          // result stays null and the lookup runs again on the next access.
-         _datastore = Array.Find(datastores, interop => interop.Uid == _datastoreUid);
+         _datastore = System.Linq.Enumerable.FirstOrDefault(datastores, interop => interop.Uid == _datastoreUid);
       }
 
       public string Name

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Vim;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;

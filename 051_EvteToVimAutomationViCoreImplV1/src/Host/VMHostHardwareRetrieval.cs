@@ -10,6 +10,7 @@ using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 using EvteTo.Vim;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Vim;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;

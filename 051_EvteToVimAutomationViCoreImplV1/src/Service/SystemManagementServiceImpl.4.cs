@@ -24,6 +24,7 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -62,7 +63,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw new VimException("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_HostNotFound",
                                    ErrorCategory.ObjectNotFound,
-                                   ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_HostNotFound"),
+                                   ResourceHelper.ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_HostNotFound"),
                                    VimExceptionSeverity.NonTerminating,
                                    null,
                                    null,
@@ -102,7 +103,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw new VimException("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound",
                                    ErrorCategory.ObjectNotFound,
-                                   string.Format(ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallExceptonName),
+                                   string.Format(ResourceHelper.ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallExceptonName),
                                    VimExceptionSeverity.NonTerminating,
                                    null,
                                    null,
@@ -154,7 +155,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw new VimException("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound",
                                    ErrorCategory.ObjectNotFound,
-                                   string.Format(ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallException.Name),
+                                   string.Format(ResourceHelper.ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallException.Name),
                                    VimExceptionSeverity.NonTerminating,
                                    null,
                                    null,
@@ -211,7 +212,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                host,
                                                                e,
                                                                typeof(VimException),
-                                                               ResourceService,
+                                                               ResourceHelper.ResourceService,
                                                                _client.ConnectionId,
                                                                host.Name);
             }
@@ -304,7 +305,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw Util10.ExceptionHelper.NewInvalidArgument("Client20_SystemManagementServiceImpl_SetVmHostSysLogServer_MultipleSyslogServersNotSupported",
                                                      "SysLogServer",
-                                                     ResourceService);
+                                                     ResourceHelper.ResourceService);
          }
 
          try
@@ -344,7 +345,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   {
                      throw Util10.ExceptionHelper.NewInvalidArgument("Client20_SystemManagementServiceImpl_SetVmHostSysLogServer_PortNotSpecified",
                                                               "SysLogServer",
-                                                              ResourceService);
+                                                              ResourceHelper.ResourceService);
                   }
 
                   SetVmHostAdvancedConfiguration(host.Id,
@@ -376,7 +377,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                             host,
                                                             e,
                                                             typeof(VimException),
-                                                            ResourceService,
+                                                            ResourceHelper.ResourceService,
                                                             _client.ConnectionId,
                                                             host.Name,
                                                             string.Format("Additional info: {0}\n", e.Message));
@@ -397,7 +398,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                          null,
                                                          null,
                                                          typeof(VimException),
-                                                         ResourceService,
+                                                         ResourceHelper.ResourceService,
                                                          _client.ConnectionId,
                                                          hostName);
       }

@@ -32,6 +32,7 @@ using VMHostImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VMHostImpl;
 using VimClientUtils = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using VimFileSystemHelper = EvteTo.VimAutomation.ViCore.Util10.FileSystemHelper;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
