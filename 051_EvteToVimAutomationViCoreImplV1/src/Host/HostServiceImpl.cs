@@ -185,7 +185,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
          // TryGetClientByConnectionId may find no client; the next line dereferences the result
          // without a check.
          VIAutomation client = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
-         _vmHost = client.MoService.GetMoById<VMHostInterop>(_vmHostId, true);
+         _vmHost = ((Service.VimClient)client).MoService.GetMoById<VMHostInterop>(_vmHostId, true);
       }
 
       /// <summary>

@@ -17,6 +17,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       private readonly object _extensionDataLock = new object();
       private VMHost _vmHost;
 
+      /// <summary>Gets the server type of the object.</summary>
+      internal static ManagedClassInfo ClassInfo { get; } = new ManagedClassInfo("HostAuthenticationManager", typeof(VMHostAuthenticationImpl), "VMHostAuthentication", new System.Collections.Generic.Dictionary<string, EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion>());
+
       internal VMHostAuthenticationImpl(string vmHostUid, string domain, string[] trustedDomains, DomainMembershipStatus? status,
          object extensionData, EvteTo.Vim.ManagedObjectReference authenticationManagerMoRef, VimClient client)
          : base(InteropHelper.ConvertToStringId(authenticationManagerMoRef), domain, "VMHostAuthentication", client)

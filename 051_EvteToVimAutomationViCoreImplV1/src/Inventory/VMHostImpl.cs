@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    /// Host: its state, hardware, usage and product, read from the host's runtime, summary and configuration.
    /// The parent, the swap file datastore, the network and the time zone are read on first use.
    /// </summary>
-   public class VMHostImpl : InventoryItemImpl, VMHostInterop
+   public partial class VMHostImpl : InventoryItemImpl, VMHostInterop
    {
       private static readonly ManagedClassInfo s_classInfo;
 

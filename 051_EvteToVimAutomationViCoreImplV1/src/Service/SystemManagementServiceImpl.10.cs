@@ -31,6 +31,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using VirtualMachine = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine;
    using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+   using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
    public partial class SystemManagementServiceImpl : SystemManagementService
    {
@@ -153,7 +154,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       private HostAuthenticationManager GetAuthenticationManagerByHostId(string hostId)
       {
-         VimClient viClient = _client.ConnectivityService.ViNetClient;
+         var viClient = _client.ConnectivityService.ViNetClient;
          PropertyFilterSpec filterSpec = GetHostToAuthenticationManagerFilterSpec(hostId);
          ObjectContent[] objectContents = _client.QueryService.RetrieveProperties(new PropertyFilterSpec[] { filterSpec });
 
@@ -357,7 +358,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       internal VMHostInterop GetHostByAuthenticationManager(ManagedObjectReference managerMoRef)
       {
-         VimClient viClient = _client.ConnectivityService.ViNetClient;
+         var viClient = _client.ConnectivityService.ViNetClient;
          NameValueCollection filter = new NameValueCollection();
          filter.Add("configManager.authenticationManager", managerMoRef.Value);
          ManagedObjectReference hostMoRef = viClient.FindEntityViews(typeof(HostSystem), null, filter,
@@ -393,7 +394,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             settings = GetVMAdvancedSetting(entity);
          }
 
-         settings = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterCollection(settings, name);
+         settings = new List<AdvancedSettingInterop>(EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterCollection(settings, name));
 
          return settings.ToArray();
       }
@@ -468,7 +469,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Clusters need an explicit HA or DRS type. GetSupposedSettingType and the cluster
             // lookup read type.Value and rely on this check.
             if (!type.HasValue ||
-                (type.Value != AdvancedSettingType.ClusterHA && type.Value != AdvancedSettingType.ClusterDrs))
+                (type.Value != AdvancedSettingType.ClusterHA && type.Value != AdvancedSettingType.ClusterDRS))
             {
                throw ExceptionHelper.CreateClientSideException("Client20_SystemManagementServiceImpl_NewAdvancedSetting_InvalidSettingType",
                                                                VimException.ErrorCategory.InvalidOperation,
@@ -540,11 +541,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (entity is VirtualMachineInterop)
          {
-            vCenterSettingType = AdvancedSettingType.VirtualMachineConfig;
+            vCenterSettingType = AdvancedSettingType.VM;
          }
          else if (entity is DatastoreClusterInterop)
          {
-            vCenterSettingType = AdvancedSettingType.DatastoreCluster;
+            vCenterSettingType = AdvancedSettingType.DatastoreClusterSDRS;
          }
          else if (entity is VIServerInterop)
          {

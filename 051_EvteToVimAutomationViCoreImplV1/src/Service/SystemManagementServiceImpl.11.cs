@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -320,7 +321,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                AdvancedSettingImpl advancedSetting = new AdvancedSettingImpl(
                   o.Key, null, o.Value,
-                  entity.Id, entity.Uid, AdvancedSettingType.DatastoreCluster, _client);
+                  entity.Id, entity.Uid, AdvancedSettingType.DatastoreClusterSDRS, _client);
                
                advancedSettings.Add(advancedSetting);
             }

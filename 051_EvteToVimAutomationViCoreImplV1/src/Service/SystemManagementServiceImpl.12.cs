@@ -200,7 +200,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // act only as a filter in MatchProfileList.
          if (MoServiceImpl.CanRetriveByFullIds(id) && CommonUtil.IsEmpty(entityList))
          {
-            profileMoRefs.AddRange(InteropHelper.ConvertToMoRef(new List<string>(id).ToArray()));
+            foreach (string profileId in id) profileMoRefs.Add(InteropHelper.ConvertToMoRef(profileId));
          }
          else if (entityList != null)
          {

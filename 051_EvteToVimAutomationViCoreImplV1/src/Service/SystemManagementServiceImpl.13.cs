@@ -18,6 +18,8 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using VimExceptionInterop = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using VimException = EvteTo.Vim.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using ManagedObjectNotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

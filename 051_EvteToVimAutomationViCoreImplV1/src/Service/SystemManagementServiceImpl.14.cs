@@ -209,7 +209,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(ExceptionHelper.CreateClientSideException("Core_SystemManagementServiceImpl_SetVMHostProfileUserConfiguration_NoSupportNonRootUser", Sdk.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(Sdk.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService, _client.ConnectionId));
                }
             }
-            else if (!((Types.VMHostProfileUserConfiguration)uc).UserName.Equals("root") && passwordPolicy == Types.VMHostProfilePasswordPolicy.NotDefined)
+            else if (!((Types.VMHostProfileUserConfiguration)uc).UserName.Equals("root") && passwordPolicy == Types.VMHostProfilePasswordPolicy.Default)
             {
                // Without a Security section, a non-root user needs an explicit password policy,
                // because NotDefined gives this path no settings to apply. Root with NotDefined
@@ -284,7 +284,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var profileCopy = ((HostProfileConfigInfo)profile.Config).ApplyProfile;
 
             // Set configuration
-            var vmConfigs = GetVMPortgroupProfiles(profileCopy, ((Types.VMHostProfileVmPortGroupConfiguration)pc));
+            var vmConfigs = GetPortGroupProfiles(profileCopy, new[] { ((Types.VMHostProfileVmPortGroupConfiguration)pc).PortGroupName });
 
             // The update goes ahead only if a matching port group profile exists and the item's
             // own switch name exactly equals vSwitchName. Otherwise the item is reported as not
@@ -292,14 +292,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if ((!CommonUtil.IsEmpty(vmConfigs)) && ((Types.VMHostProfileVmPortGroupConfiguration)pc).VSwitchName.Equals(vSwitchName)) {
                // Only the first match is changed, and it is written back into the list whose
                // entries are saved through profileCopy.
-               vmConfigs[0] = SetVMPortgroupProfile((Types.VMHostProfileVmPortGroupConfiguration)pc, vmConfigs.First(), vSwitchName, vLanId);
+               vmConfigs[0] = SetVmPortGroupConfiguration(vmConfigs.First(), vSwitchName, vLanId);
 
                // Update
-               UpdateAndValidateHostProfile(profile, profileCopy);
-               // Unlike the other setters, this call leaves out the third argument to
-               // UpdateAndValidateHostProfile. The read-back is filtered by switch and port group
-               // name.
-               yield return GetVMHostProfileVmPortGroupConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)((Types.VMHostProfileVmPortGroupConfiguration)pc).HostProfile }, ((Types.VMHostProfileVmPortGroupConfiguration)pc).VSwitchName, ((Types.VMHostProfileVmPortGroupConfiguration)pc).PortGroupName).First();
+               UpdateAndValidateHostProfile(profile, profileCopy, true);
+               // The read-back is filtered by port group name.
+               yield return GetVMHostProfileVmPortGroupConfiguration(new List<Interop.VMHostProfileInterop> { (Interop.VMHostProfileInterop)((Types.VMHostProfileVmPortGroupConfiguration)pc).HostProfile }, new[] { ((Types.VMHostProfileVmPortGroupConfiguration)pc).PortGroupName }).First();
             }
             else
             {

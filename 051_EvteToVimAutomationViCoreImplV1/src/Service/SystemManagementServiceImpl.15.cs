@@ -30,28 +30,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    public partial class SystemManagementServiceImpl : SystemManagementService
    {
-      internal enum UserAccountPasswordConfigType
-      {
-         PASS_FIXED,
-         PASS_USER_INPUT,
-         PASS_DEFAULT,
-         PASS_ADMIN_LEGACY_FIXED,
-         PASS_ADMIN_LEGACY_DEFAULT,
-         PASS_ADMIN_LEGACY_USER_INPUT,
-         PASS_USER_LEGACY_FIXED,
-         PASS_USER_LEGACY_USER_INPUT,
-
-      }
-
-      internal enum ImageCacheConfigTypes
-      {
-         USB_CACHING,
-         USB_INSTALL,
-         DISK_CACHING,
-         DISK_INSTALL,
-         DEFAULT
-      }
-
       #region VirtualSwitch
 
       /// <summary>

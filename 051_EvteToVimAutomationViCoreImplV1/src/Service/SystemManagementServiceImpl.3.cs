@@ -29,6 +29,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
    using Strings = EvteTo.VimAutomation.ViCore.Impl.Resources.Strings;
    using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+   using ManagedObjectNotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
+   using InvalidName = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidName;
 
    public partial class SystemManagementServiceImpl : EvteTo.VimAutomation.ViCore.Interop.V1.Service.SystemManagementService
    {

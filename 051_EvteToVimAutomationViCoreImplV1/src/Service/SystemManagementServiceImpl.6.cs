@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -232,7 +233,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     {
                         checkedEntity.Add(complianceResult.Entity.ToString(), complianceResult.Entity);
                         EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus complianceStatus = EvteTo.VimAutomation.Sdk.Util10.CommonUtil.ConvertEnumNameBased<EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus>(complianceResult.ComplianceStatus);
-                        if (complianceStatus == EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus.unknown)
+                        if (complianceStatus == EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus.Unknown)
                         {
                             unknownStatusEntity.Add(complianceResult.Entity);
                         }
@@ -259,7 +260,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 foreach (EvteTo.Vim.ComplianceResult complianceResult in testComplianceResult)
                 {
                     EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus complianceStatus = EvteTo.VimAutomation.Sdk.Util10.CommonUtil.ConvertEnumNameBased<EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus>(complianceResult.ComplianceStatus);
-                    if (complianceStatus == EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus.nonCompliant)
+                    if (complianceStatus == EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileComplianceStatus.NonCompliant)
                     {
                         // Non-compliant results without a Failure array produce no entry.
                         if (complianceResult.Failure != null)
@@ -428,7 +429,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 List<ClusterInterop> cluster;
                 // The cluster lookup runs under its own error callback scope, with Exception as
                 // the terminating type.
-                using (new ErrorCallbackScope(new StandardErrorCallback((ErrorHandler)null).SetTerminatingType(typeof(Exception))))
+                using (new ErrorCallbackScope(new StandardErrorCallback().SetTerminatingType(typeof(Exception))))
                 {
                     cluster = _client.InventoryService.GetCluster(null, null, null, true, new VMHostInterop[] { vmHost }, null);
                 }
@@ -490,7 +491,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             string roleName = null;
             string description = null;
             SecureString password = new SecureString();
-            VMHostProfilePasswordPolicy passwordPolicy = VMHostProfilePasswordPolicy.None;
+            VMHostProfilePasswordPolicy passwordPolicy = VMHostProfilePasswordPolicy.Default;
 
 
             // Parameters are matched by exact, case-sensitive key. Unknown keys are ignored, and
@@ -512,11 +513,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             else if (passwordPolicyType.Equals(Util.Converter.UniversalConverter.Convert<UserAccountPasswordConfigType, string>(UserAccountPasswordConfigType.PASS_USER_INPUT)))
             {
-                passwordPolicy = VMHostProfilePasswordPolicy.PromptUser;
+                passwordPolicy = VMHostProfilePasswordPolicy.UserInput;
             }
             else if (passwordPolicyType.Equals(Util.Converter.UniversalConverter.Convert<UserAccountPasswordConfigType, string>(UserAccountPasswordConfigType.PASS_DEFAULT)))
             {
-                passwordPolicy = VMHostProfilePasswordPolicy.None;
+                passwordPolicy = VMHostProfilePasswordPolicy.Default;
             }
 
             return new VMHostProfileUserConfigurationImpl(_client, name, roleName, description, passwordPolicy, password, hostProfile);
@@ -524,7 +525,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         //Get profile user configuration configured through host apply profile. It is used to handle root user UI. Because host profile has no saved root user configuration for this profile, it can't get root user's UI value for profile by host profiles parameter.
         private VMHostProfileUserConfigurationInterop GetLegacyRootUserConfiguration(VMHostProfileInterop hostProfile, EvteTo.Vim.HostApplyProfile hostApplyProfile)
         {
-            VMHostProfilePasswordPolicy passwordPolicy = VMHostProfilePasswordPolicy.None;
+            VMHostProfilePasswordPolicy passwordPolicy = VMHostProfilePasswordPolicy.Default;
 
             // The first security policy is taken to be the password policy. Any other order gives
             // a wrong or None result.
@@ -535,11 +536,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             else if (passwordPolicyType.Equals(Util.Converter.UniversalConverter.Convert<UserAccountPasswordConfigType, string>(UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_USER_INPUT)))
             {
-                passwordPolicy = VMHostProfilePasswordPolicy.PromptUser;
+                passwordPolicy = VMHostProfilePasswordPolicy.UserInput;
             }
             else if (passwordPolicyType.Equals(Util.Converter.UniversalConverter.Convert<UserAccountPasswordConfigType, string>(UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_DEFAULT)))
             {
-                passwordPolicy = VMHostProfilePasswordPolicy.None;
+                passwordPolicy = VMHostProfilePasswordPolicy.Default;
             }
 
 

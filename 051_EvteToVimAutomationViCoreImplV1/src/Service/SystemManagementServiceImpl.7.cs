@@ -439,12 +439,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Only the first caching profile's first policy is read. Its option id alone decides the
          // device and the type.
          var profile_identifier = imageProfiles[0].Policy[0].PolicyOption.Id;
-         var installationDevice = VMHostProfileInstallationDevice.Default;
+         var installationDevice = VMHostProfileInstallationDevice.None;
          var installationType = VMHostProfileInstallationType.Default;
          string diskArguments = null;
          bool? ignoreSsd = null;
          bool? overwriteVmfs = null;
-         ImageCacheConfigTypes configType = (profile_identifier.Convert<string, ImageCacheConfigTypes>());
+         ImageCacheConfigTypes configType = (UniversalConverter.Convert<string, ImageCacheConfigTypes>(profile_identifier));
          // Only the disk options carry firstDisk, ignoreSsd and overwriteVmfs. For flash and
          // default options, those three stay null in the result.
          if (configType.Equals(ImageCacheConfigTypes.DISK_CACHING) || configType.Equals(ImageCacheConfigTypes.DISK_INSTALL))
@@ -452,11 +452,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             installationDevice = VMHostProfileInstallationDevice.Disk;
             if (configType.Equals(ImageCacheConfigTypes.DISK_CACHING))
             {
-               installationType = VMHostProfileInstallationType.Caching;
+               installationType = VMHostProfileInstallationType.StatelessCaching;
             }
             else
             {
-               installationType = VMHostProfileInstallationType.Install;
+               installationType = VMHostProfileInstallationType.StatefulInstall;
             }
             var parameters = imageProfiles[0].Policy[0].PolicyOption.Parameter;
             diskArguments = (string)GetParameterValue(parameters, "firstDisk");
@@ -465,18 +465,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (configType.Equals(ImageCacheConfigTypes.USB_CACHING))
          {
-            installationDevice = VMHostProfileInstallationDevice.Flash;
-            installationType = VMHostProfileInstallationType.Caching;
+            installationDevice = VMHostProfileInstallationDevice.Usb;
+            installationType = VMHostProfileInstallationType.StatelessCaching;
          }
          else if (configType.Equals(ImageCacheConfigTypes.USB_INSTALL))
          {
-            installationDevice = VMHostProfileInstallationDevice.Flash;
-            installationType = VMHostProfileInstallationType.Install;
+            installationDevice = VMHostProfileInstallationDevice.Usb;
+            installationType = VMHostProfileInstallationType.StatefulInstall;
          }
          else if (configType.Equals(ImageCacheConfigTypes.DEFAULT))
          {
             installationType = VMHostProfileInstallationType.Default;
-            installationDevice = VMHostProfileInstallationDevice.Default;
+            installationDevice = VMHostProfileInstallationDevice.None;
          }
          return new VMHostProfileImageCacheConfigurationImpl(_client, installationDevice, installationType, diskArguments, ignoreSsd, overwriteVmfs, hostProfile);
       }
@@ -491,13 +491,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // DEFAULT. On a disk, every type except Install gives DISK_CACHING.
          if (installationDevice == VMHostProfileInstallationDevice.Disk)
          {
-            if (installationType == VMHostProfileInstallationType.Install)
+            if (installationType == VMHostProfileInstallationType.StatefulInstall)
             {
-               imageprofile_identifier = ImageCacheConfigTypes.DISK_INSTALL.Convert<ImageCacheConfigTypes, string>();
+               imageprofile_identifier = UniversalConverter.Convert<ImageCacheConfigTypes, string>(ImageCacheConfigTypes.DISK_INSTALL);
             }
             else
             {
-               imageprofile_identifier = ImageCacheConfigTypes.DISK_CACHING.Convert<ImageCacheConfigTypes, string>();
+               imageprofile_identifier = UniversalConverter.Convert<ImageCacheConfigTypes, string>(ImageCacheConfigTypes.DISK_CACHING);
             }
             List<KeyAnyValue> parameterValues = new List<KeyAnyValue> {
                CreateKeyAndValue("firstDisk", diskArguments != null ? diskArguments : "localesx,local"),
@@ -511,17 +511,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else
          {
-            if (installationType == VMHostProfileInstallationType.Install)
+            if (installationType == VMHostProfileInstallationType.StatefulInstall)
             {
-               imageprofile_identifier = ImageCacheConfigTypes.USB_INSTALL.Convert<ImageCacheConfigTypes, string>();
+               imageprofile_identifier = UniversalConverter.Convert<ImageCacheConfigTypes, string>(ImageCacheConfigTypes.USB_INSTALL);
             }
-            else if (installationType == VMHostProfileInstallationType.Caching)
+            else if (installationType == VMHostProfileInstallationType.StatelessCaching)
             {
-               imageprofile_identifier = ImageCacheConfigTypes.USB_CACHING.Convert<ImageCacheConfigTypes, string>();
+               imageprofile_identifier = UniversalConverter.Convert<ImageCacheConfigTypes, string>(ImageCacheConfigTypes.USB_CACHING);
             }
             else
             {
-               imageprofile_identifier = ImageCacheConfigTypes.DEFAULT.Convert<ImageCacheConfigTypes, string>();
+               imageprofile_identifier = UniversalConverter.Convert<ImageCacheConfigTypes, string>(ImageCacheConfigTypes.DEFAULT);
             }
             imageProfiles[0].Policy[0].PolicyOption.Id = imageprofile_identifier;
             // Non-disk options take no parameters. Clearing them stops the disk parameters of an

@@ -18,6 +18,18 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile
         /// <summary>
         /// Specifies a fixed password.
         /// </summary>
-        Fixed
+        Fixed,
+        /// <summary>
+        /// Specifies a password checked against a clear text dictionary.
+        /// </summary>
+        ClearTextDictionary,
+        /// <summary>
+        /// Specifies that the password login of the user is disabled.
+        /// </summary>
+        Disabled,
+        /// <summary>
+        /// Specifies a restricted password.
+        /// </summary>
+        Password
     }
 }

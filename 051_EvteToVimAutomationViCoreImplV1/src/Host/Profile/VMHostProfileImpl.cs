@@ -90,5 +90,21 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
       /// Gets the view of the profile's add-on properties, when the session asks for any.
       /// </summary>
       public object ExtensionData { get; }
+
+      /// <summary>
+      /// Keeps the extension data from changing until UnlockUpdates.
+      /// </summary>
+      public void LockUpdates()
+      {
+         System.Threading.Monitor.Enter(this);
+      }
+
+      /// <summary>
+      /// Ends a LockUpdates.
+      /// </summary>
+      public void UnlockUpdates()
+      {
+         System.Threading.Monitor.Exit(this);
+      }
    }
 }

@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
    /// <summary>
    /// The interop view of VMHost.
    /// </summary>
-   public interface VMHostInterop : EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost, VIContainerInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+   public partial interface VMHostInterop : EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost, VIContainerInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
    {
    }
 }
