@@ -38,5 +38,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       {
          return uid == null ? null : ConvertToMoRef(DistinguishedName.GetRdnValue(uid));
       }
+
+      /// <summary>
+      /// Gets the reference of the internal API for the managed object of an id; null for a null or empty id.
+      /// </summary>
+      public static EvteTo.Vim.InternalVimService50.ManagedObjectReference ConvertToMoRef50(string id)
+      {
+         var moRef = ConvertToMoRef(id);
+         return moRef == null ? null : new EvteTo.Vim.InternalVimService50.ManagedObjectReference { type = moRef.Type, Value = moRef.Value };
+      }
+
+      /// <summary>
+      /// Gets the id of the object of a reference of the internal API; null for a null reference.
+      /// </summary>
+      public static string ConvertToStringId(EvteTo.Vim.InternalVimService50.ManagedObjectReference moRef)
+      {
+         return moRef == null ? null : ConvertToStringId(new ManagedObjectReference(moRef.type, moRef.Value));
+      }
    }
 }
