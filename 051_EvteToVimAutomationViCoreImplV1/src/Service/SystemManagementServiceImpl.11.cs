@@ -321,7 +321,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                AdvancedSettingImpl advancedSetting = new AdvancedSettingImpl(
                   o.Key, null, o.Value,
-                  entity.Id, entity.Uid, AdvancedSettingType.DatastoreCluster, _client);
+                  entity.Id, entity.Uid, AdvancedSettingType.DatastoreClusterSDRS, _client);
                
                advancedSettings.Add(advancedSetting);
             }
