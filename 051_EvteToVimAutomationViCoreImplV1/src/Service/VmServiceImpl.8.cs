@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;

@@ -1,0 +1,10 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Task
+{
+   public static partial class CmdletTaskNameListViCore
+   {
+      /// <summary>
+      /// Set-HardDisk (encryption, decryption and storage policy of a disk).
+      /// </summary>
+      public const string SET_HARD_DISK = "SetHardDisk";
+   }
+}
