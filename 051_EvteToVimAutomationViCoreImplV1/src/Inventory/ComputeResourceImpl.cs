@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    /// <summary>
    /// Compute resource: the container of a standalone host and its root resource pool; the base of a cluster.
    /// </summary>
-   public class ComputeResourceImpl : InventoryItemImpl, VIContainerInterop
+   public partial class ComputeResourceImpl : InventoryItemImpl, VIContainerInterop
    {
       private static readonly ManagedClassInfo s_classInfo;
 

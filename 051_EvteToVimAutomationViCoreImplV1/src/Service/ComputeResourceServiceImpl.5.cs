@@ -18,6 +18,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// </summary>
    public partial class ComputeResourceServiceImpl : IComputeResourceService
    {
+      private EvteTo.VimAutomation.ViCore.Util10.Security.CryptoKeyHelper _keyHelper;
+      private EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm.VmEncryptionHelper _encryptionHelper;
+
       internal IEnumerable<NetworkSummary> TryGetHostNetworks(ConfigTarget configTarget)
       {
          // A missing config target is reported as an invalid argument rather than as an empty
@@ -272,7 +275,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // reboot.
          hostSystem.UpdateViewData(new string[] { "runtime.cryptoState" });
          this._client.MoCacheService.InvalidateCacheByType(new Type[] { typeof(IVmHost) });
-         EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.MessageHelper.WriteWarning(string.Format(EvteTo.VimAutomation.ViCore.Impl.Resources.Strings.ViCore_DisableCryptoSafe_RebootVMHostWarning, host.Name));
+         EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.WriteWarning("ViCore_DisableCryptoSafe_RebootVMHostWarning", string.Format(EvteTo.VimAutomation.ViCore.Impl.Resources.Strings.ViCore_DisableCryptoSafe_RebootVMHostWarning, host.Name));
 
          // Returns a fresh host object built from the uid instead of the object that was read
          // before the change.

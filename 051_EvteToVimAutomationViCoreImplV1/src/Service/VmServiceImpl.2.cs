@@ -32,6 +32,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     using EvteTo.VimAutomation.ViCore.Types.V1.VM;
     using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.VimAutomation.ViCore.Util10.Task;
+    using EvteTo.VimAutomation.ViCore.Util10.Security;
+    using EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter;
+    using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
     using EvteTo.VimAutomation.ViCore.Interop.V1.ContentLibrary;
     using EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary;
     using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
@@ -163,7 +166,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
 
             var virtualMachineConfigOption = _client.ComputeResourceService.TryGetVirtualMachineConfigOption(
                 targetComputeResource, targetVmHost, hardwareVersion, guestId);
-            VirtualDevice ideControllerToBeUsedByDefault = null;
+            Vim.VirtualDevice ideControllerToBeUsedByDefault = null;
             VirtualSCSIControllerOption scsiControllerOptionToBeUsedByDefault = null;
             if (virtualMachineConfigOption != null) {
                 // This picks the first default IDE controller that has no devices or only one, so
@@ -322,7 +325,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                                         // warning
                                         var warningMessage =
                                             string.Format(Resources.Strings.ViCore_NewVM_DiskPath_SkipDiskWarning, backingSpec.FileName);
-                                        BaseCmdlet.MessageHelper.WriteWarning(warningMessage);
+                                        Sdk.Util10.ErrorHandling.ExceptionHelper.WriteWarning(null, warningMessage);
                                         excludedDevices.Add(deviceSpec);
                                         continue;
                                     }
@@ -350,7 +353,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                     // Without a key provider, if existing VMDKs are already encrypted, the VM home
                     // gets the default encryption policy so creation does not fail.
                     var warningMessage = Resources.Strings.ViCore_NewVM_DiskPath_EncryptionVmHomeWarning;
-                    BaseCmdlet.MessageHelper.WriteWarning(warningMessage);
+                    Sdk.Util10.ErrorHandling.ExceptionHelper.WriteWarning(null, warningMessage);
                     // add the home with the default encryption policy 
                     var helper = new VmConfigSpecHelper(_client);
                     helper.AddProfileToVmConfigSpec(configSpec, EncryptionServiceHelper.DEFAULT_ENCRYPTION_POLICY_ID);

@@ -31,6 +31,9 @@ using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimExceptio
 using PowerState = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.PowerState;
 using VMVersion = EvteTo.VimAutomation.ViCore.Types.V1.VM.VMVersion;
 using Parameters = EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM;
@@ -204,7 +207,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // here rather than inside the asynchronous task.
             vmVi.CheckCustomizationSpec(vmCustomizationSpec);
             var task = vmVi.CustomizeVM_Task(vmCustomizationSpec);
-            vmTask = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(task, "Task"));
+            vmTask = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(task, "Task"), (CmdletTaskInfoProvider)null);
          }
          catch (EvteTo.Vim.VimException ex)
          {
@@ -305,7 +308,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          VirtualMachine vmVi = new VirtualMachine(_client.ConnectivityService.ViNetClient, vm.Id.ConvertToMoRef());
          try
          {
-            var task = vmVi.PowerOnVM_Task();
+            var task = vmVi.PowerOnVM_Task(null);
             vmTask = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(task, "Task"), taskInfo);
 
          }
@@ -353,7 +356,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                       null,
                                                       _client.ConnectionId,
                                                       vm.Id,
-                                                      questions[0].QuestionId);
+                                                      questions[0].QuestionId,
+                                                      null,
+                                                      null);
             }
 
             // at this point wait small amounts of time so that we don't overload the server 
@@ -413,7 +418,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // The provider ignores the task it is given. Every task it labels gets the same restart
          // name and async flag.
-         var taskInfoProvider = new CmdletTaskInfoProvider(delegate(Types.V1.Task task)
+         var taskInfoProvider = new CmdletTaskInfoProvider(delegate(Sdk.Types.V1.Task task)
          {
             return new CmdletTaskInfoImpl(CmdletTaskNameListViCore.RESTART_VM, isRequestedAsync);
          });
@@ -441,7 +446,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          _client.ConnectivityService.TryVerifyIsConnected();
 
-         var taskInfoProvider = new CmdletTaskInfoProvider(delegate(Types.V1.Task task)
+         var taskInfoProvider = new CmdletTaskInfoProvider(delegate(Sdk.Types.V1.Task task)
          {
             return new CmdletTaskInfoImpl(CmdletTaskNameListViCore.STOP_VM, isRequestedAsync);
          });
@@ -592,7 +597,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          _client.ConnectivityService.TryVerifyIsConnected();
 
-         var taskInfoProvider = new CmdletTaskInfoProvider(delegate(Types.V1.Task task)
+         var taskInfoProvider = new CmdletTaskInfoProvider(delegate(Sdk.Types.V1.Task task)
          {
             return new CmdletTaskInfoImpl(CmdletTaskNameListViCore.SUSPEND_VM, isRequestedAsync);
          });

@@ -34,6 +34,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using EvteTo.VimAutomation.ViCore.Util10.Security;
 using ArgumentException = System.ArgumentException;
 using DatastoreCluster = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreCluster;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
@@ -154,7 +155,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // Only runtime.question is requested, so the returned views carry no other
                // populated properties.
                vimEntityVmViews =
-                  CommonUtil.DowncastList<Vim.EntityViewBase, Vim.VirtualMachine>(
+                  Sdk.Util10.CommonUtil.DowncastList<Vim.VirtualMachine, Vim.EntityViewBase>(
                      viNetClient.FindEntityViews(typeof(Vim.VirtualMachine), null, null,
                                                   new[]
                                                   {
@@ -391,7 +392,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          Vim.CustomizationSpecItem vmCustomizationSpec = GetSpecItem(spec);
 
          // access is required later when creating the VMCloneSpec
-         if (storage != null && storage is global::Datastore)
+         if (storage != null && storage is EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore)
          {
             // The friendly name is used only in the error text, and names the host when one is
             // known.
@@ -432,7 +433,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // to the named cluster, and so must every datastore it uses. A null datastore list
                // is treated as being inside the cluster.
                DatastoreClusterInterop datastoreClusterInput = sourceClient.StorageService.GetDatastoreClusterStream(new VIObjectInterop[] { vm }, new String[] { storage.Name }).FirstOrDefault();
-               Interop.V1.DatastoreManagement.DatastoreInterop[] vmStorages = sourceClient.StorageService.GetDatastore(new List<VIObjectCoreInterop> { vm }, null, null, false);
+               Interop.V1.DatastoreManagement.DatastoreInterop[] vmStorages = sourceClient.StorageService.GetDatastore(new List<VIObjectCoreInterop> { vm }, null, null, false).ToArray();
                bool vmStorageInSDrs = true;
                if (vmStorages != null && vmStorages.Any(ds => ds.GetClient().StorageService.GetDatastoreClusterStream(new VIObjectInterop[] { ds }, new String[] { storage.Name }).FirstOrDefault() is null))
                   vmStorageInSDrs = false;

@@ -236,5 +236,5 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A guest customization.</summary>
-   public partial class CustomizationSpec : DynamicData { public object Options { get; set; } public object Identity { get; set; } public object GlobalIPSettings { get; set; } public object[] NicSettingMap { get; set; } public byte[] EncryptionKey { get; set; } }
+   public partial class CustomizationSpec : DynamicData { public object Options { get; set; } public object Identity { get; set; } public object GlobalIPSettings { get; set; } public CustomizationAdapterMapping[] NicSettingMap { get; set; } public byte[] EncryptionKey { get; set; } }
 }

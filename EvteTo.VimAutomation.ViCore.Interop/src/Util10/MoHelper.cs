@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
    /// Builds and splits the ids of inventory objects: the managed object type and its value joined by a dash,
    /// e.g. "VirtualMachine-vm-42".
    /// </summary>
-   public static class MoHelper
+   public static partial class MoHelper
    {
       /// <summary>
       /// The id of the object of a managed object type and value.

@@ -5,7 +5,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest
     /// <summary>
     /// The guest operating system of a virtual machine, as reported by its tools.
     /// </summary>
-    public interface VMGuest : Sdk.VIObjectCore, ExtensionData
+    public partial interface VMGuest : Sdk.VIObjectCore, ExtensionData
     {
     }
 }

@@ -1,0 +1,8 @@
+namespace EvteTo.Vim
+{
+   /// <summary>The encryption member of VirtualMachineRelocateSpecDiskLocator.</summary>
+   public partial class VirtualMachineRelocateSpecDiskLocator
+   {
+      public VirtualDeviceConfigSpecBackingSpec Backing { get; set; }
+   }
+}
