@@ -27,7 +27,7 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo Get(System.String cluster)
+        public evteto.esx.settings.SoftwareInfo Get(System.String cluster)
         {
             // This short overload passes null for both progress and invocation config, so the call
             // runs with no progress callback and with no per-call config beyond what the stub was
@@ -40,7 +40,7 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo Get(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
+        public evteto.esx.settings.SoftwareInfo Get(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
             // The builder is created against get_Input, so the field names added below must match
             // the names that definition declares. A misspelt name is not caught at compile time.
@@ -51,7 +51,7 @@ namespace evteto.esx.settings.clusters
             // The operation name "get" and the Input/Output definitions must match the remote
             // interface. Each error type is wrapped in a Lazy, so its definition is resolved only
             // when it is first used, not when the list is built.
-            return InvokeMethod<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo>( new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
+            return InvokeMethod<evteto.esx.settings.SoftwareInfo>( new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
             getInputValue, 
             evteto.esx.settings.clusters.SoftwareDefinitions.get_Input.Value, 
             evteto.esx.settings.clusters.SoftwareDefinitions.get_Output.Value, 
@@ -67,7 +67,7 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public System.Threading.Tasks.Task<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo> GetAsync(System.String cluster)
+        public System.Threading.Tasks.Task<evteto.esx.settings.SoftwareInfo> GetAsync(System.String cluster)
         {
             // This passes no progress callback and no per-call config to the full async overload.
             return GetAsync( cluster, null, null);
@@ -78,14 +78,14 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public System.Threading.Tasks.Task<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo> GetAsync(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
+        public System.Threading.Tasks.Task<evteto.esx.settings.SoftwareInfo> GetAsync(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
             global::evteto.vapi.bindings.StructValueBuilder getInputValue = new global::evteto.vapi.bindings.StructValueBuilder(evteto.esx.settings.clusters.SoftwareDefinitions.get_Input.Value, converter);
             getInputValue.AddStructField("cluster", cluster);
             // This is a copy of the sync Get call that goes through InvokeMethodAsync instead. The
             // operation name, the definitions and the error list must be kept identical to the
             // sync version by hand.
-            return InvokeMethodAsync<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo>(new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
+            return InvokeMethodAsync<evteto.esx.settings.SoftwareInfo>(new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get"), 
             getInputValue, 
             evteto.esx.settings.clusters.SoftwareDefinitions.get_Input.Value, 
             evteto.esx.settings.clusters.SoftwareDefinitions.get_Output.Value,
@@ -101,7 +101,7 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo GetDefaultImage(System.String cluster)
+        public evteto.esx.settings.SoftwareInfo GetDefaultImage(System.String cluster)
         {
             // This passes null progress and null invocation config to the full overload.
             return GetDefaultImage( cluster, null, null);
@@ -112,7 +112,7 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo GetDefaultImage(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
+        public evteto.esx.settings.SoftwareInfo GetDefaultImage(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
             // The builder uses getDefaultImageInput, not get_Input, even though the only field is
             // the same "cluster".
@@ -122,7 +122,7 @@ namespace evteto.esx.settings.clusters
             // The error list is the only thing that separates these otherwise identical read
             // calls, so copying a list from one method to another changes which failures are
             // typed.
-            return InvokeMethod<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo>( new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get_default_image"), 
+            return InvokeMethod<evteto.esx.settings.SoftwareInfo>( new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get_default_image"), 
             getDefaultImageInputValue, 
             evteto.esx.settings.clusters.SoftwareDefinitions.getDefaultImageInput.Value, 
             evteto.esx.settings.clusters.SoftwareDefinitions.getDefaultImageOutput.Value, 
@@ -139,7 +139,7 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public System.Threading.Tasks.Task<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo> GetDefaultImageAsync(System.String cluster)
+        public System.Threading.Tasks.Task<evteto.esx.settings.SoftwareInfo> GetDefaultImageAsync(System.String cluster)
         {
             // This passes null progress and null invocation config to the full async overload.
             return GetDefaultImageAsync( cluster, null, null);
@@ -150,7 +150,7 @@ namespace evteto.esx.settings.clusters
         /// ClusterComputeResource</param>
         /// <exception cref="com.evteto.vapi.std.errors.Error"> An error occurred while identifying the resource. </exception>
         /// <exception cref="com.evteto.vapi.std.errors.NotFound"> The cluster is not found in the system. </exception>
-        public System.Threading.Tasks.Task<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo> GetDefaultImageAsync(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
+        public System.Threading.Tasks.Task<evteto.esx.settings.SoftwareInfo> GetDefaultImageAsync(System.String cluster, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
         {
             global::evteto.vapi.bindings.StructValueBuilder getDefaultImageInputValue = new global::evteto.vapi.bindings.StructValueBuilder(evteto.esx.settings.clusters.SoftwareDefinitions.getDefaultImageInput.Value, converter);
             getDefaultImageInputValue.AddStructField("cluster", cluster);
@@ -158,7 +158,7 @@ namespace evteto.esx.settings.clusters
             // definitions and the same error list as the sync GetDefaultImage. Nothing shares
             // these values between the two, so editing only one of them makes the two paths
             // disagree.
-            return InvokeMethodAsync<evteto.esx.settings.clusters.SoftwareTypes.SoftwareInfo>(new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get_default_image"), 
+            return InvokeMethodAsync<evteto.esx.settings.SoftwareInfo>(new global::evteto.vapi.core.MethodIdentifier(interfaceId, "get_default_image"), 
             getDefaultImageInputValue, 
             evteto.esx.settings.clusters.SoftwareDefinitions.getDefaultImageInput.Value, 
             evteto.esx.settings.clusters.SoftwareDefinitions.getDefaultImageOutput.Value,

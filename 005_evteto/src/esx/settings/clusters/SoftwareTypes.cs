@@ -4,6 +4,7 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.cis.task;
 using evteto.vapi.std;
+using Progress = evteto.cis.task.Progress;
 namespace evteto.esx.settings.clusters {
 
 

@@ -55,7 +55,7 @@ namespace evteto.esx.settings.hosts {
                     fields.Add("progress", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.cis.task.StructDefinitions.progress.Value))));
                     fields.Add("start_time", new DateTimeType());
                     fields.Add("end_time", new DateTimeType());
-                    fields.Add("notifications", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.notifications.Value)));
+                    fields.Add("notifications", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.notifications.Value)));
             // The union rule ties progress to status. For RUNNING, RETRY_PENDING, OK and ERROR,
             // progress is allowed and required (FieldData true). For SKIPPED and TIMED_OUT the
             // list is empty, so progress must be absent even though the field type is optional.
@@ -83,7 +83,7 @@ namespace evteto.esx.settings.hosts {
                     fields.Add("progress", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.cis.task.StructDefinitions.progress.Value))));
                     fields.Add("start_time", new DateTimeType());
                     fields.Add("end_time", new DateTimeType());
-                    fields.Add("notifications", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.notifications.Value)));
+                    fields.Add("notifications", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.notifications.Value)));
             // This carries the same union rule as stageStatus, applied to ApplyStatus.Status. If
             // either table changes, the other may need the same change.
             List<ConstraintValidator> validators = new List<ConstraintValidator>(1);
@@ -107,8 +107,8 @@ namespace evteto.esx.settings.hosts {
                     // always present.
                     fields.Add("status", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => stageStatus.Value))));
                     fields.Add("commit", new IdType("com.evteto.esx.settings.commit"));
-                    fields.Add("host_info", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.hostInfo.Value)));
-                    fields.Add("notifications", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.notifications.Value))));
+                    fields.Add("host_info", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hostInfo.Value)));
+                    fields.Add("notifications", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.notifications.Value))));
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.esx.settings.hosts.software.stage_result", fields, typeof(evteto.esx.settings.hosts.SoftwareTypes.StageResult), validators, false, new List<string>());
         });
@@ -117,8 +117,8 @@ namespace evteto.esx.settings.hosts {
             var fields = new Dictionary<string, IType>();
                     fields.Add("status", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => applyStatus.Value))));
                     fields.Add("commit", new IdType("com.evteto.esx.settings.commit"));
-                    fields.Add("host_info", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.hostInfo.Value)));
-                    fields.Add("notifications", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.notifications.Value))));
+                    fields.Add("host_info", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hostInfo.Value)));
+                    fields.Add("notifications", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.notifications.Value))));
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.esx.settings.hosts.software.apply_result", fields, typeof(evteto.esx.settings.hosts.SoftwareTypes.ApplyResult), validators, false, new List<string>());
         });
@@ -184,7 +184,7 @@ namespace evteto.esx.settings.hosts {
                     fields.Add("start_time", new DateTimeType());
                     fields.Add("end_time", new DateTimeType());
                     fields.Add("commit", new IdType("com.evteto.esx.settings.commit"));
-                    fields.Add("host_info", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.hostInfo.Value)));
+                    fields.Add("host_info", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hostInfo.Value)));
                     // entity_result is required and carries per-check statuses, while status above
                     // is the overall result for the check run.
                     fields.Add("entity_result", new TypeReferenceImpl(new Lazy<IType>(() => entityCheckResult.Value)));
@@ -219,7 +219,7 @@ namespace evteto.esx.settings.hosts {
         /// this file defines no compliance shape of its own.
         /// </summary>
         public static Lazy<IType> scanOutput = new Lazy<IType>(() => { 
-            return new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.hostCompliance.Value));
+            return new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hostCompliance.Value));
         });
 
         public static Lazy<StructType> get_Input = new Lazy<StructType>(() => { 
@@ -232,7 +232,7 @@ namespace evteto.esx.settings.hosts {
         public static Lazy<IType> get_Output = new Lazy<IType>(() => { 
             // The get operation returns the shared softwareInfo type, not the info struct defined
             // above. The info struct only holds display_name and is used by getDisplayName.
-            return new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.StructDefinitions.softwareInfo.Value));
+            return new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.softwareInfo.Value));
         });
 
         public static Lazy<StructType> exportInput = new Lazy<StructType>(() => { 

@@ -19,7 +19,7 @@ public class DraftsDefinitions {
         // Nested types are wrapped in TypeReferenceImpl over a Lazy, so the referenced definition
         // is read only when the reference is resolved. This keeps the order of static fields, here
         // and in StructDefinitions, from mattering.
-        _validatorFields.Add("notifications", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.StructDefinitions.notifications.Value)));
+        _validatorFields.Add("notifications", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.notifications.Value)));
         // Null here means this structure has no cross-field constraints.
         List<ConstraintValidator> _validatorConstraints = null;
         return new StructType("com.evteto.esx.settings.hosts.software.drafts.validate_result",
@@ -45,7 +45,7 @@ public class DraftsDefinitions {
         // metadata is shared with summary, so a change to its fields affects both get and list
         // results.
         _validatorFields.Add("metadata", new TypeReferenceImpl(new Lazy<IType>(() => metadata.Value)));
-        _validatorFields.Add("software", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.StructDefinitions.softwareInfo.Value)));
+        _validatorFields.Add("software", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.softwareInfo.Value)));
         // display_name is optional, unlike metadata and software, which are always present.
         _validatorFields.Add("display_name", new OptionalType(new StringType()));
         List<ConstraintValidator> _validatorConstraints = null;
@@ -76,7 +76,7 @@ public class DraftsDefinitions {
         new Lazy<StructType>(() => {
         Dictionary<string, IType> _validatorFields = new Dictionary<string, IType>();
         _validatorFields.Add("message", new OptionalType(new StringType()));
-        _validatorFields.Add("orchestrator", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.StructDefinitions.orchestratorSpec.Value))));
+        _validatorFields.Add("orchestrator", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.orchestratorSpec.Value))));
         List<ConstraintValidator> _validatorConstraints = null;
         return new StructType("com.evteto.esx.settings.hosts.software.drafts.commit_spec",
             _validatorFields, typeof(DraftsTypes.CommitSpec), _validatorConstraints, false, new List<String>());
@@ -218,7 +218,7 @@ public class DraftsDefinitions {
     /// The scan result is the hostCompliance structure defined in StructDefinitions.
     /// </summary>
     public static Lazy<IType> scanOutput =
-        new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.StructDefinitions.hostCompliance.Value)));
+        new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hostCompliance.Value)));
 
     public static Lazy<StructType> importSoftwareSpecInput =
         new Lazy<StructType>(() => {

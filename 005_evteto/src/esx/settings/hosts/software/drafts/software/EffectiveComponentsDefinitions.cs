@@ -29,7 +29,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
         /// </summary>
         public static Lazy<IType> listOutput = new Lazy<IType>(() => new MapType(
             new IdType("com.evteto.esx.settings.component"),
-            new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.drafts.software.StructDefinitions.effectiveComponentInfo.Value))
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.effectiveComponentInfo.Value))
         ));
         public static Lazy<StructType> listWithRemovedComponentsInput = new Lazy<StructType>(() => {
             var fields = new Dictionary<String, IType>{
@@ -46,7 +46,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
         /// </summary>
         public static Lazy<IType> listWithRemovedComponentsOutput = new Lazy<IType>(() => new MapType(
             new IdType("com.evteto.esx.settings.component"),
-            new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.drafts.software.StructDefinitions.effectiveComponentInfo.Value))
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.effectiveComponentInfo.Value))
         ));
     }
 }

@@ -40,7 +40,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
         /// Get returns a single hardware-support info structure, resolved lazily through a
         /// reference.
         /// </summary>
-        public static Lazy<IType> get_Output = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.drafts.software.StructDefinitions.hardwareSupportInfo.Value)));
+        public static Lazy<IType> get_Output = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hardwareSupportInfo.Value)));
         /// <summary>
         /// Set takes the host, the draft and the new hardware-support spec; it returns nothing.
         /// </summary>
@@ -48,7 +48,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
             var fields = new Dictionary<String, IType>{
                 {"host", new IdType("HostSystem")},
                 {"draft", new IdType("com.evteto.esx.settings.draft")},
-                {"spec", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.hosts.software.drafts.software.StructDefinitions.hardwareSupportSpec.Value))}
+                {"spec", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hardwareSupportSpec.Value))}
             };
             var validators = (List<ConstraintValidator>) null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
