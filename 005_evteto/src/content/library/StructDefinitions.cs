@@ -7,7 +7,7 @@ namespace evteto.content.library {
     /// Static type descriptions of the library item structures: the item model and the certificate verification
     /// information it carries. Each entry is built lazily on first use.
     /// </summary>
-    public class StructDefinitions {
+    public partial class StructDefinitions {
 
         /// <summary>
         /// The item model ("com.evteto.content.library.item_model"). Every field is optional, so one model serves as
