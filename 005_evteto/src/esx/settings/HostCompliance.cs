@@ -7,7 +7,7 @@ namespace evteto.esx.settings {
         private ComplianceStatus status;
         private StageStatus stageStatus;
         private Notifications notifications;
-        private System.DateTime? scanTime;
+        private System.DateTimeOffset scanTime;
         private string commit;
         private BaseImageCompliance baseImage;
         private AddOnCompliance addOn;
@@ -76,12 +76,12 @@ namespace evteto.esx.settings {
         }
 
         /// <summary>Gets the scan time.</summary>
-        public System.DateTime? GetScanTime() {
+        public System.DateTimeOffset GetScanTime() {
             return this.scanTime;
         }
 
         /// <summary>Sets the scan time.</summary>
-        public void SetScanTime(System.DateTime? scanTime) {
+        public void SetScanTime(System.DateTimeOffset scanTime) {
             this.scanTime = scanTime;
         }
 
@@ -285,7 +285,7 @@ namespace evteto.esx.settings {
             private ComplianceStatus status;
             private StageStatus stageStatus;
             private Notifications notifications;
-            private System.DateTime? scanTime;
+            private System.DateTimeOffset scanTime;
             private string commit;
             private BaseImageCompliance baseImage;
             private AddOnCompliance addOn;
@@ -301,7 +301,7 @@ namespace evteto.esx.settings {
             private HostHardwareDetails hostHardwareDetails;
 
             /// <summary>Starts a builder with the required fields.</summary>
-            public Builder(ComplianceImpact impact, ComplianceStatus status, Notifications notifications, System.DateTime? scanTime, BaseImageCompliance baseImage, AddOnCompliance addOn, System.Collections.Generic.Dictionary<string, ComponentCompliance> components, System.Collections.Generic.Dictionary<string, SolutionCompliance> solutions) {
+            public Builder(ComplianceImpact impact, ComplianceStatus status, Notifications notifications, System.DateTimeOffset scanTime, BaseImageCompliance baseImage, AddOnCompliance addOn, System.Collections.Generic.Dictionary<string, ComponentCompliance> components, System.Collections.Generic.Dictionary<string, SolutionCompliance> solutions) {
                 this.impact = impact;
                 this.status = status;
                 this.notifications = notifications;

@@ -433,7 +433,7 @@ namespace evteto.esx.settings.depots {
             private OfflineTypes.SourceType sourceType;
             private System.Uri location;
             private string fileId;
-            private System.DateTime? createTime;
+            private System.DateTimeOffset createTime;
             private string owner;
             private string ownerdata;
             private readonly evteto.vapi.data.StructValue __origStructValue;
@@ -491,12 +491,12 @@ namespace evteto.esx.settings.depots {
             }
 
             /// <summary>Gets the create time.</summary>
-            public System.DateTime? GetCreateTime() {
+            public System.DateTimeOffset GetCreateTime() {
                 return this.createTime;
             }
 
             /// <summary>Sets the create time.</summary>
-            public void SetCreateTime(System.DateTime? createTime) {
+            public void SetCreateTime(System.DateTimeOffset createTime) {
                 this.createTime = createTime;
             }
 
@@ -579,12 +579,12 @@ namespace evteto.esx.settings.depots {
                 private OfflineTypes.SourceType sourceType;
                 private System.Uri location;
                 private string fileId;
-                private System.DateTime? createTime;
+                private System.DateTimeOffset createTime;
                 private string owner;
                 private string ownerdata;
 
                 /// <summary>Starts a builder with the required fields.</summary>
-                public Builder(string description, OfflineTypes.SourceType sourceType, System.DateTime? createTime) {
+                public Builder(string description, OfflineTypes.SourceType sourceType, System.DateTimeOffset createTime) {
                     this.description = description;
                     this.sourceType = sourceType;
                     this.createTime = createTime;
