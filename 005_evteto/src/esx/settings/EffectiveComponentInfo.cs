@@ -4,7 +4,7 @@ namespace evteto.esx.settings {
     /// </summary>
     public sealed class EffectiveComponentInfo : evteto.vapi.bindings.IStaticStructure {
         private string version;
-        private ComponentSource details;
+        private EffectiveComponentDetails details;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
         /// <summary>Creates an empty instance.</summary>
@@ -30,12 +30,12 @@ namespace evteto.esx.settings {
         }
 
         /// <summary>Gets the details.</summary>
-        public ComponentSource GetDetails() {
+        public EffectiveComponentDetails GetDetails() {
             return this.details;
         }
 
         /// <summary>Sets the details.</summary>
-        public void SetDetails(ComponentSource details) {
+        public void SetDetails(EffectiveComponentDetails details) {
             this.details = details;
         }
 
@@ -90,7 +90,7 @@ namespace evteto.esx.settings {
         /// </summary>
         public sealed class Builder {
             private string version;
-            private ComponentSource details;
+            private EffectiveComponentDetails details;
 
             /// <summary>Starts a builder with the required fields.</summary>
             public Builder(string version) {
@@ -98,7 +98,7 @@ namespace evteto.esx.settings {
             }
 
             /// <summary>Sets the details.</summary>
-            public Builder SetDetails(ComponentSource details) {
+            public Builder SetDetails(EffectiveComponentDetails details) {
                 this.details = details;
                 return this;
             }

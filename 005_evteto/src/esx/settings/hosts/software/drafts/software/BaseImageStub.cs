@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using evteto.vapi.bindings;
+
+namespace evteto.esx.settings.hosts.software.drafts.software {
+/// <summary>
+/// Stub of the "com.evteto.esx.settings.hosts.software.drafts.software.base_image" service; each call goes through the API provider.
+/// </summary>
+public class BaseImageStub : Stub, BaseImage {
+    /// <summary>Creates the stub over an API provider.</summary>
+    public BaseImageStub(evteto.vapi.core.IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new evteto.vapi.core.InterfaceIdentifier("com.evteto.esx.settings.hosts.software.drafts.software.base_image"), config) {
+    }
+
+    /// <summary>Creates the stub over an API provider with the standard type converter.</summary>
+    public BaseImageStub(evteto.vapi.core.IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, null, config) {
+    }
+
+    /// <inheritdoc/>
+    public void Set(string host, string draft, evteto.esx.settings.BaseImageSpec spec) {
+        Set(host, draft, spec, null, null);
+    }
+
+    /// <inheritdoc/>
+    public void Set(string host, string draft, evteto.esx.settings.BaseImageSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        var _input = new StructValueBuilder(BaseImageDefinitions.set_Input.Value, converter);
+        _input.AddStructField("host", host);
+        _input.AddStructField("draft", draft);
+        _input.AddStructField("spec", spec);
+        this.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "set"), _input, BaseImageDefinitions.set_Input.Value, BaseImageDefinitions.set_Output.Value, Errors(), _invocationConfig, _progress);
+    }
+
+    private static System.Collections.Generic.List<evteto.vapi.bindings.type.IType> Errors() {
+        return new System.Collections.Generic.List<evteto.vapi.bindings.type.IType> { evteto.vapi.std.errors.StructDefinitions.error.Value, evteto.vapi.std.errors.StructDefinitions.notFound.Value, evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value, evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value, evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value, evteto.vapi.std.errors.StructDefinitions.unauthorized.Value };
+    }
+}
+}
