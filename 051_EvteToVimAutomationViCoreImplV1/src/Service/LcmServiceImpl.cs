@@ -27,6 +27,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Lcm;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -136,7 +137,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
 
-         if ((type & LcmImageType.AddOn) == LcmImageType.AddOn)
+         if ((type & LcmImageType.VendorAddOn) == LcmImageType.VendorAddOn)
          {
             IEnumerable<evteto.esx.settings.depot_content.AddOnsTypes.Summary> addOns = null;
             try
@@ -1444,12 +1445,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       private bool MatchLcmImage(LcmImage image, string[] names, string[] versions, bool hasCategories, LcmImageCategory[] categories)
       {
-         if (!names.MatchAny(image.Name))
+         if (!EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, image.Name))
          {
             return false;
          }
 
-         if (versions != null && versions.Any() && !versions.MatchAny(image.Version))
+         if (versions != null && versions.Any() && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(versions, image.Version))
          {
             return false;
          }

@@ -31,7 +31,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
             new LcmHardwareCompatibilityDeviceImpl(
                deviceInfo.GetDevice().GetModelName(),
                deviceInfo.GetDevice().GetVendor(),
-               deviceInfo.GetDevice().GetUsedByVsan(),
+               deviceInfo.GetDevice().GetUsedByVsan() ?? false,
                deviceInfo.GetCompatibility().ToHardwareCompatibilityStatus(),
                deviceInfo);
       }
@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
       internal static LcmHardwareCompatibilityStatus ToHardwareCompatibilityStatus(this evteto.esx.hcl.CompatibilityStatus self)
       {
          return self?.IsUnknown() ?? true
-            ? LcmHardwareCompatibilityStatus.UNKNOWN
+            ? LcmHardwareCompatibilityStatus.Unknown
             : Enum.ParseOrDefault<LcmHardwareCompatibilityStatus>(self.Name);
       }
    }

@@ -6,6 +6,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Lcm;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
 {
+    using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
+
     internal static class StatusInfoExtensions
     {
         public static ClusterHealthInterop ToClusterHealth(this evteto.esx.health.StatusInfo status, Cluster cluster)

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
         public HealthStatus GetClusterHealth(string clusterId)
         {
             // An empty set is passed for the second argument of the health check.
-            return this.GetCachedCisBindingService<Status>().Check(clusterId, new HashSet<string>());
+            return this.GetCachedCisBindingService<evteto.esx.health.clusters.perspectives.ready_for_apply.Status>().Check(clusterId, new HashSet<string>());
         }
 
         public ClusterCompliance GetClusterCompliance(string clusterId)
@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
 
         public string SetSoftwareSpecification(string clusterId, string softwareSpecificationId)
         {
-            var service = this.GetCachedCisBindingService<Inventory>();
+            var service = this.GetCachedCisBindingService<evteto.esx.settings.Inventory>();
             var assignEntitiesSpec = new InventoryTypes.AssignEntitiesSpec();
             // Assigns one spec to exactly one cluster; the entity type must match the set filled
             // in.
