@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Common
     /// <summary>
     /// Converts sizes and frequencies between units (1 GB = 1024 MB = 1024 * 1024 KB, 1 GHz = 1000 MHz).
     /// </summary>
-    public static class UnitConverter
+    public static partial class UnitConverter
     {
         /// <summary>Converts megabytes to gigabytes.</summary>
         public static decimal ConvertMBToGB(decimal megabytes)

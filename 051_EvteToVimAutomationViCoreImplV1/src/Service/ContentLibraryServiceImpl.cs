@@ -43,6 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    using ContentLibrary = EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary.ContentLibrary;
    using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
    using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
    using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using TaskCompletedCallback = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskCompletedCallback;
@@ -438,7 +439,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          try
          {
-            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToViNetMoRef();
+            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToMoRef();
             var libraryId = CisContentLibraryService.CreateLocalLibrary(name, description,
                datastoreViNetMoRef.Value, password, published, optimizeRemotePublishing, persistJson);
 
@@ -466,7 +467,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          try
          {
-            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToViNetMoRef();
+            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToMoRef();
             var libraryId = CisContentLibraryService.CreateSubscribedLibrary(name, description, datastoreViNetMoRef.Value,
                subscriptionUrl, sslThumbprint, password, automaticSync, onDemand);
 
@@ -1408,7 +1409,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                var item = GetItemIfFound(itemId, libraries);
                // An empty or null name list means no name filter; every resolvable item is
                // returned.
-               if (item is null || (!names.IsEmpty() && !names.MatchAny(item.Name)))
+               if (item is null || (!names.IsEmpty() && !EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, item.Name)))
                {
                   continue;
                }
@@ -1459,7 +1460,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // All names, literal or pattern, are applied with MatchAny. So {"Lib1", "Dev*"} keeps
          // "Lib1" and every library starting with "Dev".
          var filteredLibs = GetContentLibraries(ids.ToArray())
-            .Where(lib => names.MatchAny(lib.Name));
+            .Where(lib => EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, lib.Name));
 
          foreach (var lib in filteredLibs)
          {

@@ -201,22 +201,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 var diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.thick;
                 switch (diskStorageFormat)
                 {
-                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Eagerzeroedthick:
+                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.EagerZeroedThick:
                         {
                             diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.eagerZeroedThick;
                             break;
                         }
-                    // Flat and Lazyzeroedthick both map to thick.
-                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Flat:
-                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Lazyzeroedthick:
+                    // Thick and Thick2GB both map to thick.
+                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Thick:
+                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Thick2GB:
                         {
                             diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.thick;
                             break;
                         }
-                    // Sparse2gb has no separate provisioning type and maps to thin together with
+                    // Thin2GB has no separate provisioning type and maps to thin together with
                     // Thin.
                     case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Thin:
-                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Sparse2gb:
+                    case Types.V1.VirtualDevice.VirtualDiskStorageFormat.Thin2GB:
                         {
                             diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.thin;
                             break;

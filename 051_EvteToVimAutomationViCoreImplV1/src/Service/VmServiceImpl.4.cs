@@ -27,6 +27,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -164,7 +165,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // The deploy itself runs inside the client-side task callback. Everything above is
          // validated synchronously, so bad input fails before a task is created.
          var task = ClientSideTaskImpl.Run(Resources.Strings.ViCore_VMServiceImpl_NewVM_DeployingFromContentLibrary,
-            deployTaskCompletedCallback: DeployFromLibraryItem(
+            null,
+            DeployFromLibraryItem(
                name,
                template.Id,
                hostId,

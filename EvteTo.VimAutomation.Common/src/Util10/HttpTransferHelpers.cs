@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.Common.Util10
     /// <summary>
     /// Downloads a URL into a file.
     /// </summary>
-    public interface IFileDownloader
+    public partial interface IFileDownloader
     {
         /// <summary>
         /// Downloads the URL into a local file.

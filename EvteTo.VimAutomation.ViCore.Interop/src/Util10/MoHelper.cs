@@ -9,12 +9,12 @@ namespace EvteTo.VimAutomation.ViCore.Util10
    /// Builds and splits the ids of inventory objects: the managed object type and its value joined by a dash,
    /// e.g. "VirtualMachine-vm-42".
    /// </summary>
-   public static class MoHelper
+   public static partial class MoHelper
    {
       /// <summary>
       /// The id of the object of a managed object type and value.
       /// </summary>
-      public static string GetIdByTypeAndValue(string type, string value)
+      public static string GetIdByTypeAndValue(this string type, string value)
       {
          return type + "-" + value;
       }

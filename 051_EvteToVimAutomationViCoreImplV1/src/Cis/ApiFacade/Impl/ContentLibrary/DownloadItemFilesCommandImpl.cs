@@ -253,7 +253,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.ContentLibrary
       {
          var downloadUri = fileInfo.GetDownloadEndpoint().GetUri();
 
-         using (var fileDownloader = this.DownloaderFactory(_serviceFactory.ServiceUri))
+         using (var fileDownloader = this.DownloaderFactory(_serviceFactory.ServiceUri.ToString()))
          {
             // The handler runs on the downloader's thread for each chunk. The percentage is
             // computed from the shared total of all files.
