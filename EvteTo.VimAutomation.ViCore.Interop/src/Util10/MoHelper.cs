@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       /// <summary>
       /// The id of the object of a managed object type and value.
       /// </summary>
-      public static string GetIdByTypeAndValue(string type, string value)
+      public static string GetIdByTypeAndValue(this string type, string value)
       {
          return type + "-" + value;
       }
