@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Gets what the host offers to virtual machines: networks, datastores and devices.
       /// </summary>
-      internal ConfigTarget TryGetViNetHostConfigTarget(string hostId)
+      public ConfigTarget TryGetViNetHostConfigTarget(string hostId)
       {
          return QueryConfigTarget(TryGetHostEnvironmentBrowser(hostId), InteropHelper.ConvertToMoRef(hostId), hostId);
       }
