@@ -35,6 +35,21 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// </summary>
       partial void RegisterIdentityBrokerServices(ViCoreServiceImpl viCoreService);
 
+      /// <summary>
+      /// Registers the storage service for each client.
+      /// </summary>
+      partial void RegisterStorageServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
+      /// Registers the host system management service for each client.
+      /// </summary>
+      partial void RegisterHostServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
+      /// Registers the virtual device service for each client.
+      /// </summary>
+      partial void RegisterDeviceServices(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -51,6 +66,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          RegisterNetworkServices(_viCoreService);
          RegisterCisServices(_viCoreService);
          RegisterIdentityBrokerServices(_viCoreService);
+         RegisterStorageServices(_viCoreService);
+         RegisterHostServices(_viCoreService);
+         RegisterDeviceServices(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 

@@ -368,6 +368,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _client.Config.ServiceUrl = serviceUrl;
          _client.Config.AuthenticationType = authenticationType;
          _viNetClient = new VimClientImpl { CertificateValidationHandler = certificateValidator };
+         _client.Config.CertificateValidationCallback = certificateValidator;
          var httpHandler = new System.Net.Http.HttpClientHandler { CookieContainer = _viNetClient.Cookies };
          if (certificateValidator != null)
          {

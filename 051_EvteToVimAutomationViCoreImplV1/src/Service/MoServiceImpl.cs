@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
@@ -18,7 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// Managed objects of one connection: looks them up by id, builds the module's objects for them and reads their properties.
    /// </summary>
-   public partial class MoServiceImpl
+   public partial class MoServiceImpl : MoService
    {
       private static readonly Lazy<Dictionary<string, ManagedClassInfo>> s_classInfoByTypeName =
          new Lazy<Dictionary<string, ManagedClassInfo>>(CollectClassInfos);
@@ -126,6 +127,27 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       internal static string GetDistinguishedNameKey(string typeName)
       {
          return GetClassInfo(typeName)?.DistinguishedNameKey;
+      }
+
+      VIObjectCore MoService.GetMoById(string id)
+      {
+         return GetMoById(id);
+      }
+
+      /// <summary>
+      /// Gets the name of the managed object of a reference.
+      /// </summary>
+      public string GetName(ManagedObjectReference moRef)
+      {
+         return GetMoSingleProperty(moRef, "name") as string;
+      }
+
+      /// <summary>
+      /// Gets the managed entity an id names; the connection is this service's own.
+      /// </summary>
+      public ManagedEntityInfo GetManagedEntityInfo(string id, string connectionId)
+      {
+         return new ManagedEntityInfo(InteropHelper.ConvertToMoRef(id));
       }
 
       /// <summary>

@@ -7,6 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private QueryServiceImpl _queryService;
       private MoServiceImpl _moService;
       private VmServiceImpl _vmService;
+      private StaticDataServiceImpl _staticDataService;
 
       /// <summary>
       /// Gets the property collector queries of the connection.
@@ -30,6 +31,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public VmServiceImpl VmService
       {
          get { return _vmService ?? (_vmService = new VmServiceImpl(this)); }
+      }
+
+      /// <summary>
+      /// Gets the task descriptions and option definitions of the server, read once.
+      /// </summary>
+      public StaticDataServiceImpl StaticDataService
+      {
+         get { return _staticDataService ?? (_staticDataService = new StaticDataServiceImpl(this)); }
       }
 
       /// <summary>

@@ -41,6 +41,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Gets or sets how the client logged in.
       /// </summary>
       public AuthenticationType AuthenticationType { get; set; }
+
+      /// <summary>
+      /// Gets or sets the check of the server certificate the client connected with.
+      /// </summary>
+      public EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler CertificateValidationCallback { get; set; }
    }
 
    /// <summary>
