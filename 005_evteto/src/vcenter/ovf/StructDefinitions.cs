@@ -74,6 +74,59 @@ namespace evteto.vcenter.ovf {
             return new StructType("com.evteto.vcenter.ovf.ovf_info", fields, typeof(OvfInfo), null, false, new List<string>());
         });
 
+        /// <summary>The "com.evteto.vcenter.ovf.property" structure.</summary>
+        public static readonly Lazy<StructType> property = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("class_id", new OptionalType(new StringType()));
+            fields.Add("id", new OptionalType(new StringType()));
+            fields.Add("instance_id", new OptionalType(new StringType()));
+            fields.Add("category", new OptionalType(new StringType()));
+            fields.Add("ui_optional", new OptionalType(new BooleanType()));
+            fields.Add("label", new OptionalType(new StringType()));
+            fields.Add("description", new OptionalType(new StringType()));
+            fields.Add("type", new OptionalType(new StringType()));
+            fields.Add("value", new OptionalType(new StringType()));
+            return new StructType("com.evteto.vcenter.ovf.property", fields, typeof(Property), null, false, new List<string>());
+        });
+
+        /// <summary>The "com.evteto.vcenter.ovf.property_params" structure.</summary>
+        public static readonly Lazy<StructType> propertyParams = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("properties", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => property.Value)))));
+            fields.Add("type", new OptionalType(new StringType()));
+            return new StructType("com.evteto.vcenter.ovf.property_params", fields, typeof(PropertyParams), null, false, new List<string>());
+        });
+
+        /// <summary>The "com.evteto.vcenter.ovf.scale_out_group" structure.</summary>
+        public static readonly Lazy<StructType> scaleOutGroup = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("id", new OptionalType(new StringType()));
+            fields.Add("description", new OptionalType(new StringType()));
+            fields.Add("instance_count", new OptionalType(new IntegerType()));
+            fields.Add("minimum_instance_count", new OptionalType(new IntegerType()));
+            fields.Add("maximum_instance_count", new OptionalType(new IntegerType()));
+            return new StructType("com.evteto.vcenter.ovf.scale_out_group", fields, typeof(ScaleOutGroup), null, false, new List<string>());
+        });
+
+        /// <summary>The "com.evteto.vcenter.ovf.scale_out_params" structure.</summary>
+        public static readonly Lazy<StructType> scaleOutParams = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("groups", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => scaleOutGroup.Value)))));
+            fields.Add("type", new OptionalType(new StringType()));
+            return new StructType("com.evteto.vcenter.ovf.scale_out_params", fields, typeof(ScaleOutParams), null, false, new List<string>());
+        });
+
+        /// <summary>The "com.evteto.vcenter.ovf.size_params" structure.</summary>
+        public static readonly Lazy<StructType> sizeParams = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("approximate_download_size", new OptionalType(new IntegerType()));
+            fields.Add("approximate_flat_deployment_size", new OptionalType(new IntegerType()));
+            fields.Add("approximate_sparse_deployment_size", new OptionalType(new IntegerType()));
+            fields.Add("variable_disk_size", new OptionalType(new BooleanType()));
+            fields.Add("type", new OptionalType(new StringType()));
+            return new StructType("com.evteto.vcenter.ovf.size_params", fields, typeof(SizeParams), null, false, new List<string>());
+        });
+
         /// <summary>The "com.evteto.vcenter.ovf.parse_issue" structure.</summary>
         public static readonly Lazy<StructType> parseIssue = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();

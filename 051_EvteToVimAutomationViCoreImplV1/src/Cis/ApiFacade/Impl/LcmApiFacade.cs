@@ -160,6 +160,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
          Implementations.Add(typeof(ITaskService), client => new TaskService(client));
          Implementations.Add(typeof(ICisVMTemplateLibraryItemsService), client => new CisVMTemplateLibraryItemsService(client));
          Implementations.Add(typeof(ICisContentLibraryItemService), client => new ContentLibrary.CisContentLibraryItemService(client));
+         Implementations.Add(typeof(ICisContentLibraryService), client => new ContentLibrary.CisContentLibraryService(client));
+         Implementations.Add(typeof(ICisOvfLibraryItemService), client => new ContentLibrary.CisOvfLibraryItemService(client));
       }
    }
 }
