@@ -22,8 +22,10 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -62,7 +64,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw new VimException("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_HostNotFound",
                                    ErrorCategory.ObjectNotFound,
-                                   ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_HostNotFound"),
+                                   ResourceHelper.ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_HostNotFound"),
                                    VimExceptionSeverity.NonTerminating,
                                    null,
                                    null,
@@ -102,7 +104,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw new VimException("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound",
                                    ErrorCategory.ObjectNotFound,
-                                   string.Format(ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallExceptonName),
+                                   string.Format(ResourceHelper.ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallExceptonName),
                                    VimExceptionSeverity.NonTerminating,
                                    null,
                                    null,
@@ -154,7 +156,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw new VimException("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound",
                                    ErrorCategory.ObjectNotFound,
-                                   string.Format(ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallException.Name),
+                                   string.Format(ResourceHelper.ResourceService.GetString("Client20_SystemManagementServiceImpl_SetVMHostFirewallException_ExceptionNotFound"), firewallException.Name),
                                    VimExceptionSeverity.NonTerminating,
                                    null,
                                    null,
@@ -211,7 +213,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                host,
                                                                e,
                                                                typeof(VimException),
-                                                               ResourceService,
+                                                               ResourceHelper.ResourceService,
                                                                _client.ConnectionId,
                                                                host.Name);
             }
@@ -304,7 +306,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw Util10.ExceptionHelper.NewInvalidArgument("Client20_SystemManagementServiceImpl_SetVmHostSysLogServer_MultipleSyslogServersNotSupported",
                                                      "SysLogServer",
-                                                     ResourceService);
+                                                     ResourceHelper.ResourceService);
          }
 
          try
@@ -344,7 +346,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   {
                      throw Util10.ExceptionHelper.NewInvalidArgument("Client20_SystemManagementServiceImpl_SetVmHostSysLogServer_PortNotSpecified",
                                                               "SysLogServer",
-                                                              ResourceService);
+                                                              ResourceHelper.ResourceService);
                   }
 
                   SetVmHostAdvancedConfiguration(host.Id,
@@ -376,7 +378,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                             host,
                                                             e,
                                                             typeof(VimException),
-                                                            ResourceService,
+                                                            ResourceHelper.ResourceService,
                                                             _client.ConnectionId,
                                                             host.Name,
                                                             string.Format("Additional info: {0}\n", e.Message));
@@ -397,7 +399,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                          null,
                                                          null,
                                                          typeof(VimException),
-                                                         ResourceService,
+                                                         ResourceHelper.ResourceService,
                                                          _client.ConnectionId,
                                                          hostName);
       }
