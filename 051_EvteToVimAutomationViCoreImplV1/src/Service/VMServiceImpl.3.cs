@@ -174,7 +174,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 }
             }
 
-            var libraryItemService = _client.CisService.CisClient.ConnectionService.GetService<evteto.vcenter.ovf.LibraryItem>();
+            var libraryItemService = ((EvteTo.VimAutomation.Cis.Core.Interop.V1.Service.CisConnectionServiceBase)_client.CisService.CisClient.ConnectionService).GetService<evteto.vcenter.ovf.LibraryItem>();
 
             var deploymentTarget = new evteto.vcenter.ovf.LibraryItemTypes.DeploymentTarget();
             // The host is optional in the deployment target. The folder and resource pool are
@@ -383,7 +383,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                 // hostId is non-null here, because SetOvfProperties requires a host whenever any
                 // storage mapping exists.
-                var datastores = _client.StorageService.GetDatastore(new List<Interop.V1.VIObjectCoreInterop>() { _client.MoService.GetMoById<VMHostInterop>(hostId, true) }, new List<string>() { (string)storageGroupValue }, null, true);
+                var datastores = _client.StorageService.GetDatastore(new List<Interop.V1.VIObjectCoreInterop>() { _client.MoService.GetMoById<VMHostInterop>(hostId, true) }, null, new List<string>() { (string)storageGroupValue }, true).ToArray();
                 if (datastores.Length > 1)
                 {
                     throw ExceptionHelper.NewInvalidArgument("ViCore_VMServiceImpl_GetStorageGroupMapping_AmbiguousDatastoreName", "StorageGroup",
@@ -451,7 +451,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                 var deployableIdentity = result.GetResourceId();
                                 // The server's resource type and id value are combined into an
                                 // inventory id before the lookup.
-                                vmResult = _client.InventoryService.GetInventory(deployableIdentity.Get_Type().GetIdByTypeAndValue(deployableIdentity.GetId()));
+                                vmResult = _client.InventoryService.GetInventory(new[] { deployableIdentity.Get_Type().GetIdByTypeAndValue(deployableIdentity.GetId()) }, null, null, false).FirstOrDefault();
 
                                 // A mismatch between the created object and the requested type is
                                 // only reported. The created object is still returned.
@@ -490,7 +490,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                             // error holding three messages adds three entries.
                                             foreach (var message in ovfError.GetError().GetMessages())
                                             {
-                                                EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError err = _client.ErrorService.ConvertRawServerException("ViCore_VMServiceImpl_DeployFromLibraryItem_ViNetException", new Exception(message.GetDefaultMessage()));
+                                                var err = _client.ErrorService.ConvertRawServerException("ViCore_VMServiceImpl_DeployFromLibraryItem_ViNetException", new Exception(message.GetDefaultMessage()));
                                                 task.NonTerminatingErrorList.Add(err);
                                             }
                                         }
@@ -500,7 +500,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                             // to list. Its ToString text is reported and marked
                                             // Terminating, although it still goes into the
                                             // non-terminating list.
-                                            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError err = _client.ErrorService.ConvertRawServerException("ViCore_VMServiceImpl_DeployFromLibraryItem_ViNetException", new Exception(ovfError.ToString()));
+                                            var err = _client.ErrorService.ConvertRawServerException("ViCore_VMServiceImpl_DeployFromLibraryItem_ViNetException", new Exception(ovfError.ToString()));
                                             err.Severity = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Terminating;
                                             task.NonTerminatingErrorList.Add(err);
                                         }
@@ -514,7 +514,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             {
                                 foreach (var ovfWarning in result.GetError().GetWarnings())
                                 {
-                                    EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError err = _client.ErrorService.ConvertRawServerException("ViCore_VMServiceImpl_DeployFromLibraryItem_ViNetException", new Exception(ovfWarning.ToString()));
+                                    var err = _client.ErrorService.ConvertRawServerException("ViCore_VMServiceImpl_DeployFromLibraryItem_ViNetException", new Exception(ovfWarning.ToString()));
                                     err.Severity = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Warning;
                                     task.NonTerminatingErrorList.Add(err);
                                 }

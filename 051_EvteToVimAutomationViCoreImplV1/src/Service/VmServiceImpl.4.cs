@@ -157,7 +157,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             targetVMHost);
 
          // validate the maximum amount of memory the VM is supposed to use, does not exceed the maximum value for the host
-         _validator.TryValidateVmMemorySize((long)memoryMB, (configTarget.MaxMemMBOptimalPerf * 1024L));
+         _validator.TryValidateVmMemorySize((long)memoryMB, (configTarget.MaxMemMBOptimalPerf.GetValueOrDefault() * 1024L));
 
          var networksMapping = GetNetworksMapping(cLInfo.GetNics(), networkNames, portgroups, targetVMHost,
             configTarget);
@@ -335,7 +335,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                try
                {
                   vm = (VirtualMachine) _client.InventoryService.GetInventory(
-                     MoHelper.GetIdByTypeAndValue("VirtualMachine", vmId));
+                     new[] { MoHelper.GetIdByTypeAndValue("VirtualMachine", vmId) }, null, null, false).FirstOrDefault();
                }
                catch (Vim.VimException e)
                {

@@ -46,5 +46,72 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// Gets the error of a failed task; null when the task has not failed.
       /// </summary>
       public Exception Exception => _info.GetError();
+
+      /// <summary>
+      /// Gets the state of the task: pending, running, waiting (blocked), success or error.
+      /// </summary>
+      public TaskState State
+      {
+         get
+         {
+            switch (_info.GetStatus()?.GetEnumValue())
+            {
+               case evteto.cis.task.Status.Values.PENDING: return TaskState.Pending;
+               case evteto.cis.task.Status.Values.RUNNING: return TaskState.Running;
+               case evteto.cis.task.Status.Values.BLOCKED: return TaskState.Waiting;
+               case evteto.cis.task.Status.Values.SUCCEEDED: return TaskState.Success;
+               case evteto.cis.task.Status.Values.FAILED: return TaskState.Error;
+               default: return TaskState.Unknown;
+            }
+         }
+      }
+
+      /// <summary>
+      /// Gets the completed part of the task's work in percent; 100 once it succeeded, 0 while nothing is reported.
+      /// </summary>
+      public float PercentComplete
+      {
+         get
+         {
+            if (State == TaskState.Success)
+            {
+               return 100;
+            }
+            var progress = _info.GetProgress();
+            return progress == null || progress.GetTotal() <= 0 ? 0 : (float)progress.GetCompleted() * 100 / progress.GetTotal();
+         }
+      }
+
+      /// <summary>
+      /// Gets the description of the task's work.
+      /// </summary>
+      public string Description => _info.GetDescription()?.GetDefaultMessage();
+
+      /// <summary>
+      /// Gets whether the task can be cancelled.
+      /// </summary>
+      public bool IsCancelable => _info.GetCancelable();
+
+      /// <summary>
+      /// Gets the id of the object the task works on; null when the server names none.
+      /// </summary>
+      public string ObjectId => _info.GetTarget() == null
+         ? null
+         : MoHelper.GetIdByTypeAndValue(_info.GetTarget().Get_Type(), _info.GetTarget().GetId());
+
+      /// <summary>
+      /// Gets the result the server reported for the task.
+      /// </summary>
+      public object Result => _info.GetResult();
+
+      /// <summary>
+      /// Gets the time the task started; the minimum time while it has not.
+      /// </summary>
+      public DateTime StartTime => _info.GetStartTime()?.DateTime ?? DateTime.MinValue;
+
+      /// <summary>
+      /// Gets the time the task ended; null while it runs.
+      /// </summary>
+      public DateTime? FinishTime => _info.GetEndTime()?.DateTime;
    }
 }
