@@ -19,6 +19,7 @@ namespace EvteTo.StandIn
             MapContentLibrary(app, settings);
             MapLcm();
             MapPrivilegeChecks();
+            _vapi.MapTasks();
             _vapi.HostServices["com.evteto.vcenter.identity.broker.tenants.admin_client"] = (operation, input, user) => IssueBrokerToken(operation, input);
         }
     }

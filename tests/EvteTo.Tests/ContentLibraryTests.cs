@@ -10,7 +10,7 @@ namespace EvteTo.Tests
     public class ContentLibraryTests
     {
         private const string LeftOut =
-            "Set-ContentLibraryItem waits on the content library and CIS task bindings of 005 and on the core module compiling as a whole (051, 047).";
+            "Set-ContentLibraryItem waits on the core module compiling as a whole (051, 047).";
 
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
