@@ -439,7 +439,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          try
          {
-            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToMoRef();
+            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToViNetMoRef();
             var libraryId = CisContentLibraryService.CreateLocalLibrary(name, description,
                datastoreViNetMoRef.Value, password, published, optimizeRemotePublishing, persistJson);
 
@@ -467,7 +467,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          try
          {
-            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToMoRef();
+            var datastoreViNetMoRef = datastoreInterop.Id.ConvertToViNetMoRef();
             var libraryId = CisContentLibraryService.CreateSubscribedLibrary(name, description, datastoreViNetMoRef.Value,
                subscriptionUrl, sslThumbprint, password, automaticSync, onDemand);
 
