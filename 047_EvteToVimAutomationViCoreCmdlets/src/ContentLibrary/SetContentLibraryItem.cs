@@ -19,6 +19,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
 {
@@ -252,8 +253,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
             foreach (var uri in Uri.Where(uri => !System.Uri.TryCreate(uri, UriKind.RelativeOrAbsolute, out _)))
             {
                ProcessException(ExceptionHelper.CreateClientSideException(
-                  "ViCore_SetContentLibraryItem_TryValidateParameterList_OnBeginProcessing_InvalidUri", VimException.ErrorCategory.ClientSide,
-                  uri, null, typeof(VimException.ViError), ResourceHelper.ResourceService, null,
+                  "ViCore_SetContentLibraryItem_TryValidateParameterList_OnBeginProcessing_InvalidUri", ErrorCategory.ClientSide,
+                  uri, null, typeof(ViError), ResourceHelper.ResourceService, null,
                   uri));
             }
 
@@ -263,7 +264,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
             {
                ProcessException(ExceptionHelper.CreateClientSideException(
                   "ViCore_SetContentLibraryItem_TryValidateParameterList_OnBeginProcessing_UriCountFileNameCountDiffer",
-                  VimException.ErrorCategory.ClientSide, null, null, typeof(VimException.ViError), ResourceHelper.ResourceService, null));
+                  ErrorCategory.ClientSide, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
             }
          }
       }

@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
         /// Returns the error as one that stops the cmdlet when it is reported: a module error is copied with
         /// the terminating severity; any other error is returned as it is.
         /// </summary>
-        public static T MakeDistributedTerminatingError<T>(T exception) where T : Exception
+        public static T MakeDistributedTerminatingError<T>(this T exception) where T : Exception
         {
             if (!(exception is VimException vimException) || vimException.IsTerminating)
             {
