@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
    /// A task of the CIS endpoint, built from the task's info as the server last reported it. Its id is the server's
    /// task id under the type "CisTask".
    /// </summary>
-   public partial class CisTaskImpl : VIObjectImpl, CisTaskInterop
+   public class CisTaskImpl : VIObjectImpl, CisTaskInterop
    {
       private static readonly ManagedClassInfo s_classInfo =
          new ManagedClassInfo("CisTask", typeof(CisTaskImpl), "CisTask", new Dictionary<string, ApiVersion>());
