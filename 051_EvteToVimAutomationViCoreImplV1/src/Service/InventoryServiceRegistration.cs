@@ -16,6 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          viCoreService.RegisterServiceFactory<TaskService>(client => new TaskServiceImpl(client));
          viCoreService.RegisterServiceFactory<MoCacheService>(client => new MoCacheServiceImpl(client));
          viCoreService.RegisterServiceFactory<VappService>(client => new VappServiceImpl(client));
+         viCoreService.RegisterServiceFactory<RuntimeDataService>(client => new RuntimeDataServiceImpl(client));
          CoreServiceFactory.CoreService.TaskService.AddCustomTaskProvider(ViCoreTaskCoreServiceProviderImpl.Instance);
       }
    }

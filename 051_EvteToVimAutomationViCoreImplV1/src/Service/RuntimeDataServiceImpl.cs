@@ -7,9 +7,7 @@ using System.Net.Security;
 using System.Text.RegularExpressions;
 using VimConn = EvteTo.Vim;
 
-using EvteTo.Util.NetFx;
 using EvteTo.Vim;
-using EvteTo.VimAutomation.ViCore.Impl.UtilityServices;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Log;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Stat;
@@ -26,7 +24,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Stat;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Host;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
@@ -38,9 +35,13 @@ using EvteTo.VimAutomation.ViCore.Util10.Task;
 
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10VimService;
 
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using FileInfo = System.IO.FileInfo;
 using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using EventCategory = EvteTo.VimAutomation.ViCore.Types.V1.EventCategory;
 using VirtualMachine = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine;
@@ -52,6 +53,8 @@ using DatastoreCluster = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagemen
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
+
    /// <summary>
    /// Implementation of the service that provides the run-time data.
    /// </summary>
@@ -1084,7 +1087,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                {
                   // NOTE : null interval id means historical stats
                   var perfMetricIdList = perfManager.QueryAvailablePerfMetric(InteropHelper.ConvertToMoRef(entity.Id),
-                     start?.ToUniversalTime(), finish?.ToUniversalTime());
+                     start?.ToUniversalTime(), finish?.ToUniversalTime(), null);
 
                   if (perfMetricIdList != null)
                   {
