@@ -5,7 +5,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM
     /// <summary>
     /// A snapshot of a virtual machine.
     /// </summary>
-    public interface Snapshot : Sdk.VIObject, ExtensionData
+    public partial interface Snapshot : Sdk.VIObject, ExtensionData
     {
     }
 }

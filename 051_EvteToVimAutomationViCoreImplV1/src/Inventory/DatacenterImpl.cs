@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    /// <summary>
    /// Datacenter: a container of folders under a folder of datacenters.
    /// </summary>
-   public class DatacenterImpl : InventoryItemImpl, DatacenterInterop
+   public partial class DatacenterImpl : InventoryItemImpl, DatacenterInterop
    {
       private static readonly ManagedClassInfo s_classInfo;
 

@@ -180,7 +180,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                if (fileData.Type == VirtualMachineFileLayoutExFileType.diskExtent.ToString())
                   continue;
             }
-            bytesDiff += fileData.Size;
+            bytesDiff += fileData.Size.GetValueOrDefault();
          }
          // Only the current snapshot also gets the files no snapshot owns. For example, with 100
          // MB of its own files plus 400 MB of disk files outside any snapshot, the result is 500
@@ -190,7 +190,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             // the sizes of the VM disk files that belong to no snapshot are added as well.
             foreach (int key in currentVmFilesList) {
                VirtualMachineFileLayoutExFileInfo fileData = fileInfo[key];
-               bytesDiff += fileData.Size;
+               bytesDiff += fileData.Size.GetValueOrDefault();
             }
          }
 
@@ -222,7 +222,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
       private static long GetFileSize(int key, VirtualMachineFileLayoutEx layoutEx) {
          foreach (VirtualMachineFileLayoutExFileInfo fileInfo in layoutEx.File) {
             if (key == fileInfo.Key) {
-               return fileInfo.Size;
+               return fileInfo.Size.GetValueOrDefault();
             }
          }
          return 0;

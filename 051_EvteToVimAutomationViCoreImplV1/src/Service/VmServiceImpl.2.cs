@@ -160,7 +160,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             // a long. For example, 65536 becomes 67108864.
             var configTarget = _client.ComputeResourceService.TryGetConfigTarget(targetComputeResource, targetVmHost);
             // Check memory size in Mb is greater or equal to memory cannot be greater than MB limit.
-            _validator.TryValidateVmMemorySize(memorySize, configTarget.MaxMemMBOptimalPerf * 1024L);
+            _validator.TryValidateVmMemorySize(memorySize, configTarget.MaxMemMBOptimalPerf.GetValueOrDefault() * 1024L);
             SharedParameterHelper.TryValidateVmCpuCount(cpuCount, configTarget.NumCpus);
             var datastoreVolumName = GetDatastoreVolumeName(configTarget, datastore);
 

@@ -475,17 +475,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             cloneSpec.Location.Disk = diskRelocateSpec;
          }
 
-         // Thin and sparse map to a sparse transform, and all thick variants and rdm map to flat.
+         // The thin formats map to a sparse transform, and all thick variants map to flat.
          // Any other value leaves Transform unset.
          switch (diskStorageFormat)
          {
-            case VirtualDiskStorageFormat.sparse:
-            case VirtualDiskStorageFormat.thin:
+            case VirtualDiskStorageFormat.Thin2GB:
+            case VirtualDiskStorageFormat.Thin:
                cloneSpec.Location.Transform = Vim.VirtualMachineRelocateTransformation.sparse;
                break;
-            case VirtualDiskStorageFormat.eagerzeroedthick:
-            case VirtualDiskStorageFormat.thick:
-            case VirtualDiskStorageFormat.rdm:
+            case VirtualDiskStorageFormat.EagerZeroedThick:
+            case VirtualDiskStorageFormat.Thick:
+            case VirtualDiskStorageFormat.Thick2GB:
                cloneSpec.Location.Transform = Vim.VirtualMachineRelocateTransformation.flat;
                break;
          }

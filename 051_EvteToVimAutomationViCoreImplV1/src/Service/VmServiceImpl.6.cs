@@ -31,6 +31,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
     using VirtualDevice = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
     using VM = EvteTo.VimAutomation.ViCore.Types.V1.VM;
+    using EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter;
 
     public partial class VmServiceImpl : VmService
     {
@@ -77,7 +78,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var storagePlacementSpec = new StoragePlacementSpec()
             {
                 Type = "clone",
-                Vm = vmUid.ConvertUidToMoRef(),
+                Vm = InteropHelper.ConvertUidToMoRef(vmUid),
                 CloneName = name,
                 CloneSpec = cloneSpec,
                 ConfigSpec = cloneSpec.Config,

@@ -32,6 +32,10 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networking;
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
+using InsufficientResourcesFault = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InsufficientResourcesFault;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using VirtualEthernetCard = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networking.VirtualEthernetCard;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
    /// <summary>
    /// A snapshot of a virtual machine; its view on the server is read on first use.
    /// </summary>
-   public class SnapshotImpl : VIObjectImpl, SnapshotInterop
+   public partial class SnapshotImpl : VIObjectImpl, SnapshotInterop
    {
       private static readonly ManagedClassInfo s_classInfo;
 

@@ -125,7 +125,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                _client.ConnectivityService.ViNetClient, snapshot.MoRef);
 
             // Reverting with no host argument leaves the choice of host to the server.
-            Vim25Api.ManagedObjectReference taskMoRef = sn.RevertToSnapshot_Task(null);
+            Vim25Api.ManagedObjectReference taskMoRef = sn.RevertToSnapshot_Task(null, null);
             string taskUid = _client.MoService.MoRefToUid(taskMoRef, "Task");
             result = _client.TaskService.GetTaskById(taskUid, new CmdletTaskInfoImpl(CmdletTaskNameListViCore.UPDATE_VM, isRequestedAsync));
          }
@@ -168,7 +168,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                   // The host limit is multiplied by 1024 before being compared against a size in
                   // megabytes, so the bound passed here is 1024 times MaxMemMBOptimalPerf; a host
                   // reporting 4 MB would allow up to 4096.
-                  _validator.TryValidateVmMemorySize(memorySize.Value, hostConfigTarget.MaxMemMBOptimalPerf * 1024);
+                  _validator.TryValidateVmMemorySize(memorySize.Value, hostConfigTarget.MaxMemMBOptimalPerf.GetValueOrDefault() * 1024);
                }
 
                if (cpuCount != null)
