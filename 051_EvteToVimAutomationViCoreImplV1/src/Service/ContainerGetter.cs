@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// Gets the inventory objects of one kind under the given containers (the whole inventory when none is given), by id
    /// or by name.
    /// </summary>
-   internal class ContainerGetter<T> where T : class
+   internal partial class ContainerGetter<T> where T : class
    {
       /// <summary>
       /// Streams the objects of the types of the mapping under the containers (with the objects of nested containers

@@ -22,6 +22,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     using TaskList = EvteTo.VimAutomation.ViCore.Interop.V1.Task.CmdletTaskNameListViCore;
     using CmdletTaskInfo = EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskInfo;
     using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
+    using ResultConvertingCmdletTaskInfoImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Task.ResultConvertingCmdletTaskInfoImpl;
     using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
     using DistinguishedName = EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName;
     using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
@@ -192,9 +193,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                 TryValidateNameIsUnique(name, template);
             }
 
-            // This host object carries only the id; it is used just to find the host's root
-            // resource pool.
-            var host = new VMHostImpl(template.HostId, string.Empty, default, false, VMHostPowerState.PoweredOn, _client, null);
+            // The host is used just to find the host's root resource pool.
+            var host = _client.MoService.GetMoById<VMHostInterop>(template.HostId, false);
             try {
                 var moRef = new VirtualMachine(_client.ConnectivityService.ViNetClient, ((TemplateImpl)template).MoRef);
                 try {
@@ -221,7 +221,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                 // The VM cache is cleared first so UpdateVM can find the VM that was a template a
                 // moment ago.
                 _client.MoCacheService.InvalidateCacheByType(typeof(VirtualMachineInterop));
-                using (new ErrorCallbackScope(new StandardErrorCallback(null)
+                using (new ErrorCallbackScope(new StandardErrorCallback()
                     .SetTerminatingType(typeof(Exception)))) {
                     return UpdateVM(new UpdateVmParameters {
                         VM = vm,
@@ -383,7 +383,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
         /// True when the object the permission error refers to is a datastore.
         /// </summary>
         private static bool IsDatastorePermissionError(NoPermission permissionException) {
-            return InteropHelper.ConvertToMoRef(permissionException.ObjectInternal).Type ==
+            return InteropHelper.ConvertToMoRef(permissionException.Object).Type ==
                    DatastoreManagementImpl.DatastoreImpl.ClassInfo.TypeName;
         }
 

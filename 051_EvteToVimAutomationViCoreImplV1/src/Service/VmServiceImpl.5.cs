@@ -116,24 +116,28 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // To support unregistration/registration of such a VM we will update the registered VM immediately
                // to ensure it will exist in VC
                task1 = _updateHelper.UpdateVmAsync(registeredVm, null, description,
-                                                      memoryMB: null,
-                                                      numCpu: null,
-                                                      numCoresPerSocket: null,
-                                                      memoryHotAddEnabled: null,
-                                                      cpuHotRemoveEnabled: null,
-                                                      cpuHotAddEnabled: null,
-                                                      guestFullName: null,
-                                                      resourceConfig: null,
-                                                      instanceUuid: null,
-                                                      keepVmFolder: false,
-                                                      runAsync: isRequestedAsync,
+                                                      memorySize: null,
+                                                      cpuCount: null,
+                                                      coresPerSocket: null,
+                                                      assignCoresPerSocketAtPowerOn: null,
+                                                      coresPerNumaNode: null,
+                                                      assignCoresPerNumaNodeAtPowerOn: null,
+                                                      guestId: null,
+                                                      alternateGuestName: null,
+                                                      customization: null,
+                                                      allowNested: false,
+                                                      isRequestedAsync: isRequestedAsync,
                                                       haRestartPriority: null,
                                                       haIsolationResponse: null,
                                                       drsAutomationLevel: null,
-                                                      hostMonitoringEnabled: false,
-                                                      swapfilePolicy: null,
+                                                      toTemplate: false,
+                                                      vmSwapfilePolicy: null,
+                                                      hardwareVersion: null,
                                                       sevEnabled: sevEnabled,
-                                                      bootDelayMillisecond: bootDelayMillisecond);
+                                                      bootDelayMillisecond: bootDelayMillisecond,
+                                                      cpuHotAddEnabled: null,
+                                                      cpuHotRemoveEnabled: null,
+                                                      memoryHotAddEnabled: null);
             }
 
             // The update is awaited even when isRequestedAsync is true, so the HA/DRS step below

@@ -61,7 +61,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 StoragePod = storage.Id.ConvertToMoRef(),
                 InitialVmConfig = ExtractVmPodConfigForPlacement(
                     storage.Id.ConvertToMoRef(),
-                    options.ConvertToList(),
+                    options?.ToList(),
                     name,
                     disks,
                     null,
@@ -433,7 +433,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 StoragePod = storage.Id.ConvertToMoRef(),
                 InitialVmConfig = ExtractVmPodConfigForPlacement(
                     storage.Id.ConvertToMoRef(),
-                    options.ConvertToList(),
+                    options?.ToList(),
                     name,
                     GetDevices(config),
                     GetNewDiskKeys(config),

@@ -438,13 +438,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (taskResult is string)
          {
-            vmImpl = (VirtualMachineImpl)_client.InventoryService.GetVmById(
+            vmImpl = (VirtualMachineImpl)((InventoryServiceImpl)_client.InventoryService).GetVmById(
                                              DistinguishedName.GetRdnValue((string)taskResult));
          }
          else if (taskResult is ApplyStorageRecommendationResult)
          {
             // The task final result is the VM moref from SPBM task.
-            vmImpl = (VirtualMachineImpl)_client.InventoryService.GetVmById(
+            vmImpl = (VirtualMachineImpl)((InventoryServiceImpl)_client.InventoryService).GetVmById(
                                     InteropHelper.ConvertToStringId(
                                        ((ApplyStorageRecommendationResult)taskResult).Vm));
          }
@@ -600,8 +600,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw new InvalidArgument("Client20_VMServiceImpl_AssertStorageDrsEnabled_StorageDrsIsDisabled",
                                       ErrorCategory.InvalidArgument,
                                       String.Format(Resources.Strings.Client20_VMServiceImpl_AssertStorageDrsEnabled_StorageDrsIsDisabled, storage.Name),
-                                      inner: null,
-                                      serverGuid: _client.ConnectionId);
+                                      innerException: null,
+                                      connectionId: _client.ConnectionId);
          }
       }
 
@@ -625,8 +625,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw new InvalidArgument("Client20_VMServiceImpl_RegisterVM_BothRPAndVAppSpecified",
                                       ErrorCategory.InvalidArgument,
                                       Resources.Strings.Client20_VMServiceImpl_NewVM_BothRPAndVAppSpecified,
-                                      inner: null,
-                                      serverGuid: _client.ConnectionId);
+                                      innerException: null,
+                                      connectionId: _client.ConnectionId);
          }
 
          VIContainerInterop container = null;

@@ -580,7 +580,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                       do
                                                                       {
                                                                          System.Threading.Thread.Sleep(500);
-                                                                         vm = _client.InventoryService.GetVmById(vm.Id);
+                                                                         vm = ((InventoryServiceImpl)_client.InventoryService).GetVmById(vm.Id);
                                                                       } while (vm.PowerState == PowerState.PoweredOn);
 
                                                                       return vm;
@@ -629,7 +629,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          TaskInterop task;
 
-         var taskInfoProvider = new CmdletTaskInfoProvider(delegate (Types.V1.Task t)
+         var taskInfoProvider = new CmdletTaskInfoProvider(delegate (Sdk.Types.V1.Task t)
          {
             return new CmdletTaskInfoImpl(CmdletTaskNameListViCore.REMOVE_VM, isRequestedAsync);
          });

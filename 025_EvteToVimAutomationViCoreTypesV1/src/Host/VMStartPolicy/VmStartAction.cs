@@ -13,5 +13,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy
         /// Power on the guest.
         /// </summary>
         PowerOn,
+        /// <summary>
+        /// Use the host's default start action.
+        /// </summary>
+        SystemDefault,
     }
 }

@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
          using (new ErrorCallbackScope(new StandardErrorCallback()
             .SetTerminatingType(typeof(Exception))))
          {
-            propertiesCollection = _client.QueryService.RetrieveContent(vmProp, view, ignoreNonViLaterTypes: true);
+            propertiesCollection = _client.QueryService.RetrieveContent(vmProp, view, false, false);
          }
 
          if (propertiesCollection != null)
@@ -106,7 +106,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                                              VimException.ErrorCategory.InvalidArgument,
                                              message,
                                              VimException.VimExceptionSeverity.Critical,
-                                             null, null, null, _client.ConnectionId, null, null, vmName, null);
+                                             null, null, null, _client.ConnectionId, null, null, vmName);
                   }
                }
             }
