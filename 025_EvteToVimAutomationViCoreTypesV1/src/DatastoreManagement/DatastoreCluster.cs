@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
     /// <summary>
     /// A cluster of datastores balanced by storage DRS.
     /// </summary>
-    public interface DatastoreCluster : StorageResource, ExtensionData
+    public partial interface DatastoreCluster : StorageResource, ExtensionData
     {
     }
 }

@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
    /// <summary>
    /// Datastore cluster (storage pod): the capacity and free space of its datastores together.
    /// </summary>
-   public class DatastoreClusterImpl : StorageResourceImpl, DatastoreClusterInterop, ViCoreExtensionData
+   public partial class DatastoreClusterImpl : StorageResourceImpl, DatastoreClusterInterop, ViCoreExtensionData
    {
       private static readonly ManagedClassInfo s_classInfo;
 

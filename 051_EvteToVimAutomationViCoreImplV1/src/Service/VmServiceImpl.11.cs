@@ -396,7 +396,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
         private TaskInterop GetCloneVmResult(ManagedObjectReference taskMoRef, VimClient client, string vmName) {
             CmdletTaskInfo taskInfo = new ResultConvertingCmdletTaskInfoImpl(TaskList.NEW_VM, false,
                 (cloneVmTask, cloneVmTaskInfo) => {
-                    return client.InventoryService.GetVMStream(new[] { vmName }, null).FirstOrDefault();
+                    return client.InventoryService.GetVMStreamByName(new[] { vmName }).FirstOrDefault();
                 });
 
             var task = _client.TaskService.GetTaskById(

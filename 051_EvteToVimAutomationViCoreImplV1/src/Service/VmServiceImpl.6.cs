@@ -328,7 +328,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     devices.Add(VirtualDeviceServiceImpl.CreateDiskSpec((int?) diskKey, diskControllerKey,
                         diskUnitNumber, diskSizes[index]*1024, VirtualDevice.PersistencePolicy.Persistent,
                         VirtualDevice.DiskType.Flat, datastoreVolumeName, diskStorageFormat,
-                        diskSectorSizes?[index], false, null, null, null, null, false));
+                        diskSectorSizes?[index], false, null, null, null, null, false, false));
 
                     diskUnitNumber += 1;
                     // Skips the unit number that the SCSI controller itself occupies. With the
@@ -353,7 +353,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     // A size of 0 is passed because the disk already exists at the given path.
                     devices.Add(VirtualDeviceServiceImpl.CreateDiskSpec(diskKey, diskControllerKey, diskUnitNumber,
                         0, VirtualDevice.PersistencePolicy.Persistent, VirtualDevice.DiskType.Flat,
-                        diskPaths[index], diskStorageFormat));
+                        diskPaths[index], diskStorageFormat, null, null, null, null, null, true, false));
 
                     diskUnitNumber += 1;
                     diskKey--;
@@ -368,11 +368,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 configTarget, hostId, _client.ConnectionId, _client.ConnectivityService.IsEsxSession());
 
             var virtualEthernetCardFactory =
-                new Networking.VirtualEthernetCardFactory(networkAdapterType);
+                new Networking.VirtualEthernetCardFactory(networkAdapterType, null);
 
 
-            devices.AddRange(ConfigSpecs.Networking.VirtualEthernetCard.CreateAddingNicSpec(virtualEthernetCardFactory,
-                ethernetCardSpecsFactory.Build()));
+            devices.AddRange(ethernetCardSpecsFactory.Build().Select(backing =>
+                ConfigSpecs.Networking.VirtualEthernetCard.CreateAddingNicSpec(virtualEthernetCardFactory, backing)));
 
             return devices;
         }
