@@ -146,14 +146,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
          string datastoreBrowserOId = DistinguishedName.AppendRdn(_client.ConnectionId, "DatastoreBrowser", datastoreBrowserId);
          try
          {
-            DatastoreManagement.DatastoreItem[] items = _client.DatastoreService.GetDatastoreItemList(
+            ViCore.Types.V1.DatastoreManagement.DatastoreItem[] items = _client.DatastoreService.GetDatastoreItemList(
                datastoreBrowserOId, folderName, false, null);             
 
-            foreach (DatastoreManagement.DatastoreItem item in items)
+            foreach (ViCore.Types.V1.DatastoreManagement.DatastoreItem item in items)
             {
                // The full path must match exactly and be a virtual disk; a server error during
                // listing becomes the inner error of the thrown exception.
-               if (item.DatastoreFullPath == diskPath && item.ItemType == DatastoreManagement.DatastoreItemType.VirtualDisk)
+               if (item.DatastoreFullPath == diskPath && item.ItemType == ViCore.Types.V1.DatastoreManagement.DatastoreItemType.VirtualDisk)
                {
                   found = true;
                   break;
