@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
    /// <summary>
    /// The VM guest service of a client, given by the core service.
    /// </summary>
-   public interface VmGuestService
+   public partial interface VmGuestService
    {
       /// <summary>
       /// Gets the guest of the virtual machine of the given unique id.

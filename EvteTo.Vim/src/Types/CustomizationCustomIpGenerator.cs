@@ -1,0 +1,8 @@
+namespace EvteTo.Vim
+{
+   /// <summary>The vim25 CustomizationCustomIpGenerator data object.</summary>
+   public partial class CustomizationCustomIpGenerator : CustomizationIpGenerator
+   {
+      public string Argument { get; set; }
+   }
+}

@@ -1,0 +1,7 @@
+namespace EvteTo.Vim
+{
+   /// <summary>The vim25 CustomizationName data object.</summary>
+   public partial class CustomizationName : DynamicData
+   {
+   }
+}
