@@ -494,7 +494,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             AssertObjectsFromSameDatacenter(template, location);
             
             destinationFolder = Sdk.Util10.MoHelper.ConvertToVersion<VimInter.V1.Inventory.FolderInterop>(
-               ((InventoryServiceImpl)_client.InventoryService).GetAdjustedMoveDestination(
+               _client.InventoryService.GetAdjustedMoveDestination(
                   typeof(Inventory.VirtualMachineImpl), template, location));
          }
 

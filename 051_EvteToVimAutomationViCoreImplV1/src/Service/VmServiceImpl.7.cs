@@ -438,13 +438,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (taskResult is string)
          {
-            vmImpl = (VirtualMachineImpl)((InventoryServiceImpl)_client.InventoryService).GetVmById(
+            vmImpl = (VirtualMachineImpl)_client.InventoryService.GetVmById(
                                              DistinguishedName.GetRdnValue((string)taskResult));
          }
          else if (taskResult is ApplyStorageRecommendationResult)
          {
             // The task final result is the VM moref from SPBM task.
-            vmImpl = (VirtualMachineImpl)((InventoryServiceImpl)_client.InventoryService).GetVmById(
+            vmImpl = (VirtualMachineImpl)_client.InventoryService.GetVmById(
                                     InteropHelper.ConvertToStringId(
                                        ((ApplyStorageRecommendationResult)taskResult).Vm));
          }

@@ -580,7 +580,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                       do
                                                                       {
                                                                          System.Threading.Thread.Sleep(500);
-                                                                         vm = ((InventoryServiceImpl)_client.InventoryService).GetVmById(vm.Id);
+                                                                         vm = _client.InventoryService.GetVmById(vm.Id);
                                                                       } while (vm.PowerState == PowerState.PoweredOn);
 
                                                                       return vm;

@@ -443,7 +443,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
       private Vim25Api.ManagedObjectReference GetVmParentClusterMoRef(VirtualMachineInterop vm)
       {
          Vim25Api.ManagedObjectReference res = null;
-         var cluster = ((InventoryServiceImpl)_client.InventoryService).GetClusterByVm(vm);
+         var cluster = _client.InventoryService.GetClusterByVm(vm);
 
          // Only the first property of the first result is read; a parent that is not a
          // ClusterComputeResource gives null.
