@@ -1,4 +1,5 @@
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
@@ -6,7 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// <summary>
    /// The time zone a host is set to, with its offset from GMT in seconds.
    /// </summary>
-   public class VMHostTimeZoneImpl : VMHostTimeZone
+   public class VMHostTimeZoneImpl : VIObjectCoreImpl, VMHostTimeZoneInterop
    {
       internal VMHostTimeZoneImpl(string hostUid, string key, string name, string description, int gmtOffset)
       {
@@ -20,7 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       /// <summary>
       /// Gets the unique id of the time zone under its host.
       /// </summary>
-      public string Uid { get; }
+      public override string Uid { get; }
 
       /// <summary>
       /// Gets the key of the time zone.

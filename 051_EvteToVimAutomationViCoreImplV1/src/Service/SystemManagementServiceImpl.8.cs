@@ -193,11 +193,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                hostTimeZoneList.Add(
                   new VMHostTimeZoneImpl(host.Uid,
-                                                     hostTimeZone.Description,
-                                                     hostTimeZone.GmtOffset,
                                                      hostTimeZone.Key,
                                                      hostTimeZone.Name,
-                                                     _client));
+                                                     hostTimeZone.Description,
+                                                     hostTimeZone.GmtOffset));
             }
          }
 
