@@ -422,7 +422,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             spec.PodConfigSpec.Option[0].RemoveKey = option.Key;
          }
 
-         var storageManager = _client.StorageService.TryGetStorageResourceManager();
+         var storageManager = new StorageResourceManager(_client.ConnectivityService.ViNetClient, _client.ConnectivityService.ViNetClient.ServiceContent.StorageResourceManager);
 
          try
          {

@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          using (var httpClient = HttpClientUtil.CreateHttpClientWithCredentialAuth(
                                    HttpClientUtil.GetValidationHandlerForCertThumbprint(
                                       new Uri(httpsUrl),
-                                      _client.Config.CertificateValidationCallback.BadCertificateAction,
+                                      _client.ConnectivityService.ViNetClient.CertificateValidationHandler?.BadCertificateAction ?? Types.V1.BadCertificateAction.Unset,
                                       certificateThumbprints),
                                    hostUser,
                                    hostPassword))

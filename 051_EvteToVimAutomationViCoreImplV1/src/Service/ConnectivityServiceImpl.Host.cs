@@ -1,0 +1,15 @@
+using EvteTo.VimAutomation.Sdk.Types.V1;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
+{
+   public partial class ConnectivityServiceImpl
+   {
+      /// <summary>
+      /// Gets the thumbprint of the certificate the host of the given unique id presents, as the server knows it.
+      /// </summary>
+      public string GetVMHostThumbprints(string hostUid)
+      {
+         return _client.MoService.GetMoSingleProperty(DistinguishedName.GetRdnValue(hostUid), "summary.config.sslThumbprint") as string;
+      }
+   }
+}
