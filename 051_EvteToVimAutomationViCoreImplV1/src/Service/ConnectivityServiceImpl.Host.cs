@@ -9,7 +9,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       public string GetVMHostThumbprints(string hostUid)
       {
-         return _client.MoService.GetMoSingleProperty(DistinguishedName.GetRdnValue(hostUid), "summary.config.sslThumbprint") as string;
+         var host = new EvteTo.Vim.HostSystem(ViNetClient, InteropHelper.ConvertToMoRef(DistinguishedName.GetRdnValue(hostUid)));
+         host.UpdateViewData("summary.config.sslThumbprint");
+         return host.Summary?.Config?.SslThumbprint;
       }
    }
 }
