@@ -35,6 +35,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// </summary>
       partial void RegisterIdentityBrokerServices(ViCoreServiceImpl viCoreService);
 
+      /// <summary>
+      /// Registers the host system management service and the hosts' dynamic type manager service for each client.
+      /// </summary>
+      partial void RegisterHostServices(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -51,6 +56,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          RegisterNetworkServices(_viCoreService);
          RegisterCisServices(_viCoreService);
          RegisterIdentityBrokerServices(_viCoreService);
+         RegisterHostServices(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 

@@ -20,6 +20,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
+using EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
