@@ -36,9 +36,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       partial void RegisterIdentityBrokerServices(ViCoreServiceImpl viCoreService);
 
       /// <summary>
-      /// Registers the host system management service and the hosts' dynamic type manager service for each client.
+      /// Registers the storage service for each client.
+      /// </summary>
+      partial void RegisterStorageServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
+      /// Registers the host system management service for each client.
       /// </summary>
       partial void RegisterHostServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
+      /// Registers the virtual device service for each client.
+      /// </summary>
+      partial void RegisterDeviceServices(ViCoreServiceImpl viCoreService);
 
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
@@ -56,7 +66,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          RegisterNetworkServices(_viCoreService);
          RegisterCisServices(_viCoreService);
          RegisterIdentityBrokerServices(_viCoreService);
+         RegisterStorageServices(_viCoreService);
          RegisterHostServices(_viCoreService);
+         RegisterDeviceServices(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 
