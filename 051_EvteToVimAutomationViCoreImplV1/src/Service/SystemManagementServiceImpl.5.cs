@@ -249,7 +249,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 			{
 				// With no profile given, every profile associated with the entity is dissociated
 				// from it.
-				var hostProfileMorefList = GetVMHostProfileMoRef(entity);
+				var hostProfileMorefList = GetProfileListByEntityList(new[] { entity });
 
 				var isMatch = false;
 

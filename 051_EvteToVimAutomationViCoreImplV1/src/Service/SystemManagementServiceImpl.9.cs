@@ -407,7 +407,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         /// 50 remaining gives 150 / 200 * 90 = 67.5. With a total of zero, the float division gives
         /// NaN rather than throwing. The cast means the task must be a ClientSideTaskImpl.
         /// </summary>
-        private static void UpdatePatchingTaskProgress(ClientSideTask task, long totalBytes, long remainingBytes)
+        private static void UpdatePatchingTaskProgress(ClientSideTaskInterop task, long totalBytes, long remainingBytes)
         {
             ((ClientSideTaskImpl)task).SetPercentComplete(
                 (float)Math.Round(((float)(totalBytes - remainingBytes) / totalBytes) * 90f, 2));

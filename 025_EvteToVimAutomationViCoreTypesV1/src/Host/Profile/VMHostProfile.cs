@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile
     /// <summary>
     /// The VMHostProfile interface defines the operations that can be performed on a host profile.
     /// </summary>
-    public interface VMHostProfile : VIObject
+    public partial interface VMHostProfile : VIObject
     {
         /// <summary>
         /// The unique object identifier of the PowerCLI Server that is associated with the host profile.

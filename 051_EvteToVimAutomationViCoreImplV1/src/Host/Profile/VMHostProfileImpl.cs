@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
    /// </summary>
    public class VMHostProfileImpl : VIObjectImpl, VMHostProfileInterop
    {
+      private readonly object _extensionDataLock = new object();
       private static readonly ManagedClassInfo s_classInfo;
 
       private VMHost _referenceHost;
@@ -90,5 +91,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
       /// Gets the view of the profile's add-on properties, when the session asks for any.
       /// </summary>
       public object ExtensionData { get; }
+
+      /// <summary>Keeps the extension data from changing until UnlockUpdates.</summary>
+      public void LockUpdates()
+      {
+         System.Threading.Monitor.Enter(_extensionDataLock);
+      }
+
+      /// <summary>Ends a LockUpdates.</summary>
+      public void UnlockUpdates()
+      {
+         System.Threading.Monitor.Exit(_extensionDataLock);
+      }
    }
 }
