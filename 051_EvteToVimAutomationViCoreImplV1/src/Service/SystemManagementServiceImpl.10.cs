@@ -154,7 +154,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       private HostAuthenticationManager GetAuthenticationManagerByHostId(string hostId)
       {
-         VimClient viClient = _client.ConnectivityService.ViNetClient;
+         var viClient = _client.ConnectivityService.ViNetClient;
          PropertyFilterSpec filterSpec = GetHostToAuthenticationManagerFilterSpec(hostId);
          ObjectContent[] objectContents = _client.QueryService.RetrieveProperties(new PropertyFilterSpec[] { filterSpec });
 
@@ -358,7 +358,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       internal VMHostInterop GetHostByAuthenticationManager(ManagedObjectReference managerMoRef)
       {
-         VimClient viClient = _client.ConnectivityService.ViNetClient;
+         var viClient = _client.ConnectivityService.ViNetClient;
          NameValueCollection filter = new NameValueCollection();
          filter.Add("configManager.authenticationManager", managerMoRef.Value);
          ManagedObjectReference hostMoRef = viClient.FindEntityViews(typeof(HostSystem), null, filter,
@@ -394,7 +394,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             settings = GetVMAdvancedSetting(entity);
          }
 
-         settings = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterCollection(settings, name);
+         settings = new List<AdvancedSettingInterop>(EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterCollection(settings, name));
 
          return settings.ToArray();
       }
@@ -469,7 +469,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Clusters need an explicit HA or DRS type. GetSupposedSettingType and the cluster
             // lookup read type.Value and rely on this check.
             if (!type.HasValue ||
-                (type.Value != AdvancedSettingType.ClusterHA && type.Value != AdvancedSettingType.ClusterDrs))
+                (type.Value != AdvancedSettingType.ClusterHA && type.Value != AdvancedSettingType.ClusterDRS))
             {
                throw ExceptionHelper.CreateClientSideException("Client20_SystemManagementServiceImpl_NewAdvancedSetting_InvalidSettingType",
                                                                VimException.ErrorCategory.InvalidOperation,
@@ -541,11 +541,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (entity is VirtualMachineInterop)
          {
-            vCenterSettingType = AdvancedSettingType.VirtualMachineConfig;
+            vCenterSettingType = AdvancedSettingType.VM;
          }
          else if (entity is DatastoreClusterInterop)
          {
-            vCenterSettingType = AdvancedSettingType.DatastoreCluster;
+            vCenterSettingType = AdvancedSettingType.DatastoreClusterSDRS;
          }
          else if (entity is VIServerInterop)
          {

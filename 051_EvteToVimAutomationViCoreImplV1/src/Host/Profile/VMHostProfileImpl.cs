@@ -15,7 +15,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
    /// </summary>
    public class VMHostProfileImpl : VIObjectImpl, VMHostProfileInterop
    {
-      private readonly object _extensionDataLock = new object();
       private static readonly ManagedClassInfo s_classInfo;
 
       private VMHost _referenceHost;
@@ -92,16 +91,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
       /// </summary>
       public object ExtensionData { get; }
 
-      /// <summary>Keeps the extension data from changing until UnlockUpdates.</summary>
+      /// <summary>
+      /// Keeps the extension data from changing until UnlockUpdates.
+      /// </summary>
       public void LockUpdates()
       {
-         System.Threading.Monitor.Enter(_extensionDataLock);
+         System.Threading.Monitor.Enter(this);
       }
 
-      /// <summary>Ends a LockUpdates.</summary>
+      /// <summary>
+      /// Ends a LockUpdates.
+      /// </summary>
       public void UnlockUpdates()
       {
-         System.Threading.Monitor.Exit(_extensionDataLock);
+         System.Threading.Monitor.Exit(this);
       }
    }
 }
