@@ -1,4 +1,8 @@
+using System;
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
+using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using HostFirewallDefaultPolicy = EvteTo.Vim.HostFirewallDefaultPolicy;
 
@@ -7,17 +11,31 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// <summary>
    /// Whether a host's firewall lets traffic in and out that no rule names.
    /// </summary>
-   public class VMHostFirewallDefaultPolicyImpl : VMHostFirewallDefaultPolicy
+   public class VMHostFirewallDefaultPolicyImpl : VMHostFirewallDefaultPolicy, VMHostFirewallDefaultPolicyInterop
    {
       private readonly HostFirewallDefaultPolicy _policy;
 
       private readonly object _extensionDataLock = new object();
+
+      private readonly string _connectionId;
+
+      private readonly bool? _incomingEnabled;
+
+      private readonly bool? _outgoingEnabled;
 
       internal VMHostFirewallDefaultPolicyImpl(string hostUid, string hostId, HostFirewallDefaultPolicy policy)
       {
          _policy = policy;
          VMHostId = hostId;
          Uid = DistinguishedName.AppendRdn(hostUid, "VMHostFirewallDefaultPolicy", hostId);
+      }
+
+      internal VMHostFirewallDefaultPolicyImpl(VIAutomation client, string hostId, bool incomingEnabled, bool outgoingEnabled, HostFirewallDefaultPolicy policy)
+         : this(DistinguishedName.AppendRdn(client.ConnectionId, DnKeyListViCore.VMHost, hostId), hostId, policy)
+      {
+         _connectionId = client.ConnectionId;
+         _incomingEnabled = incomingEnabled;
+         _outgoingEnabled = outgoingEnabled;
       }
 
       /// <summary>
@@ -35,7 +53,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       /// </summary>
       public bool? IncomingEnabled
       {
-         get { return _policy.IncomingBlocked.HasValue ? !_policy.IncomingBlocked.Value : (bool?)null; }
+         get { return _incomingEnabled ?? (_policy.IncomingBlocked.HasValue ? !_policy.IncomingBlocked.Value : (bool?)null); }
       }
 
       /// <summary>
@@ -43,7 +61,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       /// </summary>
       public bool? OutgoingEnabled
       {
-         get { return _policy.OutgoingBlocked.HasValue ? !_policy.OutgoingBlocked.Value : (bool?)null; }
+         get { return _outgoingEnabled ?? (_policy.OutgoingBlocked.HasValue ? !_policy.OutgoingBlocked.Value : (bool?)null); }
       }
 
       /// <summary>
@@ -52,6 +70,26 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       public object ExtensionData
       {
          get { return _policy; }
+      }
+
+      /// <summary>
+      /// Gets the client of the host's connection; null for a policy read without one.
+      /// </summary>
+      public VIAutomation GetClient()
+      {
+         return _connectionId == null ? null : ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
+      }
+
+      /// <summary>Returns the policy as the given type.</summary>
+      public T ConvertToVersion<T>()
+      {
+         return (T)(object)this;
+      }
+
+      /// <summary>Tells whether the policy is of the given type.</summary>
+      public bool IsConvertableTo(Type toType)
+      {
+         return toType.IsInstanceOfType(this);
       }
 
       /// <summary>

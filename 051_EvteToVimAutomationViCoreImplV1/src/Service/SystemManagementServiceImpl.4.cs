@@ -25,7 +25,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
-using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

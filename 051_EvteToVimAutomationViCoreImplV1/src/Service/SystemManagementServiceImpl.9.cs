@@ -695,7 +695,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         public VMHostRouteInterop NewVMHostRoute(VMHostInterop vmHostInterop, IPAddress destination, IPAddress gateway, int? prefixLength)
         {
             VMHostRouteInterop newRoute = null;
-            var addRouteConfig = ModifyHostIPRouteTableConfig("add", destination, gateway, prefixLength);  
+            var addRouteConfig = ModifyHostIPRouteTableConfig("add", destination, gateway, prefixLength, null);  
 
             //Update host with new route configuration
             UpdateVMHostIpRouteTable(addRouteConfig, vmHostInterop.Id);
@@ -736,8 +736,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             gateway = gateway ?? vmhostRoute.Gateway;
             var actualPrefixLength = prefixLength ?? vmhostRoute.PrefixLength;
 
-            var addRouteConfig = ModifyHostIPRouteTableConfig("add", destination, gateway, actualPrefixLength);
-            var removeRouteConfig = ModifyHostIPRouteTableConfig("remove", vmhostRoute.Destination, vmhostRoute.Gateway, vmhostRoute.PrefixLength);
+            var addRouteConfig = ModifyHostIPRouteTableConfig("add", destination, gateway, actualPrefixLength, null);
+            var removeRouteConfig = ModifyHostIPRouteTableConfig("remove", vmhostRoute.Destination, vmhostRoute.Gateway, vmhostRoute.PrefixLength, null);
 
             //Simulate setting the existing route
             UpdateVMHostIpRouteTable(removeRouteConfig, vmhostRoute.VMHostId);
@@ -764,7 +764,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         /// <param name="route">Target Route</param>
         public void RemoveVMHostRoute(VMHostRouteInterop route)
         {
-            var removeRouteConfig = ModifyHostIPRouteTableConfig("remove", route.Destination, route.Gateway, route.PrefixLength);
+            var removeRouteConfig = ModifyHostIPRouteTableConfig("remove", route.Destination, route.Gateway, route.PrefixLength, null);
             UpdateVMHostIpRouteTable(removeRouteConfig, route.VMHostId);
         }
     }

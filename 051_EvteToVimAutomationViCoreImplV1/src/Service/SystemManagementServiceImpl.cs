@@ -369,7 +369,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // The host connection is validated before the default-domain search.
          _client.ConnectivityService.TryValidateEsxConnection();
 
-         return CommonUtil.DowncastList<VIAccountInterop, HostUserAccountInterop>(GetVIAccount(null, idList, true, false)).ToArray();
+         return CommonUtil.DowncastList<HostUserAccountInterop, VIAccountInterop>(GetVIAccount(null, idList, true, false)).ToArray();
       }
 
       /// <summary>
@@ -386,7 +386,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // The host connection is validated before the default-domain search.
          _client.ConnectivityService.TryValidateEsxConnection();
 
-         return CommonUtil.DowncastList<VIAccountInterop, HostGroupAccountInterop>(GetVIAccount(null, idList, false, true)).ToArray();
+         return CommonUtil.DowncastList<HostGroupAccountInterop, VIAccountInterop>(GetVIAccount(null, idList, false, true)).ToArray();
       }
 
       /// <summary>
@@ -753,7 +753,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (EvteTo.Vim.VimException e)
          {
-            ViError error = _client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_UassignUserToGroup_ViError", e);
+            VimException error = _client.ErrorService.ConvertRawServerException("Client20_SystemManagementServiceImpl_UassignUserToGroup_ViError", e);
             UserNotFound userNotFoundError = error as UserNotFound;
             // A UserNotFound about the user being removed becomes a resource-not-found error
             // naming both the user and the group. A UserNotFound about any other principal is
@@ -767,7 +767,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                    serverExceptionRawType: typeof(UserNotFound),
                                    resourceService: ResourceHelper.ResourceService,
                                    connectionId: _client.ConnectionId,
-                                   message_id_params: new[] { userId, groupId });
+                                   localizationParameters: new[] { userId, groupId });
             }
             throw error;
          }

@@ -17,5 +17,17 @@ namespace EvteTo.VimAutomation.ViCore.Util10
                $"The host '{host.Name}' is in the {host.State} state; the operation needs it in one of the states {string.Join(", ", states)}.");
          }
       }
+
+      /// <summary>
+      /// Splits an account name of the form "domain\id" into its domain and id; a name without a domain gives a
+      /// null domain and the whole name as the id.
+      /// </summary>
+      public static void ParseAccountFullName(string fullAccountName, ref string domain, ref string id)
+      {
+         string name = fullAccountName ?? string.Empty;
+         int separator = name.IndexOf('\\');
+         domain = separator < 0 ? null : name.Substring(0, separator);
+         id = separator < 0 ? name : name.Substring(separator + 1);
+      }
    }
 }
