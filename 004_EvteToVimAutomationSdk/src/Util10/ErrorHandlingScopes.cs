@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
     /// Collects the reported errors of a type instead of reporting them, and throws the errors of
     /// another type to the caller.
     /// </summary>
-    public class StandardErrorCallback : ErrorCallback
+    public partial class StandardErrorCallback : ErrorCallback
     {
         private Type _collectedType;
 
@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
             {
                 throw exception;
             }
-            if (_collectedType == null || !_collectedType.IsInstanceOfType(exception))
+            if ((_collectedType == null || !_collectedType.IsInstanceOfType(exception)) && !IsCollectedErrorId(exception))
             {
                 return false;
             }

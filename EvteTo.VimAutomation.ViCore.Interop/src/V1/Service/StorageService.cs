@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
    /// <summary>
    /// The storage service of a client, given by the core service.
    /// </summary>
-   public interface StorageService
+   public partial interface StorageService
    {
       /// <summary>
       /// Gets the datastore cluster stream.
