@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
             {
                 throw exception;
             }
-            if ((_collectedType == null || !_collectedType.IsInstanceOfType(exception)) && (_collectedErrorId == null || exception.ErrorId != _collectedErrorId))
+            if ((_collectedType == null || !_collectedType.IsInstanceOfType(exception)) && !IsCollectedErrorId(exception))
             {
                 return false;
             }

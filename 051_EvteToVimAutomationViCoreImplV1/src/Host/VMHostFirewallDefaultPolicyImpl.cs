@@ -1,7 +1,9 @@
+using System;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Host;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using HostFirewallDefaultPolicy = EvteTo.Vim.HostFirewallDefaultPolicy;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
@@ -9,11 +11,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// <summary>
    /// Whether a host's firewall lets traffic in and out that no rule names.
    /// </summary>
-   public class VMHostFirewallDefaultPolicyImpl : VIObjectCoreImpl, VMHostFirewallDefaultPolicyInterop
+   public class VMHostFirewallDefaultPolicyImpl : VMHostFirewallDefaultPolicy, VMHostFirewallDefaultPolicyInterop
    {
       private readonly HostFirewallDefaultPolicy _policy;
 
       private readonly object _extensionDataLock = new object();
+
+      private readonly string _connectionId;
 
       private readonly bool? _incomingEnabled;
 
@@ -26,12 +30,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
          Uid = DistinguishedName.AppendRdn(hostUid, "VMHostFirewallDefaultPolicy", hostId);
       }
 
-      internal VMHostFirewallDefaultPolicyImpl(VimClient client, string hostId, bool incomingEnabled, bool outgoingEnabled, HostFirewallDefaultPolicy policy)
-         : base(hostId, "VMHostFirewallDefaultPolicy", client)
+      internal VMHostFirewallDefaultPolicyImpl(VIAutomation client, string hostId, bool incomingEnabled, bool outgoingEnabled, HostFirewallDefaultPolicy policy)
+         : this(DistinguishedName.AppendRdn(client.ConnectionId, DnKeyListViCore.VMHost, hostId), hostId, policy)
       {
-         _policy = policy;
-         VMHostId = hostId;
-         Uid = DistinguishedName.AppendRdn(DistinguishedName.AppendRdn(client.ConnectionId, "VMHost", hostId), "VMHostFirewallDefaultPolicy", hostId);
+         _connectionId = client.ConnectionId;
          _incomingEnabled = incomingEnabled;
          _outgoingEnabled = outgoingEnabled;
       }
@@ -39,7 +41,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       /// <summary>
       /// Gets the unique id of the policy under its host.
       /// </summary>
-      public override string Uid { get; }
+      public string Uid { get; }
 
       /// <summary>
       /// Gets the id of the host.
@@ -68,6 +70,26 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
       public object ExtensionData
       {
          get { return _policy; }
+      }
+
+      /// <summary>
+      /// Gets the client of the host's connection; null for a policy read without one.
+      /// </summary>
+      public VIAutomation GetClient()
+      {
+         return _connectionId == null ? null : ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
+      }
+
+      /// <summary>Returns the policy as the given type.</summary>
+      public T ConvertToVersion<T>()
+      {
+         return (T)(object)this;
+      }
+
+      /// <summary>Tells whether the policy is of the given type.</summary>
+      public bool IsConvertableTo(Type toType)
+      {
+         return toType.IsInstanceOfType(this);
       }
 
       /// <summary>

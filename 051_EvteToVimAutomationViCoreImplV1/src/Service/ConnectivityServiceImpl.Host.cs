@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
@@ -5,13 +7,39 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    public partial class ConnectivityServiceImpl
    {
       /// <summary>
-      /// Gets the thumbprint of the certificate the host of the given unique id presents, as the server knows it.
+      /// Throws NotSupported when the session is with a central server rather than with a host directly.
       /// </summary>
-      public string GetVMHostThumbprints(string hostUid)
+      public void TryValidateEsxConnection()
       {
-         var host = new EvteTo.Vim.HostSystem(ViNetClient, InteropHelper.ConvertToMoRef(DistinguishedName.GetRdnValue(hostUid)));
-         host.UpdateViewData("summary.config.sslThumbprint");
-         return host.Summary?.Config?.SslThumbprint;
+         if (!IsEsxSession())
+         {
+            throw EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewServerCapabilityUnavailableException(
+               "a direct connection to a host", ServerAddress, _client.ConnectionId);
+         }
+      }
+
+      /// <summary>
+      /// The thumbprints of the certificate the server knows for the host of the unique id (its SSL thumbprint);
+      /// empty when the server reports none.
+      /// </summary>
+      public IList<string> GetVMHostThumbprints(string hostUid)
+      {
+         var host = new HostSystem(ViNetClient, InteropHelper.ConvertToMoRef(DistinguishedName.GetRdnValue(hostUid)));
+         try
+         {
+            host.UpdateViewData("summary.config.sslThumbprint");
+         }
+         catch (EvteTo.Vim.VimException ex)
+         {
+            throw _client.ErrorService.ConvertRawServerException("ViCore_ConnectivityServiceImpl_GetVMHostThumbprints_ViError", ex);
+         }
+         var thumbprints = new List<string>();
+         string thumbprint = host.Summary?.Config?.SslThumbprint;
+         if (!string.IsNullOrEmpty(thumbprint))
+         {
+            thumbprints.Add(thumbprint);
+         }
+         return thumbprints;
       }
    }
 }

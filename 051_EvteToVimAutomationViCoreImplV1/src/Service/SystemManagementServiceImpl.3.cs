@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          using (var httpClient = HttpClientUtil.CreateHttpClientWithCredentialAuth(
                                    HttpClientUtil.GetValidationHandlerForCertThumbprint(
                                       new Uri(httpsUrl),
-                                      _client.ConnectivityService.ViNetClient.CertificateValidationHandler?.BadCertificateAction ?? Types.V1.BadCertificateAction.Unset,
+                                      _client.Config.CertificateValidationCallback.BadCertificateAction,
                                       certificateThumbprints),
                                    hostUser,
                                    hostPassword))

@@ -193,10 +193,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                hostTimeZoneList.Add(
                   new VMHostTimeZoneImpl(host.Uid,
+                                                     hostTimeZone.Description,
+                                                     hostTimeZone.GmtOffset,
                                                      hostTimeZone.Key,
                                                      hostTimeZone.Name,
-                                                     hostTimeZone.Description,
-                                                     hostTimeZone.GmtOffset));
+                                                     _client));
             }
          }
 
