@@ -367,7 +367,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _client.Config.Port = port;
          _client.Config.ServiceUrl = serviceUrl;
          _client.Config.AuthenticationType = authenticationType;
-         _client.Config.CertificateValidationCallback = certificateValidator;
          _viNetClient = new VimClientImpl { CertificateValidationHandler = certificateValidator };
          _client.Config.CertificateValidationCallback = certificateValidator;
          var httpHandler = new System.Net.Http.HttpClientHandler { CookieContainer = _viNetClient.Cookies };

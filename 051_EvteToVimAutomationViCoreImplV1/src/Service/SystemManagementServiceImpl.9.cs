@@ -519,7 +519,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                   });
             // Certificate checks for the upload compare against the host's known thumbprints,
             // using the configured bad-certificate action.
-            _client.StorageService.UploadFile(fileLocalPath, fileTargetPath, username, password, progressCallback, HttpClientUtil.GetValidationHandlerForCertThumbprint(new Uri(fileTargetPath), _client.Config.CertificateValidationCallback.BadCertificateAction, hostThumbprints));
+            _client.StorageService.UploadFile(fileLocalPath, fileTargetPath, username, VimClientUtils.ConvertSecureStringToString(password), progressCallback, HttpClientUtil.GetValidationHandlerForCertThumbprint(new Uri(fileTargetPath), _client.Config.CertificateValidationCallback.BadCertificateAction, hostThumbprints));
             return fileTargetPath;
         }
 

@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// The connection settings of a client.
    /// </summary>
-   public partial class VimClientConfig
+   public class VimClientConfig
    {
       /// <summary>
       /// Gets or sets the server address.

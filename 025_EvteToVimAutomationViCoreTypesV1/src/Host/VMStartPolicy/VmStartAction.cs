@@ -13,5 +13,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy
         /// Power on the guest.
         /// </summary>
         PowerOn,
+        /// <summary>
+        /// Take the action of the host's defaults.
+        /// </summary>
+        SystemDefault,
     }
 }
