@@ -87,6 +87,45 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return Search(browser, folderPath, CreateItemSearchSpec(matchPattern), recursive).ToArray();
       }
 
+      /// <summary>
+      /// The name of the datastore of a path in datastore notation.
+      /// </summary>
+      public static string GetDatastoreNameByPath(string datastorePath)
+      {
+         DatastorePathHelper.ParseDatastorePath(datastorePath, out string datastoreName, out _);
+         return datastoreName;
+      }
+
+      /// <summary>
+      /// Creates the folder that is to hold the item at a datastore path (with the folders above it) when it does not
+      /// exist yet; nothing for an item at the datastore's root.
+      /// </summary>
+      public void CreateParentFolder(string datacenterId, string datastoreId, string datastorePath)
+      {
+         DatastorePathHelper.ParseDatastorePath(datastorePath, out string datastoreName, out string relativePath);
+         int delimiter = relativePath.TrimEnd(VimProviderPath.DatastorePathDelimiter).LastIndexOf(VimProviderPath.DatastorePathDelimiter);
+         if (delimiter <= 0)
+         {
+            return;
+         }
+         string parentPath = DatastorePathHelper.MakeDatastorePath(datastoreName, relativePath.Substring(0, delimiter));
+         if (GetDatastoreItem(datastoreId, parentPath) != null)
+         {
+            return;
+         }
+
+         EvteTo.Vim.VimClient viNetClient = _client.ConnectivityService.ViNetClient;
+         try
+         {
+            new FileManager(viNetClient, viNetClient.ServiceContent.FileManager)
+               .MakeDirectory(parentPath, datacenterId == null ? null : InteropHelper.ConvertToMoRef(datacenterId), true);
+         }
+         catch (Exception ex)
+         {
+            throw _client.ErrorService.ConvertRawServerException("ViCore_DatastoreServiceImpl_CreateParentFolder_ViError", ex);
+         }
+      }
+
       private static HostDatastoreBrowserSearchSpec CreateItemSearchSpec(string[] matchPattern)
       {
          return new HostDatastoreBrowserSearchSpec

@@ -1,0 +1,7 @@
+namespace EvteTo.Vim
+{
+   public partial class ServiceContent
+   {
+      public ManagedObjectReference FileManager { get; set; }
+   }
+}
