@@ -16,19 +16,5 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
          }
          return builder.Uri.AbsoluteUri;
       }
-
-      /// <summary>
-      /// A URL the server hands out for one of its hosts, whose host part is "*" when the server leaves it to the
-      /// client, with that part set to the given address.
-      /// </summary>
-      public static string NormalizeDeviceUrl(string url, string address)
-      {
-         if (string.IsNullOrEmpty(url))
-         {
-            return url;
-         }
-         var builder = new UriBuilder(url.Replace("://*", "://" + (address ?? "*")));
-         return builder.Uri.AbsoluteUri;
-      }
    }
 }
