@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using EvteTo.Vim;
 using ComputeResourceService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.ComputeResourceService;
 
@@ -21,6 +23,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw _client.ErrorService.ConvertRawServerException("Client20_ViError", ex);
          }
+      }
+
+      /// <summary>
+      /// Gets the summary of the network of the given name among the host's network summaries, or null when none has it.
+      /// </summary>
+      internal static NetworkSummary TryGetHostNetworkSummaryByName(IEnumerable<NetworkSummary> networkSummaries, string name)
+      {
+         return networkSummaries?.FirstOrDefault(summary => summary != null && summary.Name == name);
       }
 
       VirtualMachineConfigOption ComputeResourceService.TryGetHostConfigOption(string hostId)

@@ -60,9 +60,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 if (pciDeviceCount >= 16)
                 {
                     throw ExceptionHelper.CreateClientSideException("Client20_VirtualDeviceServiceImpl_AddRemovePassthroughDevice_ReachedMaxPciDeviceCount",
-                        ErrorCategory.InvalidOperation, type: typeof(VimException),
-                        resourceSet: ResourceHelper.ResourceService,
-                        sourceUrl: _client.ConnectionId, sourceObject: new[] { vmId });
+                        ErrorCategory.InvalidOperation, new[] { vmId }, null, typeof(VimException),
+                        ResourceHelper.ResourceService, _client.ConnectionId);
                 }
             }
 
@@ -492,7 +491,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     {
                         var e = new VimException("Client20_VirtualDeviceServiceImpl_ValidateDisks_HardDiskDoesntExist",
                             ErrorCategory.ObjectNotFound, string.Format(Resources.Strings.Client20_VirtualDeviceServiceImpl_ValidateDisks_HardDiskDoesntExist, hardDisk.Uid, hardDisk.CapacityKB),
-                            VimExceptionSeverity.Reset, sourceUrl: _client.ConnectionId);
+                            VimExceptionSeverity.NonTerminating, connectionServerId: _client.ConnectionId);
                         // A missing disk is handed to the error service rather than thrown from
                         // here.
                         CoreServiceFactory.CoreService.ErrorService.ProcessError(e);

@@ -133,7 +133,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var vimVDisk = (VimNetVStorageObject.VStorageObject)vDisk.ExtensionData;
          try
          {
-            vimVm.AttachDisk(vimVDisk.Config.Id, ((VimNetVM.Datastore)vDisk.Datastore.ExtensionData).MoRef, scsiController?.Key);
+            vimVm.AttachDisk(vimVDisk.Config.Id, ((VimNetVM.Datastore)vDisk.Datastore.ExtensionData).MoRef, scsiController?.Key, null);
             // The disk is looked up only after the attach succeeds. Any error from either call is
             // converted into a server exception.
             result = FindVirtualHardHardDisk(vm, vDisk);

@@ -232,7 +232,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             persistence ?? hardDisk.Persistence,
             hardDisk.DiskType,
             hardDisk.Filename,
-            createFolderIfNotExist: true);
+            null, null, null, null, null, null, isDiskExisting: true, isUpdate: false);
          deviceSpecs.Add(deviceSpec);
 
          var spec = new VirtualMachineConfigSpec
@@ -328,7 +328,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // The relocate runs on the disk's parent VM, so ParentId must identify a virtual machine.
-         var task = new VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((ViCoreVirtualDevice) disk).ParentId)).RelocateVM_Task(spec);
+         var task = new VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((ViCoreVirtualDevice) disk).ParentId)).RelocateVM_Task(spec, null);
          var distinguishedName = DistinguishedName.AppendRdn(_client.ConnectionId, "Task", InteropHelper.ConvertToStringId(task));
          var taskInterop = _client.TaskService.GetTaskById(distinguishedName, taskInfoProvider);
 

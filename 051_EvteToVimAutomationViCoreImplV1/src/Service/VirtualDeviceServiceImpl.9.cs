@@ -152,7 +152,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             case VirtualMachinePowerState.poweredOff :
                if (virtualDisk.Backing is VirtualDiskSparseVer2BackingInfo &&
-                   (growableSparseBacking == null || !growableSparseBacking.Growable))
+                   (growableSparseBacking == null || growableSparseBacking.Growable?.Supported != true))
                {
                   throw ExceptionHelper.NewInvalidArgument(
                      "Client20_VirtualDeviceServiceImpl_TryValidateHardDiskNewSize_NotGrowable",
@@ -160,7 +160,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      hardDisk.Filename);
                }
                if (virtualDisk.Backing is VirtualDiskFlatVer2BackingInfo &&
-                   (growableBacking == null || !growableBacking.Growable))
+                   (growableBacking == null || growableBacking.Growable?.Supported != true))
                {
                   throw ExceptionHelper.NewInvalidArgument(
                      "Client20_VirtualDeviceServiceImpl_TryValidateHardDiskNewSize_NotGrowable",
@@ -170,7 +170,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                break;
             case VirtualMachinePowerState.poweredOn:
                if (virtualDisk.Backing is VirtualDiskFlatVer2BackingInfo &&
-                   (growableBacking == null || !growableBacking.HotGrowable))
+                   (growableBacking == null || growableBacking.HotGrowable?.Supported != true))
                {
                   throw ExceptionHelper.NewInvalidArgument(
                      "Client20_VirtualDeviceServiceImpl_TryValidateHardDiskNewSize_NotHotGrowable",
@@ -179,7 +179,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                }
 
                if (virtualDisk.Backing is VirtualDiskSparseVer2BackingInfo &&
-                   (growableSparseBacking == null || !growableSparseBacking.HotGrowable))
+                   (growableSparseBacking == null || growableSparseBacking.HotGrowable?.Supported != true))
                {
                   throw ExceptionHelper.NewInvalidArgument(
                      "Client20_VirtualDeviceServiceImpl_TryValidateHardDiskNewSize_NotHotGrowable",

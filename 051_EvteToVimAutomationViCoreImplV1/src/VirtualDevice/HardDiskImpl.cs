@@ -81,7 +81,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
       internal HardDiskImpl(VirtualDisk disk, string parentId, VimClient client)
          : base(disk, parentId, "HardDisk", client)
       {
-         _capacityKB = disk.CapacityInKB;
+         _capacityKB = disk.CapacityInKB.GetValueOrDefault();
          // Persistent is the default and is kept when the backing has no disk mode or the mode has
          // no matching policy.
          _persistence = PersistencePolicy.Persistent;

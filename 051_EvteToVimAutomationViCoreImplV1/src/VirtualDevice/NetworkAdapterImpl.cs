@@ -108,7 +108,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
         else if (nic.Backing is VirtualEthernetCardOpaqueNetworkBackingInfo)
         {
             var networkBacking = (VirtualEthernetCardOpaqueNetworkBackingInfo)nic.Backing;
-            _networkName = client.VirtualNetworkService.GetOpaqueNetworkNameByNetworkId(networkBacking.OpaqueNetworkId);
+            _networkName = ((Service.VirtualNetworkServiceImpl)client.VirtualNetworkService).GetOpaqueNetworkNameByNetworkId(networkBacking.OpaqueNetworkId);
         }
 
          // A missing wake-on-LAN value reads as false.

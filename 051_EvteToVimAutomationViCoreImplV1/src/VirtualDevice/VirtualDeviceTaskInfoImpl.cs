@@ -95,4 +95,25 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
          return service.GetVirtualDeviceOfType(_deviceType, new[] { vmUid }, null, null).FirstOrDefault(device => device.Id == _deviceId);
       }
    }
+
+   /// <summary>
+   /// The record of a task that removes devices from a machine: the task has no result.
+   /// </summary>
+   public class VirtualDeviceDestroyerTaskInfoImpl : CmdletTaskInfo
+   {
+      /// <summary>
+      /// Creates the record.
+      /// </summary>
+      public VirtualDeviceDestroyerTaskInfoImpl(string cmdletTaskName, bool isRequestedAsync)
+      {
+         CmdletTaskName = cmdletTaskName;
+         IsRequestedAsync = isRequestedAsync;
+      }
+
+      /// <inheritdoc />
+      public string CmdletTaskName { get; }
+
+      /// <inheritdoc />
+      public bool IsRequestedAsync { get; }
+   }
 }

@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking
 
             // The port group's switch must be on the requested host, or the name lookup below
             // could pick up a different host's network that merely shares the name.
-            if (virtualPortGroup.VirtualSwitch.VMHostId != vmHostId)
+            if ((virtualPortGroup.VirtualSwitch as EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch)?.VMHostId != vmHostId)
             {
                 throw new VimException(
                     "ViCore_Extensions_ToNetworkSummary_DifferentHost",

@@ -1,0 +1,7 @@
+namespace EvteTo.Vim
+{
+   public partial class ClusterRecommendation
+   {
+      public ClusterAction[] Action { get; set; }
+   }
+}
