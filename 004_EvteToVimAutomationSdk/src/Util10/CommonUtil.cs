@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
     /// <summary>
     /// Helpers for lists, streams and secure strings.
     /// </summary>
-    public static class CommonUtil
+    public static partial class CommonUtil
     {
         /// <summary>
         /// Tells whether a string is null or empty.

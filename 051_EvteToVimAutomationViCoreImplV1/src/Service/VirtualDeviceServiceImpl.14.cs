@@ -76,7 +76,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                foreach (var p in o.PropSet)
                {
-                  var disks = (VirtualDevice[])p.Val;
+                  var disks = (EvteTo.Vim.VirtualDevice[])p.Val;
                   foreach (var virtualDevice in disks)
                   {
                      if (virtualDevice is T value)

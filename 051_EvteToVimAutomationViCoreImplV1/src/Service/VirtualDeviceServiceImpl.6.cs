@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // Contains is a substring match, so any version string that includes "4.1" counts as
             // supported.
-            bool isSupported = _client.ConnectivityService.ApiVersion.Contains("4.1");
+            bool isSupported = _client.ConnectivityService.ViNetClient.ServiceContent.About.ApiVersion.Contains("4.1");
             var viException = ExceptionHelper.CreateClientSideException("VirtualDeviceServiceImpl_CopyVirtualHardDisk_Thick2GbObsolete",
                   ErrorCategory.InvalidArgument,
                   hardDisk,
@@ -492,7 +492,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // After a move to another controller, the disk is found again by file name among the
             // VM's disks, since its controller and unit have changed. If no name matches, the
             // object passed in is returned.
-            var newVHdisks = GetVirtualHardDisk(new[] { ownerUid }, null);
+            var newVHdisks = GetVirtualDevice<HardDiskInterop>(new[] { ownerUid }, null, null, null);
             // Get the new hard disk attached to the new controller
             foreach (var newCtrlDisk in newVHdisks)
             {

@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
          ParentId = parentId;
          Key = device.Key;
          ControllerKey = device.ControllerKey ?? 0;
-         UnitNumber = device.UnitNumber;
+         UnitNumber = device.UnitNumber ?? 0;
       }
 
       /// <summary>
@@ -54,9 +54,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
       public int ControllerKey { get; }
 
       /// <summary>
-      /// Gets the unit number of the device on its controller.
+      /// Gets the unit number of the device on its controller (0 when it has none).
       /// </summary>
-      public int? UnitNumber { get; }
+      public int UnitNumber { get; }
 
       /// <summary>
       /// Gets the id of the machine or template the device belongs to.

@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Storage
    /// <summary>
    /// The interop view of a StoragePolicy object (storage policy).
    /// </summary>
-   public interface StoragePolicyInterop : EvteTo.VimAutomation.ViCore.Types.V1.Storage.StoragePolicy, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+   public partial interface StoragePolicyInterop : EvteTo.VimAutomation.ViCore.Types.V1.Storage.StoragePolicy, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
    {
    }
 }

@@ -126,7 +126,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         /// <summary>
         /// Gets the severity of the error.
         /// </summary>
-        public VimExceptionSeverity Severity { get; }
+        public VimExceptionSeverity Severity { get; set; }
 
         /// <summary>
         /// Gets the object the error is about.
