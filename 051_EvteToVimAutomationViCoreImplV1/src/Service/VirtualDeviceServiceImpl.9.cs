@@ -486,7 +486,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // explicit policy, only that policy's id is added.
          if (storagePolicy != null || keyProvider != null)
          {
-            vmConfigSpecHelper = new VmConfigSpecHelper(client);
+            vmConfigSpecHelper = new VmConfigSpecHelper((VimClient)client);
             if (keyProvider != null)
             {
                vmConfigSpecHelper.AddEncryptoToDeviceSpec(operation, keyProvider);

@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking
 
         public VirtualEthernetCardFactory(
             VirtualNetworkAdapterType adapterType,
-            VirtualNetworkAdapterExtensionParametersInterop extensionParameters)
+            VirtualNetworkAdapterExtensionParametersInterop extensionParameters = null)
         {
             AdapterType = adapterType;
             ExtensionParameters = extensionParameters;

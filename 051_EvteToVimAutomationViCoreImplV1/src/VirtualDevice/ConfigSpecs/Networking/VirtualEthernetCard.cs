@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking;
 using VimVirtualEthernetCard = EvteTo.Vim.VirtualEthernetCard;
@@ -28,6 +30,34 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networki
             card.AddressType = "generated";
          }
          return new VirtualDeviceConfigSpec { Operation = VirtualDeviceConfigSpecOperation.add, Device = card };
+      }
+
+      /// <summary>
+      /// The changes that add one new adapter made by <paramref name="factory"/> on each of <paramref name="backings"/>.
+      /// </summary>
+      public static List<VirtualDeviceConfigSpec> CreateAddingNicSpec(VirtualEthernetCardFactory factory, IEnumerable<VirtualDeviceBackingInfo> backings)
+      {
+         return (backings ?? Enumerable.Empty<VirtualDeviceBackingInfo>()).Select(backing => CreateAddingNicSpec(factory, backing)).ToList();
+      }
+
+      /// <summary>
+      /// The changes that put the adapters <paramref name="nicStream"/> on <paramref name="backingStream"/>: one backing is given to
+      /// every adapter, several are given to the adapters in order (adapters beyond the last backing keep theirs).
+      /// </summary>
+      public static List<VirtualDeviceConfigSpec> CreateEditingNicSpecList(IEnumerable<VirtualDeviceBackingInfo> backingStream, IEnumerable<VimVirtualEthernetCard> nicStream, bool isProtectedVnic)
+      {
+         var specs = new List<VirtualDeviceConfigSpec>();
+         List<VirtualDeviceBackingInfo> backings = backingStream?.ToList();
+         List<VimVirtualEthernetCard> nics = nicStream?.ToList();
+         if (backings == null || backings.Count == 0 || nics == null)
+         {
+            return specs;
+         }
+         for (int index = 0; index < nics.Count && (backings.Count == 1 || index < backings.Count); index++)
+         {
+            specs.Add(CreateEditingNicSpec(nics[index], backings.Count == 1 ? backings[0] : backings[index], isProtectedVnic));
+         }
+         return specs;
       }
 
       /// <summary>
