@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// The datastore service of a client: the datacenters that datastores and other inventory items belong to.
    /// </summary>
-   public class DatastoreServiceImpl : DatastoreService
+   public partial class DatastoreServiceImpl : DatastoreService
    {
       private readonly VimClient _client;
 

@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                var datacenter = DatacenterImpl.Create(dcObjContentArr[0].Obj, _client, MoGetterHelper.ExtractProperties(dcObjContentArr[0].PropSet));
 
                var datastoreName = DatastoreServiceImpl.GetDatastoreNameByPath(diskPath);
-               var datastoreArr = _client.StorageService.GetDatastore(new List<VIObjectCoreInterop> { datacenter }, new List<string> { datastoreName }).ToArray();
+               var datastoreArr = _client.StorageService.GetDatastore(new List<VIObjectCoreInterop> { datacenter }, null, new List<string> { datastoreName }, false).ToArray();
                if ((datastoreArr != null) && (datastoreArr.Length > 0))
                {
                   // If several datastores match the name, the first one is taken.
