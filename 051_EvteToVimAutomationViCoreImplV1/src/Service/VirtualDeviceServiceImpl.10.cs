@@ -377,6 +377,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return resultToReturn;
       }
 
+#if VIRTUAL_DEVICE_CONTENT_DEVICES_V10
       private IEnumerable<T> GetVirtualDevice<T>(
          IEnumerable<Vim.ObjectContent> contentList,
          Dictionary<string, DistributedPortGroupImpl> dvPortgroupList,
@@ -499,6 +500,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
       }
+#endif
 
          /// <summary>
       /// Fetch VirtualDevice based on deviceType passed
@@ -577,7 +579,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       internal static VirtualMachineInterop TryGetAssociatedVm(VirtualDeviceInterop device)
       {
-         VirtualMachineInterop associatedVm = device.GetClient().MoService.GetMoById<VirtualMachineInterop>(device.ParentId, true);
+         VirtualMachineInterop associatedVm = ((VimClient)device.GetClient()).MoService.GetMoById<VirtualMachineInterop>(device.ParentId, true);
          if (associatedVm == null)
          {
             throw ExceptionHelper.CreateClientSideException("Client20_VirtualDeviceServiceImpl_GetAssociatedVm_VmDoesNotExist", ErrorCategory.InvalidArgument, device, null, typeof(ViError), ResourceHelper.ResourceService,
