@@ -571,7 +571,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (deviceType == typeof(ScsiControllerInterop))
          {
-            virtualDeviceList = Sdk.Util10.CommonUtil.UpcastList<ScsiControllerInterop, VirtualDeviceInterop>(GetScsiController(parentUidList, idFilterList, null, dnFilterList, null));
+            virtualDeviceList = Sdk.Util10.CommonUtil.UpcastList<ScsiControllerInterop, VirtualDeviceInterop>(GetVirtualScsiController(null, parentUidList, dnFilterList, null, idFilterList));
          }
          // Device types not listed return an empty list, not null.
          return virtualDeviceList;

@@ -420,6 +420,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return diskController;
         }
 
+#if VIRTUAL_DEVICE_SCSI_CONTROLLERS_V11
         /// <summary>
         /// This is an iterator, so nothing runs when it is called. The disk check and all
         /// controller queries run only when the result is first enumerated, and they run again on
@@ -465,6 +466,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 }
             }
         }
+#endif
 
         /// <summary>
         /// A null list skips the check. Disks whose VM view or device list cannot be read are not

@@ -285,6 +285,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return result.ToArray();
       }
 
+#if VIRTUAL_DEVICE_HARD_DISK_FILTERS_V4
       public IEnumerable<HardDiskInterop> GetVirtualHardDisk(IEnumerable<string> parentUidList,
                                                              IEnumerable<string> dnFilterList,
                                                              string[] idFilterList,
@@ -420,6 +421,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
       }
+#endif
 
       public TaskInterop NewVirtualHardDisk(VirtualMachineInterop vm,
                                             StorageResourceInterop storage,
