@@ -50,6 +50,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// </summary>
       partial void RegisterDeviceServices(ViCoreServiceImpl viCoreService);
 
+      /// <summary>
+      /// Registers the VPC service for each client.
+      /// </summary>
+      partial void RegisterVpcServices(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -69,6 +74,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          RegisterStorageServices(_viCoreService);
          RegisterHostServices(_viCoreService);
          RegisterDeviceServices(_viCoreService);
+         RegisterVpcServices(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 

@@ -1,0 +1,13 @@
+using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1
+{
+   public partial class ViCoreComponentImpl
+   {
+      partial void RegisterVpcServices(ViCoreServiceImpl viCoreService)
+      {
+         viCoreService.RegisterServiceFactory<VpcService>(client => new VpcServiceImpl(client));
+      }
+   }
+}
