@@ -102,5 +102,54 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             return localVarResponse.Data;
         }
+
+        /// <summary>
+        /// Creates or replaces an IP address allocation of a VPC.
+        /// </summary>
+        public VpcIpAddressAllocation UpdateVpcIpAddressAllocation(string orgId, string projectId, string vpcId, string ipAddressAllocationId, VpcIpAddressAllocation vpcIpAddressAllocation)
+        {
+            if (orgId == null)
+                throw new ApiException(400, "Missing required parameter 'orgId' when calling PolicyVpcSubnetIpamApi->UpdateVpcIpAddressAllocation");
+            if (projectId == null)
+                throw new ApiException(400, "Missing required parameter 'projectId' when calling PolicyVpcSubnetIpamApi->UpdateVpcIpAddressAllocation");
+            if (vpcId == null)
+                throw new ApiException(400, "Missing required parameter 'vpcId' when calling PolicyVpcSubnetIpamApi->UpdateVpcIpAddressAllocation");
+            if (ipAddressAllocationId == null)
+                throw new ApiException(400, "Missing required parameter 'ipAddressAllocationId' when calling PolicyVpcSubnetIpamApi->UpdateVpcIpAddressAllocation");
+            if (vpcIpAddressAllocation == null)
+                throw new ApiException(400, "Missing required parameter 'vpcIpAddressAllocation' when calling PolicyVpcSubnetIpamApi->UpdateVpcIpAddressAllocation");
+
+            var localVarRequestOptions = new RequestOptions();
+            var localVarContentType = ClientUtils.SelectHeaderContentType(new[] { "application/json" });
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            var localVarAccept = ClientUtils.SelectHeaderAccept(new[] { "application/json" });
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (Object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (Object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", (Object)vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("ip-address-allocation-id", (Object)ipAddressAllocationId, false, false));
+            localVarRequestOptions.Data = vpcIpAddressAllocation;
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Put<VpcIpAddressAllocation>(
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/ip-address-allocations/{ip-address-allocation-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("UpdateVpcIpAddressAllocation", localVarResponse);
+                if (exception != null) throw exception;
+            }
+            return localVarResponse.Data;
+        }
     }
 }
