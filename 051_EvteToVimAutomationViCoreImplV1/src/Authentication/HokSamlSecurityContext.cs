@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography.X509Certificates;
 using System.Xml;
 using EvteTo.Binding.Sts;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
@@ -67,9 +68,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Authentication
          if (this._hokToken == null)
          {
             throw new VimException(
-               errorCode: "ViCore_HokSamlSecurityContext_GetSamlBearerToken_Disposed",
+               errorId: "ViCore_HokSamlSecurityContext_GetSamlBearerToken_Disposed",
                errorCategory: ErrorCategory.InvalidOperation,              
-               detailsMessage: Strings.ViCore_HokSamlSecurityContext_GetSamlBearerToken_Disposed);
+               shortMessage: Strings.ViCore_HokSamlSecurityContext_GetSamlBearerToken_Disposed);
          }
 
          XmlElement bearerToken;
@@ -88,9 +89,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Authentication
             // Any failure, whatever its type, is wrapped in one VimException that keeps the
             // original as inner exception.
             throw new VimException(
-               errorCode: "ViCore_HokSamlSecurityContext_GetSamlBearerToken_ExchangeFailed",
+               errorId: "ViCore_HokSamlSecurityContext_GetSamlBearerToken_ExchangeFailed",
                errorCategory: ErrorCategory.InvalidOperation,
-               detailsMessage: string.Format(Strings.ViCore_HokSamlSecurityContext_GetSamlBearerToken_ExchangeFailed, ex.Message), innerException: ex);
+               shortMessage: string.Format(Strings.ViCore_HokSamlSecurityContext_GetSamlBearerToken_ExchangeFailed, ex.Message), innerException: ex);
          }
          
          return bearerToken;

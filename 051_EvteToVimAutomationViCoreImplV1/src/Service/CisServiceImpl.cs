@@ -63,7 +63,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                _client.ConnectionId);
          }
          // Try to detect VC, since the CIS client does not use VIM SDK for connection
-         _client.ConnectivityService.TryValidateVCConnection();
+         _client.ConnectivityService.TryValidateVCenterConnection();
 
          // Validate protocol
          if (protocol != Uri.UriSchemeHttp &&

@@ -127,7 +127,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Gets whether a session is held.
       /// </summary>
-      public bool IsConnected
+      public override bool IsConnected
       {
          get { return _sessionId != null; }
       }
@@ -144,7 +144,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Ends the session.
       /// </summary>
-      public void Logout()
+      public override void Logout()
       {
          if (_sessionId != null)
          {

@@ -5,7 +5,6 @@ using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.Sts;
 using EvteTo.Util.Sspi;
-using EvteTo.Vim.AuthenticationSupport;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
@@ -16,7 +15,6 @@ using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Util10;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Cryptography
     /// <summary>
     /// Helpers for X.509 certificates in text form.
     /// </summary>
-    public static class CertificateUtil
+    public static partial class CertificateUtil
     {
         /// <summary>
         /// Reads the first certificate of a PEM text ("-----BEGIN CERTIFICATE-----" block).

@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.Cis.Core.Interop.V1.Service
    /// Base of the CIS connection services: the vAPI bindings are called over JSON-RPC at the service URI, each call
    /// carrying the session.
    /// </summary>
-   public abstract class CisConnectionServiceBase : CisConnectionService
+   public abstract partial class CisConnectionServiceBase : CisConnectionService
    {
       /// <summary>
       /// Gets the id of the session; null when there is none.
