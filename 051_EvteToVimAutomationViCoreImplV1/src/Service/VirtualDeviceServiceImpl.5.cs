@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                var datacenter = DatacenterImpl.Create(dcObjContentArr[0].Obj, _client, MoGetterHelper.ExtractProperties(dcObjContentArr[0].PropSet));
 
                var datastoreName = DatastoreServiceImpl.GetDatastoreNameByPath(diskPath);
-               var datastoreArr = _client.StorageService.GetDatastore(new List<VIObjectCoreInterop> { datacenter }, new List<string> { datastoreName });
+               var datastoreArr = _client.StorageService.GetDatastore(new List<VIObjectCoreInterop> { datacenter }, null, new List<string> { datastoreName }, false).ToArray();
                if ((datastoreArr != null) && (datastoreArr.Length > 0))
                {
                   // If several datastores match the name, the first one is taken.
@@ -133,7 +133,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var vimVDisk = (VimNetVStorageObject.VStorageObject)vDisk.ExtensionData;
          try
          {
-            vimVm.AttachDisk(vimVDisk.Config.Id, ((VimNetVM.Datastore)vDisk.Datastore.ExtensionData).MoRef, scsiController?.Key);
+            vimVm.AttachDisk(vimVDisk.Config.Id, ((VimNetVM.Datastore)vDisk.Datastore.ExtensionData).MoRef, scsiController?.Key, null);
             // The disk is looked up only after the attach succeeds. Any error from either call is
             // converted into a server exception.
             result = FindVirtualHardHardDisk(vm, vDisk);

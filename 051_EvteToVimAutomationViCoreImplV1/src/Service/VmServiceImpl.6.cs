@@ -31,6 +31,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
     using VirtualDevice = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
     using VM = EvteTo.VimAutomation.ViCore.Types.V1.VM;
+    using EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter;
 
     public partial class VmServiceImpl : VmService
     {
@@ -60,7 +61,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 StoragePod = storage.Id.ConvertToMoRef(),
                 InitialVmConfig = ExtractVmPodConfigForPlacement(
                     storage.Id.ConvertToMoRef(),
-                    options.ConvertToList(),
+                    options?.ToList(),
                     name,
                     disks,
                     null,
@@ -77,7 +78,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var storagePlacementSpec = new StoragePlacementSpec()
             {
                 Type = "clone",
-                Vm = vmUid.ConvertUidToMoRef(),
+                Vm = InteropHelper.ConvertUidToMoRef(vmUid),
                 CloneName = name,
                 CloneSpec = cloneSpec,
                 ConfigSpec = cloneSpec.Config,
@@ -327,7 +328,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     devices.Add(VirtualDeviceServiceImpl.CreateDiskSpec((int?) diskKey, diskControllerKey,
                         diskUnitNumber, diskSizes[index]*1024, VirtualDevice.PersistencePolicy.Persistent,
                         VirtualDevice.DiskType.Flat, datastoreVolumeName, diskStorageFormat,
-                        diskSectorSizes?[index], false, null, null, null, null, false));
+                        diskSectorSizes?[index], false, null, null, null, null, false, false));
 
                     diskUnitNumber += 1;
                     // Skips the unit number that the SCSI controller itself occupies. With the
@@ -352,7 +353,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     // A size of 0 is passed because the disk already exists at the given path.
                     devices.Add(VirtualDeviceServiceImpl.CreateDiskSpec(diskKey, diskControllerKey, diskUnitNumber,
                         0, VirtualDevice.PersistencePolicy.Persistent, VirtualDevice.DiskType.Flat,
-                        diskPaths[index], diskStorageFormat));
+                        diskPaths[index], diskStorageFormat, null, null, null, null, null, true, false));
 
                     diskUnitNumber += 1;
                     diskKey--;
@@ -367,11 +368,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 configTarget, hostId, _client.ConnectionId, _client.ConnectivityService.IsEsxSession());
 
             var virtualEthernetCardFactory =
-                new Networking.VirtualEthernetCardFactory(networkAdapterType);
+                new Networking.VirtualEthernetCardFactory(networkAdapterType, null);
 
 
-            devices.AddRange(ConfigSpecs.Networking.VirtualEthernetCard.CreateAddingNicSpec(virtualEthernetCardFactory,
-                ethernetCardSpecsFactory.Build()));
+            devices.AddRange(ethernetCardSpecsFactory.Build().Select(backing =>
+                ConfigSpecs.Networking.VirtualEthernetCard.CreateAddingNicSpec(virtualEthernetCardFactory, backing)));
 
             return devices;
         }
@@ -432,7 +433,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 StoragePod = storage.Id.ConvertToMoRef(),
                 InitialVmConfig = ExtractVmPodConfigForPlacement(
                     storage.Id.ConvertToMoRef(),
-                    options.ConvertToList(),
+                    options?.ToList(),
                     name,
                     GetDevices(config),
                     GetNewDiskKeys(config),

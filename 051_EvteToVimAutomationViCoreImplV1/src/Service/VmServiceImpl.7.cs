@@ -32,6 +32,10 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networking;
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
+using InsufficientResourcesFault = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InsufficientResourcesFault;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using VirtualEthernetCard = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networking.VirtualEthernetCard;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -596,8 +600,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw new InvalidArgument("Client20_VMServiceImpl_AssertStorageDrsEnabled_StorageDrsIsDisabled",
                                       ErrorCategory.InvalidArgument,
                                       String.Format(Resources.Strings.Client20_VMServiceImpl_AssertStorageDrsEnabled_StorageDrsIsDisabled, storage.Name),
-                                      inner: null,
-                                      serverGuid: _client.ConnectionId);
+                                      innerException: null,
+                                      connectionId: _client.ConnectionId);
          }
       }
 
@@ -621,8 +625,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw new InvalidArgument("Client20_VMServiceImpl_RegisterVM_BothRPAndVAppSpecified",
                                       ErrorCategory.InvalidArgument,
                                       Resources.Strings.Client20_VMServiceImpl_NewVM_BothRPAndVAppSpecified,
-                                      inner: null,
-                                      serverGuid: _client.ConnectionId);
+                                      innerException: null,
+                                      connectionId: _client.ConnectionId);
          }
 
          VIContainerInterop container = null;
