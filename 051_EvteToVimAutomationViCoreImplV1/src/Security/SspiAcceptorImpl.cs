@@ -3,6 +3,8 @@ using EvteTo.Util.Sspi;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
+using SSPIChallenge = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.SSPIChallenge;
+using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.Service.VimClient;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Security
 {
@@ -52,7 +54,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Security
             {
                 // Every exception is converted, but only a challenge is handled; anything else is
                 // rethrown as the original exception.
-                ViError error = _client.ErrorService.ConvertRawServerException("Client20_VimClientConnection_ConnectSspi_ViError", e);
+                ViError error = _client.ErrorService.ConvertRawServerException("Client20_VimClientConnection_ConnectSspi_ViError", e) as ViError;
                 if (error is SSPIChallenge)
                 {
                     // The challenge token is returned for the client to answer in the next round.

@@ -55,6 +55,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             category = ErrorCategory.ConnectionError;
          }
+         if (ex is EvteTo.Vim.VimException { MethodFault: EvteTo.Vim.SSPIChallenge challenge })
+         {
+            return new EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.SSPIChallenge(errorId, category,
+               ExceptionHelper.FormatMessage(Strings.ResourceManager, errorId, ex.Message), challenge.Base64Token,
+               VimExceptionSeverity.NonTerminating, null, ex, null, _client.ConnectionId);
+         }
          return new ViError(errorId, category, ExceptionHelper.FormatMessage(Strings.ResourceManager, errorId, ex.Message),
             VimExceptionSeverity.NonTerminating, null, ex, null, _client.ConnectionId);
       }

@@ -7,6 +7,7 @@ using System.Net.Http;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Xml.Serialization;
+using EvteTo.Util.Sspi;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -26,6 +27,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using FileInfo = System.IO.FileInfo;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -60,7 +62,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (guestType == null)
             {
                 // We do not have an OS type so we default to POSIX
-                BaseCmdlet.MessageHelper.WriteWarning(string.Format(Strings.ViCore_RunScriptInGuestHelper_UnknownOS, vm.Name));
+                ExceptionHelper.WriteWarning("ViCore_RunScriptInGuestHelper_UnknownOS",
+                    string.Format(Strings.ViCore_RunScriptInGuestHelper_UnknownOS, vm.Name));
             }
 
             // A null OS type falls back to Linux, so a guest that reports no OS is handled with
@@ -156,7 +159,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     {
                         // Extract hostname from original uri
                         var esxHostnameOrIp = _client.ConnectivityService.GetApiInfo().ApiType ==
-                                              ApiType.VC ? ((EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine)vm).VMHost.Name : _client.ConnectivityService.ServerAddress;
+                                              ApiType.VirtualCenter ? ((EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine)vm).VMHost.Name : _client.ConnectivityService.ServerAddress;
 
                         urlString = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.NormalizeDeviceUrl(urlString, esxHostnameOrIp);
                     }
@@ -225,7 +228,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             catch
             {
-                BaseCmdlet.MessageHelper.WriteWarning(
+                ExceptionHelper.WriteWarning("Client20_VmGuestServiceImpl_CleanupDestinationFile",
                     $"Failed to clean up destination file: {destinationFilePath}");
             }
         }
@@ -265,7 +268,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (urlString.Contains("*"))
             {
                 // Extract hostname from original uri
-                string esxHostnameOrIp = _client.ConnectivityService.GetApiInfo().ApiType == ApiType.VC ?
+                string esxHostnameOrIp = _client.ConnectivityService.GetApiInfo().ApiType == ApiType.VirtualCenter ?
                     ((EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine)vm).VMHost.Name : _client.ConnectivityService.ServerAddress;
 
                 urlString = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.NormalizeDeviceUrl(urlString, esxHostnameOrIp);
