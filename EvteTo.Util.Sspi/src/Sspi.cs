@@ -59,7 +59,7 @@ namespace EvteTo.Util.Sspi
     /// <summary>
     /// SSPI initiator with the credentials of the current Windows user.
     /// </summary>
-    public sealed class WindowsSspiInitiator : SspiInitiator, IDisposable
+    public sealed class WindowsSspiInitiator : SspiInitiator
     {
         private readonly NegotiateAuthentication _context;
 
@@ -108,12 +108,6 @@ namespace EvteTo.Util.Sspi
                     throw new AuthenticationException(
                         string.Format("InitializeSecurityContext failed: {0}.", status));
             }
-        }
-
-        /// <inheritdoc/>
-        public void Dispose()
-        {
-            _context.Dispose();
         }
     }
 
