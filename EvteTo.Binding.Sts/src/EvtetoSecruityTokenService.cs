@@ -96,20 +96,9 @@ namespace EvteTo.Binding.Sts
          XmlElement usernameToken = Add(security, WsseNs, "wsse:UsernameToken");
          Add(usernameToken, WsseNs, "wsse:Username").InnerText = username;
          Add(usernameToken, WsseNs, "wsse:Password").InnerText = ToPlainText(password);
-         XmlElement binaryToken = Add(security, WsseNs, "wsse:BinarySecurityToken");
-         binaryToken.SetAttribute("EncodingType", Base64Encoding);
-         binaryToken.SetAttribute("ValueType", X509TokenType);
-         binaryToken.SetAttribute("Id", WsuNs, "certificate");
-         binaryToken.InnerText = Convert.ToBase64String(certificate.RawData);
-
          XmlElement request = AddRequest(body, PublicKeyType, validFor, renewable, false);
          Add(request, WstNs, "wst:UseKey").SetAttribute("Sig", "certificate");
-
-         XmlElement keyReference = document.CreateElement("wsse", "SecurityTokenReference", WsseNs);
-         XmlElement reference = Add(keyReference, WsseNs, "wsse:Reference");
-         reference.SetAttribute("URI", "#certificate");
-         reference.SetAttribute("ValueType", X509TokenType);
-         Sign(document, security, body, certificate, keyReference);
+         SignWithCertificate(document, security, body, certificate);
 
          return new SamlSecurityToken(Issue(document), certificate);
       }
@@ -189,6 +178,20 @@ namespace EvteTo.Binding.Sts
          return request;
       }
 
+      private static void SignWithCertificate(XmlDocument document, XmlElement security, XmlElement body, X509Certificate2 certificate)
+      {
+         XmlElement binaryToken = Add(security, WsseNs, "wsse:BinarySecurityToken");
+         binaryToken.SetAttribute("EncodingType", Base64Encoding);
+         binaryToken.SetAttribute("ValueType", X509TokenType);
+         binaryToken.SetAttribute("Id", WsuNs, "certificate");
+         binaryToken.InnerText = Convert.ToBase64String(certificate.RawData);
+         XmlElement keyReference = document.CreateElement("wsse", "SecurityTokenReference", WsseNs);
+         XmlElement reference = Add(keyReference, WsseNs, "wsse:Reference");
+         reference.SetAttribute("URI", "#certificate");
+         reference.SetAttribute("ValueType", X509TokenType);
+         Sign(document, security, body, certificate, keyReference);
+      }
+
       private static void Sign(XmlDocument document, XmlElement security, XmlElement body, X509Certificate2 certificate,
                                XmlElement keyReference)
       {
@@ -217,11 +220,20 @@ namespace EvteTo.Binding.Sts
 
       private XmlElement Issue(XmlDocument request)
       {
-         XmlElement response = Send(request, IssueAction);
-         XmlElement assertion = response.GetElementsByTagName("Assertion", Saml2Ns).OfType<XmlElement>().FirstOrDefault();
+         XmlElement assertion = FindAssertion(Send(request, IssueAction));
          if (assertion == null)
          {
             throw new StsFault(null, "The security token service issued no SAML 2.0 assertion.");
+         }
+         return assertion;
+      }
+
+      private static XmlElement FindAssertion(XmlElement responseBody)
+      {
+         XmlElement assertion = responseBody.GetElementsByTagName("Assertion", Saml2Ns).OfType<XmlElement>().FirstOrDefault();
+         if (assertion == null)
+         {
+            return null;
          }
          var token = new XmlDocument { PreserveWhitespace = true };
          return (XmlElement)token.AppendChild(token.ImportNode(assertion, true));
