@@ -50,6 +50,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// </summary>
       partial void RegisterDeviceServices(ViCoreServiceImpl viCoreService);
 
+      /// <summary>
+      /// Sets the service that makes SAML security contexts (built with all of the part in).
+      /// </summary>
+      partial void RegisterSecurityTokenService(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -69,6 +74,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          RegisterStorageServices(_viCoreService);
          RegisterHostServices(_viCoreService);
          RegisterDeviceServices(_viCoreService);
+         RegisterSecurityTokenService(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 
