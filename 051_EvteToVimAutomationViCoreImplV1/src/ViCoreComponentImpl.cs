@@ -51,6 +51,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       partial void RegisterDeviceServices(ViCoreServiceImpl viCoreService);
 
       /// <summary>
+      /// Registers the VPC service for each client.
+      /// </summary>
+      partial void RegisterVpcServices(ViCoreServiceImpl viCoreService);
+
+      /// <summary>
       /// Sets the service that makes SAML security contexts (built with all of the part in).
       /// </summary>
       partial void RegisterSecurityTokenService(ViCoreServiceImpl viCoreService);
@@ -74,6 +79,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          RegisterStorageServices(_viCoreService);
          RegisterHostServices(_viCoreService);
          RegisterDeviceServices(_viCoreService);
+         RegisterVpcServices(_viCoreService);
          RegisterSecurityTokenService(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
