@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// Certificate checks of web transfers to and from the hosts of a connection.
    /// </summary>
-   public static class WebClientEx
+   public static partial class WebClientEx
    {
       /// <summary>
       /// A check that accepts the certificate the server knows for the host, and any other certificate as the

@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
    /// <summary>
    /// Certificate checks of web requests that a connection makes to its server or to one of the server's hosts.
    /// </summary>
-   public static partial class WebClientEx
+   public static class WebClientEx
    {
       /// <summary>
       /// Gets the certificate check of a request to the given url of a host: the connection's own check when the url
