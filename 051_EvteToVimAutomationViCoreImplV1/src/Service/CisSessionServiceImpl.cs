@@ -81,6 +81,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// </summary>
    public class CisSessionClient : CisClient
    {
+      /// <summary>
+      /// Gets the parts of the client.
+      /// </summary>
+      public CisClientComponents Components { get; } = new EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ErrorHandling.CisClientComponentsImpl();
+
       public CisSessionClient(CisSessionConnectionService connectionService)
       {
          ConnectionService = connectionService;

@@ -502,7 +502,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // Mounting happens here, synchronously. The client-side task returned below only looks
             // up the new drive by the returned device key.
-            var deviceKey = cisClient.ConnectionService.GetService<evteto.vcenter.iso.Image>().Mount(contentLibraryIso.Id,
+            var deviceKey = ((EvteTo.VimAutomation.Cis.Core.Interop.V1.Service.CisConnectionServiceBase)cisClient.ConnectionService).GetService<evteto.vcenter.iso.Image>().Mount(contentLibraryIso.Id,
                InteropHelper.ConvertToMoRef(vm.Id).Value);
 
             var isoDeviceId = GetDeviceId(vm.Id, deviceKey);

@@ -102,6 +102,11 @@ namespace EvteTo.VimAutomation.Cis.Core.Interop.V1
    /// </summary>
    public class CisSamlClient : CisClient
    {
+      /// <summary>
+      /// Gets the parts of the client.
+      /// </summary>
+      public CisClientComponents Components { get; } = new EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ErrorHandling.CisClientComponentsImpl();
+
       public CisSamlClient(CisConnectionService connectionService)
       {
          ConnectionService = connectionService;
