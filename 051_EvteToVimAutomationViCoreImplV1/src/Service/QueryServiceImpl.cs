@@ -2055,10 +2055,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                var propertyList = new List<string>();
                foreach (var property in originalPropertyList)
                {
-                  // Properties are kept only when their version flags overlap with the server's
-                  // API version. A type whose every property is filtered out gets an empty path
-                  // set.
-                  if ((property.Value & ContentApiVersion) != 0)
+                  // Properties are kept only when the server's API version has them. A type
+                  // whose every property is filtered out gets an empty path set.
+                  if (ManagedClassInfo.IsSupported(property.Value, ContentApiVersion))
                   {
                      propertyList.Add(property.Key);
                   }
@@ -2216,7 +2215,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var propertyList = new List<string>();
          foreach (var property in properties)
          {
-            if ((property.Value & ContentApiVersion) != 0)
+            if (ManagedClassInfo.IsSupported(property.Value, ContentApiVersion))
             {
                propertyList.Add(property.Key);
             }
