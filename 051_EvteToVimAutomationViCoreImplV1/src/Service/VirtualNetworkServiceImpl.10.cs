@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Distributed switches need API version 4.0 or later, so the version is checked before
             // any query is sent.
             this._client.ConnectivityService.TryValidateApiVersionSupported(4, 0);
-            VimClient viNetClient = this._client.ConnectivityService.ViNetClient;
+            EvteTo.Vim.VimClient viNetClient = this._client.ConnectivityService.ViNetClient;
             IEnumerable<ObjectContent> objectContentStream = this._client.QueryService.RetrievePropertiesStream(new PropertyFilterSpec[1]
             {
         this.GetDvNetworkFilterSpec(containerMoRef, false)
@@ -105,7 +105,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             // Only this config subtype carries MaxMtu; for other switch configs
                             // the MTU stays null.
                             if (dvsView.Config is EvteToDVSConfigInfo)
-                                nullable = new int?((dvsView.Config as EvteToDVSConfigInfo).MaxMtu);
+                                nullable = (dvsView.Config as EvteToDVSConfigInfo).MaxMtu;
                             string str1 = (string)null;
                             if (dvsDpgDictionary.ContainsKey(((ViewBase)dvsView).MoRef.ToString()))
                                 str1 = dvsDpgDictionary[((ViewBase)dvsView).MoRef.ToString()];
@@ -197,7 +197,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         public IEnumerable<NetworkAdapterInterop> GetNetworkAdapterRelatedToDistributedPortgroup(
           DistributedPortGroupInterop portgroup)
         {
-            DistributedVirtualPortgroup dvPortGroupView = new DistributedVirtualPortgroup(this._client.ConnectivityService.ViNetClient, MoHelper.ConvertToViNetMoRef(((VIObject)portgroup).Id));
+            DistributedVirtualPortgroup dvPortGroupView = new DistributedVirtualPortgroup(this._client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((VIObject)portgroup).Id));
             try
             {
                 ((ViewBase)dvPortGroupView).UpdateViewData(new string[2]
@@ -217,7 +217,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 {
                     if (refVmContent.Config != null && refVmContent.Config.Hardware != null && refVmContent.Config.Hardware.Device != null)
                     {
-                        string id1 = MoHelper.ConvertToStringId(((ViewBase)refVmContent).MoRef);
+                        string id1 = InteropHelper.ConvertToStringId(((ViewBase)refVmContent).MoRef);
                         List<string> idFilterList = new List<string>();
                         foreach (EvteTo.Vim.VirtualDevice device in refVmContent.Config.Hardware.Device)
                         {
@@ -234,7 +234,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         }
                         // Skipping the lookup for VMs with no matching adapter avoids an empty
                         // filter. An empty filter could otherwise return all of the VM's adapters.
-                        if (!CommonUtil.IsEmpty((System.Collections.IEnumerable)idFilterList))
+                        if (!CommonUtil.IsEmpty(idFilterList))
                         {
                             // Adapters are queried per VM with the collected device ids as a
                             // filter. The stream is wrapped so errors from the lookup are handled
@@ -242,7 +242,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             foreach (NetworkAdapterInterop adapterInterop in new ErrorHandledStream<NetworkAdapterInterop>(this._client.VirtualDeviceService.GetVirtualNetworkAdapter(new string[1]
               {
                 DistinguishedName.AppendRdn(this._client.ConnectionId, "VirtualMachine", id1)
-              }, (string[])null, (VirtualMachineParentFilterInterop)null, idFilterList.ToArray())))
+              }, (string[])null, (string[])null, idFilterList.ToArray())))
                                 yield return adapterInterop;
                         }
                     }

@@ -21,6 +21,9 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.Vim;
 using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using ManagedObjectNotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -59,8 +62,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // Both branches yield lazily, so lookup failures surface during enumeration inside
                // ProcessVirtualSwitchStream rather than here.
-               var dvsStream = container == null && canRetriveByIdList ? GetDistributedSwitchByIdList(simpleIdList.ToArray()) : GetDistributedSwitch(containerMoRef);
-               switchStream = CommonUtil.UpcastStream<DistributedSwitchInterop, VirtualSwitchBaseInterop>(dvsStream);
+               var dvsStream = container == null && canRetriveByIdList ? GetDistributedSwitchById(simpleIdList.ToArray()) : GetDistributedSwitch(containerMoRef);
+               switchStream = dvsStream.UpcastStream<DistributedSwitchInterop, VirtualSwitchBaseInterop>();
             }
 
             if (standard)
@@ -74,18 +77,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   // Any other container type gets no standard switches, leaving vssStream null.
                   if (container == null || container is DatacenterInterop)
                   {
-                     var vssList = GetVirtualSwitch(container as DatacenterInterop, _client.ConnectivityService.ViNetClient.ServiceContent.RootFolder, RetrievePropertiesStream);
-                     vssStream = CommonUtil.UpcastStream<VirtualSwitchInterop, VirtualSwitchBaseInterop>(vssList);
+                     var vssList = GetVirtualSwitch(container as DatacenterInterop, _client.ConnectivityService.ViNetClient.ServiceContent.RootFolder, RawRetrieveProperties);
+                     vssStream = vssList.UpcastStream<VirtualSwitchInterop, VirtualSwitchBaseInterop>();
                   }
                   else if (container is VMHostInterop)
                   {
                      var vssList = GetVirtualSwitch(container as VMHostInterop);
-                     vssStream = CommonUtil.UpcastStream<VirtualSwitchInterop, VirtualSwitchBaseInterop>(vssList);
+                     vssStream = vssList.UpcastStream<VirtualSwitchInterop, VirtualSwitchBaseInterop>();
                   }
                   else if (container is VirtualMachineInterop)
                   {
                      var vssList = GetVirtualSwitch(container as VirtualMachineInterop);
-                     vssStream = CommonUtil.UpcastStream<VirtualSwitchInterop, VirtualSwitchBaseInterop>(vssList);
+                     vssStream = vssList.UpcastStream<VirtualSwitchInterop, VirtualSwitchBaseInterop>();
                   }
                }
                catch (VimException vimException)
@@ -94,7 +97,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                }
                // When only standard is set, switchStream is null at this point, so the standard
                // stream is used as it is.
-               switchStream = switchStream == null ? vssStream : CommonUtil.ConcatenateIterators(switchStream, vssStream);
+               switchStream = switchStream == null ? vssStream : CommonUtil.JoinStreams(switchStream, vssStream);
             }
 
             foreach (var switchBase in ProcessVirtualSwitchStream(container, switchStream))

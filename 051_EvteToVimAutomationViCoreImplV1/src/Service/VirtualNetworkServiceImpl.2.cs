@@ -656,7 +656,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                 DistributedPortGroupInterop portgroup)
       {
          // Create DistributedVirtualPortgroup instance.
-         var dvPort = new DistributedVirtualPortgroup(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(portgroup.Id));
+         var dvPort = new DistributedVirtualPortgroup(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((VIObjectInterop)portgroup).Id));
 
          IEnumerable<VirtualMachineInterop> virtualMachines;
          try
@@ -729,7 +729,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          foreach (var hostVSwitch in GetHostVirtualSwitchList(host.Id))
          {
-            yield return InitVirtualSwitch(hostVSwitch, host.NetworkSystemId, host.Id);
+            yield return InitVirtualSwitch(hostVSwitch, GetNetworkSystemIdByHostId(host.Id), host.Id);
          }
       }
 
@@ -738,7 +738,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // ASSUMPTION: There is no standard portgroup assigned to a Virtual machine hence
          // find NetworkAdapters
          IEnumerable<NetworkAdapterInterop> networkAdapterStream =
-            _client.VirtualDeviceService.GetVirtualDevice<NetworkAdapterInterop>(new[] { vm.Uid }, null, null, null);
+            _client.VirtualDeviceService.GetVirtualNetworkAdapter(new[] { vm.Uid }, null, null, null);
 
          // Get the stream of virtual switches.
          return GetFilteredVirtualSwitchList(vm.VMHostId, networkAdapterStream);
