@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // is located by scanning every host's switches for the switch key.
          if (policy is NicTeamingVirtualSwitchPolicyImpl)
          {
-            var correctHost = _client.InventoryService.GetVMHost(new[] { policy.VmHostId }, allVMHosts: true);
+            var correctHost = _client.InventoryService.GetVMHost(new[] { policy.VmHostId }, null, null, true, null, null, null, null);
             // Zero or several matches leave the host null, which leads to the not-found error
             // below.
             if (correctHost != null && correctHost.Count == 1)
@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else
          {
-            var hosts = _client.InventoryService.GetVMHost(allVMHosts: true);
+            var hosts = _client.InventoryService.GetVMHost(null, null, null, true, null, null, null, null);
             bool hostNotFound = true;
             foreach (var vmHost in hosts)
             {
@@ -75,10 +75,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // This is raised as InvalidArgument but categorised as ObjectNotFound. The port group
             // overload raises the same id.
-            throw new InvalidArgument(client: _client,
-                                      typeStringId: "Client20_VirtualNetworkServiceImpl_HostNotFound",
-                                      category: VimException.ErrorCategory.ObjectNotFound,
-                                      message: Strings.Client20_VirtualNetworkServiceImpl_HostNotFound);
+            throw new InvalidArgument("Client20_VirtualNetworkServiceImpl_HostNotFound",
+                                      VimException.ErrorCategory.ObjectNotFound,
+                                      Strings.Client20_VirtualNetworkServiceImpl_HostNotFound, connectionId: _client.ConnectionId);
          }
 
          // find switch
@@ -86,7 +85,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var virtualSwitchSpec = Array.Find(switchList, item => item.Key == policy.VirtualSwitchId);
          if (virtualSwitchSpec == null)
          {
-            throw new VimException.VimException(client: _client, typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound", category: VimException.ErrorCategory.ObjectNotFound, message: Strings.Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound);
+            throw new VimException.VimException("Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound", VimException.ErrorCategory.ObjectNotFound, Strings.Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualSwitchPolicy_SwitchNotFound, connectionServerId: _client.ConnectionId);
          }
 
          // The same spec object goes to ApplyNewSettings and then to UpdateVirtualSwitch. The
@@ -116,7 +115,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             VMHostInterop VmhostToReturn = null;
             if (policy is NicTeamingVirtualPortGroupPolicyImpl)
             {
-               var correctHost = _client.InventoryService.GetVMHost(new[] { policy.VmHostId }, allVMHosts: true);
+               var correctHost = _client.InventoryService.GetVMHost(new[] { policy.VmHostId }, null, null, true, null, null, null, null);
                if (correctHost != null && correctHost.Count == 1)
                {
                   VmhostToReturn = correctHost[0];
@@ -124,7 +123,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             else
             {
-               var hosts = _client.InventoryService.GetVMHost(allVMHosts: true);
+               var hosts = _client.InventoryService.GetVMHost(null, null, null, true, null, null, null, null);
                bool hostNotFound = true;
                foreach (var vmHost in hosts)
                {
@@ -147,10 +146,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             if (VmhostToReturn == null)
             {
-               throw new InvalidArgument(client: _client,
-                                         typeStringId: "Client20_VirtualNetworkServiceImpl_HostNotFound",
-                                         category: VimException.ErrorCategory.ObjectNotFound,
-                                         message: Strings.Client20_VirtualNetworkServiceImpl_HostNotFound);
+               throw new InvalidArgument("Client20_VirtualNetworkServiceImpl_HostNotFound",
+                                         VimException.ErrorCategory.ObjectNotFound,
+                                         Strings.Client20_VirtualNetworkServiceImpl_HostNotFound, connectionId: _client.ConnectionId);
             }
 
             HostPortGroupSpec spec = null;
@@ -169,13 +167,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             else
             {
                throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
-                  typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualPortGroupPolicy_MissingPortGroup",
-                  category: VimException.ErrorCategory.ObjectNotFound,
-                  problemId: policy.VirtualPortGroupId,
-                  vimExceptionType: typeof(VimException.VimException),
-                  resourceService: ResourceHelper.ResourceService,
-                  client: _client,
-                  formatArgs: new[] { policy.VirtualPortGroupId });
+                  errorId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingVirtualPortGroupPolicy_MissingPortGroup",
+                  errorCategory: VimException.ErrorCategory.ObjectNotFound,
+                  targetObject: policy.VirtualPortGroupId,
+                  innerException: null,
+                  exceptionType: typeof(VimException.VimException),
+                  resourceModule: ResourceHelper.ResourceService,
+                  connectionId: _client.ConnectionId,
+                  localizationParameters: new[] { policy.VirtualPortGroupId });
             }
 
             // The port group's own spec is modified, and the computed policy supplies current
@@ -193,7 +192,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetNicTeamingPolicy_Error", category: VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_SetNicTeamingPolicy_Error", VimException.ErrorCategory.Default, e);
          }
       }
 
@@ -223,10 +222,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (virtualSwitch == null)
             {
                // This NotFound is thrown inside the try, so the catch below wraps it as well.
-               throw new NotFound(client: _client,
-                                  typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_SwitchDoesNotExist",
-                                  category: VimException.ErrorCategory.ObjectNotFound,
-                                  message: $"Virtual switch '{virtualSwitchName}' does not exist.");
+               throw new NotFound("Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_SwitchDoesNotExist",
+                                  VimException.ErrorCategory.ObjectNotFound,
+                                  $"Virtual switch '{virtualSwitchName}' does not exist.", connectionId: _client.ConnectionId);
             }
 
             // Settings that are absent read as false.
@@ -240,7 +238,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_Error", category: VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_Error", VimException.ErrorCategory.Default, e);
          }
       }
 
@@ -258,10 +256,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             if (virtualPortGroup == null)
             {
-               throw new NotFound(client: _client,
-                                  typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_PortGroupDoesNotExist",
-                                  category: VimException.ErrorCategory.ObjectNotFound,
-                                  message: $"Virtual PortGroup '{virtualPortGroupName}' does not exist.");
+               throw new NotFound("Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_PortGroupDoesNotExist",
+                                  VimException.ErrorCategory.ObjectNotFound,
+                                  $"Virtual PortGroup '{virtualPortGroupName}' does not exist.", connectionId: _client.ConnectionId);
             }
 
             var hostPortGroup = (HostPortGroup)virtualPortGroup.ExtensionData;
@@ -284,7 +281,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_Error", category: VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_Error", VimException.ErrorCategory.Default, e);
          }
       }
 
@@ -318,7 +315,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetSecurityPolicySwitch_Error", category: VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_SetSecurityPolicySwitch_Error", VimException.ErrorCategory.Default, e);
          }
       }
 
@@ -345,7 +342,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                macChangesInherited);
 
             var hostNetworkSystem = new HostNetworkSystem(_client.ConnectivityService.ViNetClient,
-               GetNetworkSystemRefByHostId(virtualPortGroup.VirtualSwitch.VMHostId));
+               GetNetworkSystemRefByHostId(((VirtualSwitchInterop)virtualPortGroup.VirtualSwitch).VMHostId));
             hostNetworkSystem.UpdatePortGroup(virtualPortGroup.Name, newPortgroupSpec);
 
             // The port group is read again so the returned flags and inherit state match the host
@@ -354,7 +351,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception e)
          {
-            throw _client.ErrorService.ConvertRawServerException(typeStringId: "Client20_VirtualNetworkServiceImpl_SetSecurityPolicyPortgroup_Error", category: VimException.ErrorCategory.Default, sourceException: e);
+            throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_SetSecurityPolicyPortgroup_Error", VimException.ErrorCategory.Default, e);
          }
       }
 
