@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// <summary>
    /// Managed objects of one connection: looks them up by id, builds the module's objects for them and reads their properties.
    /// </summary>
-   public class MoServiceImpl
+   public partial class MoServiceImpl
    {
       private static readonly Lazy<Dictionary<string, ManagedClassInfo>> s_classInfoByTypeName =
          new Lazy<Dictionary<string, ManagedClassInfo>>(CollectClassInfos);
@@ -99,6 +99,33 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public T GetSmartLazyMo<T>(string uid) where T : class
       {
          return GetMoById<T>(DistinguishedName.GetRdnValue(uid), true);
+      }
+
+      /// <summary>
+      /// Gets the object of a distinguished name through the client of its connection; null when the connection is
+      /// gone or the server has no such object.
+      /// </summary>
+      public static T CreateSmartLazyMo<T>(string uid) where T : class
+      {
+         var client = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(
+            DistinguishedName.GetConnectionDn(uid)) as VimClient;
+         return client?.MoService.GetSmartLazyMo<T>(uid);
+      }
+
+      /// <summary>
+      /// Gets the inventory object of a distinguished name through the client of its connection.
+      /// </summary>
+      public static VIObject CreateSmartLazyMo(string uid)
+      {
+         return CreateSmartLazyMo<VIObject>(uid);
+      }
+
+      /// <summary>
+      /// Gets the distinguished name key of the objects of a server type name; null for a type no class serves.
+      /// </summary>
+      internal static string GetDistinguishedNameKey(string typeName)
+      {
+         return GetClassInfo(typeName)?.DistinguishedNameKey;
       }
 
       /// <summary>
