@@ -14,6 +14,9 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using ManagedObjectNotFound = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -77,11 +80,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         if (vm.Config == null || vm.Config.Hardware == null || vm.Config.Hardware.Device == null || vm.Runtime == null || vm.Runtime.Host == null)
                             continue;
 
-                        var vmId = MoHelper.ConvertToStringId(vm.MoRef);
+                        var vmId = InteropHelper.ConvertToStringId(vm.MoRef);
 
                         // A VM linked to the network but currently running on another host is
                         // skipped, since the port group belongs to this host only.
-                        if (MoHelper.ConvertToStringId(vm.Runtime.Host) != vmHostId) continue;
+                        if (InteropHelper.ConvertToStringId(vm.Runtime.Host) != vmHostId) continue;
 
                         // Device keys of every Ethernet card are collected as strings; the adapter
                         // service filters by these keys, e.g. keys 4000 and 4001 become "4000" and
@@ -143,7 +146,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     }
 
                     //get the virtual machines that are connected to the network
-                    var vms = Array.ConvertAll(network.Vm, MoHelper.ConvertToStringId);
+                    var vms = Array.ConvertAll(network.Vm, InteropHelper.ConvertToStringId);
                     vmIds.AddRange(vms);
                 }
             }
@@ -188,7 +191,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             var hostPortgroups = vmHost.Config.Network.Portgroup;
 
-            var netAdapters = _client.VirtualDeviceService.GetVirtualDevice<NetworkAdapterInterop>(new[] { vm.Uid }, null, null, null);
+            var netAdapters = _client.VirtualDeviceService.GetVirtualNetworkAdapter(new[] { vm.Uid }, null, null, null);
 
             foreach (var adapter in netAdapters)
             {
