@@ -621,6 +621,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       #region Port group
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// This is lazy; nothing is retrieved until enumerated. For each device of the port group
       /// that has a backing network id, the adapters looked up by that id give parent VM ids, and
@@ -646,6 +647,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
       }
+#endif
 
       /// <summary>
       /// Not an iterator: the server call runs, and errors surface, when this is called, not when
@@ -683,6 +685,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return virtualMachines;
       }
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// Keeps adapters whose NetworkName equals the port group name (ordinal, case-sensitive);
       /// adapters with a null NetworkName are dropped.
@@ -700,7 +703,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             yield return netAdapter;
          }
       }
+#endif
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// Returns every VM of the port group's host, with no per-port-group filtering. The Uid text
       /// before the first '@' is used as the id: "a@b" gives "a", and a Uid without '@' is kept
@@ -718,6 +723,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             yield return virtualMachine;
          }
       }
+#endif
 
       #endregion
 
@@ -741,7 +747,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             _client.VirtualDeviceService.GetVirtualNetworkAdapter(new[] { vm.Uid }, null, null, null);
 
          // Get the stream of virtual switches.
-         return GetFilteredVirtualSwitchList(vm.VMHostId, networkAdapterStream);
+         return Get1VirtualSwitchRelatedToNetworkAdapter(networkAdapterStream, vm.VMHostId);
       }
 
       /// <summary>
@@ -762,6 +768,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return FilterStreamByIdName(vSwitchStream, nameList, simpleIdList, idListWithContext);
       }
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// This is an iterator, so the parameter check and all retrieval run on the first MoveNext,
       /// not at the call. At least one of standard or distributed is required; otherwise an error
@@ -900,8 +907,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
       }
+#endif
 
       #region Helpers
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// Lazily rebinds each switch to the container by setting ParentId, converting Id through
       /// GetV2InteropId and setting ParentContext.
@@ -963,6 +972,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             yield return vSwitch;
          }
       }
+#endif
       /// <summary>
       /// Accepts only hosts, datacenters and VMs. Others are reported and rejected so the caller
       /// skips them.
@@ -981,6 +991,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             
          return true;
       }
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// This is lazy; retrieval runs on the first MoveNext. For each host a switch is reused from
       /// the inventory by key when cached, otherwise built. Its network system, ParentId (the host
@@ -1041,6 +1052,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
       }
+#endif
 
       /// <summary>
       /// Returns the first switch whose Id equals virtualSwitchId (ordinal), or null when none
@@ -1072,6 +1084,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return GetDistributedSwitch(InteropHelper.ConvertToMoRef(host.Id));
       }
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// This is an iterator, so all server work runs and blocks on the first MoveNext. After
       /// results are gathered, a cache reload for idList is started in the background and not
@@ -1161,6 +1174,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             yield return distributedSwitch;
          }
       }
+#endif
       #endregion
 
       #endregion

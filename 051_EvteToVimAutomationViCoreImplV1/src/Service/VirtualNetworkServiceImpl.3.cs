@@ -148,6 +148,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return oc[0].Obj.ToString();
       }
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
       /// <summary>
       /// Lazily yields one switch per config; entries with a null config are skipped.
       /// </summary>
@@ -185,6 +186,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 mtu, dvsConfig.NumPorts, datacenterIdOfDvs);
          }
       }
+#endif
       #endregion
       
       #region Actual impl.
@@ -450,6 +452,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return vSwitchInterop;
       }
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
       private IEnumerable<VirtualSwitchInterop> GetFilteredVirtualSwitchList(string hostId, IEnumerable<NetworkAdapterInterop> networkAdapterStream)
       {
          var vswitchHostKeys = _client.QueryService.GetVirtualSwitchHostKeys(hostId);
@@ -477,6 +480,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             yield return vswitchHostKeys[tuple];
          }
       }
+#endif
 
       /// <summary>
       /// Removes all port groups (including Virtual Machine Port Groups) from the virtual switch.

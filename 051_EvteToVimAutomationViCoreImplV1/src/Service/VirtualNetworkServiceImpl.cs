@@ -248,6 +248,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return true;
         }
 
+#if VIRTUAL_NETWORK_OTHER_VERSION
         /// <summary>
         /// Gets the virtual port groups for a specified <see cref="VirtualMachineInterop"/>.
         /// </summary>
@@ -281,6 +282,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             return stream;
         }
+#endif
 
         /// <summary>
         /// Gets the virtual port groups for a specified <see cref="VMHostInterop"/>.
