@@ -285,6 +285,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return result.ToArray();
       }
 
+#if VIRTUAL_DEVICE_HARD_DISK_FILTERS_V4
       public IEnumerable<HardDiskInterop> GetVirtualHardDisk(IEnumerable<string> parentUidList,
                                                              IEnumerable<string> dnFilterList,
                                                              string[] idFilterList,
@@ -420,6 +421,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
          }
       }
+#endif
 
       public TaskInterop NewVirtualHardDisk(VirtualMachineInterop vm,
                                             StorageResourceInterop storage,
@@ -526,22 +528,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             diskSpecs.Add(
                CreateDiskSpecSecurity(
-                  key: null,
+                  deviceKey: null,
                   controllerKey: controllerKey,
-                  nodeNumber: unitNumber,
-                  sizeKB: sizeKB,
+                  unitNumber: unitNumber,
+                  diskSizeKB: sizeKB,
                   persistence: persistence,
                   diskType: diskType,
-                  volumeLabel: (storage != null) ? FormattingHelper.GetVolumeName(storage.Name) : null,
-                  storageFormat: storageFormat,
+                  backingFileName: (storage != null) ? FormattingHelper.GetVolumeName(storage.Name) : null,
+                  diskStorageFormat: storageFormat,
                   sectorSize: sectorSize,
-                  addMonitor: false,
+                  writeThrough: null,
                   deviceName: deviceName,
-                  extendedConfiguration: null,
-                  queueLimit: null,
-                  schedulingPolicy: null,
-                  readOnly: false,
-                  isReplicaDisk: false,
+                  lunId: null,
+                  diskShares: null,
+                  sharesLevel: null,
+                  isDiskExisting: false,
+                  isUpdate: false,
                   storagePolicy: storagePolicy,
                   keyProvider: keyProvider,
                   client: _client));
