@@ -3,7 +3,9 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using ComputeResourceImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.ComputeResourceImpl;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using IComputeResourceService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.ComputeResourceService;
 using ResourcePoolInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ResourcePoolInterop;
+using VIContainerInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop;
 using VMHostInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
@@ -38,18 +40,34 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Gets what the compute resource (or the given host of it) offers to virtual machines.
       /// </summary>
-      internal ConfigTarget TryGetConfigTarget(ComputeResourceImpl computeResource, VMHostInterop host)
+      public ConfigTarget TryGetConfigTarget(VIContainerInterop computeResource, VMHostInterop host)
       {
-         var environmentBrowser = new EnvironmentBrowser(_client.ConnectivityService.ViNetClient, computeResource.EnvironmentBrowserMoRef);
+         var environmentBrowser = new EnvironmentBrowser(_client.ConnectivityService.ViNetClient,
+            ((ComputeResourceImpl)computeResource).EnvironmentBrowserMoRef);
          return QueryConfigTarget(environmentBrowser, host == null ? null : InteropHelper.ConvertToMoRef(host.Id), computeResource.Id);
+      }
+
+      VirtualMachineConfigOption IComputeResourceService.TryGetVirtualMachineConfigOption(VIContainerInterop computeResource, VMHostInterop host,
+         string hardwareVersion, string guestId)
+      {
+         return TryGetVirtualMachineConfigOption((ComputeResourceImpl)computeResource, host, hardwareVersion, guestId);
       }
 
       /// <summary>
       /// Gets the root resource pool of the compute resource.
       /// </summary>
-      internal ResourcePoolInterop GetRootResourcePool(ComputeResourceImpl computeResource)
+      public ResourcePoolInterop GetRootResourcePool(VIContainerInterop computeResource)
       {
-         return _client.MoService.GetMoById<ResourcePoolInterop>(computeResource.ResourcePoolId, false);
+         return _client.MoService.GetMoById<ResourcePoolInterop>(((ComputeResourceImpl)computeResource).ResourcePoolId, false);
+      }
+
+      /// <summary>
+      /// Gets the compute resource (stand-alone host or cluster) that holds the host.
+      /// </summary>
+      internal static ComputeResourceImpl GetHostComputeResource(VMHostInterop host)
+      {
+         var hostImpl = (Inventory.VMHostImpl)host;
+         return hostImpl.VimClient.MoService.GetMoById<ComputeResourceImpl>(hostImpl.ParentId, false);
       }
 
       /// <summary>
