@@ -62,15 +62,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Gets the compute resource (stand-alone host or cluster) that holds the host.
-      /// </summary>
-      internal static ComputeResourceImpl GetHostComputeResource(VMHostInterop host)
-      {
-         var hostImpl = (Inventory.VMHostImpl)host;
-         return hostImpl.VimClient.MoService.GetMoById<ComputeResourceImpl>(hostImpl.ParentId, false);
-      }
-
-      /// <summary>
       /// Throws NotSupported when the host's version is lower than major.minor.
       /// </summary>
       internal void TryValidateVMHostVersionSupported(string hostId, int major, int minor)
