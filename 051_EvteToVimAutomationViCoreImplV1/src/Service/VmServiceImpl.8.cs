@@ -564,7 +564,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                                                 _client.ConnectionId);
                                                                       }
 
-                                                                      var killParameters = new Hashtable();
+                                                                      var killParameters = new Dictionary<string, object>();
                                                                       killParameters.Add("worldid", worldId);
                                                                       // A hard kill ends the VM process without giving the
                                                                       // guest a chance to shut down.

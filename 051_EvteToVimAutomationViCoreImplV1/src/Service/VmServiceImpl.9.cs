@@ -646,7 +646,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var filteredByUid = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterStream(resultList, "Uid", idFilterList, false);
             filteredList.AddRange(filteredByUid);
 
-            resultList = CommonUtil.Unique(filteredList);
+            resultList = CommonUtil.Unique(filteredList).ToList();
          }
 
          return resultList;
