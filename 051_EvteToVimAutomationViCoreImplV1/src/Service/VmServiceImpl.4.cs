@@ -27,6 +27,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
+using EvteTo.VimAutomation.ViCore.Util10.Security;
 using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
@@ -549,7 +550,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // follow-up step once the clone completes.
          if (haRestartPriority != null || haIsolationResponse != null || drsAutomationLevel != null)
          {
-            task = ClientSideTaskImpl.Run(taskName: null, task, deployTaskCompletedCallback: (clientSideTask, taskResult) =>
+            task = ClientSideTaskImpl.Run(null, task, null, (clientSideTask, taskResult) =>
             {
                var vm = (VirtualMachineImpl)taskResult;
 
@@ -579,14 +580,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return;
          }
 
-         // Square brackets in the spec id are escaped with a backtick before the lookup, so they
-         // are matched as literal characters and not as wildcard ranges.
-         var specInternal = ViCoreServiceFactory.ViCoreService.GetOSCustomizationSpec(
-            new[]
-            {
-               osCustomizationSpec.Id.Replace("[", "`[").Replace("]", "`]")
-            },
-            null, null, _client)[0];
+         // A persistent spec is read from the server by name; there only Windows options carry ChangeSid.
+         bool? changeSid = osCustomizationSpec.Type == OSCustomizationSpecType.Persistent
+            ? (_client.VmGuestService.GetCustomizationSpecItem(osCustomizationSpec.Name).Spec?.Options as Vim.CustomizationWinOptions)?.ChangeSID
+            : osCustomizationSpec.ChangeSid;
 
          var vm = new Vim.VirtualMachine(_client.ConnectivityService.ViNetClient, vmId.ConvertToMoRef());
          vm.UpdateViewData(new[] {"Config.GuestId", "Config.GuestFullName"});
@@ -598,9 +595,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // false is rejected. A null ChangeSid, or a null guest id, skips the check.
          if (guestId != null && !guestId.StartsWith("winNet") && !guestId.StartsWith("winXP"))
          {
-            if (specInternal.ChangeSid != null)
+            if (changeSid != null)
             {
-               if (!specInternal.ChangeSid.Value)
+               if (!changeSid.Value)
                {
                   throw ExceptionHelper.NewInvalidArgument("ViCore_VmServiceImpl_TryValidateCustomization",
                      nameof(OSCustomizationSpec),
