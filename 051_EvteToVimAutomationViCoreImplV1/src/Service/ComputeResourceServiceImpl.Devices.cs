@@ -1,4 +1,3 @@
-using System;
 using EvteTo.Vim;
 using ComputeResourceService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.ComputeResourceService;
 

@@ -8,6 +8,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       partial void RegisterHostServices(ViCoreServiceImpl viCoreService)
       {
          viCoreService.RegisterServiceFactory<SystemManagementService>(client => new SystemManagementServiceImpl(client));
+         viCoreService.RegisterServiceFactory<DynamicTypeManagerService>(client => new DynamicTypeManagerServiceImpl(client));
       }
    }
 }
