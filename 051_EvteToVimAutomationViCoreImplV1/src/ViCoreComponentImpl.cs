@@ -55,6 +55,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// </summary>
       partial void RegisterVpcServices(ViCoreServiceImpl viCoreService);
 
+      /// <summary>
+      /// Sets the service that makes SAML security contexts (built with all of the part in).
+      /// </summary>
+      partial void RegisterSecurityTokenService(ViCoreServiceImpl viCoreService);
+
       private readonly ViCoreServiceImpl _viCoreService = new ViCoreServiceImpl();
 
       /// <summary>
@@ -75,6 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          RegisterHostServices(_viCoreService);
          RegisterDeviceServices(_viCoreService);
          RegisterVpcServices(_viCoreService);
+         RegisterSecurityTokenService(_viCoreService);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CertificatesService>(client => new CertificatesServiceImpl(client));
       }
 
