@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
    /// Moves VMs and templates: into a folder (or the VM folder of a datacenter), or to another resource pool, host
    /// or datastore, each as a server task.
    /// </summary>
-   internal class VmRelocationHelper
+   internal partial class VmRelocationHelper
    {
       private readonly VimClient _client;
 
