@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
    /// <summary>
    /// A datastore path given to an operation is not valid.
    /// </summary>
-   public class InvalidDatastorePath : VimFault
+   public class InvalidDatastorePath : InvalidDatastore
    {
       /// <summary>
       /// Creates the error.

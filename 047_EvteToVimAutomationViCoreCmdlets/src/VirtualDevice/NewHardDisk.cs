@@ -35,6 +35,11 @@ using EvteTo.VimAutomation.ViCore.Util10.Common;
 using EvteTo.VimAutomation.ViCore.Types.V1.Storage.VDisk;
 
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
+using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using ViServerConnectionException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViServerConnectionException;
+using DistinguishedName = EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 {
@@ -298,7 +303,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
             {
                if (_storageFormat != null)
                {
-                  throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                  throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                      ExceptionHelper.NewInvalidArgument(
                         "Core_NewHardDisk_DoWork_InvalidStorageFormat",
                         "StorageFormat",
@@ -313,9 +318,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
             {
                if (_capacityKBSpecified|| _capacityGBSpecified)
                {
-                  if (_diskType != Types.V1.VirtualDevice.DiskType.Raw)
+                  if (_diskType != Types.V1.VirtualDevice.DiskType.RawVirtual)
                   {
-                        throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                        throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                            ExceptionHelper.NewInvalidArgument(
                               "Core_NewHardDisk_DoWork_InvalidCapacity",
                               "CapacityKB",
@@ -325,10 +330,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
                // A physical disk allows only Independent_Persistent, and only when a persistence
                // value was given explicitly.
-               if (_persistenceSpecified && _diskType == Types.V1.VirtualDevice.DiskType.Physical &&
+               if (_persistenceSpecified && _diskType == Types.V1.VirtualDevice.DiskType.RawPhysical &&
                    _persistence != PersistencePolicy.Independent_Persistent)
                {
-                  throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                  throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                      ExceptionHelper.NewInvalidArgument(
                         "Core_NewHardDisk_DoWork_InvalidPersistencePolicy",
                         "PersistencePolicy",
@@ -337,7 +342,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
                if (_split)
                {
-                  throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                  throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                      ExceptionHelper.NewInvalidArgument(
                         "Core_NewHardDisk_DoWork_InvalidParameterSplit",
                         "Split",
@@ -346,7 +351,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
                if (_thinProvisioned)
                {
-                  throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                  throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                      ExceptionHelper.NewInvalidArgument(
                         "Core_NewHardDisk_DoWork_InvalidParameterThinProvisioned",
                         "ThinProvisioned",
@@ -361,7 +366,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
                     _storageFormat == VirtualDiskStorageFormat.EagerZeroedThick ||
                     _storageFormat == VirtualDiskStorageFormat.Thick2GB))
                {
-                  throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                  throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                      ExceptionHelper.NewInvalidArgument(
                         "Core_NewHardDisk_DoWork_InvalidArgumentStorageFormat",
                         "StorageFormat", 
@@ -372,7 +377,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
                // Encryption through KeyProvider is refused for every non-flat type.
                if (_keyProvider != null)
                {
-                  throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                  throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                       ExceptionHelper.NewInvalidArgument(
                          "Core_NewHardDisk_DoWork_EncryptionParameterNotValidForNonFlatDiskType",
                          "KeyProvider",
@@ -385,7 +390,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
                // A flat disk needs a size; there is no default capacity.
                if (!_capacityKBSpecified && !_capacityGBSpecified)
                {
-                  throw ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                  throw SdkExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                      ExceptionHelper.NewInvalidArgument(
                         "Core_NewHardDisk_DoWork_RequiredCapacity",
                         "CapacityKB",
@@ -408,9 +413,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
             {
                throw new InvalidArgument(
                   "Core_NewHardDisk_TryValidateParameterList_OnProcessRecord_DatastoreClusterNotSpecified",
-                  Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
+                  Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                   Strings.Core_NewHardDisk_TryValidateParameterList_OnProcessRecord_DatastoreClusterNotSpecified,
-                  VimException.VimExceptionSeverity.Recoverable);
+                  Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Recoverable);
             }
 
             // Every advanced option must be an SDRS disk anti-affinity rule; any other option type
@@ -419,9 +424,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
             {
                throw new InvalidArgument(
                   "Core_NewHardDisk_TryValidateParameterList_OnProcessRecord_InvalidOptionType",
-                  Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
+                  Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                   Strings.Core_NewHardDisk_TryValidateParameterList_OnProcessRecord_InvalidOptionType,
-                  VimException.VimExceptionSeverity.Recoverable);
+                  Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Recoverable);
             }
          }
       }
@@ -523,7 +528,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
             // Only a connection failure on the server that holds the chosen datastore becomes
             // terminating; a null Datastore never matches, so failures on other connections stay
             // non-terminating.
-            handle |= Datastore != null && Datastore.Uid.GetConnectionDn() == error.ConnectionId;
+            handle |= Datastore != null && DistinguishedName.GetConnectionDn(Datastore.Uid) == error.ConnectionId;
          }
 
          if(error is InvalidDatastore)
@@ -542,7 +547,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
          if(handle)
          {
-            throw ExceptionHelper.MakeDistributedTerminatingError(error);
+            throw SdkExceptionHelper.MakeDistributedTerminatingError(error);
          }
 
          if (isWarning)
@@ -568,7 +573,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
          // before any record is processed.
          if (_persistenceSpecified)
          {
-            if (_persistence == PersistencePolicy.Nonpersistent ||
+            if (_persistence == PersistencePolicy.NonPersistent ||
                _persistence == PersistencePolicy.Undoable)
             {
                _messageHelper.WriteWarningMessage(

@@ -118,6 +118,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
          get { return _extensionData; }
       }
 
+      /// <summary>
+      /// Connects the network adapter to this port group through the virtual device service of the port group's server.
+      /// </summary>
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop AttachNetworkAdapter(
+         EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.NetworkAdapterInterop nic)
+      {
+         return GetClient().VirtualDeviceService.AttachNetworkAdapter(this, nic);
+      }
+
       void ViCoreExtensionData.LockUpdates()
       {
       }
