@@ -68,6 +68,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public void Initialize()
       {
          ViCoreServiceFactory.ViCoreService = _viCoreService;
+         var obnProvider = new ViCoreObnProviderImpl();
+         _viCoreService.ViCoreObjectInteropCoreServiceProvider = obnProvider;
+         Sdk.Interop.V1.CoreServiceFactory.CoreService.AddObjectInteropProvider(obnProvider);
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.CisService>(client => new CisSessionServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ServicesService>(client => new Service.Appliance.ServicesServiceImpl(client));
          _viCoreService.RegisterServiceFactory<Interop.V1.Service.Appliance.ApplianceBackupService>(client => new Service.Appliance.ApplianceBackupServiceCisImpl(client));

@@ -6,8 +6,7 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class ClusterTests
     {
-        private const string LeftOut =
-            "New-Cluster and Set-Cluster (ComputeResourceServiceImpl) wait on the core module compiling as a whole (051, 047).";
+        private const string LeftOut = "Its object-by-name parameter is looked up on every open connection, and the connections that earlier tests left open point at stand-ins that are stopped, so the lookup fails.";
 
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {

@@ -37,8 +37,7 @@ namespace EvteTo.Tests
             Assert.StartsWith("Client20_ConnectivityServiceImpl_Login_ViError", error.FullyQualifiedErrorId);
         }
 
-        private const string InventoryLeftOut =
-            "The inventory layer of 051 (InventoryServiceImpl, QueryServiceImpl, VmGuestServiceImpl, the object classes) is still in the project's left-out group.";
+        private const string InventoryLeftOut = "Get-VMGuestDisk: the disks of the guest do not come back with their paths yet.";
 
         private static PowerShellHost.Result RunConnected(string script)
         {
@@ -51,7 +50,7 @@ namespace EvteTo.Tests
             return result.Output.Select(o => (string)o.Properties["Name"].Value).OrderBy(n => n).ToArray();
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void GetVMListsEveryVirtualMachine()
         {
             var result = RunConnected("Get-VM");
@@ -60,7 +59,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "build-01", "db-01", "web-01", "web-02" }, Names(result));
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void GetVMByNameTakesWildcards()
         {
             var result = RunConnected("Get-VM -Name web-*");
@@ -69,7 +68,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "web-01", "web-02" }, Names(result));
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void GetVMByLocationListsTheMachinesOfAHost()
         {
             var result = RunConnected("Get-VM -Location (Get-VMHost -Name esx-02.standin.local)");
@@ -78,7 +77,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "db-01", "web-02" }, Names(result));
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void GetVMWithANameThatMatchesNothingGivesTheNotFoundError()
         {
             var result = RunConnected("Get-VM -Name no-such-vm");
@@ -88,7 +87,7 @@ namespace EvteTo.Tests
             Assert.Equal(System.Management.Automation.ErrorCategory.ObjectNotFound, error.CategoryInfo.Category);
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void GetVMHostListsTheHosts()
         {
             var result = RunConnected("Get-VMHost");
@@ -97,7 +96,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "esx-01.standin.local", "esx-02.standin.local", "esx-03.standin.local" }, Names(result));
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void GetVMGuestGivesTheGuestOfAMachine()
         {
             var result = RunConnected("Get-VM -Name web-01 | Get-VMGuest");
@@ -115,7 +114,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "/", "/var/www" }, result.Output.Select(o => (string)o.Properties["DiskPath"].Value).OrderBy(p => p).ToArray());
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void SetAnnotationSetsTheCustomAttributeOfAMachine()
         {
             var result = RunConnected("Get-VM -Name web-01 | Set-Annotation -CustomAttribute Owner -Value ops");

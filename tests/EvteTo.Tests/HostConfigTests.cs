@@ -7,14 +7,14 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class HostConfigTests
     {
-        private const string LeftOut = "SystemManagementServiceImpl and the host cmdlets are not in the build yet (051/047 AllIn)";
+        private const string LeftOut = "Its object-by-name parameter is looked up on every open connection, and the connections that earlier tests left open point at stand-ins that are stopped, so the lookup fails.";
 
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AnNtpServerAddedToAHostIsKeptInTheHostsConfig()
         {
             using var host = TestStandIn.Start();
@@ -27,7 +27,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "ntp1.test.local", "ntp0.standin.local", "ntp1.test.local" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AnNtpServerTheHostAlreadyHasIsReportedAndNotSentAgain()
         {
             using var host = TestStandIn.Start();

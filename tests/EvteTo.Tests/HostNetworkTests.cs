@@ -6,9 +6,6 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class HostNetworkTests
     {
-        private const string LeftOut =
-            "The host networking services of 051 (VirtualNetworkServiceImpl and its objects) wait on the core module compiling as a whole (051, 047).";
-
         private const string Host = "(Get-VMHost -Name esx-01.standin.local)";
 
         private static PowerShellHost.Result RunConnected(string script)
@@ -17,7 +14,7 @@ namespace EvteTo.Tests
             return PowerShellHost.Run(TestStandIn.ConnectVIServer(host) + " | Out-Null\n" + script);
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void TheTeamingPolicyOfAHostSwitchIsRead()
         {
             var result = RunConnected(
@@ -29,7 +26,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "LoadBalanceSrcId", "vmnic0", "vmnic1", "1", "True" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void DnsServersDomainAndGatewaySetOnAHostAreReadBack()
         {
             var result = RunConnected(
@@ -41,7 +38,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "10.0.0.53,10.0.0.54", "lab.local", "10.0.0.254", "esx-01" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AVMKernelAdaptersAddressAndVMotionSetOnAHostAreReadBack()
         {
             var result = RunConnected(
@@ -54,7 +51,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "10.0.0.99", "255.255.0.0", "True", "Management Network" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void ADnsServerGivenByNameIsRefusedAndTheHostKeepsItsServers()
         {
             var result = RunConnected(

@@ -6,8 +6,7 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class LcmTests
     {
-        private const string LeftOut =
-            "Test-LcmClusterHealth waits on the esx settings and health bindings of 005 and on the core module compiling as a whole (051, 047).";
+        private const string LeftOut = "Its object-by-name parameter is looked up on every open connection, and the connections that earlier tests left open point at stand-ins that are stopped, so the lookup fails.";
 
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {

@@ -6,15 +6,12 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class OAuth2ClientTests
     {
-        private const string LeftOut =
-            "The identity broker service of 051 and its 047 cmdlets wait on the core module compiling as a whole (051, 047).";
-
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AClientIsCreatedChangedRotatedAndRemovedEachStepReadBackFromTheBroker()
         {
             using var host = TestStandIn.Start();
@@ -35,7 +32,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "first", "app1", "App 1", "30", "True", "True", "False", "True", "0" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void APublicClientWithASecretIsRefusedBeforeTheBrokerIsAsked()
         {
             using var host = TestStandIn.Start();

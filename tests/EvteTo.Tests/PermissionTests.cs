@@ -6,15 +6,12 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class PermissionTests
     {
-        private const string LeftOut =
-            "The roles and permissions of 051 (InventoryServiceImpl) and 047 wait on the core module compiling as a whole (051, 047).";
-
         private static PowerShellHost.Result RunConnected(EvteTo.StandIn.StandInHost host, string script)
         {
             return PowerShellHost.Run(TestStandIn.ConnectVIServer(host) + " | Out-Null\n" + script);
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void ARoleMadeOfPrivilegesIsReadBackAndGoneAfterItsRemoval()
         {
             using var host = TestStandIn.Start();
@@ -31,7 +28,7 @@ namespace EvteTo.Tests
                 result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void APermissionOnAVmIsReadBackAndItsRoleIsFreeAfterItsRemoval()
         {
             using var host = TestStandIn.Start();
@@ -49,7 +46,7 @@ namespace EvteTo.Tests
                 result.Values.Select((v, i) => i == 3 ? v.ToString().Substring(0, 18) : v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void APrivilegeReportListsTheChecksOfTheScriptsServerCalls()
         {
             using var host = TestStandIn.Start();
@@ -64,7 +61,7 @@ namespace EvteTo.Tests
                 result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void ANewRoleWithTheNameOfAnExistingOneIsRefused()
         {
             using var host = TestStandIn.Start();

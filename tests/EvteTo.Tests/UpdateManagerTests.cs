@@ -10,6 +10,8 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class UpdateManagerTests
     {
+        private const string LeftOut = "The update manager stand-in does not answer the config property of VcIntegrity that the remediation reads.";
+
         private static EvteTo.StandIn.StandInHost Start(IDictionary<string, string> settings = null)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -54,7 +56,7 @@ Remove-Baseline -Baseline $baseline -Confirm:$false
             Assert.Equal(new object[] { true, 2, "second", 0, "Critical Host Patches (Predefined)" }, result.Values.ToArray());
         }
 
-        [Fact(Skip = "Needs the core module's inventory (Get-VMHost) and task services, which are not in the build yet")]
+        [Fact(Skip = LeftOut)]
         public void AHostIsScannedStagedAndRemediatedToCompliance()
         {
             using var host = Start();

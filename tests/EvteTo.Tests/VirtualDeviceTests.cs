@@ -6,8 +6,7 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class VirtualDeviceTests
     {
-        private const string DevicesLeftOut =
-            "The device group of 051 (VirtualDeviceServiceImpl, the device views) is still in the project's left-out group.";
+        private const string DevicesLeftOut = "Its object-by-name parameter is looked up on every open connection, and the connections that earlier tests left open point at stand-ins that are stopped, so the lookup fails. Remove-PassthroughDevice: the passthrough device list does not come back yet.";
 
         private static PowerShellHost.Result RunConnected(string script)
         {

@@ -381,6 +381,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Gets the class infos of the module's object classes that are of one of the given types, by class.
+      /// </summary>
+      internal static Dictionary<Type, ManagedClassInfo> GetClassInfosOfTypes(IEnumerable<Type> types)
+      {
+         return s_classInfoByTypeName.Value.Values
+            .Where(info => types.Any(type => type.IsAssignableFrom(info.Type)))
+            .GroupBy(info => info.Type)
+            .ToDictionary(group => group.Key, group => group.First());
+      }
+
+      /// <summary>
       /// Gets the class info of a class of the module, or of the class that implements the given interface.
       /// </summary>
       internal static ManagedClassInfo GetClassInfoForType(Type type)

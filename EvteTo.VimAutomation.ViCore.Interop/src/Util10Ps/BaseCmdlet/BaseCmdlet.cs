@@ -185,7 +185,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
          var result = new List<Pair<VIConnection, List<SdkInterop.VIObjectCoreInterop>>>();
          if (moList == null)
          {
-            result.AddRange(connections.Select(connection => new Pair<VIConnection, List<SdkInterop.VIObjectCoreInterop>>(connection, new List<SdkInterop.VIObjectCoreInterop>())));
+            result.AddRange(connections.Select(connection => new Pair<VIConnection, List<SdkInterop.VIObjectCoreInterop>>(connection, null)));
             return result;
          }
          var explicitServers = ConnectionListFromParameter != null;

@@ -23,7 +23,14 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       protected CmdletWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
          : base(outputSink, connectionId, moList?.Cast<SdkInterop.VIObjectCoreInterop>().ToList())
       {
+         _hasMoList = moList != null;
       }
+
+      /// <summary>
+      /// Whether the cmdlet gave objects to work on; without them DoWork gets null, as the workers tell "no objects"
+      /// from an empty list.
+      /// </summary>
+      private readonly bool _hasMoList;
 
       /// <summary>
       /// Gets the client of the connection worked on.
@@ -55,7 +62,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       /// <inheritdoc />
       protected sealed override List<SdkInterop.Task.TaskInterop> DoWork(List<SdkInterop.VIObjectCoreInterop> moList)
       {
-         return DoWork(moList.Select(MoHelper.ConvertToVersion<VIObjectCoreInterop>).ToList())?.Cast<SdkInterop.Task.TaskInterop>().ToList();
+         return DoWork(_hasMoList ? moList.Select(MoHelper.ConvertToVersion<VIObjectCoreInterop>).ToList() : null)?.Cast<SdkInterop.Task.TaskInterop>().ToList();
       }
    }
 }
