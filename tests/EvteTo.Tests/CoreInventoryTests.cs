@@ -37,8 +37,6 @@ namespace EvteTo.Tests
             Assert.StartsWith("Client20_ConnectivityServiceImpl_Login_ViError", error.FullyQualifiedErrorId);
         }
 
-        private const string InventoryLeftOut = "Get-VMGuestDisk: the disks of the guest do not come back with their paths yet.";
-
         private static PowerShellHost.Result RunConnected(string script)
         {
             using var host = TestStandIn.Start();
@@ -105,7 +103,7 @@ namespace EvteTo.Tests
             Assert.Single(result.Output);
         }
 
-        [Fact(Skip = InventoryLeftOut)]
+        [Fact]
         public void GetVMGuestDiskGivesTheDisksTheGuestReports()
         {
             var result = RunConnected("Get-VM -Name web-01 | Get-VMGuestDisk");

@@ -265,10 +265,18 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
         }
 
         /// <summary>
-        /// Writes an object to the output.
+        /// Writes an object to the output; the items of a list are written one by one, as the pipeline passes them on.
         /// </summary>
         protected void WriteOutput(object obj)
         {
+            if (obj is System.Collections.IList list)
+            {
+                foreach (var item in list)
+                {
+                    _outputSink.Add(item);
+                }
+                return;
+            }
             _outputSink.Add(obj);
         }
     }
