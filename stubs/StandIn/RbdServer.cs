@@ -25,7 +25,8 @@ namespace EvteTo.StandIn;
 
 /// <summary>
 /// The deploy rules server. Settings: "Path" (SOAP endpoint, default /rbd/sdk), "Options" (seeded configuration
-/// options), "HostAttributes" (attributes of each host id, such as "host-1": { "vendor": "..." }).
+/// options), "ExtensionKey". A host's attributes are those the virtualisation manager stand-in that looked up the
+/// extension shows for the host (<see cref="VimServer.HostAttributes"/>).
 /// A call must carry the virtualisation manager's session: cookie vc-session-id on SOAP, header
 /// evteto-vim-session-id or query vimSessionKey on HTTP.
 /// </summary>
@@ -61,7 +62,7 @@ public sealed class RbdServer : IServerKind
 
     readonly object _lock = new();
     State _state = new();
-    Dictionary<string, Dictionary<string, string>> _hostAttributes = new();
+    string _extensionKey;
 
     /// <inheritdoc/>
     public void Map(WebApplication app, KindSettings settings)
@@ -70,16 +71,12 @@ public sealed class RbdServer : IServerKind
         {
             _state.Options[option.Key] = option.Value;
         }
-        foreach (var host in settings.Section.GetSection("HostAttributes").GetChildren())
-        {
-            _hostAttributes[host.Key] = host.GetChildren().ToDictionary(a => a.Key, a => a.Value);
-        }
         app.MapPost(settings.Get("Path", "/rbd/sdk"), HandleAsync);
         app.MapGet("/rbd/cache/default-vc/{plugin}/{name}/base-url", (HttpContext c, string plugin, string name) => Cached(c, plugin, name));
         app.MapMethods("/rbd/cache/default-vc/{plugin}/{name}/content", new[] { "PUT", "POST" }, (HttpContext c, string plugin, string name) => Cache(c, plugin, name));
         app.MapGet("/rbd/backup", Backup);
         app.MapPost("/rbd/restore", Restore);
-        string key = settings.Get("ExtensionKey", "com.evteto.rbd");
+        string key = _extensionKey = settings.Get("ExtensionKey", "com.evteto.rbd");
         app.Lifetime.ApplicationStarted.Register(() => Register(app, key, settings.Get("Path", "/rbd/sdk"), settings.Get("Version", "8.0.3")));
         app.Lifetime.ApplicationStopping.Register(() => VimServer.UnregisterExtension(key));
     }
@@ -194,7 +191,8 @@ public sealed class RbdServer : IServerKind
                 var rule = ReadRule(req.Element(Ns + "ruleSpec"));
                 rule.Name = (string)req.Element(Ns + "meta")?.Element(Ns + "name");
                 if (_state.Rules.Values.Any(r => r.Name == rule.Name)) throw new Fault("A rule named " + rule.Name + " already exists");
-                return Rv(MorEl("returnval", "Rule", Add(_state.Rules, rule)));
+                string ruleId = Add(_state.Rules, rule);
+                return Rv(op.EndsWith("_Task") ? MorEl("returnval", "Task", "rbd-task-" + (++_state.Next)) : MorEl("returnval", "Rule", ruleId));
             case "ValidateRule": ReadRule(req.Element(Ns + "ruleSpec")); return null;
             case "RetrieveRuleList": return _state.Rules.Keys.Select(k => MorEl("returnval", "Rule", k)).ToArray();
             case "RetrieveRuleSpec": return RuleSpecXml(Get(_state.Rules, This()));
@@ -346,13 +344,13 @@ public sealed class RbdServer : IServerKind
         rule.Patterns.Select(p => new XElement(Ns + "patternList", new XElement(Ns + "attribute", p.Attribute), new XElement(Ns + "type", p.Type), new XElement(Ns + "pattern", p.Value))),
         rule.Items.Select(i => MorEl("itemList", i.Type, i.Value)));
 
-    Dictionary<string, string> Attributes(Mor host) => host != null && _hostAttributes.TryGetValue(host.Value, out var attributes) ? attributes : new Dictionary<string, string>();
+    Dictionary<string, string> Attributes(Mor host) => host == null ? new() : VimServer.HostAttributes(_extensionKey, host.Value).Where(a => a.Value != null).ToDictionary(a => a.Key, a => a.Value, StringComparer.OrdinalIgnoreCase);
 
     IEnumerable<string> Matching(RuleSet set, Mor host)
     {
         var attributes = Attributes(host);
-        return set.Rules.Where(id => _state.Rules.TryGetValue(id, out var rule) && rule.Patterns.All(p =>
-            attributes.TryGetValue(p.Attribute, out var have) && p.Value.Split(',').Any(v => string.Equals(v.Trim(), have, StringComparison.OrdinalIgnoreCase))));
+        return set.Rules.Where(id => _state.Rules.TryGetValue(id, out var rule) && rule.Patterns.GroupBy(p => p.Attribute, StringComparer.OrdinalIgnoreCase).All(g =>
+            attributes.TryGetValue(g.Key, out var have) && g.Any(p => string.Equals(p.Value.Trim(), have, StringComparison.OrdinalIgnoreCase))));
     }
 
     /// <summary>The items a host gets from the rule set: per item type, the one of the first matching rule.</summary>

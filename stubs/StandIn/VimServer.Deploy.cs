@@ -1,8 +1,9 @@
 // Stand-in for the virtualisation manager's extension manager (part of the vim25 SOAP endpoint of VimServer.cs):
 // the extensions that other stand-in servers register when they start (the deploy rules server, RbdServer.cs),
-// and FindExtension over them.
+// FindExtension over them, and the attributes of this server's hosts as the extension that was looked up reads them.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -11,6 +12,8 @@ namespace EvteTo.StandIn
     public sealed partial class VimServer
     {
         private static readonly ConcurrentDictionary<string, XElement> Extensions = new ConcurrentDictionary<string, XElement>();
+
+        private static readonly ConcurrentDictionary<string, VimServer> ExtensionServers = new ConcurrentDictionary<string, VimServer>();
 
         /// <summary>
         /// Registers an extension: its key, version and servers (type, URL, and the PEM certificate where the server
@@ -35,10 +38,49 @@ namespace EvteTo.StandIn
             Extensions.TryRemove(key, out _);
         }
 
-        private static XElement[] FindExtension(XElement call)
+        private XElement[] FindExtension(XElement call)
         {
             XElement extension;
-            return Extensions.TryGetValue(Arg(call, "extensionKey") ?? string.Empty, out extension) ? Return(new XElement(extension)) : new XElement[0];
+            if (!Extensions.TryGetValue(Arg(call, "extensionKey") ?? string.Empty, out extension))
+            {
+                return new XElement[0];
+            }
+            ExtensionServers[Arg(call, "extensionKey")] = this;
+            return Return(new XElement(extension));
+        }
+
+        /// <summary>
+        /// The attributes a host shows an extension (vendor, model, uuid, hostname, domain, and the ipv4 and mac of
+        /// its first virtual NIC), read from the inventory of the server that last looked the extension up; empty
+        /// when there is no such server or host.
+        /// </summary>
+        public static Dictionary<string, string> HostAttributes(string extensionKey, string hostId)
+        {
+            var attributes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            VimServer server;
+            if (!ExtensionServers.TryGetValue(extensionKey, out server))
+            {
+                return attributes;
+            }
+            lock (server._lock)
+            {
+                ManagedObject host = server._inventory.Get(hostId);
+                if (host == null || host.Type != "HostSystem")
+                {
+                    return attributes;
+                }
+                XElement system = host.Props["hardware"].Element(V + "systemInfo");
+                string[] name = host.Props["name"].Value.Split('.', 2);
+                XElement nic = host.Props["config"].Element(V + "network")?.Elements(V + "vnic").FirstOrDefault()?.Element(V + "spec");
+                attributes["vendor"] = (string)system.Element(V + "vendor");
+                attributes["model"] = (string)system.Element(V + "model");
+                attributes["uuid"] = (string)system.Element(V + "uuid");
+                attributes["hostname"] = name[0];
+                attributes["domain"] = name.Length > 1 ? name[1] : string.Empty;
+                attributes["ipv4"] = (string)nic?.Element(V + "ip")?.Element(V + "ipAddress");
+                attributes["mac"] = (string)nic?.Element(V + "mac");
+            }
+            return attributes;
         }
     }
 }

@@ -166,6 +166,25 @@ $null = Switch-ActiveDeployRuleSet (Get-DeployRuleSet -Working)
         }
 
         [Fact]
+        public void AHostOutOfComplianceIsRepairedToTheBundleOfItsRule()
+        {
+            using var host = Start();
+            var result = Run(host, $@"
+$old = Add-ScriptBundle '{Bundle("old")}'
+$new = Add-ScriptBundle '{Bundle("new")}'
+$esx = Get-VMHost esx-01.standin.local
+Set-ScriptBundleAssociation $old $esx
+$null = Add-DeployRule (New-DeployRule -Name web -Pattern 'vendor=Other,Stand-in Systems' -Item $new)
+$test = Test-DeployRuleSetCompliance $esx
+$test.ItemList | ForEach-Object {{ $_.CurrentItem.Name; $_.ExpectedItem.Name }}
+Repair-DeployRuleSetCompliance $test
+@((Test-DeployRuleSetCompliance $esx).ItemList).Count");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "old", "new", 0 }, result.Values);
+        }
+
+        [Fact]
         public void AHostCertificateIsAddedListedAndRemoved()
         {
             using var host = Start();
@@ -227,6 +246,23 @@ Get-PxeProfile | ForEach-Object { $_.Name }", new Dictionary<string, object> { [
             Assert.Equal(2, result.Values.Count);
             Assert.Equal("TVC-standard", result.Values[0]);
             Assert.StartsWith("ip-TVC-TVC-standard-", (string)result.Values[1]);
+        }
+
+        [Fact]
+        public void AHostShowsItsAttributesMatchingRulesAndImageProfile()
+        {
+            var result = DeployTests.Run(_f.Host, @"
+$null = Add-EsxSoftwareDepot $depot
+$esx = Get-VMHost esx-02.standin.local
+(Get-VMHostAttributes $esx | Where-Object Name -eq hostname).Value
+$null = Add-DeployRule (New-DeployRule -Name esx02 -Pattern 'hostname=esx-02' -Item (Get-EsxImageProfile TVC-standard))
+(Get-VMHostMatchingRules $esx).Name
+@(Get-VMHostMatchingRules (Get-VMHost esx-01.standin.local)).Count
+Set-ESXImageProfileAssociation TVC-standard $esx
+(Get-VMHostImageProfile $esx).Name", new Dictionary<string, object> { ["depot"] = _f.Depot });
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "esx-02", "esx02", 0, "TVC-standard" }, result.Values);
         }
     }
 }
