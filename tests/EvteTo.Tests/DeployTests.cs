@@ -185,6 +185,21 @@ Repair-DeployRuleSetCompliance $test
         }
 
         [Fact]
+        public void ComplianceIsTestedAgainstTheRuleSetGiven()
+        {
+            using var host = Start();
+            var result = Run(host, $@"
+$esx = Get-VMHost esx-01.standin.local
+$null = New-DeployRule -Name web -Pattern 'hostname=esx-01' -Item (Add-ScriptBundle '{Bundle("setup")}')
+$null = Set-DeployRuleSet web -NoActivate
+@((Test-DeployRuleSetCompliance $esx).ItemList).Count
+(Test-DeployRuleSetCompliance $esx -DeployRuleSet (Get-DeployRuleSet -Working)).ItemList.ExpectedItem.Name");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { 0, "setup" }, result.Values);
+        }
+
+        [Fact]
         public void AHostCertificateIsAddedListedAndRemoved()
         {
             using var host = Start();

@@ -48,9 +48,11 @@ namespace EvteTo.DeployAutomation.Commands
          RbdApi.RbdPortType ws = client.RbdConnectivityService.WebService;
          RuleManager ruleManager = client.RuleManager;
 
-         // Any DeployRuleSet argument is overwritten here, so the check always runs against the
-         // live set.
-         _ruleSet = ruleManager.GetLiveRuleSet();
+         // With no rule set given, the check runs against the live rule set.
+         if (_ruleSet == null)
+         {
+            _ruleSet = ruleManager.GetLiveRuleSet();
+         }
 
          try
          {
