@@ -476,7 +476,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
       public NewCluster()
       {
-         _opName = ResourceHelper.ResourceService.GetString(Strings.Core_NewCluster_Ctor_OperationName);
+         _opName = ResourceHelper.ResourceService.GetString(nameof(Strings.Core_NewCluster_Ctor_OperationName));
          // These parameters are excluded from the parameter backup. Their setters also set a
          // *Specified flag or a nullable field, and that state would not survive a plain copy of
          // the value.
@@ -570,8 +570,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       {
          try
          {
-            string actionMessage = string.Format(ResourceHelper.ResourceService.GetString(Strings.Core_NewCluster_DoWork_ActionMessage), _opName, _location.Name);
-            string actionCaption = ResourceHelper.ResourceService.GetString(Strings.Core_NewCluster_DoWork_ActionCaption);
+            string actionMessage = string.Format(ResourceHelper.ResourceService.GetString(nameof(Strings.Core_NewCluster_DoWork_ActionMessage)), _opName, _location.Name);
+            string actionCaption = ResourceHelper.ResourceService.GetString(nameof(Strings.Core_NewCluster_DoWork_ActionCaption));
             // The action message is passed as both the description and the warning text. When the
             // user declines, or -WhatIf is used, nothing is created and an empty task list is
             // still returned.

@@ -13,7 +13,7 @@ namespace EvteTo.Tests
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AClusterCreatedWithHaAndDrsIsRenamedAndGetsANewDrsLevel()
         {
             using var host = TestStandIn.Start();
@@ -29,7 +29,7 @@ namespace EvteTo.Tests
                 result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AClusterNameThatExistsInTheFolderIsRefused()
         {
             using var host = TestStandIn.Start();

@@ -40,7 +40,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "ntp0.standin.local" }, result.Values.Where(v => v != null).Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AHostProfileExportedToAFileHoldsTheProfile()
         {
             using var host = TestStandIn.Start();

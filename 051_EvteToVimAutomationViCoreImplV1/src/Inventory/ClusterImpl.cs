@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -24,6 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
       private ClusterConfigInfoEx _config;
       private string _evcMode;
+      private bool _lifecycleManaged;
       private Folder _parentFolder;
 
       internal new static ManagedClassInfo ClassInfo { get { return s_classInfo; } }
@@ -37,6 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          s_classInfo.Properties.Add("configurationEx", ApiVersion.Unknown);
          s_classInfo.Properties.Add("summary.currentEVCModeKey", ApiVersion.Vim40);
          s_classInfo.Properties.Add("customValue", ApiVersion.Unknown);
+         s_classInfo.Properties.Add("lifecycleManaged", ApiVersion.Vim70U1);
       }
 
       public ClusterImpl(string uid) : base(uid)
@@ -63,7 +66,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
                                 GetProperty(props, "configurationEx") as ClusterConfigInfoEx,
                                 GetText(props, "summary.currentEVCModeKey"),
                                 client,
-                                extensionData);
+                                extensionData) { _lifecycleManaged = GetBool(props, "lifecycleManaged") ?? false };
       }
 
       private ClusterConfigInfoEx Config
@@ -235,41 +238,49 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
       public bool CollectiveHostManagementEnabled
       {
-         get { throw LcmNotAvailable(nameof(CollectiveHostManagementEnabled)); }
+         get
+         {
+            Initialize();
+            return _lifecycleManaged;
+         }
       }
 
       public Types.V1.Lcm.BaseImage BaseImage
       {
-         get { throw LcmNotAvailable(nameof(BaseImage)); }
+         get { return DesiredState?.Image; }
       }
 
       public Types.V1.Lcm.AddOn VendorAddOn
       {
-         get { throw LcmNotAvailable(nameof(VendorAddOn)); }
+         get { return DesiredState?.VendorAddOn; }
       }
 
       public Uri[] DepotOverrides
       {
-         get { throw LcmNotAvailable(nameof(DepotOverrides)); }
+         get { return LcmService.GetDepotOverrides(this)?.ToArray(); }
       }
 
       public Types.V1.Lcm.Package[] FirmwareAddons
       {
-         get { throw LcmNotAvailable(nameof(FirmwareAddons)); }
+         get { return DesiredState?.Packages; }
       }
 
       public Types.V1.Lcm.LcmSoftwareSpecification SoftwareSpecification
       {
-         get { throw LcmNotAvailable(nameof(SoftwareSpecification)); }
+         get { return CollectiveHostManagementEnabled ? LcmService.GetSoftwareSpecification(this) : null; }
+      }
+
+      private LcmServiceImpl LcmService
+      {
+         get { return (LcmServiceImpl)ViCoreServiceFactory.ViCoreService.GetClientService<Interop.V1.Service.LcmService>(VimClient); }
       }
 
       /// <summary>
-      /// The cluster's desired software state is read through the lifecycle service, which this build does not
-      /// hold.
+      /// The desired software state the lifecycle service keeps for the cluster; a cluster not managed by it has none.
       /// </summary>
-      private static NotSupportedException LcmNotAvailable(string property)
+      private Types.V1.Lcm.LcmDesiredState DesiredState
       {
-         return new NotSupportedException($"The cluster property '{property}' needs the lifecycle management service, which is not available.");
+         get { return CollectiveHostManagementEnabled ? LcmService.GetClusterDesiredState(this) : null; }
       }
 
       #endregion
@@ -280,6 +291,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
          var cluster = (ClusterImpl)loaded;
          _config = cluster._config;
          _evcMode = cluster._evcMode;
+         _lifecycleManaged = cluster._lifecycleManaged;
       }
    }
 }

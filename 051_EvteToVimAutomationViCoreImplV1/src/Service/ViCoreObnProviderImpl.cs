@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// Finds the inventory objects of the virtualisation manager connections by name and by unique id, for the
    /// object-by-name parameters of the cmdlets.
    /// </summary>
-   internal class ViCoreObnProviderImpl : BaseObnProvider
+   internal partial class ViCoreObnProviderImpl : BaseObnProvider
    {
       private static VimClient GetClient(string connectionId)
       {
@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var client = GetClient(connectionId);
          var typeMapping = MoServiceImpl.GetClassInfosOfTypes(interfaceTypeList);
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
-         return (client.QueryService.CollectList(typeMapping, null, true, null, null) ?? Enumerable.Empty<VIObjectInterop>())
+         return (client.QueryService.CollectList(typeMapping, null, true, null, null) ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
             .Where(obj => interfaceTypeList.Any(type => type.IsInstanceOfType(obj))
                && EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(matchers, obj.Name))
             .OfType<NamedObjectInterop>()
