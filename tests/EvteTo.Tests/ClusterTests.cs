@@ -39,5 +39,28 @@ namespace EvteTo.Tests
             Assert.Empty(result.Values);
             Assert.Contains(result.Errors, e => e.ToString().Contains("Cluster1"));
         }
+
+        [Fact]
+        public void AnEvcModeGivenAtCreationIsReplacedBySetCluster()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) +
+                "$c = New-Cluster -Name Evc -Location Datacenter1 -EVCMode intel-merom -Confirm:$false\n" +
+                "$c.EVCMode\n(Set-Cluster -Cluster $c -EVCMode intel-sandybridge -Confirm:$false).EVCMode");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new[] { "intel-merom", "intel-sandybridge" }, result.Values.Select(v => v.ToString()));
+        }
+
+        [Fact]
+        public void AClusterTheLifecycleServiceDoesNotManageIsNotRemediated()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) +
+                "Set-Cluster -Cluster Cluster1 -Remediate -AcceptEULA -Confirm:$false");
+
+            Assert.Empty(result.Values);
+            Assert.Contains(result.Errors, e => e.ToString().Contains("Collective host management is not enabled on cluster: Cluster1"));
+        }
     }
 }

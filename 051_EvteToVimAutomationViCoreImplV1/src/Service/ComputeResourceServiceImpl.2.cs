@@ -494,7 +494,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         {
             ManagedObjectReference mo = new ManagedObjectReference() { Type = "ServiceInstance", Value = "ServiceInstance" };
             ServiceInstance serviceInstance = new ServiceInstance(_client.ConnectivityService.ViNetClient, mo);
-            serviceInstance.UpdateViewData(new string[] { "capability.supportedEvcMode" });
+            serviceInstance.UpdateViewData(new string[] { "capability.supportedEVCMode" });
             // Only the Key of each supported EVC mode reported by the ServiceInstance capability
             // is kept. These keys are the values TryValidateEvcMode accepts.
             return Array.ConvertAll(serviceInstance.Capability.SupportedEVCMode, capability => capability.Key);
