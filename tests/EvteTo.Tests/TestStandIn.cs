@@ -26,10 +26,17 @@ namespace EvteTo.Tests
         }
 
         /// <summary>
-        /// Starts the stand-in with every kind on free ports, then the given settings on top.
+        /// Starts the stand-in with every kind on free ports, then the given settings on top. The virtualisation manager
+        /// connections that earlier tests left open (to stand-ins now stopped) are closed first, as a user would.
         /// </summary>
         public static StandInHost Start(IDictionary<string, string> settings = null)
         {
+            PowerShellHost.Run(
+                "foreach ($c in [EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory]::CoreService.ConnectionService.ConnectionList) {\n" +
+                "  if ($c -is [EvteTo.VimAutomation.ViCore.Interop.V1.VIServerInterop]) {\n" +
+                "    $manager = [EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager\n" +
+                "    try { $manager.GetType().GetMethod('DisconnectViServer').Invoke($manager, @($c)) } catch { }\n" +
+                "  }\n}");
             var overrides = new Dictionary<string, string>();
             foreach (var kind in Program.Kinds())
             {

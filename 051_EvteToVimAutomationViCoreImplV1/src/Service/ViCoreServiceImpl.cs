@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    {
       private readonly Dictionary<Type, Func<VimClient, object>> _serviceFactories = new Dictionary<Type, Func<VimClient, object>>();
 
-      private readonly Dictionary<(string, Type), object> _clientServices = new Dictionary<(string, Type), object>();
+      private readonly Dictionary<(VIAutomation, Type), object> _clientServices = new Dictionary<(VIAutomation, Type), object>();
 
       private readonly ClientManagerImpl _clientManager = new ClientManagerImpl();
 
@@ -68,7 +68,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          lock (_clientServices)
          {
-            var key = (client.ConnectionId ?? string.Empty, serviceType);
+            var key = (client, serviceType);
             if (_clientServices.TryGetValue(key, out object service) && service != null)
             {
                return service;
@@ -90,7 +90,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          lock (_clientServices)
          {
-            _clientServices[(client.ConnectionId ?? string.Empty, serviceType)] = service;
+            _clientServices[(client, serviceType)] = service;
          }
       }
    }
