@@ -27,7 +27,8 @@ namespace EvteTo.StandIn
     /// manager's SOAP endpoint that checks the sessions, default http://127.0.0.1:9092/sdk), "Updates" (the patches:
     /// Id, IdByVendor, Title, Vendor, Product, Severity, Category, TargetType, ReleaseDate, Description), "Baselines" (the
     /// predefined baselines: Name, Description, TargetType, Updates, and AttachedTo, the type of object every one of
-    /// which has it attached), "ExtensionKey" and "Version" (of the extension it registers).
+    /// which has it attached), "Options" (the service's option values by key), "Config" (the remediation settings, as the
+    /// elements of its config property), "ExtensionKey" and "Version" (of the extension it registers).
     /// </summary>
     public sealed class UpdateManagerServer : IServerKind
     {
@@ -44,6 +45,8 @@ namespace EvteTo.StandIn
         private readonly Dictionary<string, HashSet<int>> _staged = new Dictionary<string, HashSet<int>>();
         private readonly Dictionary<string, Dictionary<int, string>> _compliance = new Dictionary<string, Dictionary<int, string>>();
         private readonly Dictionary<string, string> _collectors = new Dictionary<string, string>();
+        private readonly SortedDictionary<string, string> _options = new SortedDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private XElement _config;
         private int _nextBaseline = 1;
         private int _nextObject = 1;
         private KindSettings _settings;
@@ -72,6 +75,12 @@ namespace EvteTo.StandIn
                 var baseline = new Baseline { Id = _nextBaseline++, Spec = spec, ContentType = "Static", Builtin = true, LastUpdate = DateTime.UtcNow, AttachedTo = seeded["AttachedTo"] };
                 _baselines[baseline.Id] = baseline;
             }
+            foreach (IConfigurationSection option in settings.Section.GetSection("Options").GetChildren())
+            {
+                _options[option.Key] = option.Value;
+            }
+            _config = Settings(settings.Section.GetSection("Config"), Ns + "val");
+            _config.Add(new XAttribute(Xsi + "type", "ConfigSpec"));
             string path = settings.Get("Path", "/vci/sdk");
             app.MapPost(path, HandleAsync);
             string key = settings.Get("ExtensionKey", "com.evteto.vcIntegrity");
@@ -328,6 +337,8 @@ namespace EvteTo.StandIn
                             Set(_installed, entity).UnionWith(Applicable(entity, call));
                             Scan(entity);
                         });
+                    case "QueryIntegrityOptions":
+                        return QueryIntegrityOptions(call.Elements(Ns + "name").Select(e => e.Value).ToList());
                     case "DownloadUpdateSignatures_Task":
                         return Return();
                     default:
@@ -559,6 +570,39 @@ namespace EvteTo.StandIn
 
         #endregion
 
+        #region Options
+
+        /// <summary>
+        /// The options of the service whose key is one of <paramref name="names"/>, or starts with one that ends in a dot.
+        /// </summary>
+        private XElement[] QueryIntegrityOptions(IList<string> names)
+        {
+            return _options.Where(o => names.Count == 0 || names.Any(n => n.EndsWith(".", StringComparison.Ordinal)
+                    ? o.Key.StartsWith(n, StringComparison.OrdinalIgnoreCase) : string.Equals(o.Key, n, StringComparison.OrdinalIgnoreCase)))
+                .Select(o => new XElement(Ns + "returnval", new XElement(Ns + "key", o.Key), OptionValue(o.Value))).ToArray();
+        }
+
+        private static XElement OptionValue(string value)
+        {
+            bool flag;
+            if (bool.TryParse(value, out flag))
+            {
+                return new XElement(Ns + "value", new XAttribute(Xsi + "type", "xsd:boolean"), XmlConvert.ToString(flag));
+            }
+            string type = int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out _) ? "xsd:int" : "xsd:string";
+            return new XElement(Ns + "value", new XAttribute(Xsi + "type", type), value);
+        }
+
+        /// <summary>
+        /// A settings section as XML: one element a key, holding the key's value or its own keys.
+        /// </summary>
+        private static XElement Settings(IConfigurationSection section, XName name)
+        {
+            return new XElement(name, section.Value ?? (object)section.GetChildren().Select(c => Settings(c, Ns + c.Key)).ToList());
+        }
+
+        #endregion
+
         #region Property collector
 
         private IEnumerable<XElement> Retrieve(XElement filter)
@@ -586,6 +630,8 @@ namespace EvteTo.StandIn
                     return Array("VumElementDescription", Distinct("vendor", e => e.Value));
                 case "VcIntegrityUpdateManager.supportedUpdateProduct":
                     return Array("VumElementDescription", Distinct("os", e => (string)e.Element(Ns + "displayName")));
+                case "VcIntegrity.config":
+                    return new XElement(_config);
                 case "ComplianceStatusCollector.status":
                     string entity;
                     if (!_collectors.TryGetValue(obj.Value, out entity))

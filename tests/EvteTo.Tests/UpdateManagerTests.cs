@@ -10,8 +10,6 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class UpdateManagerTests
     {
-        private const string LeftOut = "The update manager stand-in does not answer the config property of VcIntegrity that the remediation reads.";
-
         private static EvteTo.StandIn.StandInHost Start(IDictionary<string, string> settings = null)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -56,7 +54,7 @@ Remove-Baseline -Baseline $baseline -Confirm:$false
             Assert.Equal(new object[] { true, 2, "second", 0, "Critical Host Patches (Predefined)" }, result.Values.ToArray());
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AHostIsScannedStagedAndRemediatedToCompliance()
         {
             using var host = Start();
