@@ -516,12 +516,10 @@ namespace EvteTo.StandIn
         private HashSet<int> Applicable(string entity, XElement call)
         {
             XElement spec = call.Element(Ns + "spec");
-            HashSet<int> attached;
-            _attached.TryGetValue(entity, out attached);
             IEnumerable<int> baselineIds = spec?.Elements(Ns + "baselineId").Select(e => (int)e).ToList();
             if (baselineIds == null || !baselineIds.Any())
             {
-                baselineIds = attached ?? new HashSet<int>();
+                baselineIds = Attached(entity);
             }
             var result = new HashSet<int>(baselineIds.Where(_baselines.ContainsKey).SelectMany(id => CurrentUpdates(_baselines[id])));
             result.ExceptWith(spec?.Elements(Ns + "excludedUpdateId").Select(e => (int)e) ?? Enumerable.Empty<int>());
