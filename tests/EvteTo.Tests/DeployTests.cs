@@ -172,13 +172,12 @@ $null = Switch-ActiveDeployRuleSet (Get-DeployRuleSet -Working)
             var result = Run(host, $@"
 $old = Add-ScriptBundle '{Bundle("old")}'
 $new = Add-ScriptBundle '{Bundle("new")}'
-$esx = Get-VMHost esx-01.standin.local
-Set-ScriptBundleAssociation $old $esx
+Set-ScriptBundleAssociation $old esx-01.standin.local
 $null = Add-DeployRule (New-DeployRule -Name web -Pattern 'vendor=Other,Stand-in Systems' -Item $new)
-$test = Test-DeployRuleSetCompliance $esx
+$test = Test-DeployRuleSetCompliance esx-01.standin.local
 $test.ItemList | ForEach-Object {{ $_.CurrentItem.Name; $_.ExpectedItem.Name }}
 Repair-DeployRuleSetCompliance $test
-@((Test-DeployRuleSetCompliance $esx).ItemList).Count");
+@((Test-DeployRuleSetCompliance esx-01.standin.local).ItemList).Count");
 
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { "old", "new", 0 }, result.Values);
@@ -189,11 +188,10 @@ Repair-DeployRuleSetCompliance $test
         {
             using var host = Start();
             var result = Run(host, $@"
-$esx = Get-VMHost esx-01.standin.local
 $null = New-DeployRule -Name web -Pattern 'hostname=esx-01' -Item (Add-ScriptBundle '{Bundle("setup")}')
 $null = Set-DeployRuleSet web -NoActivate
-@((Test-DeployRuleSetCompliance $esx).ItemList).Count
-(Test-DeployRuleSetCompliance $esx -DeployRuleSet (Get-DeployRuleSet -Working)).ItemList.ExpectedItem.Name");
+@((Test-DeployRuleSetCompliance esx-01.standin.local).ItemList).Count
+(Test-DeployRuleSetCompliance esx-01.standin.local -DeployRuleSet (Get-DeployRuleSet -Working)).ItemList.ExpectedItem.Name");
 
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { 0, "setup" }, result.Values);
@@ -268,13 +266,12 @@ Get-PxeProfile | ForEach-Object { $_.Name }", new Dictionary<string, object> { [
         {
             var result = DeployTests.Run(_f.Host, @"
 $null = Add-EsxSoftwareDepot $depot
-$esx = Get-VMHost esx-02.standin.local
-(Get-VMHostAttributes $esx | Where-Object Name -eq hostname).Value
+(Get-VMHostAttributes esx-02.standin.local | Where-Object Name -eq hostname).Value
 $null = Add-DeployRule (New-DeployRule -Name esx02 -Pattern 'hostname=esx-02' -Item (Get-EsxImageProfile TVC-standard))
-(Get-VMHostMatchingRules $esx).Name
-@(Get-VMHostMatchingRules (Get-VMHost esx-01.standin.local)).Count
-Set-ESXImageProfileAssociation TVC-standard $esx
-(Get-VMHostImageProfile $esx).Name", new Dictionary<string, object> { ["depot"] = _f.Depot });
+(Get-VMHostMatchingRules esx-02.standin.local).Name
+@(Get-VMHostMatchingRules esx-01.standin.local).Count
+Set-ESXImageProfileAssociation TVC-standard esx-02.standin.local
+(Get-VMHostImageProfile esx-02.standin.local).Name", new Dictionary<string, object> { ["depot"] = _f.Depot });
 
             Assert.Empty(result.Errors);
             Assert.Equal(new object[] { "esx-02", "esx02", 0, "TVC-standard" }, result.Values);
