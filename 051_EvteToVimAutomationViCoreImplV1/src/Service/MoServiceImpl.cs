@@ -21,8 +21,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// </summary>
    public partial class MoServiceImpl : MoService
    {
+      private static readonly Lazy<List<ManagedClassInfo>> s_classInfos =
+         new Lazy<List<ManagedClassInfo>>(CollectClassInfos);
+
       private static readonly Lazy<Dictionary<string, ManagedClassInfo>> s_classInfoByTypeName =
-         new Lazy<Dictionary<string, ManagedClassInfo>>(CollectClassInfos);
+         new Lazy<Dictionary<string, ManagedClassInfo>>(() => s_classInfos.Value.GroupBy(info => info.TypeName).ToDictionary(group => group.Key, group => group.First()));
 
       private readonly VimClient _client;
 
@@ -164,12 +167,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public T GetMoById<T>(string id, bool allowNoObject) where T : class
       {
          var moRef = id.ConvertToMoRef();
-         var classInfo = moRef == null ? null : GetClassInfo(moRef.Type);
+         var typeMapping = moRef == null ? null : s_classInfos.Value.Where(info => info.TypeName == moRef.Type).ToDictionary(info => info.Type);
          T result = null;
-         if (classInfo != null)
+         if (typeMapping?.Count > 0)
          {
-            result = _client.QueryService.CollectListByObjectFullId(
-                  new[] { id }, new Dictionary<Type, ManagedClassInfo> { { classInfo.Type, classInfo } })?
+            result = _client.QueryService.CollectListByObjectFullId(new[] { id }, typeMapping)?
                .FirstOrDefault() as T;
          }
          if (result == null && !allowNoObject)
@@ -385,7 +387,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       internal static Dictionary<Type, ManagedClassInfo> GetClassInfosOfTypes(IEnumerable<Type> types)
       {
-         return s_classInfoByTypeName.Value.Values
+         return s_classInfos.Value
             .Where(info => types.Any(type => type.IsAssignableFrom(info.Type)))
             .GroupBy(info => info.Type)
             .ToDictionary(group => group.Key, group => group.First());
@@ -396,8 +398,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       internal static ManagedClassInfo GetClassInfoForType(Type type)
       {
-         var classInfo = s_classInfoByTypeName.Value.Values.FirstOrDefault(info => info.Type == type)
-            ?? s_classInfoByTypeName.Value.Values.FirstOrDefault(info => type.IsAssignableFrom(info.Type));
+         var classInfo = s_classInfos.Value.FirstOrDefault(info => info.Type == type)
+            ?? s_classInfos.Value.FirstOrDefault(info => type.IsAssignableFrom(info.Type));
          if (classInfo == null)
          {
             throw new ArgumentException(string.Format("The type {0} stands for no managed object type.", type.FullName), nameof(type));
@@ -428,19 +430,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Collects the class infos the module's object classes declare (their static ClassInfo), by server type name.
+      /// Collects the class infos the module's object classes declare (their static ClassInfo); classes may share a server type name.
       /// </summary>
-      private static Dictionary<string, ManagedClassInfo> CollectClassInfos()
+      private static List<ManagedClassInfo> CollectClassInfos()
       {
-         var result = new Dictionary<string, ManagedClassInfo>();
+         var result = new List<ManagedClassInfo>();
          foreach (var type in typeof(MoServiceImpl).Assembly.GetTypes())
          {
             var property = type.GetProperty("ClassInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
             if (property != null && property.PropertyType == typeof(ManagedClassInfo) && !type.ContainsGenericParameters)
             {
-               if (property.GetValue(null) is ManagedClassInfo classInfo && !result.ContainsKey(classInfo.TypeName))
+               if (property.GetValue(null) is ManagedClassInfo classInfo)
                {
-                  result[classInfo.TypeName] = classInfo;
+                  result.Add(classInfo);
                }
             }
          }

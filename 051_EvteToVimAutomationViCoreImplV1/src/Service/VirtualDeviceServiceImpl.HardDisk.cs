@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
@@ -9,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    {
       /// <summary>
       /// Gets the hard disks of the given machines, datastores, datastore items or paths, filtered by distinguished
-      /// name, id, disk type and name (the machine-first order of the datastore-first GetVirtualHardDisk).
+      /// name, id, disk type (any when null) and name (the machine-first order of the datastore-first GetVirtualHardDisk).
       /// </summary>
       public IEnumerable<HardDiskInterop> GetVirtualHardDisk(IEnumerable<string> parentUidList,
                                                              IEnumerable<string> dnFilterList,
@@ -20,8 +21,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                              IList<DiskType> diskTypeFilterList,
                                                              string[] nameFilter)
       {
-         return GetVirtualHardDisk(datastore, datastoreItem, datastorePath, parentUidList, dnFilterList, diskTypeFilterList,
-            nameFilter, idFilterList);
+         return GetVirtualHardDisk(datastore, datastoreItem, datastorePath, parentUidList, dnFilterList,
+            diskTypeFilterList ?? (DiskType[])Enum.GetValues(typeof(DiskType)), nameFilter, idFilterList);
       }
    }
 }

@@ -227,22 +227,32 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             }
             return;
          }
-         CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, null);
+         var completed = new Dictionary<SdkInterop.Task.TaskInterop, object>();
+         CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, (task, result, done) =>
+         {
+            if (done)
+            {
+               completed[tasks.FirstOrDefault(t => t.Uid == task.Uid) ?? task] = result;
+            }
+         });
          foreach (var task in tasks)
          {
-            if (task.State == TaskState.Failed || task.State == TaskState.Error)
+            object result = completed.TryGetValue(task, out object converted) ? converted : task.Result;
+            if (result is Exception || task.State == TaskState.Failed || task.State == TaskState.Error)
             {
+               var error = result as Exception;
                CoreServiceFactory.CoreService.ErrorService.ProcessError(new VimException(
                   "Core_BaseCmdlet_TaskFailed",
                   ErrorCategory.InvalidResult,
-                  $"The task '{task.Name}' failed.",
+                  error == null ? $"The task '{task.Name}' failed." : $"The task '{task.Name}' failed: {error.Message}",
                   target: task,
+                  innerException: error,
                   connectionServerId: connectionId));
             }
-            else if (task.Result != null)
+            else if (result != null)
             {
-               _outputHelper.Add(task.Result);
-               DoWrite(task.Result, connectionId);
+               _outputHelper.Add(result);
+               DoWrite(result, connectionId);
             }
          }
       }
