@@ -476,7 +476,12 @@ namespace EvteTo.StandIn
                 El("systemInfo", "HostSystemInfo", Str("vendor", settings["Vendor"] ?? "Stand-in Systems"), Str("model", settings["Model"] ?? "SI-2000"), Str("uuid", uuid)),
                 El("cpuInfo", "HostCpuInfo", Short("numCpuPackages", 2), Short("numCpuCores", cores), Short("numCpuThreads", cores * 2), Long("hz", mhz * 1000000L)),
                 Long("memorySize", memory),
-                El("biosInfo", "HostBIOSInfo", Str("biosVersion", settings["BiosVersion"] ?? "1.0.0"), Str("vendor", "Stand-in"))));
+                El("biosInfo", "HostBIOSInfo", Str("biosVersion", settings["BiosVersion"] ?? "1.0.0"), Str("vendor", "Stand-in")),
+                Items("HostPciDevice", settings.GetSection("PciDevices").GetChildren().Select(p => El("pciDevice", "HostPciDevice", Str("id", p["Id"]),
+                    Short("classId", int.Parse(p["ClassId"] ?? "768", CultureInfo.InvariantCulture)), El("bus", "xsd:byte", Convert.ToByte(p["Id"].Substring(5, 2), 16)),
+                    El("slot", "xsd:byte", Convert.ToByte(p["Id"].Substring(8, 2), 16)), El("function", "xsd:byte", p["Id"].Substring(11)),
+                    Short("vendorId", int.Parse(p["VendorId"], CultureInfo.InvariantCulture)), Str("vendorName", p["VendorName"]),
+                    Short("deviceId", int.Parse(p["DeviceId"], CultureInfo.InvariantCulture)), Str("deviceName", p["DeviceName"]))))));
             ManagedObject networkSystem = Add("HostNetworkSystem", "networkSystem");
             Set(host, El("configManager", "HostConfigManager", Ref("networkSystem", networkSystem)));
             ManagedObject dateTimeSystem = Add("HostDateTimeSystem", "dateTimeSystem");
@@ -548,6 +553,18 @@ namespace EvteTo.StandIn
                     El("backing", "VirtualEthernetCardNetworkBackingInfo", Str("deviceName", network.Props["name"].Value), Ref("network", network)),
                     El("connectable", "VirtualDeviceConnectInfo", Bool("startConnected", true), Bool("allowGuestControl", true), Bool("connected", power == "poweredOn"), Str("status", "ok")),
                     Int("controllerKey", 100), Int("unitNumber", 7), Str("addressType", "assigned"), Str("macAddress", mac)));
+            }
+            int pciCount = 0;
+            foreach (string pciId in settings.GetSection("PassthroughDevices").GetChildren().Select(c => c.Value))
+            {
+                XElement pci = host.Props["hardware"].Elements(V + "pciDevice").First(d => d.Element(V + "id").Value == pciId);
+                string deviceName = pci.Element(V + "deviceName").Value;
+                devices.Add(El("device", "VirtualPCIPassthrough", Int("key", 13000 + pciCount),
+                    El("deviceInfo", "Description", Str("label", "PCI device " + pciCount++), Str("summary", deviceName)),
+                    El("backing", "VirtualPCIPassthroughDeviceBackingInfo", Str("deviceName", deviceName), Str("id", pciId),
+                        Str("deviceId", int.Parse(pci.Element(V + "deviceId").Value, CultureInfo.InvariantCulture).ToString("x", CultureInfo.InvariantCulture)),
+                        Str("systemId", host.Props["hardware"].Element(V + "systemInfo").Element(V + "uuid").Value), Short("vendorId", int.Parse(pci.Element(V + "vendorId").Value, CultureInfo.InvariantCulture))),
+                    El("connectable", "VirtualDeviceConnectInfo", Bool("startConnected", true), Bool("allowGuestControl", false), Bool("connected", power == "poweredOn"))));
             }
             bool running = power == "poweredOn";
             string ip = running ? settings["IpAddress"] : null;

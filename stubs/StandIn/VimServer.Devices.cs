@@ -2,7 +2,7 @@
 // machine: ReconfigVM_Task (and its synchronous form ReconfigVM) applies the deviceChange of a
 // VirtualMachineConfigSpec to config.hardware.device of the machine in the inventory (add, edit, remove, device
 // keys, disk files), AttachDisk attaches an existing disk file, and the EnvironmentBrowser of a compute resource
-// answers QueryConfigTarget (the datastores, networks and port groups of its hosts) and QueryConfigOption.
+// answers QueryConfigTarget (the datastores, networks, port groups and PCI devices of its hosts) and QueryConfigOption.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -88,9 +88,13 @@ namespace EvteTo.StandIn
             IEnumerable<XElement> networkInfos = networks.Where(n => n.Type == "Network").Select(n => VimInventory.El("network", "VirtualMachineNetworkInfo",
                 VimInventory.Str("name", n.Props["name"].Value), new XElement(n.Props["summary"]) { Name = V + "network" }));
             IEnumerable<XElement> portgroupInfos = networks.Where(n => n.Type == "DistributedVirtualPortgroup").Select(PortgroupInfo).Where(p => p != null);
+            IEnumerable<XElement> pciInfos = hosts.SelectMany(h => h.Props["hardware"].Elements(V + "pciDevice").Select(d => VimInventory.El("pciPassthrough", "VirtualMachinePciPassthroughInfo",
+                VimInventory.Str("name", d.Element(V + "deviceName")?.Value), new XElement(d) { Name = V + "pciDevice" },
+                VimInventory.Str("systemId", h.Props["hardware"].Element(V + "systemInfo").Element(V + "uuid").Value))));
             return VimInventory.El("returnval", "ConfigTarget", VimInventory.Int("numCpus", cpus), VimInventory.Int("numCpuCores", cores),
                 VimInventory.Int("numNumaNodes", hosts.Count), VimInventory.Items("VirtualMachineDatastoreInfo", datastoreInfos),
-                VimInventory.Items("VirtualMachineNetworkInfo", networkInfos), VimInventory.Items("DistributedVirtualPortgroupInfo", portgroupInfos));
+                VimInventory.Items("VirtualMachineNetworkInfo", networkInfos), VimInventory.Items("DistributedVirtualPortgroupInfo", portgroupInfos),
+                VimInventory.Items("VirtualMachinePciPassthroughInfo", pciInfos));
         }
 
         private XElement PortgroupInfo(ManagedObject portgroup)
