@@ -25,7 +25,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          new Lazy<List<ManagedClassInfo>>(CollectClassInfos);
 
       private static readonly Lazy<Dictionary<string, ManagedClassInfo>> s_classInfoByTypeName =
-         new Lazy<Dictionary<string, ManagedClassInfo>>(() => s_classInfos.Value.GroupBy(info => info.TypeName).ToDictionary(group => group.Key, group => group.First()));
+         new Lazy<Dictionary<string, ManagedClassInfo>>(() => s_classInfos.Value
+            .OrderBy(info => info.DistinguishedNameKey == info.TypeName ? 0 : 1)
+            .GroupBy(info => info.TypeName)
+            .ToDictionary(group => group.Key, group => group.First()));
 
       private readonly VimClient _client;
 
@@ -167,11 +170,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public T GetMoById<T>(string id, bool allowNoObject) where T : class
       {
          var moRef = id.ConvertToMoRef();
-         var typeMapping = moRef == null ? null : s_classInfos.Value.Where(info => info.TypeName == moRef.Type).ToDictionary(info => info.Type);
+         var classInfo = moRef == null ? null : GetClassInfo(moRef.Type);
          T result = null;
-         if (typeMapping?.Count > 0)
+         if (classInfo != null)
          {
-            result = _client.QueryService.CollectListByObjectFullId(new[] { id }, typeMapping)?
+            result = _client.QueryService.CollectListByObjectFullId(
+                  new[] { id }, new Dictionary<Type, ManagedClassInfo> { { classInfo.Type, classInfo } })?
                .FirstOrDefault() as T;
          }
          if (result == null && !allowNoObject)
@@ -430,7 +434,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Collects the class infos the module's object classes declare (their static ClassInfo); classes may share a server type name.
+      /// Collects the class infos the module's object classes declare (their static ClassInfo), by server type name.
       /// </summary>
       private static List<ManagedClassInfo> CollectClassInfos()
       {
