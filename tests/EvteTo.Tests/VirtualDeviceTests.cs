@@ -6,15 +6,13 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class VirtualDeviceTests
     {
-        private const string DevicesLeftOut = "Its object-by-name parameter is looked up on every open connection, and the connections that earlier tests left open point at stand-ins that are stopped, so the lookup fails. Remove-PassthroughDevice: the passthrough device list does not come back yet.";
-
         private static PowerShellHost.Result RunConnected(string script)
         {
             using var host = TestStandIn.Start();
             return PowerShellHost.Run(TestStandIn.ConnectVIServer(host) + " | Out-Null\n" + script);
         }
 
-        [Fact(Skip = DevicesLeftOut)]
+        [Fact]
         public void ANewHardDiskIsAddedToTheMachineAndReadBackFromTheServer()
         {
             var result = RunConnected(
@@ -27,7 +25,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "2", "[datastore1] build-01/build-01_1.vmdk", "2" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = DevicesLeftOut)]
+        [Fact]
         public void ANewNetworkAdapterIsMovedToAnotherNetworkBySetNetworkAdapter()
         {
             var result = RunConnected(
@@ -42,7 +40,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "VM Network", "Vmxnet3", "Backup Network", "True", "True", "Backup Network" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = DevicesLeftOut)]
+        [Fact]
         public void APassthroughDeviceIsRemovedFromItsMachine()
         {
             var result = RunConnected(
@@ -58,7 +56,7 @@ namespace EvteTo.Tests
             Assert.Equal(new[] { "GPU 0", "0" }, result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = DevicesLeftOut)]
+        [Fact]
         public void TheMacAddressOfAnAdapterOfAPoweredOnMachineIsNotChanged()
         {
             var result = RunConnected(
