@@ -170,13 +170,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public T GetMoById<T>(string id, bool allowNoObject) where T : class
       {
          var moRef = id.ConvertToMoRef();
+         var typeMapping = moRef == null ? new Dictionary<Type, ManagedClassInfo>() : s_classInfos.Value
+            .Where(info => info.TypeName == moRef.Type && typeof(T).IsAssignableFrom(info.Type))
+            .ToDictionary(info => info.Type);
          var classInfo = moRef == null ? null : GetClassInfo(moRef.Type);
-         T result = null;
-         if (classInfo != null)
+         if (typeMapping.Count == 0 && classInfo != null)
          {
-            result = _client.QueryService.CollectListByObjectFullId(
-                  new[] { id }, new Dictionary<Type, ManagedClassInfo> { { classInfo.Type, classInfo } })?
-               .FirstOrDefault() as T;
+            typeMapping[classInfo.Type] = classInfo;
+         }
+         T result = null;
+         if (typeMapping.Count > 0)
+         {
+            result = _client.QueryService.CollectListByObjectFullId(new[] { id }, typeMapping)?.FirstOrDefault() as T;
          }
          if (result == null && !allowNoObject)
          {

@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    {
       private static VimClient GetClient(string connectionId)
       {
-         return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId) as VimClient;
+         return ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(connectionId) as VimClient;
       }
 
       protected override bool CanProcessConnection(string connectionId)
