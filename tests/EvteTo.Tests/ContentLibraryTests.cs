@@ -16,7 +16,7 @@ namespace EvteTo.Tests
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AnItemIsRenamedAndTakesTheUploadedFile()
         {
             using var host = TestStandIn.Start();
@@ -40,7 +40,7 @@ namespace EvteTo.Tests
             }
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void UrisAndFileNamesThatDoNotPairUpAreRefused()
         {
             using var host = TestStandIn.Start();
@@ -48,7 +48,7 @@ namespace EvteTo.Tests
                 "Set-ContentLibraryItem -ContentLibraryItem Item1 -Uri https://127.0.0.1/a.iso,https://127.0.0.1/b.iso -FileName a.iso -Confirm:$false");
 
             var failures = result.Errors.Concat(result.Terminating == null ? new System.Management.Automation.ErrorRecord[0] : new[] { result.Terminating });
-            Assert.Contains(failures, e => e.Exception.ToString().Contains("differ from FileName count"));
+            Assert.Contains(failures, e => e.Exception.ToString().Contains("ISO URI count '2' differs from ISO file name count '1'."));
         }
     }
 }

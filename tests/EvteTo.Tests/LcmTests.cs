@@ -13,7 +13,7 @@ namespace EvteTo.Tests
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AClusterWithAHostInMaintenanceModeIsNotReadyToApply()
         {
             using var host = TestStandIn.Start();

@@ -264,7 +264,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
             {
                ProcessException(ExceptionHelper.CreateClientSideException(
                   "ViCore_SetContentLibraryItem_TryValidateParameterList_OnBeginProcessing_UriCountFileNameCountDiffer",
-                  ErrorCategory.ClientSide, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+                  ErrorCategory.ClientSide, null, null, typeof(ViError), ResourceHelper.ResourceService, null,
+                  Uri.Length, FileName.Length));
             }
          }
       }

@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// Finds the inventory objects of the virtualisation manager connections by name and by unique id, for the
    /// object-by-name parameters of the cmdlets.
    /// </summary>
-   internal class ViCoreObnProviderImpl : BaseObnProvider
+   internal partial class ViCoreObnProviderImpl : BaseObnProvider
    {
       private static VimClient GetClient(string connectionId)
       {
@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       protected override bool CanProcessTypes(IList<Type> objectInterfaceTypeList, IList<object> contextList, string contextRelationName)
       {
-         return contextRelationName == null && MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0;
+         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0 || IsContentLibraryItemType(objectInterfaceTypeList));
       }
 
       protected override VIObjectCore CoreGetObjectById(string uid)
@@ -44,6 +44,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IReadOnlyCollection<Type> interfaceTypeList, IReadOnlyCollection<object> contextList)
       {
          var client = GetClient(connectionId);
+         if (IsContentLibraryItemType(interfaceTypeList))
+         {
+            return GetContentLibraryItemsByName(client, nameList, interfaceTypeList);
+         }
          var typeMapping = MoServiceImpl.GetClassInfosOfTypes(interfaceTypeList);
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
          return (client.QueryService.CollectList(typeMapping, null, true, null, null) ?? Enumerable.Empty<VIObjectInterop>())

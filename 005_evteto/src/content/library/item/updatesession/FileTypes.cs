@@ -437,7 +437,7 @@ namespace evteto.content.library.item.updatesession {
         /// </summary>
         public sealed class ValidationResult : evteto.vapi.bindings.IStaticStructure {
             private bool? hasErrors;
-            private System.Collections.Generic.List<string> missingFiles;
+            private System.Collections.Generic.HashSet<string> missingFiles;
             private System.Collections.Generic.List<FileTypes.ValidationError> invalidFiles;
             private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -463,12 +463,12 @@ namespace evteto.content.library.item.updatesession {
             }
 
             /// <summary>Gets the missing files.</summary>
-            public System.Collections.Generic.List<string> GetMissingFiles() {
+            public System.Collections.Generic.HashSet<string> GetMissingFiles() {
                 return this.missingFiles;
             }
 
             /// <summary>Sets the missing files.</summary>
-            public void SetMissingFiles(System.Collections.Generic.List<string> missingFiles) {
+            public void SetMissingFiles(System.Collections.Generic.HashSet<string> missingFiles) {
                 this.missingFiles = missingFiles;
             }
 
@@ -534,7 +534,7 @@ namespace evteto.content.library.item.updatesession {
             /// </summary>
             public sealed class Builder {
                 private bool? hasErrors;
-                private System.Collections.Generic.List<string> missingFiles;
+                private System.Collections.Generic.HashSet<string> missingFiles;
                 private System.Collections.Generic.List<FileTypes.ValidationError> invalidFiles;
 
                 /// <summary>Starts a builder with the required fields.</summary>
@@ -543,7 +543,7 @@ namespace evteto.content.library.item.updatesession {
                 }
 
                 /// <summary>Sets the missing files.</summary>
-                public Builder SetMissingFiles(System.Collections.Generic.List<string> missingFiles) {
+                public Builder SetMissingFiles(System.Collections.Generic.HashSet<string> missingFiles) {
                     this.missingFiles = missingFiles;
                     return this;
                 }
