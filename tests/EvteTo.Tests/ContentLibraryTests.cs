@@ -9,8 +9,6 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class ContentLibraryTests
     {
-        private const string LeftOut = "Set-ContentLibraryItem: its item is looked up by name on every open connection (earlier tests' connections point at stopped stand-ins), and its count check's message is not formatted yet.";
-
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
