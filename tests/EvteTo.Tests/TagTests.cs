@@ -14,7 +14,7 @@ namespace EvteTo.Tests
     public class TagTests
     {
         [Fact]
-        public void ATagTheServerWasGivenIsReadBackByName()
+        public void ATagTheServerWasGivenIsReadBackByNameAndCategory()
         {
             using var host = TestStandIn.Start();
             string thumbprint = host.Certificate.Thumbprint;
@@ -33,7 +33,7 @@ namespace EvteTo.Tests
             stubs.CreateStub<Tag>().Create(new TagTypes.CreateSpec.Builder("Finance", "Finance team", categoryId).Build(), null, login);
 
             var result = PowerShellHost.Run(TestStandIn.ConnectVIServer(host) + " | Out-Null\n" +
-                "$tag = Get-Tag -Name Finance\n$tag.Name\n$tag.Description\n$tag.Category.Name\n" +
+                "$tag = Get-Tag -Name Fin* -Category Owners\n$tag.Name\n$tag.Description\n$tag.Category.Name\n" +
                 "Get-Tag -Name NoSuchTag");
 
             Assert.Equal(new[] { "Finance", "Finance team", "Owners" }, result.Values.Select(v => v.ToString()));

@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       protected override bool CanProcessTypes(IList<Type> objectInterfaceTypeList, IList<object> contextList, string contextRelationName)
       {
-         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0 || IsContentLibraryItemType(objectInterfaceTypeList));
+         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0 || IsVapiObjectType(objectInterfaceTypeList));
       }
 
       protected override VIObjectCore CoreGetObjectById(string uid)
@@ -44,9 +44,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IReadOnlyCollection<Type> interfaceTypeList, IReadOnlyCollection<object> contextList)
       {
          var client = GetClient(connectionId);
-         if (IsContentLibraryItemType(interfaceTypeList))
+         if (IsVapiObjectType(interfaceTypeList))
          {
-            return GetContentLibraryItemsByName(client, nameList, interfaceTypeList);
+            return GetVapiObjectsByName(client, nameList, interfaceTypeList);
          }
          var typeMapping = MoServiceImpl.GetClassInfosOfTypes(interfaceTypeList);
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
