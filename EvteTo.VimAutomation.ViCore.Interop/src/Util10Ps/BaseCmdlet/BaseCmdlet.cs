@@ -227,16 +227,26 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             }
             return;
          }
-         CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, null);
+         var completedResults = new Dictionary<SdkInterop.Task.TaskInterop, object>();
+         CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, (task, result, completed) =>
+         {
+            if (completed)
+            {
+               completedResults[task] = result;
+            }
+         });
          foreach (var task in tasks)
          {
             if (task.State == TaskState.Failed || task.State == TaskState.Error)
             {
+               completedResults.TryGetValue(task, out object result);
+               var error = result as Exception;
                CoreServiceFactory.CoreService.ErrorService.ProcessError(new VimException(
                   "Core_BaseCmdlet_TaskFailed",
                   ErrorCategory.InvalidResult,
-                  $"The task '{task.Name}' failed.",
+                  error == null ? $"The task '{task.Name}' failed." : $"The task '{task.Name}' failed: {error.Message}",
                   target: task,
+                  innerException: error,
                   connectionServerId: connectionId));
             }
             else if (task.Result != null)
