@@ -6,14 +6,12 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class ClusterTests
     {
-        private const string LeftOut = "Its object-by-name parameter is looked up on every open connection, and the connections that earlier tests left open point at stand-ins that are stopped, so the lookup fails.";
-
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AClusterCreatedWithHaAndDrsIsRenamedAndGetsANewDrsLevel()
         {
             using var host = TestStandIn.Start();
@@ -29,7 +27,7 @@ namespace EvteTo.Tests
                 result.Values.Select(v => v.ToString()));
         }
 
-        [Fact(Skip = LeftOut)]
+        [Fact]
         public void AClusterNameThatExistsInTheFolderIsRefused()
         {
             using var host = TestStandIn.Start();
@@ -38,6 +36,29 @@ namespace EvteTo.Tests
 
             Assert.Empty(result.Values);
             Assert.Contains(result.Errors, e => e.ToString().Contains("Cluster1"));
+        }
+
+        [Fact]
+        public void AnEvcModeGivenAtCreationIsReplacedBySetCluster()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) +
+                "$c = New-Cluster -Name Evc -Location Datacenter1 -EVCMode intel-merom -Confirm:$false\n" +
+                "$c.EVCMode\n(Set-Cluster -Cluster $c -EVCMode intel-sandybridge -Confirm:$false).EVCMode");
+
+            Assert.Empty(result.Errors);
+            Assert.Equal(new[] { "intel-merom", "intel-sandybridge" }, result.Values.Select(v => v.ToString()));
+        }
+
+        [Fact]
+        public void AClusterTheLifecycleServiceDoesNotManageIsNotRemediated()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) +
+                "Set-Cluster -Cluster Cluster1 -Remediate -AcceptEULA -Confirm:$false");
+
+            Assert.Empty(result.Values);
+            Assert.Contains(result.Errors, e => e.ToString().Contains("Collective host management is not enabled on cluster: Cluster1"));
         }
     }
 }

@@ -50,7 +50,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          var typeMapping = MoServiceImpl.GetClassInfosOfTypes(interfaceTypeList);
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
-         return (client.QueryService.CollectList(typeMapping, null, true, null, null) ?? Enumerable.Empty<VIObjectInterop>())
+         return (client.QueryService.CollectList(typeMapping, null, true, null, null) ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
             .Where(obj => interfaceTypeList.Any(type => type.IsInstanceOfType(obj))
                && EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(matchers, obj.Name))
             .OfType<NamedObjectInterop>()
