@@ -227,19 +227,19 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             }
             return;
          }
-         var completedResults = new Dictionary<SdkInterop.Task.TaskInterop, object>();
-         CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, (task, result, completed) =>
+         var completed = new Dictionary<SdkInterop.Task.TaskInterop, object>();
+         CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, (task, result, done) =>
          {
-            if (completed)
+            if (done)
             {
-               completedResults[task] = result;
+               completed[tasks.FirstOrDefault(t => t.Uid == task.Uid) ?? task] = result;
             }
          });
          foreach (var task in tasks)
          {
-            if (task.State == TaskState.Failed || task.State == TaskState.Error)
+            object result = completed.TryGetValue(task, out object converted) ? converted : task.Result;
+            if (result is Exception || task.State == TaskState.Failed || task.State == TaskState.Error)
             {
-               completedResults.TryGetValue(task, out object result);
                var error = result as Exception;
                CoreServiceFactory.CoreService.ErrorService.ProcessError(new VimException(
                   "Core_BaseCmdlet_TaskFailed",
@@ -249,10 +249,10 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
                   innerException: error,
                   connectionServerId: connectionId));
             }
-            else if (task.Result != null)
+            else if (result != null)
             {
-               _outputHelper.Add(task.Result);
-               DoWrite(task.Result, connectionId);
+               _outputHelper.Add(result);
+               DoWrite(result, connectionId);
             }
          }
       }
