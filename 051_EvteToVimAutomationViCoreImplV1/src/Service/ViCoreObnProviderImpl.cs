@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       protected override bool CanProcessTypes(IList<Type> objectInterfaceTypeList, IList<object> contextList, string contextRelationName)
       {
-         return contextRelationName == null && MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0;
+         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0 || IsVapiObjectType(objectInterfaceTypeList));
       }
 
       protected override VIObjectCore CoreGetObjectById(string uid)
@@ -44,6 +44,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IReadOnlyCollection<Type> interfaceTypeList, IReadOnlyCollection<object> contextList)
       {
          var client = GetClient(connectionId);
+         if (IsVapiObjectType(interfaceTypeList))
+         {
+            return GetVapiObjectsByName(client, nameList, interfaceTypeList);
+         }
          var typeMapping = MoServiceImpl.GetClassInfosOfTypes(interfaceTypeList);
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
          return (client.QueryService.CollectList(typeMapping, null, true, null, null) ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
