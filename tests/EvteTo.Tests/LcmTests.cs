@@ -24,5 +24,15 @@ namespace EvteTo.Tests
             Assert.Null(result.Terminating);
             Assert.Equal(new[] { "NotOk", "Cluster1", "Host esx-03.standin.local is in maintenance mode." }, result.Values.Select(v => v.ToString()));
         }
+
+        [Fact]
+        public void AClusterNotGivenIsReportedAsAMandatoryParameter()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run(Connect(host) + "Test-LcmClusterHealth");
+
+            Assert.Empty(result.Values);
+            Assert.Contains(result.Errors.Select(e => e.FullyQualifiedErrorId), id => id.StartsWith("Core_BaseCmdlet_MandatoryParameterNotGiven"));
+        }
     }
 }

@@ -156,6 +156,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       /// </summary>
       protected override void ProcessRecordErrorHandled()
       {
+         AssertMandatoryParametersGiven();
          if (!TryValidateParameterListEx_OnProcessRecord())
          {
             return;
@@ -175,6 +176,31 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
                executor.WriteOutput(item);
             }
             WriteTaskOutput(tasks, pair.Left.Uid);
+         }
+      }
+
+      /// <summary>
+      /// Fails when a parameter the cmdlet needs ([ViParameter(Mandatory = true)]) still holds its "not given"
+      /// placeholder: the module has no inventory provider whose location could give the value.
+      /// </summary>
+      private void AssertMandatoryParametersGiven()
+      {
+         var mandatory = GetType().GetProperties()
+            .Where(property => property.GetCustomAttributes(typeof(SdkBaseCmdlet.ViParameterAttribute), true)
+               .Cast<SdkBaseCmdlet.ViParameterAttribute>().Any(attribute => attribute.Mandatory));
+         foreach (var property in mandatory)
+         {
+            var value = property.GetValue(this);
+            var values = value is System.Collections.IEnumerable list && !(value is string) ? list.Cast<object>().ToList() : new List<object> { value };
+            if (values.Count > 0 && values.All(item => item is DefaultValue))
+            {
+               throw new VimException(
+                  "Core_BaseCmdlet_MandatoryParameterNotGiven",
+                  ErrorCategory.InvalidArgument,
+                  $"The parameter '{property.Name}' was not given, and no location gives its value.",
+                  VimExceptionSeverity.Error,
+                  property.Name);
+            }
          }
       }
 
