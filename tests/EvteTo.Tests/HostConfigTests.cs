@@ -7,8 +7,6 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class HostConfigTests
     {
-        private const string LeftOut = "Its object-by-name parameter is looked up on every open connection, and the connections that earlier tests left open point at stand-ins that are stopped, so the lookup fails.";
-
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
             return TestStandIn.ConnectVIServer(host) + " | Out-Null\n";
