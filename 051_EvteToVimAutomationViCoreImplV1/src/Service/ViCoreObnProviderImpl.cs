@@ -44,16 +44,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IReadOnlyCollection<Type> interfaceTypeList, IReadOnlyCollection<object> contextList)
       {
          var client = GetClient(connectionId);
-         if (IsVapiObjectType(interfaceTypeList))
-         {
-            return GetVapiObjectsByName(client, nameList, interfaceTypeList);
-         }
          var typeMapping = MoServiceImpl.GetClassInfosOfTypes(interfaceTypeList);
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
-         return (client.QueryService.CollectList(typeMapping, null, true, null, null) ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
+         var inventory = typeMapping.Count == 0 ? null : client.QueryService.CollectList(typeMapping, null, true, null, null);
+         return (inventory ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
             .Where(obj => interfaceTypeList.Any(type => type.IsInstanceOfType(obj))
                && EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(matchers, obj.Name))
             .OfType<NamedObjectInterop>()
+            .Concat(IsVapiObjectType(interfaceTypeList) ? GetVapiObjectsByName(client, nameList, interfaceTypeList) : new List<NamedObjectInterop>())
             .ToList();
       }
 
