@@ -173,11 +173,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var typeMapping = moRef == null ? new Dictionary<Type, ManagedClassInfo>() : s_classInfos.Value
             .Where(info => info.TypeName == moRef.Type && typeof(T).IsAssignableFrom(info.Type))
             .ToDictionary(info => info.Type);
-         var classInfo = moRef == null ? null : GetClassInfo(moRef.Type);
-         if (typeMapping.Count == 0 && classInfo != null)
-         {
-            typeMapping[classInfo.Type] = classInfo;
-         }
          T result = null;
          if (typeMapping.Count > 0)
          {

@@ -70,14 +70,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       /// </summary>
       public static ManagedObjectNotFound NewManagedObjectNotFound(string errorId, string id, string server, string typeName, string connectionId = null)
       {
-         return new ManagedObjectNotFound(
-            errorId,
-            ErrorCategory.ObjectNotFound,
-            $"{typeName} with id '{id}' was not found on server '{server}'.",
-            VimExceptionSeverity.Error,
-            id,
-            connectionId: connectionId,
-            obj: id);
+         return NewManagedObjectNotFound(errorId, id, server, typeName, (Exception)null, connectionId);
       }
 
       /// <summary>
