@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
@@ -15,7 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    {
       private readonly Dictionary<Type, Func<VimClient, object>> _serviceFactories = new Dictionary<Type, Func<VimClient, object>>();
 
-      private readonly Dictionary<(VIAutomation, Type), object> _clientServices = new Dictionary<(VIAutomation, Type), object>();
+      private readonly ConditionalWeakTable<VIAutomation, Dictionary<Type, object>> _clientServices = new ConditionalWeakTable<VIAutomation, Dictionary<Type, object>>();
 
       private readonly ClientManagerImpl _clientManager = new ClientManagerImpl();
 
@@ -68,8 +69,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          lock (_clientServices)
          {
-            var key = (client, serviceType);
-            if (_clientServices.TryGetValue(key, out object service) && service != null)
+            var services = _clientServices.GetOrCreateValue(client);
+            if (services.TryGetValue(serviceType, out object service) && service != null)
             {
                return service;
             }
@@ -78,7 +79,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                throw new IndexOutOfRangeException(string.Format(Strings.ViCore_ViCoreServiceImpl_GetClientService_NotAvailable, serviceType.Name));
             }
             service = factory(vimClient);
-            _clientServices[key] = service;
+            services[serviceType] = service;
             return service;
          }
       }
@@ -90,7 +91,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          lock (_clientServices)
          {
-            _clientServices[(client, serviceType)] = service;
+            _clientServices.GetOrCreateValue(client)[serviceType] = service;
          }
       }
    }
