@@ -31,12 +31,15 @@ namespace EvteTo.Tests
         /// </summary>
         public static StandInHost Start(IDictionary<string, string> settings = null)
         {
-            PowerShellHost.Run(
-                "foreach ($c in [EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory]::CoreService.ConnectionService.ConnectionList) {\n" +
-                "  if ($c -is [EvteTo.VimAutomation.ViCore.Interop.V1.VIServerInterop]) {\n" +
-                "    $manager = [EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager\n" +
-                "    try { $manager.GetType().GetMethod('DisconnectViServer').Invoke($manager, @($c)) } catch { }\n" +
-                "  }\n}");
+            if (EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ConnectionService.ConnectionList.Count > 0)
+            {
+                PowerShellHost.Run(
+                    "foreach ($c in [EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory]::CoreService.ConnectionService.ConnectionList) {\n" +
+                    "  if ($c -is [EvteTo.VimAutomation.ViCore.Interop.V1.VIServerInterop]) {\n" +
+                    "    $manager = [EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager\n" +
+                    "    try { $manager.GetType().GetMethod('DisconnectViServer').Invoke($manager, @($c)) } catch { }\n" +
+                    "  }\n}");
+            }
             var overrides = new Dictionary<string, string>();
             foreach (var kind in Program.Kinds())
             {
