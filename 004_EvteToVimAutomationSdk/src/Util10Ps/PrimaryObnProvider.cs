@@ -119,9 +119,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
                     continue;
                 }
 
-                // A null context list is replaced by the first handled type's defaults, and the
-                // replacement is then used for all later types too.
-                if (contextList == null)
+                // A null or empty context list is replaced by the first handled type's defaults,
+                // and the replacement is then used for all later types too.
+                if (contextList == null || contextList.Count == 0)
                 {
                     contextList = typeHandler.GetDefaultContextForType();
                 }

@@ -6,18 +6,25 @@ using System.Management.Automation;
 using System.Security;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
+using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
 {
     /// <summary>
     /// Turns names given to an object parameter into the objects of those names (object by name):
     /// connections are looked up among the open connections, other objects through the core service.
-    /// Objects and anything that is not a name pass unchanged.
+    /// Objects and anything that is not a name pass unchanged. When no name matches, the binding fails with
+    /// the not-found error; otherwise names that match nothing are reported as non-terminating errors to the
+    /// cmdlet that the objects found are bound to (any miss fails the binding when the attribute is critical).
     /// </summary>
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public partial class ObnArgumentTransformationAttribute : ArgumentTransformationAttribute
     {
+        [ThreadStatic]
+        private static List<KeyValuePair<object[], List<VimException>>> _namesNotFound;
+
         private readonly Type[] _types;
 
         /// <summary>
@@ -46,6 +53,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             }
 
             var result = new List<object>();
+            var notFound = new List<VimException>();
             foreach (var item in items)
             {
                 var name = ToName(item);
@@ -55,14 +63,47 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                     continue;
                 }
                 var found = FindByName(name);
-                if (found.Count == 0 && Critical)
+                if (found.Count == 0)
                 {
-                    throw new ArgumentTransformationMetadataException(
-                        $"Could not find any of the objects specified by name: '{name}'.");
+                    var message = $"Could not find any of the objects specified by name: '{name}'.";
+                    if (Critical)
+                    {
+                        throw new ArgumentTransformationMetadataException(message);
+                    }
+                    notFound.Add(new VimException(
+                        "Core_ObnArgumentTransformation_ObjectNotFound", ErrorCategory.ObjectNotFound, message, target: name));
                 }
                 result.AddRange(found);
             }
+            if (result.Count == 0)
+            {
+                throw new ArgumentTransformationMetadataException(notFound[0].Message, notFound[0]);
+            }
+            if (notFound.Count > 0)
+            {
+                (_namesNotFound ?? (_namesNotFound = new List<KeyValuePair<object[], List<VimException>>>()))
+                    .Add(new KeyValuePair<object[], List<VimException>>(result.ToArray(), notFound));
+            }
             return isList || result.Count != 1 ? result.ToArray() : result[0];
+        }
+
+        /// <summary>
+        /// Reports to the error service, as non-terminating errors, the names that matched nothing in the arguments
+        /// transformed on this thread into the given bound parameter values.
+        /// </summary>
+        internal static void ReportNamesNotFound(IEnumerable<object> boundValues)
+        {
+            if (_namesNotFound == null)
+            {
+                return;
+            }
+            var bound = boundValues.SelectMany(v => v is IEnumerable list && !(v is string) ? list.Cast<object>() : new[] { v }).ToList();
+            var reported = _namesNotFound.Where(entry => entry.Key.Any(found => bound.Any(value => ReferenceEquals(value, found)))).ToList();
+            _namesNotFound.RemoveAll(reported.Contains);
+            foreach (var error in reported.SelectMany(entry => entry.Value))
+            {
+                CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(error);
+            }
         }
 
         private static string ToName(object item)
@@ -91,6 +132,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                     .Cast<object>()
                     .ToList();
             }
+            core.CreateObnCache();
             return core.GetObn(connections.Select(c => c.Uid).ToList(), new List<string> { name }, _types.ToList(), null)
                 .Cast<object>()
                 .ToList();

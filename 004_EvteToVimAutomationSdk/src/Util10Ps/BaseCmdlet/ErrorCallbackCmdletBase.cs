@@ -92,6 +92,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             errorService.PushCallback(new CmdletErrorCallback(this));
             try
             {
+                ObnArgumentTransformationAttribute.ReportNamesNotFound(MyInvocation.BoundParameters.Values);
                 step();
             }
             catch (VimException ex)
