@@ -360,7 +360,9 @@ namespace EvteTo.StandIn
                 Set(store, El("summary", "DatastoreSummary", Ref("datastore", store), Str("name", ds["Name"]), Str("url", url),
                     Long("capacity", capacity), Long("freeSpace", free), Bool("accessible", true), Bool("multipleHostAccess", true),
                     Str("type", ds["Type"] ?? "VMFS"), Str("maintenanceMode", "normal")));
-                Set(store, El("info", "VmfsDatastoreInfo", Str("name", ds["Name"]), Str("url", url), Long("freeSpace", free), Long("maxFileSize", 68719476736L)));
+                Set(store, El("info", "VmfsDatastoreInfo", Str("name", ds["Name"]), Str("url", url), Long("freeSpace", free), Long("maxFileSize", 68719476736L),
+                    El("vmfs", "HostVmfsVolume", Str("type", "VMFS"), Str("name", ds["Name"]), Long("capacity", capacity), Int("blockSizeMb", 1),
+                        Int("majorVersion", 6), Str("version", "6.82"), Str("uuid", Guid.NewGuid().ToString()), Bool("vmfsUpgradable", false))));
                 datastores[ds["Name"]] = store;
             }
             var networks = new Dictionary<string, ManagedObject>(StringComparer.OrdinalIgnoreCase);

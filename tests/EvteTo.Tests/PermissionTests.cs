@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Management.Automation;
 using Xunit;
 
 namespace EvteTo.Tests
@@ -59,6 +60,26 @@ namespace EvteTo.Tests
             Assert.Null(result.Terminating);
             Assert.Equal(new[] { host.Configuration["StandIn:User"], "vim.AuthorizationManager-AuthorizationManager", "Reporters" },
                 result.Values.Select(v => v.ToString()));
+        }
+
+        [Fact]
+        public void ARoleIsTakenByNameAndANameThatMatchesNothingIsNotFound()
+        {
+            using var host = TestStandIn.Start();
+            var result = RunConnected(host,
+                "New-VIRole -Name NetViewers -Confirm:$false | Out-Null\n" +
+                "(New-VIPermission -Entity db-01 -UserName 'CORP\\x' -Role NetViewers -Confirm:$false).Role\n" +
+                "Remove-VIRole -Role NetViewers, NoSuchRole -Force -Confirm:$false\n" +
+                "(Get-VIRole | Where-Object Name -eq NetViewers | Measure-Object).Count\n" +
+                "New-VIPermission -Entity db-01 -UserName 'CORP\\x' -Role NoSuchRole -Confirm:$false");
+
+            Assert.Null(result.Terminating);
+            Assert.Equal(new[] { "NetViewers", "0" }, result.Values.Select(v => v.ToString()));
+            Assert.Equal(2, result.Errors.Count);
+            Assert.StartsWith("Core_ObnArgumentTransformation_ObjectNotFound", result.Errors[0].FullyQualifiedErrorId);
+            Assert.Equal("Could not find any of the objects specified by name: 'NoSuchRole'.", result.Errors[0].Exception.Message);
+            Assert.IsAssignableFrom<ParameterBindingException>(result.Errors[1].Exception);
+            Assert.EndsWith("Could not find any of the objects specified by name: 'NoSuchRole'.", result.Errors[1].Exception.Message);
         }
 
         [Fact]

@@ -10,8 +10,8 @@ using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    /// <summary>
-   /// Finds the inventory objects of the virtualisation manager connections by name and by unique id, for the
-   /// object-by-name parameters of the cmdlets.
+   /// Finds the inventory objects of the virtualisation manager connections, and the objects their services list,
+   /// by name and by unique id, for the object-by-name parameters of the cmdlets.
    /// </summary>
    internal partial class ViCoreObnProviderImpl : BaseObnProvider
    {
@@ -32,7 +32,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       protected override bool CanProcessTypes(IList<Type> objectInterfaceTypeList, IList<object> contextList, string contextRelationName)
       {
-         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0 || IsVapiObjectType(objectInterfaceTypeList));
+         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0 || IsVapiObjectType(objectInterfaceTypeList)
+         || GetServiceObjectTypes(objectInterfaceTypeList).Count > 0);
       }
 
       protected override VIObjectCore CoreGetObjectById(string uid)
@@ -48,6 +49,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
          var inventory = typeMapping.Count == 0 ? null : client.QueryService.CollectList(typeMapping, null, true, null, null);
          return (inventory ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
+            .Concat<NamedObjectInterop>(GetServiceObjects(client, interfaceTypeList))
             .Where(obj => interfaceTypeList.Any(type => type.IsInstanceOfType(obj))
                && EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(matchers, obj.Name))
             .OfType<NamedObjectInterop>()
