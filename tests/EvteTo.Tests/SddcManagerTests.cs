@@ -84,6 +84,7 @@ namespace EvteTo.Tests
 
             Assert.Equal(new object[] { true, true }, result.Values);
             var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Core_MessageHelper_NonTerminatingError", error.FullyQualifiedErrorId);
             Assert.Contains("AUTHENTICATION_FAILED", error.Exception.Message);
         }
 

@@ -83,7 +83,7 @@ namespace EvteTo.VimAutomation.Common.Util10Ps.Cmdlet
                 ignoreInvalidCertificate ? BadCertificateAction.Ignore : SettingsManager.InvalidCertificateAction);
 
             var connectTask = Task.Run(() => connect(certificateHandler));
-            while (!connectTask.Wait(Math.Max(waitIntervalMs, 1)))
+            while (Task.WaitAny(new Task[] { connectTask }, Math.Max(waitIntervalMs, 1)) < 0)
             {
                 if (adapter.Stopping)
                 {
