@@ -34,7 +34,7 @@ namespace EvteTo.Tests
                 ["password"] = password ?? Host.Configuration["StandIn:Password"],
                 ["server"] = server,
             };
-            return PowerShellHost.Run("$null = Connect-NsxServer -Server $server -Port $port -Protocol http -User $user -Password $password\n" + script, variables);
+            return PowerShellHost.Run("$connection = Connect-NsxServer -Server $server -Port $port -Protocol http -User $user -Password $password\n" + script, variables);
         }
 
         public void Dispose()
@@ -103,7 +103,7 @@ namespace EvteTo.Tests
         public void DisconnectRemovesTheServerFromTheDefaults()
         {
             var result = _f.Run(@"
-                $server = $global:defaultNsxConnections[0]
+                $server = $connection
                 Disconnect-NsxServer -Server $server -Force
                 @($global:defaultNsxConnections | Where-Object { $_ }).Count
                 $server.IsConnected");

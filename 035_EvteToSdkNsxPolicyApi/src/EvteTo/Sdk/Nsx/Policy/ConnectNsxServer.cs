@@ -80,11 +80,5 @@ namespace EvteTo.Sdk.Nsx.Policy
             httpClient.BaseAddress = serverUri;
             return new NsxViClient(httpClient, serverUri, _username, _password);
         }
-
-        protected override void ProcessConnectedServer(VIConnection connection)
-        {
-            base.ProcessConnectedServer(connection);
-            WriteObject(connection);
-        }
     }
 }
