@@ -16,8 +16,8 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
 
       private static string FilePath(string group) =>
          group == null
-            ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvteTo", "RecentServerList.txt")
-            : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvteTo", "RecentServers", group + ".txt");
+            ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create), "EvteTo", "RecentServerList.txt")
+            : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create), "EvteTo", "RecentServers", group + ".txt");
 
       /// <summary>
       /// Gets the recent servers of a group (null: the virtualisation manager servers), most recent first.
