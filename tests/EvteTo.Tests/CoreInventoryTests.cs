@@ -83,6 +83,7 @@ namespace EvteTo.Tests
             Assert.Empty(result.Output);
             var error = Assert.Single(result.Errors);
             Assert.Equal(System.Management.Automation.ErrorCategory.ObjectNotFound, error.CategoryInfo.Category);
+            Assert.StartsWith("VirtualMachine with Name 'no-such-vm' was not found", error.Exception.Message);
         }
 
         [Fact]

@@ -72,6 +72,7 @@ namespace EvteTo.Tests
             Assert.Null(result.Terminating);
             var error = Assert.Single(result.Errors);
             Assert.StartsWith("Client20_InventoryServiceImpl_TryValidateUniqueRoleName_DuplicateName", error.FullyQualifiedErrorId);
+            Assert.StartsWith("A role named 'readonly' already exists", error.Exception.Message);
             Assert.Equal(new[] { "1" }, result.Values.Select(v => v.ToString()));
         }
     }

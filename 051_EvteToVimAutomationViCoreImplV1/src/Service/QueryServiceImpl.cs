@@ -238,7 +238,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          IEnumerable<PartialObject> retrievedObjectList = RetrievePartialObjectsForFiltering(typeMapping, containerList, recurse);
 
-         IEnumerable<PartialObject> filteredObjectList = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterStream(retrievedObjectList, idList, nameList);
+         IEnumerable<PartialObject> filteredObjectList = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterStream(retrievedObjectList, idList, nameList,
+            string.Join(" or ", typeMapping.Values.Select(classInfo => classInfo.DistinguishedNameKey).Distinct()));
 
          return RetrieveAllDataForPartialObjects(filteredObjectList, typeMapping, containerList);
       }

@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
       /// non-terminating ObjectNotFound error once the stream has been read.
       /// </summary>
       internal static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, string propertyName, IList<string> patterns,
-         bool reportNotFound, bool ignoreCase = true)
+         bool reportNotFound, bool ignoreCase = true, string typeName = null)
       {
          if (stream == null)
          {
@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
                      "ViCore_CommonUtil_FilterStream_ObjectNotFound",
                      ErrorCategory.ObjectNotFound,
                      string.Format("{0} with {1} '{2}' was not found using the specified filter(s).",
-                        GetTypeName(typeof(T)), propertyName, patterns[i]),
+                        typeName ?? GetTypeName(typeof(T)), propertyName, patterns[i]),
                      target: patterns[i]));
                }
             }
@@ -78,7 +78,8 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
       /// Streams the partial objects whose id is one of the ids or whose name matches one of the names (wildcards
       /// allowed); all of them when neither is given. Names without wildcards that matched nothing are reported.
       /// </summary>
-      internal static IEnumerable<T> FilterStream<T>(IEnumerable<T> stream, IEnumerable<string> idList, IEnumerable<string> nameList)
+      internal static IEnumerable<T> FilterStream<T>(IEnumerable<T> stream, IEnumerable<string> idList, IEnumerable<string> nameList,
+         string typeName = null)
          where T : EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
       {
          var hasIds = idList != null && idList.Any();
@@ -89,7 +90,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
          }
          var items = stream.ToList();
          var byId = hasIds ? items.Where(item => idList.Contains(item.Id)) : Enumerable.Empty<T>();
-         var byName = hasNames ? FilterStream(items, "Name", nameList.ToArray(), true) : Enumerable.Empty<T>();
+         var byName = hasNames ? FilterStream(items, "Name", nameList.ToArray(), true, typeName: typeName) : Enumerable.Empty<T>();
          return byId.Concat(byName).Distinct();
       }
 
