@@ -83,7 +83,7 @@ Remove-Org -Org $org -Force -Confirm:$false
         {
             var result = _fixture.Run("New-Org -Name 'TenantsOrg' -FullName 'Not allowed' -Confirm:$false", org: "Org1", user: "orguser");
             var error = result.Terminating ?? Assert.Single(result.Errors);
-            Assert.Contains("system administrator", error.Exception.Message);
+            Assert.Contains("'Create organization' needs system administrator", error.Exception.Message);
         }
 
         [Fact]
@@ -255,6 +255,7 @@ Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
             var result = _fixture.Run("New-OrgVdc -Name 'NoStorageVdc' -AllocationModelAllocationPool -CpuAllocationGHz 1 -MemoryAllocationGB 1 -StorageAllocationGB 0 -Org 'Org1' -ProviderVdc 'ProviderVdc1' -Confirm:$false");
             var error = result.Terminating ?? Assert.Single(result.Errors);
             Assert.StartsWith("Core_NewOrgVdc_TryValidateParameterList_OnBeginProcessing_StorageAllocationGB", error.FullyQualifiedErrorId);
+            Assert.StartsWith("The StorageAllocationGB parameter must be greater than zero", error.Exception.Message);
         }
 
         [Fact]
@@ -271,6 +272,7 @@ Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
             var result = _fixture.Run("Import-CIVAppTemplate -Name 'template1' -Url 'http://127.0.0.1/templates/web.ovf' -Catalog 'catalog1' -Confirm:$false");
             var error = result.Terminating ?? Assert.Single(result.Errors);
             Assert.Equal("DuplicateNameException", error.Exception.InnerException?.GetType().Name);
+            Assert.Contains("already holds an item named 'template1'", error.Exception.Message);
         }
 
         [Fact]
