@@ -256,7 +256,7 @@ namespace evteto.vapi.bindings.type
             {
                 if (!(TypeReferenceImpl.ResolveType(field.Value) is OptionalType) && !structValue.HasField(field.Key))
                 {
-                    throw new CoreException(RuntimeMessages.VapiDataStructureFieldMissing, field.Key, Name);
+                    throw new CoreException(RuntimeMessages.VapiDataStructureFieldMissing, Name, field.Key);
                 }
             }
             foreach (var validator in validators)
