@@ -360,7 +360,9 @@ namespace EvteTo.StandIn
                 Set(store, El("summary", "DatastoreSummary", Ref("datastore", store), Str("name", ds["Name"]), Str("url", url),
                     Long("capacity", capacity), Long("freeSpace", free), Bool("accessible", true), Bool("multipleHostAccess", true),
                     Str("type", ds["Type"] ?? "VMFS"), Str("maintenanceMode", "normal")));
-                Set(store, El("info", "VmfsDatastoreInfo", Str("name", ds["Name"]), Str("url", url), Long("freeSpace", free), Long("maxFileSize", 68719476736L)));
+                Set(store, El("info", "VmfsDatastoreInfo", Str("name", ds["Name"]), Str("url", url), Long("freeSpace", free), Long("maxFileSize", 68719476736L),
+                    El("vmfs", "HostVmfsVolume", Str("type", "VMFS"), Str("name", ds["Name"]), Long("capacity", capacity), Int("blockSizeMb", 1),
+                        Str("version", "6.82"), Int("majorVersion", 6), Str("uuid", Guid.NewGuid().ToString("N")), Bool("local", false))));
                 datastores[ds["Name"]] = store;
             }
             var networks = new Dictionary<string, ManagedObject>(StringComparer.OrdinalIgnoreCase);
@@ -524,7 +526,7 @@ namespace EvteTo.StandIn
             var devices = new List<XElement>
             {
                 El("device", "VirtualLsiLogicSASController", Int("key", 1000), El("deviceInfo", "Description", Str("label", "SCSI controller 0"), Str("summary", "LSI Logic SAS")),
-                    Int("busNumber", 0), Str("sharedBus", "noSharing"))
+                    Int("busNumber", 0), Str("sharedBus", "noSharing"), Int("scsiCtlrUnitNumber", 7))
             };
             var guestDisks = new List<XElement>();
             int unit = 0;
@@ -545,6 +547,7 @@ namespace EvteTo.StandIn
                 }
                 unit++;
             }
+            devices[0].Element(V + "busNumber").AddAfterSelf(Items("Int", devices.Skip(1).Select(d => Int("device", (int)d.Element(V + "key")))));
             string mac = "00:50:56:00:" + (_next / 256 % 256).ToString("x2", CultureInfo.InvariantCulture) + ":" + (_next % 256).ToString("x2", CultureInfo.InvariantCulture);
             if (network != null)
             {

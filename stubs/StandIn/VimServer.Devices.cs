@@ -1,8 +1,9 @@
 // Stand-in for the virtualisation manager's vim25 SOAP endpoint, the virtual device operations of a virtual
 // machine: ReconfigVM_Task (and its synchronous form ReconfigVM) applies the deviceChange of a
 // VirtualMachineConfigSpec to config.hardware.device of the machine in the inventory (add, edit, remove, device
-// keys, disk files), AttachDisk attaches an existing disk file, and the EnvironmentBrowser of a compute resource
-// answers QueryConfigTarget (the datastores, networks, port groups and PCI devices of its hosts) and QueryConfigOption.
+// keys, disk files, the unit numbers of the devices on each controller), AttachDisk attaches an existing disk file,
+// and the EnvironmentBrowser of a compute resource answers QueryConfigTarget (the datastores, networks, port groups
+// and PCI devices of its hosts) and QueryConfigOption.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -238,6 +239,14 @@ namespace EvteTo.StandIn
                 device.Add(VimInventory.El("deviceInfo", "Description", VimInventory.Str("label", label + (kind == "scsi" ? number - 1 : number).ToString(CultureInfo.InvariantCulture)),
                     VimInventory.Str("summary", (string)device.Attribute(Xsi + "type"))));
             }
+            if (kind == "scsi" && device.Element(V + "scsiCtlrUnitNumber") == null)
+            {
+                device.Add(VimInventory.Int("scsiCtlrUnitNumber", 7));
+            }
+            if (kind == "nic" && device.Element(V + "controllerKey") == null)
+            {
+                device.Add(VimInventory.Int("controllerKey", 100));
+            }
             if (device.Element(V + "controllerKey") != null)
             {
                 int controllerKey = (int)device.Element(V + "controllerKey");
@@ -246,13 +255,19 @@ namespace EvteTo.StandIn
                 {
                     throw InvalidDeviceSpec(index);
                 }
+                Func<int, bool> taken = u => u == (int?)controller?.Element(V + "scsiCtlrUnitNumber")
+                    || devices.Any(d => (int?)d.Element(V + "controllerKey") == controllerKey && (int?)d.Element(V + "unitNumber") == u);
                 int unit = (int?)device.Element(V + "unitNumber") ?? -1;
-                if (unit < 0 || devices.Any(d => (int?)d.Element(V + "controllerKey") == controllerKey && (int?)d.Element(V + "unitNumber") == unit))
+                if (unit >= 0 && taken(unit))
                 {
-                    unit = Enumerable.Range(0, 64).First(u => u != 7 && !devices.Any(d => (int?)d.Element(V + "controllerKey") == controllerKey && (int?)d.Element(V + "unitNumber") == u));
+                    throw InvalidDeviceSpec(index);
+                }
+                if (unit < 0)
+                {
+                    unit = Enumerable.Range(controllerKey == 100 ? 7 : 0, 64).First(u => !taken(u));
                     SetChild(device, "unitNumber", VimInventory.Int("unitNumber", unit), "controllerKey");
                 }
-                controller?.Add(new XElement(V + "device", device.Element(V + "key").Value));
+                controller?.Add(VimInventory.Items("Int", new[] { VimInventory.Int("device", (int)device.Element(V + "key")) }));
             }
             if (kind == "disk")
             {

@@ -26,6 +26,20 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void IndependentDisksAddedOneAfterAnotherTakeTheNextFreeUnitsAndTheDatastoreGiven()
+        {
+            var result = RunConnected(
+                "$first = New-HardDisk -VM web-01 -CapacityGB 1 -Persistence IndependentPersistent -Confirm:$false\n" +
+                "$second = New-HardDisk -VM web-01 -CapacityGB 1 -Persistence Independent_NonPersistent -Datastore datastore2 -Confirm:$false\n" +
+                "$first.Persistence\n$second.Persistence\n$second.Filename\n$first.ExtensionData.UnitNumber\n$second.ExtensionData.UnitNumber");
+
+            Assert.Empty(result.Errors);
+            Assert.Null(result.Terminating);
+            Assert.Equal(new[] { "Independent_Persistent", "Independent_NonPersistent", "[datastore2] web-01/web-01_1.vmdk", "2", "3" },
+                result.Values.Select(v => v.ToString()));
+        }
+
+        [Fact]
         public void ANewNetworkAdapterIsMovedToAnotherNetworkBySetNetworkAdapter()
         {
             var result = RunConnected(

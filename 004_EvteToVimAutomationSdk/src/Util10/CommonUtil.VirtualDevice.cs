@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
     public static partial class CommonUtil
     {
         /// <summary>
-        /// Returns the allowed value that equals the given value ignoring case, in its allowed spelling; null when none does.
+        /// Returns the allowed value that equals the given value ignoring case and underscores, in its allowed spelling; null when none does.
         /// </summary>
         public static string GetMatchingString(IEnumerable<string> allowedValues, string value)
         {
@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
             }
             foreach (var allowed in allowedValues)
             {
-                if (string.Equals(allowed, value, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(allowed.Replace("_", string.Empty), value.Replace("_", string.Empty), StringComparison.OrdinalIgnoreCase))
                 {
                     return allowed;
                 }

@@ -468,9 +468,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 var name = host.Name;
                 var apiVersion = host.Config.Product.ApiVersion;
 
-                // Throws when IsApiVersionSupported(2, 5, 0, ...) returns true for the host's API
-                // version.
-                if (ConnectivityServiceImpl.IsApiVersionSupported(2, 5, 0, apiVersion))
+                // Hosts older than API version 2.5 do not support the independent policies.
+                if (!ConnectivityServiceImpl.IsApiVersionSupported(2, 5, 0, apiVersion))
                 {
                     throw ExceptionHelper.CreateClientSideException(
                         "Client20_VirtualDeviceServiceImpl_ValidatePersistencePolicySupportForVm_Unsupported",
