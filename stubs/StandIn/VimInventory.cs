@@ -490,6 +490,9 @@ namespace EvteTo.StandIn
             Set(dateTimeSystem, El("dateTimeInfo", "HostDateTimeInfo", El("timeZone", "HostDateTimeSystemTimeZone", Str("key", "UTC"), Str("name", "UTC"),
                 Str("description", "UTC"), Int("gmtOffset", 0)), El("ntpConfig", "HostNtpConfig", Items("String", settings.GetSection("NtpServers").GetChildren().Select(c => Str("server", c.Value))))));
             host.Props["configManager"].Add(Ref("dateTimeSystem", dateTimeSystem));
+            ManagedObject vsanSystem = Add("HostVsanSystem", "vsanSystem");
+            Set(vsanSystem, El("config", "VsanHostConfigInfo", Bool("enabled", false), Ref("hostSystem", host), El("networkInfo", "VsanHostConfigInfoNetworkInfo")));
+            host.Props["configManager"].Add(Ref("vsanSystem", vsanSystem));
             XElement network = SeedHostNetwork(name, networks);
             Set(networkSystem, new XElement(network) { Name = V + "networkInfo" });
             Set(host, El("config", "HostConfigInfo", Ref("host", host), product("product"), network, new XElement(dateTimeSystem.Props["dateTimeInfo"])));

@@ -1,7 +1,8 @@
 // Stand-in for the virtualisation manager's host networking operations (vim25 SOAP, part of VimServer.cs): a host's
 // network system changes its DNS, routes, IPv6 switch, VMkernel and console adapters and physical link speeds, and its
 // virtual NIC manager selects adapters for traffic types; every change is kept in the network system's networkInfo
-// and mirrored to the host's config.network.
+// and mirrored to the host's config.network. The host's vSAN system keeps its config (UpdateVsan_Task), whose
+// network ports are the adapters selected for vSAN traffic.
 using System;
 using System.Linq;
 using System.Xml.Linq;
@@ -113,7 +114,42 @@ namespace EvteTo.StandIn
                     }
                     result = Return();
                     break;
+                case "UpdateVsan_Task":
+                    ManagedObject vsanHost = HostOf(target, "vsanSystem");
+                    result = Task(vsanHost, "UpdateVsan", session, () => UpdateVsan(target, vsanHost, call.Element(V + "config")));
+                    break;
             }
+        }
+
+        /// <summary>
+        /// Applies what a vSAN config sets to a host's vSAN system; the ports of its network info are the VMkernel
+        /// adapters the host's virtual NIC manager selects for vSAN traffic.
+        /// </summary>
+        private static void UpdateVsan(ManagedObject vsanSystem, ManagedObject host, XElement config)
+        {
+            XElement stored = new XElement(vsanSystem.Props["config"]);
+            XElement enabled = config?.Element(V + "enabled");
+            if (enabled != null)
+            {
+                Replace(stored, VimInventory.Bool("enabled", enabled.Value == "true"));
+            }
+            XElement networkInfo = config?.Element(V + "networkInfo");
+            if (networkInfo != null)
+            {
+                XElement ports = Data(networkInfo, "networkInfo", "VsanHostConfigInfoNetworkInfo");
+                VimInventory.Items("VsanHostConfigInfoNetworkInfoPortConfig", ports.Elements(V + "port").Select(p => Typed(p, "VsanHostConfigInfoNetworkInfoPortConfig")));
+                string[] devices = ports.Elements(V + "port").Select(p => (string)p.Element(V + "device")).ToArray();
+                if (devices.Any(d => Vnic(host.Props["config"].Element(V + "network"), d, "vnic") == null))
+                {
+                    throw new VimFault("InvalidArgument", "A specified parameter was not correct: config.networkInfo.port.device",
+                        VimInventory.Str("invalidProperty", "config.networkInfo.port.device"));
+                }
+                Replace(stored, ports);
+                XElement netConfig = host.Props["config"].Element(V + "virtualNicManagerInfo").Elements(V + "netConfig").First(c => (string)c.Element(V + "nicType") == "vsan");
+                netConfig.Elements(V + "selectedVnic").Remove();
+                netConfig.Add(VimInventory.Items("String", devices.Select(d => VimInventory.Str("selectedVnic", "vsan." + VimInventory.VnicKey(d)))));
+            }
+            vsanSystem.Props["config"] = stored;
         }
 
         /// <summary>The host whose config manager names <paramref name="manager"/> under <paramref name="property"/>.</summary>

@@ -52,6 +52,21 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void VsanTrafficEnabledOnAVMKernelAdapterIsReadBackAndDisabledAgain()
+        {
+            const string Vmk0 = "(" + Host + ".NetworkInfo.VirtualNic | Where-Object DeviceName -eq vmk0)";
+            var result = RunConnected(
+                "(Set-VMHostNetworkAdapter -VirtualNic " + Vmk0 + " -VsanTrafficEnabled $true -Confirm:$false).VsanTrafficEnabled\n" +
+                Vmk0 + ".VsanTrafficEnabled\n" +
+                "Set-VMHostNetworkAdapter -VirtualNic " + Vmk0 + " -VsanTrafficEnabled $false -Confirm:$false | Out-Null\n" +
+                Vmk0 + ".VsanTrafficEnabled");
+
+            Assert.Empty(result.Errors);
+            Assert.Null(result.Terminating);
+            Assert.Equal(new[] { "True", "True", "False" }, result.Values.Select(v => v.ToString()));
+        }
+
+        [Fact]
         public void ADnsServerGivenByNameIsRefusedAndTheHostKeepsItsServers()
         {
             var result = RunConnected(

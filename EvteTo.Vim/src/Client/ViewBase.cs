@@ -42,7 +42,7 @@ namespace EvteTo.Vim
       }
 
       /// <summary>
-      /// Reads the named properties (all when none is named) from the server into the view. A path through a
+      /// Reads the named properties (all when none or "*" is named) from the server into the view. A path through a
       /// reference (e.g. "Network.Name") also fills the linked views with the rest of the path.
       /// </summary>
       public void UpdateViewData(params string[] properties)
@@ -79,10 +79,11 @@ namespace EvteTo.Vim
                paths.Add(VimClient.SoapPath(path));
             }
          }
+         bool all = paths.Count == 0 || paths.Contains("*");
          var spec = new PropertyFilterSpec
          {
             ObjectSet = new[] { new ObjectSpec { Obj = MoRef, Skip = false } },
-            PropSet = new[] { new PropertySpec { Type = MoRef.Type, All = paths.Count == 0, PathSet = paths.Count == 0 ? null : paths.Distinct().ToArray() } }
+            PropSet = new[] { new PropertySpec { Type = MoRef.Type, All = all, PathSet = all ? null : paths.Distinct().ToArray() } }
          };
          ObjectContent[] contents = new PropertyCollector(Client, Client.ServiceContent.PropertyCollector).RetrieveProperties(new[] { spec });
          ObjectContent content = contents?.FirstOrDefault(c => c.Obj.Value == MoRef.Value);

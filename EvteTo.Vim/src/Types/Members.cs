@@ -391,10 +391,10 @@ namespace EvteTo.Vim
    {
       public VsanHostConfigInfo Config { get; set; }
 
-      /// <summary>Calls UpdateVsan on the server.</summary>
+      /// <summary>Calls UpdateVsan_Task on the server and waits for it.</summary>
       public void UpdateVsan(VsanHostConfigInfo config)
       {
-         Client.Invoke<object>("UpdateVsan", MoRef, ("config", config));
+         Task.Wait(Client, Client.Invoke<ManagedObjectReference>("UpdateVsan_Task", MoRef, ("config", config)));
       }
    }
 
