@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere
             ValueFromPipeline = true)]
         public ApiOperation[] Operation { get; set; }
 
-        [Parameter] [ValidateNotNullOrEmpty] public IApiConnection[] Server { get; set; }
+        [Parameter] [ValidateNotNullOrEmpty] public VIConnection[] Server { get; set; }
 
         /// <summary>
         /// Servers are resolved once for the whole pipeline; an explicit Server array replaces the
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.vSphere
         {
             if (Server != null)
             {
-                _resolvedServers = Server;
+                _resolvedServers = Server.Select(ToApiConnection).Where(c => c != null).ToArray();
             }
             else
             {

@@ -32,18 +32,18 @@ namespace EvteTo.Tests
         }
 
         [Fact]
-        public void TheOperationRegistryInvokesAnOperationWithTheParameterSetOnIt()
+        public void TheOperationRegistryInvokesAnOperationWithTheParameterSetOnItOnTheDefaultAndOnAGivenServer()
         {
             using var host = TestStandIn.Start();
-            var result = PowerShellHost.Run(Connect(host) + CreateLibrary +
+            var result = PowerShellHost.Run("$vc = " + TestStandIn.ConnectVIServer(host) + "\n" + CreateLibrary +
                 "$op = Get-vSphereOperation -Name ContentLocalLibraryGet\n" +
                 "Set-vSphereOperationParameter -Operation $op -Name libraryid -Value \"$id\"\n" +
-                "Invoke-vSphereOperation -Operation $op -Confirm:$false");
+                "Invoke-vSphereOperation -Operation $op -Confirm:$false\n" +
+                "Invoke-vSphereOperation -Operation $op -Server $vc -Confirm:$false");
 
             Assert.Empty(result.Errors);
             Assert.Null(result.Terminating);
-            var library = Assert.Single(result.Output);
-            Assert.Equal("iso", library.Properties["Name"].Value);
+            Assert.Equal(new[] { "iso", "iso" }, result.Output.Select(library => library.Properties["Name"].Value));
         }
 
         [Fact]
