@@ -1,7 +1,7 @@
 // Stand-in for the content library services of the vAPI JSON-RPC endpoint (libraries "com.evteto.content.library",
 // items "com.evteto.content.library.item", update sessions "com.evteto.content.library.item.update_session" and their
 // files "com.evteto.content.library.item.updatesession.file"): libraries and items are seeded from settings, files
-// pushed into an update session are stored when the session completes.
+// pushed into an update session are stored when the session completes, after the files it removes are taken away.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -227,13 +227,13 @@ namespace EvteTo.StandIn
                     }
                     JsonObject item = _items[(string)session["library_item_id"]];
                     Dictionary<string, byte[]> itemFiles = _itemFiles[(string)item["id"]];
-                    foreach (var file in _sessionData[sessionId])
-                    {
-                        itemFiles[file.Key] = file.Value;
-                    }
                     foreach (string removed in session["removed"]?.AsArray().Select(r => (string)r) ?? Enumerable.Empty<string>())
                     {
                         itemFiles.Remove(removed);
+                    }
+                    foreach (var file in _sessionData[sessionId])
+                    {
+                        itemFiles[file.Key] = file.Value;
                     }
                     item["size"] = itemFiles.Values.Sum(f => (long)f.Length);
                     Touch(item, true);
@@ -280,6 +280,7 @@ namespace EvteTo.StandIn
                         ["keep_in_storage"] = null, ["checksum_info"] = null, ["error_message"] = null, ["source_endpoint"] = null
                     };
                     files[name] = file;
+                    session["removed"]?.AsArray().RemoveAll(r => (string)r == name);
                     return Output(file.DeepClone());
                 }
                 case "get":

@@ -39,6 +39,33 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void ClearingAnItemsFilesKeepsTheNewFileOfTheSameName()
+        {
+            using var host = TestStandIn.Start();
+            string folder = Path.Combine(Path.GetTempPath(), "item-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                string[] files = { Path.Combine(folder, "a.iso"), Path.Combine(folder, "b.iso") };
+                File.WriteAllBytes(files[0], new byte[4096]);
+                File.WriteAllBytes(files[1], new byte[1024]);
+                var result = PowerShellHost.Run(Connect(host) +
+                    "(Set-ContentLibraryItem -ContentLibraryItem Item1 -Files $files -Confirm:$false).SizeGB * 1GB\n" +
+                    "[IO.File]::WriteAllBytes($files[0], [byte[]]::new(2048))\n" +
+                    "(Set-ContentLibraryItem -ContentLibraryItem Item1 -Files $files[0] -ClearExistingFiles -Confirm:$false).SizeGB * 1GB",
+                    new Dictionary<string, object> { ["files"] = files });
+
+                Assert.Empty(result.Errors);
+                Assert.Null(result.Terminating);
+                Assert.Equal(new[] { 5120m, 2048m }, result.Values.Select(v => (decimal)v));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void UrisAndFileNamesThatDoNotPairUpAreRefused()
         {
             using var host = TestStandIn.Start();
