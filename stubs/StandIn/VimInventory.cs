@@ -490,6 +490,9 @@ namespace EvteTo.StandIn
             Set(dateTimeSystem, El("dateTimeInfo", "HostDateTimeInfo", El("timeZone", "HostDateTimeSystemTimeZone", Str("key", "UTC"), Str("name", "UTC"),
                 Str("description", "UTC"), Int("gmtOffset", 0)), El("ntpConfig", "HostNtpConfig", Items("String", settings.GetSection("NtpServers").GetChildren().Select(c => Str("server", c.Value))))));
             host.Props["configManager"].Add(Ref("dateTimeSystem", dateTimeSystem));
+            ManagedObject vsanSystem = Add("HostVsanSystem", "vsanSystem");
+            Set(vsanSystem, El("config", "VsanHostConfigInfo", Bool("enabled", false), Ref("hostSystem", host), El("networkInfo", "VsanHostConfigInfoNetworkInfo")));
+            host.Props["configManager"].Add(Ref("vsanSystem", vsanSystem));
             XElement network = SeedHostNetwork(name, networks);
             Set(networkSystem, new XElement(network) { Name = V + "networkInfo" });
             Set(host, El("config", "HostConfigInfo", Ref("host", host), product("product"), network, new XElement(dateTimeSystem.Props["dateTimeInfo"])));
@@ -526,7 +529,7 @@ namespace EvteTo.StandIn
             var devices = new List<XElement>
             {
                 El("device", "VirtualLsiLogicSASController", Int("key", 1000), El("deviceInfo", "Description", Str("label", "SCSI controller 0"), Str("summary", "LSI Logic SAS")),
-                    Int("busNumber", 0), Str("sharedBus", "noSharing"))
+                    Int("busNumber", 0), Str("sharedBus", "noSharing"), Int("scsiCtlrUnitNumber", 7))
             };
             var guestDisks = new List<XElement>();
             int unit = 0;
@@ -547,6 +550,7 @@ namespace EvteTo.StandIn
                 }
                 unit++;
             }
+            devices[0].Element(V + "busNumber").AddAfterSelf(Items("Int", devices.Skip(1).Select(d => Int("device", (int)d.Element(V + "key")))));
             string mac = "00:50:56:00:" + (_next / 256 % 256).ToString("x2", CultureInfo.InvariantCulture) + ":" + (_next % 256).ToString("x2", CultureInfo.InvariantCulture);
             if (network != null)
             {
