@@ -38,6 +38,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
+        /// Turns each result read as a JSON object into an <see cref="ExpandoObject"/> of plain values.
+        /// </summary>
+        [OnDeserialized]
+        internal void OnDeserializedResults(StreamingContext context)
+        {
+            var serializer = JsonSerializer.Create(new JsonSerializerSettings { Converters = { new ExpandoObjectConverter() } });
+            Results = Results?.Select(r => r is JObject o ? o.ToObject<ExpandoObject>(serializer) : r).ToList();
+        }
+
+        /// <summary>
         /// A container object for any additional undeclared properties.
         /// </summary>
         [JsonExtensionData]
