@@ -114,14 +114,56 @@ namespace EvteTo.Tests
                 (Get-VpcConnectivityProfile).Name
                 (Get-VpcServiceProfile).Name
                 (Get-VpcTransitGateway).Name
-                @(Get-VpcEdgeCluster).Count
+                $edge = Get-VpcEdgeCluster
+                $edge.Name
+                $edge.Node
                 @(Get-VpcServiceCluster).Count
-                @(Get-VpcVcCluster).Count
-                @(Get-VpcAlarm).Count
                 @(Get-VpcExternalConnection).Count");
 
             Succeeded(result);
-            Assert.Equal(new object[] { "Default", "default", "default", "default", 0, 0, 0, 0, 0 }, result.Values);
+            Assert.Equal(new object[] { "Default", "default", "default", "default", "edge-cluster-1", 2, 0, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void SpanIsCreatedOnAVcClusterChangedAndRemoved()
+        {
+            string name = Unique("span");
+            var result = _f.Run($@"
+                $cluster = Get-VpcVcCluster -Name Cluster1
+                '{{0}} {{1}} {{2}}' -f $cluster.Name, $cluster.Datacenter, @($cluster.Span).Count
+                $span = New-VpcSpan -Name {name} -Cluster $cluster
+                $span.Member -join ','
+                (Get-VpcVcCluster -Name Cluster1).Span -join ','
+                $span = Set-VpcSpan -Span $span -RemoveCluster $cluster -Description 'none'
+                '{{0}} {{1}}' -f @($span.Member).Count, $span.Description
+                Remove-VpcSpan -Span $span -Confirm:$false
+                @(Get-VpcSpan -Name {name} -ErrorAction SilentlyContinue).Count");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { "Cluster1 Datacenter1 0", "Cluster1", name, "0 none", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void AlarmIsFoundByTheVpcItIsRaisedOn()
+        {
+            string vpcName = Unique("vpc");
+            string url = _f.Host.HttpUrl("Vim") + "/policy/api/v1/alarms/" + Unique("alarm");
+            string user = _f.Host.Configuration["StandIn:User"];
+            string password = _f.Host.Configuration["StandIn:Password"];
+            var result = _f.Run($@"
+                $vpc = New-Vpc -Name {vpcName}
+                $other = New-Vpc -Name {vpcName}-other
+                $alarm = @{{ resource_type = 'Alarm'; alarm_source_type = 'INTENT_PATH'; status = 'OPEN'; alarm_source = @(""/orgs/default/projects/default/vpcs/{vpcName}"")
+                    severity = 'HIGH'; feature_display_name = 'IPAM'; event_type_display_name = 'IP block usage high'; node_display_name = '{vpcName}'; last_reported_time = 0 }}
+                $credential = [pscredential]::new('{user}', (ConvertTo-SecureString '{password}' -AsPlainText -Force))
+                $null = Invoke-RestMethod -Method Put -Uri {url} -Body ($alarm | ConvertTo-Json) -ContentType application/json -Authentication Basic -Credential $credential -AllowUnencryptedAuthentication
+                $found = Get-VpcAlarm -Vpc $vpc
+                '{{0}} {{1}} {{2}} {{3}}' -f $found.EventType, $found.Severity, $found.AlarmState, $found.LastReportedTime
+                @(Get-VpcAlarm -Vpc $other).Count
+                Remove-Vpc -Vpc $vpc, $other -Confirm:$false");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { "IP block usage high High Open 1970-01-01 00:00:00", 0 }, result.Values);
         }
 
         [Fact]
@@ -130,14 +172,33 @@ namespace EvteTo.Tests
             string vpcName = Unique("vpc");
             var result = _f.Run($@"
                 $vpc = New-Vpc -Name {vpcName}
-                $subnet = New-VpcSubnet -Vpc $vpc -Name web
-                @(Get-VpcStatistics -Vpc $vpc).Count
-                @(Get-VpcSubnetStatus -Subnet $subnet).Count
-                @(Get-VpcSubnetDhcpServerStatus -Subnet $subnet).Count
+                $web = New-VpcSubnet -Vpc $vpc -Name web -IpAddress 10.5.1.0/24 -DhcpMode Server -ReservedIpRange 10.5.1.10-10.5.1.19
+                $db = New-VpcSubnet -Vpc $vpc -Name db -IpAddress 10.5.2.0/28
+                (Get-VpcStatistics -Vpc $vpc).InternalTrafficRxTotalBytes
+                (Get-VpcSubnetStatistics -Subnet $web, $db).GatewayInterfaceRxTotalBytes -join ','
+                $status = Get-VpcSubnetStatus -Subnet $web, $db
+                $status.Gateway -join ','
+                $status.DhcpRange -join ','
+                [string](Get-VpcSubnetDhcpServerStatus -Subnet $web).ServiceStatus
+                (Get-VpcSubnetDhcpServerStatistics -Subnet $web).PoolSize
                 @(Get-VpcNatRule -Vpc $vpc).Count");
 
             Succeeded(result);
-            Assert.Equal(new object[] { 1, 1, 1, 0 }, result.Values);
+            Assert.Equal(new object[] { 0L, "0,0", "10.5.2.1/28,10.5.1.1/24", "10.5.1.3-10.5.1.9,10.5.1.20-10.5.1.254", "Up", 242L, 0 }, result.Values);
+        }
+
+        [Fact]
+        public void ConnectivityProfileWithoutTransitGatewayIsRefusedAndNotStored()
+        {
+            string name = Unique("profile");
+            var result = _f.Run($@"
+                New-VpcConnectivityProfile -Name {name}
+                @(Get-VpcConnectivityProfile).Name -contains '{name}'");
+
+            var error = Assert.Single(result.Errors);
+            Assert.StartsWith("Vpc.Impl.ProfileService.PutConnectivityProfile.Error", error.FullyQualifiedErrorId);
+            Assert.Contains("transit_gateway_path", error.Exception.Message);
+            Assert.Equal(new object[] { false }, result.Values);
         }
 
         [Fact]
