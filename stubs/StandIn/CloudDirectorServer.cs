@@ -26,6 +26,7 @@ namespace EvteTo.StandIn
     {
         private static readonly XNamespace Ns = "http://www.evteto.com/vcloud/v1.5";
         private static readonly XNamespace ExtNs = "http://www.evteto.com/vcloud/extension/v1.5";
+        private static readonly XNamespace OvfNs = "http://schemas.dmtf.org/ovf/envelope/1";
         private static readonly XNamespace VersionsNs = "http://www.evteto.com/vcloud/versions";
         private const string SystemOrg = "System";
 
@@ -417,13 +418,27 @@ namespace EvteTo.StandIn
             }
             var vdc = new XElement(Ns + "AdminVdc", new XAttribute("name", (string)body.Attribute("name")),
                 new XAttribute("orgGuid", orgGuid), new XAttribute("status", "1"),
-                body.Elements().Where(e => e.Name.LocalName != "ProviderVdcReference" && e.Name.LocalName != "NetworkPoolReference" && e.Name.LocalName != "VdcStorageProfile"));
+                body.Elements().Where(e => e.Name.LocalName != "NetworkPoolReference" && e.Name.LocalName != "VdcStorageProfile"));
             vdc.Elements(Ns + "IsEnabled").Remove();
             vdc.Add(new XElement(Ns + "IsEnabled", "true"));
             Entry entry = Add("vdc", Guid.NewGuid().ToString(), "admin/vdc/", vdc);
+            vdc.Add(new XElement(Ns + "VdcStorageProfiles", body.Elements(Ns + "VdcStorageProfile").Select(parameters => AddStorageProfile(entry, parameters))));
             XElement view = View(api, entry, "admin/vdc/" + entry.Guid);
             view.Add(new XElement(Ns + "Tasks", NewTask(api, "vdcCreateVdc", entry, view)));
             return Xml(view, 201);
+        }
+
+        /// <summary>
+        /// A storage profile of a new VDC, made from its parameters on a provider VDC's profile; the reference the VDC lists.
+        /// </summary>
+        private XElement AddStorageProfile(Entry vdc, XElement parameters)
+        {
+            Entry providerProfile = Find(LastSegment((string)parameters.Element(Ns + "ProviderVdcStorageProfile")?.Attribute("href") ?? string.Empty));
+            Entry profile = Add("vdcStorageProfile", Guid.NewGuid().ToString(), "admin/vdcStorageProfile/", new XElement(Ns + "AdminVdcStorageProfile",
+                new XAttribute("name", providerProfile == null ? "*" : NameOf(providerProfile)), new XAttribute("vdcGuid", vdc.Guid),
+                parameters.Elements().Where(e => e.Name.LocalName != "IopsSettings")));
+            return new XElement(Ns + "VdcStorageProfile", new XAttribute("href", profile.ParentPath + profile.Guid), new XAttribute("name", NameOf(profile)),
+                new XAttribute("type", MediaType("VdcStorageProfile")));
         }
 
         private IResult CreateNetwork(string api, string vdcGuid, XElement body)
@@ -628,17 +643,14 @@ namespace EvteTo.StandIn
             {
                 string name = (string)item.Element(Ns + "VmGeneralParams")?.Element(Ns + "Name")
                     ?? (string)item.Element(Ns + "Source")?.Attribute("name") ?? "vm";
-                var vm = new XElement(Ns + "Vm", new XAttribute("name", name), new XAttribute("status", "8"),
-                    new XAttribute("vAppGuid", vApp.Guid),
-                    new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0")));
-                Add("vm", Guid.NewGuid().ToString(), "vApp/", vm);
+                Entry source = Find(LastSegment((string)item.Element(Ns + "Source")?.Attribute("href") ?? string.Empty));
+                XElement[] sections = item.Element(Ns + "InstantiationParams")?.Elements().ToArray() ?? new XElement[0];
+                AddVm(vApp, name, sections.Concat(source?.Xml.Elements().Where(e => e.Name.LocalName.EndsWith("Section", StringComparison.Ordinal)
+                    && sections.All(section => section.Name != e.Name)) ?? new XElement[0]));
             }
             foreach (XElement item in body.Elements(Ns + "CreateItem"))
             {
-                var vm = new XElement(Ns + "Vm", new XAttribute("name", (string)item.Attribute("name") ?? "vm"), new XAttribute("status", "8"),
-                    new XAttribute("vAppGuid", vApp.Guid), item.Element(Ns + "NetworkConnectionSection")
-                        ?? new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0")));
-                Add("vm", Guid.NewGuid().ToString(), "vApp/", vm);
+                AddVm(vApp, (string)item.Attribute("name") ?? "vm", item.Elements());
             }
             foreach (XElement item in body.Elements(Ns + "DeleteItem"))
             {
@@ -649,6 +661,23 @@ namespace EvteTo.StandIn
                 }
             }
             return Xml(NewTask(api, "vappUpdateVm", vApp, null), 202);
+        }
+
+        /// <summary>
+        /// A new VM of a vApp with the sections it is made with; its network connections get MAC addresses.
+        /// </summary>
+        private void AddVm(Entry vApp, string name, IEnumerable<XElement> sections)
+        {
+            var vm = new XElement(Ns + "Vm", new XAttribute("name", name), new XAttribute("status", "8"), new XAttribute("vAppGuid", vApp.Guid), sections);
+            if (vm.Element(Ns + "NetworkConnectionSection") == null)
+            {
+                vm.Add(new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0")));
+            }
+            foreach (XElement connection in vm.Element(Ns + "NetworkConnectionSection").Elements(Ns + "NetworkConnection").Where(c => c.Element(Ns + "MACAddress") == null))
+            {
+                connection.Add(new XElement(Ns + "MACAddress", "00:50:56:" + BitConverter.ToString(Guid.NewGuid().ToByteArray(), 0, 3).Replace('-', ':').ToLowerInvariant()));
+            }
+            Add("vm", Guid.NewGuid().ToString(), "vApp/", vm);
         }
 
         private IResult Delete(string api, Entry entry)
@@ -760,6 +789,7 @@ namespace EvteTo.StandIn
                 { "adminUser", ("user", "AdminUserRecord", "admin/user/") },
                 { "right", ("right", "RightRecord", "admin/right/") },
                 { "datastore", ("datastore", "DatastoreRecord", "admin/extension/datastore/") },
+                { "datastoreProviderVdcRelation", ("datastore", "DatastoreProviderVdcRelationRecord", "admin/extension/datastore/") },
                 { "vm", ("vm", "VMRecord", "vApp/") },
                 { "adminVM", ("vm", "AdminVMRecord", "vApp/") },
                 { "vApp", ("vapp", "VAppRecord", "vApp/") },
@@ -797,9 +827,11 @@ namespace EvteTo.StandIn
                 new XAttribute("href", api + "query?type=" + type), new XAttribute("name", type),
                 new XAttribute("page", "1"), new XAttribute("pageSize", "128"),
                 Link("self", api + "query?type=" + type, "application/vnd.evteto.vcloud.query.records+xml"));
-            foreach (Entry entry in All(queryType.Kind))
+            bool ids = string.Equals(request.Query["format"], "idrecords", StringComparison.OrdinalIgnoreCase);
+            IEnumerable<XElement> all = queryType.Record == "DatastoreProviderVdcRelationRecord" ? DatastoreRelations(api, ids)
+                : All(queryType.Kind).Select(entry => Record(api, entry, queryType.Record, queryType.Path, ids));
+            foreach (XElement record in all)
             {
-                XElement record = Record(api, entry, queryType.Record, queryType.Path);
                 if (filters.All(filter => filter(record)))
                 {
                     records.Add(record);
@@ -809,7 +841,10 @@ namespace EvteTo.StandIn
             return Xml(records);
         }
 
-        private XElement Record(string api, Entry entry, string recordName, string path)
+        /// <summary>
+        /// The query record of an object; the objects it refers to are given by href, or by id in the format "idrecords".
+        /// </summary>
+        private XElement Record(string api, Entry entry, string recordName, string path, bool ids)
         {
             var record = new XElement(Ns + recordName,
                 new XAttribute("href", api + path + Key(entry.Kind, entry.Guid)),
@@ -832,13 +867,42 @@ namespace EvteTo.StandIn
             if (entry.Kind == "vm")
             {
                 record.Add(new XAttribute("isVAppTemplate", Parent(entry)?.Kind == "vappTemplate" ? "true" : "false"));
+                AddField(record, "numberOfCpus", HardwareQuantity(entry, "3"));
+                AddField(record, "memoryMB", HardwareQuantity(entry, "4"));
+            }
+            else if (entry.Kind == "vdc")
+            {
+                foreach (var (resource, units) in new[] { ("Cpu", "Mhz"), ("Memory", "MB") })
+                {
+                    XElement capacity = entry.Xml.Element(Ns + "ComputeCapacity")?.Element(Ns + resource);
+                    AddField(record, resource.ToLowerInvariant() + "Allocation" + units, (string)capacity?.Element(Ns + "Allocated"));
+                    AddField(record, resource.ToLowerInvariant() + "Limit" + units, (string)capacity?.Element(Ns + "Limit"));
+                    AddField(record, resource.ToLowerInvariant() + "Used" + units, (string)capacity?.Element(Ns + "Used"));
+                }
+                var profiles = All("vdcStorageProfile").Where(p => (string)p.Xml.Attribute("vdcGuid") == entry.Guid).ToList();
+                AddField(record, "storageLimitMB", profiles.Count == 0 ? null : profiles.Sum(p => (long?)p.Xml.Element(Ns + "Limit") ?? 0).ToString());
+                Entry providerVdc = Find(LastSegment((string)entry.Xml.Element(Ns + "ProviderVdcReference")?.Attribute("href") ?? string.Empty));
+                if (providerVdc != null)
+                {
+                    record.Add(new XAttribute("providerVdc", ids ? Id(providerVdc) : Href(api, providerVdc)), new XAttribute("providerVdcName", NameOf(providerVdc)));
+                }
+            }
+            else if (entry.Kind == "network")
+            {
+                XElement configuration = entry.Xml.Element(Ns + "Configuration");
+                XElement scope = configuration?.Element(Ns + "IpScopes")?.Element(Ns + "IpScope");
+                foreach (var (attribute, element) in new[] { ("defaultGateway", "Gateway"), ("netmask", "Netmask"), ("dns1", "Dns1"), ("dns2", "Dns2"), ("dnsSuffix", "DnsSuffix") })
+                {
+                    AddField(record, attribute, (string)scope?.Element(Ns + element));
+                }
+                AddField(record, "linkType", LinkTypes.TryGetValue((string)configuration?.Element(Ns + "FenceMode") ?? string.Empty, out string linkType) ? linkType : null);
             }
             for (Entry parent = Parent(entry); parent != null; parent = Parent(parent))
             {
                 string attribute = parent.Kind == "vapp" || parent.Kind == "vappTemplate" ? "container" : parent.Kind;
                 if (record.Attribute(attribute) == null)
                 {
-                    record.Add(new XAttribute(attribute + "Name", NameOf(parent)), new XAttribute(attribute, Href(api, parent)));
+                    record.Add(new XAttribute(attribute + "Name", NameOf(parent)), new XAttribute(attribute, ids ? Id(parent) : Href(api, parent)));
                 }
             }
             foreach (string name in new[] { "entity", "entityType" })
@@ -849,6 +913,52 @@ namespace EvteTo.StandIn
                 }
             }
             return record;
+        }
+
+        /// <summary>
+        /// One record for each datastore that a provider VDC names in its datastore references.
+        /// </summary>
+        private IEnumerable<XElement> DatastoreRelations(string api, bool ids)
+        {
+            foreach (Entry providerVdc in All("providerVdc"))
+            {
+                foreach (string moRef in providerVdc.Xml.Elements(ExtNs + "DataStoreRefs").Select(r => (string)r.Element(ExtNs + "MoRef")))
+                {
+                    foreach (Entry datastore in All("datastore").Where(d => (string)d.Xml.Element(ExtNs + "VimObjectRef")?.Element(ExtNs + "MoRef") == moRef))
+                    {
+                        XElement record = Record(api, datastore, "DatastoreProviderVdcRelationRecord", "admin/extension/datastore/", ids);
+                        record.Add(new XAttribute("datastore", ids ? Id(datastore) : Href(api, datastore)), new XAttribute("datastoreType", (string)datastore.Xml.Attribute("datastoreType")),
+                            new XAttribute("moref", moRef), new XAttribute("providerVdc", ids ? Id(providerVdc) : Href(api, providerVdc)));
+                        yield return record;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The link type a network record gives for the fence mode of the network's configuration.
+        /// </summary>
+        private static readonly Dictionary<string, string> LinkTypes = new Dictionary<string, string>
+        {
+            { "isolated", "0" }, { "bridged", "1" }, { "natRouted", "2" },
+        };
+
+        private static void AddField(XElement record, string attribute, string value)
+        {
+            if (value != null)
+            {
+                record.SetAttributeValue(attribute, value);
+            }
+        }
+
+        /// <summary>
+        /// The quantity of a VM's virtual hardware item of a resource type (3: CPUs, 4: memory in MB).
+        /// </summary>
+        private static string HardwareQuantity(Entry vm, string resourceType)
+        {
+            return vm.Xml.Elements().Where(e => e.Name.LocalName == "VirtualHardwareSection").Elements().Where(e => e.Name.LocalName == "Item")
+                .Where(item => item.Elements().Any(e => e.Name.LocalName == "ResourceType" && e.Value == resourceType))
+                .SelectMany(item => item.Elements().Where(e => e.Name.LocalName == "VirtualQuantity")).Select(e => e.Value).FirstOrDefault();
         }
 
         /// <summary>
@@ -904,6 +1014,7 @@ namespace EvteTo.StandIn
                 new XElement(Ns + "ComputeCapacity", capacity("Cpu", 48000), capacity("Memory", 262144)), new XElement(Ns + "IsEnabled", "true"),
                 new XElement(Ns + "StorageProfiles", new XElement(Ns + "ProviderVdcStorageProfile", new XAttribute("href", "admin/pvdcStorageProfile/" + storageProfile.Guid),
                     new XAttribute("name", "*"), new XAttribute("type", "application/vnd.evteto.admin.vmwPvdcStorageProfile+xml"))),
+                new XElement(ExtNs + "DataStoreRefs", new XElement(ExtNs + "MoRef", "datastore-1"), new XElement(ExtNs + "VimObjectType", "DATASTORE")),
                 new XElement(ExtNs + "HighestSupportedHardwareVersion", "vmx-19")));
             Add("datastore", DeterministicGuid("datastore"), "admin/extension/datastore/", new XElement(ExtNs + "Datastore",
                 new XAttribute("name", "datastore1"), new XAttribute("datastoreType", "VMFS5"), new XAttribute("isEnabled", "true"),
@@ -944,6 +1055,8 @@ namespace EvteTo.StandIn
                 new XAttribute("name", "template1"), new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
             Add("vm", DeterministicGuid("vmTemplate"), "vApp/", new XElement(Ns + "VAppTemplate", new XAttribute("name", "vmTemplate1"),
                 new XAttribute("status", "8"), new XAttribute("vAppTemplateGuid", template.Guid),
+                new XElement(OvfNs + "VirtualHardwareSection", new XElement(OvfNs + "Info", "Virtual hardware"), new[] { ("3", "2"), ("4", "2048") }.Select(item =>
+                    new XElement(OvfNs + "Item", new XElement(Ns + "ResourceType", item.Item1), new XElement(Ns + "VirtualQuantity", item.Item2)))),
                 new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0"),
                     new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
                         new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
