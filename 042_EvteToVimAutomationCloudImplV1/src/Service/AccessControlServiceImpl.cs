@@ -69,7 +69,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          controlAccess.IsSharedToEveryone = true;
          controlAccess.EveryoneAccessLevel = EnumConvertionUtil.ConvertToApiAccessLevel(accessLevel);
          SetControlAccess(entity, controlAccess);
-         OrgInterop org = Client.OrganizationService.GetOrganization(Client.ConnectivityService.ConnectedOrgId);
+         Org org = entity is CIVApp vApp ? vApp.Org : ((EvteTo.VimAutomation.Cloud.Types.V1.Catalog)entity).Org;
          return new CIAccessControlRuleImpl(entity, org, accessLevel, Client);
       }
 
