@@ -70,12 +70,14 @@ $vdc = New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz
 $vdc.Name
 $vdc.Org.Name
 $vdc.VMCpuCoreMHz
-Remove-OrgVdc -OrgVdc $vdc -Confirm:$false
+$pool = New-OrgVdc -Name 'CloudTestsPoolVdc' -AllocationModelAllocationPool -CpuAllocationGHz 2.5 -MemoryAllocationGB 3 -StorageAllocationGB 5 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
+""$($pool.ProviderVdc.Name) $($pool.CpuAllocationGhz) $($pool.MemoryAllocationGB) $($pool.StorageLimitGB)""
+Remove-OrgVdc -OrgVdc $vdc, $pool -Confirm:$false
 Remove-Org -Org $org -Force -Confirm:$false
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsOrg", true, "CloudTestsVdc", "CloudTestsOrg", 1000L }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsOrg", true, "CloudTestsVdc", "CloudTestsOrg", 1000L, "ProviderVdc1 2.5 3 5" }, result.Values);
         }
 
         [Fact]
@@ -114,6 +116,15 @@ Remove-Org -Org $org -Force -Confirm:$false
         }
 
         [Fact]
+        public void GetCIDatastoreFindsTheDatastoresOfAProviderVdc()
+        {
+            var result = _fixture.Run("Get-CIDatastore -ProviderVdc 'ProviderVdc1' | ForEach-Object { \"$($_.Name) $($_.Enabled)\" }");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "datastore1 True" }, result.Values);
+        }
+
+        [Fact]
         public void GetCINetworkAdapterReadsTheVMsConnections()
         {
             var result = _fixture.Run("$nic = Get-CINetworkAdapter -VM 'vm1'; $nic.MACAddress; $nic.Primary");
@@ -126,27 +137,29 @@ Remove-Org -Org $org -Force -Confirm:$false
         public void NewOrgVdcNetworkMakesAnInternalNetworkInAVdc()
         {
             var result = _fixture.Run(@"
-$net = New-OrgVdcNetwork -Name 'CloudTestsNet' -OrgVdc 'Org1-vdc' -Internal -Gateway 10.0.0.1 -Netmask 255.255.255.0 -Confirm:$false
+$net = New-OrgVdcNetwork -Name 'CloudTestsNet' -OrgVdc 'Org1-vdc' -Internal -Gateway 10.0.0.1 -Netmask 255.255.255.0 -PrimaryDns 10.0.0.53 -Confirm:$false
 $net.Name
 $net.OrgVdc.Name
+""$($net.DefaultGateway) $($net.Netmask) $($net.PrimaryDns) $($net.NetworkType)""
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsNet", "Org1-vdc" }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsNet", "Org1-vdc", "10.0.0.1 255.255.255.0 10.0.0.53 Isolated" }, result.Values);
         }
 
         [Fact]
         public void NewCIVMAddsAVMToAVAppAndRemoveCIVAppRemovesBoth()
         {
             var result = _fixture.Run(@"
-$vm = New-CIVM -Name 'CloudTestsVm' -VApp 'vApp2' -MemoryGB 1 -DiskGB 2 -Confirm:$false
+$vm = New-CIVM -Name 'CloudTestsVm' -VApp 'vApp2' -CpuCount 4 -MemoryGB 3 -DiskGB 2 -Confirm:$false
 $vm.Name
 $vm.VApp.Name
+""$($vm.CpuCount) $($vm.MemoryGB)""
 Remove-CIVApp -VApp 'vApp2' -Confirm:$false
 Get-CINetworkAdapter -VM 'CloudTestsVm'
 ");
             Assert.Null(result.Terminating);
-            Assert.Equal(new object[] { "CloudTestsVm", "vApp2" }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsVm", "vApp2", "4 3" }, result.Values);
             Assert.Contains("'CloudTestsVm'", Assert.Single(result.Errors).Exception.Message);
         }
 
@@ -157,10 +170,11 @@ Get-CINetworkAdapter -VM 'CloudTestsVm'
 $vm = New-CIVM -VMTemplate 'vmTemplate1' -VApp 'vApp1' -Name 'CloudTestsFromTemplate' -Confirm:$false
 $vm.Name
 $vm.VApp.Name
+""$($vm.CpuCount) $($vm.MemoryGB) $(@(Get-CINetworkAdapter -VM $vm).Count)""
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsFromTemplate", "vApp1" }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsFromTemplate", "vApp1", "2 2 1" }, result.Values);
         }
 
         [Fact]
@@ -234,10 +248,13 @@ Import-CIVAppTemplate -SourcePath '{System.IO.Path.Combine(folder, "short.ovf")}
 $rule = New-CIAccessControlRule -Entity 'catalog1' -User 'orguser' -AccessLevel Read -Confirm:$false
 $rule.AccessLevel.ToString()
 Remove-CIAccessControlRule -AccessControlRule $rule -Confirm:$false
+$everyone = New-CIAccessControlRule -Entity 'catalog1' -EveryoneInOrg -AccessLevel Read -Confirm:$false
+$everyone.User.Name
+Remove-CIAccessControlRule -AccessControlRule $everyone -Confirm:$false
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "Read" }, result.Values);
+            Assert.Equal(new object[] { "Read", "Org1" }, result.Values);
         }
 
         [Fact]
