@@ -1,9 +1,7 @@
 // Stand-in for the VCF cloud builder REST server (settings kind "CloudBuilder"): every request carries
 // the settings' user and password as basic authentication; /v1/sddcs/about answers the "About"
-// settings, a posted spec becomes a completed validation, and the bring-up tasks and validations
-// under /v1/sddcs live in the REST store.
-using System;
-using System.Text.Json.Nodes;
+// settings, a posted spec becomes a bring-up task or a validation that is done after a few seconds
+// (SddcTasks.cs), and the bring-up tasks and validations under /v1/sddcs live in the REST store.
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
@@ -11,8 +9,8 @@ using Microsoft.Extensions.Configuration;
 namespace EvteTo.StandIn
 {
     /// <summary>
-    /// The cloud builder server kind. Settings: "About" (the appliance's name and version), "Store"
-    /// (objects by path, seeded at start).
+    /// The cloud builder server kind. Settings: "About" (the appliance's name and version), "TaskSeconds"
+    /// (until a task or validation is done), "Store" (objects by path, seeded at start).
     /// </summary>
     public class CloudBuilderServer : IServerKind
     {
@@ -33,25 +31,7 @@ namespace EvteTo.StandIn
                 }
                 return Results.Json(new { id = about["id"], name = about["name"], version = about["version"], status = about["status"] });
             });
-            app.MapPost("/v1/sddcs/validations", async (HttpRequest request) =>
-            {
-                if (!login.CheckBasic(request))
-                {
-                    return Results.Json(Login.Error("UNAUTHENTICATED", "Wrong user name or password."), statusCode: 401);
-                }
-                var spec = await JsonNode.ParseAsync(request.Body) as JsonObject;
-                string sddcId = (string)spec?["sddcId"];
-                var validation = new JsonObject
-                {
-                    ["id"] = Guid.NewGuid().ToString(),
-                    ["description"] = "Validation of the SDDC spec " + sddcId,
-                    ["executionStatus"] = "COMPLETED",
-                    ["resultStatus"] = spec == null ? "FAILED" : "SUCCEEDED",
-                    ["sddcId"] = sddcId
-                };
-                StoreSeed.Put(store, "/v1/sddcs/validations/" + (string)validation["id"], validation);
-                return Results.Json(validation, statusCode: 202);
-            });
+            new SddcTasks(settings, "COMPLETED_WITH_SUCCESS", "sddcSubTasks").MapSddcs(app, store, login, "Bring-up");
             store.Map(app, login);
             StoreSeed.Seed(store, string.Empty, settings.Section.GetSection("Store"));
         }

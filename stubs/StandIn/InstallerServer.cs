@@ -1,6 +1,7 @@
 // Stand-in for the VCF installer REST server (settings kind "Installer"): token login, refresh and
 // logout under /v1/tokens, the appliance version at /v1/sddc-manager, trusted certificates named by
-// an alias the server gives, and the rest of /v1 (SDDC tasks, validations ...) in the REST store.
+// an alias the server gives, SDDC deploy tasks and spec validations made from the specs posted
+// (SddcTasks.cs), and the rest of /v1 in the REST store.
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
@@ -13,8 +14,8 @@ using Microsoft.Extensions.Configuration;
 namespace EvteTo.StandIn
 {
     /// <summary>
-    /// The installer server kind. Settings: "Appliance" (what /v1/sddc-manager answers), "Store"
-    /// (objects by path, seeded at start).
+    /// The installer server kind. Settings: "Appliance" (what /v1/sddc-manager answers), "TaskSeconds"
+    /// (until a task or validation is done), "Store" (objects by path, seeded at start).
     /// </summary>
     public class InstallerServer : IServerKind
     {
@@ -29,7 +30,7 @@ namespace EvteTo.StandIn
         public void Map(WebApplication app, KindSettings settings)
         {
             var login = new Login(settings);
-            var store = new RestStore("elements", new[] { "/v1/sddcs", Certificates });
+            var store = new RestStore("elements", new[] { "/v1/sddcs", "/v1/sddcs/validations", Certificates });
             var appliance = settings.Section.GetSection("Appliance");
 
             app.MapPost("/v1/tokens", async (HttpRequest request) =>
@@ -88,6 +89,7 @@ namespace EvteTo.StandIn
                 });
                 return await store.Handle(Get(Certificates));
             });
+            new SddcTasks(settings, "COMPLETED_WITH_SUCCESS", "sddcSubTasks").MapSddcs(app, store, login, "Deploy");
             store.Map(app, login);
             StoreSeed.Seed(store, string.Empty, settings.Section.GetSection("Store"));
         }

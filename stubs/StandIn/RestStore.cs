@@ -37,6 +37,11 @@ namespace EvteTo.StandIn
         }
 
         /// <summary>
+        /// Called, under the store's lock, on each object a GET is about to read (e.g. to move a task on); null for none.
+        /// </summary>
+        public Action<JsonObject> OnRead { get; set; }
+
+        /// <summary>
         /// Stores the objects of a seed document: each member name is a path, its value the object
         /// stored there.
         /// </summary>
@@ -118,11 +123,16 @@ namespace EvteTo.StandIn
             JsonObject found;
             if (_objects.TryGetValue(path, out found))
             {
+                OnRead?.Invoke(found);
                 return Results.Json(found);
             }
             if (!_collections.Contains(path))
             {
                 return NotFound(path);
+            }
+            foreach (string child in Children(path))
+            {
+                OnRead?.Invoke(_objects[child]);
             }
             List<JsonObject> items = Children(path)
                 .Select(p => _objects[p])

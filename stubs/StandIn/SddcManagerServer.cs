@@ -1,6 +1,6 @@
 // Stand-in for the SDDC manager REST server: token login, refresh and logout under /v1/tokens, and an
 // in-memory store of the /v1 resources (hosts, clusters, domains, vcenters ...) seeded from the
-// kind's settings, with tasks and validations that complete after a few seconds.
+// kind's settings, with tasks and validations that complete after a few seconds (SddcTasks.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,8 +23,8 @@ namespace EvteTo.StandIn
         private readonly Dictionary<string, JsonNode> _store = new Dictionary<string, JsonNode>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> _accessTokens = new Dictionary<string, string>();
         private readonly HashSet<string> _refreshTokens = new HashSet<string>();
-        private readonly Dictionary<string, DateTime> _dueTimes = new Dictionary<string, DateTime>();
         private KindSettings _settings;
+        private SddcTasks _tasks;
         private Login _login;
 
         /// <inheritdoc />
@@ -35,6 +35,7 @@ namespace EvteTo.StandIn
         {
             _settings = settings;
             _login = new Login(settings);
+            _tasks = new SddcTasks(settings, "SUCCESSFUL", "subTasks");
             foreach (var seed in settings.Section.GetSection("Store").GetChildren())
             {
                 _store[seed.Key] = ToJson(seed);
@@ -154,7 +155,7 @@ namespace EvteTo.StandIn
             }
 
             var aliases = _settings.Section.GetSection("QueryAliases");
-            var items = stored.AsArray().Select(e => Refreshed(collection, e)).ToList();
+            var items = stored.AsArray().Select(_tasks.Refreshed).ToList();
             var ignored = _settings.Get("IgnoredQuery", "").Split(',');
             foreach (var q in query.Where(q => !ignored.Contains(q.Key)))
             {
@@ -175,7 +176,7 @@ namespace EvteTo.StandIn
             var item = Find(collection, id);
             return item == null
                 ? Error(404, "RESOURCE_NOT_FOUND", $"{collection} '{id}' not found.")
-                : Results.Json(Refreshed(collection, item).DeepClone());
+                : Results.Json(_tasks.Refreshed(item).DeepClone());
         }
 
         private IResult Create(string collection, JsonNode body)
@@ -271,35 +272,8 @@ namespace EvteTo.StandIn
         /// </summary>
         private JsonNode Track(string collection, JsonObject item)
         {
-            item["id"] = Guid.NewGuid().ToString();
-            item["creationTimestamp"] = DateTime.UtcNow.ToString("o");
-            Items(collection).Add(item);
-            _dueTimes[(string)item["id"]] = DateTime.UtcNow.AddSeconds(double.Parse(_settings.Get("TaskSeconds", "2")));
+            Items(collection).Add(_tasks.Track(item));
             return item.DeepClone();
-        }
-
-        private JsonNode Refreshed(string collection, JsonNode item)
-        {
-            var id = (string)item["id"];
-            if (id != null && _dueTimes.TryGetValue(id, out var due) && DateTime.UtcNow >= due)
-            {
-                _dueTimes.Remove(id);
-                if (collection == "validations")
-                {
-                    item["executionStatus"] = "COMPLETED";
-                    item["resultStatus"] = "SUCCEEDED";
-                }
-                else
-                {
-                    item["status"] = "SUCCESSFUL";
-                    foreach (var subTask in item["subTasks"]?.AsArray() ?? new JsonArray())
-                    {
-                        subTask["status"] = "SUCCESSFUL";
-                    }
-                    item["completionTimestamp"] = DateTime.UtcNow.ToString("o");
-                }
-            }
-            return item;
         }
 
         private JsonArray Items(string collection)

@@ -161,6 +161,26 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void CloudBuilderStartsABringupThatCompletes()
+        {
+            using var f = new RestSdkFixture();
+            var result = f.Run("CloudBuilder", CbConnect + @"
+                $hosts = 'esx-01', 'esx-02' | ForEach-Object { Initialize-VcfCbSddcHostSpec -Hostname ""$_.stand.in"" }
+                $vc = Initialize-VcfCbSddcVcenterSpec -VcenterHostname vc-mgmt.stand.in -RootVcenterPassword 'Root-Pass1!'
+                $net = Initialize-VcfCbSddcNetworkSpec -NetworkType MANAGEMENT -VlanId 10
+                $dns = Initialize-VcfCbDnsSpec -Subdomain stand.in
+                $spec = Initialize-VcfCbSddcSpec -SddcId sddc-new -HostSpecs $hosts -VcenterSpec $vc -NetworkSpecs @($net) -DnsSpec $dns -NtpServers ntp.stand.in
+                $task = Invoke-VcfCbStartBringup -SddcSpec $spec -Confirm:$false
+                $task.Status
+                for ($i = 0; $i -lt 50 -and ((Invoke-VcfCbGetBringupTasks).Elements | Where-Object Id -eq $task.Id).Status -eq 'IN_PROGRESS'; $i++) { Start-Sleep -Milliseconds 200 }
+                ((Invoke-VcfCbGetBringupTasks).Elements | Where-Object Id -eq $task.Id).Status
+                Disconnect-VcfCloudBuilderServer -Server $cb");
+
+            Ok(result);
+            Assert.Equal(new object[] { "IN_PROGRESS", "COMPLETED_WITH_SUCCESS" }, result.Values);
+        }
+
+        [Fact]
         public void CloudBuilderOperationRegistryInvokesAnOperation()
         {
             var result = _f.Run("CloudBuilder", CbConnect + @"
@@ -214,6 +234,28 @@ namespace EvteTo.Tests
 
             Ok(result);
             Assert.Equal(new object[] { "sddc-deploy-1", 1 }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerValidatesASpecAndDeploysAnSddcFromIt()
+        {
+            using var f = new RestSdkFixture();
+            var result = f.Run("Installer", InConnect + @"
+                $vc = Initialize-VcfInstallerSddcVcenterSpec -VcenterHostname vc-new.stand.in -RootVcenterPassword 'Root-Pass1!'
+                $net = Initialize-VcfInstallerSddcNetworkSpec -NetworkType MANAGEMENT -VlanId 10
+                $dns = Initialize-VcfInstallerDnsSpec -Subdomain stand.in
+                $spec = Initialize-VcfInstallerSddcSpec -SddcId sddc-new -VcenterSpec $vc -NetworkSpecs @($net) -DnsSpec $dns -VcfInstanceName vcf-new
+                $validation = Invoke-VcfInstallerValidateSddcSpec -SddcSpec $spec -Confirm:$false
+                $task = Invoke-VcfInstallerDeploySddc -SddcSpec $spec -Confirm:$false
+                $task.Status
+                for ($i = 0; $i -lt 50 -and (Invoke-VcfInstallerGetSddcTaskByID -Id $task.Id -Confirm:$false).Status -eq 'IN_PROGRESS'; $i++) { Start-Sleep -Milliseconds 200 }
+                (Invoke-VcfInstallerGetSddcSpecValidation -Id $validation.Id -Confirm:$false).ResultStatus
+                ((Invoke-VcfInstallerGetSddcTasks).Elements | Where-Object Id -eq $task.Id).Status
+                (Invoke-VcfInstallerGetSddcSpecByID -Id $task.Id -Confirm:$false).VcfInstanceName
+                Disconnect-VcfInstallerServer -Server $in");
+
+            Ok(result);
+            Assert.Equal(new object[] { "IN_PROGRESS", "SUCCEEDED", "COMPLETED_WITH_SUCCESS", "vcf-new" }, result.Values);
         }
 
         [Fact]
