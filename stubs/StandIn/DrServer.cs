@@ -68,9 +68,17 @@ namespace EvteTo.StandIn
                 _remoteLogins[token] = pairingId;
                 return Results.NoContent();
             });
+            MapApi(app, store, login, basePath);
             store.Map(app, login);
 
             StoreSeed.Seed(store, basePath, settings.Section.GetSection("Store"));
+        }
+
+        /// <summary>
+        /// Adds the kind's own routes under the base path, ahead of the store.
+        /// </summary>
+        protected virtual void MapApi(WebApplication app, RestStore store, Login login, string basePath)
+        {
         }
     }
 }

@@ -313,6 +313,28 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void SrmCreatesMappingsFromSpecsAndFindsTheirReverse()
+        {
+            using var f = new RestSdkFixture();
+            var result = f.Run("Srm", SrmConnect + @"
+                $spec = Initialize-SrmFolderMappingsSpec -MappingSourceObject group-v31 -MappingTargetObject group-v41
+                Invoke-SrmCreateFolderMapping -PairingId $pairing -SrmId srm-local -FolderMappingsSpec $spec -Confirm:$false
+                $spec = Initialize-SrmFolderMappingsSpec -MappingSourceObject group-v41 -MappingTargetObject group-v31
+                Invoke-SrmCreateFolderMapping -PairingId $pairing -SrmId srm-remote -FolderMappingsSpec $spec -Confirm:$false
+                $spec = Initialize-SrmResourceMappingsSpec -MappingSourceObject resgroup-1 -MappingTargetObject resgroup-2
+                Invoke-SrmCreateResourceMapping -PairingId $pairing -SrmId srm-local -ResourceMappingsSpec $spec -Confirm:$false
+                $folder = (Invoke-SrmGetFolderMappings -PairingId $pairing -SrmId srm-local).List | Where-Object PrimaryObject -eq group-v31
+                $folder.SecondaryObject, $folder.ReverseMappingType.ToString()
+                ((Invoke-SrmGetFolderMappings -PairingId $pairing -SrmId srm-remote).List | Where-Object PrimaryObject -eq group-v41).ReverseMappingType.ToString()
+                $resource = (Invoke-SrmGetResourceMappings -PairingId $pairing -SrmId srm-local).List
+                $resource.SecondaryObject, $resource.ReverseMappingType.ToString()
+                Disconnect-SrmSdkServer -Server $srm");
+
+            Ok(result);
+            Assert.Equal(new object[] { "group-v41", "YES", "YES", "resgroup-2", "NO" }, result.Values);
+        }
+
+        [Fact]
         public void SrmOperationRegistryInvokesAnOperation()
         {
             var result = _f.Run("Srm", SrmConnect + @"
