@@ -15,7 +15,8 @@ namespace EvteTo.StandIn
     /// <summary>
     /// The operations manager server kind. Settings: "Version" (what /api/versions/current answers),
     /// "ListProperties" (collection path to list member, e.g. "/suite-api/api/collectorgroups" to
-    /// "collectorGroups"), "Store" (objects by path, seeded at start).
+    /// "collectorGroups"; a "{name}" segment stands for any one; the others are there, empty, from the start),
+    /// "Store" (objects by path, seeded at start).
     /// </summary>
     public class OpsServer : IServerKind
     {
@@ -30,9 +31,9 @@ namespace EvteTo.StandIn
         public void Map(WebApplication app, KindSettings settings)
         {
             var login = new Login(settings);
-            var store = new RestStore("results");
             var version = settings.Section.GetSection("Version");
             var listProperties = settings.Section.GetSection("ListProperties").GetChildren().ToDictionary(c => c.Key, c => c.Value);
+            var store = new RestStore("results", listProperties.Keys.Where(k => !k.Contains('{')));
 
             app.MapPost(Base + "/api/auth/token/acquire", async (HttpRequest request) =>
             {
@@ -73,8 +74,8 @@ namespace EvteTo.StandIn
                     return Results.Json(Login.Error("UNAUTHORIZED", "No valid token."), statusCode: 401);
                 }
                 IResult result = await store.Handle(request);
-                string member;
-                if (HttpMethods.IsGet(request.Method) && listProperties.TryGetValue(request.Path.Value.TrimEnd('/'), out member)
+                string member = listProperties.FirstOrDefault(p => IsPath(p.Key, request.Path.Value.TrimEnd('/'))).Value;
+                if (HttpMethods.IsGet(request.Method) && member != null
                     && (result as IValueHttpResult)?.Value is JsonObject list && list["results"] is JsonArray items)
                 {
                     return Results.Json(new JsonObject { [member] = items.DeepClone() });
@@ -82,6 +83,13 @@ namespace EvteTo.StandIn
                 return result;
             });
             StoreSeed.Seed(store, Base, settings.Section.GetSection("Store"));
+        }
+
+        private static bool IsPath(string template, string path)
+        {
+            string[] names = template.Split('/'), parts = path.Split('/');
+            return names.Length == parts.Length
+                && names.Zip(parts, (n, p) => n.StartsWith("{", StringComparison.Ordinal) || string.Equals(n, p, StringComparison.OrdinalIgnoreCase)).All(m => m);
         }
 
         private bool IsAuthorized(HttpRequest request)

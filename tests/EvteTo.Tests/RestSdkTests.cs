@@ -389,6 +389,22 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void OpsCreatesSuperMetricsAndListsThem()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                foreach ($name in 'CPU demand', 'Memory headroom') {
+                    $metric = Initialize-VcfOpsSupermetric -Name $name -Formula 'sum(${metric=cpu|demandmhz, depth=1})'
+                    $null = Invoke-VcfOpsCreateSuperMetric -Supermetric $metric -Confirm:$false
+                }
+                (Invoke-VcfOpsGetSuperMetrics).SuperMetrics.Name | Sort-Object
+                (Invoke-VcfOpsGetSuperMetrics -Name 'Memory headroom').SuperMetrics.Formula
+                Disconnect-VcfOpsServer -Server $ops");
+
+            Ok(result);
+            Assert.Equal(new object[] { "CPU demand", "Memory headroom", "sum(${metric=cpu|demandmhz, depth=1})" }, result.Values);
+        }
+
+        [Fact]
         public void OpsOperationRegistryInvokesAnOperation()
         {
             var result = _f.Run("Ops", OpsConnect + @"
