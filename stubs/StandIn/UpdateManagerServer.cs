@@ -24,7 +24,8 @@ namespace EvteTo.StandIn
 {
     /// <summary>
     /// The update manager service. Settings: "Path" (SOAP endpoint, default /vci/sdk), "VimUrl" (the virtualisation
-    /// manager's SOAP endpoint that checks the sessions, default http://127.0.0.1:9092/sdk), "Updates" (the patches:
+    /// manager's SOAP endpoint that checks the sessions, by default that of the virtualisation manager stand-in that
+    /// looked the extension up), "Updates" (the patches:
     /// Id, IdByVendor, Title, Vendor, Product, Severity, Category, TargetType, ReleaseDate, Description), "Baselines" (the
     /// predefined baselines: Name, Description, TargetType, Updates, and AttachedTo, the type of object every one of
     /// which has it attached), "Options" (the service's option values by key), "Config" (the remediation settings, as the
@@ -51,6 +52,7 @@ namespace EvteTo.StandIn
         private int _nextObject = 1;
         private KindSettings _settings;
         private string _vimUrl;
+        private string _extensionKey;
 
         /// <inheritdoc/>
         public string Name => "UpdateManager";
@@ -59,7 +61,7 @@ namespace EvteTo.StandIn
         public void Map(WebApplication app, KindSettings settings)
         {
             _settings = settings;
-            _vimUrl = settings.Get("VimUrl", "http://127.0.0.1:9092/sdk");
+            _vimUrl = settings.Get("VimUrl");
             foreach (IConfigurationSection update in settings.Section.GetSection("Updates").GetChildren())
             {
                 int id = int.Parse(update["Id"], CultureInfo.InvariantCulture);
@@ -83,14 +85,14 @@ namespace EvteTo.StandIn
             _config.Add(new XAttribute(Xsi + "type", "ConfigSpec"));
             string path = settings.Get("Path", "/vci/sdk");
             app.MapPost(path, HandleAsync);
-            string key = settings.Get("ExtensionKey", "com.evteto.vcIntegrity");
+            _extensionKey = settings.Get("ExtensionKey", "com.evteto.vcIntegrity");
             app.Lifetime.ApplicationStarted.Register(() =>
             {
                 var addresses = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.ToList();
                 string url = (addresses.FirstOrDefault(a => a.StartsWith("http:", StringComparison.Ordinal)) ?? addresses.First()).TrimEnd('/');
-                VimServer.RegisterExtension(key, "EvteTo Stand-in", settings.Get("Version", "8.0.3"), ("SOAP", url + path, null));
+                VimServer.RegisterExtension(_extensionKey, "EvteTo Stand-in", settings.Get("Version", "8.0.3"), ("SOAP", url + path, null));
             });
-            app.Lifetime.ApplicationStopping.Register(() => VimServer.UnregisterExtension(key));
+            app.Lifetime.ApplicationStopping.Register(() => VimServer.UnregisterExtension(_extensionKey));
         }
 
         private sealed class Baseline
@@ -190,7 +192,7 @@ namespace EvteTo.StandIn
         {
             var envelope = new XElement(Soap + "Envelope", new XElement(Soap + "Body", request));
             using (var content = new StringContent(envelope.ToString(), Encoding.UTF8, "text/xml"))
-            using (HttpResponseMessage response = await client.PostAsync(_vimUrl, content))
+            using (HttpResponseMessage response = await client.PostAsync(_vimUrl ?? VimServer.SoapUrl(_extensionKey), content))
             {
                 XDocument doc = XDocument.Parse(await response.Content.ReadAsStringAsync());
                 return doc.Root.Element(Soap + "Body").Elements().First();

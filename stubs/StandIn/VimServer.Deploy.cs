@@ -1,11 +1,16 @@
 // Stand-in for the virtualisation manager's extension manager (part of the vim25 SOAP endpoint of VimServer.cs):
 // the extensions that other stand-in servers register when they start (the deploy rules server, RbdServer.cs),
-// FindExtension over them, and the attributes of this server's hosts as the extension that was looked up reads them.
+// FindExtension over them, the attributes of this server's hosts as the extension that was looked up reads them, and
+// this server's own vim25 address, where the extension's server checks sessions.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace EvteTo.StandIn
 {
@@ -14,6 +19,18 @@ namespace EvteTo.StandIn
         private static readonly ConcurrentDictionary<string, XElement> Extensions = new ConcurrentDictionary<string, XElement>();
 
         private static readonly ConcurrentDictionary<string, VimServer> ExtensionServers = new ConcurrentDictionary<string, VimServer>();
+
+        private string _soapUrl;
+
+        /// <summary>
+        /// The vim25 address (http where the kind listens on http) of the server that last looked an extension up;
+        /// null when none did.
+        /// </summary>
+        public static string SoapUrl(string extensionKey)
+        {
+            VimServer server;
+            return ExtensionServers.TryGetValue(extensionKey, out server) ? server._soapUrl : null;
+        }
 
         /// <summary>
         /// Registers an extension: its key, version and servers (type, URL, and the PEM certificate where the server
@@ -36,6 +53,15 @@ namespace EvteTo.StandIn
         public static void UnregisterExtension(string key)
         {
             Extensions.TryRemove(key, out _);
+        }
+
+        private void MapSoapUrl(WebApplication app, string path)
+        {
+            app.Lifetime.ApplicationStarted.Register(() =>
+            {
+                var addresses = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.ToList();
+                _soapUrl = (addresses.FirstOrDefault(a => a.StartsWith("http:", StringComparison.Ordinal)) ?? addresses.First()).TrimEnd('/') + path;
+            });
         }
 
         private XElement[] FindExtension(XElement call)

@@ -50,6 +50,7 @@ namespace EvteTo.StandIn
             _pageSize = int.Parse(settings.Get("PageSize", "100"), CultureInfo.InvariantCulture);
             _waitSeconds = int.Parse(settings.Get("WaitSeconds", "10"), CultureInfo.InvariantCulture);
             app.MapPost(settings.Get("Path", "/sdk"), HandleAsync);
+            MapSoapUrl(app, settings.Get("Path", "/sdk"));
             MapRest(app, settings);
             MapPolicy(app, settings);
             MapAppliance(app, settings);

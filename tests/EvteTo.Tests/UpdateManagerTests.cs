@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 namespace EvteTo.Tests
@@ -10,24 +8,6 @@ namespace EvteTo.Tests
     [Collection("StandIn")]
     public class UpdateManagerTests
     {
-        private static EvteTo.StandIn.StandInHost Start(IDictionary<string, string> settings = null)
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int vimPort = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var overrides = new Dictionary<string, string>
-            {
-                ["StandIn:Kinds:Vim:HttpPort"] = vimPort.ToString(),
-                ["StandIn:Kinds:UpdateManager:VimUrl"] = $"http://127.0.0.1:{vimPort}/sdk"
-            };
-            foreach (var pair in settings ?? new Dictionary<string, string>())
-            {
-                overrides[pair.Key] = pair.Value;
-            }
-            return TestStandIn.Start(overrides);
-        }
-
         private static string Connect(EvteTo.StandIn.StandInHost host)
         {
             return "$null = " + TestStandIn.ConnectVIServer(host) + "\n";
@@ -36,7 +16,7 @@ namespace EvteTo.Tests
         [Fact]
         public void APatchBaselineIsMadeFromPatchesReadChangedAndRemoved()
         {
-            using var host = Start();
+            using var host = TestStandIn.Start();
             var result = PowerShellHost.Run(Connect(host) + @"
 $null -ne [EvteTo.VumAutomation.VumAutomationComponent]::Instance.ViCoreService
 $patches = Get-Patch -Vendor EvteTo
@@ -57,7 +37,7 @@ Remove-Baseline -Baseline $baseline -Confirm:$false
         [Fact]
         public void AHostIsScannedStagedAndRemediatedToCompliance()
         {
-            using var host = Start();
+            using var host = TestStandIn.Start();
             var result = PowerShellHost.Run(Connect(host) + @"
 $vmhost = Get-VMHost | Select-Object -First 1
 $null = Sync-Patch
@@ -76,7 +56,7 @@ $null = Update-Entity -Entity $vmhost -Baseline (Get-PatchBaseline -Name 'Critic
         [Fact]
         public void APredefinedBaselineIsNotChanged()
         {
-            using var host = Start();
+            using var host = TestStandIn.Start();
             var result = PowerShellHost.Run(Connect(host) + @"
 $predefined = Get-PatchBaseline -Name 'Critical Host Patches (Predefined)'
 $predefined.IsSystemDefined
@@ -92,7 +72,7 @@ Set-PatchBaseline -Baseline $predefined -Description 'changed'
         [Fact]
         public void WithoutTheUpdateManagerExtensionTheCmdletsSayItIsNotInstalled()
         {
-            using var host = Start(new Dictionary<string, string> { ["StandIn:Kinds:UpdateManager:ExtensionKey"] = "com.evteto.other" });
+            using var host = TestStandIn.Start(new Dictionary<string, string> { ["StandIn:Kinds:UpdateManager:ExtensionKey"] = "com.evteto.other" });
             var result = PowerShellHost.Run(Connect(host) + "Get-Patch");
 
             var error = result.Terminating ?? Assert.Single(result.Errors);
