@@ -161,6 +161,26 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void CloudBuilderStartsABringupThatCompletes()
+        {
+            using var f = new RestSdkFixture();
+            var result = f.Run("CloudBuilder", CbConnect + @"
+                $hosts = 'esx-01', 'esx-02' | ForEach-Object { Initialize-VcfCbSddcHostSpec -Hostname ""$_.stand.in"" }
+                $vc = Initialize-VcfCbSddcVcenterSpec -VcenterHostname vc-mgmt.stand.in -RootVcenterPassword 'Root-Pass1!'
+                $net = Initialize-VcfCbSddcNetworkSpec -NetworkType MANAGEMENT -VlanId 10
+                $dns = Initialize-VcfCbDnsSpec -Subdomain stand.in
+                $spec = Initialize-VcfCbSddcSpec -SddcId sddc-new -HostSpecs $hosts -VcenterSpec $vc -NetworkSpecs @($net) -DnsSpec $dns -NtpServers ntp.stand.in
+                $task = Invoke-VcfCbStartBringup -SddcSpec $spec -Confirm:$false
+                $task.Status
+                for ($i = 0; $i -lt 50 -and ((Invoke-VcfCbGetBringupTasks).Elements | Where-Object Id -eq $task.Id).Status -eq 'IN_PROGRESS'; $i++) { Start-Sleep -Milliseconds 200 }
+                ((Invoke-VcfCbGetBringupTasks).Elements | Where-Object Id -eq $task.Id).Status
+                Disconnect-VcfCloudBuilderServer -Server $cb");
+
+            Ok(result);
+            Assert.Equal(new object[] { "IN_PROGRESS", "COMPLETED_WITH_SUCCESS" }, result.Values);
+        }
+
+        [Fact]
         public void CloudBuilderOperationRegistryInvokesAnOperation()
         {
             var result = _f.Run("CloudBuilder", CbConnect + @"
@@ -214,6 +234,28 @@ namespace EvteTo.Tests
 
             Ok(result);
             Assert.Equal(new object[] { "sddc-deploy-1", 1 }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerValidatesASpecAndDeploysAnSddcFromIt()
+        {
+            using var f = new RestSdkFixture();
+            var result = f.Run("Installer", InConnect + @"
+                $vc = Initialize-VcfInstallerSddcVcenterSpec -VcenterHostname vc-new.stand.in -RootVcenterPassword 'Root-Pass1!'
+                $net = Initialize-VcfInstallerSddcNetworkSpec -NetworkType MANAGEMENT -VlanId 10
+                $dns = Initialize-VcfInstallerDnsSpec -Subdomain stand.in
+                $spec = Initialize-VcfInstallerSddcSpec -SddcId sddc-new -VcenterSpec $vc -NetworkSpecs @($net) -DnsSpec $dns -VcfInstanceName vcf-new
+                $validation = Invoke-VcfInstallerValidateSddcSpec -SddcSpec $spec -Confirm:$false
+                $task = Invoke-VcfInstallerDeploySddc -SddcSpec $spec -Confirm:$false
+                $task.Status
+                for ($i = 0; $i -lt 50 -and (Invoke-VcfInstallerGetSddcTaskByID -Id $task.Id -Confirm:$false).Status -eq 'IN_PROGRESS'; $i++) { Start-Sleep -Milliseconds 200 }
+                (Invoke-VcfInstallerGetSddcSpecValidation -Id $validation.Id -Confirm:$false).ResultStatus
+                ((Invoke-VcfInstallerGetSddcTasks).Elements | Where-Object Id -eq $task.Id).Status
+                (Invoke-VcfInstallerGetSddcSpecByID -Id $task.Id -Confirm:$false).VcfInstanceName
+                Disconnect-VcfInstallerServer -Server $in");
+
+            Ok(result);
+            Assert.Equal(new object[] { "IN_PROGRESS", "SUCCEEDED", "COMPLETED_WITH_SUCCESS", "vcf-new" }, result.Values);
         }
 
         [Fact]
@@ -271,6 +313,28 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void SrmCreatesMappingsFromSpecsAndFindsTheirReverse()
+        {
+            using var f = new RestSdkFixture();
+            var result = f.Run("Srm", SrmConnect + @"
+                $spec = Initialize-SrmFolderMappingsSpec -MappingSourceObject group-v31 -MappingTargetObject group-v41
+                Invoke-SrmCreateFolderMapping -PairingId $pairing -SrmId srm-local -FolderMappingsSpec $spec -Confirm:$false
+                $spec = Initialize-SrmFolderMappingsSpec -MappingSourceObject group-v41 -MappingTargetObject group-v31
+                Invoke-SrmCreateFolderMapping -PairingId $pairing -SrmId srm-remote -FolderMappingsSpec $spec -Confirm:$false
+                $spec = Initialize-SrmResourceMappingsSpec -MappingSourceObject resgroup-1 -MappingTargetObject resgroup-2
+                Invoke-SrmCreateResourceMapping -PairingId $pairing -SrmId srm-local -ResourceMappingsSpec $spec -Confirm:$false
+                $folder = (Invoke-SrmGetFolderMappings -PairingId $pairing -SrmId srm-local).List | Where-Object PrimaryObject -eq group-v31
+                $folder.SecondaryObject, $folder.ReverseMappingType.ToString()
+                ((Invoke-SrmGetFolderMappings -PairingId $pairing -SrmId srm-remote).List | Where-Object PrimaryObject -eq group-v41).ReverseMappingType.ToString()
+                $resource = (Invoke-SrmGetResourceMappings -PairingId $pairing -SrmId srm-local).List
+                $resource.SecondaryObject, $resource.ReverseMappingType.ToString()
+                Disconnect-SrmSdkServer -Server $srm");
+
+            Ok(result);
+            Assert.Equal(new object[] { "group-v41", "YES", "YES", "resgroup-2", "NO" }, result.Values);
+        }
+
+        [Fact]
         public void SrmOperationRegistryInvokesAnOperation()
         {
             var result = _f.Run("Srm", SrmConnect + @"
@@ -322,6 +386,22 @@ namespace EvteTo.Tests
 
             Ok(result);
             Assert.Equal(new object[] { true, "Branch collectors" }, result.Values);
+        }
+
+        [Fact]
+        public void OpsCreatesSuperMetricsAndListsThem()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                foreach ($name in 'CPU demand', 'Memory headroom') {
+                    $metric = Initialize-VcfOpsSupermetric -Name $name -Formula 'sum(${metric=cpu|demandmhz, depth=1})'
+                    $null = Invoke-VcfOpsCreateSuperMetric -Supermetric $metric -Confirm:$false
+                }
+                (Invoke-VcfOpsGetSuperMetrics).SuperMetrics.Name | Sort-Object
+                (Invoke-VcfOpsGetSuperMetrics -Name 'Memory headroom').SuperMetrics.Formula
+                Disconnect-VcfOpsServer -Server $ops");
+
+            Ok(result);
+            Assert.Equal(new object[] { "CPU demand", "Memory headroom", "sum(${metric=cpu|demandmhz, depth=1})" }, result.Values);
         }
 
         [Fact]
