@@ -74,11 +74,14 @@ namespace EvteTo.Tests
         public void ReadingALibraryTheServerDoesNotHoldGivesTheServersError()
         {
             using var host = TestStandIn.Start();
-            var result = PowerShellHost.Run(Connect(host) + "Invoke-GetLibraryIdContentLocalLibrary -LibraryId 'missing'");
+            var result = PowerShellHost.Run(Connect(host) + "Invoke-GetLibraryIdContentLocalLibrary -LibraryId 'missing'\n" +
+                "$op = Get-vSphereOperation -Name ContentLocalLibraryGet\n" +
+                "Set-vSphereOperationParameter -Operation $op -Name libraryid -Value 'missing'\n" +
+                "try { Invoke-vSphereOperation -Operation $op -Confirm:$false } catch { $_.Exception.Message }");
 
-            Assert.Empty(result.Values.Where(v => v != null));
             var error = Assert.Single(result.Errors);
             Assert.Contains("NOT_FOUND", error.Exception.Message);
+            Assert.Contains("NOT_FOUND", (string)Assert.Single(result.Values.Where(v => v != null)));
         }
     }
 }

@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
 				paramsArray = Parameters.Select(p => p.Value).ToArray();
 			}
 
-			return this.operationInfo.Invoke(apiAccessor, paramsArray);
+			return this.operationInfo.Invoke(apiAccessor, BindingFlags.DoNotWrapExceptions, null, paramsArray, null);
 		}
 
 		public IEnumerable<string> GetParameterNameCandidates(string nameFilter)
