@@ -1,6 +1,7 @@
 // Stand-in for the virtualisation manager's vim25 SOAP endpoint: the seed of its AuthorizationManager (the
-// privileges of the settings' "Privileges" list with their groups, the system roles) and the permission of the
-// settings' "AdminGroup" on the root folder.
+// privileges of the settings' "Privileges" list with their groups, the system roles), the permission of the
+// settings' "AdminGroup" on the root folder and the UserDirectory's domains with their users and groups ("Accounts").
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
@@ -19,6 +20,10 @@ namespace EvteTo.StandIn
             (-4, "Anonymous", new[] { "System.Anonymous" }),
             (-5, "NoAccess", new string[0])
         };
+
+        /// <summary>The users and groups of each domain of the UserDirectory: name, full name or description, group or not.</summary>
+        public Dictionary<string, (string Name, string FullName, bool Group)[]> Accounts { get; } =
+            new Dictionary<string, (string Name, string FullName, bool Group)[]>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>An AuthorizationRole data object.</summary>
         public static XElement Role(int id, string name, bool system, IEnumerable<string> privileges)
@@ -46,6 +51,12 @@ namespace EvteTo.StandIn
                 Items("ElementDescription", groups.Select(g => El("privilegeGroup", "ElementDescription",
                     Str("label", g.Substring(g.LastIndexOf('.') + 1)), Str("summary", g), Str("key", g))))));
             Set(manager, Array("roleList", "AuthorizationRole", SystemRoles.Select(r => Role(r.Id, r.Name, true, r.Privileges ?? privileges))));
+            foreach (IConfigurationSection domain in inventory.GetSection("Accounts").GetChildren())
+            {
+                Accounts[domain.Key] = domain.GetSection("Users").GetChildren().Select(u => (u.Key, u.Value, false))
+                    .Concat(domain.GetSection("Groups").GetChildren().Select(g => (g.Key, g.Value, true))).ToArray();
+            }
+            Set(Get("UserDirectory"), Array("domainList", "String", Accounts.Keys.Select(d => Str("x", d))));
             string adminGroup = inventory["AdminGroup"];
             Set(root, Array("permission", "Permission", adminGroup == null ? new XElement[0] : new[]
             {

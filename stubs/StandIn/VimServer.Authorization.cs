@@ -1,6 +1,6 @@
 // Stand-in for the virtualisation manager's vim25 SOAP endpoint: the AuthorizationManager operations (roles kept in
-// its roleList, permissions in each entity's "permission" property) and the privilege checks it records while the
-// OptionManager's "config.vpxd.privCheck.bufferSize" is above zero.
+// its roleList, permissions in each entity's "permission" property), the privilege checks it records while the
+// OptionManager's "config.vpxd.privCheck.bufferSize" is above zero, and the UserDirectory's search of its accounts.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -50,6 +50,10 @@ namespace EvteTo.StandIn
 
         partial void DispatchAuthorization(string operation, ManagedObject target, XElement call, XElement session, ref XElement[] result)
         {
+            if (target.Type == "UserDirectory" && operation == "RetrieveUserGroups")
+            {
+                result = RetrieveUserGroups(call);
+            }
             if (target.Type != "AuthorizationManager")
             {
                 return;
@@ -102,6 +106,32 @@ namespace EvteTo.StandIn
                     result = _inventory.All.SelectMany(Permissions).Where(p => RoleId(p) == roleId).Select(p => Named(new XElement(p), "returnval")).ToArray();
                     break;
             }
+        }
+
+        /// <summary>
+        /// The users and groups (as asked) of a domain whose name or full name holds the search string, or whose name is
+        /// it with exactMatch, ignoring case; a domain that is not in the domain list is not found, no domain (the local
+        /// machine) holds no accounts, and members of a group or groups of a user are not searched on this server.
+        /// </summary>
+        private XElement[] RetrieveUserGroups(XElement call)
+        {
+            if (Arg(call, "belongsToGroup") != null || Arg(call, "belongsToUser") != null)
+            {
+                throw new VimFault("NotSupported", "The operation is not supported on the object.");
+            }
+            string domain = Arg(call, "domain");
+            var accounts = new (string Name, string FullName, bool Group)[0];
+            if (domain != null && !_inventory.Accounts.TryGetValue(domain, out accounts))
+            {
+                throw new VimFault("NotFound", "The object or item referred to could not be found.");
+            }
+            string search = Arg(call, "searchStr") ?? string.Empty;
+            return accounts.Where(a => Flag(call, a.Group ? "findGroups" : "findUsers") && (Flag(call, "exactMatch")
+                    ? string.Equals(a.Name, search, StringComparison.OrdinalIgnoreCase)
+                    : new[] { a.Name, a.FullName ?? string.Empty }.Any(n => n.Contains(search, StringComparison.OrdinalIgnoreCase))))
+                .Select(a => VimInventory.El("returnval", "UserSearchResult", VimInventory.Str("principal", a.Name),
+                    VimInventory.Str("fullName", a.FullName), VimInventory.Bool("group", a.Group)))
+                .ToArray();
         }
 
         private int AddRole(ManagedObject manager, string name, string[] privileges)

@@ -83,6 +83,19 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void APermissionIsGivenToAGroupNamedInADomainOfTheUserDirectory()
+        {
+            using var host = TestStandIn.Start();
+            var result = RunConnected(host,
+                "$permission = New-VIPermission -Entity db-01 -Principal 'corp\\netadmins' -Role ReadOnly -Confirm:$false\n" +
+                "$permission.Principal\n$permission.IsGroup");
+
+            Assert.Empty(result.Errors);
+            Assert.Null(result.Terminating);
+            Assert.Equal(new[] { "CORP\\NetAdmins", "True" }, result.Values.Select(v => v.ToString()));
+        }
+
+        [Fact]
         public void ANewRoleWithTheNameOfAnExistingOneIsRefused()
         {
             using var host = TestStandIn.Start();

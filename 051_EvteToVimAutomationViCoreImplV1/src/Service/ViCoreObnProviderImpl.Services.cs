@@ -21,6 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             [typeof(Role)] = client => client.InventoryService.GetRole(null, null),
             [typeof(Privilege)] = client => client.InventoryService.GetPrivilege(true, true, null, null),
+            [typeof(VIAccount)] = client => ((SystemManagementServiceImpl)client.SystemManagementService).GetAllVIAccounts(new[] { "*", "*\\*" }),
             [typeof(Tag)] = client => client.InventoryService.TaggingService.GetTag(null, null),
             [typeof(OAuth2Client)] = client => client.IdentityBrokerService.GetOauth2Clients(null),
             [typeof(ViApplianceServiceInfo)] = client => client.ApplianceServicesService.Get(null, null),
