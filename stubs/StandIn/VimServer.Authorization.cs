@@ -170,9 +170,11 @@ namespace EvteTo.StandIn
             string principal = permission.Element(V + "principal")?.Value;
             bool group = Flag(permission, "group");
             int roleId = int.Parse(permission.Element(V + "roleId")?.Value ?? "0", CultureInfo.InvariantCulture);
-            if (string.IsNullOrEmpty(principal))
+            string[] parts = (principal ?? string.Empty).Split('\\');
+            if (parts.Length != 2 || !_inventory.Accounts.TryGetValue(parts[0], out var accounts)
+                || !accounts.Any(a => a.Group == group && string.Equals(a.Name, parts[1], StringComparison.OrdinalIgnoreCase)))
             {
-                throw new VimFault("UserNotFound", "The user or group was not found.", VimInventory.Str("principal", principal), VimInventory.Bool("unresolved", false));
+                throw new VimFault("UserNotFound", "The user or group named '" + principal + "' does not exist.", VimInventory.Str("principal", principal), VimInventory.Bool("unresolved", false));
             }
             Role(manager, roleId);
             XElement stored;
