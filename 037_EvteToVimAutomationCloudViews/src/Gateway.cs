@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             _gatewayBackingRef = SchemaConvertable.ConvertFromSchemaObject<GatewayBackingRef>(schemaObject.GatewayBackingRef, client);
             // The enum is kept as its name string, so a server value of EdgeGatewayType becomes
             // its member name here, and GetSchemaObject parses it back with Enum.Parse.
-            _edgeGatewayType = schemaObject.EdgeGatewayType.ToString();
+            _edgeGatewayType = schemaObject.EdgeGatewayType?.ToString();
 
 
             AfterUpdateFromServer();

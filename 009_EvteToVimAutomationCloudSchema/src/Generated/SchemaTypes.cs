@@ -12146,6 +12146,11 @@ namespace EvteTo.VimAutomation.Cloud.Schema
 
     [XmlType(Namespace = "http://www.evteto.com/vcloud/extension/v1.5")]
     [XmlRoot("VMWNetworkPool", Namespace = "http://www.evteto.com/vcloud/extension/v1.5", IsNullable = false)]
+    [XmlInclude(typeof(FencePoolType))]
+    [XmlInclude(typeof(GenevePoolType))]
+    [XmlInclude(typeof(PortGroupPoolType))]
+    [XmlInclude(typeof(VlanPoolType))]
+    [XmlInclude(typeof(VxlanPoolType))]
     public partial class VMWNetworkPoolType : NetworkPoolType
     {
     }

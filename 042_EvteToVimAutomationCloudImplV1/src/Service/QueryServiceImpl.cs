@@ -190,7 +190,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
          else if (objectType == typeof(QueryResultNetworkRecord))
          {
-            queryType = QueryType.OrgNetwork;
+            queryType = QueryType.ExternalNetwork;
             defaultSortColumn = NAME_FIELD_NAME;
          }
          else if (objectType == typeof(QueryResultPortgroupRecord))

@@ -487,7 +487,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // The full network view is fetched per record because connection type, parent
                     // and services are only in the view's configuration, not in the query record.
-                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(orgNetworkRecord.Id);
+                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(orgNetworkRecord.Id, null, true);
                 }
                 catch (Exception ex)
                 {
@@ -525,7 +525,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 VAppNetwork vappNetworkView;
                 try
                 {
-                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(orgNetworkRecord.Id);
+                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(orgNetworkRecord.Id, null, true);
                 }
                 catch (Exception ex)
                 {
