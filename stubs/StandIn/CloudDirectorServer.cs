@@ -1,8 +1,9 @@
 // Stand-in for the cloud director's XML REST API (settings kind "CloudDirector"): version list, login
 // with session tokens, session, entity resolver, query service, organizations, VDCs, networks, vApps
 // with their VMs, vApp templates with their VM templates, uploads of an OVF package to a template's transfer
-// links, template metadata, catalogs and catalog items, roles, rights, datastores, access control and tasks
-// that complete (or fail with the server's error). Objects live in memory as the XML they were created with.
+// links, template metadata, catalogs and catalog items, roles, rights, datastores, network pools, external
+// networks, edge gateways, media, vApp networks, access control and tasks that complete (or fail with the
+// server's error). Objects live in memory as the XML they were created with.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -28,6 +29,7 @@ namespace EvteTo.StandIn
         private static readonly XNamespace ExtNs = "http://www.evteto.com/vcloud/extension/v1.5";
         private static readonly XNamespace OvfNs = "http://schemas.dmtf.org/ovf/envelope/1";
         private static readonly XNamespace VersionsNs = "http://www.evteto.com/vcloud/versions";
+        private static readonly XNamespace XsiNs = "http://www.w3.org/2001/XMLSchema-instance";
         private const string SystemOrg = "System";
 
         private readonly object _lock = new object();
@@ -194,7 +196,7 @@ namespace EvteTo.StandIn
                 }
                 if (path.StartsWith("entity/", StringComparison.Ordinal))
                 {
-                    return ResolveEntity(api, path.Substring("entity/".Length));
+                    return ResolveEntity(api, path.Substring("entity/".Length), sysAdmin);
                 }
                 if (path == "query")
                 {
@@ -322,7 +324,12 @@ namespace EvteTo.StandIn
 
         private static string Href(string api, Entry entry) => api + entry.ParentPath + Key(entry.Kind, entry.Guid);
 
-        private static string Id(Entry entry) => "urn:vcloud:" + entry.Kind.ToLowerInvariant() + ":" + entry.Guid;
+        private static string Id(Entry entry) => "urn:vcloud:" + (IsNetwork(entry) ? "network" : entry.Kind.ToLowerInvariant()) + ":" + entry.Guid;
+
+        /// <summary>
+        /// Whether the object is a network (of a VDC, a vApp or the provider), whose ids share one type.
+        /// </summary>
+        private static bool IsNetwork(Entry entry) => entry.Kind == "network" || entry.Kind == "externalNetwork" || entry.Kind == "vAppNetwork";
 
         /// <summary>
         /// The object as the client reads it: its stored XML with href, id and type set, under the
@@ -355,6 +362,11 @@ namespace EvteTo.StandIn
             {
                 xml.Add(new XElement(Ns + "CatalogItems", All("catalogItem").Where(i => (string)i.Xml.Attribute("catalogGuid") == entry.Guid)
                     .Select(i => Ref("CatalogItem", api, i, "catalogItem", "application/vnd.evteto.vcloud.catalogItem+xml"))));
+            }
+            if (entry.Kind == "vapp")
+            {
+                xml.Elements(Ns + "Children").Remove();
+                xml.Add(new XElement(Ns + "Children", All("vm").Where(v => (string)v.Xml.Attribute("vAppGuid") == entry.Guid).Select(v => View(api, v, Href(api, v)))));
             }
             Entry parent = Parent(entry);
             if (parent != null && entry.Kind != "vdc")
@@ -416,9 +428,15 @@ namespace EvteTo.StandIn
             {
                 return Error(400, "BAD_REQUEST", "A VDC needs a name.");
             }
+            Entry pool = Find(LastSegment((string)body.Element(Ns + "NetworkPoolReference")?.Attribute("href") ?? string.Empty));
+            if (body.Element(Ns + "NetworkPoolReference") != null && pool?.Kind != "networkPool")
+            {
+                return Error(400, "BAD_REQUEST", "The network pool of the VDC does not exist.");
+            }
             var vdc = new XElement(Ns + "AdminVdc", new XAttribute("name", (string)body.Attribute("name")),
                 new XAttribute("orgGuid", orgGuid), new XAttribute("status", "1"),
-                body.Elements().Where(e => e.Name.LocalName != "NetworkPoolReference" && e.Name.LocalName != "VdcStorageProfile"));
+                body.Elements().Where(e => e.Name.LocalName != "VdcStorageProfile"));
+            vdc.Element(Ns + "NetworkPoolReference")?.SetAttributeValue("name", NameOf(pool));
             vdc.Elements(Ns + "IsEnabled").Remove();
             vdc.Add(new XElement(Ns + "IsEnabled", "true"));
             Entry entry = Add("vdc", Guid.NewGuid().ToString(), "admin/vdc/", vdc);
@@ -453,6 +471,15 @@ namespace EvteTo.StandIn
                 return Error(400, "BAD_REQUEST", "A network needs a name.");
             }
             body.Add(new XAttribute("vdcGuid", vdcGuid));
+            XElement configuration = body.Element(Ns + "Configuration");
+            XElement parentScopes = Find(LastSegment((string)configuration?.Element(Ns + "ParentNetwork")?.Attribute("href") ?? string.Empty))?
+                .Xml.Element(Ns + "Configuration")?.Element(Ns + "IpScopes");
+            if ((string)configuration?.Element(Ns + "FenceMode") == "bridged" && configuration.Element(Ns + "IpScopes") == null && parentScopes != null)
+            {
+                var inherited = new XElement(parentScopes);
+                inherited.Descendants(Ns + "IsInherited").ToList().ForEach(isInherited => isInherited.Value = "true");
+                configuration.AddFirst(inherited);
+            }
             Entry entry = Add("network", Guid.NewGuid().ToString(), "admin/network/", body);
             XElement view = View(api, entry, "admin/network/" + entry.Guid);
             view.Attributes("vdcGuid").Remove();
@@ -704,9 +731,9 @@ namespace EvteTo.StandIn
             }
             if (entry.Kind == "vapp")
             {
-                foreach (Entry vm in All("vm").Where(v => (string)v.Xml.Attribute("vAppGuid") == entry.Guid))
+                foreach (Entry child in All("vm").Concat(All("vAppNetwork")).Where(c => (string)c.Xml.Attribute("vAppGuid") == entry.Guid))
                 {
-                    _objects.Remove(Key(vm.Kind, vm.Guid));
+                    _objects.Remove(Key(child.Kind, child.Guid));
                 }
             }
             return Xml(NewTask(api, "delete", entry, null), 202);
@@ -740,7 +767,7 @@ namespace EvteTo.StandIn
 
         #region Entity resolver and query service
 
-        private IResult ResolveEntity(string api, string urn)
+        private IResult ResolveEntity(string api, string urn, bool sysAdmin)
         {
             string guid = urn.Substring(urn.LastIndexOf(':') + 1);
             string kind = urn.Split(':').Length > 2 ? urn.Split(':')[2] : string.Empty;
@@ -755,7 +782,10 @@ namespace EvteTo.StandIn
                 case "org":
                 case "vdc":
                     links.Add(Link("alternate", api + entry.Kind + "/" + entry.Guid, "application/vnd.evteto.vcloud." + entry.Kind + "+xml"));
-                    links.Add(Link("alternate", api + "admin/" + entry.Kind + "/" + entry.Guid, "application/vnd.evteto.admin." + (entry.Kind == "org" ? "organization" : "vdc") + "+xml"));
+                    if (sysAdmin)
+                    {
+                        links.Add(Link("alternate", api + "admin/" + entry.Kind + "/" + entry.Guid, "application/vnd.evteto.admin." + (entry.Kind == "org" ? "organization" : "vdc") + "+xml"));
+                    }
                     break;
                 default:
                     links.Add(Link("alternate", Href(api, entry), EntityTypes.TryGetValue(entry.Kind, out string type) ? type : "application/vnd.evteto.vcloud." + entry.Kind + "+xml"));
@@ -774,6 +804,11 @@ namespace EvteTo.StandIn
             { "network", "application/vnd.evteto.vcloud.orgVdcNetwork+xml" },
             { "user", "application/vnd.evteto.admin.user+xml" },
             { "role", "application/vnd.evteto.admin.role+xml" },
+            { "networkPool", "application/vnd.evteto.admin.vmwNetworkPool+xml" },
+            { "externalNetwork", "application/vnd.evteto.admin.vmwexternalnet+xml" },
+            { "gateway", "application/vnd.evteto.admin.edgeGateway+xml" },
+            { "media", "application/vnd.evteto.vcloud.media+xml" },
+            { "vAppNetwork", "application/vnd.evteto.vcloud.vAppNetwork+xml" },
         };
 
         private static readonly Dictionary<string, (string Kind, string Record, string Path)> QueryTypes =
@@ -802,6 +837,13 @@ namespace EvteTo.StandIn
                 { "adminCatalog", ("catalog", "AdminCatalogRecord", "catalog/") },
                 { "orgVdcNetwork", ("network", "OrgVdcNetworkRecord", "admin/network/") },
                 { "adminOrgVdcNetwork", ("network", "AdminOrgVdcNetworkRecord", "admin/network/") },
+                { "networkPool", ("networkPool", "NetworkPoolRecord", "admin/extension/networkPool/") },
+                { "externalNetwork", ("externalNetwork", "NetworkRecord", "admin/extension/externalnet/") },
+                { "edgeGateway", ("gateway", "EdgeGatewayRecord", "admin/edgeGateway/") },
+                { "media", ("media", "MediaRecord", "media/") },
+                { "adminMedia", ("media", "AdminMediaRecord", "media/") },
+                { "vAppNetwork", ("vAppNetwork", "VAppNetworkRecord", "network/") },
+                { "adminVAppNetwork", ("vAppNetwork", "AdminVAppNetworkRecord", "network/") },
             };
 
         private static readonly Dictionary<string, string> StatusNames = new Dictionary<string, string>
@@ -850,13 +892,14 @@ namespace EvteTo.StandIn
                 new XAttribute("href", api + path + Key(entry.Kind, entry.Guid)),
                 new XAttribute("id", Id(entry)),
                 new XAttribute("name", NameOf(entry) ?? string.Empty));
+            Func<Entry, string> reference = other => ids ? Id(other) : Href(api, other);
             string isEnabled = (string)entry.Xml.Element(Ns + "IsEnabled") ?? (string)entry.Xml.Attribute("isEnabled");
             if (isEnabled != null)
             {
                 record.Add(new XAttribute("isEnabled", isEnabled));
             }
             string status = (string)entry.Xml.Attribute("status");
-            if (status != null && (entry.Kind == "vapp" || entry.Kind == "vm" || entry.Kind == "vappTemplate"))
+            if (status != null && (entry.Kind == "vapp" || entry.Kind == "vm" || entry.Kind == "vappTemplate" || entry.Kind == "media"))
             {
                 record.Add(new XAttribute("status", StatusNames.TryGetValue(status, out string statusName) ? statusName : "UNKNOWN"));
             }
@@ -886,8 +929,13 @@ namespace EvteTo.StandIn
                 {
                     record.Add(new XAttribute("providerVdc", ids ? Id(providerVdc) : Href(api, providerVdc)), new XAttribute("providerVdcName", NameOf(providerVdc)));
                 }
+                Entry pool = Find(LastSegment((string)entry.Xml.Element(Ns + "NetworkPoolReference")?.Attribute("href") ?? string.Empty));
+                if (pool != null)
+                {
+                    record.Add(new XAttribute("networkPool", reference(pool)), new XAttribute("networkPoolName", NameOf(pool)));
+                }
             }
-            else if (entry.Kind == "network")
+            else if (IsNetwork(entry))
             {
                 XElement configuration = entry.Xml.Element(Ns + "Configuration");
                 XElement scope = configuration?.Element(Ns + "IpScopes")?.Element(Ns + "IpScope");
@@ -896,6 +944,43 @@ namespace EvteTo.StandIn
                     AddField(record, attribute, (string)scope?.Element(Ns + element));
                 }
                 AddField(record, "linkType", LinkTypes.TryGetValue((string)configuration?.Element(Ns + "FenceMode") ?? string.Empty, out string linkType) ? linkType : null);
+                if (entry.Kind == "externalNetwork")
+                {
+                    AddField(record, "numberOfIps", scope?.Element(Ns + "IpRanges")?.Elements(Ns + "IpRange")
+                        .Sum(range => AddressNumber(range, "EndAddress") - AddressNumber(range, "StartAddress") + 1).ToString());
+                }
+                else if (entry.Kind == "vAppNetwork")
+                {
+                    record.Add(new XAttribute("vApp", reference(Parent(entry))), new XAttribute(recordName.StartsWith("Admin", StringComparison.Ordinal) ? "vappName" : "vAppName", NameOf(Parent(entry))));
+                }
+            }
+            else if (entry.Kind == "gateway")
+            {
+                XElement configuration = entry.Xml.Element(Ns + "Configuration");
+                AddField(record, "orgVdcName", NameOf(Parent(entry)));
+                AddField(record, "gatewayStatus", (string)entry.Xml.Attribute("status") == "1" ? "READY" : "NOT_READY");
+                AddField(record, "haStatus", (string)configuration?.Element(Ns + "HaEnabled") == "true" ? "UP" : "DISABLED");
+                AddField(record, "advancedNetworkingEnabled", (string)configuration?.Element(Ns + "AdvancedNetworkingEnabled"));
+                AddField(record, "distributedRoutingEnabled", (string)configuration?.Element(Ns + "DistributedRoutingEnabled"));
+                AddField(record, "numberOfExtNetworks", configuration?.Element(Ns + "GatewayInterfaces")?.Elements(Ns + "GatewayInterface")
+                    .Count(i => (string)i.Element(Ns + "InterfaceType") == "uplink").ToString());
+                AddField(record, "numberOfOrgNetworks", All("network")
+                    .Count(n => LastSegment((string)n.Xml.Element(Ns + "EdgeGateway")?.Attribute("href") ?? string.Empty) == entry.Guid).ToString());
+            }
+            else if (entry.Kind == "media")
+            {
+                Entry item = All("catalogItem").FirstOrDefault(i => (string)i.Xml.Attribute("entity") == Id(entry));
+                Entry owner = Find(LastSegment((string)entry.Xml.Element(Ns + "Owner")?.Element(Ns + "User")?.Attribute("href") ?? string.Empty));
+                if (item != null)
+                {
+                    record.Add(new XAttribute("catalog", reference(Parent(item))), new XAttribute("catalogName", NameOf(Parent(item))), new XAttribute("catalogItem", reference(item)));
+                }
+                if (owner != null)
+                {
+                    record.Add(new XAttribute("owner", reference(owner)), new XAttribute("ownerName", NameOf(owner)));
+                }
+                AddField(record, "storageB", (string)entry.Xml.Attribute("size"));
+                AddField(record, "isIso", (string)entry.Xml.Attribute("imageType") == "iso" ? "true" : "false");
             }
             for (Entry parent = Parent(entry); parent != null; parent = Parent(parent))
             {
@@ -942,6 +1027,14 @@ namespace EvteTo.StandIn
         {
             { "isolated", "0" }, { "bridged", "1" }, { "natRouted", "2" },
         };
+
+        /// <summary>
+        /// An IPv4 address of a range (its element StartAddress or EndAddress) as a number.
+        /// </summary>
+        private static long AddressNumber(XElement range, string element)
+        {
+            return System.Net.IPAddress.Parse((string)range.Element(Ns + element)).GetAddressBytes().Aggregate(0L, (number, part) => number * 256 + part);
+        }
 
         private static void AddField(XElement record, string attribute, string value)
         {
@@ -995,8 +1088,9 @@ namespace EvteTo.StandIn
 
         /// <summary>
         /// The objects a fresh cloud has: the System and tenant organizations, a provider VDC with a
-        /// datastore, roles with their rights, and in the tenant a VDC with a vApp of one VM, a catalog
-        /// with a vApp template.
+        /// datastore, a VLAN network pool and an external network, roles with their rights, and in the
+        /// tenant a VDC with an edge gateway on the external network, a vApp of one VM on its vApp network,
+        /// a catalog with a vApp template and an ISO medium.
         /// </summary>
         private void Seed()
         {
@@ -1007,11 +1101,24 @@ namespace EvteTo.StandIn
             Entry storageProfile = Add("pvdcStorageProfile", DeterministicGuid("pvdcStorageProfile"), "admin/pvdcStorageProfile/",
                 new XElement(ExtNs + "VMWProviderVdcStorageProfile", new XAttribute("name", "*"), new XElement(Ns + "CapacityTotal", "1048576"),
                     new XElement(Ns + "CapacityUsed", "0"), new XElement(Ns + "Enabled", "true"), new XElement(Ns + "Units", "MB")));
+            Func<string, string, string, XElement> ipScopes = (gateway, first, last) => new XElement(Ns + "IpScopes", new XElement(Ns + "IpScope",
+                new XElement(Ns + "IsInherited", "false"), new XElement(Ns + "Gateway", gateway), new XElement(Ns + "Netmask", "255.255.255.0"),
+                new XElement(Ns + "IpRanges", new XElement(Ns + "IpRange", new XElement(Ns + "StartAddress", first), new XElement(Ns + "EndAddress", last)))));
+            Entry pool = Add("networkPool", DeterministicGuid("networkPool"), "admin/extension/networkPool/", new XElement(ExtNs + "VMWNetworkPool",
+                new XAttribute(XNamespace.Xmlns + "vmext", ExtNs.NamespaceName), new XAttribute(XsiNs + "type", "vmext:VlanPoolType"), new XAttribute("name", "NetworkPool1"),
+                new XElement(ExtNs + "VlanRange", new XElement(Ns + "End", "199"), new XElement(Ns + "Start", "100"))));
+            Entry external = Add("externalNetwork", DeterministicGuid("externalNetwork"), "admin/extension/externalnet/", new XElement(ExtNs + "VMWExternalNetwork",
+                new XAttribute("name", "ExternalNetwork1"), new XElement(Ns + "Configuration", ipScopes("192.168.100.1", "192.168.100.10", "192.168.100.99"),
+                    new XElement(Ns + "FenceMode", "isolated"))));
             Func<string, long, XElement> capacity = (name, total) => new XElement(Ns + name, new XElement(Ns + "Allocation", "0"),
                 new XElement(Ns + "Overhead", "0"), new XElement(Ns + "Total", total), new XElement(Ns + "Units", name == "Cpu" ? "MHz" : "MB"), new XElement(Ns + "Used", "0"));
             Add("providerVdc", DeterministicGuid("pvdc"), "admin/extension/providervdc/", new XElement(ExtNs + "VMWProviderVdc",
                 new XAttribute("name", "ProviderVdc1"), new XAttribute("isEnabled", "true"), new XAttribute("status", "1"),
+                new XElement(Ns + "AvailableNetworks", new XElement(Ns + "Network", new XAttribute("href", external.ParentPath + external.Guid),
+                    new XAttribute("name", NameOf(external)), new XAttribute("type", EntityTypes["externalNetwork"]))),
                 new XElement(Ns + "ComputeCapacity", capacity("Cpu", 48000), capacity("Memory", 262144)), new XElement(Ns + "IsEnabled", "true"),
+                new XElement(Ns + "NetworkPoolReferences", new XElement(Ns + "NetworkPoolReference", new XAttribute("href", pool.ParentPath + pool.Guid),
+                    new XAttribute("name", NameOf(pool)), new XAttribute("type", EntityTypes["networkPool"]))),
                 new XElement(Ns + "StorageProfiles", new XElement(Ns + "ProviderVdcStorageProfile", new XAttribute("href", "admin/pvdcStorageProfile/" + storageProfile.Guid),
                     new XAttribute("name", "*"), new XAttribute("type", "application/vnd.evteto.admin.vmwPvdcStorageProfile+xml"))),
                 new XElement(ExtNs + "DataStoreRefs", new XElement(ExtNs + "MoRef", "datastore-1"), new XElement(ExtNs + "VimObjectType", "DATASTORE")),
@@ -1039,14 +1146,25 @@ namespace EvteTo.StandIn
                 new XElement(Ns + "ComputeCapacity", new[] { "Cpu", "Memory" }.Select(name => new XElement(Ns + name, new XElement(Ns + "Units", name == "Cpu" ? "MHz" : "MB"),
                     new XElement(Ns + "Allocated", "0"), new XElement(Ns + "Limit", "0"), new XElement(Ns + "Overhead", "0")))),
                 new XElement(Ns + "IsEnabled", "true")));
+            Add("gateway", DeterministicGuid("gateway"), "admin/edgeGateway/", new XElement(Ns + "EdgeGateway", new XAttribute("name", OrgName + "-edge"),
+                new XAttribute("status", "1"), new XAttribute("vdcGuid", vdc.Guid), new XElement(Ns + "Configuration",
+                    new XElement(Ns + "GatewayBackingConfig", "compact"), new XElement(Ns + "GatewayInterfaces", new XElement(Ns + "GatewayInterface",
+                        new XElement(Ns + "Name", NameOf(external)), new XElement(Ns + "DisplayName", NameOf(external)),
+                        new XElement(Ns + "Network", new XAttribute("href", external.ParentPath + external.Guid), new XAttribute("name", NameOf(external)),
+                            new XAttribute("type", EntityTypes["externalNetwork"])),
+                        new XElement(Ns + "InterfaceType", "uplink"))),
+                    new XElement(Ns + "HaEnabled", "false"), new XElement(Ns + "AdvancedNetworkingEnabled", "true"), new XElement(Ns + "DistributedRoutingEnabled", "false"))));
             Entry vApp = Add("vapp", DeterministicGuid("vapp"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp1"),
                 new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
+            Add("vAppNetwork", DeterministicGuid("vAppNetwork"), "network/", new XElement(Ns + "VAppNetwork", new XAttribute("name", "vApp1-net"),
+                new XAttribute("vAppGuid", vApp.Guid), new XElement(Ns + "Configuration", ipScopes("192.168.10.1", "192.168.10.100", "192.168.10.199"),
+                    new XElement(Ns + "FenceMode", "isolated"))));
             Add("vm", DeterministicGuid("vm"), "vApp/", new XElement(Ns + "Vm", new XAttribute("name", "vm1"), new XAttribute("status", "8"),
                 new XAttribute("vAppGuid", vApp.Guid),
                 new XElement(Ns + "NetworkConnectionSection", new XElement(Ns + "PrimaryNetworkConnectionIndex", "0"),
-                    new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
-                        new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
-                        new XElement(Ns + "MACAddress", "00:50:56:01:00:01"), new XElement(Ns + "IpAddressAllocationMode", "NONE")))));
+                    new XElement(Ns + "NetworkConnection", new XAttribute("network", "vApp1-net"),
+                        new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IpAddress", "192.168.10.100"), new XElement(Ns + "IsConnected", "true"),
+                        new XElement(Ns + "MACAddress", "00:50:56:01:00:01"), new XElement(Ns + "IpAddressAllocationMode", "POOL")))));
             Add("vapp", DeterministicGuid("vapp2"), "vApp/", new XElement(Ns + "VApp", new XAttribute("name", "vApp2"),
                 new XAttribute("status", "8"), new XAttribute("vdcGuid", vdc.Guid)));
             Entry catalog = Add("catalog", DeterministicGuid("catalog"), "catalog/", new XElement(Ns + "Catalog", new XAttribute("name", "catalog1"),
@@ -1061,6 +1179,13 @@ namespace EvteTo.StandIn
                     new XElement(Ns + "NetworkConnection", new XAttribute("network", "none"),
                         new XElement(Ns + "NetworkConnectionIndex", "0"), new XElement(Ns + "IsConnected", "false"),
                         new XElement(Ns + "IpAddressAllocationMode", "NONE")))));
+            Entry media = Add("media", DeterministicGuid("media"), "media/", new XElement(Ns + "Media", new XAttribute("name", "media1"),
+                new XAttribute("imageType", "iso"), new XAttribute("size", "4194304"), new XAttribute("status", "1"), new XAttribute("vdcGuid", vdc.Guid),
+                new XElement(Ns + "Owner", new XElement(Ns + "User", new XAttribute("href", "admin/user/" + DeterministicGuid(_settings.Get("OrgUser", "orguser") + "@" + OrgName)),
+                    new XAttribute("name", _settings.Get("OrgUser", "orguser")), new XAttribute("type", EntityTypes["user"])))));
+            Add("catalogItem", DeterministicGuid("mediaItem"), "catalogItem/", new XElement(Ns + "CatalogItem", new XAttribute("name", "media1"),
+                new XAttribute("entityType", "media"), new XAttribute("entity", Id(media)), new XAttribute("catalogGuid", catalog.Guid),
+                new XElement(Ns + "Entity", new XAttribute("href", media.ParentPath + media.Guid), new XAttribute("name", "media1"), new XAttribute("type", EntityTypes["media"]))));
             Add("catalogItem", DeterministicGuid("catalogItem"), "catalogItem/", new XElement(Ns + "CatalogItem", new XAttribute("name", "template1"),
                 new XAttribute("entityType", "vapptemplate"), new XAttribute("entity", Id(template)), new XAttribute("catalogGuid", catalog.Guid),
                 new XElement(Ns + "Entity", new XAttribute("href", "vAppTemplate/" + Key(template.Kind, template.Guid)), new XAttribute("name", "template1"),

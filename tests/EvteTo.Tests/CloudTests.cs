@@ -66,10 +66,11 @@ namespace EvteTo.Tests
 $org = New-Org -Name 'CloudTestsOrg' -FullName 'Cloud tests' -Confirm:$false
 $org.Name
 $org.Enabled
-$vdc = New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
+$vdc = New-OrgVdc -Name 'CloudTestsVdc' -AllocationModelPayAsYouGo -VMCpuCoreMHz 1000 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -NetworkPool 'NetworkPool1' -Confirm:$false
 $vdc.Name
 $vdc.Org.Name
 $vdc.VMCpuCoreMHz
+$vdc.NetworkPool.Name
 $pool = New-OrgVdc -Name 'CloudTestsPoolVdc' -AllocationModelAllocationPool -CpuAllocationGHz 2.5 -MemoryAllocationGB 3 -StorageAllocationGB 5 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
 ""$($pool.ProviderVdc.Name) $($pool.CpuAllocationGhz) $($pool.MemoryAllocationGB) $($pool.StorageLimitGB)""
 Remove-OrgVdc -OrgVdc $vdc, $pool -Confirm:$false
@@ -77,7 +78,7 @@ Remove-Org -Org $org -Force -Confirm:$false
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsOrg", true, "CloudTestsVdc", "CloudTestsOrg", 1000L, "ProviderVdc1 2.5 3 5" }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsOrg", true, "CloudTestsVdc", "CloudTestsOrg", 1000L, "NetworkPool1", "ProviderVdc1 2.5 3 5" }, result.Values);
         }
 
         [Fact]
@@ -127,10 +128,32 @@ Remove-Org -Org $org -Force -Confirm:$false
         [Fact]
         public void GetCINetworkAdapterReadsTheVMsConnections()
         {
-            var result = _fixture.Run("$nic = Get-CINetworkAdapter -VM 'vm1'; $nic.MACAddress; $nic.Primary");
+            var result = _fixture.Run("$nic = Get-CINetworkAdapter -VM 'vm1'; $nic.MACAddress; $nic.Primary; $nic.VAppNetwork.Name");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "00:50:56:01:00:01", true }, result.Values);
+            Assert.Equal(new object[] { "00:50:56:01:00:01", true, "vApp1-net" }, result.Values);
+        }
+
+        [Fact]
+        public void NewOrgVdcNetworkConnectsToAnExternalNetworkAndAnEdgeGatewayByName()
+        {
+            var result = _fixture.Run(@"
+$direct = New-OrgVdcNetwork -Name 'CloudTestsDirectNet' -OrgVdc 'Org1-vdc' -Direct -ExternalNetwork 'ExternalNetwork1' -Confirm:$false
+""$($direct.NetworkType) $($direct.DefaultGateway)""
+$routed = New-OrgVdcNetwork -Name 'CloudTestsRoutedNet' -OrgVdc 'Org1-vdc' -Routed -EdgeGateway 'Org1-edge' -Gateway 10.0.2.1 -Netmask 255.255.255.0 -Confirm:$false
+""$($routed.NetworkType) $($routed.DefaultGateway)""
+");
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "Direct 192.168.100.1", "Routed 10.0.2.1" }, result.Values);
+        }
+
+        [Fact]
+        public void AMediumNameThatMatchesNothingIsNotFound()
+        {
+            var result = _fixture.Run("New-CIVM -Name 'CloudTestsCdVm' -VApp 'vApp1' -MemoryGB 1 -DiskGB 1 -CDMedia 'NoSuchMedia' -Confirm:$false");
+            var error = result.Terminating ?? Assert.Single(result.Errors);
+            Assert.EndsWith("Could not find any of the objects specified by name: 'NoSuchMedia'.", error.Exception.Message);
         }
 
         [Fact]
