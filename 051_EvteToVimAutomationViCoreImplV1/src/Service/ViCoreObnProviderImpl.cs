@@ -32,8 +32,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       protected override bool CanProcessTypes(IList<Type> objectInterfaceTypeList, IList<object> contextList, string contextRelationName)
       {
-         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0 || IsVapiObjectType(objectInterfaceTypeList)
-         || GetServiceObjectTypes(objectInterfaceTypeList).Count > 0);
+         return contextRelationName == null && (MoServiceImpl.GetClassInfosOfTypes(objectInterfaceTypeList).Count > 0
+            || GetServiceObjectTypes(objectInterfaceTypeList).Count > 0);
       }
 
       protected override VIObjectCore CoreGetObjectById(string uid)
@@ -49,11 +49,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
          var inventory = typeMapping.Count == 0 ? null : client.QueryService.CollectList(typeMapping, null, true, null, null);
          return (inventory ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
-            .Concat<NamedObjectInterop>(GetServiceObjects(client, interfaceTypeList))
+            .Concat<NamedObjectInterop>(GetServiceObjects(client, nameList.ToArray(), interfaceTypeList))
             .Where(obj => interfaceTypeList.Any(type => type.IsInstanceOfType(obj))
                && EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(matchers, obj.Name))
             .OfType<NamedObjectInterop>()
-            .Concat(IsVapiObjectType(interfaceTypeList) ? GetVapiObjectsByName(client, nameList, interfaceTypeList) : new List<NamedObjectInterop>())
             .ToList();
       }
 
