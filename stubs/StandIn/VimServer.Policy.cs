@@ -1,6 +1,6 @@
 // Stand-in for the network policy API that the virtualisation manager serves on its own host (settings kind
 // "Vim"): /policy/api/v1 is a REST store (default org, project, domain, site, enforcement point with an edge cluster, and a
-// transport node collection for each cluster of the inventory, from the start) reached with the API session id of VimServer.Rest.cs
+// transport node collection for each cluster of the inventory, from the start, and for each cluster put under /infra/inv) reached with the API session id of VimServer.Rest.cs
 // in the "evteto-api-session-id" header, plus /search/query over the stored objects and the inventory's manager, datacenters and
 // clusters; runtime reads of VPCs, subnets, transport node collections and spans are worked out from what is stored (traffic
 // counters stay 0), other status, statistics and usage reads give one entry without counters.
@@ -108,6 +108,17 @@ namespace EvteTo.StandIn
                         {
                             body["vpc_service_profile"] ??= string.Join("/", parts.Take(5)) + "/vpc-service-profiles/default";
                         }
+                        if (parts.Length == 4 && parts[1] == "infra" && parts[2] == "inv" && (string)body["resource_type"] == "ComputeCollection" && body["external_id"] != null
+                            && _policy.All(o => (string)o["compute_collection_id"] == (string)body["external_id"]).Count == 0)
+                        {
+                            // A discovered cluster gets its transport node collection, as the inventory's clusters have from the start.
+                            string collection = EnforcementPoint + "/transport-node-collections/" + parts[3];
+                            _policy.Seed(new JsonObject { [PolicyBase + collection] = PolicyObject(collection, new JsonObject
+                            {
+                                ["display_name"] = body["display_name"]?.DeepClone(), ["unique_id"] = Guid.NewGuid().ToString(),
+                                ["compute_collection_id"] = body["external_id"].DeepClone(), ["network_span_paths"] = new JsonArray(),
+                            }) });
+                        }
                     }
                     byte[] bytes = Encoding.UTF8.GetBytes(PolicyObject(path, body).ToJsonString());
                     request.Body = new MemoryStream(bytes);
@@ -206,7 +217,7 @@ namespace EvteTo.StandIn
                 case ("transport-node-collections", "state", false):
                     return Results.Json(new JsonObject { ["state"] = "SUCCESS", ["span_associations"] = new JsonObject { ["network_span_paths"] = owner["network_span_paths"]?.DeepClone() ?? new JsonArray() } });
                 case ("network-spans", "members", false):
-                    List<JsonObject> clusters = ComputeInventory(server);
+                    List<JsonObject> clusters = ComputeInventory(server).Concat(_policy.All(o => (string)o["resource_type"] == "ComputeCollection")).ToList();
                     JsonNode[] members = _policy.All(o => o["compute_collection_id"] != null && o["network_span_paths"] is JsonArray spans && spans.Any(s => (string)s == ownerPath))
                         .Select(t => clusters.FirstOrDefault(c => (string)c["external_id"] == (string)t["compute_collection_id"])).Where(c => c != null)
                         .Select(c => (JsonNode)new JsonObject { ["member_type"] = "VcCluster", ["external_id"] = c["external_id"].DeepClone(), ["display_name"] = c["display_name"].DeepClone(), ["vCenter_server_ip"] = server })

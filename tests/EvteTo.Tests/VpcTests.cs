@@ -167,6 +167,31 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void ClustersAndAlarmsThatLeaveOutOptionalFieldsAreRead()
+        {
+            string prod = Unique("prod");
+            string test = Unique("test");
+            string span = Unique("span");
+            string url = _f.Host.HttpUrl("Vim") + "/policy/api/v1/infra/inv/";
+            var result = _f.Run($@"
+                $credential = [pscredential]::new('{_f.Host.Configuration["StandIn:User"]}', (ConvertTo-SecureString '{_f.Host.Configuration["StandIn:Password"]}' -AsPlainText -Force))
+                function Put($id, $body) {{ $null = Invoke-RestMethod -Method Put -Uri ('{url}' + $id) -Body ($body | ConvertTo-Json) -ContentType application/json -Authentication Basic -Credential $credential -AllowUnencryptedAuthentication }}
+                Put {prod} @{{ resource_type = 'ComputeCollection'; origin_type = 'VC_Cluster'; display_name = '{prod}'; external_id = 'ext:{prod}'; origin_id = 'ext'; datacenter_external_id = 'ext:datacenter-1' }}
+                Put {test} @{{ resource_type = 'ComputeCollection'; origin_type = 'VC_Cluster'; display_name = '{test}'; external_id = 'ext:{test}'; origin_id = 'ext' }}
+                Put {span} @{{ resource_type = 'Alarm'; alarm_source_type = 'INTENT_PATH'; status = 'OPEN'; severity = 'HIGH' }}
+                Get-VpcVcCluster -Name {prod}, {test} | Sort-Object Name | ForEach-Object {{ '{{0}} [{{1}}] [{{2}}]' -f $_.Name, $_.Description, $_.Datacenter }}
+                $created = New-VpcSpan -Name {span} -Cluster (Get-VpcVcCluster -Name {prod})
+                (Set-VpcSpan -Span $created -AddCluster (Get-VpcVcCluster -Name {test})).Member | Sort-Object | Join-String -Separator ','
+                Remove-VpcSpan -Span $created -Confirm:$false
+                $vpc = New-Vpc -Name {span}
+                @(Get-VpcAlarm -Vpc $vpc).Count
+                Remove-Vpc -Vpc $vpc -Confirm:$false");
+
+            Succeeded(result);
+            Assert.Equal(new object[] { $"{prod} [] []", $"{test} [] []", $"{prod},{test}", 0 }, result.Values);
+        }
+
+        [Fact]
         public void RuntimeStateOfAVpcAndItsSubnetIsRead()
         {
             string vpcName = Unique("vpc");

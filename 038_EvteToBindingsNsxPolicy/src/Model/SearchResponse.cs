@@ -38,13 +38,48 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Turns each result read as a JSON object into an <see cref="ExpandoObject"/> of plain values.
+        /// Turns each result read as a JSON object into a <see cref="SearchResult"/> of plain values.
         /// </summary>
         [OnDeserialized]
         internal void OnDeserializedResults(StreamingContext context)
         {
-            var serializer = JsonSerializer.Create(new JsonSerializerSettings { Converters = { new ExpandoObjectConverter() } });
-            Results = Results?.Select(r => r is JObject o ? o.ToObject<ExpandoObject>(serializer) : r).ToList();
+            Results = Results?.Select(r => r is JObject o ? SearchResult.From(o) : r).ToList();
+        }
+
+        /// <summary>
+        /// A search result of plain values (arrays as lists); a member the result leaves out reads as null,
+        /// as it did on the JSON object.
+        /// </summary>
+        private sealed class SearchResult : DynamicObject
+        {
+            private readonly Dictionary<string, object> _members;
+
+            private SearchResult(Dictionary<string, object> members)
+            {
+                _members = members;
+            }
+
+            internal static object From(JToken token)
+            {
+                switch (token)
+                {
+                    case JObject o: return new SearchResult(o.Properties().ToDictionary(p => p.Name, p => From(p.Value)));
+                    case JArray a: return a.Select(From).ToList();
+                    case JValue v: return v.Value;
+                    default: return token;
+                }
+            }
+
+            public override bool TryGetMember(GetMemberBinder binder, out object result)
+            {
+                _members.TryGetValue(binder.Name, out result);
+                return true;
+            }
+
+            public override IEnumerable<string> GetDynamicMemberNames()
+            {
+                return _members.Keys;
+            }
         }
 
         /// <summary>
