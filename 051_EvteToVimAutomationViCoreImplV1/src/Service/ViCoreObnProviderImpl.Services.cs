@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.Appliance.Services;
 using EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary;
+using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.IdentityBroker;
 using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
@@ -17,7 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    {
       /// <summary>
       /// The objects the connection's services keep outside the inventory tree (the content library items and tag
-      /// categories of the server's vAPI services among them), by the type they stand for, with the service call that
+      /// categories of the server's vAPI services, and the host profiles of the host profile manager, among them), by the type they stand for, with the service call that
       /// lists them: by the names asked where the service looks names up itself, all of them otherwise.
       /// </summary>
       private static readonly Dictionary<Type, Func<VimClient, string[], IEnumerable<object>>> s_serviceObjectLists =
@@ -34,6 +35,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             [typeof(ViApplianceServiceInfo)] = (client, names) => client.ApplianceServicesService.Get(null, null),
             [typeof(VirtualSwitch)] = (client, names) => client.VirtualNetworkService.GetVirtualSwitch(null, null, null, true, false),
             [typeof(VirtualPortGroup)] = (client, names) => client.VirtualNetworkService.GetVirtualPortGroup(null, null, null, true, false),
+            [typeof(VMHostProfile)] = (client, names) => ((SystemManagementServiceImpl)client.SystemManagementService).GetVMHostProfile(null, null, null, null, null),
          };
 
       private static List<Type> GetServiceObjectTypes(IEnumerable<Type> types)

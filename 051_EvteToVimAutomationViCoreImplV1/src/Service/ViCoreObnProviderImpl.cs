@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var typeMapping = MoServiceImpl.GetClassInfosOfTypes(interfaceTypeList);
          var matchers = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList.ToArray());
          var inventory = typeMapping.Count == 0 ? null : client.QueryService.CollectList(typeMapping, null, true, null, null);
-         return (inventory ?? Enumerable.Empty<VIObjectInterop>()).Concat(GetHostProfiles(client, typeMapping))
+         return (inventory ?? Enumerable.Empty<VIObjectInterop>())
             .Concat<NamedObjectInterop>(GetServiceObjects(client, nameList.ToArray(), interfaceTypeList))
             .Where(obj => interfaceTypeList.Any(type => type.IsInstanceOfType(obj))
                && EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(matchers, obj.Name))
