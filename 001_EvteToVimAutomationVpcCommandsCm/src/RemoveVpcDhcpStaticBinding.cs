@@ -19,6 +19,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets {
     [Cmdlet(
         "Remove",
         "VpcDhcpStaticBinding",
+        SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class RemoveVpcDhcpStaticBinding : VpcBaseCmdlet {
