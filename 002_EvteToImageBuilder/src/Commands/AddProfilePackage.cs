@@ -91,7 +91,7 @@ namespace EvteTo.ImageBuilder.Commands {
          }
 
          // Only write the updatedProfile back to the caller if there were no validation errors..
-         if (validationErrors.GetLength(0) == 0) {
+         if (validationErrors.GetLength(0) == 0 && base.ShouldProcess(this.inputProfile.Name, "Add software packages")) {
             this.inputProfile.VibList = validationProfile.VibList;
             this.inputProfile.UpdateModifiedTime();
             // Sync happens after the modified time is updated so the server receives the new
