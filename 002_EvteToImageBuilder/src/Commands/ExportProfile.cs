@@ -19,6 +19,7 @@ namespace EvteTo.ImageBuilder.Commands {
       bool force = false;
       bool nosigcheck = false;
       bool async = false;
+      bool? nohostseeding = null;
 
       [Parameter(Position=0, Mandatory=true, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true, HelpMessage="(Pipeline input) The image profile object to export.")]
       [ValidateNotNullOrEmpty]
@@ -108,10 +109,10 @@ namespace EvteTo.ImageBuilder.Commands {
                  "An ESXi host booting from this image cannot be used to seed other hosts in a vLCM environment.")]
       public SwitchParameter NoHostSeeding {
          get {
-            return !profile.StoreReservedVibs;
+            return nohostseeding.HasValue ? nohostseeding.Value : !profile.StoreReservedVibs;
          }
          set {
-            profile.StoreReservedVibs = !value;
+            nohostseeding = value.IsPresent;
          }
       }
 
@@ -124,6 +125,9 @@ namespace EvteTo.ImageBuilder.Commands {
          ibIsoCustSpec.noacceptancecheck = nosigcheck;
          ibIsoCustSpec.noacceptancecheckSpecified = true;
 
+         if (nohostseeding.HasValue) {
+            profile.StoreReservedVibs = !nohostseeding.Value;
+         }
          Task task = ib.CreateIso(profile.ToWsdlImageProfile(), filepath, ibIsoCustSpec);
 
          // With RunAsync the task is returned and the cmdlet does not wait, so the file may not
