@@ -176,6 +176,7 @@ namespace EvteTo.ImageBuilder.Commands
                 throw e.InnerException;
             }
 
+            ImageProfile resultProfile = profile;
             switch (this.ParameterSetName)
             {
                 case "NewProfile": // NewImageProfile operation
@@ -225,7 +226,7 @@ namespace EvteTo.ImageBuilder.Commands
                             "when cloning an image profile.");
                     }
                    
-                    profile = tempProfile;
+                    resultProfile = tempProfile;
                     break;
                 default:
                     throw new ArgumentException("Unknown ParameterSet name " +
@@ -233,22 +234,22 @@ namespace EvteTo.ImageBuilder.Commands
             }
             // Every validation problem is reported as its own error; the profile is only synced
             // and returned when the list is empty.
-            string[] errs = profile.Validate(impCmds, false);
+            string[] errs = resultProfile.Validate(impCmds, false);
             foreach (string errmsg in errs) {
                 WriteError(new ErrorRecord(
                     new Exception(errmsg), "EsxImageProfileValidationError",
-                    ErrorCategory.InvalidData, profile));
+                    ErrorCategory.InvalidData, resultProfile));
             }
             if (errs.GetLength(0) == 0) {
                 // Syncing the profile may change the configured depots, so the session default
                 // depot list is refreshed after it.
-                profile.ServerSync(depotCmds, false, true);
+                resultProfile.ServerSync(depotCmds, false, true);
                 List<SoftwareDepot> depotArray = new List<SoftwareDepot>();
                 if (depotCmds.configuredDepot != null)
                     foreach (ImageFactoryApi.DepotManagerDepotSpec depotSpec in depotCmds.configuredDepot)
                         depotArray.Add(new SoftwareDepot(depotSpec));
                 SessionState.PSVariable.Set("DefaultSoftwareDepots", depotArray.ToArray());
-                WriteObject(profile);
+                WriteObject(resultProfile);
             }
         }
     }
