@@ -315,7 +315,7 @@ namespace evteto.appliance.techpreview.localaccounts {
             public static readonly UserRole admin = new UserRole("admin", Values.admin);
 
             /// <summary>The operator <tt>com.evteto.appliance.techpreview.localaccounts.user.role#operator</tt> represents a user with operator privileges to access UI and a subset of API</summary>
-            public static readonly UserRole operator_ = new UserRole("operator_", Values.operator_);
+            public static readonly UserRole operator_ = new UserRole("operator", Values.operator_);
 
             /// <summary>The superAdmin <tt>com.evteto.appliance.techpreview.localaccounts.user.role#superAdmin</tt> represents user with superAdmin privileges to access API and UI</summary>
             public static readonly UserRole superAdmin = new UserRole("superAdmin", Values.superAdmin);
