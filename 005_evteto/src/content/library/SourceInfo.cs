@@ -26,7 +26,7 @@ namespace evteto.content.library
         /// </summary>
         private string subscription;
         /// <summary>
-        /// Wire struct written by _GetDataValue and reused on every call.
+        /// Wire struct the instance was created with.
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
         public SourceInfo()
@@ -68,13 +68,13 @@ namespace evteto.content.library
             return evteto.content.library.StructDefinitions.sourceInfo.Value;
         }
         public evteto.vapi.data.StructValue _GetDataValue() {
-            this.__origStructValue.SetField("source_library", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.sourceLibrary, this._GetType().GetField("source_library")));
+            evteto.vapi.data.StructValue dataValue = CreateEmptyStructValue();
+            dataValue.SetField("source_library", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.sourceLibrary, this._GetType().GetField("source_library")));
             // A null subscription is sent unset; per the field comment the service then defaults
             // it to the destination endpoint name.
-            this.__origStructValue.SetField("subscription", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.subscription, this._GetType().GetField("subscription")));
-            // The same struct object is returned on every call, so earlier results reflect later
-            // changes.
-            return this.__origStructValue;
+            dataValue.SetField("subscription", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.subscription, this._GetType().GetField("subscription")));
+            // A new struct object is returned on every call, so earlier results keep their values.
+            return dataValue;
         }
         public void _Validate() {
             this._GetType().Validate(this._GetDataValue());
