@@ -49,9 +49,9 @@ namespace evteto.esx.health.clusters {
         eh.Add("BEFORE_ENTER_MAINTENANCE", new List<UnionValidator.FieldData>() {new UnionValidator.FieldData("maintenance_mode_type", true), new UnionValidator.FieldData("maintenance_modes", true)});
         eh.Add("BEFORE_START_APPLY", new List<UnionValidator.FieldData>());
         eh.Add("BEFORE_HOST_REMEDIATION", new List<UnionValidator.FieldData>());
-        // Both validators are built from this same dictionary object, and entries are added to it
-        // after this line as well.
+        // Each validator is built from its own dictionary object.
         validators.Add(new UnionValidator("perspective", eh));
+        eh = new Dictionary<string, List<UnionValidator.FieldData>>();
         // With QUICK_PATCH, "memory_reservation" and "upgrade_actions" are listed as required.
         // FULL adds no fields.
         eh.Add("QUICK_PATCH", new List<UnionValidator.FieldData>() {new UnionValidator.FieldData("memory_reservation", true), new UnionValidator.FieldData("upgrade_actions", true)});
