@@ -58,12 +58,13 @@ public class StructDefinitions {
                             // The first validator uses "perspective" as the tag field and is
                             // handed this dictionary object itself.
                             validators.Add(new UnionValidator("perspective", perspectiveBeforeEnterMaintenanceFieldMapping));
+                            Dictionary<string, List<UnionValidator.FieldData>> maintenanceModeTypeQuickPatchFieldMapping = new Dictionary<string, List<UnionValidator.FieldData>>();
                             // QUICK_PATCH makes memory_reservation and upgrade_actions required.
-                            perspectiveBeforeEnterMaintenanceFieldMapping.Add("QUICK_PATCH", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("memory_reservation", true), new UnionValidator.FieldData("upgrade_actions", true)});
-                            perspectiveBeforeEnterMaintenanceFieldMapping.Add("FULL", new List<UnionValidator.FieldData>{});
+                            maintenanceModeTypeQuickPatchFieldMapping.Add("QUICK_PATCH", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("memory_reservation", true), new UnionValidator.FieldData("upgrade_actions", true)});
+                            maintenanceModeTypeQuickPatchFieldMapping.Add("FULL", new List<UnionValidator.FieldData>{});
                             // The second validator uses "maintenance_mode_type" as the tag and
-                            // receives the same dictionary instance as the first validator.
-                            validators.Add(new UnionValidator("maintenance_mode_type", perspectiveBeforeEnterMaintenanceFieldMapping));
+                            // receives its own dictionary instance.
+                            validators.Add(new UnionValidator("maintenance_mode_type", maintenanceModeTypeQuickPatchFieldMapping));
                     return new StructType("com.evteto.esx.health.hosts.check_spec", fields, typeof(evteto.esx.health.hosts.CheckSpec), validators, false, new List<string>());
                  });
 }
