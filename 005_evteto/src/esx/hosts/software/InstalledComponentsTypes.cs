@@ -244,9 +244,8 @@ return BindingsUtil.ComputeHashCode(this);
 
 public override string ToString()
 {
-// The string form is built from the wrapped struct value, which may be older than the current
-// field values.
-return BindingsUtil.ConvertToString(this, __origStructValue);
+// The string form is built from the wrapped struct value after syncing the current field values.
+return BindingsUtil.ConvertToString(this, _GetDataValue());
 }
 
 /*
