@@ -25,7 +25,7 @@ namespace evteto.esx.settings.clusters.configuration {
         private System.Collections.Generic.List<evteto.vapi.std.LocalizableMessage> info;
 
         /// <summary>
-        /// Target of every _GetDataValue call and source of the type name for _HasTypeNameOf.
+        /// Source of the type name for _HasTypeNameOf.
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -97,13 +97,14 @@ namespace evteto.esx.settings.clusters.configuration {
         }
 
         /// <summary>
-        /// Fills the original StructValue in place and returns that same object. Any later
-        /// SetImpact or SetInfo changes what a caller holding it sees.
+        /// Fills a new StructValue and returns it. Later SetImpact or SetInfo calls do not
+        /// change a value already returned.
         /// </summary>
         public evteto.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("impact", evteto.vapi.bindings.BindingsUtil.ToDataValue(impact, _GetType().GetField("impact")));
-            __origStructValue.SetField("info", evteto.vapi.bindings.BindingsUtil.ToDataValue(info, _GetType().GetField("info")));
-            return __origStructValue;
+            evteto.vapi.data.StructValue dataValue = CreateEmptyStructValue();
+            dataValue.SetField("impact", evteto.vapi.bindings.BindingsUtil.ToDataValue(impact, _GetType().GetField("impact")));
+            dataValue.SetField("info", evteto.vapi.bindings.BindingsUtil.ToDataValue(info, _GetType().GetField("info")));
+            return dataValue;
         }
 
         public void _Validate() {
