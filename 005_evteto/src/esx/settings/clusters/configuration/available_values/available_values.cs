@@ -688,8 +688,8 @@ namespace evteto.esx.settings.clusters.configuration.available_values {
             /// <returns>Builder instance to which the field was applied.</returns>
             /// </summary>
             public PathSpec.Builder SetHosts(HashSet<string> hosts) {
-                // hosts and bios_uuids are both declared as sets of HostSystem identifiers, and
-                // host_id_type decides which one the validator considers.
+                // hosts is declared as a set of HostSystem identifiers and bios_uuids as a set of
+                // strings, and host_id_type decides which one the validator considers.
                 this.hosts = hosts;
                 return this;
             }
@@ -860,7 +860,7 @@ namespace evteto.esx.settings.clusters.configuration.available_values {
                 // Both host selectors are HashSets, so duplicate identifiers collapse before they
                 // are sent.
                 structFields.Add("hosts", new OptionalType(new SetType(new IdType("HostSystem"))));
-                structFields.Add("bios_uuids", new OptionalType(new SetType(new IdType("HostSystem"))));
+                structFields.Add("bios_uuids", new OptionalType(new SetType(new StringType())));
                 structFields.Add("input_spec", new OptionalType(new StringType()));
                 List<ConstraintValidator> validators = null;
                 { // Anonymous scope to avoid name collisions
