@@ -105,6 +105,7 @@ public class SolutionsDefinitions {
             unionFields.Add("EVERY_HOST_PINNED", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { new evteto.vapi.data.UnionValidator.FieldData("host_solution_info", false) });
             unionFields.Add("CLUSTER_VM_SET", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { new evteto.vapi.data.UnionValidator.FieldData("cluster_solution_info", false) });
             validators.Add(new evteto.vapi.data.UnionValidator("deployment_type", unionFields));
+            unionFields = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
             unionFields.Add("PROFILE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { new evteto.vapi.data.UnionValidator.FieldData("vm_storage_profiles", false) });
             unionFields.Add("DEFAULT", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
             validators.Add(new evteto.vapi.data.UnionValidator("vm_storage_policy", unionFields));
