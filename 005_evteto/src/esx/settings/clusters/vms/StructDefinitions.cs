@@ -63,9 +63,10 @@ namespace evteto.esx.settings.clusters.vms
                 // For LOCAL_FILE, only url is tied to this case.
                 fieldValidators.Add("LOCAL_FILE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("url", false)});
                 validators.Add(new UnionValidator("location_type", fieldValidators));
-                // These entries go into the same dictionary object that the location_type rule was
-                // given above. The ssl_certificate_validation rule below is constructed with that
-                // dictionary.
+                // These entries go into a new dictionary object, separate from the one the
+                // location_type rule was given above. The ssl_certificate_validation rule below is
+                // constructed with that dictionary.
+                fieldValidators = new Dictionary<string, List<UnionValidator.FieldData>>();
                 fieldValidators.Add("ENABLED", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("certificate", true)});
                 // DISABLED lists no fields, so certificate is not tied to this case.
                 fieldValidators.Add("DISABLED", new List<UnionValidator.FieldData>{});
@@ -189,9 +190,10 @@ namespace evteto.esx.settings.clusters.vms
                 // CLUSTER_VM_SET ties in cluster_solution_spec.
                 fieldValidators.Add("CLUSTER_VM_SET", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("cluster_solution_spec", false)});
                 validators.Add(new UnionValidator("deployment_type", fieldValidators));
-                // These storage entries go into the same dictionary object that the
+                // These storage entries go into a new dictionary object, separate from the one the
                 // deployment_type rule was given above. The vm_storage_policy rule below is
                 // constructed with that dictionary.
+                fieldValidators = new Dictionary<string, List<UnionValidator.FieldData>>();
                 fieldValidators.Add("PROFILE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("vm_storage_profiles", false)});
                 // DEFAULT lists no fields, so vm_storage_profiles is not tied to this case.
                 fieldValidators.Add("DEFAULT", new List<UnionValidator.FieldData>{});
