@@ -100,12 +100,13 @@ public sealed class SolutionComponentDetails : IStaticStructure {
     public StructValue _GetDataValue() {
         // Each field is written under its snake-case wire name, which must match the type
         // definition.
-        __origStructValue.SetField("component", BindingsUtil.ToDataValue(component, _GetType().GetField("component")));
-        __origStructValue.SetField("display_name", BindingsUtil.ToDataValue(displayName, _GetType().GetField("display_name")));
-        __origStructValue.SetField("display_version", BindingsUtil.ToDataValue(displayVersion, _GetType().GetField("display_version")));
-        __origStructValue.SetField("vendor", BindingsUtil.ToDataValue(vendor, _GetType().GetField("vendor")));
-        // The same wire value is returned on every call.
-        return __origStructValue;
+        StructValue dataValue = CreateEmptyStructValue();
+        dataValue.SetField("component", BindingsUtil.ToDataValue(component, _GetType().GetField("component")));
+        dataValue.SetField("display_name", BindingsUtil.ToDataValue(displayName, _GetType().GetField("display_name")));
+        dataValue.SetField("display_version", BindingsUtil.ToDataValue(displayVersion, _GetType().GetField("display_version")));
+        dataValue.SetField("vendor", BindingsUtil.ToDataValue(vendor, _GetType().GetField("vendor")));
+        // A new wire value is returned on every call.
+        return dataValue;
     }
 
     /// <summary>
