@@ -42,8 +42,8 @@ namespace evteto.stats.provider {
         
 
         /// <summary>
-        /// Created once and reused. _GetDataValue overwrites its fields and returns this same
-        /// instance every time.
+        /// Created once and kept. _GetDataValue builds and returns a new instance on each
+        /// call.
         /// </summary>
         private readonly StructValue __origStructValue;
 
@@ -138,15 +138,16 @@ namespace evteto.stats.provider {
         /// The Data representation of the struct value.
         /// </returns>
         public StructValue _GetDataValue() {
-            __origStructValue.SetField("counter", BindingsUtil.ToDataValue(counter, _GetType().GetField("counter")));
+            var structValue = CreateEmptyStructValue();
+            structValue.SetField("counter", BindingsUtil.ToDataValue(counter, _GetType().GetField("counter")));
             // Edition and chandle are nullable and can stay unset when the builder's setters are
             // never called.
-            __origStructValue.SetField("edition", BindingsUtil.ToDataValue(edition, _GetType().GetField("edition")));
-            __origStructValue.SetField("chandle", BindingsUtil.ToDataValue(chandle, _GetType().GetField("chandle")));
+            structValue.SetField("edition", BindingsUtil.ToDataValue(edition, _GetType().GetField("edition")));
+            structValue.SetField("chandle", BindingsUtil.ToDataValue(chandle, _GetType().GetField("chandle")));
             // The property resourceIds is written under the snake_case wire name resource_ids.
             // That key must match the definition's field name.
-            __origStructValue.SetField("resource_ids", BindingsUtil.ToDataValue(resourceIds, _GetType().GetField("resource_ids")));
-            return __origStructValue;
+            structValue.SetField("resource_ids", BindingsUtil.ToDataValue(resourceIds, _GetType().GetField("resource_ids")));
+            return structValue;
         }
 
         public void _Validate() {
