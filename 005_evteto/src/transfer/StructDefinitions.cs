@@ -166,17 +166,18 @@ namespace evteto.transfer {
             fieldMapForUnion2.Add("FILE", new List<UnionValidator.FieldData>() {});
             fieldMapForUnion2.Add("OVF", new List<UnionValidator.FieldData>() {});
             fieldMapForUnion2.Add("MANIFEST", new List<UnionValidator.FieldData>() {});
-            // The type rule is created here, before the option keys are added below to the same
+            // The type rule is created here, before the option keys are added below to a separate
             // dictionary object.
             constraints.Add(new UnionValidator("type", fieldMapForUnion2));
-            // These option keys go into the same dictionary that was passed to the type rule
+            // These option keys go into a new dictionary, apart from the one passed to the type rule
             // above. PREDEFINED_CONTENT names ova_targets, and the other two options name no
             // fields.
+            fieldMapForUnion2 = new Dictionary<String, List<UnionValidator.FieldData>>();
             fieldMapForUnion2.Add("PREDEFINED_CONTENT", new List<UnionValidator.FieldData>() {new UnionValidator.FieldData("ova_targets", true)});
             fieldMapForUnion2.Add("OVF_MF_CERT_CONTENT", new List<UnionValidator.FieldData>() {});
             fieldMapForUnion2.Add("ALL_CONTENT", new List<UnionValidator.FieldData>() {});
-            // The second rule is keyed on ova_transfer_option and is given the same dictionary,
-            // which now also holds the type keys.
+            // The second rule is keyed on ova_transfer_option and is given the new dictionary,
+            // which holds only the option keys.
             constraints.Add(new UnionValidator("ova_transfer_option", fieldMapForUnion2));
             return new StructType("com.evteto.transfer.transfer_item", fields,
                                     typeof(TransferItem), constraints, false, new List<String>());
