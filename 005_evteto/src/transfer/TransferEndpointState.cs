@@ -133,8 +133,7 @@ public sealed class TransferEndpointState : evteto.vapi.bindings.IStaticStructur
         if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
-        // The struct value is held for the object's lifetime and refilled in place by
-        // _GetDataValue.
+        // The struct value is held for the object's lifetime.
         __origStructValue = origStructValue;
     }
 
@@ -529,10 +528,11 @@ public sealed class TransferEndpointState : evteto.vapi.bindings.IStaticStructur
     }
 
     /// <summary>
-    /// This refills the one held struct value from every field and returns it. Wire names must
+    /// This fills a fresh struct value from every field and returns it. Wire names must
     /// match the transferEndpointState definition.
     /// </summary>
     public evteto.vapi.data.StructValue _GetDataValue() {
+        evteto.vapi.data.StructValue __origStructValue = CreateEmptyStructValue();
         __origStructValue.SetField("uri", evteto.vapi.bindings.BindingsUtil.ToDataValue(
                 uri, _GetType().GetField("uri")));
         __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(
@@ -562,8 +562,8 @@ public sealed class TransferEndpointState : evteto.vapi.bindings.IStaticStructur
                 storagePolicyId, _GetType().GetField("storage_policy_id")));
         __origStructValue.SetField("crypto_spec_encrypt", evteto.vapi.bindings.BindingsUtil.ToDataValue(
                 cryptoSpecEncrypt, _GetType().GetField("crypto_spec_encrypt")));
-        // The same internal object is returned on every call, so earlier callers see later
-        // changes.
+        // A new object is returned on every call, so earlier callers keep the values they
+        // received.
         return __origStructValue;
     }
 
