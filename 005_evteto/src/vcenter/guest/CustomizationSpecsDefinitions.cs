@@ -207,10 +207,10 @@ namespace evteto.vcenter.guest {
         });
         
         /// <summary>
-        /// Set uses POST on the same path as get and delete. Only the HTTP method tells them apart.
+        /// Set uses PUT on the same path as get and delete. Only the HTTP method tells them apart.
         /// </summary>
         public static readonly OperationDef set_Def = new OperationDef(
-           "set" , "/vcenter/guest/customization-specs/{name}", "POST", null, null); 
+           "set" , "/vcenter/guest/customization-specs/{name}", "PUT", null, null); 
 
         public static readonly Lazy<StructType> deleteInput = new Lazy<StructType> (delegate () {
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
@@ -244,8 +244,8 @@ namespace evteto.vcenter.guest {
         });
         
         /// <summary>
-        /// Export shares the POST method and path with set. The request payload is what separates
-        /// the two here.
+        /// Export shares the path with set but uses POST, while set uses PUT. The HTTP method is what
+        /// separates the two here.
         /// </summary>
         public static readonly OperationDef exportDef = new OperationDef(
            "export" , "/vcenter/guest/customization-specs/{name}", "POST", null, null); 
