@@ -60,9 +60,9 @@ namespace evteto.vcenter.hlm {
 
 
         /// <summary>
-        /// The stub invokes "converge$task" while this entry is named "converge" over GET.
+        /// The stub invokes "converge$task", which this entry is named after, over POST.
         /// </summary>
-        public static evteto.vapi.inner.bindings.OperationDef convergeDef = new evteto.vapi.inner.bindings.OperationDef("converge", "/vcenter/hlm/convergence", "GET", null, null);
+        public static evteto.vapi.inner.bindings.OperationDef convergeDef = new evteto.vapi.inner.bindings.OperationDef("converge$task", "/vcenter/hlm/convergence", "POST", null, null);
 
 
         /// <summary>
