@@ -59,10 +59,10 @@ public class PrechecksDefinitions {
         fieldsMap.Add("UPGRADE_REALIZE_POST_FLIGHT", new List<evteto.vapi.data.UnionValidator.FieldData>() {
         }
         );
-        // The validator receives fieldsMap itself, and that same dictionary gets more entries
-        // afterwards. Because the first validator may see the MIGRATION_UPGRADE and
-        // IN_PLACE_UPGRADE entries too, moving or copying this line can change what it checks.
+        // The validator receives fieldsMap itself, so a separate dictionary is created afterwards
+        // for the upgrade_mechanism cases.
         validators.Add(new evteto.vapi.data.UnionValidator("perspective", fieldsMap));
+        fieldsMap = new Dictionary<string, List<evteto.vapi.data.UnionValidator.FieldData>>();
         // Choosing MIGRATION_UPGRADE requires migration_upgrade_spec, and choosing
         // IN_PLACE_UPGRADE requires in_place_upgrade_spec.
         fieldsMap.Add("MIGRATION_UPGRADE", new List<evteto.vapi.data.UnionValidator.FieldData>() {
