@@ -449,9 +449,9 @@ public class CertificateTypes {
         /// Returns the message the error would return.
         /// </summary>
         public override string Message {
-            // The message is built from the backing value as it was last filled, so it may not
-            // reflect SetErrorType until _GetDataValue has run.
-            get { return BindingsUtil.ConvertToString(this, __origStructValue); }
+            // The message is built from the backing value after it is refreshed from the current
+            // fields.
+            get { return BindingsUtil.ConvertToString(this, _GetDataValue()); }
         }
 
         /// <summary>
