@@ -156,9 +156,10 @@ namespace evteto.vcenter.namespace_management {
               // VALID lists no fields, so neither message list is associated with a plain valid
               // result.
               unionCases.Add("VALID", new List<UnionValidator.FieldData>());
-              // The validator receives the dictionary object itself, not a snapshot, so entries
-              // added to unionCases after this line are also held by this validator.
+              // The validator receives the dictionary object itself, not a snapshot, so a new
+              // dictionary is started for the content_type cases below.
               constraints.Add(new UnionValidator("status", unionCases));
+              unionCases = new Dictionary<string , List<UnionValidator.FieldData>>();
               // VSPHERE_APPS_YAML pairs content_type with "vsphere_apps_check_result"; this
               // FieldData passes true where the status cases above pass false.
               unionCases.Add("VSPHERE_APPS_YAML", new List<UnionValidator.FieldData>(new UnionValidator.FieldData[] {new UnionValidator.FieldData("vsphere_apps_check_result", true)}));
@@ -168,8 +169,8 @@ namespace evteto.vcenter.namespace_management {
               // CUSTOM_YAML names no result field, so a custom content check carries only status,
               // content_type and messages.
               unionCases.Add("CUSTOM_YAML", new List<UnionValidator.FieldData>());
-              // This validator is built over the same unionCases dictionary as the status
-              // validator, so it sees all six case keys.
+              // This validator is built over its own unionCases dictionary, so it sees only the
+              // three content_type case keys.
               constraints.Add(new UnionValidator("content_type", unionCases));
               // Unlike the other structs in this class, check_result is built with a constraint
               // list, so the union rules run when a value of this type is validated.
