@@ -20,7 +20,7 @@ public sealed class Server : evteto.vapi.bindings.IStaticStructure {
     /// </summary>
     private long port;
     /// <summary>
-    /// This is the backing StructValue that _GetDataValue reuses and overwrites on each call.
+    /// This is the backing StructValue the structure was created with.
     /// </summary>
     private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -77,13 +77,13 @@ public sealed class Server : evteto.vapi.bindings.IStaticStructure {
     }
 
     /// <summary>
-    /// This writes host and port into the shared backing value and returns the same instance on
-    /// each call.
+    /// This writes host and port into a new value and returns a fresh instance on each call.
     /// </summary>
     public evteto.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("host", evteto.vapi.bindings.BindingsUtil.ToDataValue(host, _GetType().GetField("host")));
-        __origStructValue.SetField("port", evteto.vapi.bindings.BindingsUtil.ToDataValue(port, _GetType().GetField("port")));
-        return __origStructValue;
+        evteto.vapi.data.StructValue dataValue = CreateEmptyStructValue();
+        dataValue.SetField("host", evteto.vapi.bindings.BindingsUtil.ToDataValue(host, _GetType().GetField("host")));
+        dataValue.SetField("port", evteto.vapi.bindings.BindingsUtil.ToDataValue(port, _GetType().GetField("port")));
+        return dataValue;
     }
 
     /// <summary>
