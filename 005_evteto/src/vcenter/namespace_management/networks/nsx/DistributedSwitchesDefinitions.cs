@@ -36,9 +36,8 @@ new List<String>());});
 var values = new Dictionary<string, IType>();
 values.Add("compatible", new OptionalType(new BooleanType()));
 values.Add("cluster", new OptionalType(new IdType("ClusterComputeResource")));
-// Zones is a required list even though the other filter fields are optional; callers must supply
-// at least an empty list.
-values.Add("zones", new ListType(new IdType("com.evteto.vcenter.consumption_domains.Zone")));
+// Zones is optional like the other filter fields; when unset, switches are not filtered by zone.
+values.Add("zones", new OptionalType(new ListType(new IdType("com.evteto.vcenter.consumption_domains.Zone"))));
 
 List<ConstraintValidator> validators = null;
 return new StructType(
