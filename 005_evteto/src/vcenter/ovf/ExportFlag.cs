@@ -241,17 +241,14 @@ namespace evteto.vcenter.ovf {
                 // content_library_item_source_id are required; other optional fields stay free.
                 unionValidators1.Add("CONTENT_LIBRARY_TARGET", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>(){new evteto.vapi.data.UnionValidator.FieldData("content_library", true), new evteto.vapi.data.UnionValidator.FieldData("content_library_item_source_id", true)});
                 structValidators.Add(new evteto.vapi.data.UnionValidator("target_type", unionValidators1));
-                // These two entries are added to the same dictionary the target_type validator was
-                // just built from, so if UnionValidator keeps a reference rather than a copy, that
-                // validator also sees OVF_TARGET and OVA_TARGET as cases; moving these lines
-                // changes which validator owns which cases only if it copies.
-                unionValidators1.Add("OVF_TARGET", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
-                unionValidators1.Add("OVA_TARGET", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
-                // Validates target_content_type against the same case map, so its cases are
-                // DOWNLOAD_TARGET, CONTENT_LIBRARY_TARGET, OVF_TARGET and OVA_TARGET together; the
-                // first two are target_type values, not content-type values, and the last two
-                // require no extra fields.
-                structValidators.Add(new evteto.vapi.data.UnionValidator("target_content_type", unionValidators1));
+                System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> unionValidators2 = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
+                // These two entries go into a separate dictionary, so the target_type validator
+                // keeps only its own cases.
+                unionValidators2.Add("OVF_TARGET", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
+                unionValidators2.Add("OVA_TARGET", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
+                // Validates target_content_type against its own case map, so its cases are
+                // OVF_TARGET and OVA_TARGET, which require no extra fields.
+                structValidators.Add(new evteto.vapi.data.UnionValidator("target_content_type", unionValidators2));
             return new evteto.vapi.bindings.type.StructType(
             "com.evteto.vcenter.ovf.export_session.create_spec",
             structFields, 
