@@ -270,9 +270,11 @@ namespace evteto.vcenter.ovf {
             StructValueBuilder _inputValue = new StructValueBuilder(evteto.vcenter.ovf.ExportSessionDefinitions.deleteInput.Value, this.converter);
             _inputValue.AddStructField("id", id);
             // The generic argument is Object because delete returns nothing; the result is
-            // discarded. The error-type argument here is null rather than a list.
+            // discarded. Only NotFound is declared, matching the exception documented for Delete.
             this.InvokeMethod<Object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "delete"), _inputValue, evteto.vcenter.ovf.ExportSessionDefinitions.deleteInput.Value, evteto.vcenter.ovf.ExportSessionDefinitions.deleteOutput.Value, 
-                    null, _invocationConfig, _progress);
+                    new List<evteto.vapi.bindings.type.IType> { 
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }))},
+                     _invocationConfig, _progress);
         }
         
         /// <summary>
@@ -297,10 +299,12 @@ namespace evteto.vcenter.ovf {
             // Mirrors the blocking Delete body; keep the two in step.
             StructValueBuilder _inputValue = new StructValueBuilder(evteto.vcenter.ovf.ExportSessionDefinitions.deleteInput.Value, this.converter);
             _inputValue.AddStructField("id", id);
-            // Same call as the blocking Delete, including the null error-type argument; the
+            // Same call as the blocking Delete, including the declared error list; the
             // returned Task carries no value.
             return this.InvokeMethodAsync<Object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "delete"), _inputValue, evteto.vcenter.ovf.ExportSessionDefinitions.deleteInput.Value, evteto.vcenter.ovf.ExportSessionDefinitions.deleteOutput.Value, 
-                    null, _invocationConfig, _progress);
+                    new List<evteto.vapi.bindings.type.IType> { 
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }))},
+                     _invocationConfig, _progress);
         }
         
         /// <summary>
