@@ -43,20 +43,20 @@ namespace evteto.vcenter.ovf {
             fieldMap0.Add("PUSH_SOURCE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { new evteto.vapi.data.UnionValidator.FieldData("push_source_content_type", true) });
             // A content library source needs only the library item id.
             fieldMap0.Add("CONTENT_LIBRARY_SOURCE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { new evteto.vapi.data.UnionValidator.FieldData("content_library_item", false)});
-            // This validator is keyed on source_type. It is registered before the content-type
-            // entries below are added to the same dictionary.
+            // This validator is keyed on source_type. The content-type entries below go into a
+            // separate dictionary.
             validators.Add(new evteto.vapi.data.UnionValidator("source_type", fieldMap0));
             // These two entries are keyed by PushSourceContentType values, not SourceType values.
-            // They go into the same dictionary used by both validators, so each validator holds
-            // the same map instance.
-            fieldMap0.Add("OVF_SOURCE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { new evteto.vapi.data.UnionValidator.FieldData("push_source_ovf_option", true) });
+            // They go into their own dictionary, so each validator holds its own map instance.
+            var fieldMap1 = new System.Collections.Generic.Dictionary<String, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
+            fieldMap1.Add("OVF_SOURCE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { new evteto.vapi.data.UnionValidator.FieldData("push_source_ovf_option", true) });
             // An OVA push has no extra fields, so the empty list means nothing beyond the tag
             // itself is tied to this case.
-            fieldMap0.Add("OVA_SOURCE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
+            fieldMap1.Add("OVA_SOURCE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
             // The second validator applies the OVF and OVA rules through the
             // push_source_content_type tag. That tag is itself an optional field that appears only
             // under PUSH_SOURCE.
-            validators.Add(new evteto.vapi.data.UnionValidator("push_source_content_type", fieldMap0));
+            validators.Add(new evteto.vapi.data.UnionValidator("push_source_content_type", fieldMap1));
             // The final false and the empty list are passed the same way as for the other named
             // structures in this file.
             return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.ovf.import_session.create_spec", fields, typeof(ImportSessionTypes.CreateSpec), validators, false, new System.Collections.Generic.List<String>());
