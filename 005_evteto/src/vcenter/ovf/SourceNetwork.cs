@@ -150,11 +150,10 @@ namespace evteto.vcenter.ovf{
         }
 
         /// <summary>
-        /// Also reads the backing struct without refreshing, so it shows field values only as of
-        /// the last _GetDataValue call.
+        /// Refreshes the backing struct first, so it shows the current field values.
         /// </summary>
         public override String ToString() {
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
