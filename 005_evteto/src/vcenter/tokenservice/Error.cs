@@ -116,12 +116,12 @@ namespace evteto.vcenter.tokenservice {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         /// <summary>
-        /// Message is built from the backing value, so it shows field values only after
-        /// _GetDataValue has synced them.
+        /// Message is built from the backing value after _GetDataValue has synced the
+        /// current field values into it.
         /// </summary>
         public override String Message {
             get {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
             }
         }
 
