@@ -104,11 +104,11 @@ namespace evteto.vcenter.tokenservice {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         /// <summary>
-        /// Uses this class's backing value, which is empty of fields until _GetDataValue has run.
+        /// Uses this class's backing value, after _GetDataValue has filled in the current fields.
         /// </summary>
         public override String Message {
             get {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
             }
         }
 
