@@ -136,9 +136,8 @@ public sealed class PrecisionClockModel : IStaticStructure, IStructure {
     /// </summary>
     /// <returns>String representation of this structure.</returns>
     public override string ToString() {
-        // Uses the backing value as last synchronized, so it shows values from the most recent
-        // _GetDataValue call, not pending setter changes.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        // Synchronizes the backing value first, so it shows the current field values.
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
     /// <summary>
     /// Creates an empty StructValue of this structure's type.
