@@ -238,8 +238,8 @@ public sealed class ProductSpec : IStaticStructure, IStructure {
     /// </summary>
     /// <returns>String representation of this structure.</returns>
     public override string ToString() {
-        // Formats the backing value as last synchronized, not the current field values.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        // Formats the backing value after synchronizing it with the current field values.
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
     /// <summary>
     /// Creates an empty StructValue of this structure's type.
