@@ -224,9 +224,9 @@ namespace evteto.vcenter.vdcs {
         }
 
         public override string ToString() {
-            // Formatting reads the wrapped value, so it may not show members that have not yet
-            // been written back.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            // Formatting first writes the members back into the wrapped value, so it shows their
+            // current values.
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         static private evteto.vapi.data.StructValue CreateEmptyStructValue() {
