@@ -125,9 +125,9 @@ namespace evteto.vdcs.diagnostics {
             /// Return the string representation of the Test result instance
             /// </summary><return>String representation of Test result instance</return>
             public override string ToString() {
-                // Passes the wrapped StructValue without syncing first, so fields set since the
-                // last _GetDataValue may not appear in the text.
-                return BindingsUtil.ConvertToString(this, this.__origStructValue);
+                // Syncs the wrapped StructValue first, so fields set since the last _GetDataValue
+                // appear in the text.
+                return BindingsUtil.ConvertToString(this, this._GetDataValue());
             }
 
             // Private methods and data
@@ -293,9 +293,8 @@ namespace evteto.vdcs.diagnostics {
             /// Return the string representation of the TestDescription instance
             /// </summary><return>String representation of TestDescription instance</return>
             public override string ToString() {
-                // Uses the wrapped StructValue without syncing, so unsynced field changes may not
-                // show.
-                return BindingsUtil.ConvertToString(this, this.__origStructValue);
+                // Syncs the wrapped StructValue first, so current field values show.
+                return BindingsUtil.ConvertToString(this, this._GetDataValue());
             }
 
             // Private methods and data
