@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
+    using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     using OpenApiCmdlet = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.ResourcesApi>;
