@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// RPC methods to do queries or other non-create-or-update operations.
         /// </summary>
         ///
-        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)) || true;
+        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase));
 
         ///
         /// <summary>
