@@ -91,22 +91,22 @@ namespace EvteTo.DeployAutomation.Commands
         protected override List<TaskInterop> DoWorkRbd(RbdClient client,List<VIObjectCoreInterop> moList)
         {
             // Both parameters are parsed as URIs, and a relative path makes the Uri constructor
-            // throw. AbsolutePath returns the path in escaped form, so a path with spaces can fail
+            // throw. LocalPath returns the path in unescaped form, so a path with spaces passes
             // the File.Exists check.
             var certificateFilePath = new Uri(_Certificate);
-            if (!File.Exists(certificateFilePath.AbsolutePath))
+            if (!File.Exists(certificateFilePath.LocalPath))
             {
                 throw new Exception("Unable to locate the certificate file. Make sure the file path is valid");
             }
             var keyFilePath = new Uri(_Key);
-            if (!File.Exists(keyFilePath.AbsolutePath))
+            if (!File.Exists(keyFilePath.LocalPath))
             {
                 throw new Exception("Unable to locate the key file. Make sure the file path is valid");
             }
             // The files are read as text, so the certificate and key are passed on as their
             // PEM-style contents rather than as raw bytes.
-            string customCertificate = File.ReadAllText(certificateFilePath.AbsolutePath);
-            string certificateKey = File.ReadAllText(keyFilePath.AbsolutePath);
+            string customCertificate = File.ReadAllText(certificateFilePath.LocalPath);
+            string certificateKey = File.ReadAllText(keyFilePath.LocalPath);
             try
             {
                 client.CustomCertificateStore.AddCustomCertificate(_HostId, customCertificate, certificateKey, (bool)_Force);
