@@ -42,7 +42,7 @@ namespace EvteTo.DeployAutomation.Commands
                 // The path must be an absolute URI or a file path that Uri accepts. A relative
                 // path throws here, and the outer catch reports it as a non-terminating error.
                 var fileUri = new Uri(_fileUri);
-                if (!File.Exists(fileUri.AbsolutePath))
+                if (!File.Exists(fileUri.LocalPath))
                 {
                     throw new Exception("Unable to locate the file.\r\n                                     Make sure the file path is valid");
                 }
@@ -51,12 +51,12 @@ namespace EvteTo.DeployAutomation.Commands
                 var ss = client.ScriptManager;
                 // The whole bundle is base64-encoded and validated by the server before anything
                 // is uploaded, so an invalid bundle is never written to the cache.
-                string b64 = Convert.ToBase64String(File.ReadAllBytes(fileUri.AbsolutePath));
+                string b64 = Convert.ToBase64String(File.ReadAllBytes(fileUri.LocalPath));
                 var scripts = ss.ValidateScriptBundle(b64);
                 var scriptManagerRef = ss.ScriptManagerRef;
                 // The bundle name is the file name without its extension. Two files with the same
                 // base name but different extensions therefore map to the same bundle.
-                string fileName = Path.GetFileNameWithoutExtension(fileUri.AbsolutePath);
+                string fileName = Path.GetFileNameWithoutExtension(fileUri.LocalPath);
                 var metadataContentKey = sm.CacheContentBaseUrl("script",fileName);
                 RbdApi.ManagedObjectReference bundleRef;
                 // A bundle is uploaded when it is not cached yet or when -Update is given.
@@ -64,7 +64,7 @@ namespace EvteTo.DeployAutomation.Commands
                 if(metadataContentKey==null || _update)
                 {
                     Console.WriteLine("Uploading the bundle to AutoDeploy...");
-                    sm.InjectIntoCache("script",fileName,fileUri.AbsolutePath);
+                    sm.InjectIntoCache("script",fileName,fileUri.LocalPath);
                     Console.WriteLine("Upload finished");
                     bundleRef = rbdService.FindScriptBundle(new RbdApi.FindScriptBundleRequest(
                             new RbdApi.FindScriptBundleRequestType()
@@ -92,6 +92,8 @@ namespace EvteTo.DeployAutomation.Commands
                                 new RbdApi.FindScriptBundleRequestType()
                                 { _this = scriptManagerRef, name = fileName}
                             )).FindScriptBundleResponse.returnval;
+                            if (bundleRef == null)
+                                throw;
                         }
                     }else
                     {
