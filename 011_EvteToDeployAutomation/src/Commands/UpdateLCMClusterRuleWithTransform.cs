@@ -103,8 +103,12 @@ namespace EvteTo.DeployAutomation.Commands
          RbdApi.RuleRuleSpec spec = new RbdApi.RuleRuleSpec();
          if (!_allHosts)
          {
-            // Without AllHosts, Pattern is read with no null check, so one of the two must be
-            // given.
+            // Without AllHosts, Pattern must be given; otherwise an error is reported.
+            if (_pattern == null)
+            {
+               _messageHelper.WriteNonTerminatingError(new ArgumentException("Either Pattern or AllHosts must be specified."), client.ConnectionId);
+               return null;
+            }
             ICollection<RbdApi.RulePattern> patterns = new List<RbdApi.RulePattern>();
             foreach (var p in _pattern)
             {
