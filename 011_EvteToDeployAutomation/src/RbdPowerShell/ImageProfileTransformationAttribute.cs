@@ -19,13 +19,19 @@ namespace EvteTo.DeployAutomation.RbdPowerShell
 
         object ConvertProfile(object input)
         {
-            // Lists are copied into object[] first. A list such as a PowerShell collection is
-            // neither ImageProfile nor ImageProfile[], so it would otherwise be returned
-            // unconverted.
+            // Lists are copied into object[] first, and each image profile in them is converted,
+            // so a PowerShell collection of profiles (or of profiles and other items) is converted
+            // too.
             if(input is IList<object>) {
                 var list = (IList<object>)input;
                 object[] objs = new object[list.Count];
                 list.CopyTo(objs,0);
+                for(int i=0; i<objs.Length; i++) {
+                    object o = objs[i] is System.Management.Automation.PSObject ? ((System.Management.Automation.PSObject)objs[i]).BaseObject : objs[i];
+                    if(o is ImageProfile) {
+                        objs[i] = ConvertProfile(o);
+                    }
+                }
                 input = objs;
             }
             if(input is ImageProfile) {
