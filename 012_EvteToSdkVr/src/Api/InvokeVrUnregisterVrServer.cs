@@ -46,9 +46,9 @@ namespace EvteTo.Sdk.Vr.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "UnregisterVrServer"; } }
         /// <summary>
-        /// The verb string is compared with itself, so this property is always true for any input.
+        /// The verb string is compared with GET, so confirmation is suppressed only for read operations.
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || false; } }
+        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || false; } }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultVrConnections";
 
