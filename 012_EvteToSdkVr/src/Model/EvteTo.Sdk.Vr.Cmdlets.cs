@@ -571,7 +571,7 @@ namespace EvteTo.Sdk.Vr.Api {
 
         protected override bool SuppressShouldProcess =>
             "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-            true;
+            false;
 
         /// <summary>
         /// The same client object is passed as both of the first two constructor arguments.
