@@ -130,7 +130,7 @@ namespace evteto.vapi.bindings.convert.impl
                 return s;
             }
             // Only the first character is upper-cased and the rest is kept, so "abC" gives "AbC".
-            return Char.ToUpper(first) + s.Substring(1);
+            return Char.ToUpperInvariant(first) + s.Substring(1);
         }
 
         public static String UnderscoreToCamelCase(String s)
