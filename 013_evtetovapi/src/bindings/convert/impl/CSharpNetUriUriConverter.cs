@@ -33,9 +33,9 @@ namespace evteto.vapi.bindings.convert.impl
 
         public StringValue ToValue(object primitiveBinding)
         {
-            // Uri.ToString gives the unescaped form, so the text sent can differ from the original
-            // string.
-            return new StringValue(ConvertUtil.NarrowType<Uri>(primitiveBinding).ToString());
+            // Uri.OriginalString keeps the text as given, escapes included, so the text sent
+            // matches the original string.
+            return new StringValue(ConvertUtil.NarrowType<Uri>(primitiveBinding).OriginalString);
         }
     }
 }
