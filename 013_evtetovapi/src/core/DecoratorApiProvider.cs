@@ -28,7 +28,7 @@ namespace evteto.vapi.core
         /// Pass-through by default; subclasses receive the decorated provider through the protected
         /// field to add behaviour.
         /// </summary>
-        public Task<MethodResult> InvokeAsync(string serviceId, string operationId, IDataValue input, ExecutionContext execContext, Action<IDataValue> progressHandle)
+        public virtual Task<MethodResult> InvokeAsync(string serviceId, string operationId, IDataValue input, ExecutionContext execContext, Action<IDataValue> progressHandle)
         {
             return decoratedProvider.InvokeAsync(serviceId, operationId, input, execContext, progressHandle);
         }
