@@ -57,12 +57,12 @@ namespace evteto.vapi.core
             // Splits at the last dot, so the interface part may itself contain dots: "a.b.c" gives
             // interface "a.b" and method "c".
             int idx = path.LastIndexOf(METHOD_NAME_DELIMITER);
-            // A leading dot, as in ".MY_ID", lands here: interface and method name both become
-            // empty, so MY_ID is dropped even though the summary says the method name is kept.
+            // A leading dot, as in ".MY_ID", lands here: the interface becomes empty and MY_ID
+            // is kept as the method name.
             if (idx == 0)
             {
                 InterfaceId = new InterfaceIdentifier(string.Empty);
-                MethodName = string.Empty;
+                MethodName = path.Substring(1);
             }
             else if (idx > 0)
             {
