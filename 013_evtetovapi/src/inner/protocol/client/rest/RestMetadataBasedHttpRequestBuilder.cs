@@ -86,7 +86,11 @@ namespace evteto.vapi.inner.protocol.client.rest
             // A copy of the fixed headers is made so the shared metadata dictionary is never
             // changed by a request.
             IDictionary<string, System.Collections.Generic.List<string>> headers =
-                new Dictionary<string, System.Collections.Generic.List<string>>(restMetadata.FixedHeaders);
+                new Dictionary<string, System.Collections.Generic.List<string>>();
+            foreach (KeyValuePair<string, System.Collections.Generic.List<string>> fixedHeader in restMetadata.FixedHeaders)
+            {
+                headers.Add(fixedHeader.Key, fixedHeader.Value == null ? null : new System.Collections.Generic.List<string>(fixedHeader.Value));
+            }
 
             // Header values are optional and not URL-encoded.
             IDictionary<string, string> restHeaders = ExtractParams(input, restMetadata.RequestHeadersToFieldNames, true, false);
