@@ -59,8 +59,9 @@ namespace evteto.vapi.inner.protocol.client.rest.authn
 
             String username = (String)securityContext.GetProperty(Security::UserPassSecurityContext.USER_KEY);
             object passwordValue = securityContext.GetProperty(Security::UserPassSecurityContext.PASSWORD_KEY);
-            // A non-string password is turned into text with ToString.
-            char[] password = passwordValue != null ? passwordValue.ToString().ToCharArray() : null;
+            // A character-array password is used as is; any other value is turned into text with ToString.
+            char[] password = passwordValue is char[] ? (char[])passwordValue
+                : (passwordValue != null ? passwordValue.ToString().ToCharArray() : null);
 
             if ((username == null) || (password == null))
             {
