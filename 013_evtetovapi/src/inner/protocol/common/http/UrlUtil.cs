@@ -93,9 +93,9 @@ namespace evteto.vapi.inner.protocol.common.http
         /// </returns>
         public static string EncodeUrlPath(string path)
         {
-            // WebUtility.UrlEncode encodes '/' and turns spaces into '+', so this is only suitable
-            // for a single segment or a query component.
-            return WebUtility.UrlEncode(path);
+            // WebUtility.UrlEncode encodes '/', so this is only suitable for a single segment. Its
+            // '+' for a space is turned into "%20", as a '+' in a path is a literal plus.
+            return WebUtility.UrlEncode(path)?.Replace("+", "%20");
         }
 
         /// <summary>
@@ -120,10 +120,10 @@ namespace evteto.vapi.inner.protocol.common.http
                     throw new Exception("'null' parameter in url string");
                 }
 
-                result.Append(EncodeUrlPath(key));
+                result.Append(WebUtility.UrlEncode(key));
                 if (value != null)
                 {
-                    result.Append("=").Append(EncodeUrlPath(value));
+                    result.Append("=").Append(WebUtility.UrlEncode(value));
                 }
 
                 result.Append("&");
