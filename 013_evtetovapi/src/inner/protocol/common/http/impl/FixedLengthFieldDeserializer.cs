@@ -38,8 +38,8 @@ namespace evteto.vapi.inner.protocol.common.http.impl
             /// <exception cref="ArgumentOutOfRangeException"> If 'length' value is negative. </exception>
             public FixedLengthFieldDeserializer(int length)
             {
-                  // Zero is allowed and gives an empty array. With length 0, Read asks for 0
-                  // bytes, and the underlying input reports that as permanent end of stream.
+                  // Zero is allowed and gives an empty array. With length 0, Read returns the
+                  // empty array without reading from the input.
                   if (length < 0)
                   {
                         throw new ArgumentOutOfRangeException();
@@ -88,6 +88,11 @@ namespace evteto.vapi.inner.protocol.common.http.impl
                         // 10 and 4 bytes already read, it asks for 6 bytes at offset 4.
                         int startOffset = currentSize;
                         int toRead = capacity - currentSize;
+                        if (toRead == 0)
+                        {
+                              done = true;
+                              return data;
+                        }
                         int numRead = input.Read(data, startOffset, toRead);
 
                         if (numRead == BinaryInput.NO_DATA_TEMPORARY)
