@@ -179,6 +179,7 @@ namespace evteto.vapi.protocol.client.rpc.http
             // frames reach the caller only once the server has finished sending.
             var ms = new MemoryStream();
             response.Content.CopyToAsync(ms).Wait();
+            ms.Position = 0;
             BinaryInput httpBodyStream = new InputStreamBinaryInput(ms);
 
             byte[] frame = null;
