@@ -167,12 +167,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			{
 				
 				int hashCode = 41;
-				// Each list contributes its reference hash rather than a hash of its items, so
-				// objects that are equal by sequence can still hash differently.
+				// Each list contributes the hashes of its items in order, so objects that are
+				// equal by sequence hash alike.
 				if (this._ApiClients != null)
-				hashCode = hashCode * 59 + this._ApiClients.GetHashCode();
+				foreach (var item in this._ApiClients)
+				hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Links != null)
-				hashCode = hashCode * 59 + this.Links.GetHashCode();
+				foreach (var item in this.Links)
+				hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.PageInfo != null)
 				hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
 				if (this.AdditionalProperties != null)
