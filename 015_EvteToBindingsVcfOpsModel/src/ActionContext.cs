@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -151,11 +151,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = 41;
             unchecked
             {
-                // The list's own GetHashCode is reference based, so lists with equal contents
-                // usually hash differently, while Equals treats them as equal.
+                // Fields is hashed element by element in order, matching Equals.
                 if (this.Fields != null)
                 {
-                    hashCode = (hashCode * 59) + this.Fields.GetHashCode();
+                    foreach (var field in this.Fields)
+                        hashCode = (hashCode * 59) + (field == null ? 0 : field.GetHashCode());
                 }
                 if (this.Id != null)
                 {
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
 
