@@ -521,7 +521,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // String hashes are randomized per process in .NET Core, so these codes must not
                 // be persisted or compared across runs.
                 if (this.ContextIds != null)
-                    hashCode = hashCode * 59 + this.ContextIds.GetHashCode();
+                    foreach (var contextId in this.ContextIds)
+                        hashCode = hashCode * 59 + (contextId == null ? 0 : contextId.GetHashCode());
                 if (this.ContextResourceKindKey != null)
                     hashCode = hashCode * 59 + this.ContextResourceKindKey.GetHashCode();
                 if (this.DisplayName != null)
