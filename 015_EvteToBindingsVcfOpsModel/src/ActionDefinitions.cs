@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.PageInfo.Equals(input.PageInfo))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }
