@@ -95,11 +95,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case over the whole JSON text, so values that differ only in
-            // letter case compare equal. It also compares against the other side's ToJson, so a
-            // plain model that serializes to the same indented text also matches.
+            // The comparison is case-sensitive over the whole JSON text. It compares against the
+            // other side's ToJson, so a plain model that serializes to the same indented text also
+            // matches.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,9 +108,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null JSON. Its hash is case-sensitive
-            // while Equals is not, so two wrappers that are equal can still hash differently.
-            return this._jsonString.GetHashCode();
+            // Null JSON hashes to zero.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>
