@@ -204,13 +204,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.ContextResourceId != null)
             {
-                // The list hash depends on the list instance, so a list rebuilt with identical
-                // GUIDs changes the result.
-                hashCode = hashCode * 59 + this.ContextResourceId.GetHashCode();
+                // The list hash combines the GUIDs in order, so a list rebuilt with identical
+                // GUIDs gives the same result.
+                foreach (var item in this.ContextResourceId)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             if (this.ParameterGroup != null)
             {
-                hashCode = hashCode * 59 + this.ParameterGroup.GetHashCode();
+                foreach (var item in this.ParameterGroup)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {
