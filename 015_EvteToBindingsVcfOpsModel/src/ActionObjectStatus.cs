@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.State.Equals(input.State))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }
