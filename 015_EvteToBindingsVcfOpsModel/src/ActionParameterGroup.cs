@@ -172,7 +172,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.ParameterValue != null)
-                    hashCode = hashCode * 59 + this.ParameterValue.GetHashCode();
+                    foreach (var item in this.ParameterValue)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 // Always true for a Guid, so the ResourceId is always mixed in, Guid.Empty
                 // included.
                 if (this.ResourceId != null)
