@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ContextResourceId.SequenceEqual(input.ContextResourceId)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.ContextResourceId != null)
                 hashCode = (hashCode * 59) + this.ContextResourceId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 
