@@ -582,7 +582,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ResourceKey != null &&
                     this.ResourceKey.Equals(input.ResourceKey)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties);
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -620,7 +620,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ResourceKey != null)
                     hashCode = hashCode * 59 + this.ResourceKey.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
