@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ResourceKinds.SequenceEqual(input.ResourceKinds))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -323,9 +323,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.Identifiers != null)
                 {
-                    // Lists add their reference hash, not their contents, so equal models holding
-                    // different list instances can hash differently.
-                    hashCode = (hashCode * 59) + this.Identifiers.GetHashCode();
+                    // Lists add a hash of their items, in order.
+                    foreach (var item in this.Identifiers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Key != null)
                 {
@@ -333,7 +333,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.Links != null)
                 {
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null)
                 {
@@ -341,11 +342,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.ResourceKinds != null)
                 {
-                    hashCode = (hashCode * 59) + this.ResourceKinds.GetHashCode();
+                    foreach (var item in this.ResourceKinds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }
