@@ -160,10 +160,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 // A null long? hashes to 0, so no null check is needed.
                 hashCode = hashCode * 59 + this.FromOccurrenceTime.GetHashCode();
-                // Reference hash of the list, so equal lists in separate instances can hash
-                // differently.
+                // Hash of the ids in order, so equal lists in separate instances hash the same.
                 if (this.ResourceIds != null)
-                    hashCode = hashCode * 59 + this.ResourceIds.GetHashCode();
+                    foreach (var item in this.ResourceIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;
