@@ -437,7 +437,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         hashCode = (hashCode * 59) + this.Id.GetHashCode();
         if (this.Links != null)
         {
-          hashCode = (hashCode * 59) + this.Links.GetHashCode();
+          foreach (var link in this.Links)
+          {
+            hashCode = (hashCode * 59) + (link != null ? link.GetHashCode() : 0);
+          }
         }
         if (this.Note != null)
         {
