@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
           this.Content.Equals(input.Content))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
 #pragma warning restore 1718
     }
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         if (this.AdditionalProperties != null)
         {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
 
         return hashCode;
