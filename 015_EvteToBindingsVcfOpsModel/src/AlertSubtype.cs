@@ -244,9 +244,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + Extension.GetHashCode();
                     // Id always contributes, even when it was never assigned and is still 0.
                     hashCode = hashCode * 59 + Id.GetHashCode();
-                // The list hash is taken from the List reference, not from its items.
+                // The list hash is taken from its items, in order.
                 if (Links != null)
-                    hashCode = hashCode * 59 + Links.GetHashCode();
+                    foreach (var link in Links)
+                        hashCode = hashCode * 59 + (link == null ? 0 : link.GetHashCode());
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (AdditionalProperties != null)
