@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     // A null int? hashes to 0, so an unset AlertType still feeds the hash.
                     hashCode = hashCode * 59 + this.AlertType.GetHashCode();
                     if (this.AdditionalProperties != null) 
-                       hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                       hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
