@@ -141,10 +141,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode() {   
             unchecked {
                 int hashCode = 41;
-                // List hash is by reference, so value-equal mappings can hash differently in a
+                // Subtype is hashed by its elements in order, so value-equal mappings hash alike in a
                 // dictionary or set.
                 if (this.Subtype != null)
-                    hashCode = hashCode * 59 + this.Subtype.GetHashCode();
+                    foreach (int subtypeValue in this.Subtype)
+                        hashCode = hashCode * 59 + subtypeValue;
                     // Type is a plain int and always hashed, with 0 when unset.
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                     if (this.AdditionalProperties != null) 
