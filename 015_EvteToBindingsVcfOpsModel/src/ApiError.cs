@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				)
 				&&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -170,14 +170,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				// example, if Code is null, hashCode becomes 41*59 = 2419 before the later terms
 				// are added.
 				hashCode = hashCode * 59 + this.Code.GetHashCode();
-				// Uses the reference hash of the list, so equal Details lists can still produce
-				// different hashes.
+				// Hashes the Details items in order, so item-wise equal lists produce the same hash.
 				if (this.Details != null)
-				hashCode = hashCode * 59 + this.Details.GetHashCode();
+				foreach (var detail in this.Details)
+				hashCode = hashCode * 59 + (detail == null ? 0 : detail.GetHashCode());
 				if (this.Message != null)
 				hashCode = hashCode * 59 + this.Message.GetHashCode();
-				if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				if (this._jsonExtensionData != null)
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}
