@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				)
 				&&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -165,11 +165,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				hashCode = hashCode * 59 + this.Code.GetHashCode();
 				if (this.Message != null)
 				hashCode = hashCode * 59 + this.Message.GetHashCode();
-				// The hash is taken from the list reference, not from its strings.
+				// The hash is taken from the strings of the list, in order.
 				if (this.Target != null)
-				hashCode = hashCode * 59 + this.Target.GetHashCode();
-				if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				foreach (var item in this.Target)
+				hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+				if (this._jsonExtensionData != null)
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}
