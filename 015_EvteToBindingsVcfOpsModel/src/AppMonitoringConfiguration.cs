@@ -200,10 +200,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                 if (this.Url != null)
                     hashCode = (hashCode * 59) + this.Url.GetHashCode();
-                // VCenterUrls and AdditionalProperties hash by reference, so two equal instances
-                // with different list objects can hash differently.
+                // VCenterUrls hashes by its elements in order; AdditionalProperties hashes by reference.
                 if (this.VCenterUrls != null)
-                    hashCode = (hashCode * 59) + this.VCenterUrls.GetHashCode();
+                    foreach (var vCenterUrl in this.VCenterUrls)
+                        hashCode = (hashCode * 59) + (vCenterUrl?.GetHashCode() ?? 0);
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;
@@ -219,8 +219,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             var sb = new StringBuilder();
             sb.Append("Certificate: ").Append(Certificate).Append(", ");
             sb.Append("CredentialInstanceId: ").Append(CredentialInstanceId).Append(", ");
-            // The password appears in plain text in the ToString output.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            // The password is masked in the ToString output.
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Url: ").Append(Url).Append(", ");
             sb.Append("VCenterUrls: ").Append(VCenterUrls);
             return sb.ToString();
