@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                      this.ResourceId.Equals(input.ResourceId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Reading AdditionalProperties here can build its ExpandoObject cache as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
