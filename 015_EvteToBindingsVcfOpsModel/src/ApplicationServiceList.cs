@@ -179,9 +179,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 // contributing zero.
                 int hashCode = 41;
                 if (this.Services != null)
-                   hashCode = hashCode * 59 + this.Services.GetHashCode();
+                   foreach (var item in this.Services)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (TargetIds != null)
-                   hashCode = hashCode * 59 + TargetIds.GetHashCode();
+                   foreach (var item in TargetIds)
+                       hashCode = hashCode * 59 + item.GetHashCode();
                 if (AdditionalProperties != null)
                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;
