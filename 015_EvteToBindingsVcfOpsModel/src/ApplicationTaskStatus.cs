@@ -291,11 +291,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 if (ErrorMessage != null)
                    hashCode = hashCode * 59 + ErrorMessage.GetHashCode();
                 if (Links != null)
-                   hashCode = hashCode * 59 + Links.GetHashCode();
+                   foreach (var item in Links)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Resources != null)
-                   hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                   foreach (var item in this.Resources)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (TargetIds != null)
-                   hashCode = hashCode * 59 + TargetIds.GetHashCode();
+                   foreach (var item in TargetIds)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (TaskID != null)
                    hashCode = hashCode * 59 + TaskID.GetHashCode();
                 if (AdditionalProperties != null)
