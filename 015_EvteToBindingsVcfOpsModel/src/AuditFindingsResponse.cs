@@ -215,9 +215,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (Findings != null)
-                    hashCode = (hashCode * 59) + Findings.GetHashCode();
+                    foreach (var item in Findings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (Links != null)
-                    hashCode = (hashCode * 59) + Links.GetHashCode();
+                    foreach (var item in Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (PageInfo != null)
                     hashCode = (hashCode * 59) + PageInfo.GetHashCode();
                 if (AdditionalProperties != null)
