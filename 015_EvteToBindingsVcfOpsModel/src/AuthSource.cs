@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.SourceType.Equals(input.SourceType))
                 )
                 && (
-                   this.AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -275,7 +275,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // wrap around instead of throwing on overflow.
                 int hashCode = 41;
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 // These nullable fields need no null check, because GetHashCode on an empty
                 // Nullable returns 0.
@@ -285,13 +286,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 
                 hashCode = hashCode * 59 + this.LastModified.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 
                 if (this.Property != null)
-                    hashCode = hashCode * 59 + this.Property.GetHashCode();
+                    foreach (var item in this.Property)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.SourceType != null)
                     hashCode = hashCode * 59 + this.SourceType.GetHashCode();
@@ -300,7 +303,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Reading AdditionalProperties here can fill its cache as a side effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }
@@ -358,7 +361,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This holds a raw JSON string in place of typed values. Its ToJson, Equals and GetHashCode
     /// all work on that string.
     /// </summary>
-    public class AuthSourceJsonWrapper: AuthSource, IJsonWrapper {
+    public class AuthSourceJsonWrapper: AuthSource, IJsonWrapper, IEquatable<AuthSource> {
         private readonly string _jsonString;
         /// <summary>
         /// The string is stored as given, with no parsing or checking. A null string makes
@@ -464,10 +467,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null){
                 return false;
             }
-            // The comparison is ordinal and ignores case. A plain AuthSource matches only if its
-            // indented serialization equals the wrapped text character for character, apart from
-            // case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal and case-sensitive. A plain AuthSource matches only if its
+            // indented serialization equals the wrapped text character for character.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
