@@ -282,11 +282,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// This one is an override rather than "new", so it throws even through an
-        /// AuthSourceProperty reference. That includes the base ToString, Equals and GetHashCode,
-        /// which all read DataType.
+        /// Like the other properties this one is hidden with "new", so it throws only when reached
+        /// through the wrapper type. The base ToString and Equals see the unset default.
         /// </summary>
-        public override DataTypeEnum DataType {
+        public new DataTypeEnum DataType {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
