@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
 
                 if (this.SourceTypes != null)
-                    hashCode = (hashCode * 59) + this.SourceTypes.GetHashCode();
+                    foreach (var item in this.SourceTypes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 // May convert and cache the extension data as a side effect.
                 if (this.AdditionalProperties != null)
