@@ -243,7 +243,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ExpiresAt != null)
                     hashCode = hashCode * 59 + this.ExpiresAt.GetHashCode();
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var role in this.Roles)
+                        hashCode = hashCode * 59 + (role != null ? role.GetHashCode() : 0);
                 if (this.Token != null)
                     hashCode = hashCode * 59 + this.Token.GetHashCode();
                 hashCode = hashCode * 59 + this.Validity.GetHashCode();
