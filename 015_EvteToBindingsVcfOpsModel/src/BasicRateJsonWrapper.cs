@@ -16,10 +16,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// An override rather than new, so code holding a BasicRate reference also gets the
-        /// exception when it touches ChargePeriod.
+        /// Hidden with new, so through a BasicRate reference ChargePeriod still reaches the base
+        /// property instead of throwing.
         /// </summary>
-        public override BasicRate.ChargePeriodEnum ChargePeriod
+        public new BasicRate.ChargePeriodEnum ChargePeriod
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
