@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.CapacityAllocation.Equals(input.CapacityAllocation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,9 +149,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 hashCode = (hashCode * 59) + this.CapacityAllocation.GetHashCode();
             }
-            if (this.AdditionalProperties != null)
+            if (this._jsonExtensionData != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }
