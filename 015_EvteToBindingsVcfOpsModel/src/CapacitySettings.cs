@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.CriticalityThresholds.Equals(input.CriticalityThresholds))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,8 +181,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.Capacity.GetHashCode();
                 if (this.CriticalityThresholds != null)
                     hashCode = hashCode * 59 + this.CriticalityThresholds.GetHashCode();
-                if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                if (this._jsonExtensionData != null)
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
