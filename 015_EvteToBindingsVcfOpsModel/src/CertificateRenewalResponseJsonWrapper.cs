@@ -72,9 +72,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
          {
             return false;
          }
-         // This is a case-insensitive text match, so formatting differences make values unequal.
-         // The hash below is case-sensitive, unlike this comparison.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // This is a case-sensitive text match, so formatting differences make values unequal.
+         // The hash below is case-sensitive, like this comparison.
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
