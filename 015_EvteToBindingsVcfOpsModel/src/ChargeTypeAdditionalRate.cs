@@ -232,10 +232,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = base.GetHashCode();
             if (this.AdditionalRates != null)
             {
-                // List<T>.GetHashCode is by reference, so two instances that Equals reports as
-                // equal through SequenceEqual can hash differently, which affects hashed
-                // collections.
-                hashCode = hashCode * 59 + this.AdditionalRates.GetHashCode();
+                // Each element is mixed in order, matching the SequenceEqual comparison in Equals.
+                foreach (var rate in this.AdditionalRates)
+                {
+                    hashCode = hashCode * 59 + (rate != null ? rate.GetHashCode() : 0);
+                }
             }
 
             // ChargeType is always mixed in, including the default 0 when never set.
