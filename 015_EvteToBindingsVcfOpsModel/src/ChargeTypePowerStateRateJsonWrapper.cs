@@ -96,10 +96,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false; 
             }
 
-            // The texts are compared ordinal and case-insensitive, so a difference only in letter
-            // case counts as equal while whitespace and key order still count. The other side's
-            // ToJson may be a serialized model.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The texts are compared ordinal and case-sensitive, so letter case, whitespace and
+            // key order all count. The other side's ToJson may be a serialized model.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +106,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so "A" and "a" compare equal
-            // but can hash differently.
+            // The hash is case-sensitive, matching Equals.
             return _jsonString.GetHashCode();
         }
 
