@@ -204,16 +204,22 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Start at 41 and fold each non-null part with a factor of 59. The list hashes come
-            // from List<T>.GetHashCode, which does not depend on the contents.
+            // Start at 41 and fold each non-null part with a factor of 59. Each list folds in the
+            // hash of every item in order, matching SequenceEqual in Equals.
             int hashCode = 41;
             if (this.TokenStatus != null)
             {
-                hashCode = (hashCode * 59) + this.TokenStatus.GetHashCode();
+                foreach (var item in this.TokenStatus)
+                {
+                    hashCode = (hashCode * 59) + item.GetHashCode();
+                }
             }
             if (this.TokenType != null)
             {
-                hashCode = (hashCode * 59) + this.TokenType.GetHashCode();
+                foreach (var item in this.TokenType)
+                {
+                    hashCode = (hashCode * 59) + item.GetHashCode();
+                }
             }
             if (this.AdditionalProperties != null)
             {
