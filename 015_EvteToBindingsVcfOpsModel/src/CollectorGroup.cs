@@ -404,7 +404,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hash = 41;
                 if (this.CollectorId != null)
                 {
-                    hash = hash * 59 + this.CollectorId.GetHashCode();
+                    foreach (var item in this.CollectorId) hash = hash * 59 + item.GetHashCode();
                 }
 
                 if (this.Description != null)
@@ -420,7 +420,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.Links != null)
                 {
-                    hash = hash * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links) hash = hash * 59 + (item?.GetHashCode() ?? 0);
                 }
 
                 if (this.Name != null)
