@@ -161,7 +161,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this._CollectorGroups != null)
-                    hashCode = hashCode * 59 + this._CollectorGroups.GetHashCode();
+                    foreach (var item in this._CollectorGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;
