@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -154,11 +154,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Seed 41 and factor 59 combine the fields in order. With no list and no extra
                 // fields the hash is 41.
                 int hashCode = 41;
-                // This hashes the list object itself, not its elements.
+                // This hashes the elements of the list in order.
                 if (this._ComponentRoles != null)
-                    hashCode = hashCode * 59 + this._ComponentRoles.GetHashCode();
+                    foreach (var role in this._ComponentRoles)
+                        hashCode = hashCode * 59 + (role == null ? 0 : role.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
