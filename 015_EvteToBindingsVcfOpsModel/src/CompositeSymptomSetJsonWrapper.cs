@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Text comparison that ignores case. JSON that differs only in whitespace or member
+            // Case-sensitive text comparison. JSON that differs only in whitespace or member
             // order is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
