@@ -198,10 +198,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // of 0 hash the same.
                 hashCode = hashCode * 59 + this.IgnoredCount.GetHashCode();
                 hashCode = hashCode * 59 + this.ImportedCount.GetHashCode();
-                // List hash codes are reference based, so two equal instances with distinct but
-                // equal lists usually hash differently.
+                // The nested list is hashed element by element, matching the element-wise
+                // comparison in Equals.
                 if (this.Contents != null)
-                    hashCode = hashCode * 59 + this.Contents.GetHashCode();
+                    foreach (var item in this.Contents)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
