@@ -255,10 +255,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
 
-                // This uses the list's reference hash while Equals compares contents, so two equal
-                // instances with separate Links lists can hash differently.
+                // Each Links item is folded in, matching the item-by-item comparison in Equals.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var link in this.Links)
+                        hashCode = hashCode * 59 + (link != null ? link.GetHashCode() : 0);
 
                 if (this.AdditionalProperties != null)
                 {
