@@ -282,10 +282,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.CreatedTime.GetHashCode();
 
-                // This is the list's reference hash, while Equals compares by contents, so equal
-                // objects may hash differently.
+                // Each message is hashed in order, matching how Equals compares the list by
+                // contents.
                 if (this.ErrorMessages != null)
-                    hashCode = hashCode * 59 + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = hashCode * 59 + this.LastUpdateTime.GetHashCode();
 
