@@ -138,14 +138,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Uses the seed 41 and the multiplier 59. For example, with no list and no extension
-            // data, the result is 41. The list adds its reference hash code, not one built from
-            // its items.
+            // data, the result is 41. The list adds the hash code of each of its items, in order.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this._ContributingSymptoms != null)
                 {
-                    hashCode = (hashCode * 59) + this._ContributingSymptoms.GetHashCode();
+                    foreach (var item in this._ContributingSymptoms)
+                    {
+                        hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
+                    }
                 }
                 if (this.AdditionalProperties != null)
                 {
