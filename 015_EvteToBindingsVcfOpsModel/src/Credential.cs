@@ -304,7 +304,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.Editable.GetHashCode();
                 if (this.Fields != null)
                 {
-                    hashCode = (hashCode * 59) + this.Fields.GetHashCode();
+                    foreach (var field in this.Fields)
+                    {
+                        hashCode = (hashCode * 59) + (field != null ? field.GetHashCode() : 0);
+                    }
                 }
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Name != null)
