@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class for wrapping Json String
     /// </summary>
-    public class CredentialInstancesJsonWrapper: CredentialInstances, IJsonWrapper
+    public class CredentialInstancesJsonWrapper: CredentialInstances, IJsonWrapper, IEquatable<CredentialInstances>
     {
 
         /// <summary>
