@@ -331,7 +331,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // reference-typed members.
                 hashCode = hashCode * 59 + this.Enumerated.GetHashCode();
                 if (this.EnumeratedValues != null)
-                    hashCode = hashCode * 59 + this.EnumeratedValues.GetHashCode();
+                    foreach (string enumeratedValue in this.EnumeratedValues)
+                        hashCode = hashCode * 59 + (enumeratedValue != null ? enumeratedValue.GetHashCode() : 0);
                 if (this.Key != null)
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
                 hashCode = hashCode * 59 + this.Required.GetHashCode();
