@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                             this.CredentialTypes.SequenceEqual(input.CredentialTypes)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.CredentialTypes != null)
                     hashCode = hashCode * 59 + this.CredentialTypes.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
