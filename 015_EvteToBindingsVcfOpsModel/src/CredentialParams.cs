@@ -196,9 +196,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The password is written in plain text, so this output carries the secret wherever it
-            // is logged.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            // The password is masked, so this output does not carry the secret.
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();
         }
