@@ -19,10 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// <summary>
 		/// GETTER for Type
 		/// </summary>
-		public override CustomGroupProperty.TypeEnum Type {
-			// Type is virtual and overridden here, so even code holding the base type throws. That
-			// includes the base Equals, GetHashCode and ToString, and serialization through the
-			// base members.
+		public new CustomGroupProperty.TypeEnum Type {
 			get {
 				throw new System.NotSupportedException("This object is only used to wrap Json string. "+
 					"Non of the properties are used in anyway");
