@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.CapacityCustomProfile != null &&
                     this.CapacityCustomProfile.Equals(input.CapacityCustomProfile))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
             }
         }
 
@@ -132,8 +132,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = base.GetHashCode();
             if (this.CapacityCustomProfile != null)
                 hashCode = hashCode * 59 + this.CapacityCustomProfile.GetHashCode();
-            if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            if (this._jsonExtensionData != null)
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }    
 
