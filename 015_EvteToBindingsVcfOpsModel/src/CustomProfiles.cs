@@ -126,7 +126,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             int hashCode = 41;
             if (this.Profiles != null)
-                hashCode = hashCode * 59 + this.Profiles.GetHashCode();
+                foreach (var profile in this.Profiles)
+                    hashCode = hashCode * 59 + (profile == null ? 0 : profile.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;
