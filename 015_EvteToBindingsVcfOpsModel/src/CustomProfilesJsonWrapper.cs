@@ -81,10 +81,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares text case-insensitively and ordinally, so JSON that differs only in letter
-            // case or formatting counts as different only by its whitespace and layout, not by
-            // meaning.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text ordinally, so JSON that differs in letter case, whitespace or layout
+            // counts as different, even when the meaning is the same.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +92,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // may still hash differently.
+            // The hash is case-sensitive, matching the ordinal comparison in Equals.
             return _jsonString.GetHashCode();
         }
 
