@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -231,9 +231,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (Components != null)
                 {
-                    // List hash codes are by reference, so lists with equal items generally hash
-                    // differently.
-                    hashCode = hashCode * 59 + Components.GetHashCode();
+                    // Items are hashed in order, so lists with equal items hash the same.
+                    foreach (var item in Components)
+                    {
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (Summary != null)
                 {
@@ -242,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + VcfInstanceId.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
         }
