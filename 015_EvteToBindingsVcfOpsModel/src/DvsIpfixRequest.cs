@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a request whose JSON text is already known; serialization returns that text
     /// unchanged and the typed properties are unusable.
     /// </summary>
-    public class DvsIpfixRequestJsonWrapper : DvsIpfixRequest, IJsonWrapper
+    public class DvsIpfixRequestJsonWrapper : DvsIpfixRequest, IJsonWrapper, System.IEquatable<DvsIpfixRequest>
     {
         private readonly string _jsonString;
 
