@@ -539,10 +539,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.ClientName.GetHashCode();
                 if (this.OidcIssuerUrl != null)
                     hashCode = hashCode * 59 + this.OidcIssuerUrl.GetHashCode();
-                // List and ExpandoObject hash by reference here, while Equals compares Roles by
-                // sequence, so equal lists held in different instances can give different hashes.
+                // ExpandoObject hashes by reference here, while Roles are hashed element by
+                // element in order, matching the sequence comparison in Equals.
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var role in this.Roles)
+                        hashCode = hashCode * 59 + (role == null ? 0 : role.GetHashCode());
                 if (this.TokenEndpointUrl != null)
                     hashCode = hashCode * 59 + this.TokenEndpointUrl.GetHashCode();
                 if (this.AdditionalProperties != null)
