@@ -171,15 +171,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list reference rather than its items, so equal entries with distinct list
-            // objects may not share a hash.
+            // Hashes the list items in order, so equal entries with distinct list objects share a
+            // hash.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Key != null)
                     hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.Values != null)
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 
