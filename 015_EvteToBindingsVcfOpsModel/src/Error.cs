@@ -390,19 +390,21 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 hashCode = (hashCode * 59) + this.HttpStatusCode.GetHashCode();
                 if (this.InputBodyLocation != null)
                     hashCode = (hashCode * 59) + this.InputBodyLocation.GetHashCode();
-                // List hashes here are reference-based, while Equals compares lists by content.
-                // Two equal instances holding different list objects can therefore hash
-                // differently.
+                // List hashes here are built from the elements in order, matching how Equals
+                // compares lists by content.
                 if (this.Links != null)
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Message != null)
                     hashCode = (hashCode * 59) + this.Message.GetHashCode();
                 if (this.MoreInformation != null)
-                    hashCode = (hashCode * 59) + this.MoreInformation.GetHashCode();
+                    foreach (var item in this.MoreInformation)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Type != null)
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.ValidationFailures != null)
-                    hashCode = (hashCode * 59) + this.ValidationFailures.GetHashCode();
+                    foreach (var item in this.ValidationFailures)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 
