@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // The inherited members are compared first through OperationSummary, then the
             // undeclared server fields.
             return base.Equals(input) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
  
         /// <summary>
@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = base.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;
