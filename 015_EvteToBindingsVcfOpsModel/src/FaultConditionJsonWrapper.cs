@@ -99,10 +99,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores case against the other object's ToJson output. An ordinary
-            // FaultCondition is serialized with indentation, so it rarely matches compact text.
+            // The comparison is case-sensitive against the other object's ToJson output. An
+            // ordinary FaultCondition is serialized with indentation, so it rarely matches compact
+            // text.
             return
-                (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -110,9 +111,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode () {
-            // This is not consistent with Equals: two strings that differ only in case compare
-            // equal but usually hash differently. A null string throws here.
-            return _jsonString.GetHashCode ();
+            // A null string hashes to zero.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode ();
         }
     }
 }
