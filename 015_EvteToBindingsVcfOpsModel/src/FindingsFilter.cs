@@ -355,30 +355,39 @@ public  class FindingsFilter: IExtensionData, System.IEquatable<FindingsFilter>,
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // 41 and 59 are the seed and multiplier. Lists add their reference hash, not a hash of
-        // their items, so two equal filters with distinct list instances usually hash differently.
+        // 41 and 59 are the seed and multiplier. Lists add a hash of their items in order, so two
+        // equal filters with distinct list instances hash the same.
         int hashCode = 41;
         if (this.AdapterKinds != null)
-            hashCode = hashCode * 59 + this.AdapterKinds.GetHashCode();
+            foreach (var item in this.AdapterKinds)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Capabilities != null)
-            hashCode = hashCode * 59 + this.Capabilities.GetHashCode();
+            foreach (var item in this.Capabilities)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Categories != null)
-            hashCode = hashCode * 59 + this.Categories.GetHashCode();
+            foreach (var item in this.Categories)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.FindingTypes != null)
-            hashCode = hashCode * 59 + this.FindingTypes.GetHashCode();
+            foreach (var item in this.FindingTypes)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         
             // No null check is needed because a null long? hashes to 0.
             hashCode = hashCode * 59 + this.FromOccurrenceTime.GetHashCode();
         if (this.RefreshTypes != null)
-            hashCode = hashCode * 59 + this.RefreshTypes.GetHashCode();
+            foreach (var item in this.RefreshTypes)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.ResourceIds != null)
-            hashCode = hashCode * 59 + this.ResourceIds.GetHashCode();
+            foreach (var item in this.ResourceIds)
+                hashCode = hashCode * 59 + item.GetHashCode();
         if (this.ResourceKinds != null)
-            hashCode = hashCode * 59 + this.ResourceKinds.GetHashCode();
+            foreach (var item in this.ResourceKinds)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.RuleUuids != null)
-            hashCode = hashCode * 59 + this.RuleUuids.GetHashCode();
+            foreach (var item in this.RuleUuids)
+                hashCode = hashCode * 59 + item.GetHashCode();
         if (this.Severities != null)
-            hashCode = hashCode * 59 + this.Severities.GetHashCode();
+            foreach (var item in this.Severities)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
              if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             }
