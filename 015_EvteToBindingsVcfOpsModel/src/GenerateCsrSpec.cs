@@ -534,7 +534,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             Regex regexCommonName = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // The check runs only when the property was assigned. The pattern accepts any text
             // without '<' or '>', including the empty string.
-            if (_flagCommonName && !regexCommonName.Match(this.CommonName).Success)
+            if (_flagCommonName && this.CommonName != null && !regexCommonName.Match(this.CommonName).Success)
             {
                 // Each failure is yielded with the member name, so callers can report every
                 // invalid field rather than stopping at the first one.
@@ -544,7 +544,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             // Country (string) pattern
             Regex regexCountry = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // Same rule as CommonName: no angle brackets anywhere in the value.
-            if (_flagCountry && !regexCountry.Match(this.Country).Success)
+            if (_flagCountry && this.Country != null && !regexCountry.Match(this.Country).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Country, must match a pattern of " + regexCountry, new [] { "Country" });
             }
@@ -553,7 +553,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             Regex regexEmail = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // Same rule. The pattern does not check email format, only that '<' and '>' are
             // absent.
-            if (_flagEmail && !regexEmail.Match(this.Email).Success)
+            if (_flagEmail && this.Email != null && !regexEmail.Match(this.Email).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Email, must match a pattern of " + regexEmail, new [] { "Email" });
             }
@@ -561,7 +561,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             // KeyAlgorithm (string) pattern
             Regex regexKeyAlgorithm = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // Same angle-bracket rule, applied only after assignment.
-            if (_flagKeyAlgorithm && !regexKeyAlgorithm.Match(this.KeyAlgorithm).Success)
+            if (_flagKeyAlgorithm && this.KeyAlgorithm != null && !regexKeyAlgorithm.Match(this.KeyAlgorithm).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for KeyAlgorithm, must match a pattern of " + regexKeyAlgorithm, new [] { "KeyAlgorithm" });
             }
@@ -569,7 +569,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             // Locality (string) pattern
             Regex regexLocality = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // Same angle-bracket rule for Locality.
-            if (_flagLocality && !regexLocality.Match(this.Locality).Success)
+            if (_flagLocality && this.Locality != null && !regexLocality.Match(this.Locality).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Locality, must match a pattern of " + regexLocality, new [] { "Locality" });
             }
@@ -578,7 +578,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             Regex regexOrgUnit = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // Same rule for OrgUnit. Being required in the DataMember does not make an unassigned
             // OrgUnit fail here.
-            if (_flagOrgUnit && !regexOrgUnit.Match(this.OrgUnit).Success)
+            if (_flagOrgUnit && this.OrgUnit != null && !regexOrgUnit.Match(this.OrgUnit).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for OrgUnit, must match a pattern of " + regexOrgUnit, new [] { "OrgUnit" });
             }
@@ -586,7 +586,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             // Organization (string) pattern
             Regex regexOrganization = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // Same rule for Organization. An unassigned value is not reported.
-            if (_flagOrganization && !regexOrganization.Match(this.Organization).Success)
+            if (_flagOrganization && this.Organization != null && !regexOrganization.Match(this.Organization).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Organization, must match a pattern of " + regexOrganization, new [] { "Organization" });
             }
@@ -594,7 +594,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             // State (string) pattern
             Regex regexState = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
             // Same rule for State.
-            if (_flagState && !regexState.Match(this.State).Success)
+            if (_flagState && this.State != null && !regexState.Match(this.State).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for State, must match a pattern of " + regexState, new [] { "State" });
             }
