@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.SamlJitConfiguration == input.SamlJitConfiguration ||
                     (this.SamlJitConfiguration != null &&
                     this.SamlJitConfiguration.Equals(input.SamlJitConfiguration))
-                )  && (this.AdditionalProperties == input.AdditionalProperties);
+                )  && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -186,13 +186,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Suitable nullity checks etc, of course :)
                 int hashCode = 41;
                 if (this.JitProvisioningGroups != null)
-                    hashCode = hashCode * 59 + this.JitProvisioningGroups.GetHashCode();
+                    foreach (var item in this.JitProvisioningGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OidcJitConfiguration != null)
                     hashCode = hashCode * 59 + this.OidcJitConfiguration.GetHashCode();
                 if (this.SamlJitConfiguration != null)
                     hashCode = hashCode * 59 + this.SamlJitConfiguration.GetHashCode();
                 if (this.AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
