@@ -69,14 +69,13 @@ namespace  EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
+            // Compares raw text, so JSON that differs only in whitespace or key
             // order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash beside a case-insensitive Equals: two equal wrappers can hash
-        /// differently. A null JSON string throws here.
+        /// Case-sensitive hash matching the case-sensitive Equals. A null JSON string throws here.
         /// </summary>
         public override int GetHashCode()
         {
