@@ -562,7 +562,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.DomainControllerHost.GetHashCode();
                 hashCode = hashCode * 59 + this.DomainControllerPort.GetHashCode();
                 if (this.Domains != null)
-                    hashCode = hashCode * 59 + this.Domains.GetHashCode();
+                    foreach (var domain in this.Domains)
+                        hashCode = hashCode * 59 + (domain == null ? 0 : domain.GetHashCode());
                 hashCode = hashCode * 59 + this.LastSyncDateTime.GetHashCode();
                 hashCode = hashCode * 59 + this.LastSyncStatus.GetHashCode();
                 hashCode = hashCode * 59 + this.LdapConfigurationId.GetHashCode();
