@@ -264,9 +264,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.QueryId.GetHashCode();
                 }
                 if(this.QueryTexts != null) {
-                    // List and ExpandoObject hashes are reference-based, so equal lists in
-                    // different instances usually hash differently.
-                    hashCode = (hashCode * 59) + this.QueryTexts.GetHashCode();
+                    // The list is hashed item by item in order, as Equals compares it; the
+                    // ExpandoObject hash below is reference-based.
+                    foreach(var queryText in this.QueryTexts) {
+                        hashCode = (hashCode * 59) + (queryText == null ? 0 : queryText.GetHashCode());
+                    }
                 }
                 if(this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
