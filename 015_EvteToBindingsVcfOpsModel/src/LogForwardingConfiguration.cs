@@ -550,7 +550,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // multiply-by-59.
                     hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.Entities != null)
-                    hashCode = hashCode * 59 + this.Entities.GetHashCode();
+                    foreach (var entity in this.Entities) hashCode = hashCode * 59 + entity.GetHashCode();
                 if (this.Host != null)
                     hashCode = hashCode * 59 + this.Host.GetHashCode();
                     hashCode = hashCode * 59 + this.Port.GetHashCode();
