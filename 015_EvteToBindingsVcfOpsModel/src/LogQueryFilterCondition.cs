@@ -237,7 +237,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ConditionField != null)
                     hashCode = hashCode * 59 + this.ConditionField.GetHashCode();
                 if (this.ConditionValues != null)
-                    hashCode = hashCode * 59 + this.ConditionValues.GetHashCode();
+                    foreach (var conditionValue in this.ConditionValues)
+                        hashCode = hashCode * 59 + (conditionValue == null ? 0 : conditionValue.GetHashCode());
                     // The operator type is always included. A null nullable contributes 0, but it
                     // still multiplies the running hash by 59.
                     hashCode = hashCode * 59 + this.QueryFilterConditionOperatorType.GetHashCode();
