@@ -376,10 +376,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The overridden properties throw on every get or set, so even code that sees the base
-        /// type gets an exception instead of a default value.
+        /// These properties hide the base ones with new and throw on every get or set through the
+        /// wrapper type; code that sees the base type reads the unset base fields.
         /// </summary>
-        public override FunctionType FunctionType
+        public new FunctionType FunctionType
         {
             get
             {
@@ -391,7 +391,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override OperatorType OperatorType
+        public new OperatorType OperatorType
         {
             get
             {
