@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores case on the raw text; a plain instance is serialized with
+            // The comparison is exact on the raw text; a plain instance is serialized with
             // indentation first, so a match needs identical layout and the same emitted members.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
