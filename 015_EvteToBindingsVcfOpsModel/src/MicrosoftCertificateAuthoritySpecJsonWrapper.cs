@@ -120,14 +120,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Boolean</returns>
         public bool Equals(MicrosoftCertificateAuthoritySpec input)
         {
-            // The comparison ignores case across the whole text, so values such as Secret that
-            // differ only in case count as equal. Whitespace and member order must match exactly.
+            // The comparison is case-sensitive across the whole text. Whitespace and member order
+            // must match exactly.
             if (input == null)
             {
                 return false;
             }
             // We compare the underlying json strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
         
         /// <summary>
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, which does not match the case-insensitive Equals.
+            // This hash is case-sensitive, which matches Equals.
             return _jsonString.GetHashCode();
         }
         
