@@ -79,10 +79,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, so two lists that SequenceEqual considers equal
-                // can still give different hashes.
+                // Combines the item hashes in order, so lists that SequenceEqual considers equal
+                // give the same hash.
                 if (NameValuePairs != null)
-                    hashCode = hashCode * 59 + NameValuePairs.GetHashCode();
+                    foreach (var pair in NameValuePairs)
+                        hashCode = hashCode * 59 + (pair == null ? 0 : pair.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;
