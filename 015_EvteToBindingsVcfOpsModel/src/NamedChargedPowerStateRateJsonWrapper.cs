@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// whether charge should occur when the entity is on or not
         /// </summary>
         /// <value>whether charge should occur when the entity is on or not</value>
-        public override ChargeOnPowerStateEnum ChargeOnPowerState {
+        public new ChargeOnPowerStateEnum ChargeOnPowerState {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
