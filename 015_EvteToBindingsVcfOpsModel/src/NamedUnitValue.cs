@@ -284,11 +284,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Key is virtual, so this override throws even when it is reached through a NamedUnitValue
-        /// reference, including from the base Equals, GetHashCode and ToString and during
-        /// serialization.
+        /// Key is hidden with new, so it throws only when reached through the wrapper type; through
+        /// a NamedUnitValue reference, as in the base Equals and ToString, the unset base value is
+        /// read.
         /// </summary>
-        public override RunScenarioDetails? Key 
+        public new RunScenarioDetails? Key 
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
