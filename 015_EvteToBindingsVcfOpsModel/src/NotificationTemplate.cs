@@ -381,9 +381,11 @@ using OpenApi = global::EvteTo.Binding.OpenApi;
       hashCode = (hashCode * 59) + this.AttachedRuleCount.GetHashCode();
       if (this.ContentConfigs != null)
       {
-        // List hashing is by reference while equality is by content, so two equal instances can
-        // give different hash codes.
-        hashCode = (hashCode * 59) + this.ContentConfigs.GetHashCode();
+        // Each item is mixed in, in line with the item-by-item comparison in Equals.
+        foreach (var item in this.ContentConfigs)
+        {
+          hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+        }
       }
       if (this.Description != null)
       {
@@ -413,7 +415,10 @@ using OpenApi = global::EvteTo.Binding.OpenApi;
       }
       if (this.TemplateProperties != null)
       {
-        hashCode = (hashCode * 59) + this.TemplateProperties.GetHashCode();
+        foreach (var item in this.TemplateProperties)
+        {
+          hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+        }
       }
       hashCode = (hashCode * 59) + this.TemplateType.GetHashCode();
       if (this.AdditionalProperties != null)
