@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private bool _flagClientName;
         
         /// <summary>
-        /// This holds the client secret as plain text, and ToString below includes it.
+        /// This holds the client secret as plain text; ToString below masks it.
         /// </summary>
         private string _ClientSecret;
         
@@ -502,12 +502,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = (hashCode * 59) + this.Id.GetHashCode();
             if (this.IssuerUrl != null)
                 hashCode = (hashCode * 59) + this.IssuerUrl.GetHashCode();
-            // The lists hash by reference while Equals compares their contents, so equal instances
-            // holding separate but identical lists can hash differently.
+            // The lists hash by their contents, matching the way Equals compares them.
             if (this.LogoutUrls != null)
-                hashCode = (hashCode * 59) + this.LogoutUrls.GetHashCode();
+                foreach (var item in this.LogoutUrls)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.RedirectUrls != null)
-                hashCode = (hashCode * 59) + this.RedirectUrls.GetHashCode();
+                foreach (var item in this.RedirectUrls)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.SsoRealmId.GetHashCode();
             hashCode = (hashCode * 59) + this.UpdatedAt.GetHashCode();
             if (this.AdditionalProperties != null)
@@ -524,8 +525,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             var sb = new StringBuilder();
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
             sb.Append("ClientName: ").Append(ClientName).Append(", ");
-            // The unmasked secret goes into this text, so anything that logs ToString exposes it.
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            // The secret is masked in this text.
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("CreatedAt: ").Append(CreatedAt).Append(", ");
             sb.Append("Id: ").Append(Id).Append(", ");
             sb.Append("IssuerUrl: ").Append(IssuerUrl).Append(", ");
