@@ -19,9 +19,10 @@ using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreI
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 {
     /// <summary>
-    /// The cmdlet attribute does not set SupportsShouldProcess, yet DoVpcWork calls ShouldProcess.
+    /// Helper cmdlet that creates a VPC DHCP static binding.
     /// </summary>
     [Cmdlet(VerbsCommon.New, VpcCmdletsUtil.CmdletNouns.VpcDhcpStaticBinding,
+        SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(DhcpStaticBinding))]
     public class NewVpcDhcpStaticBinding : VpcBaseCmdlet
