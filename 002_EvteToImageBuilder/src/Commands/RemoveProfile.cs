@@ -46,7 +46,9 @@ namespace EvteTo.ImageBuilder.Commands {
          // match per name.
          if (profilesToRemove != null) {
             foreach(ImageProfile p in profilesToRemove) {
-               dm.RemoveProfile(p.Guid, SoftwareChannel.userChannel);
+               if (base.ShouldProcess(p.Name, "Remove image profile")) {
+                  dm.RemoveProfile(p.Guid, SoftwareChannel.userChannel);
+               }
             }
          }
       }

@@ -111,7 +111,7 @@ namespace EvteTo.ImageBuilder.Commands {
          }
 
          // If got no errors, update the profile
-         if (validateErrors.GetLength(0) == 0)
+         if (validateErrors.GetLength(0) == 0 && base.ShouldProcess(inputProfile.Name, "Remove software packages"))
          {
             inputProfile.VibList=newProfile.VibList;
             inputProfile.UpdateModifiedTime();

@@ -171,7 +171,7 @@ namespace EvteTo.ImageBuilder.Commands {
          }
 
          // If got no errors, update the profile
-         if (validateErrors.GetLength(0) == 0)
+         if (validateErrors.GetLength(0) == 0 && base.ShouldProcess(inputProfile.Name, "Set image profile"))
          {
             // Every property is copied back from the validated clone, so unchanged fields are
             // simply rewritten with their old values. The profile is then synced to the server and
