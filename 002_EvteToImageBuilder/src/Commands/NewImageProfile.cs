@@ -240,7 +240,7 @@ namespace EvteTo.ImageBuilder.Commands
                     new Exception(errmsg), "EsxImageProfileValidationError",
                     ErrorCategory.InvalidData, resultProfile));
             }
-            if (errs.GetLength(0) == 0) {
+            if (errs.GetLength(0) == 0 && base.ShouldProcess(resultProfile.Name, "Create image profile")) {
                 // Syncing the profile may change the configured depots, so the session default
                 // depot list is refreshed after it.
                 resultProfile.ServerSync(depotCmds, false, true);
