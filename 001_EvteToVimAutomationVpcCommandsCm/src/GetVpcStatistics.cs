@@ -38,6 +38,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
       /// Server carries no Parameter attribute, so PowerShell does not expose it as a cmdlet
       /// parameter.
       /// </summary>
+      [Parameter]
       [ObnArgumentTransformation(typeof(ViCore.Types.V1.VIServer), Critical = true)]
       public ViCore.Types.V1.VIServer[] Server { get; set; }
 

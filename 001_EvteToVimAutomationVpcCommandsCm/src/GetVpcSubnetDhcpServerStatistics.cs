@@ -40,6 +40,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
       /// <summary>
       /// Server has no Parameter attribute, so PowerShell does not bind it as a parameter.
       /// </summary>
+      [Parameter]
       [ObnArgumentTransformation(typeof(ViCore.Types.V1.VIServer), Critical = true)]
       public ViCore.Types.V1.VIServer[] Server { get; set; }
 

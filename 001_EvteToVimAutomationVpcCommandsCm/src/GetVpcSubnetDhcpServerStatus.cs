@@ -40,6 +40,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
       /// <summary>
       /// Without a Parameter attribute, Server is not bound from the command line.
       /// </summary>
+      [Parameter]
       [ObnArgumentTransformation(typeof(ViCore.Types.V1.VIServer), Critical = true)]
       public ViCore.Types.V1.VIServer[] Server { get; set; }
 

@@ -61,6 +61,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
       /// <summary>
       /// Specifies the servers on which the cmdlet runs.
       /// </summary>
+      [Parameter]
       [ObnArgumentTransformation(new[] { typeof(VIServer) }, Critical = true)]
       public VIServer[] Server { get; set; }
       /// <summary>

@@ -48,6 +48,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
         /// Server has no Parameter attribute here, so it is bound only if the base class exposes
         /// it.
         /// </summary>
+        [Parameter]
         [ObnArgumentTransformation(typeof(Server), Critical = true)]
         public Server[] Server { get; set; }
         #endregion

@@ -38,6 +38,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets {
         /// <summary>
         /// Specifies the single vSphere server you want to run this cmdlet against.
         /// </summary>
+        [Parameter]
         [ObnArgumentTransformation(typeof(VIServer), Critical = true)]
         public VIServer[] Server { get; set; }
 

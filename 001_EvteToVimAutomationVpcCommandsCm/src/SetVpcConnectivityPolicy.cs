@@ -70,6 +70,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
       /// the command runs on the default servers. For more information about default servers, type "Get-Help about_EvteTo.VimAutomation.Core".
       /// </para>
       /// </summary>
+      [Parameter]
       [ObnArgumentTransformation(typeof(VIServer), Critical = true)]
       public VIServer[] Server { get; set; }
 

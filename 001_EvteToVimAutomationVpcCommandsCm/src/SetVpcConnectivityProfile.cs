@@ -173,6 +173,7 @@ EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(Remo
         /// The server list restricts which connections are used, and the IP block filtering above
         /// keeps to the same client.
         /// </summary>
+        [Parameter]
         [ObnArgumentTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer), Critical = true)]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
     }

@@ -142,6 +142,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
         /// <summary>
         /// The server list restricts which connections the base cmdlet uses.
         /// </summary>
+        [Parameter]
         [ObnArgumentTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer), Critical = true)]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
     }

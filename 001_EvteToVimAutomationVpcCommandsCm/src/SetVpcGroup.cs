@@ -102,6 +102,7 @@ SharedParameterHelper.FilterListByClient(RemoveMember?.Select(EvteTo.VimAutomati
         public EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Vpc[] RemoveMember { get; set; }
 
         #endregion
+        [Parameter]
         [ObnArgumentTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer), Critical = true)]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
     }

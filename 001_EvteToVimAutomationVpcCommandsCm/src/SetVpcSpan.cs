@@ -49,6 +49,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
         /// Specifies the server(s) which must be used for the command execution.
         /// If none specified the default connections will be used.
         /// </summary>
+        [Parameter]
         [ObnArgumentTransformation(typeof(ViCore.Types.V1.VIServer), Critical = true)]
         public ViCore.Types.V1.VIServer[] Server { get; set; }
 
