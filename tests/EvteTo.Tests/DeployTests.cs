@@ -74,12 +74,13 @@ $null = Remove-DeployRule web2 -Delete
             using var host = Start();
             var result = Run(host, $@"
 $null = Add-ScriptBundle '{Bundle("setup")}'
-Get-ScriptBundle | ForEach-Object {{ $_.Name }}
+$null = Add-ScriptBundle '{Bundle("first boot")}'
+Get-ScriptBundle | ForEach-Object {{ $_.Name }} | Sort-Object
 Remove-ScriptBundle setup
 @(Get-ScriptBundle).Count");
 
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "setup", 0 }, result.Values);
+            Assert.Equal(new object[] { "first boot", "setup", 1 }, result.Values);
         }
 
         [Fact]

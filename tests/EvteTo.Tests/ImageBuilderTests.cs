@@ -95,6 +95,8 @@ namespace EvteTo.Tests
                 Add-EsxSoftwareDepot $depot | Out-Null
                 $p = New-EsxImageProfile -CloneProfile TVC-standard -Name " + name + @" -Vendor Me
                 $p.ReadOnly
+                $null = Add-EsxSoftwarePackage -ImageProfile $p -SoftwarePackage extra -WhatIf
+                (Get-EsxImageProfile " + name + @").VibList.Count
                 $p = Add-EsxSoftwarePackage -ImageProfile $p -SoftwarePackage extra
                 (Get-EsxImageProfile " + name + @").VibList.Guid -join ','
                 $diff = Compare-EsxImageProfile TVC-standard $p
@@ -104,7 +106,7 @@ namespace EvteTo.Tests
 
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { false, "TVC_base_1.0,TVC_tools_1.0,TVC_extra_1.0", false, "TVC_extra_1.0", true }, result.Values);
+            Assert.Equal(new object[] { false, 2, "TVC_base_1.0,TVC_tools_1.0,TVC_extra_1.0", false, "TVC_extra_1.0", true }, result.Values);
         }
 
         [Fact]
@@ -116,12 +118,14 @@ namespace EvteTo.Tests
                 Add-EsxSoftwareDepot $depot | Out-Null
                 $p = New-EsxImageProfile -CloneProfile TVC-standard -Name " + name + @" -Vendor Me
                 Export-EsxImageProfile -ImageProfile $p -ExportToBundle -FilePath '" + bundle + @"'
+                $p | Export-EsxImageProfile -ExportToIso -NoHostSeeding -FilePath '" + bundle + @".iso'
+                Test-Path '" + bundle + @".iso'
                 $d = Add-EsxSoftwareDepot '" + bundle + @"'
                 (Get-EsxImageProfile -SoftwareDepot $d).Name");
 
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { name }, result.Values);
+            Assert.Equal(new object[] { true, name }, result.Values);
             using var zip = ZipFile.OpenRead(bundle);
             using var reader = new StreamReader(zip.GetEntry("vibs/TVC_tools_1.0.vib").Open());
             Assert.Equal("payload of tools-1.0", reader.ReadToEnd());

@@ -260,11 +260,13 @@ namespace EvteTo.Tests
                 $read.IpAddress
                 $read.DhcpGenericOption[0].Values -join ','
                 $read.DhcpClasslessStaticRoute[0].NextHop
-                Remove-VpcDhcpStaticBinding -Binding $binding
+                Remove-VpcDhcpStaticBinding -Binding $binding -WhatIf
+                @(Get-VpcDhcpStaticBinding -Subnet $subnet).Count
+                Remove-VpcDhcpStaticBinding -Binding $binding -Confirm:$false
                 @(Get-VpcDhcpStaticBinding -Subnet $subnet).Count");
 
             Succeeded(result);
-            Assert.Equal(new object[] { "10.1.1.6", "tftp.local", "10.1.1.1", 0 }, result.Values);
+            Assert.Equal(new object[] { "10.1.1.6", "tftp.local", "10.1.1.1", 1, 0 }, result.Values);
         }
 
         [Fact]
