@@ -97,10 +97,14 @@ namespace EvteTo.Tests
                 (Invoke-VrGetAllVrServers).List.Id -join ','
                 Initialize-VrStringDrData -Value vrs-3.stand.in | Invoke-VrRegisterVrServer | Out-Null
                 ((Invoke-VrGetAllVrServers).List | Where-Object { $_.AdditionalProperties.value -eq 'vrs-3.stand.in' }).Count
+                Invoke-VrUnregisterVrServer -ReplicationServerId rs-1 -WhatIf
+                @((Invoke-VrGetAllVrServers).List).Count
+                $null = Invoke-VrUnregisterVrServer -ReplicationServerId rs-1 -Confirm:$false
+                @((Invoke-VrGetAllVrServers).List).Count
                 Disconnect-VrServer -Server $vr");
 
             Ok(result);
-            Assert.Equal(new object[] { "9.0.2", "rs-1,rs-2", 1 }, result.Values);
+            Assert.Equal(new object[] { "9.0.2", "rs-1,rs-2", 1, 3, 2 }, result.Values);
         }
 
         [Fact]
