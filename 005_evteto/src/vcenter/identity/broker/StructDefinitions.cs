@@ -53,7 +53,7 @@ namespace evteto.vcenter.identity.broker {
             cases.Add("GENERIC", Cases());
             cases.Add("VCVIDB", Cases());
             validators.Add(new UnionValidator("idp_type", cases));
-            AddProtocolAndProvisionValidators(validators, cases);
+            AddProtocolAndProvisionValidators(validators);
             return Define("com.evteto.vcenter.identity.broker.federation_profile_info", fields, typeof(FederationProfileInfo), validators);
         });
 
@@ -82,7 +82,7 @@ namespace evteto.vcenter.identity.broker {
             // validators.
             cases.Add("VCVIDB", Cases(new UnionValidator.FieldData("vc_vidb_profile", false)));
             validators.Add(new UnionValidator("idp_type", cases));
-            AddProtocolAndProvisionValidators(validators, cases);
+            AddProtocolAndProvisionValidators(validators);
             return Define("com.evteto.vcenter.identity.broker.federation_profile_create_spec", fields, typeof(FederationProfileCreateSpec), validators);
         });
 
@@ -112,7 +112,7 @@ namespace evteto.vcenter.identity.broker {
             // VCVIDB requires nothing on update, which matches the missing vc_vidb_profile field.
             cases.Add("VCVIDB", Cases());
             validators.Add(new UnionValidator("idp_type", cases));
-            AddProtocolAndProvisionValidators(validators, cases);
+            AddProtocolAndProvisionValidators(validators);
             return Define("com.evteto.vcenter.identity.broker.federation_profile_update_spec", fields, typeof(FederationProfileUpdateSpec), validators);
         });
 
@@ -285,20 +285,15 @@ namespace evteto.vcenter.identity.broker {
         }
 
         /// <summary>
-        /// Mutates the caller's dictionary instead of building a new one, so the same map ends up
-        /// holding idp, protocol and provision keys together. Dictionary.Add throws
-        /// ArgumentException on a duplicate key, so every idp_type, protocol_type and
-        /// provision_type value must be distinct, and this method can run only once per map.
+        /// Builds a new dictionary for each of the two validators, so neither sees the idp_type
+        /// cases or the other's cases.
         /// </summary>
-        private static void AddProtocolAndProvisionValidators(List<ConstraintValidator> validators, Dictionary<string, List<UnionValidator.FieldData>> cases) {
+        private static void AddProtocolAndProvisionValidators(List<ConstraintValidator> validators) {
+            var cases = new Dictionary<string, List<UnionValidator.FieldData>>();
             cases.Add("OIDC", Cases(new UnionValidator.FieldData("oidc_profile", false)));
             cases.Add("SAML", Cases(new UnionValidator.FieldData("saml_profile", false)));
-            // This validator and the idp_type one were given the same dictionary object that is
-            // still being filled here. Whichever validator reads it sees whatever entries it holds
-            // at that moment, including the ON_DEMAND and SCIM entries added below.
             validators.Add(new UnionValidator("protocol_type", cases));
-            // Added after the protocol_type validator is built, but into the same map that
-            // validator was given.
+            cases = new Dictionary<string, List<UnionValidator.FieldData>>();
             cases.Add("ON_DEMAND", Cases(new UnionValidator.FieldData("on_demand_provisioning", false)));
             // SCIM requires no extra field; the empty case still has to be present so SCIM counts
             // as a known provision_type value.
