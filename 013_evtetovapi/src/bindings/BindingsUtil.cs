@@ -41,9 +41,11 @@ namespace evteto.vapi.bindings
             return type != null && value != null && type.Name == value.Name;
         }
 
-        /// <summary>Text of a structure: its data value.</summary>
+        /// <summary>Text of a structure: its current data value.</summary>
         public static string ConvertToString(object structure, StructValue value)
         {
+            var s = structure as IStructure;
+            value = s != null ? s._GetDataValue() : value;
             return value != null ? value.ToString() : structure.GetType().FullName;
         }
 
