@@ -196,10 +196,6 @@ public class EdgeClusterCompatibilityTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The text is formed from the backing struct, which may not yet hold values set since the
-        /// last _GetDataValue call.
-        /// </summary>
         public override String ToString()
         {
             return BindingsUtil.ConvertToString(this, __origStructValue);

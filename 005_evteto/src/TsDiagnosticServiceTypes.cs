@@ -105,8 +105,6 @@ public class TsDiagnosticServiceTypes {
         }
 
         public override string ToString() {
-            // The member values are passed alongside the backing struct, which may lag behind them
-            // until _GetDataValue is called.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

@@ -193,8 +193,6 @@ namespace evteto {
         /// Return the string representation of this instance.
         /// </summary>
                         public override string ToString() {
-                            // ToString passes the stored StructValue too, so its output may
-                            // reflect what was last written to it.
                             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
                         }
                         /// <summary>

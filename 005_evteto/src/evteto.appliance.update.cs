@@ -373,10 +373,6 @@ namespace evteto {
                     return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
                 }
                 
-                /// <summary>
-                /// The string form is built from the backing struct, which only reflects setter
-                /// changes after _GetDataValue has run.
-                /// </summary>
                 public override string ToString(){
                     return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
                 }

@@ -72,8 +72,7 @@ public sealed class ComputePlacementSpec : evteto.vapi.bindings.IStaticStructure
     private System.String resourcePool;
     /// <summary>
     /// Backing runtime value. It is created once per instance and refreshed in place by
-    /// _GetDataValue. ToString and _HasTypeNameOf read it directly, so they see field values only
-    /// as of the last refresh.
+    /// _GetDataValue. _HasTypeNameOf reads it directly.
     /// </summary>
     private readonly StructValue __origStructValue;
 
@@ -254,8 +253,6 @@ public sealed class ComputePlacementSpec : evteto.vapi.bindings.IStaticStructure
     }
 
     public override String ToString() {
-        // This formats from the backing value, which holds member values only as of the last
-        // _GetDataValue call.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -767,8 +767,6 @@ namespace evteto.content {
         }
 
         public override string ToString() {
-            // Passes the backing value as it stands. It reflects fields only as of the last
-            // _GetDataValue, not setter calls made since.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -163,8 +163,6 @@ public class LibraryTypes {
         /// string representation of this object
         /// </returns>
         public override String ToString() {
-            // Passes the backing StructValue directly, so the text may not show setter changes
-            // made since the last _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

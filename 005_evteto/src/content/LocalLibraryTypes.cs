@@ -150,8 +150,6 @@ public sealed class DestinationSpec : IStaticStructure {
     }
 
     public override string ToString() {
-        // Formats from the backing struct, which holds only what the last _GetDataValue copied in,
-        // so unsynced setter changes may not appear.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

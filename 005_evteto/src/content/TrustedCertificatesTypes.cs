@@ -120,8 +120,6 @@ public class TrustedCertificatesTypes
 
         public override string ToString()
         {
-            // Formats from the backing struct, which may still hold old field values if
-            // _GetDataValue has not run since the last setter.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

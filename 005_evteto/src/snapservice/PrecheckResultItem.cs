@@ -192,8 +192,6 @@ namespace evteto.snapservice {
         }
 
         public override String ToString() {
-            // Passes the stored struct value along, which is only refreshed by _GetDataValue, so
-            // it may not reflect recent setter calls.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

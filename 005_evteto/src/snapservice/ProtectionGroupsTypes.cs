@@ -195,8 +195,6 @@ namespace evteto.snapservice {
             }
 
             public override string ToString() {
-                // Formats from the wrapped StructValue, which may lag behind setter calls until
-                // _GetDataValue runs.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

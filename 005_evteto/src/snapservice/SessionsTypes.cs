@@ -173,8 +173,6 @@ namespace evteto.snapservice {
             }
             
             public override string ToString() {
-                // Formats from the backing value, which may lag the members if no conversion has
-                // happened since the last setter.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
             

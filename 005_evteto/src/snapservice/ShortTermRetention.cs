@@ -123,8 +123,6 @@ namespace evteto.snapservice {
         }
         
         public override string ToString() {
-            // Output is built from the backing value, so it can show an older keepLast until
-            // _GetDataValue is called again.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         

@@ -565,8 +565,6 @@ namespace evteto.snapservice {
             }
 
             public override string ToString() {
-                // The string form is built from the backing value, which holds the field values
-                // only as of the last _GetDataValue or _Validate call.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -774,8 +772,6 @@ namespace evteto.snapservice {
             }
 
             public override string ToString() {
-                // The text form is built from the backing struct value, which holds the password
-                // once _GetDataValue has run, so take care where this string is written.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -797,8 +797,6 @@ public sealed class TransferEndpoint : evteto.vapi.bindings.IStaticStructure {
     }
 
     public override string ToString() {
-        // This passes the held struct value without syncing. The string may therefore reflect the
-        // state as of the last _GetDataValue call rather than the latest setters.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

@@ -594,8 +594,6 @@ public sealed class TransferEndpointState : evteto.vapi.bindings.IStaticStructur
     }
 
     public override string ToString() {
-        // The string is built from the held value without syncing first, so it may lag behind
-        // recent setter calls.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

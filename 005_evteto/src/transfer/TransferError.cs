@@ -335,8 +335,6 @@ public sealed class TransferError : evteto.vapi.bindings.IStaticStructure {
     }
 
     public override string ToString() {
-        // The string is built from the held value without syncing, so it may not show recent
-        // setter calls.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

@@ -412,9 +412,6 @@ namespace evteto.vcenter {
         }
 
         public override string ToString() {
-            // The stored backing value is passed as it stands. It holds field values only as of
-            // the last _GetDataValue or _Validate call, and setters called since then do not
-            // update it.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -663,7 +660,6 @@ namespace evteto.vcenter {
         }
 
         public override string ToString() {
-            // This reflects the field only as last written by _GetDataValue or _Validate.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -830,8 +826,6 @@ namespace evteto.vcenter {
         }
 
         public override string ToString() {
-            // This shows the backing value as last written, so setters called since the last
-            // _GetDataValue are not reflected.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -987,7 +981,6 @@ namespace evteto.vcenter {
         }
 
         public override string ToString() {
-            // The output reflects the field only as of the last _GetDataValue or _Validate call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -1285,7 +1278,6 @@ namespace evteto.vcenter {
         }
 
         public override string ToString() {
-            // This reflects field values only as last written by _GetDataValue or _Validate.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -1503,7 +1495,6 @@ namespace evteto.vcenter {
         }
 
         public override string ToString() {
-            // The output shows the version only as last written by _GetDataValue or _Validate.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

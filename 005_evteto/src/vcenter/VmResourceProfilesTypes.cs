@@ -124,10 +124,6 @@ namespace evteto.vcenter {
             public override Int32 GetHashCode() {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
-            /// <summary>
-            /// Rendering draws on both this object and the backing StructValue. A value printed
-            /// before _GetDataValue is called may not show fields that were set since.
-            /// </summary>
             public override String ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -406,8 +406,6 @@ return new evteto.vapi.bindings.type.VoidType();
             */
             public override string ToString()
             {
-                // The string form is built from the backing struct value, which reflects the
-                // fields only as of the last _GetDataValue call.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

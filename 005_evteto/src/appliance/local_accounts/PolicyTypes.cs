@@ -501,8 +501,6 @@ public class PolicyTypes { //class
         /// {@link String} representation of the structure.
         /// </return>
         public override string ToString() {
-            // Passes the backing data value directly, which _GetDataValue refreshes from the
-            // current fields.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -230,8 +230,6 @@ namespace evteto.cis.authz
 
             public override System.String ToString()
             {
-                // The backing value is passed as it is, so fields set after the last _GetDataValue
-                // call may not show in the output.
                 return bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

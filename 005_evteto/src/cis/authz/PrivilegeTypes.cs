@@ -119,10 +119,6 @@ namespace evteto.cis.authz {
                 public override int GetHashCode() {
                     return BindingsUtil.ComputeHashCode(this);
                 }
-                /// <summary>
-                /// This passes the backing value, which may hold field data left over from the last
-                /// _GetDataValue call rather than from the current setters.
-                /// </summary>
                 public override string ToString() {
                     return BindingsUtil.ConvertToString(this, this.__origStructValue);
                 }

@@ -144,8 +144,6 @@ namespace evteto.content.library
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                // Uses the backing struct for formatting, so output may lag behind setters until
-                // _GetDataValue has run.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

@@ -671,8 +671,6 @@ public sealed class SubscriptionInfo : IStaticStructure, IStructure {
     /// String representation
     ///</returns>
     public override String ToString() {
-       // Formats from the held struct value, which may lag setter changes until _GetDataValue
-       // runs.
        return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -274,8 +274,6 @@ public class UsagesTypes {
         /// a string representation of the object.
         /// </returns>
         public override string ToString() {
-            // Formats from both this instance and the backing value. The backing value may be
-            // stale if _GetDataValue has not run since the last setter call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -626,7 +624,6 @@ public class UsagesTypes {
         /// a string representation of the object.
         /// </returns>
         public override string ToString() {
-            // May show stale backing data if no refresh has happened since the last setter call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

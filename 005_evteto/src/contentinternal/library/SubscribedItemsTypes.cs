@@ -240,8 +240,6 @@ namespace evteto.contentinternal.library {
          }
 
          public override String ToString() {
-            // Passes the stored struct, which reflects the last serialization rather than the
-            // current fields until _GetDataValue runs again.
             return BindingsUtil.ConvertToString(this, __origStructValue);
          }
 

@@ -79,8 +79,6 @@ public class GroupTypes {
       return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override String ToString() {
-      // Prints from the backing struct, so it shows the field values from the last _GetDataValue
-      // call.
       return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
     private CreateSpec(evteto.vapi.data.StructValue origStructValue) {
@@ -220,7 +218,6 @@ public class GroupTypes {
       return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override String ToString() {
-      // Uses the backing struct, so values set after the last _GetDataValue call are not shown.
       return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
     private Info(evteto.vapi.data.StructValue origStructValue) {
@@ -341,7 +338,6 @@ public class GroupTypes {
       return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override String ToString() {
-      // Prints from the backing struct, which reflects only the last _GetDataValue call.
       return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
     private UpdateSpec(evteto.vapi.data.StructValue origStructValue) {

@@ -456,8 +456,6 @@ public class SgxTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override String ToString() {
-            // Formats from the backing StructValue, which is refreshed only by _GetDataValue.
-            // Setter changes show up here only after that method has run.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>

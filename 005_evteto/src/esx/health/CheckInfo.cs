@@ -174,8 +174,6 @@ return BindingsUtil.ComputeHashCode(this);
 
 public override string ToString()
 {
-// The string form is built from the wrapped struct value, which may be older than the current
-// field values.
 return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 

@@ -112,8 +112,6 @@ namespace evteto.esx.health {
         }
 
         public override string ToString() {
-            // This passes the wrapped value without syncing it first, so the text may show field
-            // values from before the last setter calls.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

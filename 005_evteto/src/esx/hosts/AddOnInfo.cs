@@ -145,8 +145,6 @@ public sealed class AddOnInfo : evteto.vapi.bindings.IStaticStructure
     }
 
     public override string ToString() {
-        // The backing struct value is passed alongside this instance, so its contents at call time
-        // may differ from the fields until _GetDataValue is called.
         return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

@@ -185,8 +185,6 @@ using System.Reflection;
         }
 
         public override string ToString() {
-            // The string is produced from the backing struct value, which may lag behind the typed
-            // fields until _GetDataValue has been called.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -331,8 +331,6 @@ namespace evteto.esx.licensing
             /// <returns>A string that represents the value of this instance.</returns>
             public override System.String ToString()
             {
-                // This is passed the held struct value, which is refreshed from the C# fields only
-                // by _GetDataValue.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -553,8 +551,6 @@ namespace evteto.esx.licensing
             /// <returns>A string that represents the value of this instance.</returns>
             public override System.String ToString()
             {
-                // The string comes from the held struct value, which reflects the fields as of the
-                // last _GetDataValue call.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -892,7 +888,6 @@ namespace evteto.esx.licensing
             /// <returns>A string that represents the value of this instance.</returns>
             public override System.String ToString()
             {
-                // The string reflects the struct value as of the last _GetDataValue call.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -1156,7 +1151,6 @@ namespace evteto.esx.licensing
             /// <returns>A string that represents the value of this instance.</returns>
             public override System.String ToString()
             {
-                // The string reflects the last values pushed by _GetDataValue.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -1366,7 +1360,6 @@ namespace evteto.esx.licensing
             /// <returns>A string that represents the value of this instance.</returns>
             public override System.String ToString()
             {
-                // The string reflects the list contents as of the last _GetDataValue call.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

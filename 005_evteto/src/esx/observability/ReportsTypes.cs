@@ -268,9 +268,6 @@ public class ReportsTypes {
         public override int GetHashCode() {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
-        /// <summary>
-        /// Passes the backing struct without first calling _GetDataValue.
-        /// </summary>
         public override string ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }

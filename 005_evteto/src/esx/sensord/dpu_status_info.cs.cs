@@ -185,8 +185,6 @@ namespace evteto.esx.sensord {
         }
 
         public override string ToString() {
-            // Passes the struct value as it stands, without calling _GetDataValue, so values set
-            // since the last copy may be missing from the output.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

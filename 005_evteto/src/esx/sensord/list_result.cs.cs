@@ -124,8 +124,6 @@ namespace evteto.esx.sensord {
         }
 
         public override string ToString() {
-            // Uses the struct value without refreshing it, so recent setter changes can be missing
-            // from the text.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -239,8 +239,6 @@ namespace evteto.esx.settings {
         }
 
         override public System.String ToString() {
-            // Both the instance and the backing value are passed. That backing value may not yet
-            // reflect setter calls that have not been flushed.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this,__origStructValue);
         }
 

@@ -136,8 +136,7 @@ namespace evteto.esx.settings {
         /// <summary>
         /// Wire-level structure this instance wraps. The typed fields below are the working copy;
         /// they are written into this value only when _GetDataValue runs (directly or through
-        /// _Validate). ToString and _HasTypeNameOf read this value as it stands, so they can show
-        /// older field values until _GetDataValue has been called after the last setter.
+        /// _Validate).
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -625,8 +624,6 @@ namespace evteto.esx.settings {
         /// String representation of this object instance
         /// </returns>
         public override string ToString() {
-            // Formats from the wrapped value, which can lag behind setters until _GetDataValue is
-            // called.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
     

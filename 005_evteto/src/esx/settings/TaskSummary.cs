@@ -28,7 +28,7 @@ namespace evteto.esx.settings {
 
         /// <summary>
         /// Wire-level structure for this summary. The id field is written into it only when
-        /// _GetDataValue runs, so ToString and _HasTypeNameOf can show a stale id until then.
+        /// _GetDataValue runs.
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
 

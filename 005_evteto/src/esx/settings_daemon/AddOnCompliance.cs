@@ -107,8 +107,6 @@ namespace evteto.esx.settings_daemon {
         }
 
         public override String ToString() {
-            // The stored value is passed as it stands, without a refresh. Its fields are those
-            // written by the last _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -83,7 +83,6 @@ namespace evteto.esx.settings_daemon {
         }
 
         public override String ToString() {
-            // The stored value is used without a refresh and reflects the last _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

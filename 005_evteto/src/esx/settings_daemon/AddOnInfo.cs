@@ -103,8 +103,6 @@ namespace evteto.esx.settings_daemon {
         }
 
         public override String ToString() {
-            // The stored value is passed without a refresh and shows the fields from the last
-            // _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -89,8 +89,6 @@ namespace evteto.esx.settings_daemon {
         }
 
         public override String ToString() {
-            // The stored value is passed without a refresh. It holds whatever the last
-            // _GetDataValue call wrote.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -146,8 +146,6 @@ namespace evteto.esx.settings_daemon {
         }
 
         public override String ToString() {
-            // The stored value is passed without a refresh and reflects the last _GetDataValue
-            // call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -425,8 +425,6 @@ namespace evteto.esx.settings_daemon {
         }
 
         public override String ToString() {
-            // The held value passed here reflects the fields only as of the last _GetDataValue
-            // call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

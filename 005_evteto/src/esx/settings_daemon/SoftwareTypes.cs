@@ -194,8 +194,6 @@ public class SoftwareTypes {
         }
 
         public override string ToString() {
-            // The text is built from __origStructValue, which holds only what the last
-            // _GetDataValue call wrote; fields set since then may not appear.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -197,8 +197,6 @@ namespace evteto.esx.settings_daemon {
         }
 
         public override string ToString() {
-            // Text is produced from the backing value, which only holds values copied by the last
-            // _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

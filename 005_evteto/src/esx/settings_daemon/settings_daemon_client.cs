@@ -347,8 +347,6 @@ namespace evteto.esx.settings_daemon {
          * @return String representation of this {@link BaseImageCompliance} instance.
          */
         public override string ToString() {
-            // The string form is produced from this instance together with its backing value, and
-            // it does not call _GetDataValue itself.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

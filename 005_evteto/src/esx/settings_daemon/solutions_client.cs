@@ -219,8 +219,6 @@ public sealed class SolutionInfo :
     /// Returns a string representation of the structure.
     /// </summary>
     public override string ToString() {
-        // The string is built from the backing value as well as this object. Setter changes may
-        // not show until _GetDataValue has run.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

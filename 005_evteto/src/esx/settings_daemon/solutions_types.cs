@@ -79,8 +79,7 @@ namespace evteto.esx.settings_daemon
 
         public evteto.vapi.data.StructValue _GetDataValue() {
             // Fields are copied into the struct value only here, on demand; setters alone never
-            // touch __origStructValue, so ToString and _HasTypeNameOf see stale or empty fields
-            // until this method has run at least once.
+            // touch __origStructValue.
             __origStructValue.SetField("solutions", evteto.vapi.bindings.BindingsUtil.ToDataValue(solutions, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("solutions")));
             __origStructValue.SetField("depots", evteto.vapi.bindings.BindingsUtil.ToDataValue(depots, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("depots")));
             // A null allowComponentDowngrade is passed through as is, so the field's own type
@@ -121,8 +120,6 @@ namespace evteto.esx.settings_daemon
         /// </summary>
         /// <returns>String representation of this ApplySpec structure</returns>
         public override string ToString() {
-            // Passes the backing struct value directly without refreshing it, so fields set since
-            // the last _GetDataValue call are not reflected in the text.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -232,8 +232,6 @@ namespace evteto.esx.software {
 
             /// Returns a string that represents the current structure.
             public override string ToString() {
-                // Uses the backing struct, which holds the values from the last _GetDataValue call
-                // or the runtime's population, not necessarily the current setters.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

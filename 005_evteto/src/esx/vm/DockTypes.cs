@@ -138,8 +138,6 @@ public class DockTypes {
         /// </summary>
         public override string ToString()
         {
-            // The backing struct is passed without calling _GetDataValue first, so the string
-            // output can lag behind field changes made since the last sync.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
@@ -287,8 +285,6 @@ public class DockTypes {
         /// </summary>
         public override string ToString()
         {
-            // This uses the backing struct without syncing it first, so the items shown are those
-            // captured at the most recent _GetDataValue call.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

@@ -251,8 +251,6 @@ namespace evteto.esx.vm
 
             public override String ToString()
             {
-              // Formats the stored StructValue, so it may not show setter changes until
-              // _GetDataValue has run.
               return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             /// <summary>
@@ -447,8 +445,6 @@ namespace evteto.esx.vm
 
             public override String ToString()
             {
-              // Formats the stored StructValue, which may lag behind setter changes until
-              // _GetDataValue has run.
               return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue()

@@ -261,8 +261,6 @@ public sealed class CreateSpec : evteto.vapi.bindings.IStaticStructure {
       return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override String ToString() {
-      // Passes the held struct along with the instance. Its contents may predate the latest setter
-      // calls if _GetDataValue has not run since then.
       return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -110,8 +110,6 @@ public class ProtectionGroupsTypes {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         public override string ToString() {
-            // ToString reads the held struct value, so a field changed by a setter after the last
-            // _GetDataValue call may not be shown until the struct value is synced again.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>

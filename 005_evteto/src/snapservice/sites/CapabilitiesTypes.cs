@@ -117,8 +117,6 @@ namespace evteto.snapservice.sites{
       }
 
       public override string ToString() {
-        // Text output is based on the stored StructValue, which may lag behind setters that have
-        // not yet been synced.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
       }
 

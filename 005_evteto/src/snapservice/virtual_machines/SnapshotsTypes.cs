@@ -124,8 +124,6 @@ namespace evteto.snapservice.virtual_machines {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                // The retained wire value is passed along with this instance. Fields changed since
-                // the last _GetDataValue call may not be visible until that call runs again.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             /// <summary>

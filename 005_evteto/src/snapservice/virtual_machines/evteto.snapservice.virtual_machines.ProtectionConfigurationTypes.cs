@@ -78,8 +78,6 @@ namespace evteto.snapservice.virtual_machines {
                 return EvtetoVapiBindings.BindingsUtil.ComputeHashCode(this);
             }
             public override String ToString() {
-                // The backing wire value is passed along with this instance, so the text may
-                // include what the last _GetDataValue call stored.
                 return EvtetoVapiBindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             /// <summary>

@@ -118,8 +118,6 @@ namespace evteto.vcenter.authorization {
             }
 
             public override String ToString() {
-                // Reads the backing value as it was at the last sync, so member changes made since
-                // then may not appear until _GetDataValue runs again.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

@@ -520,8 +520,6 @@ namespace evteto.vcenter.capacity {
             /// </summary>
             /// <returns> string </returns>
             public override string ToString() {
-                // The wrapped value is passed alongside the instance, so the string may reflect
-                // its contents at the time of the last serialization.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             
@@ -824,8 +822,6 @@ namespace evteto.vcenter.capacity {
             /// </summary>
             /// <returns> string </returns>
             public override string ToString() {
-                // The wrapped value is passed in as well, so the output depends on its last
-                // serialized state.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             

@@ -213,8 +213,6 @@ namespace evteto.vcenter.certificate_authority {
             }
 
             public override string ToString() {
-                // Formats using the backing value, which holds only what the last _GetDataValue
-                // call wrote, so fields set since then may not appear.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -133,8 +133,6 @@ namespace evteto.vcenter.consumption_domains
             }
             public override string ToString()
             {
-                // Passes the backing value as it stands, without syncing first, so setter changes
-                // since the last _GetDataValue call may not appear in the text.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

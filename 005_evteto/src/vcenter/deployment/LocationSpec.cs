@@ -202,8 +202,6 @@ public sealed class LocationSpec : IStaticStructure {
 
     public override string ToString()
     {
-        // Formatting reads the backing value, which reflects setter changes only after
-        // _GetDataValue has run.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

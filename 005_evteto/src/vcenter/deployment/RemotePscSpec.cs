@@ -144,8 +144,6 @@ namespace evteto.vcenter.deployment {
         }
 
         public override String ToString() {
-            // The text is built from the backing record. Fields set since the last conversion may
-            // not appear until _GetDataValue runs again.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -148,8 +148,6 @@ upgrade.</summary>     */
         }
 
         public override string ToString() {
-            // The string is built from __origStructValue. Fields set since the last _GetDataValue
-            // call may not yet be written into it.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -325,10 +323,6 @@ Services Controller (PSC) upgrade.</summary>     */
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The string reflects the stored StructValue, which lags behind setters until
-        /// _GetDataValue runs.
-        /// </summary>
         public override string ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
@@ -1190,7 +1184,6 @@ appliance.</summary>     */
         }
 
         public override string ToString() {
-            // Built from the stored value, which may lag behind recent setter calls.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

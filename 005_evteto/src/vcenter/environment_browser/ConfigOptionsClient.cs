@@ -223,8 +223,6 @@ public sealed class GetParams : evteto.vapi.bindings.IStaticStructure {
      * @return String representation of this instance.
      */
     public override string ToString() {
-        // The backing value is passed as well, so the text reflects whatever _GetDataValue last
-        // wrote into it.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -148,8 +148,6 @@ namespace evteto.vcenter.foundation_load_balancers {
              * Returns a string representation of this object.
              */
             public override string ToString() {
-               // The StructValue holds the field only as of the last _GetDataValue call; a value
-               // set after that call is not in it.
                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -328,8 +326,6 @@ namespace evteto.vcenter.foundation_load_balancers {
              * Returns a string representation of this object.
              */
             public override string ToString() {
-               // The StructValue holds the field only as of the last _GetDataValue call; a value
-               // set after that call is not in it.
                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

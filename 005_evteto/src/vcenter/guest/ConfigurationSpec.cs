@@ -261,8 +261,6 @@ namespace evteto.vcenter.guest {
     /// </summary>
     /// <returns>String representation of the current instance.</returns>
     public override String ToString() {
-        // ToString passes the raw struct, which was not synced here, so fields set since the last
-        // _GetDataValue call may not appear.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -353,9 +353,6 @@ namespace evteto.vcenter.hlm {
             /// </returns>
 
             public override string ToString() {
-                // This passes the stored struct value, which only changes when _GetDataValue runs.
-                // Setter calls made since the last sync may not show in the text until that method
-                // is called again.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 

@@ -334,10 +334,6 @@ namespace evteto.vcenter.identity {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Passes the backing StructValue along with this object. That value is not refreshed
-            /// here, so it may not reflect recent setter calls.
-            /// </summary>
             public override String ToString() {
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -189,7 +189,6 @@ namespace evteto.vcenter.internal_ {
         /// </summary>
         /// <returns></returns>
         public override String ToString() {
-            // The backing struct may lag behind the setters until _GetDataValue has run.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -400,7 +399,6 @@ namespace evteto.vcenter.internal_ {
         /// </summary>
         /// <returns></returns>
         public override String ToString() {
-            // The backing struct may not hold setter changes until _GetDataValue has run.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -119,8 +119,6 @@ namespace evteto.vcenter.inventory {
         /// </summary>
         /// <returns></returns>
         public override String ToString() {
-            // The struct passed here is the backing value, which may not yet hold setter changes
-            // until _GetDataValue runs.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

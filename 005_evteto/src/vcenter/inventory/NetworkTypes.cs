@@ -116,7 +116,6 @@ namespace evteto.vcenter.inventory {
         /// </summary>
         /// <returns></returns>
         public override String ToString() {
-            // The backing struct may lag behind setter changes until _GetDataValue has run.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -139,10 +139,6 @@ public class ServicesTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Builds the text from the kept struct as well as the object, so the output can reflect
-        /// field values from the last _GetDataValue call.
-        /// </summary>
         public override string ToString() {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }

@@ -1599,8 +1599,6 @@ namespace evteto.vcenter.namespace_management {
           /// A string representation of this object.
           /// </returns>
           public override string ToString() {
-            // This prints from the wrapped value without calling _GetDataValue first. Flags set
-            // since the last conversion may not show until _GetDataValue runs.
             return BindingsUtil.ConvertToString(this, __origStructValue);
           }
 

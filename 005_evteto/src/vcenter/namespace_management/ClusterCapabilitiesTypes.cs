@@ -518,7 +518,7 @@ namespace evteto.vcenter.namespace_management {
                 __origStructValue.SetField("supports_iaas_compute_policies", BindingsUtil.ToDataValue(this.supportsIaasComputePolicies, _GetType().GetField("supports_iaas_compute_policies")));
                 __origStructValue.SetField("supports_default_network_using_shared_subnets", BindingsUtil.ToDataValue(this.supportsDefaultNetworkUsingSharedSubnets, _GetType().GetField("supports_default_network_using_shared_subnets")));
                 // The returned object is the instance's own struct value. Changing its fields
-                // changes what ToString and _HasTypeNameOf see until the next call overwrites the
+                // changes what _HasTypeNameOf sees until the next call overwrites the
                 // known fields again. Fields the definition has but this class does not list are
                 // left as they were in the stored value.
                 return __origStructValue;
@@ -580,9 +580,6 @@ namespace evteto.vcenter.namespace_management {
             /// </summary>
             /// <returns>String representation of this object</returns>
             public override String ToString() {
-                // This passes the stored StructValue, which only reflects the C# fields as of the
-                // last _GetDataValue call (directly or through _Validate). A setter called after
-                // that is not in the stored value until _GetDataValue runs again.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
             /// <summary>
@@ -1074,8 +1071,6 @@ namespace evteto.vcenter.namespace_management {
             /// </summary>
             /// <returns>String representation of this object</returns>
             public override String ToString() {
-                // The string comes from the stored value, so it shows allows_upgrade as of the
-                // last _GetDataValue call, not necessarily the current field.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
             /// <summary>

@@ -175,8 +175,6 @@ public class ClusterCompatibilityTypes {
         }
 
         public override string ToString() {
-            // Prints from the backing value, so the output may lag behind setters until
-            // _GetDataValue or _Validate runs.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -489,9 +489,6 @@ namespace evteto.vcenter.namespace_management {
             /// {@inheritDoc}
             /// </summary>
             public override string ToString() {
-                // The stored StructValue is passed in as well as this object. Its fields are only
-                // refreshed by _GetDataValue, so a field changed by a setter since the last
-                // refresh may not be what this value holds.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

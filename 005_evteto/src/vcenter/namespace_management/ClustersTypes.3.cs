@@ -54,8 +54,6 @@ public partial class ClustersTypes {
 
          /** Converts this object to a string representation. */
         public override string ToString() {
-             // Passes the wrapped StructValue along with this object. Values set since the last
-             // _GetDataValue live in the C# fields, not yet in that struct.
              return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -102,10 +102,6 @@ namespace evteto.vcenter.namespace_management
           return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The string form is built from the object and the stored struct value. Field changes
-        /// since the last _GetDataValue call may therefore not appear in it.
-        /// </summary>
         public override string ToString()
         {
           return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);

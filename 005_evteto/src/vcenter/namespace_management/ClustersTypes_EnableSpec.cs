@@ -510,10 +510,6 @@ public partial class ClustersTypes {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Passes the backing struct value along with this object. In this code that value is
-        /// refreshed only by _GetDataValue, so it may lag behind recent setter calls.
-        /// </summary>
         public override String ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }

@@ -205,8 +205,6 @@ namespace evteto.vcenter.namespace_management {
             /// <para>A String representing the Structure object.</para>
             /// </returns>
             public override string ToString() {
-                // Uses the backing StructValue as well as the fields, so its output can reflect
-                // data from the last _GetDataValue call.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -419,8 +419,6 @@ namespace evteto.vcenter.namespace_management {
             /// object and its corresponding fields.
             /// </returns>
             public override string ToString() {
-                // Serializes from the wrapped struct together with this object. Fields set since
-                // the last call to _GetDataValue may not yet be in that struct.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

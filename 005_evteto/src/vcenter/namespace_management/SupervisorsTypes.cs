@@ -186,10 +186,6 @@ namespace evteto.vcenter.namespace_management {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// The wrapped struct is passed along with this instance. Its fields are not refreshed
-            /// first, so text may differ from the setters until _GetDataValue has been called.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
@@ -439,10 +435,6 @@ namespace evteto.vcenter.namespace_management {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// The wrapped struct is not synchronized before printing, so recent setter changes may
-            /// not appear until _GetDataValue runs.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
@@ -714,10 +706,6 @@ namespace evteto.vcenter.namespace_management {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Prints using the wrapped struct, which may lag behind setter changes until it is
-            /// serialized.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }

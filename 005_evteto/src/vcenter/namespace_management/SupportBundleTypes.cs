@@ -118,10 +118,6 @@ namespace evteto.vcenter.namespace_management {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Prints using the wrapped struct, which reflects setter changes only after
-            /// _GetDataValue has run.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
@@ -280,9 +276,6 @@ namespace evteto.vcenter.namespace_management {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// The wrapped struct may lag behind setter changes until it is serialized.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -300,8 +300,6 @@ namespace evteto.vcenter.namespace_management
                 return BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                // Passes the backing value as it stands, which holds whatever the last
-                // _GetDataValue call wrote.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
             /// <summary>

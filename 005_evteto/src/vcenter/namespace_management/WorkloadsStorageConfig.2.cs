@@ -141,8 +141,6 @@ namespace supervisors {
         /// </summary>
         /// <returns>A string that represents the current object.</returns>
         public override string ToString() {
-            // Uses the stored struct value as last written, which may lag behind setter calls made
-            // after the latest conversion.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -248,8 +248,6 @@ public sealed class WorkloadsStorageConfig :
      * @return The {@code String} value.
      */
     public override string ToString() {
-        // Passes the wrapped value as it was last synced, so fields changed since the last data
-        // value request may not show.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -179,10 +179,6 @@ namespace evteto.vcenter.namespace_management {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Formats from the held struct. Values set since the last _GetDataValue call may not
-            /// show up here.
-            /// </summary>
             public override String ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(
                 this,
@@ -892,10 +888,6 @@ namespace evteto.vcenter.namespace_management {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Formats from the held struct, so run _GetDataValue first to include recent setter
-            /// changes.
-            /// </summary>
             public override String ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(
                 this,

@@ -162,8 +162,6 @@ namespace supervisors {
         /// </summary>
         /// <returns>A string that represents the current object.</returns>
         public override string ToString() {
-            // Passes the stored struct value as it stands; if _GetDataValue has not run since the
-            // last setter call, the text can show older field values.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -25,8 +25,7 @@ namespace evteto.vcenter.namespaces {
 
             /// <summary>
             /// Every field write goes into this one StructValue, which is reused rather than
-            /// rebuilt, so ToString and _HasTypeNameOf read whatever the last _GetDataValue call
-            /// left in it.
+            /// rebuilt, so _HasTypeNameOf reads whatever the last _GetDataValue call left in it.
             /// </summary>
             private readonly StructValue __origStructValue;
 
@@ -176,8 +175,6 @@ namespace evteto.vcenter.namespaces {
             }
 
             public override string ToString() {
-                // Reads the stored struct value, which only reflects the fields after a
-                // _GetDataValue call.
                 return vapiBindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -94,10 +94,6 @@ public partial class InstancesTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Prints the wrapped StructValue. Setter changes reach that value only when _GetDataValue
-        /// runs.
-        /// </summary>
         override public string ToString() {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }

@@ -56,7 +56,7 @@ namespace evteto.vcenter.namespaces {
                     "self_service_namespace",BindingsUtil.ToDataValue(
                         this.selfServiceNamespace, _GetType().GetField("self_service_namespace")));
                 // The returned value is the live backing object held in the readonly field, so
-                // changes a caller makes to it are seen by ToString and _HasTypeNameOf on this
+                // changes a caller makes to it are seen by _HasTypeNameOf on this
                 // instance until the next _GetDataValue call overwrites the fields.
                 return __origStructValue;
             }
@@ -118,9 +118,6 @@ namespace evteto.vcenter.namespaces {
             ///</returns>
 
             public override string ToString() {
-                // The backing StructValue is passed as it stands and is not refreshed here, so
-                // unless _GetDataValue has been called since the last setter the printed text may
-                // show earlier field values.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -709,8 +706,6 @@ public override int GetHashCode() {
 /// the string instance representation for this.
 ///</returns>
 public override string ToString() {
-    // The backing value is printed as it stands without a refresh, so call _GetDataValue first to
-    // see up-to-date fields.
     return BindingsUtil.ConvertToString(this, this.__origStructValue);
 }
 private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
@@ -1440,8 +1435,6 @@ public override int GetHashCode() {
 /// the string instance representation for this.
 ///</returns>
 public override string ToString() {
-    // Unlike _GetDataValue, this does not refresh the backing value first, so the text may lag
-    // behind the setters.
     return BindingsUtil.ConvertToString(this, this.__origStructValue);
 }
 private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

@@ -282,10 +282,6 @@ public partial class InstancesTypes {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The stored struct value is passed unrefreshed, so the output reflects the last
-        /// serialization.
-        /// </summary>
         public override string ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
@@ -761,10 +757,6 @@ public partial class InstancesTypes {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Fields set after the last refresh of the struct value may not be reflected in this
-        /// output.
-        /// </summary>
         public override string ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
@@ -1341,10 +1333,6 @@ public partial class InstancesTypes {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// ToString passes the stored struct value as it is, so fields changed since the last
-        /// _GetDataValue or _Validate call may not show up in the output.
-        /// </summary>
         public override string ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }

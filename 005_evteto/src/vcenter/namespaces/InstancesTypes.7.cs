@@ -295,8 +295,6 @@ public partial class InstancesTypes {
         }
 
         public override string ToString() {
-            // The held struct value is passed alongside this object; the string can therefore
-            // depend on fields written by the last _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

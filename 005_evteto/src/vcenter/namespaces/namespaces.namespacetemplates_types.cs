@@ -139,8 +139,6 @@ public class NamespaceTemplatesTypes {
         }
 
         public override String ToString() {
-            // The stored struct is passed as is, and it is refreshed only by _GetDataValue, so its
-            // field values may lag behind the properties until that method has run.
             return global::evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

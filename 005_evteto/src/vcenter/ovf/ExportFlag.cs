@@ -185,8 +185,6 @@ namespace evteto.vcenter.ovf {
             }
             
             public override string ToString() {
-                // ToString reads the backing value directly, without syncing first, so fields set
-                // since the last _GetDataValue call may not show.
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             /// <summary>

@@ -153,8 +153,6 @@ namespace evteto.vcenter.ovf{
         }
 
         public override String ToString() {
-            // Uses the backing struct as last serialized; setter changes made since then appear
-            // only after _GetDataValue runs again.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

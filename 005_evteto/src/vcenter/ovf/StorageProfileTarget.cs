@@ -93,9 +93,6 @@ namespace evteto.vcenter.ovf{
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Reflects the backing struct as last serialized, not any setter calls made since.
-        /// </summary>
         public override String ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }

@@ -363,8 +363,6 @@ namespace evteto.vcenter.services {
             }
             
             public override string ToString() {
-                // Reads the backing struct directly, which _GetDataValue refreshes; before that
-                // refresh it may not show the latest setter values.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -127,8 +127,6 @@ namespace evteto.vcenter.storage {
             }
 
             public override string ToString() {
-                // The string form uses the backing value as it was last synced, which can lag
-                // behind the typed fields.
                 return global::evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -164,8 +164,6 @@ namespace evteto.vcenter.svcaccountmgmt {
 
             /// <returns>Human readable string representation of this structure.</returns>
             public override String ToString() {
-                // Uses the backing value, which reflects the fields only as of the last
-                // _GetDataValue call.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -499,8 +497,6 @@ namespace evteto.vcenter.svcaccountmgmt {
 
             /// <returns>Human readable string representation of this structure.</returns>
             public override String ToString() {
-                // Output is built from the backing value, which holds the password once
-                // _GetDataValue has run.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

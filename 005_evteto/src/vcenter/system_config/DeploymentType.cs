@@ -187,8 +187,6 @@ namespace evteto.vcenter.system_config {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                // Formats from the backing StructValue, which only picks up the current type after
-                // _GetDataValue has run; before that the text can lag behind Get_Type.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

@@ -145,8 +145,6 @@ private string ssoDomain;
 
             public override string ToString()
             {
-                // Formats from the wrapped struct value, which shows the latest setter values only
-                // after _GetDataValue has synced them.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -322,8 +322,6 @@ public class AssociationsTypes {
         }
 
         public override string ToString() {
-            // Prints from the retained StructValue, which holds the field values only as of the
-            // last _GetDataValue call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -139,9 +139,6 @@ namespace evteto.vcenter.telemetry {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Uses the backing value as last filled, without refreshing it from the fields.
-            /// </summary>
             override public string ToString()
             {
                 return BindingsUtil.ConvertToString(this, __origStructValue);

@@ -292,10 +292,6 @@ namespace evteto.vcenter.tokenservice
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Passes the backing value as it was last filled. Setter changes made since the last
-            /// _GetDataValue call are not copied into it here.
-            /// </summary>
             override public string ToString()
             {
                 return BindingsUtil.ConvertToString(this, __origStructValue);
@@ -579,9 +575,6 @@ namespace evteto.vcenter.tokenservice
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Uses the backing value as last filled, without refreshing it from the fields.
-            /// </summary>
             override public string ToString()
             {
                 return BindingsUtil.ConvertToString(this, __origStructValue);

@@ -116,10 +116,6 @@ namespace evteto.vcenter.tokenservice {
             return BindingsUtil.ComputeHashCode((IStaticStructure) this);
         }
 
-        /// <summary>
-        /// The exception text is rendered from the backing struct. Fields changed on the base but
-        /// not yet merged by _GetDataValue may not appear in it.
-        /// </summary>
         public override String Message {
             get {
                 return BindingsUtil.ConvertToString(this, __origStructValue);

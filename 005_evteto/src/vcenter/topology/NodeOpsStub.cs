@@ -313,8 +313,6 @@ namespace evteto.vcenter.topology {
             }
 
             public override String ToString() {
-                // Passes the held StructValue, whose fields reflect the last _GetDataValue call
-                // rather than any later setter calls.
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 

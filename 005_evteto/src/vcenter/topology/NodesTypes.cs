@@ -326,8 +326,6 @@ namespace evteto.vcenter.topology {
             }
 
             public override String ToString() {
-                // Includes the backing StructValue, so the output can show fields from the last
-                // marshalling.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -121,10 +121,6 @@ namespace evteto.vcenter.topology {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Renders from the backing value, which only holds current field values after
-            /// _GetDataValue has run at least once.
-            /// </summary>
             public override String ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -131,10 +131,6 @@ namespace evteto.vcenter.topology {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Text comes from the backing value, so it is stale until _GetDataValue has synced the
-            /// fields.
-            /// </summary>
             public override String ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }

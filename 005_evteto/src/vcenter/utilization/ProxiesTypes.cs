@@ -118,8 +118,6 @@ public class ProxiesTypes {
         }
 
         public override string ToString() {
-            // Passes the wrapped struct along with this object. Fields that have not been flushed
-            // by _GetDataValue may not be reflected there.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

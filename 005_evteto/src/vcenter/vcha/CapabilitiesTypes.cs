@@ -119,8 +119,6 @@ public class CapabilitiesTypes {
         }
 
         public override string ToString() {
-            // The wrapped struct is passed as it stands, so the text may show field values from
-            // the last _GetDataValue call rather than the current ones.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -104,8 +104,6 @@ public sealed class CertificateInfo : evteto.vapi.bindings.IStaticStructure {
     }
 
     public override string ToString() {
-        // The wrapped struct is used as it stands, so the text reflects the last _GetDataValue
-        // call.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

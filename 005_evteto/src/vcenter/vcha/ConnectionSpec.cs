@@ -283,8 +283,6 @@ namespace evteto.vcenter.vcha
 
       public override string ToString()
       {
-         // ToString reads the stored struct value, so it reflects fields only as of the last
-         // _GetDataValue call.
          return BindingsUtil.ConvertToString(this, this.__origStructValue);
       }
 

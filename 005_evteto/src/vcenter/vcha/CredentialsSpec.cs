@@ -150,7 +150,6 @@ namespace evteto.vcenter.vcha
 
       public override string ToString()
       {
-         // Output reflects the stored struct value as of the last serialization.
          return BindingsUtil.ConvertToString(this, this.__origStructValue);
       }
 

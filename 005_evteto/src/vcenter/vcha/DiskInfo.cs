@@ -173,7 +173,6 @@ namespace evteto.vcenter.vcha
 
       public override string ToString()
       {
-         // Output reflects the struct value as of the last serialization.
          return BindingsUtil.ConvertToString(this, this.__origStructValue);
       }
 

@@ -245,7 +245,6 @@ namespace evteto.vcenter.vcha
 
       public override string ToString()
       {
-         // Output reflects the state as of the last serialization.
          return BindingsUtil.ConvertToString(this, this.__origStructValue);
       }
 

@@ -198,7 +198,6 @@ namespace evteto.vcenter.vcha
 
       public override string ToString()
       {
-         // Output reflects the last serialized state.
          return BindingsUtil.ConvertToString(this, this.__origStructValue);
       }
 

@@ -225,8 +225,6 @@ namespace evteto.vcenter.vdcs {
         /// </summary>
         /// <returns> String representation for this instance </returns>
         public override string ToString() { 
-            // Prints from the backing value, which holds the properties as of the last
-            // _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -466,7 +466,6 @@ namespace evteto.vcenter.vdcs {
         /// </summary>
         /// <returns> String representation for this instance </returns>
         public override string ToString() { 
-            // Reads the backing value as last filled, not the properties directly.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -163,7 +163,6 @@ namespace evteto.vcenter.vdcs {
         /// </summary>
         /// <returns> String representation for this instance </returns>
         public override string ToString() { 
-            // Prints the backing value as of the last _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -239,7 +239,6 @@ namespace evteto.vcenter.vdcs {
         /// </summary>
         /// <returns> String representation for this instance </returns>
         public override string ToString() { 
-            // Uses the backing value as last filled.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -483,8 +483,6 @@ public sealed class PCIPassthroughModel : IStaticStructure, IStructure {
     /// </summary>
     /// <returns>String representation of this structure.</returns>
     public override string ToString() {
-        // Formats __origStructValue without calling _GetDataValue first, so setter changes made
-        // since the last synchronization are not reflected.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
     /// <summary>

@@ -283,8 +283,6 @@ namespace evteto.vcenter.vdcs {
         }
 
         public override string ToString() {
-            // Passes the backing value, which the setters do not update, so it can lag behind the
-            // fields until _GetDataValue has run.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -129,8 +129,6 @@ namespace evteto.vcenter.vdcs {
         }
 
         public override string ToString() {
-            // The backing value changes only in _GetDataValue, so setter changes made after the
-            // last conversion may not show here.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

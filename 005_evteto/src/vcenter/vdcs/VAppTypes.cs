@@ -21,8 +21,7 @@ public class VAppTypes {
         private VAppCustomizationModel customization;
         /// <summary>
         /// Holds the wire-format StructValue created at construction; _GetDataValue overwrites the
-        /// typed fields into it, and _HasTypeNameOf and ToString read it directly, so those two can
-        /// see stale field values until _GetDataValue has run.
+        /// typed fields into it, and _HasTypeNameOf reads it directly.
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
         public ConfigSpec() : 

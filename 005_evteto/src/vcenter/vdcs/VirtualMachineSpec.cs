@@ -1142,8 +1142,6 @@ namespace evteto.vcenter.vdcs {
         /// </summary>
         /// <return>String representation for this object.</return>
         public override string ToString() {
-            // Passes the stored StructValue as it stood after the last _GetDataValue call. It is
-            // not refreshed here, so setters called since then may not show in the text.
             return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
         }
         /// <summary>

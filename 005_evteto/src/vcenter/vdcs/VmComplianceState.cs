@@ -208,8 +208,6 @@ namespace evteto.vcenter.vdcs {
         /// String representation of the instance.
         /// </return>
         public override string ToString() {
-            // The backing struct is passed as well, so the text may reflect its state at the last
-            // _GetDataValue rather than current field values.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         

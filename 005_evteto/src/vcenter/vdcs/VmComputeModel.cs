@@ -491,8 +491,6 @@ namespace evteto.vcenter.vdcs {
         /// String representation of the instance.
         /// </return>
         public override string ToString() {
-            // The backing struct is passed too, so the text may show its state at the last
-            // _GetDataValue.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         

@@ -12,9 +12,8 @@ namespace evteto.vcenter.vdcs {
         private global::System.Nullable<bool> installBootRequired;
         private global::System.Nullable<long> installBootStopDelay;
         /// <summary>
-        /// Backing struct value that _GetDataValue writes into and hands back; ToString and
-        /// _HasTypeNameOf read it directly, so it reflects the fields only after _GetDataValue has
-        /// run.
+        /// Backing struct value that _GetDataValue writes into and hands back; _HasTypeNameOf
+        /// reads it directly.
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -138,8 +137,6 @@ namespace evteto.vcenter.vdcs {
         }
 
         public override string ToString() {
-            // Reads the backing struct, so it reflects the field values only as of the last
-            // serialization.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -147,8 +147,6 @@ namespace evteto.vcenter.vdcs {
 
 		
 		public override String ToString() {
-			// Uses the backing value for the text, which holds field values only as of the last
-			// _GetDataValue call.
 			return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -315,7 +315,6 @@ public sealed class VmdkDiskSpec : evteto.vapi.bindings.IStaticStructure  {
 
     // Returns a string that represents the current object.
     public override string ToString() {
-		// Passes the stored struct, which may not yet hold the latest setter values.
 		return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -105,8 +105,6 @@ public sealed class DomainInfo : evteto.vapi.bindings.IStaticStructure, evteto.v
     }
 
     public override string ToString() {
-        // Prints through the backing struct value, which may hold values from the last
-        // _GetDataValue call rather than the current fields.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 
@@ -233,8 +231,6 @@ public sealed class DomainSpec : evteto.vapi.bindings.IStaticStructure, evteto.v
     }
 
     public override string ToString() {
-        // Prints through the backing struct value, which holds the password once _GetDataValue has
-        // run.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

@@ -236,8 +236,6 @@ namespace evteto.appliance.logging.liagent {
             }
 
             public override string ToString() {
-                // Formats from __origStructValue, which holds only what the last _GetDataValue
-                // call wrote. Fields set after that call may not appear in the output.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -835,10 +833,6 @@ namespace evteto.appliance.logging.liagent {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// The exception message is the formatted struct value, so it reflects only the fields
-            /// written by the last _GetDataValue call.
-            /// </summary>
             public override string Message {
                 get {
                     return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);

@@ -142,8 +142,6 @@ public class ConfigurationTypes {
 		/// </summary>
 		/// <returns>string representation of this instance</returns>
 		public override String ToString() {
-			// This prints the held StructValue as it was last filled, so fields changed since the
-			// last _GetDataValue call may not show.
 			return BindingsUtil.ConvertToString(this, __origStructValue);
 		}
 		/// <summary>

@@ -73,8 +73,7 @@ namespace evteto.appliance.system.security {
 
             public evteto.vapi.data.StructValue _GetDataValue() {
                 // The field is copied from the typed member into the struct only here, not in
-                // SetEnabled; ToString and _HasTypeNameOf read the struct directly and may show
-                // stale data until this has run.
+                // SetEnabled.
                 __origStructValue.SetField("enabled", evteto.vapi.bindings.BindingsUtil.ToDataValue(enabled, _GetType().GetField("enabled")));
                return __origStructValue;
             }
@@ -161,8 +160,6 @@ namespace evteto.appliance.system.security {
             /// </pre>
             /// </returns>
             public override System.String ToString() {
-                // Formats from the stored struct, which only reflects the field after a
-                // _GetDataValue call.
                 return  evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
     

@@ -710,8 +710,6 @@ namespace evteto.appliance.techpreview.localaccounts {
             ///
             ///</summary>
             public override String ToString() {
-              // The text is built from the backing StructValue. Fields set since the last
-              // _GetDataValue call may not show until that runs.
               return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -1051,7 +1049,6 @@ namespace evteto.appliance.techpreview.localaccounts {
             ///
             ///</summary>
             public override String ToString() {
-              // The text reflects the backing value as of the last _GetDataValue call.
               return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -1375,8 +1372,6 @@ namespace evteto.appliance.techpreview.localaccounts {
             ///
             ///</summary>
             public override String ToString() {
-              // The text is built from the backing value, which may hold the password once
-              // _GetDataValue has run.
               return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -124,10 +124,6 @@ public class VcenterTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Formats from the backing value. Output may lag behind the setters until _GetDataValue
-        /// has run.
-        /// </summary>
         public override String ToString() {
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }

@@ -112,9 +112,6 @@ namespace evteto.contentinternal.library.item {
             <returns>String representation of the object.</returns>
             */
             public override string ToString() {
-                // Formats from the backing value, which the setters do not touch until
-                // _GetDataValue runs. The output can therefore lag behind recent SetKey or
-                // SetValue calls.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             /*

@@ -180,8 +180,6 @@ public class LibraryTypes {
         }
 
         public override string ToString() {
-            // The text form is built from the backing StructValue. It may not reflect setter
-            // changes until _GetDataValue has copied them in.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -580,8 +578,6 @@ public class LibraryTypes {
         }
 
         public override string ToString() {
-            // The text comes from the backing StructValue, which holds setter changes only after
-            // _GetDataValue has run.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -254,8 +254,6 @@ public sealed class ValidateResult : IStaticStructure {
      * \returns string The string representation of this object.
      */
     public override string ToString() {
-        // Passes the backing value too, so the output can differ depending on whether
-        // _GetDataValue has been called since the last setter call.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

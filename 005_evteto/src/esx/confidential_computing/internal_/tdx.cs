@@ -131,7 +131,7 @@ public class TdxTypes {
 
         /// <summary>
         /// Setters change only the private fields. This value catches up only when _GetDataValue
-        /// runs, but ToString and _HasTypeNameOf read it directly.
+        /// runs.
         /// </summary>
         private readonly StructValue __origStructValue;
 

@@ -142,7 +142,6 @@ namespace evteto.esx.health.clusters {
         }
 
         public override string ToString() {
-            // Passes the backing struct as it stands, without refreshing it from the fields first.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

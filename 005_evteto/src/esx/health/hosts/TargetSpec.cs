@@ -126,8 +126,6 @@ public sealed class TargetSpec : evteto.vapi.bindings.IStaticStructure {
     /// <summary>Formats the structure using structure_name{field_name =
     /// field_value,...} notation.</summary>
     public override System.String ToString() {
-        // This formats using the wrapped struct, which holds field values only as of the last
-        // _GetDataValue call.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

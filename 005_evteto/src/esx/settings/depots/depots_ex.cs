@@ -98,10 +98,6 @@ namespace evteto.esx.settings.depots {
             public override int GetHashCode() {
                 return BindingsUtil.ComputeHashCode(this);
             }
-            /// <summary>
-            /// Formatting uses the wrapped value, which holds only what the last serialization
-            /// wrote, so fields set since then may not appear.
-            /// </summary>
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -182,10 +182,6 @@ namespace evteto.esx.settings.internal_ {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Text comes from BindingsUtil using the kept struct. If _GetDataValue has not been
-            /// called, that struct may lack the latest setter values.
-            /// </summary>
             public override String ToString() {
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -89,8 +89,6 @@ namespace evteto.esx.settings.internal_ {
             }
 
             public override string ToString() {
-                // The output text comes from the backing StructValue, which may lag behind the
-                // setters until _GetDataValue is called.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -528,8 +528,6 @@ public class SoftwareTypes {
         }
 
         public override string ToString() {
-            // This formats from the backing StructValue, which reflects field changes only after
-            // _GetDataValue has run.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -295,8 +295,6 @@ public class SnapshotsTypes {
         /// object to a string.</para>
         /// </summary>
         public override string ToString() {
-            // The stored struct value is passed as it stands. Field changes made since the last
-            // _GetDataValue call may not be reflected unless the conversion helper refreshes it.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

@@ -89,8 +89,6 @@ namespace evteto.stats.provider.values {
         }
 
         public override string ToString() {
-            // The original struct value is passed along as well, so the string can show what was
-            // last written by _GetDataValue.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

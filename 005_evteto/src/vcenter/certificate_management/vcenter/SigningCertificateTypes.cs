@@ -123,8 +123,6 @@ public class SigningCertificateTypes {
         }
 
         public override String ToString() {
-            // The backing struct value passed here holds only what the last _GetDataValue call
-            // wrote; setters called since then are not in it until the next conversion.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -264,8 +262,7 @@ public class SigningCertificateTypes {
         }
 
         public override String ToString() {
-            // The output comes from the backing struct value, so it includes the private key once
-            // _GetDataValue has written it.
+            // The output includes the private key.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -177,8 +177,6 @@ namespace evteto.vcenter.compute.policies
          }
         /// <returns>String representation of this instance.</returns>
         public override string ToString() {
-           // The text is produced from this object and the stored StructValue, which may lag the
-           // properties until _GetDataValue is called.
            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

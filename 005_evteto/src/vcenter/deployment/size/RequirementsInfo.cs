@@ -218,8 +218,6 @@ public sealed class RequirementsInfo : evteto.vapi.bindings.IStaticStructure, ev
     }
 
     public override string ToString() {
-        // The text comes from the stored value and may miss changes not yet written by
-        // _GetDataValue.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

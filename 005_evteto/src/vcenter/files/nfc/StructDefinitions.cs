@@ -167,8 +167,6 @@ public override int GetHashCode()
 
 public override String ToString()
 {
-    // Reads the backing value as last synced, so setter calls made after the last _GetDataValue
-    // may not be reflected.
     return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 

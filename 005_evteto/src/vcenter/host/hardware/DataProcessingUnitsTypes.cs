@@ -316,10 +316,6 @@ namespace evteto.vcenter.host.hardware {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Formats the stored struct value as it was last written. Setter calls are not
-            /// reflected there until _GetDataValue has run.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -327,8 +327,6 @@ return ValueOf(base.Name);
             }
 
             public override String ToString() {
-                // Rendered from origStructValue, which is refreshed only by _GetDataValue, so the
-                // text can lag behind setters called since then.
                 return BindingsUtil.ConvertToString(this, origStructValue);
             }
 

@@ -111,8 +111,6 @@ public override int GetHashCode() {
  * @return A String representation for this Object.
  */
 public override string ToString() {
- // ToString is given the backing struct as well as this object, so its output can reflect struct
- // contents that have not yet been re-synced from the setters.
  return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 /// <summary>

@@ -171,8 +171,6 @@ namespace evteto.vcenter.host.maintenance {
             }
 
             public override string ToString() {
-                // Formatting is based on the stored StructValue as last written, not on the
-                // current field values.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 

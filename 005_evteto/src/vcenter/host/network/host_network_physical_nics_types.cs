@@ -168,8 +168,6 @@ return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
 /// Struct representation in string format.
 /// </return>
 public override string ToString() {
-// The backing value is passed as it stands and is not refreshed here, so fields set since the last
-// _GetDataValue call may not appear in the text it produces.
 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
 }
 

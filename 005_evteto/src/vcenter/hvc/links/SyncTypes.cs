@@ -109,8 +109,6 @@ namespace evteto.vcenter.hvc.links {
             ///<summary>Return a string representation of this object.</summary>
             ///<return>A string representation of the object.</return>
             public override string ToString() {
-                // The string comes from the backing struct as well as the instance, so it can
-                // differ from the fields if _GetDataValue has not run since they changed.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -263,8 +263,6 @@ namespace evteto.vcenter.identity.broker{
         /// A string representation of this structure instance.
         /// </return>
         public override string ToString() {
-            // Prints from the wrapped value. Before any _GetDataValue call that value can still be
-            // empty even though the typed fields are set.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

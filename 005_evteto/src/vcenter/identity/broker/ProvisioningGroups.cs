@@ -217,8 +217,6 @@ namespace evteto.vcenter.identity.broker{
         /// A string representation of this structure instance.
         /// </return>
         public override string ToString() {
-            // Reads the wrapped value, which shows the set fields only after _GetDataValue has
-            // run.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

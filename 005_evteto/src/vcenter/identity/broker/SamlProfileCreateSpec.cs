@@ -555,8 +555,6 @@ namespace evteto.vcenter.identity.broker{
         /// A string representation of this structure instance.
         /// </return>
         public override string ToString() {
-            // Reads the wrapped value, which reflects the typed fields only after a _GetDataValue
-            // call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -492,7 +492,6 @@ namespace evteto.vcenter.identity.broker{
         /// A string representation of this structure instance.
         /// </return>
         public override string ToString() {
-            // Prints the wrapped value, which matches the typed fields only after _GetDataValue.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

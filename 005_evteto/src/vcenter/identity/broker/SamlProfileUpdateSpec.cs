@@ -320,10 +320,6 @@ namespace evteto.vcenter.identity.broker {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Passes the backing struct as it is, without syncing, so fields set since the last
-        /// _GetDataValue may not appear in the text.
-        /// </summary>
         public override string ToString() {
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }

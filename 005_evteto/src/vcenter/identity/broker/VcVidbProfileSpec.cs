@@ -163,7 +163,6 @@ namespace evteto.vcenter.identity.broker
         }
 
         public override String ToString() {
-            // Printed from the backing value, which lags setters until the data value is rebuilt.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

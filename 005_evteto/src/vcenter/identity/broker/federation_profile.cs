@@ -828,9 +828,6 @@ VCVIDB = 6,
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The backing value passed here holds the secret after any _GetDataValue call.
-        /// </summary>
         public override string ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }

@@ -196,8 +196,6 @@ public sealed class LocationConfig : IStaticStructure {
     /// string
     /// </returns>
     public override string ToString() {
-        // The string form is built from the backing struct value, which may lag behind the setters
-        // until _GetDataValue has been called.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
     

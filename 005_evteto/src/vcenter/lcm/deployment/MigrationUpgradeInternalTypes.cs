@@ -209,8 +209,6 @@ namespace evteto.vcenter.lcm.deployment {
             /// type and value of this instance.
             /// </summary>
             public override String ToString() {
-                // The string is built from the backing StructValue, which reflects the members
-                // only as of the last _GetDataValue call.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

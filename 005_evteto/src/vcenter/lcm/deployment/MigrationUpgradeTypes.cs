@@ -497,10 +497,6 @@ namespace evteto.vcenter.lcm.deployment
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
     
-            /// <summary>
-            /// Passes both this object and the wrapped structure to the helper. Setter changes may
-            /// only show in the text after _GetDataValue has written them.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }

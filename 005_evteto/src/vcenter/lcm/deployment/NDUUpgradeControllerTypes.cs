@@ -220,8 +220,6 @@ public sealed class UpgradeConfiguration : evteto.vapi.bindings.IStaticStructure
      }
 
      public override  string ToString() {
-        // Formatting uses the backing struct, which may be out of date until _GetDataValue has
-        // run.
         return BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
      }
 

@@ -1303,8 +1303,6 @@ namespace evteto.vcenter.lcm.deployment
             return BindingsUtil.ComputeHashCode(this);
         }
         public override string ToString() {
-            // Formats using the backing struct. Fields not yet pushed by _GetDataValue may not
-            // show their latest values.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

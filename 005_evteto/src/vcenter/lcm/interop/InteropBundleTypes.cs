@@ -129,8 +129,6 @@ public class InteropBundleTypes {
         /// String representation of this SetSpec instance
         /// </returns>
         public override string ToString() {
-            // ToString reads the backing value as it was last filled, so it may not reflect
-            // SetData until _GetDataValue has run.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>

@@ -265,10 +265,6 @@ public class VulnerabilitiesTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Passes the backing struct as it was last written, so fields set after the last
-        /// _GetDataValue call may not show.
-        /// </summary>
         public override string ToString() {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }

@@ -507,8 +507,6 @@ namespace evteto.vcenter.lcm.update {
       }
 
       public override string ToString() {
-        // Printing uses the wrapped StructValue, so a value changed by a setter but not yet
-        // written by _GetDataValue may not appear.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure) this, this.__origStructValue);
       }
 

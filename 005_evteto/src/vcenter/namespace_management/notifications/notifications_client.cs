@@ -320,10 +320,6 @@ public class WebHookError : evteto.vapi.bindings.ApiError, evteto.vapi.bindings.
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The exception message is the structure rendered from the stored ErrorValue, which shows
-        /// error_type only after _GetDataValue has copied it in.
-        /// </summary>
         public override string Message
         {
             get

@@ -199,10 +199,6 @@ namespace evteto.vcenter.namespace_management.storage {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Receives the backing struct value as well, so the text reflects that value's current
-            /// contents, which are refreshed only by _GetDataValue.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }

@@ -443,8 +443,6 @@ namespace evteto.vcenter.namespace_management.supervisor_services{
             }
 
             public override string ToString() {
-                // Receives __origStructValue, which holds only the values from the last
-                // _GetDataValue call along with any extra fields.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

@@ -199,8 +199,6 @@ public class EventsTypes {
         /// implemented by dynamic structure type.
         /// </summary>
         override public string ToString() {
-            // The backing value is passed as it stands. It holds member values only as of the last
-            // _GetDataValue call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -200,8 +200,6 @@ public sealed class ImageRegistry : evteto.vapi.bindings.IStaticStructure {
     /// implemented by dynamic structure type.
     /// </summary>
     override public string ToString() {
-        // ToString uses the backing value as last written, so it may show stale or empty fields
-        // until _GetDataValue has run.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

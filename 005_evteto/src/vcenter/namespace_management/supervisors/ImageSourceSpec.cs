@@ -145,7 +145,6 @@ public sealed class ImageSourceSpec : evteto.vapi.bindings.IStaticStructure {
     /// implemented by dynamic structure type.
     /// </summary>
     override public string ToString() {
-        // ToString shows the backing value as last written by _GetDataValue.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -193,7 +193,6 @@ public sealed class ImageSyncConfig : evteto.vapi.bindings.IStaticStructure {
     /// implemented by dynamic structure type.
     /// </summary>
     override public string ToString() {
-        // ToString uses the backing value as last written by _GetDataValue.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

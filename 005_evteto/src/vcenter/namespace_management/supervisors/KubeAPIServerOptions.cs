@@ -120,7 +120,6 @@ public sealed class KubeAPIServerOptions : evteto.vapi.bindings.IStaticStructure
     /// implemented by dynamic structure type.
     /// </summary>
     override public string ToString() {
-        // ToString shows the backing value as last written by _GetDataValue.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

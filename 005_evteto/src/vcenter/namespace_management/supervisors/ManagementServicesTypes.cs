@@ -136,7 +136,6 @@ public class ManagementServicesTypes {
         }
 
         public override string ToString() {
-            // Passes the stored StructValue as it stands, without calling _GetDataValue first.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

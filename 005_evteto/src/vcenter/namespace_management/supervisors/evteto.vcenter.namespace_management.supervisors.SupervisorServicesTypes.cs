@@ -128,8 +128,7 @@ namespace evteto.vcenter.namespace_management.supervisors
             private char[] yamlServiceConfig;
             /// <summary>
             /// Starts as an empty struct carrying only the type name; _GetDataValue fills it, and
-            /// ToString and _HasTypeNameOf read it directly, so they see field values only as of
-            /// the last _GetDataValue call.
+            /// _HasTypeNameOf reads it directly.
             /// </summary>
             private readonly evteto.vapi.data.StructValue __origStructValue;
             /// <summary>

@@ -174,10 +174,6 @@ namespace evteto.vcenter.namespaces.management_services {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The stored struct value holds only the fields written by the last _GetDataValue call.
-        /// Before any such call it holds just the type name.
-        /// </summary>
         public override string ToString() {
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }

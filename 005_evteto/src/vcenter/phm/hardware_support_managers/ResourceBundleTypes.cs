@@ -95,8 +95,6 @@ public class ResourceBundleTypes {
     }
 
     public override string ToString() {
-        // String form is taken from the backing value, which only reflects fields as of the last
-        // _GetDataValue call.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

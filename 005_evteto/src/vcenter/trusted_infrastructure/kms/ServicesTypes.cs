@@ -18,8 +18,7 @@ public class ServicesTypes {
         private string group;
         private string trustAuthorityCluster;
         /// <summary>
-        /// Every instance wraps one StructValue for its whole life; _GetDataValue writes into it,
-        /// so values read back, such as ToString output, depend on when it was last refreshed.
+        /// Every instance wraps one StructValue for its whole life; _GetDataValue writes into it.
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
         public Summary() : this(CreateEmptyStructValue()) {
@@ -105,10 +104,6 @@ public class ServicesTypes {
         public override int GetHashCode() {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
-        /// <summary>
-        /// ToString reads the wrapped value, so fields set after the last _GetDataValue call may
-        /// not show.
-        /// </summary>
         public override String ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }

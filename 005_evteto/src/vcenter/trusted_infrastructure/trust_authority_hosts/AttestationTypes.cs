@@ -308,8 +308,6 @@ public override int GetHashCode() {
 }
 
 public override string ToString() {
-    // The string form is built from the stored struct value, which is only refreshed when
-    // _GetDataValue runs.
     return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 

@@ -322,8 +322,6 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters
             
             public override string ToString()
             {
-                // Passes the backing value along with the instance; values that have not yet been
-                // flushed by _GetDataValue may not be reflected.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             

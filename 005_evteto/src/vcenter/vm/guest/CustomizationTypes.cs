@@ -93,8 +93,6 @@ namespace evteto.vcenter.vm.guest {
             }
 
             public override string ToString() {
-                // Formatting uses the backing struct as last written, so fields set since the last
-                // _GetDataValue may not show.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 

@@ -235,8 +235,6 @@ public class InstallerTypes {
         /// string representation.
         /// </summary>
         public override string ToString() {
-            // Formats from the backing structure passed here. The result reflects the field values
-            // last written into that structure by _GetDataValue.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

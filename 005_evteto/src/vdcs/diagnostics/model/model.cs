@@ -120,8 +120,6 @@ namespace evteto.vdcs.diagnostics.model {
         /// Return the string representation of the ApiCallDiagnostics instance
         /// </summary><return>String representation of ApiCallDiagnostics instance</return>
         public override string ToString() {
-            // Uses the wrapped StructValue without syncing, so unsynced field changes may not
-            // show.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
@@ -280,8 +278,6 @@ namespace evteto.vdcs.diagnostics.model {
         /// Return the string representation of the Sample instance
         /// </summary><return>String representation of Sample instance</return>
         public override string ToString() {
-            // Uses the wrapped StructValue without syncing, so unsynced field changes may not
-            // show.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
@@ -510,8 +506,6 @@ namespace evteto.vdcs.diagnostics.model {
         /// Return the string representation of the SampledValue instance
         /// </summary><return>String representation of SampledValue instance</return>
         public override string ToString() {
-            // Uses the wrapped StructValue without syncing, so unsynced field changes may not
-            // show.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

@@ -398,8 +398,6 @@ public sealed class LicenseProductType : ApiEnumeration<LicenseProductType> {
 		
 		public override String ToString()
 		{
-		    // Uses the held struct, which may not reflect setters called since the last
-		    // _GetDataValue.
 		    return BindingsUtil.ConvertToString(this, __origStructValue);
 		}
 // Builder Class for ListResult

@@ -234,10 +234,6 @@ namespace evteto.contentinternal.replication.group_.library {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Uses the backing StructValue, which holds only the values written by the last
-            /// _GetDataValue call, so a setter called after that call may not show up in the text.
-            /// </summary>
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }

@@ -234,8 +234,6 @@ namespace evteto.contentinternal.replication.group_.library {
             /// Returns a string that represents the current object.
             /// </summary>
             public override string ToString() {
-                // Renders from the owned StructValue. Values set since the last _GetDataValue call
-                // are only reflected if the runtime re-syncs them.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             /// <summary>

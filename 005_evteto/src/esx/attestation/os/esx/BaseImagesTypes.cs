@@ -149,8 +149,6 @@ public class BaseImagesTypes {
         /// StructType.toString() recursively displays the fields and nested structs
         /// </summary>
         public override string ToString() {
-            // Reads the backing struct, which holds only the values copied in by the last
-            // _GetDataValue call.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 

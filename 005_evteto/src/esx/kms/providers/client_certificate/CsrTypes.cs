@@ -11,8 +11,7 @@ namespace evteto.esx.kms.providers.client_certificate {
             private string csr;
             private char[] privateKey;
             /// <summary>
-            /// Backing wire value under the "info" type name. The setters never write to it, so
-            /// _HasTypeNameOf and ToString see it as of the last _GetDataValue call.
+            /// Backing wire value under the "info" type name. The setters never write to it.
             /// </summary>
             private readonly evteto.vapi.data.StructValue __origStructValue;
             public Info() : this(CreateEmptyStructValue()) {

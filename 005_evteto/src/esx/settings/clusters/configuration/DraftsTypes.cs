@@ -291,8 +291,6 @@ namespace evteto.esx.settings.clusters.configuration {
             }
 
             public override string ToString() {
-                // The text is produced with __origStructValue, which reflects the fields only as
-                // of the last _GetDataValue call.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

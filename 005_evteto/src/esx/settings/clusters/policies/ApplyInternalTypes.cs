@@ -185,8 +185,6 @@ namespace evteto.esx.settings.clusters.policies {
             }
 
             public override string ToString() {
-                // Passes the backing struct value too, so the text may reflect that value as it
-                // stood after the last serialisation.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

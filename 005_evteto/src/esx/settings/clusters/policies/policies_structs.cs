@@ -115,8 +115,6 @@ namespace evteto.esx.settings.clusters.policies {
         /// A string that represents the current IStaticStructure.
         /// </returns>
         public override string ToString() {
-            // The backing StructValue is passed as is, so the text reflects the fields as of the
-            // last _GetDataValue call and not the current setter values.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

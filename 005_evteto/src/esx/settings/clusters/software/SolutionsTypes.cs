@@ -126,8 +126,6 @@ namespace evteto.esx.settings.clusters.software {
             }
             public override string ToString()
             {
-                // Text output is built from this object together with the wrapped struct value,
-                // which holds the dictionary only as of the last _GetDataValue call.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

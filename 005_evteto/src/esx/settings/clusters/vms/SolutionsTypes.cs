@@ -165,9 +165,6 @@ namespace evteto.esx.settings.clusters.vms {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override String ToString() {
-                // The string form is built from the backing StructValue as well as the instance.
-                // Fields set since the last _GetDataValue call may not appear until that method
-                // runs again.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {

@@ -129,8 +129,6 @@ namespace evteto.esx.settings.clusters.vms {
             /// </summary>
             /// <returns>String representation of this instance.</returns>
             public override String ToString() {
-                // The text is built from the backing StructValue, which holds only what the last
-                // _GetDataValue call wrote; member changes made since then are not shown.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

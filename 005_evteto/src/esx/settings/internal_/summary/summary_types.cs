@@ -96,7 +96,7 @@ namespace evteto.esx.settings.internal_.summary
 			this.__origStructValue.SetField("summary", BindingsUtil.ToDataValue(this.summary, _GetType().GetField("summary")));
 			this.__origStructValue.SetField("software", BindingsUtil.ToDataValue(this.software, _GetType().GetField("software")));
 			// The returned StructValue is shared with this object, so a caller that edits it
-			// changes what ToString and _HasTypeNameOf see until the next _GetDataValue call.
+			// changes what _HasTypeNameOf sees until the next _GetDataValue call.
 			return this.__origStructValue;          
         }
 
@@ -199,8 +199,6 @@ namespace evteto.esx.settings.internal_.summary
 	    }
 
         public override string ToString() { 
-			// Prints the backing value, which holds only what the last _GetDataValue call copied
-			// into it; setter changes made since then are not shown.
 			return BindingsUtil.ConvertToString(this, __origStructValue);
 	    }
 

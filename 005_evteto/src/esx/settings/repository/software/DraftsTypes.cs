@@ -232,8 +232,6 @@ public class DraftsTypes {
         }
 
         public override string ToString() {
-            // This formats from __origStructValue, which reflects setter changes only after
-            // _GetDataValue has copied them in.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -193,10 +193,6 @@ namespace evteto.snapservice.reports.clusters.virtual_machines {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Formats from the backing structure, which holds property values only as of the last
-            /// _GetDataValue call.
-            /// </summary>
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }

@@ -594,8 +594,6 @@ public class SummaryTypes {
     }
 
     public override string ToString() {
-      // The StructValue is passed as it stands and is not synced here, so its fields may lag
-      // behind the setters until _GetDataValue is called.
       return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 
@@ -736,8 +734,6 @@ public class SummaryTypes {
     }
 
     public override string ToString() {
-      // The StructValue is passed as it stands and is not synced here, so its fields may lag
-      // behind the setters until _GetDataValue is called.
       return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 
@@ -840,8 +836,6 @@ public class SummaryTypes {
     }
 
     public override string ToString() {
-      // The StructValue is passed as it stands and is not synced here, so its fields may lag
-      // behind the setters until _GetDataValue is called.
       return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

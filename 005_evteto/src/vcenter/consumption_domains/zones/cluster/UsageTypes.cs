@@ -110,7 +110,7 @@ public evteto.vapi.bindings.type.StructType _GetType() {
 
 /// <summary>
 /// Fields are copied into the backing StructValue only when this runs. Anything that reads
-/// __origStructValue directly, such as _HasTypeNameOf or ToString, sees only the values from the
+/// __origStructValue directly, such as _HasTypeNameOf, sees only the values from the
 /// most recent call.
 /// </summary>
 public evteto.vapi.data.StructValue _GetDataValue() {

@@ -167,8 +167,6 @@ namespace evteto.vcenter.files.nfc.tickets {
             }
 
             public override String ToString() {
-                // Passes the backing struct as it stands, so fields set since the last
-                // _GetDataValue call may not appear in the text.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -251,10 +251,6 @@ namespace evteto.vcenter.host.crypto.fips {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Passes the wrapped value along with this instance. Call _GetDataValue first if the
-            /// text must reflect setters called since the last conversion.
-            /// </summary>
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }

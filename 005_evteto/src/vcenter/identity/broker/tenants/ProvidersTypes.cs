@@ -450,8 +450,6 @@ namespace evteto.vcenter.identity.broker.tenants
 
 			/// <returns>A string representation of this instance.</returns>
 			public override string ToString() {
-				// Passes the wrapped StructValue, which holds the fields only as of the last
-				// _GetDataValue call.
 				return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 

@@ -229,8 +229,6 @@ namespace evteto.vcenter.lcm.deployment.common {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override String ToString() {
-            // Uses the backing value as last synced, so fields changed through setters since the
-            // last _GetDataValue call may not appear in the text.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

@@ -158,8 +158,6 @@ namespace evteto.vcenter.lcm.deployment.common {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override String ToString() {
-            // Text is produced from the backing value, which may be older than the latest setter
-            // calls.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

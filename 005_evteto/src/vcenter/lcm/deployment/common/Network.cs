@@ -280,7 +280,6 @@ namespace evteto.vcenter.lcm.deployment.common {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override String ToString() {
-            // Renders the last synced backing value, not necessarily the current fields.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

@@ -232,7 +232,6 @@ namespace evteto.vcenter.lcm.deployment.common {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override String ToString() {
-            // Renders the last synced backing value.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

@@ -269,8 +269,6 @@ public class CertificateTypes {
         /// String representation of this TLSCertChange instance
         /// </returns>
         public override string ToString() {
-            // ToString reads the backing value as it was last filled. Setters called since the
-            // last _GetDataValue are not shown.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>

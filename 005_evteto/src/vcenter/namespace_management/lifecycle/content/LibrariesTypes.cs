@@ -250,8 +250,6 @@ public class LibrariesTypes {
     ///
     /// <returns>A string representation of the structure instance.</returns>
     public override String ToString() {
-      // ToString is given the wrapped struct value, which may still hold field values from before
-      // the last setter call.
       return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

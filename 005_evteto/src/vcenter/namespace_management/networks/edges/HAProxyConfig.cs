@@ -132,10 +132,6 @@ namespace evteto.vcenter.namespace_management.networks.edges {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// String output comes from the backing struct, so it reflects what the last _GetDataValue
-        /// wrote.
-        /// </summary>
         public override string ToString() {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }

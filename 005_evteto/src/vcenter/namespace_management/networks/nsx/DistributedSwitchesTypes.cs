@@ -424,8 +424,6 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
             /// 
             /// <returns> string representation.</returns>
             public override System.String ToString() {
-                // The output is produced from the wrapped StructValue, so it shows values only as
-                // of the last _GetDataValue or conversion.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

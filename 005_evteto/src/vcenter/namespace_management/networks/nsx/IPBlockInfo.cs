@@ -351,8 +351,6 @@ public sealed class IPBlockInfo : evteto.vapi.bindings.IStaticStructure {
     }
 
     public override string ToString() {
-        // Prints from the wrapped StructValue. Unless _GetDataValue has run, the output may not
-        // show recent setter changes.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

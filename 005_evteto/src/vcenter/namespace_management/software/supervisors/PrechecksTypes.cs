@@ -29,8 +29,7 @@ namespace evteto.vcenter.namespace_management.software.supervisors
 
 
             /// <summary>
-            /// Held apart from the backing StructValue. A value set here is invisible to ToString
-            /// and _HasTypeNameOf until _GetDataValue has written it across.
+            /// Held apart from the backing StructValue until _GetDataValue has written it across.
             /// </summary>
             private string targetVersion;
 
@@ -191,8 +190,6 @@ namespace evteto.vcenter.namespace_management.software.supervisors
             /// Returns a String representation of the object.
             /// </summary>
             public override string ToString() {
-                // Prints from the backing StructValue, which may hold older values if
-                // _GetDataValue has not run since the last setter call.
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 

@@ -420,8 +420,6 @@ namespace evteto.vcenter.namespace_management.software.supervisors {
             }
 
             public override string ToString() {
-                // Passes the stored struct value without refreshing it, so the text can trail
-                // setters made since the last _GetDataValue or _Validate.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
             /// <summary>
@@ -616,8 +614,6 @@ namespace evteto.vcenter.namespace_management.software.supervisors {
             }
 
             public override string ToString() {
-                // Passes the stored struct value without refreshing it, so the text can trail
-                // setters made since the last _GetDataValue or _Validate.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
             public Info() : this(CreateEmptyStructValue()) {}

@@ -289,8 +289,6 @@ namespace evteto.vcenter.namespace_management.software.supervisors
 
             // Return the string representation of this structure.
             public override string ToString() {
-                // Printing reads the backing value, so fields set but not yet pushed through
-                // _GetDataValue may not appear.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -308,8 +308,6 @@ namespace evteto.vcenter.namespace_management.supervisors.certificates {
             /// Returns string analogue of the structure. 
             /// </summary>
             override public string ToString() {
-                // Only the held struct value is passed, and it reflects the setters only after
-                // _GetDataValue has copied them in.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

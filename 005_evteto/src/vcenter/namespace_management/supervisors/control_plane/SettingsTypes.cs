@@ -95,8 +95,6 @@ namespace evteto.vcenter.namespace_management.supervisors.control_plane {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                // This passes the StructValue as it was last synced. A field set after the last
-                // _GetDataValue may therefore not show in the output.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {

@@ -115,10 +115,6 @@ namespace evteto.vcenter.namespace_management.supervisors.identity {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Passes the shared wire value along with the record. What it shows may depend on the
-            /// last conversion done through _GetDataValue.
-            /// </summary>
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }

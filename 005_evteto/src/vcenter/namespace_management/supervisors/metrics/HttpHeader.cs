@@ -258,8 +258,6 @@ public sealed class HttpHeader :
      * @return a string representation of this instance.
      */
     public override string ToString() {
-        // Reads the stored StructValue, which reflects the fields only as of the last
-        // _GetDataValue call. Setters applied since then do not show here.
         return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

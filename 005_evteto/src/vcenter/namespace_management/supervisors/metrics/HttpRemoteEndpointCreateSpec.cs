@@ -318,7 +318,6 @@ public sealed class HttpRemoteEndpointCreateSpec :
      * @return a string representation of this instance.
      */
     public override string ToString() {
-        // Uses the stored StructValue, so it may lag behind setters until _GetDataValue is called.
         return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

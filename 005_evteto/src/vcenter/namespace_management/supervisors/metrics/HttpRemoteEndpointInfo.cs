@@ -314,8 +314,6 @@ public sealed class HttpRemoteEndpointInfo :
      * @return a string representation of this instance.
      */
     public override string ToString() {
-        // Reflects the StructValue as of the last _GetDataValue call, so it may lag behind later
-        // setters.
         return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

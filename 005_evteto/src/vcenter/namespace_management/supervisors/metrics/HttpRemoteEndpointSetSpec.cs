@@ -310,7 +310,6 @@ public sealed class HttpRemoteEndpointSetSpec :
      * @return a string representation of this instance.
      */
     public override string ToString() {
-        // May lag behind setters until _GetDataValue writes the fields.
         return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

@@ -324,7 +324,6 @@ public sealed class HttpRemoteEndpointUpdateSpec :
      * @return a string representation of this instance.
      */
     public override string ToString() {
-        // May lag behind setters until _GetDataValue writes the fields.
         return BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
 

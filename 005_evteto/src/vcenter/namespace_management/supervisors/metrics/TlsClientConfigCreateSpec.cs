@@ -145,8 +145,6 @@ namespace evteto.vcenter.namespace_management.supervisors.metrics {
         }
 
         public override string ToString() {
-            // Formatting uses the backing StructValue, which only holds values synced by the last
-            // _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -123,7 +123,6 @@ namespace evteto.vcenter.namespace_management.supervisors.metrics {
         }
 
         public override string ToString() {
-            // Output reflects the backing StructValue as of the last sync.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

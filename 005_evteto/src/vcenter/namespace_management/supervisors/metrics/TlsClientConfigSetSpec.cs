@@ -137,7 +137,6 @@ namespace evteto.vcenter.namespace_management.supervisors.metrics {
         }
 
         public override string ToString() {
-            // Shows the backing StructValue as of the last _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -136,7 +136,6 @@ namespace evteto.vcenter.namespace_management.supervisors.metrics {
         }
 
         public override string ToString() {
-            // Reflects the backing value as of the last sync.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

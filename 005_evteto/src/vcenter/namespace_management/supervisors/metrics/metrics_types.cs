@@ -113,8 +113,6 @@ namespace evteto.vcenter.namespace_management.supervisors.metrics {
       }
 
       public override string ToString() {
-        // Passes the wrapped StructValue as it stands; fields set since the last _GetDataValue
-        // call are not copied into it before printing.
         return BindingsUtil.ConvertToString(this, __origStructValue);
       }
 

@@ -254,10 +254,6 @@ namespace evteto.vcenter.namespace_management.supervisors.networks {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Formats from the backing value as it stands. Setter changes made after the last
-            /// _GetDataValue or _Validate call may not appear.
-            /// </summary>
             public override string ToString() {
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }

@@ -124,8 +124,6 @@ public sealed class UpdateSpec : evteto.vapi.bindings.IStaticStructure, evteto.v
 
     public override string ToString()
     {
-        // Formats from the backing struct, which reflects setter changes only after _GetDataValue
-        // has run.
         return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

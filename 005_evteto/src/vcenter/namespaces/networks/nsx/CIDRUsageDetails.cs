@@ -159,8 +159,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         /// </summary>
         /// <return>String representation of this instance</return>
         public override string ToString() {
-            // The text comes from the wrapped struct, which may be stale if _GetDataValue has not
-            // run since the last setter call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -294,8 +294,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         /// </summary>
         /// <return>String representation of this instance</return>
         public override string ToString() {
-            // This uses the wrapped struct, which reflects the state as of the last _GetDataValue
-            // call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

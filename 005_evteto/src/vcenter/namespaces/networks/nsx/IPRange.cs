@@ -162,8 +162,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         /// String representation of the class.
         /// </return>
         public override string ToString() {
-            // The text comes from the backing StructValue, not the fields. Setter changes show up
-            // only after _GetDataValue or _Validate has run.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

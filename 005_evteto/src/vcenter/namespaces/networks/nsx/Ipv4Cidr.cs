@@ -162,8 +162,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         /// String representation of the class.
         /// </return>
         public override string ToString() {
-            // The text shows the backing StructValue, which is only as current as the last
-            // _GetDataValue call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

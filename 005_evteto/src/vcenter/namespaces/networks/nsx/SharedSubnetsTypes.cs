@@ -605,8 +605,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Formatting uses the backing StructValue. It can lag behind the fields until
-                // _GetDataValue is called.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }
@@ -728,8 +726,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Reads the backing value, which reflects fields only as of the last
-                // _GetDataValue.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }
@@ -870,7 +866,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Uses the backing value, which may be older than the fields.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }
@@ -991,7 +986,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Reflects the backing value as last written.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }
@@ -1336,7 +1330,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Formats the backing value, which may lag the fields.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }
@@ -1490,7 +1483,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Based on the backing value as last written.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }
@@ -1969,7 +1961,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Formats the backing value, which may lag the fields.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }
@@ -2087,7 +2078,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             }
 
             public override string ToString() {
-                // Formats the backing value as last written.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
         }

@@ -237,8 +237,6 @@ namespace evteto.vcenter.namespaces.networks.nsx {
 
             public override string ToString()
             {
-                // Formats from the backing structure passed in alongside the typed fields, so its
-                // output may lag setters called after the last _GetDataValue.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
             }
 

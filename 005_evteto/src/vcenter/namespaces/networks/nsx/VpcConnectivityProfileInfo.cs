@@ -307,8 +307,6 @@ namespace evteto.vcenter.namespaces.networks.nsx
         }
 
         public override string ToString() {
-            // Prints from the backing struct value, which only holds current member values after
-            // _GetDataValue has run.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -231,9 +231,6 @@ namespace evteto.vcenter.namespaces.networks.nsx
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// Output reflects the backing value, which is only current after a wire conversion.
-        /// </summary>
         public override string ToString() {
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }

@@ -80,10 +80,6 @@ public override bool Equals(object obj) {
 public override int GetHashCode() {
     return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
 }
-/// <summary>
-/// The string form is built from the backing struct, which reflects setter values only as of the
-/// last _GetDataValue call.
-/// </summary>
 public override string ToString() {
     return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
 }

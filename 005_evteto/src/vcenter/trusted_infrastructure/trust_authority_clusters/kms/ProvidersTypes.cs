@@ -280,8 +280,6 @@ public class ProvidersTypes {
         }
 
         public override string ToString() {
-            // Passes the backing value along with this object. Its fields reflect the properties
-            // only as of the last _GetDataValue call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

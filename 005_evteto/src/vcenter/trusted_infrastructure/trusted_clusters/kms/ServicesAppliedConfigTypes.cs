@@ -440,8 +440,6 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// </para> 
             /// </summary>
             public override string ToString() {
-                // The wrapped struct value is passed as it stands, without calling _GetDataValue
-                // first, so setter changes made since the last sync may not show up here.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -743,8 +741,6 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// </para> 
             /// </summary>
             public override string ToString() {
-                // The wrapped struct value is passed as it stands, without calling _GetDataValue
-                // first.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
@@ -1153,8 +1149,6 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// </para> 
             /// </summary>
             public override string ToString() {
-                // The wrapped struct value is passed as it stands, without calling _GetDataValue
-                // first.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

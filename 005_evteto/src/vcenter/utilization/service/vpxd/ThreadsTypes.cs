@@ -248,8 +248,6 @@ public class ThreadsTypes {
         ///<returns>String representation of the instance</returns>
         ///</summary>
         public override System.String ToString() {
-            // Printing uses the backing value, which only holds the fields as of the last
-            // _GetDataValue call.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         /// <summary>
@@ -453,7 +451,6 @@ public class ThreadsTypes {
         ///<returns>String representation of the instance</returns>
         ///</summary>
         public override String ToString() {
-            // Reflects the backing value as of the last sync, not necessarily the current setters.
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

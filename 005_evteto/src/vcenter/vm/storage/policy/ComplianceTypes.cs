@@ -324,7 +324,6 @@ namespace evteto.vcenter.vm.storage.policy {
             /// Returns the string form of this structure.
             /// </summary>
             public override string ToString() {
-                // The backing struct is passed as it stands, without calling _GetDataValue first.
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             

@@ -317,8 +317,6 @@ public class NotificationsTypes {
 
         public override String Message {
             get {
-                // The exception message is the struct rendered as text, reflecting the backing
-                // value as last serialized.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
         }

@@ -127,8 +127,6 @@ namespace evteto.esx.settings.clusters.configuration.available_values {
         }
 
         public override string ToString() {
-            // This passes the stored StructValue, whose fields are refreshed only by
-            // _GetDataValue, so the text comes from the struct as of the last such call.
             return BindingsUtil.ConvertToString(this,this.__origStructValue);
         }
 

@@ -350,8 +350,6 @@ public sealed class Response : evteto.vapi.bindings.IStaticStructure, evteto.vap
     }
 
     public override string ToString() {
-      // Formats using the backing StructValue, which only reflects setter changes after
-      // _GetDataValue has been called.
       return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
@@ -690,8 +688,6 @@ public sealed class SolutionsApplyRequest : evteto.vapi.bindings.IStaticStructur
     }
 
     public override string ToString() {
-      // Uses the backing StructValue, so setter changes show here only once _GetDataValue has
-      // written them back.
       return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

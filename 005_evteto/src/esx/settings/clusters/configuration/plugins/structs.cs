@@ -177,8 +177,6 @@ namespace evteto.esx.settings.clusters.configuration.plugins {
         }
 
         public override string ToString() {
-            // The stored StructValue is passed as well. Its fields reflect the last _GetDataValue
-            // call, not necessarily the current field values.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -353,7 +351,6 @@ namespace evteto.esx.settings.clusters.configuration.plugins {
         }
 
         public override string ToString() {
-            // Passes the stored value, whose fields are as of the last _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -554,7 +551,6 @@ namespace evteto.esx.settings.clusters.configuration.plugins {
         }
 
         public override string ToString() {
-            // The stored value reflects the last conversion, not necessarily the current fields.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -784,7 +780,6 @@ namespace evteto.esx.settings.clusters.configuration.plugins {
         }
 
         public override string ToString() {
-            // The stored value reflects the last conversion, not necessarily the current fields.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -1106,7 +1101,6 @@ namespace evteto.esx.settings.clusters.configuration.plugins {
         }
 
         public override string ToString() {
-            // The stored value reflects the last conversion, not necessarily the current fields.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -1485,7 +1479,6 @@ namespace evteto.esx.settings.clusters.configuration.plugins {
         }
 
         public override string ToString() {
-            // The stored value reflects the last conversion, not necessarily the current fields.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -256,10 +256,6 @@ public class ResetInfoTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
 
-        /// <summary>
-        /// The kept StructValue is passed alongside this object. It may be stale if _GetDataValue
-        /// has not run since the last setter call.
-        /// </summary>
         public override string ToString()
         {
             return BindingsUtil.ConvertToString(this, __origStructValue);

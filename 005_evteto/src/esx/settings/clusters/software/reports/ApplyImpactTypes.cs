@@ -124,8 +124,6 @@ namespace evteto.esx.settings.clusters.software.reports {
              * {@inheritDoc}
              */
             public override string ToString() {
-                // Text output is produced from the wrapped struct value, which holds the fields as
-                // of the last serialization.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

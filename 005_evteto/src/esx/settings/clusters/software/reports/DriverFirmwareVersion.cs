@@ -112,8 +112,6 @@ namespace evteto.esx.settings.clusters.software.reports {
         }
 
         public override string ToString() {
-            // Passes the backing value without syncing it, so setter changes made since the last
-            // _GetDataValue may not appear.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -114,8 +114,6 @@ namespace evteto.esx.settings.clusters.software.reports {
                 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
             }
             public override string ToString() {
-                // Formats from the stored backing value. That value reflects setter changes only
-                // after _GetDataValue has copied them in.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

@@ -394,8 +394,6 @@ namespace evteto.esx.settings.clusters.software.reports {
         }
         
         public override string ToString() {
-            // The stored struct value is passed as last written by _GetDataValue. Setter calls
-            // made since then have not been written into it when this runs.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         

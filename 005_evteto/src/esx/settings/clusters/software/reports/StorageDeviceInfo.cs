@@ -223,7 +223,6 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <returns>A {@link System.String} representation of this StaticStructure
         /// instance.</returns>
         public override string ToString() {
-            // The backing StructValue is passed as is, without calling _GetDataValue first.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -285,8 +285,6 @@ public class ApplyTypes{
         }
 
         public override String ToString() {
-            // Prints from the stored StructValue, which only reflects the setters as of the last
-            // _GetDataValue or _Validate call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -489,8 +487,6 @@ public class ApplyTypes{
         }
 
         public override String ToString() {
-            // Output reflects the stored value as of the last _GetDataValue or _Validate call, not
-            // necessarily the current fields.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
@@ -1004,7 +1000,6 @@ public class ApplyTypes{
         }
 
         public override String ToString() {
-            // Output reflects the stored value as of the last _GetDataValue or _Validate call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

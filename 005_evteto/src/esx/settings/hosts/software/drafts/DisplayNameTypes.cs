@@ -108,9 +108,6 @@ namespace evteto.esx.settings.hosts.software.drafts {
                 return BindingsUtil.ComputeHashCode(this);
             }
 
-            /// <summary>
-            /// Receives the cached struct as it stands, without refreshing it first.
-            /// </summary>
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }

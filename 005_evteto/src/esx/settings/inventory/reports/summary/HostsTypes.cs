@@ -547,7 +547,7 @@ public class HostsTypes {
 
         /// <summary>
         /// These fields hold nothing until _GetDataValue copies them into __origStructValue. Until
-        /// then, setters do not change the struct value that ToString and _HasTypeNameOf read.
+        /// then, setters do not change the struct value that _HasTypeNameOf reads.
         /// </summary>
         private InventoryType type;
         /// <summary>
@@ -695,8 +695,6 @@ public class HostsTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override string ToString() {
-            // ToString prints the stored struct value. Fields changed since the last _GetDataValue
-            // may not appear until serialization runs again.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -183,8 +183,6 @@ namespace evteto.vcenter.deployment.install.initial_config.remote_psc {
             /// returns a string representation of the calling object
             /// </summary>
             public override string ToString() {
-                // Passes the backing StructValue, which may not hold the latest setter values if
-                // _GetDataValue has not run since they changed.
                 return  VapiBindingsHelpers.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static VapiData.StructValue CreateEmptyStructValue() {

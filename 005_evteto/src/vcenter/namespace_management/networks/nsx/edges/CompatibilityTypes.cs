@@ -116,8 +116,6 @@ namespace evteto.vcenter.namespace_management.networks.nsx.edges {
             }
 
             public override System.String ToString() {
-                // Passes the backing value without syncing it first; what it shows depends on the
-                // runtime's use of it.
                 return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

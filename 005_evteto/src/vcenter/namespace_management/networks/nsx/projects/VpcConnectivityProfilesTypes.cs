@@ -251,8 +251,6 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
         /// Returns the string representation of the instance.
         /// <returns> String representation of the instance. </returns>
         public override string ToString() {
-            // The backing struct passed here only reflects setter changes that were made before
-            // the last _GetDataValue call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

@@ -106,8 +106,6 @@ public class PoliciesTypes {
         /// Returns a string that represents the current object.
         /// </summary>
         public override string ToString() {
-            // Printing uses the wrapped struct value, so it may not show a policy set after the
-            // last sync.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -263,8 +263,6 @@ namespace evteto.vcenter.namespace_management.supervisors.crypto.fips
             ///     Prints the current binding object in JSON.
             /// </summary>
             public override string ToString() {
-                // The output is built from the backing value, which may be stale until
-                // _GetDataValue has run.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

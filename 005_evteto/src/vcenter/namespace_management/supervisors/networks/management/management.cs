@@ -482,8 +482,6 @@ namespace evteto.vcenter.namespace_management.supervisors.networks.management {
         /// </summary>
         /// <return>String representation of this object.</return>
         public override string ToString() {
-            // Reads from the stored StructValue, which holds only the values synced by the last
-            // _GetDataValue call.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

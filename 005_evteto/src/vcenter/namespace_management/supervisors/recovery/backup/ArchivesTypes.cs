@@ -147,8 +147,6 @@ namespace evteto.vcenter.namespace_management.supervisors.recovery.backup {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override String ToString() {
-            // Printing uses the backing struct too, so output can show fields that _GetDataValue
-            // has not yet refreshed.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {

@@ -141,8 +141,6 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.kms.pro
             /// 
             /// <returns>string</returns>
             public override string ToString() {
-                // ToString is given the StructValue as it stands, which may not yet hold values
-                // set since the last _GetDataValue call.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -207,8 +207,6 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.kms.pro
             /// 
             /// <returns>string</returns>
             public override string ToString() {
-                // This uses the StructValue as last synced, which may lag behind setter calls made
-                // afterwards.
                 return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 

@@ -132,8 +132,6 @@ using BindingsUtil = evteto.vapi.bindings.BindingsUtil;
             /// Returns a string representation of this object.
             /// </summary>
             public override string ToString() {
-                // Reads from the backing value, which may not yet hold fields set since the last
-                // _GetDataValue call.
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 
@@ -287,8 +285,6 @@ using BindingsUtil = evteto.vapi.bindings.BindingsUtil;
             /// Returns a string representation of this object.
             /// </summary>
             public override string ToString() {
-                // The string form comes from the backing value and may miss changes made since the
-                // last _GetDataValue call.
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 

@@ -75,8 +75,6 @@ public class EffectiveTypes {
             return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         public override string ToString() {
-            // Uses the held struct value as it stands. Fields set since the last _GetDataValue
-            // call are not written into it here.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

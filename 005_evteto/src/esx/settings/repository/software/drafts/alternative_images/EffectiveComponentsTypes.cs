@@ -110,8 +110,6 @@ public class EffectiveComponentsTypes {
             return BindingsUtil.ComputeHashCode(this);
         }
         public override string ToString() {
-            // Uses the stored struct value as is. Its with_removed_components entry is only as
-            // current as the last _GetDataValue call.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 

@@ -203,8 +203,6 @@ public class SizesTypes {
          * @return Instance as string.
          */
         public override string ToString() {
-            // Formats from the backing value, which is only as current as the last _GetDataValue
-            // call. Setter changes since then may not appear.
             return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         

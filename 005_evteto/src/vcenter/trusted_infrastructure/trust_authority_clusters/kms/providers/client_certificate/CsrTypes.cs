@@ -119,8 +119,6 @@ using BindingsUtil = evteto.vapi.bindings.BindingsUtil;
             /// Returns a string representation of this object.
             /// </summary>
             public override string ToString() {
-                // Based on the backing value, which can lag behind SetCsr until _GetDataValue is
-                // called.
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 

@@ -164,8 +164,6 @@ public sealed class OverrideEntry : evteto.vapi.bindings.IStaticStructure {
     /// </summary>
     /// <returns>String representation of this {@link OverrideEntry} instance</returns>
     public override string ToString() {
-        // Formatting uses the backing struct value, which may lag behind setter calls until
-        // _GetDataValue is invoked.
         return BindingsUtil.ConvertToString(this, __origStructValue);
     }
 

@@ -242,8 +242,6 @@ namespace evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinit
         /// Returns the string representation of current object instance 
         /// 
         public override String ToString() {
-            // The held value is passed without refreshing it, so changes made after the last
-            // _GetDataValue call may be missing.
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
