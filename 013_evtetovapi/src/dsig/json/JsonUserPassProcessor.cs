@@ -47,12 +47,14 @@ namespace evteto.vapi.dsig.json
         public override Dictionary<string, object> GetSecurityContextProperties(SecurityContext ctx)
         {
             // The user name and password are copied as stored in the context, with no check for
-            // missing values. They then travel in the request payload instead of in the metadata.
+            // missing values; a character-array password is sent as a string, not a JSON array.
+            // They then travel in the request payload instead of in the metadata.
+            object password = ctx.GetProperty(UserPassSecurityContext.PASSWORD_KEY);
             return new Dictionary<string, object>
             {
                 { JsonSecurityContextSerializer.SCHEME_ID_KEY, StdSecuritySchemes.USER_PASS },
                 { UserPassSecurityContext.USER_KEY, ctx.GetProperty(UserPassSecurityContext.USER_KEY) },
-                { UserPassSecurityContext.PASSWORD_KEY, ctx.GetProperty(UserPassSecurityContext.PASSWORD_KEY) }
+                { UserPassSecurityContext.PASSWORD_KEY, password is char[] ? new string((char[])password) : password }
             };
         }
     }
