@@ -66,6 +66,18 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void AnItemIsRenamedUnderATurkishCulture()
+        {
+            using var host = TestStandIn.Start();
+            var result = PowerShellHost.Run("[cultureinfo]::CurrentCulture = 'tr-TR'\n" + Connect(host) +
+                "(Set-ContentLibraryItem -ContentLibraryItem Item1 -Name Installer -Confirm:$false).Name");
+
+            Assert.Empty(result.Errors);
+            Assert.Null(result.Terminating);
+            Assert.Equal(new[] { "Installer" }, result.Values.Select(v => v.ToString()));
+        }
+
+        [Fact]
         public void UrisAndFileNamesThatDoNotPairUpAreRefused()
         {
             using var host = TestStandIn.Start();
