@@ -104,12 +104,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         public bool? CheckDependencies { get; set; }
         protected override string OpenAPIOperationId => "DeleteAlertPlugin";
 
-        /// <summary>
-        /// Evaluates to true regardless of the DELETE verb, so the deletion runs without a
-        /// confirmation prompt despite ConfirmImpact.High.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-                    || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Same default connection variable as the other cmdlets in this module.

@@ -254,7 +254,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -109,12 +109,9 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             }
         }
 
-        /// <summary>Will return true.</summary>
         protected override bool SuppressShouldProcess {
-            // As in every cmdlet here, the comparison is always false, so this property always
-            // returns true.
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

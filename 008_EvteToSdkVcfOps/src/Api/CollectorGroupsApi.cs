@@ -128,11 +128,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override string OpenAPIOperationId => @"RemoveCollectorFromCollectorGroup";
         protected override string DefaultConnectionsVarName => $"global:defaultOpsConnections";
-        /// <summary>
-        /// The method string here is "DELETE", but the trailing "|| true" still makes the value
-        /// true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override CollectorGroupsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

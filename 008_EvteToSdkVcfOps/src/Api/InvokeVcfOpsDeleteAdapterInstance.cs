@@ -44,15 +44,11 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
             }
         }
 
-        /// <summary>
-        /// The literal comparison is never true, so this property always returns true.
-        /// </summary>
         protected override bool SuppressShouldProcess
         {
             get
             {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                       true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

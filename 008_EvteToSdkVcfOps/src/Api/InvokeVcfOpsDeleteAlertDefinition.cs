@@ -47,8 +47,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         ///</para>
         ///</summary>
         protected override bool SuppressShouldProcess {
-            // The comparison is always false, so "|| true" forces the value to true.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
         /// <summary>
         /// A single ApiClient serves as both client arguments, with the configuration of the

@@ -53,8 +53,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         ///</para>
         ///</summary>
         protected override bool SuppressShouldProcess {
-            // "get" never equals "DELETE", so the "|| true" alone makes this return true.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
         /// <summary>
         /// One ApiClient fills both client arguments, bound to the configuration of the current

@@ -35,9 +35,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override bool SuppressShouldProcess {
           get {
-            // True for every method because of the trailing "|| true", so DELETE is treated the
-            // same as the read commands here.
-            return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
           }
         }
 

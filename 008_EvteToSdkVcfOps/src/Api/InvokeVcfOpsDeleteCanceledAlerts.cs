@@ -48,8 +48,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         ///</para>
         ///</summary>
         protected override bool SuppressShouldProcess {
-            // The comparison is always false, so this property always returns true.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
         /// <summary>
         /// The same ApiClient is passed twice, with the current server's configuration.

@@ -34,9 +34,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                // Comparing "get" with "DELETE" is always false, so the result comes from "||
-                // true" alone.
-                return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true);
+                return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase));
             }
         }
 

@@ -51,8 +51,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         {
             get
             {
-                // The "|| true" makes this always true, whatever the HTTP verb on the left.
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
         protected override TenantNotificationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -74,9 +74,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override bool SuppressShouldProcess
         {
-            // This always evaluates to true because of the trailing "|| true", including for this
-            // DELETE operation.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override CollectorGroupsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

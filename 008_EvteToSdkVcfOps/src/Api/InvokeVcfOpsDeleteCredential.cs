@@ -29,11 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         public Guid Id { get; set; }
 
         protected override string OpenAPIOperationId {get {return "DeleteCredential";}}
-        /// <summary>
-        /// Always true because of the trailing "|| true". The "DELETE" comparison does not change
-        /// the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess {get {return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;}}
+        protected override bool SuppressShouldProcess {get {return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);}}
 
         /// <summary>
         /// Global variable holding the default connections, read when Server is not given.

@@ -44,11 +44,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             get { return "DeleteCustomProfile"; }
         }
 
-        /// <summary>
-        /// "get" never equals "DELETE", so the OR makes this always true.
-        /// </summary>
         protected override bool SuppressShouldProcess {
-            get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+            get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         }
 
         protected override ResourcesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

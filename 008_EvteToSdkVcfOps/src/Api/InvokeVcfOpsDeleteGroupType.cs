@@ -36,11 +36,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override string OpenAPIOperationId => "DeleteGroupType";
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true, whatever method string is compared.
-        /// </summary>
         protected override bool SuppressShouldProcess =>
-                "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// This names a PowerShell variable in global scope, so connections made in any script

@@ -48,11 +48,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// request on this name.
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteIamComponentAuthSource";
-        /// <summary>
-        /// The string comparison is always false, so the "|| true" makes this property always true
-        /// whatever the verb.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// Used when Server is omitted; it names the session-wide connection list that the commands
         /// run against.

@@ -40,9 +40,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
 
         protected override bool SuppressShouldProcess
         {
-            // Always true: the "get"/"DELETE" comparison is false and "|| true" decides the
-            // result.
-            get { return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true); }
+            get { return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)); }
         }
 
         protected override LogsManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

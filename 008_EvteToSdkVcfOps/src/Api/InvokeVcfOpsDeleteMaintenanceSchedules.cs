@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 		[global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
 		public global::System.Collections.Generic.List<global::System.Guid> Id { get; set; }
 		protected override string OpenAPIOperationId { get { return "DeleteMaintenanceSchedules"; } }
-		protected override bool SuppressShouldProcess { get {return @"get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+		protected override bool SuppressShouldProcess { get {return @"get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase); } }
 		protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
 		protected override MaintenanceSchedulesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
 		{

@@ -63,9 +63,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </remarks>
         protected override bool SuppressShouldProcess
         {
-            // Although the method is DELETE, "|| true" makes this always true. Deletion is
-            // therefore never confirmed, and -WhatIf does not prevent it.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

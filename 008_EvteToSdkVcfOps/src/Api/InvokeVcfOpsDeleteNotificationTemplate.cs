@@ -32,10 +32,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
 
         protected override string OpenAPIOperationId => "DeleteNotificationTemplate";
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true, whatever the string comparison gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
 

@@ -45,9 +45,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
           get
           {
               var op_method = $"get";
-              // This always evaluates to true because of the trailing "|| true", whatever
-              // op_method holds.
-              return op_method.Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+              return op_method.Equals("DELETE", StringComparison.OrdinalIgnoreCase);
           }
       }
 

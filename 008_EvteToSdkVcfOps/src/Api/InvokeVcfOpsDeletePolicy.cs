@@ -48,10 +48,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string OpenAPIOperationId => @"DeletePolicy";
 
-        /// <summary>
-        /// Always true because of "|| true", so the comparison has no effect.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The proxy takes the client for its first two arguments.

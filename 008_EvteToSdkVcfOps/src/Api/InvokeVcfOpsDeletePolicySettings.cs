@@ -60,10 +60,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string OpenAPIOperationId => @"DeletePolicySettings";
 
-        /// <summary>
-        /// Evaluates to true in every case because of the trailing "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Same proxy construction as the other policy cmdlets, with the client passed twice.

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         protected override string OpenAPIOperationId { get { return "DeleteRelationship"; } }
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -27,10 +27,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         public System.Guid Id { get; set; }
 
         protected override System.String OpenAPIOperationId { get { return @"DeleteReport"; } }
-        /// <summary>
-        /// The trailing "|| true" makes this true even though the verb is DELETE.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;  } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);  } }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
 
         protected override EvteTo.Bindings.Vcf.Ops.Api.ReportsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         protected override string OpenAPIOperationId { get { return "DeleteResource"; } }
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -39,12 +39,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteResources";
 
-        /// <summary>
-        /// The "|| true" makes this evaluate to true for every call, so the comparison with
-        /// "DELETE" never decides the result.
-        /// </summary>
         protected override bool SuppressShouldProcess =>
-                "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
 

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// <summary>
         /// Whether <see cref="CmdletProcessRecord"/> should skip or process per ShouldProcess.
         /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The default name of the global variable containing a collection of default <see cref="VcfOpsServer"/> objects.

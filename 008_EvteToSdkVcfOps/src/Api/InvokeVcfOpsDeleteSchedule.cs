@@ -34,10 +34,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         public System.Guid ScheduleId { get; set; }
 
         protected override System.String OpenAPIOperationId { get { return @"DeleteSchedule"; } }
-        /// <summary>
-        /// Always true because of the "|| true", regardless of the DELETE comparison.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;  } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);  } }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
 
         protected override EvteTo.Bindings.Vcf.Ops.Api.ReportsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)

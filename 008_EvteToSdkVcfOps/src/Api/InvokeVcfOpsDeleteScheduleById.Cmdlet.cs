@@ -41,8 +41,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                // Comparing "get" with "DELETE" is always false, so "|| true" decides the result.
-                return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true);
+                return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase));
             }
         }
 

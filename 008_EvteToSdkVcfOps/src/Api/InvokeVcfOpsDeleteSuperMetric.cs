@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// <summary>
         /// <para type="description">Returns a boolean indicating whether or not this operation should suppress the ShouldProcess confirmation.</para>
         /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// <para type="description">Creates the underlying api proxy.</para>

@@ -54,9 +54,9 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
          protected override string OpenAPIOperationId { get { return "DeleteSymptomDefinition"; } }
         /// <summary>
-        /// If True(only for HTTP Put,Post,Delete Method) opearations will suppress deafult Powershell SupportsShouldProcess function .
+        /// If True(only for HTTP Put,Post Method) opearations will suppress deafult Powershell SupportsShouldProcess function .
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } } 
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } } 
 
         /// <summary>
         /// Generated code has an ApiClient in the Constructor that is used as Client and Configuration. When both are passed to CreateApiProxy they both are used autommaticaly.

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         protected override string OpenAPIOperationId =>
             "DeleteUserGroups";
         protected override bool SuppressShouldProcess =>
-            "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+            "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
              new AuthApi(client, client, configuration, null);
         /// <summary>

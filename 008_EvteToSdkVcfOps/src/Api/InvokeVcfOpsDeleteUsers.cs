@@ -26,9 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override bool SuppressShouldProcess
         {
-            // The OrdinalIgnoreCase comparison is discarded by "|| true", so this always returns
-            // true for every HTTP verb.
-            get => "DELETE".Equals(@"get", System.StringComparison.OrdinalIgnoreCase) || true;
+            get => "DELETE".Equals(@"get", System.StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>The specific VCF Operations server or servers to operate on. If not specified, the

@@ -59,11 +59,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteVcenterIntegration";
 
-        /// <summary>
-        /// Always true because of "|| true", so this delete runs without a confirmation prompt
-        /// despite the high impact setting.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <inheritdoc />
         protected override IntegrationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -55,11 +55,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteVcfDomain";
 
-        /// <summary>
-        /// Evaluates to true regardless of the method string, so no confirmation is requested
-        /// before the domain is deleted.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <inheritdoc />
         protected override IntegrationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

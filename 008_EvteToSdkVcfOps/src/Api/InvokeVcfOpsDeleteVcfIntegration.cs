@@ -56,11 +56,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteVcfIntegration";
 
-        /// <summary>
-        /// The "|| true" forces this to true, so the whole integration is deleted without a
-        /// confirmation prompt.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <inheritdoc />
         protected override IntegrationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

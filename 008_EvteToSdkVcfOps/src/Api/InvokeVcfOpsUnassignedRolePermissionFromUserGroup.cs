@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override string OpenAPIOperationId => "UnassignedRolePermissionFromUserGroup";
 
-        protected override bool SuppressShouldProcess => string.Equals("DELETE", "get", StringComparison.OrdinalIgnoreCase) ? true : true;
+        protected override bool SuppressShouldProcess => string.Equals("DELETE", "get", StringComparison.OrdinalIgnoreCase) ? true : false;
 
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -33,10 +33,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         public Guid AdapterId { get; set; }
 
         protected override string OpenAPIOperationId => "UnmarkAdapterInstanceAsBeingMaintained";
-        /// <summary>
-        /// Always true: the comparison is false and "|| true" decides it.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override AdaptersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

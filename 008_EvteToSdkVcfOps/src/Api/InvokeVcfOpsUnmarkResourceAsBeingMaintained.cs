@@ -41,11 +41,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override string OpenAPIOperationId => "UnmarkResourceAsBeingMaintained";
 
-        /// <summary>
-        /// The string comparison is always false, so this property always returns true whatever the
-        /// HTTP method.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -37,8 +37,7 @@ public class InvokeVcfOpsUnmarkResourcesAsBeingMaintained: OpenApiInvokeCmdlet2<
     [Parameter(Mandatory=true, ValueFromPipeline = true)]
     public List<System.Guid> Id { get; set; }
 
-    /// <summary>Suppress Should Process (default: True, i.e, we're suppressing our own Should Process if an HTTP request is going to change the state of a resource)</summary>
-    protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+    protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
     /// <summary>OpenAPIOperationId</summary>
     protected override string OpenAPIOperationId => @"UnmarkResourcesAsBeingMaintained";
     /// <summary> DefaultConnectionsVarName is the name of a global variable, with a value of type `EvteTo.Sdk.Vcf.Ops.Types.VcfOpsServer[]`. If `Server` is omitted, uses the servers there instead.</summary>
