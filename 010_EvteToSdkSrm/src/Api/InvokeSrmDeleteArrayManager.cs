@@ -46,13 +46,9 @@ namespace EvteTo.Sdk.Srm.Api {
             return "DeleteArrayManager";
          }
       }
-      /// <summary>
-      /// Always true regardless of the comparison with "DELETE", because the constant true is OR-ed
-      /// in.
-      /// </summary>
       protected override bool SuppressShouldProcess {
          get {
-            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
          }
       }
       /// <summary>

@@ -43,9 +43,7 @@ namespace EvteTo.Sdk.Srm.Api
 
         protected override bool SuppressShouldProcess
         {
-            // Evaluates to true whatever the method string, so no confirmation prompt is raised
-            // despite the high confirm impact.
-            get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         }
 
         protected override string DefaultConnectionsVarName

@@ -35,9 +35,7 @@ namespace EvteTo.Sdk.Srm.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                // Both branches yield true, so this returns true whatever the two strings compare
-                // to.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : false;
             }
         }
 

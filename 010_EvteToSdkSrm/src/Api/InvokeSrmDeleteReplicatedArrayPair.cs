@@ -47,13 +47,9 @@ namespace EvteTo.Sdk.Srm.Api {
             return "DeleteReplicatedArrayPair";
          }
       }
-      /// <summary>
-      /// Always true: the OR with the constant true overrides the "get"/"DELETE" comparison, which
-      /// is always false.
-      /// </summary>
       protected override bool SuppressShouldProcess {
          get {
-            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
          }
       }
       /// <summary>

@@ -49,11 +49,7 @@ namespace EvteTo.Sdk.Srm.Api
         public string MappingId { get; set; }
 
         protected override string OpenAPIOperationId { get { return "DeleteResourceMapping"; } }
-        /// <summary>
-        /// The whole expression is always true because of the trailing "|| true"; the string
-        /// comparison does not change the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
         #endregion
 
         #region Methods

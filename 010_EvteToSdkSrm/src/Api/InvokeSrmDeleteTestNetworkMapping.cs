@@ -47,10 +47,7 @@ namespace EvteTo.Sdk.Srm.Api
         public string MappingId { get; set; }
 
         protected override string OpenAPIOperationId { get { return "DeleteTestNetworkMapping"; } }
-        /// <summary>
-        /// The trailing "|| true" makes this always true whatever the comparison yields.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
         #endregion
 
         #region Methods

@@ -9,8 +9,7 @@ using System.Collections.Generic;
 using EvteTo.Bindings.Srm.Model;
 
 /// <summary>
-/// This cmdlet removes a datastore group from a protection group and returns a task. It is declared
-/// at High confirm impact, but SuppressShouldProcess always returns true.
+/// This cmdlet removes a datastore group from a protection group and returns a task.
 /// </summary>
 [System.Management.Automation.Cmdlet(
 "Invoke", "SrmRemoveDatastoreGroup",
@@ -47,10 +46,7 @@ public class InvokeSrmRemoveDatastoreGroup : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiI
     /// </summary>
     protected override string OpenAPIOperationId => "RemoveDatastoreGroup";
 
-    /// <summary>
-    /// The "DELETE" comparison does not affect the result, because both branches are true.
-    /// </summary>
-    protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : true;
+    protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : false;
 
     override protected string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
 
