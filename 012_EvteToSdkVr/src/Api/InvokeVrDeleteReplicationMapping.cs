@@ -54,9 +54,7 @@ namespace EvteTo.Sdk.Vr.Api {
 
       protected override bool SuppressShouldProcess {
          get {
-            // The "|| true" makes this always true, so the HTTP-verb comparison never decides the
-            // result.
-            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
          }
       }
 
