@@ -327,11 +327,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             get
             {
-                // Both operands are fixed literals, so this is always true: "delete" matches
-                // "DELETE" ignoring case. Because the name matches on either side, the undeploy
-                // command reports ShouldProcess as suppressed, just like the read-only commands,
-                // despite ConfirmImpact.High.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -270,12 +270,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         public System.String Id { set; get; }
 
         protected override string OpenAPIOperationId => "CancelCredentialsTask";
-        /// <summary>
-        /// The left side compares "get" with "DELETE" and is false, but "|| true" still makes this
-        /// property always true, so this cancel command returns the same value here as the
-        /// read-only ones.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.CredentialsApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client, 

@@ -41,10 +41,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override String OpenAPIOperationId { get { return "DeleteALBCluster"; } }
 
-        /// <summary>
-        /// Always true because of the trailing "|| true", whatever the left-hand comparison gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         protected override ALBClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {

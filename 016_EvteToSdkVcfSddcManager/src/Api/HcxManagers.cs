@@ -302,11 +302,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		/// </summary>
 		protected override string OpenAPIOperationId => "UndeployHcxManager";
 
-		/// <summary>
-		/// Always true because of the trailing "|| true"; the DELETE comparison on its own would be
-		/// false, so the result rests only on the literal.
-		/// </summary>
-		protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+		protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
 		/// <summary>
 		/// One client instance fills both of the first two constructor arguments.

@@ -40,11 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
         protected override string OpenAPIOperationId => "CancelTask";
 
-        /// <summary>
-        /// This is always true because of "|| true", so the DELETE runs without a confirmation
-        /// prompt even though ConfirmImpact is High.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// One ApiClient fills both client roles of TasksApi.

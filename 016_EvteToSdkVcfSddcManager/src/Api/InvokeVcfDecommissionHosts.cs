@@ -48,10 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DecommissionHosts";
 
-        /// <summary>
-        /// Compares DELETE with "get", but the "|| true" makes this always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => HttpMethod.Delete.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => HttpMethod.Delete.Method.Equals("get", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Connections come from this global variable when Server is omitted.

@@ -42,10 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override string OpenAPIOperationId => "DeleteAliasVersionsBySoftwareTypeAndBaseVersion";
 
-        /// <summary>
-        /// Always true, so the base class does not run ShouldProcess for this DELETE either.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 

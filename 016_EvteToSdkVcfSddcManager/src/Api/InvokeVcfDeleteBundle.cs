@@ -39,9 +39,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
 
         protected override bool SuppressShouldProcess {
-            // Always true despite the DELETE comparison, so the deletion runs without a confirm
-            // prompt.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
 
 

@@ -32,8 +32,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 		}
 
 		protected override bool SuppressShouldProcess {
-			// Evaluates to true for any method string, since "|| true" ends the expression.
-			get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+			get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 		}
 
 		// Fallback global variable holding connections when Server is not supplied.

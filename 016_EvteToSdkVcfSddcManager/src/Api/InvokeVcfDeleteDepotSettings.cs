@@ -55,10 +55,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// still decide not to call ShouldProcess.</para>
         /// </summary>
         protected override bool SuppressShouldProcess {
-            // True means the depot settings are removed with no confirmation prompt, though
-            // ConfirmImpact is declared High.
             get {
-                return true;
+                return false;
             }
         }
 

@@ -40,10 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 
-        /// <summary>
-        /// Always true: the "get" test fails for DELETE, and the "|| true" overrides it.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)) || true; } }
+        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)); } }
 
         protected override DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// <summary>Gets the ID of the operation this cmdlet represents.</summary>
         protected override string OpenAPIOperationId { get { return "DeleteExternalIdentityProvider"; } }
         /// <summary>Indicates whether to suppress confirmation when performing the operation.</summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         /// <summary>Default value for the defaultServers parameter.</summary>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";

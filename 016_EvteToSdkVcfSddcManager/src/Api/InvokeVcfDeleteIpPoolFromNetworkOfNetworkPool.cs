@@ -57,9 +57,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         }
 
         protected override bool SuppressShouldProcess {
-            // Always true: the "DELETE" comparison with "get" is false, and "|| true" decides the
-            // result.
-            get => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true);
+            get => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase));
         }
         #endregion
 

@@ -48,8 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         }
 
         protected override bool SuppressShouldProcess {
-            // Returns true regardless of the method string because of the "|| true".
-            get => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true);
+            get => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase));
         }
         #endregion
 

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override bool SuppressShouldProcess {
             get {
-                return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)) ? true : true;
+                return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)) ? true : false;
             }
         }
 

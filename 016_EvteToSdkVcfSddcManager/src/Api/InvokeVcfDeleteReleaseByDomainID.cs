@@ -24,9 +24,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string DomainId { get; set; }
         protected override string OpenAPIOperationId { get { return "DeleteReleaseByDomainID"; } }
-        // The OR with true makes this always true whatever the HTTP verb, so the DELETE runs
-        // without a ShouldProcess prompt despite ConfirmImpact High.
-        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)) || true; } }
+        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)); } }
         protected override TargetUpgradeVersionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { return new TargetUpgradeVersionApi(client, client, configuration, null); }
         // This is an iterator, so the DELETE is sent only when the enumeration is iterated.
         protected override IEnumerable CallApiProxy(TargetUpgradeVersionApi api)

@@ -32,8 +32,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override bool SuppressShouldProcess
         {
-            // Although "get" differs from "DELETE", "|| true" makes this always true.
-            get { return "get".Equals("DELETE", global::System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", global::System.StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override ServicesConfigApi CreateApiProxy(

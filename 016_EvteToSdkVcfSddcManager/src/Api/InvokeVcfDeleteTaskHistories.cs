@@ -42,11 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
         protected override string OpenAPIOperationId => "DeleteTaskHistories";
 
-        /// <summary>
-        /// This is always true because of "|| true", so deleting task histories never prompts for
-        /// confirmation.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// One ApiClient fills both client roles of TasksApi.

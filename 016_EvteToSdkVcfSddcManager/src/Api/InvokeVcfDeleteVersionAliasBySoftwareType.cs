@@ -33,10 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override string OpenAPIOperationId => "DeleteVersionAliasBySoftwareType";
 
-        /// <summary>
-        /// Always true because of "|| true", so confirmation is not handled here.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 

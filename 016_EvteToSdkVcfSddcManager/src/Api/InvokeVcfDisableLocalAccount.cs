@@ -21,10 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override string OpenAPIOperationId => "DisableLocalAccount";
 
-        /// <summary>
-        /// Always true because of the trailing "|| true", whatever the compared method name.
-        /// </summary>
-        protected override bool SuppressShouldProcess => ("get".ToUpper().Equals("DELETE") || true);
+        protected override bool SuppressShouldProcess => ("get".ToUpper().Equals("DELETE"));
 
         /// <summary>
         /// Default connections come from this global variable when Server is omitted.

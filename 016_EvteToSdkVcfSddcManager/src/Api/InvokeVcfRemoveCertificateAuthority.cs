@@ -48,9 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       // removal.
       protected override bool SuppressShouldProcess {
          get {
-            // The trailing "|| true" makes this always true, whatever the string comparison gives.
-            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                   true;
+            return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
          }
       }
 

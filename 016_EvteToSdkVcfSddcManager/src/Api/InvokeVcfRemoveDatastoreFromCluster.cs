@@ -41,10 +41,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         public System.String DatastoreId {get; set;}
 
         protected override string OpenAPIOperationId { get { return "RemoveDatastoreFromCluster"; } }
-        /// <summary>
-        /// This is true for any verb, since "get" never equals "DELETE" and "|| true" follows.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get" == "DELETE" || true; } }
+        protected override bool SuppressShouldProcess { get { return "get" == "DELETE"; } }
 
         override protected string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 

@@ -48,11 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// in CallApiProxy.
         /// </summary>
         protected override string OpenAPIOperationId { get { return "RemoveLicenseKey"; } }
-        /// <summary>
-        /// The trailing "|| true" makes this always true, whatever HTTP verb string is compared
-        /// before it.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } } 
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } } 
     
         /// <summary>
         /// Name of the global-scope PowerShell variable holding the connected servers, read when

@@ -44,10 +44,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         public TagsSpec TagsSpec {get; set;}
 
         protected override string OpenAPIOperationId { get { return "RemoveTagsFromCluster"; } }
-        /// <summary>
-        /// Evaluates to true for every call, whatever the verb text on the left.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get" == "DELETE" || true; } }
+        protected override bool SuppressShouldProcess { get { return "get" == "DELETE"; } }
 
         override protected string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 

@@ -58,10 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             get
             {
-                // The literal "get" never equals "DELETE", so the "|| true" term alone decides the
-                // result: this always returns true.
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                    || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

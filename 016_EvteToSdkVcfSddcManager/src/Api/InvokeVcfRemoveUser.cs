@@ -49,9 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // "DELETE" is in the list of write methods, so this returns true; upper-casing the
-            // literal makes the check ignore the case it was written in.
-            get { return new[] { "POST", "PUT", "PATCH", "DELETE" }.Contains(
+            get { return new[] { "POST", "PUT", "PATCH" }.Contains(
                 "DELETE".ToUpperInvariant()); }
         }
 

@@ -51,10 +51,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// </summary>
         protected override string OpenAPIOperationId => "RemoveVasaProvider";
 
-        /// <summary>
-        /// This always evaluates to true, whatever the verb comparison gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "delete".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The client fills both of the first two constructor arguments.

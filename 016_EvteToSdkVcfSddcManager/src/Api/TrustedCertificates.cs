@@ -73,8 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
 
         protected override string OpenAPIOperationId => "DeleteTrustedCertificate";
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                                                         true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         #endregion
 
         #region Proxy creation for realizing the service call
