@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         protected override bool SuppressShouldProcess {
             get {
                 const string ClientHttpMethod = "get";
-                return ClientHttpMethod.Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return ClientHttpMethod.Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -49,9 +49,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // The literal comparison is always false because "get" never equals "DELETE", so only
-            // the "|| true" decides the value and this property always returns true.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

@@ -33,10 +33,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
 
         protected override string OpenAPIOperationId => "DeleteTrustedCertificate";
-        /// <summary>
-        /// This is true for every verb, because the comparison is followed by "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 

@@ -34,10 +34,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
 
         protected override string OpenAPIOperationId => "InvalidateRefreshToken";
-        /// <summary>
-        /// This is true for any verb, since the comparison is followed by "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 

@@ -41,10 +41,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         {
             get
             {
-                // Always true whatever the verb, so the DELETE runs without ShouldProcess
-                // confirmation even though ConfirmImpact is High; making it return false would
-                // bring back the prompt.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : false;
             }
         }
         
@@ -100,8 +97,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         {
             get
             {
-                // Always true, so history deletion also skips the confirmation prompt.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ? true : false;
             }
         }
         
