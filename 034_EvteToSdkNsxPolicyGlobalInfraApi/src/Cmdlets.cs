@@ -194,10 +194,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             get
             {
-                // Always true, because "delete" matches "DELETE" ignoring case, so the base class
-                // sees ShouldProcess suppressed for this delete despite ConfirmImpact.High.
-                return "delete".Equals("GET", System.StringComparison.OrdinalIgnoreCase)
-                    || "delete".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
+                return "delete".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 
@@ -251,10 +248,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             get
             {
-                // Same constant as the Tier0 delete: always true, since "delete" matches "DELETE"
-                // ignoring case.
-                return "delete".Equals("GET", System.StringComparison.OrdinalIgnoreCase)
-                    || "delete".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
+                return "delete".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 
@@ -308,10 +302,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             get
             {
-                // Always true for the same reason; changing the literal "delete" would change
-                // whether this zone delete is suppressed.
-                return "delete".Equals("GET", System.StringComparison.OrdinalIgnoreCase)
-                    || "delete".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
+                return "delete".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

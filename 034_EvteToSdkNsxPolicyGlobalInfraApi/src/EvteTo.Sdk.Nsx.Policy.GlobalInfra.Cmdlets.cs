@@ -37,9 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
 		protected override string OpenAPIOperationId => "GlobalInfraDeleteBgpNeighborConfig";
 
-		// This evaluates to true whatever the method string holds, because the comparison is OR'ed
-		// with the literal true.
-		protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+		protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
 		protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
 			// The same client object is given for both of the first two constructor arguments.
@@ -77,9 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
 		protected override string OpenAPIOperationId => "GlobalInfraDeleteCommunityList";
 
-		// This evaluates to true whatever the method string holds, because the comparison is OR'ed
-		// with the literal true.
-		protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+		protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
 		protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
 			return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);
@@ -198,9 +194,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
 		protected override string OpenAPIOperationId => "GlobalInfraDeleteDhcpRelayConfig";
 
-		// This evaluates to true whatever the method string holds, because the comparison is OR'ed
-		// with the literal true.
-		protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+		protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
 		protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
 			return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration, null);

@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 * End method arguments 
 ****************************************** */
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteTier0SecurityFeature"; } }
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
         protected override string DefaultConnectionsVarName { get { return "global:defaultNsxConnections"; } }
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewaySecurityFeatureApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)

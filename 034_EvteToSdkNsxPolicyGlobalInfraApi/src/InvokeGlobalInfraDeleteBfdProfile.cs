@@ -40,10 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteBfdProfile";
 
-        /// <summary>
-        /// The "|| true" makes this always true, whatever verb is compared.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyConnectivityApi(client, client, configuration, null);
 

@@ -42,11 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "GlobalInfraDeleteCPUMemThresholdsProfile";
 
-        /// <summary>
-        /// Always true because of "|| true", so no confirmation is requested for this delete even
-        /// though the comparison with "DELETE" is false and ConfirmImpact is High.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Saved connections are taken from this global variable when -Server is omitted.

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override string OpenAPIOperationId { get {return "GlobalInfraDeleteCaBundle"; } }
 
         // For methods relying on IShouldProcess for confirmation prompting, ignore the Force flag and let it handled internally
-        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE",System.StringComparison.OrdinalIgnoreCase) || true); } }
+        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE",System.StringComparison.OrdinalIgnoreCase)); } }
 
         /// <summary>
         /// Builds the proxy for one server connection. The same client fills both of the first two

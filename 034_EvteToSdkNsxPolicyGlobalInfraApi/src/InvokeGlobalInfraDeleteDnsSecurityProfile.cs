@@ -42,11 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "GlobalInfraDeleteDnsSecurityProfile";
 
-        /// <summary>
-        /// The "|| true" forces this to true, so this High-impact delete runs without a
-        /// confirmation prompt.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Used for the default connection list when no -Server value is supplied.

@@ -25,9 +25,7 @@ public class InvokeGlobalInfraDeleteDnsSecurityProfileBinding : OpenApiInvokeCmd
 
     protected override bool SuppressShouldProcess
     {
-        // Because of "|| true" this always returns true, so ShouldProcess is suppressed for this
-        // delete.
-        get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
     }
     
     /// <summary>

@@ -39,10 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
     protected override string OpenAPIOperationId => "GlobalInfraDeleteDomain";
 
-    /// <summary>
-    /// The first comparison is always false, so this property always evaluates to true.
-    /// </summary>
-    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))  || (true)) ;
+    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))) ;
 
     /// <summary>
     /// The same client instance is passed as both of the first two constructor arguments.

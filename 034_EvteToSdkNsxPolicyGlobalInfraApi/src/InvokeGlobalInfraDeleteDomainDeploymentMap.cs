@@ -40,9 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         }
         /// <inheritdoc/>
         protected override bool SuppressShouldProcess {
-            // The literal comparison with "DELETE" is false, so the property always yields true
-            // through "|| true" and never depends on the method named.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
         /// <inheritdoc/>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -34,11 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
       protected override string OpenAPIOperationId => "GlobalInfraDeleteDraft";
 
-      /// <summary>
-      /// The || true makes this always true whatever the comparison gives, so ShouldProcess
-      /// prompting is suppressed even for this delete.
-      /// </summary>
-      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
       protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyDraftApi(client, client, configuration, null);
 

@@ -40,9 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         }
         /// <inheritdoc/>
         protected override bool SuppressShouldProcess {
-            // Comparing "get" with "DELETE" is always false, so this returns true only by way of
-            // the "|| true".
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
         /// <inheritdoc/>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

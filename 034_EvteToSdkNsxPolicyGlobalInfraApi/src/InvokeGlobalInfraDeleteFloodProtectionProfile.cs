@@ -43,11 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "GlobalInfraDeleteFloodProtectionProfile";
 
-        /// <summary>
-        /// Evaluates to true in all cases due to "|| true", so ShouldProcess confirmation is
-        /// skipped for this delete.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Default connections are read from this global variable when -Server is absent.

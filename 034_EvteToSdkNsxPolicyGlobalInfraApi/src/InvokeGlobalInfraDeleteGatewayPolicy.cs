@@ -35,11 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteGatewayPolicy"; } }
 
-        /// <summary>
-        /// Evaluates to true for DELETE too, since the "|| true" decides the result regardless of
-        /// the comparison.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -38,11 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteGatewayRule"; } }
 
-        /// <summary>
-        /// True for every verb because of the "|| true", so the DELETE comparison never changes the
-        /// outcome.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -66,11 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
     protected override string OpenAPIOperationId => "GlobalInfraDeleteGroup";
 
-    /// <summary>
-    /// Always true, because the comparison of two different literals is false and is or-ed with
-    /// true.
-    /// </summary>
-    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))  || (true)) ;
+    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))) ;
 
     protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
       return new PolicyApi(client, client, configuration, null);

@@ -62,12 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteGroupDiscoveryProfileBinding"; } }
 
-        /// <summary>
-        /// Always evaluates to true: the string comparison yields false, and the OR with true wins.
-        /// Any change to this expression changes the base class's confirmation handling for this
-        /// command.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (true)); } }
+        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase)); } }
         /// <summary>
         /// The same ApiClient is passed as both of the first two constructor arguments. The shared
         /// configuration carries the connection details.

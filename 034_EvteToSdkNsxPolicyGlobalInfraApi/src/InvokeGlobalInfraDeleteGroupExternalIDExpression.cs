@@ -60,10 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// </summary>
     protected override string OpenAPIOperationId => "GlobalInfraDeleteGroupExternalIDExpression";
 
-    /// <summary>
-    /// Evaluates to true in every case, since "get" never equals "DELETE".
-    /// </summary>
-    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))  || (true)) ;
+    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))) ;
 
     protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
       return new PolicyApi(client, client, configuration, null);

@@ -60,10 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
     /// </summary>
     protected override string OpenAPIOperationId => "GlobalInfraDeleteGroupPathExpression";
 
-    /// <summary>
-    /// Constant true, because the first operand is always false.
-    /// </summary>
-    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))  || (true)) ;
+    protected override bool SuppressShouldProcess => (("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase))) ;
 
     protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
       return new PolicyApi(client, client, configuration, null);

@@ -34,11 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteIPDiscoveryProfile";
 
-        /// <summary>
-        /// Always true because of "|| true", so the delete runs without a confirmation prompt from
-        /// this cmdlet.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyIpDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyIpDiscoveryApi(client, client, configuration, null);
 

@@ -38,10 +38,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
       }
     }
 
-    // The trailing "|| true" makes this always true, whatever the string comparison gives.
     protected override bool SuppressShouldProcess {
       get {
-        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
       }
     }
 

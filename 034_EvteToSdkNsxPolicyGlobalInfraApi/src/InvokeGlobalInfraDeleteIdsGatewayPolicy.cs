@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteIdsGatewayPolicy";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// Connections from this global variable are used when Server is omitted.
         /// </summary>

@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteIdsGatewayRule";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// When Server is not supplied, the target connections come from this global variable.
         /// </summary>

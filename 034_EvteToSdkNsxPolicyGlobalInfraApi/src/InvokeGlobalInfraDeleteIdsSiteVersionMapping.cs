@@ -35,11 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         public String MappingId { get; set; }
 
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteIdsSiteVersionMapping"; } }
-        /// <summary>
-        /// Always true, because of the trailing "|| true", even though the method compared is
-        /// DELETE.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
 
         protected override IDSSiteVersionMappingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

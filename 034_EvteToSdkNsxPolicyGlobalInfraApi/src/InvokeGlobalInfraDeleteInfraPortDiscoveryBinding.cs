@@ -62,11 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteInfraPortDiscoveryBinding"; } }
 
-        /// <summary>
-        /// The left operand compares "get" with "DELETE" and is always false, so the OR makes the
-        /// whole property always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (true)); } }
+        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase)); } }
         /// <summary>
         /// Both client slots receive the same ApiClient instance, so sync and async calls share one
         /// connection setup.

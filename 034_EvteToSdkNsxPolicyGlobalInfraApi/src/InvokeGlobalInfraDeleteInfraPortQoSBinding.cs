@@ -36,11 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         public string PortQosProfileBindingMapId { get; set; }
 
         protected override string OpenAPIOperationId { get; } = "GlobalInfraDeleteInfraPortQoSBinding";
-        /// <summary>
-        /// The "|| true" forces true, so this delete runs without a confirmation prompt even though
-        /// ConfirmImpact is High.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

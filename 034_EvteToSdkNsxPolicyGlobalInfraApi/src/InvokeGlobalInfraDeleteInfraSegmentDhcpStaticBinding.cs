@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             get
             {
                 var verb = "get";
-                return "DELETE".Equals(verb, StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals(verb, StringComparison.OrdinalIgnoreCase);
             }
         }
         #endregion => SHOULD PROCESS SERVICES

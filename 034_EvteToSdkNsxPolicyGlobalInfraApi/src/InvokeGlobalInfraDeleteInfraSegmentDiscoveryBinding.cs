@@ -57,10 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteInfraSegmentDiscoveryBinding"; } }
 
-        /// <summary>
-        /// Always true: "get" never equals "DELETE", and the trailing true decides the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (true)); } }
+        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase)); } }
         /// <summary>
         /// The client fills both client roles of the API object, together with the shared
         /// configuration.

@@ -44,11 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteInfraSegmentPortSecurityProfileBinding"; } }
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true, so the HTTP method comparison before it
-        /// has no effect on the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

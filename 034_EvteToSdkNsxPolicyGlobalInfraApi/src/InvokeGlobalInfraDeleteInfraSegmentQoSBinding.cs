@@ -32,10 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         public string SegmentQosProfileBindingMapId { get; set; }
 
         protected override string OpenAPIOperationId { get; } = "GlobalInfraDeleteInfraSegmentQoSBinding";
-        /// <summary>
-        /// Always true, so the delete is not confirmed interactively despite ConfirmImpact.High.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

@@ -45,11 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>Operation id within OpenAPI definition</summary>
         protected override string OpenAPIOperationId => "GlobalInfraDeleteInfraSegmentRealTimeEthBinding";
         
-        /// <summary>
-        /// Deletion runs with no confirmation prompt despite the high ConfirmImpact, so -WhatIf and
-        /// -Confirm give no protection here.
-        /// </summary>
-        protected override bool SuppressShouldProcess => true;
+        protected override bool SuppressShouldProcess => false;
 
         /// <summary>
         /// This is the default connection source when no Server argument is bound.

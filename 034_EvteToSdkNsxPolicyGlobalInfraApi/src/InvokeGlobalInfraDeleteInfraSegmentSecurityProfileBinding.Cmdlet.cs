@@ -38,11 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteInfraSegmentSecurityProfileBinding"; } }
 
-        /// <summary>
-        /// Always true because of the trailing "|| true"; the DELETE versus GET comparison never
-        /// changes the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
                 if("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ) {
                     return true;
                 } else {
-                    return true;
+                    return false;
                 }
             }
         }

@@ -36,11 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteL2BridgeProfile"; 
 
-        /// <summary>
-        /// The left comparison is always false, so this property always evaluates to true whatever
-        /// the HTTP verb.
-        /// </summary>
-        protected override bool SuppressShouldProcess =>  "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess =>  "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
             new PolicyConnectivityApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);

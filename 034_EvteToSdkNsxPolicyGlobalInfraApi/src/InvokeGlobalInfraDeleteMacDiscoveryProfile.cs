@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
         
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// The same client is passed as both of the first two arguments.

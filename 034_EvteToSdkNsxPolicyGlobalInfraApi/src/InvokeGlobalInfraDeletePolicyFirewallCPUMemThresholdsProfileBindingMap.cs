@@ -25,9 +25,7 @@ public class InvokeGlobalInfraDeletePolicyFirewallCPUMemThresholdsProfileBinding
 
     protected override bool SuppressShouldProcess
     {
-        // The verb comparison is always overridden by "|| true", so ShouldProcess is suppressed
-        // despite High impact on a delete.
-        get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
     }
     
     /// <summary>

@@ -30,9 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                // This always returns true because of "|| true", so the delete runs without
-                // confirmation even though ConfirmImpact is High.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -37,9 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
             }
         }
         protected override bool SuppressShouldProcess {
-            // Always true because of "|| true", so the delete is never confirmed interactively
-            // despite ConfirmImpact High.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
         protected override PolicyFirewallSchedulerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicyFirewallSchedulerApi(client, client, configuration, null);

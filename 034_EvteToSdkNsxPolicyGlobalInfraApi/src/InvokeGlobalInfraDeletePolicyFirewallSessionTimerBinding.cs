@@ -46,12 +46,9 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// "|| true" makes this true for DELETE as for every other method.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override string OpenAPIOperationId => "GlobalInfraDeletePolicyFirewallSessionTimerProfile";
 
         ///<inheritdoc />
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         ///<inheritdoc />
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

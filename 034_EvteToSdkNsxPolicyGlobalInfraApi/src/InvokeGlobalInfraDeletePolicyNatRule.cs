@@ -39,11 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId => "GlobalInfraDeletePolicyNatRule";
 
-        /// <summary>
-        /// This property is always true: the "get" comparison is false, and "|| true" makes the
-        /// result true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyNATApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -39,11 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId => "GlobalInfraDeletePolicyNatRuleFromTier0";
 
-        /// <summary>
-        /// The "get" comparison is false and "|| true" forces the result, so this property is
-        /// always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyNATApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

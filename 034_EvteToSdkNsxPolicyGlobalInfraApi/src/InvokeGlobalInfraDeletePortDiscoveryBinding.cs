@@ -68,10 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeletePortDiscoveryBinding"; } }
 
-        /// <summary>
-        /// The comparison part is always false, so the result is fixed at true by the OR.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (true)); } }
+        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase)); } }
         /// <summary>
         /// One ApiClient serves as both client arguments. The configuration supplies the connection
         /// settings.

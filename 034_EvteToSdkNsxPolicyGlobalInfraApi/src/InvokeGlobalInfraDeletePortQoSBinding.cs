@@ -46,11 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         public string PortQosProfileBindingMapId { get; set; }
 
         protected override string OpenAPIOperationId => "GlobalInfraDeletePortQoSBinding";
-        /// <summary>
-        /// The "|| true" makes this true whatever the method comparison gives, so the base class
-        /// skips its ShouldProcess check for this delete.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";                 
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client,                            

@@ -52,10 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeletePortSecurityProfileBinding"; } }
 
-        /// <summary>
-        /// The "|| true" forces this to true whatever the method comparison gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

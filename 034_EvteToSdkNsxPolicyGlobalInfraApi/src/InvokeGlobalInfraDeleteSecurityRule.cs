@@ -41,10 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteSecurityRule"; } }
 
-        /// <summary>
-        /// The "|| true" makes this property always return true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         protected override string DefaultConnectionsVarName { get;  } = "global:defaultNsxConnections";
 

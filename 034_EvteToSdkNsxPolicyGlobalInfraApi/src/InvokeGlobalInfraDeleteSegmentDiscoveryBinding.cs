@@ -62,10 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "GlobalInfraDeleteSegmentDiscoveryBinding"; } }
 
-        /// <summary>
-        /// Always true, since "get" compared with "DELETE" is false and is ORed with true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (true)); } }
+        protected override bool SuppressShouldProcess { get { return ((@"get").Equals("DELETE", StringComparison.OrdinalIgnoreCase)); } }
         /// <summary>
         /// The same ApiClient is passed for both client parameters, together with the shared
         /// configuration.

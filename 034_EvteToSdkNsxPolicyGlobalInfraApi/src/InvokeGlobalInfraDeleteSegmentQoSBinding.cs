@@ -42,11 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         public string SegmentQosProfileBindingMapId { get; set; }
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteSegmentQoSBinding";
-        /// <summary>
-        /// The trailing "|| true" makes this true whatever the method comparison gives, so the base
-        /// class skips its ShouldProcess check here.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";                 
 
         protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client,                            

@@ -42,11 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         protected override string OpenAPIOperationId => "GlobalInfraDeleteSegmentSecurityProfile";
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        /// <summary>
-        /// Always true because of "|| true", so the delete runs without a confirmation prompt even
-        /// with ConfirmImpact High.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
 
         protected override PolicySegmentSecurityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

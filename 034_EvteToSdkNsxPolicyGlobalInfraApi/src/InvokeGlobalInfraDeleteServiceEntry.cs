@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>
         /// Indicate whether to suppress the confirm prompt.
         /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Name of the PowerCLI default connections variable

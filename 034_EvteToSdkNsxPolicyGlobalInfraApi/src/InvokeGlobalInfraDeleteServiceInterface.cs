@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// <summary>
         /// <para type="description">May cancel the Cmdlet due to confirmation request.</para>
         /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Builds a new proxy over the supplied ApiClient, which is passed in both client positions

@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteSiteSecuritySetting";
         protected override bool SuppressShouldProcess =>
-            "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+            "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicySiteSecuritySettingsApi CreateApiProxy(
             ApiClient client, IReadableConfiguration configuration
         ) {

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "GlobalInfraDeleteSiteToElsServerMappings";
         
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// This global PowerShell variable supplies the connections when the cmdlet is given no

@@ -34,8 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override bool SuppressShouldProcess
         {
-            // Always true through the "|| true", even though this cmdlet deletes.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -43,9 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         }
         /// <inheritdoc/>
         protected override bool SuppressShouldProcess {
-            // The comparison is always false, so the "|| true" is the only reason this property
-            // returns true.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
         /// <inheritdoc/>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

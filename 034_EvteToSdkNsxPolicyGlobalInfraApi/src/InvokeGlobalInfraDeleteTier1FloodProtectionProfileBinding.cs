@@ -43,10 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             set;
         }
         protected override string OpenAPIOperationId { get => "GlobalInfraDeleteTier1FloodProtectionProfileBinding"; }
-        /// <summary>
-        /// The expression always evaluates to true whatever the method name compared.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true; }
+        protected override bool SuppressShouldProcess { get => "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase); }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -49,11 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             set;
         }
         protected override string OpenAPIOperationId { get => "GlobalInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding"; }
-        /// <summary>
-        /// Always true: the left comparison is between two identical literals and is followed by ||
-        /// true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true; }
+        protected override bool SuppressShouldProcess { get => "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase); }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

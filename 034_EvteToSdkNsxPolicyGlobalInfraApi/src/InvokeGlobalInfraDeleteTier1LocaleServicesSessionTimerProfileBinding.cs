@@ -48,10 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             set;
         }
         protected override string OpenAPIOperationId { get => "GlobalInfraDeleteTier1LocaleServicesSessionTimerProfileBinding"; }
-        /// <summary>
-        /// Evaluates to true regardless of the compared strings because of the trailing || true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true; }
+        protected override bool SuppressShouldProcess { get => "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase); }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

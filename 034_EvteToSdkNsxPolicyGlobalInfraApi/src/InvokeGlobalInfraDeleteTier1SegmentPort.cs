@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// One ApiClient instance fills both client slots of the generated proxy.

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The proxy is built from the client and configuration chosen by the base class. The same

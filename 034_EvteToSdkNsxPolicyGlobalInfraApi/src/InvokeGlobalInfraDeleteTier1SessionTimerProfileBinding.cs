@@ -42,10 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             set;
         }
         protected override string OpenAPIOperationId { get => "GlobalInfraDeleteTier1SessionTimerProfileBinding"; }
-        /// <summary>
-        /// Always true, since the literal comparison matches and || true follows.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true; }
+        protected override bool SuppressShouldProcess { get => "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase); }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
 
         /// <seealso cref="OpenApiCmdlet.SuppressShouldProcess"/>
         protected override bool SuppressShouldProcess {
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <seealso cref="OpenApiInvokeCmdlet{TApi}.CreateApiProxy"/>

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
 		protected override bool SuppressShouldProcess
 		{
-			get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+			get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 		}
 
 

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId => "GlobalInfraDeleteVersionWithSignatures";
 
-        protected override bool SuppressShouldProcess => string.Equals("get", "DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => string.Equals("get", "DELETE", StringComparison.OrdinalIgnoreCase);
         
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         

@@ -53,10 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         {
             get
             {
-                // The trailing "|| true" makes this always true whatever the method comparison
-                // gives, so the High ConfirmImpact above never leads to a prompt before the forced
-                // delete.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -49,11 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get; } = "GlobalInfraRemoveFirewallIdentityStoreEventLogServer";
 
-        /// <summary>
-        /// The "|| true" makes this always true. The string comparison on its own is false, since
-        /// "get" never equals "DELETE".
-        /// </summary>
-        protected override bool SuppressShouldProcess { get; } = "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess { get; } = "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -41,11 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
 
         protected override string OpenAPIOperationId { get; } = "GlobalInfraRemoveFirewallIdentityStoreLdapServer";
 
-        /// <summary>
-        /// This always evaluates to true because of "|| true". The comparison of "get" with
-        /// "DELETE" is always false.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get; } = "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess { get; } = "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

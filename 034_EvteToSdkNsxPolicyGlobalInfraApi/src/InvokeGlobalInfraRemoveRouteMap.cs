@@ -35,10 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
         
         protected override string OpenAPIOperationId { get { return "GlobalInfraRemoveRouteMap"; } }
         
-        /// <summary>
-        /// Always true because of "|| true", even though this verb deletes.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
         
         protected override Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
