@@ -227,8 +227,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override bool SuppressShouldProcess{
             get{
-                // Always true, because the final operand short-circuits the expression.
-                return "get".Equals("GET",StringComparison.OrdinalIgnoreCase)||"get".Equals("PATCH",StringComparison.OrdinalIgnoreCase)||"get".Equals("DELETE",StringComparison.OrdinalIgnoreCase)||true;
+                return "get".Equals("PATCH",StringComparison.OrdinalIgnoreCase)||"get".Equals("DELETE",StringComparison.OrdinalIgnoreCase);
             }
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)
@@ -330,8 +329,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         }
         protected override bool SuppressShouldProcess{
             get{
-                // Always true, because the final operand short-circuits the expression.
-                return "get".Equals("GET",StringComparison.OrdinalIgnoreCase)||"get".Equals("PATCH",StringComparison.OrdinalIgnoreCase)||"get".Equals("DELETE",StringComparison.OrdinalIgnoreCase)||true;
+                return "get".Equals("PATCH",StringComparison.OrdinalIgnoreCase)||"get".Equals("DELETE",StringComparison.OrdinalIgnoreCase);
             }
         }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi CreateApiProxy(Sync.ApiClient client, Sync.IReadableConfiguration configuration)

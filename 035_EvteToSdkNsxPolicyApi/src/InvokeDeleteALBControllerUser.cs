@@ -61,12 +61,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// <inheritdoc />
         protected override bool SuppressShouldProcess
         {
-            // The "|| true" makes this return true for the DELETE as well. The base class is told
-            // to skip ShouldProcess, so the user is deleted without a confirmation prompt.
             get
             {
-                // Disable ShouldProcess behavior for GET and DELETE HTTP operations and force execution
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

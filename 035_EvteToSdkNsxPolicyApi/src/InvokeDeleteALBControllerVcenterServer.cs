@@ -47,11 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string OpenAPIOperationId { get; } = "DeleteALBControllerVcenterServer";
 
-        /// <summary>
-        /// The string comparison never matches, so this property always returns true whatever the
-        /// HTTP method literal is.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {

@@ -19,11 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     {
         protected override string OpenAPIOperationId => "DeleteAlbControllerInfo";
 
-        /// <summary>
-        /// This always evaluates to true because of the trailing "|| true", whatever the HTTP
-        /// method is.
-        /// </summary>
-        protected override bool SuppressShouldProcess => HttpMethod.Delete.Method.Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => HttpMethod.Delete.Method.Equals("get", StringComparison.OrdinalIgnoreCase);
 
 	    
         [Parameter]

@@ -50,11 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string OpenAPIOperationId { get; } = "DeleteAlbUserCredentialObject";
 
-        /// <summary>
-        /// The comparison with "DELETE" is always false and the trailing "|| true" makes the result
-        /// always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {

@@ -76,10 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // "|| true" suppresses confirmation even for DELETE, and the summary says child
-                // resources are removed along with the connection. Dropping "|| true" here would
-                // restore the High-impact prompt.
-                return (String.Equals("delete", "GET", StringComparison.OrdinalIgnoreCase) || true);
+                return (String.Equals("delete", "GET", StringComparison.OrdinalIgnoreCase));
             }
         }
     

@@ -50,10 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     protected override string OpenAPIOperationId { get { return "DeleteCentralizedConfig"; } }
 
-    /// <summary>
-    /// The last operand is true, so this property is true even though the method is DELETE.
-    /// </summary>
-    protected override bool SuppressShouldProcess { get { return (("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("DELETE".Equals("HEAD", StringComparison.OrdinalIgnoreCase)) || (true))); } }
+    protected override bool SuppressShouldProcess { get { return (("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("DELETE".Equals("HEAD", StringComparison.OrdinalIgnoreCase)))); } }
 
     protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
       return new PolicyTransitGatewayApi(client, client, configuration, null);

@@ -49,10 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
     protected override string OpenAPIOperationId { get { return "DeleteConnectivityPolicy"; } }
 
-    /// <summary>
-    /// Always true, because the trailing literal true overrides the DELETE comparisons.
-    /// </summary>
-    protected override bool SuppressShouldProcess { get { return (("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("DELETE".Equals("HEAD", StringComparison.OrdinalIgnoreCase)) || (true))); } }
+    protected override bool SuppressShouldProcess { get { return (("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || ("DELETE".Equals("HEAD", StringComparison.OrdinalIgnoreCase)))); } }
 
     protected override PolicyTransitGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
       return new PolicyTransitGatewayApi(client, client, configuration, null);

@@ -63,11 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// Operation id for the delete call on the manager's policy interface.
         /// </summary>
         protected override String OpenAPIOperationId { get => "DeletePolicyNatRuleOnVpc"; }
-        /// <summary>
-        /// For DELETE the comparison is always false, so this property is always true only because
-        /// of the "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
         /// <summary>
         /// Creates the proxy the same way as the other NAT rule cmdlets, passing one client object

@@ -62,8 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                // Always true; "|| true" decides it regardless of DELETE.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         protected override PolicyProjectApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

@@ -23,11 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteProjectIpAddressAllocation";
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        /// <summary>
-        /// The trailing "|| true" makes this always true, whatever the method string comparison
-        /// yields, so the result never depends on the comparison.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// <para type="description">This parameter specifies an optional array of NSX servers to use (from those already connected by using the Connect-NsxtServer cmdlet).</para>

@@ -38,9 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override bool SuppressShouldProcess
         {
-            // The literal true on the right makes this always true, whatever the verb comparison
-            // on the left gives.
-            get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (bool?) true == true;
+            get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -44,11 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "DeleteRole"; } }
 
-        /// <summary>
-        /// This always evaluates to true because the second comparison ignores case. The first
-        /// comparison never affects the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || ("true").Equals("True", StringComparison.OrdinalIgnoreCase); } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         /// <summary>
         /// Names the global variable holding the default server connections, which are used when

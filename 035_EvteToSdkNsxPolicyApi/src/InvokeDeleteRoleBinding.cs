@@ -116,11 +116,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "DeleteRoleBinding"; } }
 
-        /// <summary>
-        /// This always evaluates to true: "true" compared case-insensitively with "True" is equal,
-        /// whatever the first comparison yields.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || ("true").Equals("True", StringComparison.OrdinalIgnoreCase); } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         /// <summary>
         /// Names the global variable holding the default server connections, which are used when

@@ -50,10 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
         protected override bool SuppressShouldProcess {
             get {
-                // Always true: the string comparison is false, but "|| true" forces the result, so
-                // this override never returns false.
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                       || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

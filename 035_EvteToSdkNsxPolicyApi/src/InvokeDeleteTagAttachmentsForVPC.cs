@@ -48,8 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override bool SuppressShouldProcess
         {
-            // The "|| true" forces this to true, so the comparison against "DELETE" has no effect.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override PolicyTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -58,9 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // The comparison is false, but the trailing "|| true" makes the whole expression
-                // true.
-                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -55,8 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // The expression is always true, because of the trailing "|| true".
-                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase);
             }
         }
 

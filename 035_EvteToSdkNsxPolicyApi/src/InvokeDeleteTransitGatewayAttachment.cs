@@ -57,8 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // The expression is true whatever the verb, because of the final "|| true".
-                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -48,11 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         // ########################## [BEGIN API CALLING METHOD OVERRIDE] ##########################
         protected override string OpenAPIOperationId => "DeleteTransitGatewayIPSecVpnLocalEndpoint";
-        /// <summary>
-        /// Always true: the "|| true" makes the method comparison irrelevant, so the base class
-        /// receives true even for this DELETE.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -45,10 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         // ########################## [BEGIN API CALLING METHOD OVERRIDE] ##########################
         protected override string OpenAPIOperationId => "DeleteTransitGatewayIPSecVpnService";
-        /// <summary>
-        /// Always true: the "|| true" overrides the comparison of the method strings.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

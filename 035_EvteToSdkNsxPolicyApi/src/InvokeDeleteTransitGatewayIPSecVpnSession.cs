@@ -48,10 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         // ########################## [BEGIN API CALLING METHOD OVERRIDE] ##########################
         protected override string OpenAPIOperationId => "DeleteTransitGatewayIPSecVpnSession";
-        /// <summary>
-        /// Always true: the "|| true" makes the DELETE comparison irrelevant.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

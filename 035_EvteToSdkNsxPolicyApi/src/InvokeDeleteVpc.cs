@@ -21,9 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
     [OutputType(new[] { typeof(void) })]
     public class InvokeDeleteVpc : OpenApiInvokeCmdlet2<PolicyVpcApi>
     {
-        // The || (true) forces this to true, so the delete runs without confirmation even at High
-        // impact.
-        protected override bool SuppressShouldProcess { get { return "get".ToString().Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (true); } }
+        protected override bool SuppressShouldProcess { get { return "get".ToString().Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         [ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]

@@ -72,13 +72,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
                 return "DeleteVpcAttachment";
             }
         }
-        /// <summary>
-        /// Both sides of the outer OR end in a literal true, so this property is always true,
-        /// whatever the method-name comparison gives.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || false) || (true);
+                return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || false);
             }
         }
 

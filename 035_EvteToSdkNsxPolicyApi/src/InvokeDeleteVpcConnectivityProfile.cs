@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// true for HTTP operations considered non-idempotent; false to always prompt for confirmation.
         /// </value>
         /// </summary>
-        protected override bool SuppressShouldProcess { get; } = "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess { get; } = "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The same ApiClient instance is passed as both client arguments of the constructor.

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// <summary>Suppresses or unsuppresses the confirm impact for the operation</summary>
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>Assigns OpenAPI generated API proxy to the OpenAPI invoke 2 cmdlet</summary>

@@ -48,13 +48,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteVpcGroup";
 
-        /// <summary>
-        /// The whole expression is true whatever the two compared strings are, because of the
-        /// trailing "|| true".
-        /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("DELETE", 
-            System.StringComparison.OrdinalIgnoreCase)
-            || true;
+            System.StringComparison.OrdinalIgnoreCase);
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcGroupApi 
                 CreateApiProxy(ApiClient client, 

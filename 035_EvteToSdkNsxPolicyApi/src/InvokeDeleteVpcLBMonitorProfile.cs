@@ -51,10 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public Nullable<bool> Force { get; set; }
 
         protected override string OpenAPIOperationId { get { return "DeleteVpcLBMonitorProfile"; } }
-        /// <summary>
-        /// The string comparison is always false, so this property is always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string OpenAPIOperationId => "DeleteVpcLBServerSslProfile";
 
         /// <inheritdoc/>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <inheritdoc/>
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcLBApi(client, client, configuration, null);

@@ -55,10 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string OpenAPIOperationId => @"DeleteVpcPolicyRule";
 
-        /// <summary>
-        /// This is always true because of the trailing "|| true", even though the call is a DELETE.
-        /// </summary>
-        protected override bool SuppressShouldProcess => new string("DELETE").Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => new string("DELETE").Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

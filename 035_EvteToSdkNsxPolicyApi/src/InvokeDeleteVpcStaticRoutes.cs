@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName => @"global:defaultNsxConnections";
 
-        protected override bool SuppressShouldProcess => "get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyVpcStaticRoutesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

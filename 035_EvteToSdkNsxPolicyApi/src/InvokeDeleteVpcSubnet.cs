@@ -45,13 +45,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
                 return "DeleteVpcSubnet";
             }
         }
-        /// <summary>
-        /// Evaluates to true every time, since "|| true" overrides the false comparison.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                       || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -45,14 +45,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
                 return "DeleteVpcSubnetBridgeProfile";
             }
         }
-        /// <summary>
-        /// The OrdinalIgnoreCase comparison is false, yet "|| true" makes the property return true
-        /// unconditionally.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                       || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

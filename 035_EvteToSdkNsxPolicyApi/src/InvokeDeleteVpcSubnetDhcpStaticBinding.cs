@@ -48,14 +48,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
                 return "DeleteVpcSubnetDhcpStaticBinding";
             }
         }
-        /// <summary>
-        /// Returns true in all cases: "|| true" outweighs the false result of comparing "get" with
-        /// "DELETE".
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                       || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

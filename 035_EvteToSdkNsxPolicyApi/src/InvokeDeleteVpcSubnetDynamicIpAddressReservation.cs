@@ -40,10 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public string DynamicIpReservationId { get; set; }
 
         protected override string OpenAPIOperationId => @"DeleteVpcSubnetDynamicIpAddressReservation";
-        /// <summary>
-        /// The trailing || true makes this true whatever the method comparison gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// The global variable holding the session's default server connections.
         /// </summary>

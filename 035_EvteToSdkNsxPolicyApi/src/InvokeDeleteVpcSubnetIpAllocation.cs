@@ -43,10 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public string IpAllocationId { get; set; }
 
         protected override string OpenAPIOperationId => @"DeleteVpcSubnetIpAllocation";
-        /// <summary>
-        /// This is always true because of the || true, even though the operation is a DELETE.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcSubnetIpamApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {

@@ -48,13 +48,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
                 return "DeleteVpcSubnetPort";
             }
         }
-        /// <summary>
-        /// Always true, because "|| true" follows a comparison that is false.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                       || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

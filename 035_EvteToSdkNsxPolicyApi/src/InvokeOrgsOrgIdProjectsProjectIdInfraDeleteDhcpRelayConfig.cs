@@ -40,10 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This operation name has to match the method called in CallApiProxy.
         /// </summary>
         protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpRelayConfig"; } }
-        /// <summary>
-        /// The left comparison is always false, so the || true makes this always return true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("delete", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("delete", System.StringComparison.OrdinalIgnoreCase); } }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client,
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)

@@ -40,10 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This operation name has to match the method called in CallApiProxy.
         /// </summary>
         protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpServerConfig"; } }
-        /// <summary>
-        /// The left comparison is always false, so the || true makes this always return true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("delete", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("delete", System.StringComparison.OrdinalIgnoreCase); } }
         /// <summary>
         /// The same client object is passed for both of the first two constructor arguments.
         /// </summary>

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
 
         protected override bool SuppressShouldProcess {
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
 

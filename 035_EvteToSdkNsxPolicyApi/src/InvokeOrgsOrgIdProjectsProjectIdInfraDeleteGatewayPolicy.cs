@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This operation ID must match the API operation invoked in CallApiProxy.
         /// </summary>
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy";
-        protected override bool SuppressShouldProcess => true;
+        protected override bool SuppressShouldProcess => false;
 
         /// <summary>
         /// Connections are read from this PowerShell global-scope variable when no server is passed

@@ -44,10 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// This operation name has to match the method called in CallApiProxy.
         /// </summary>
         protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteGatewayQosProfile"; } }
-        /// <summary>
-        /// The left comparison is always false, so the || true makes this always return true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("delete", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("delete", System.StringComparison.OrdinalIgnoreCase); } }
         /// <summary>
         /// Override is nullable, so null stands for the switch not being given and is passed as
         /// null, distinct from false.

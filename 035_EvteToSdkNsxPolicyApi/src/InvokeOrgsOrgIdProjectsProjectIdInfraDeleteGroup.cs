@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public Boolean? Force { get; set; }
 
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraDeleteGroup"; }
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
         /// <summary>
         /// When -Server is not given, connections are read from this global-scope variable name.

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public string ExpressionId { get; set; }
 
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraDeleteGroupExternalIDExpression"; }
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
         /// <summary>
         /// The connection list is taken from this global variable when -Server is omitted.

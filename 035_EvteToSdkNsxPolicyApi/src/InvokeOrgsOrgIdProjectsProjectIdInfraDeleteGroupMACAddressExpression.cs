@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public string ExpressionId { get; set; }
 
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraDeleteGroupMACAddressExpression"; }
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
         /// <summary>
         /// Connections are read from this global variable when -Server is absent.

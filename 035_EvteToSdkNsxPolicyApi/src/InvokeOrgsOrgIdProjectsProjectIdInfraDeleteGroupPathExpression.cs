@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public string ExpressionId { get; set; }
 
         protected override string OpenAPIOperationId { get => "OrgsOrgIdProjectsProjectIdInfraDeleteGroupPathExpression"; }
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
         /// <summary>
         /// This global variable is the connection source when -Server is not supplied.

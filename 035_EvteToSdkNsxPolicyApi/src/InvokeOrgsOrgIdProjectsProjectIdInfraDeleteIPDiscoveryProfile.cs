@@ -55,15 +55,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// This always evaluates to true, whatever the verb string, because of the trailing "||
-        /// true".
-        /// </summary>
         protected override bool SuppressShouldProcess
         {
             get
             {
-                return string.Equals(@"DELETE",@"get",System.StringComparison.OrdinalIgnoreCase)||true;
+                return string.Equals(@"DELETE",@"get",System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

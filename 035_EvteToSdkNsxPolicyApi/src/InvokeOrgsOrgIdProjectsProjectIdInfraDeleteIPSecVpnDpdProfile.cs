@@ -44,10 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public string DpdProfileId { get; set; }
 
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnDpdProfile";
-        /// <summary>
-        /// Always true, because the false comparison with "DELETE" is ORed with true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new PolicyVpnIPSecVpnApi(client, client, configuration, null);

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnIkeProfile";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The same client object is passed for both of the first two constructor arguments.

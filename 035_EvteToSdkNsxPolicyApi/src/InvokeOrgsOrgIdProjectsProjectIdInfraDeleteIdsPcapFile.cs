@@ -45,9 +45,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIdsPcapFile
 
     protected override bool SuppressShouldProcess {
         get {
-            // Always evaluates to true: "get" never equals "DELETE", and "|| true" fixes the
-            // result.
-            return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         }
     }
 

@@ -40,9 +40,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIdsProfile
 
     protected override bool SuppressShouldProcess {
         get {
-            // Always evaluates to true: "get" never equals "DELETE", and "|| true" fixes the
-            // result.
-            return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         }
     }
 

@@ -54,11 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// The first comparison is always false here, but "|| true" makes this property always
-        /// return true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }  }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }  }
 
         protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -54,11 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         override protected string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteInfraPortRealTimeEthBinding"; } }
 
-        /// <summary>
-        /// The "|| true" makes this always true, so this delete also runs with ShouldProcess
-        /// suppressed.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicyRealTimeEthProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

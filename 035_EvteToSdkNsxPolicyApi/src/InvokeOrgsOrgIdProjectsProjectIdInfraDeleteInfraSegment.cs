@@ -35,15 +35,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// both in step when renaming.
         /// </summary>
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegment";
-        /// <summary>
-        /// Always true: the "delete" term matches "DELETE" under OrdinalIgnoreCase, so the other
-        /// comparisons never change the result.
-        /// </summary>
         protected override bool SuppressShouldProcess => 
             "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "put".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "post".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
-            "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "patch".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyConnectivityApi CreateApiProxy(
                 ApiClient client,

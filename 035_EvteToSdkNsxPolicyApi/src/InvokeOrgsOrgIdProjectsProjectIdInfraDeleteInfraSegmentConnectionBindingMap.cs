@@ -37,15 +37,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// same delete operation.
         /// </summary>
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegmentConnectionBindingMap";
-        /// <summary>
-        /// Evaluates to true whatever the other terms say, because "delete" equals "DELETE" when
-        /// case is ignored.
-        /// </summary>
         protected override bool SuppressShouldProcess => 
             "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "put".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "post".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
-            "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "patch".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyConnectivityApi CreateApiProxy(
                 ApiClient client,

@@ -37,15 +37,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// operation.
         /// </summary>
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegmentDhcpStaticBinding";
-        /// <summary>
-        /// Always true, since the "delete" comparison succeeds case-insensitively and the
-        /// expression is an OR.
-        /// </summary>
         protected override bool SuppressShouldProcess => 
             "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "put".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "post".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
-            "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "patch".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyConnectivityApi CreateApiProxy(
                 ApiClient client,

@@ -49,10 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// The comparison is always false, so this always evaluates to true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true);
+        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase));
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -35,15 +35,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Must stay equal to the invoked api method's name; both identify the same operation.
         /// </summary>
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegmentPort";
-        /// <summary>
-        /// Constant true: the "delete" term matches "DELETE" ignoring case, so the result never
-        /// depends on the other terms.
-        /// </summary>
         protected override bool SuppressShouldProcess => 
             "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "put".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "post".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
-            "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "patch".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyConnectivityApi CreateApiProxy(
                 ApiClient client,

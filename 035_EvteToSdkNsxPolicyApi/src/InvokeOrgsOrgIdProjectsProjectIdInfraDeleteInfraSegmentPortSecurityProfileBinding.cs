@@ -48,9 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override bool SuppressShouldProcess
         {
-            // Evaluates to a constant true, so ShouldProcess is always reported as suppressed for
-            // this DELETE.
-            get { return "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (false) || (true); }
+            get { return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || (false); }
         }
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -32,10 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         // This value is parsed from the OperationId of 'OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressBlock' operation.
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressBlock";
-        /// <summary>
-        /// Always true, since the literal comparison is false and is combined with true by OR.
-        /// </summary>
-        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)) || (true);
+        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase));
         protected override PolicyIpamApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyIpamApi(client, client, configuration, default(global::EvteTo.Binding.OpenApi.Client.ExceptionFactory));
         protected override System.Collections.IEnumerable CallApiProxy(PolicyIpamApi api)
         {

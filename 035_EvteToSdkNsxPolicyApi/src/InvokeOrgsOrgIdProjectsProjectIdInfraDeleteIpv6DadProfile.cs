@@ -39,15 +39,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// Must match the api method called below; both name the same delete operation.
         /// </summary>
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteIpv6DadProfile";
-        /// <summary>
-        /// Always true, because "delete" equals "DELETE" under OrdinalIgnoreCase and the terms are
-        /// ORed.
-        /// </summary>
         protected override bool SuppressShouldProcess => 
             "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "put".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "post".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
-            "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || 
             "patch".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyConnectivityApi CreateApiProxy(
                 ApiClient client,

@@ -60,11 +60,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        // The expression always evaluates to true, because "get" never equals "DELETE" and the
-        // right-hand operand is the literal true.
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         // The same client object fills both the synchronous and asynchronous client slots of the

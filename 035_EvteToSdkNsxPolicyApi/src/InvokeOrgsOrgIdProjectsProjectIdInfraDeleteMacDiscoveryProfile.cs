@@ -45,10 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteMacDiscoveryProfile";
 
-        /// <summary>
-        /// Both branches are true, so this is true for every call.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get"?.Equals("DELETE", StringComparison.OrdinalIgnoreCase) == true ? true : true;
+        protected override bool SuppressShouldProcess => "get"?.Equals("DELETE", StringComparison.OrdinalIgnoreCase) == true ? true : false;
 
         protected override PolicyMacDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicyMacDiscoveryApi(client, client, configuration, null);

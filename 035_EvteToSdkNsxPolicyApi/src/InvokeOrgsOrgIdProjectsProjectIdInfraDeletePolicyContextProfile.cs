@@ -56,10 +56,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         public System.Nullable<System.Boolean> Override { get; set; }
         
 
-        // Evaluates to true whatever verb is named, because of the "|| true".
         protected override bool SuppressShouldProcess =>
-            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                || true;
+            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         
         // Both client arguments get the same ApiClient instance; the final argument is null.
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyContextProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)

@@ -18,8 +18,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
     /// <summary>
     /// Removes the DNS forwarder from one tier-1 gateway in an organisation's project.
-    /// ConfirmImpact is High, yet SuppressShouldProcess below is always true, so no confirmation
-    /// prompt is raised on this path.
     /// </summary>
     [Cmdlet("Invoke", 
         "OrgsOrgIdProjectsProjectIdInfraDeletePolicyDnsForwarderOnTier1",
@@ -71,11 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeletePolicyDnsForwarderOnTier1";
 
-        /// <summary>
-        /// The string comparison is false ("get" against "DELETE"), but "|| true" makes the whole
-        /// expression always true. Changing the comparison alone has no effect.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override Api.PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
             => new Api.PolicyDnsForwarderApi(client, client, configuration, null);

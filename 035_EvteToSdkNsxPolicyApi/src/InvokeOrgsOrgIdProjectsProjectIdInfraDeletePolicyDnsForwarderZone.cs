@@ -65,11 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeletePolicyDnsForwarderZone";
 
-        /// <summary>
-        /// This is always true because of the "|| true". The DELETE comparison itself is false and
-        /// decides nothing.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override Api.PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
             => new Api.PolicyDnsForwarderApi(client, client, configuration, null);

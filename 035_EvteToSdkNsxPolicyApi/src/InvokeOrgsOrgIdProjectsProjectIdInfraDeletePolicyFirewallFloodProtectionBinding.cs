@@ -65,11 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
 		protected override string OpenAPIOperationId {get { return "OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallFloodProtectionBinding"; }}
 
-		/// <summary>
-		/// Forced true by "|| true", so the delete runs with no confirmation prompt despite
-		/// ConfirmImpact High.
-		/// </summary>
-		protected override bool SuppressShouldProcess {get {return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;}}
+		protected override bool SuppressShouldProcess {get {return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);}}
 
 		/// <summary>
 		/// Global variable read for default connections when Server is omitted.

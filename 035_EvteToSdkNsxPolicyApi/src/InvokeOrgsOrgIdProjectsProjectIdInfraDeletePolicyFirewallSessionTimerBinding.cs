@@ -85,9 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // Always true: the "|| true" makes the "DELETE" comparison irrelevant to the returned
-            // value.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

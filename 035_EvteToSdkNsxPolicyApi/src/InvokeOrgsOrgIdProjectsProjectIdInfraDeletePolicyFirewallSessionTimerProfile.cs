@@ -39,11 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override string OpenAPIOperationId => @"OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallSessionTimerProfile";
 
-        /// <summary>
-        /// Evaluates to true for every verb, so even this DELETE runs without a confirmation
-        /// prompt.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyFirewallSessionTimerProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicyFirewallSessionTimerProfileApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);

@@ -12,10 +12,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
    using EvteTo.Bindings.Nsx.Policy.Model;
    using EvteTo.Sdk.Nsx.Policy.Types;
 
-   /// <summary>
-   /// Declared with ConfirmImpact High, but SuppressShouldProcess below always returns true for
-   /// this DELETE command.
-   /// </summary>
    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(void))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra : OpenApiInvokeCmdlet2<PolicyLabelApi> {
@@ -44,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
       protected override bool SuppressShouldProcess {
          get {
-            return "DELETE".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            return "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
          }
       }
 

@@ -59,10 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// OpenAPI operation Id
         /// </summary>
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeletePolicyNatRule";
-        /// <summary>
-        /// The trailing "|| true" makes this true for a delete as well, whatever the compared verb.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyNATApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client object is passed as both client arguments.

@@ -52,9 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override bool SuppressShouldProcess
         {
-            // A constant true, so ShouldProcess is always reported as suppressed for this DELETE
-            // call.
-            get { return "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || (false) || (true); }
+            get { return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || (false); }
         }
 
         protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -42,10 +42,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteQoSProfile : OpenApiInvo
 
     protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteQoSProfile"; } }
     protected override string DefaultConnectionsVarName { get { return "global:defaultNsxConnections"; } }
-    /// <summary>
-    /// Always true, because of the trailing || true, whatever the compared method name.
-    /// </summary>
-    protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+    protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
     protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {

@@ -49,11 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         override protected string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteRealTimeEthProfile"; } }
 
-        /// <summary>
-        /// The "|| true" makes this always true whatever the HTTP verb text, so the base class
-        /// always gets a suppressed ShouldProcess, even for this delete.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicyRealTimeEthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

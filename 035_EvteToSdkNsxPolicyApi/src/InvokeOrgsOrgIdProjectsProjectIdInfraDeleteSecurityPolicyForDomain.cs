@@ -76,9 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // Always true through "|| true", so this delete runs without a Confirm prompt, even
-            // though ConfirmImpact is High.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <inheritdoc/>

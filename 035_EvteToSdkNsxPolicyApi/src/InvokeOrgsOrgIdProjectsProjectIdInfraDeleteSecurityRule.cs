@@ -83,9 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // The "|| true" makes this true for every method, so the rule delete is never
-            // confirmed interactively.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <inheritdoc/>

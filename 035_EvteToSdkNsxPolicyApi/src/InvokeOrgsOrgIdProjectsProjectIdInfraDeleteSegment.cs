@@ -55,10 +55,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        // Always true: the string comparison is always false, and it is or-ed with true.
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         // The same client is passed in both client positions of the proxy constructor.

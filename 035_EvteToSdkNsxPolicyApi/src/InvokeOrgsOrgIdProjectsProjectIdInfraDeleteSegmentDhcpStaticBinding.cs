@@ -57,10 +57,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        // Always true, since "get" never matches "DELETE" and the result is or-ed with true.
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         // The client fills both client parameters of the proxy constructor.

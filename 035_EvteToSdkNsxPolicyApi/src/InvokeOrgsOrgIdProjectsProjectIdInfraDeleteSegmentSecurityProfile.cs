@@ -53,13 +53,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        /// <summary>
-        /// Evaluates to true for every verb because of "|| true", so deletion is not gated here by
-        /// ShouldProcess.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

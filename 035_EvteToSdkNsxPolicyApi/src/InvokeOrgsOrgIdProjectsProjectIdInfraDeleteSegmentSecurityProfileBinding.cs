@@ -49,9 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                // Because of the trailing || true, this is always true, whatever the method
-                // comparison gives.
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -19,11 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// The expression always yields true because of the trailing "|| true", whatever the two
-        /// strings compare to, so this cmdlet sets SuppressShouldProcess to true.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {

@@ -45,15 +45,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.PowerShell.Cmdlets.OpenApiCmdlet.Csharp.StandaloneCmdlet", "1.0.0.0")]
         protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteShare"; } }
 
-        /// <summary>
-        /// The trailing "|| true" makes this property always return true, whatever the string
-        /// comparison on its left gives. The comparison is evaluated but never changes the result.
-        /// Anything in the base class that reads this flag therefore always sees true for this
-        /// delete cmdlet. The Cmdlet attribute above still declares SupportsShouldProcess with a
-        /// High confirm impact.
-        /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.PowerShell.Cmdlets.OpenApiCmdlet.Csharp.StandaloneCmdlet", "1.0.0.0")]
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE",StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE",StringComparison.OrdinalIgnoreCase); } }
 
         /// <summary> actual API client. </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.PowerShell.Cmdlets.OpenApiCmdlet.Csharp.StandaloneCmdlet", "1.0.0.0")]

@@ -44,9 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // Always true because of the trailing || true, so the DELETE comparison does not
-                // change the result.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         protected override PolicySpoofGuardApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

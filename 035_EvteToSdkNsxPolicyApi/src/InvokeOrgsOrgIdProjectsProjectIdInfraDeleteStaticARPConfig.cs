@@ -54,11 +54,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        // Evaluates to true in every case, because the comparison is false and it is or-ed with
-        // true.
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         // The same client object is supplied for both client arguments.

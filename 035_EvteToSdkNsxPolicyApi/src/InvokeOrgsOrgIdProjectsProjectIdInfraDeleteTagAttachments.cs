@@ -68,9 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // This is always true through "|| true", independent of the DELETE literal
-                // comparison.
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

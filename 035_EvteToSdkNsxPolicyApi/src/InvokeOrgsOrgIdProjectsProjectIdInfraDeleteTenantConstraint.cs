@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteTenantConstraint";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyConstraintsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new(client, client, configuration, null);
         /// <summary>
         /// The delete returns no body, so nothing is written to the pipeline; the request runs when

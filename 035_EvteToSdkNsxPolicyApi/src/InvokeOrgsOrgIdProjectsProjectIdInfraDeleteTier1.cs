@@ -51,10 +51,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        // Always true: the literal comparison fails and is or-ed with true.
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         // The client is passed in both client positions of the proxy constructor.

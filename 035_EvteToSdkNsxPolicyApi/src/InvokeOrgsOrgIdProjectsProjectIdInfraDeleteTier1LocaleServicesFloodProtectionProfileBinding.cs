@@ -40,11 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         [Parameter(Mandatory = true)]
         public string FloodProtectionProfileBindingId { get; set; }
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding";
-        /// <summary>
-        /// Always true because of the trailing `|| true`. The "DELETE" comparison never changes the
-        /// result.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new PolicyGatewayProfileBindingApi(client, client, configuration, null);

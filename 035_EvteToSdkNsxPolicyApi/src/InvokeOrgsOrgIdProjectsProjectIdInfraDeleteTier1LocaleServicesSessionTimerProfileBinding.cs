@@ -44,11 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         [Parameter(Mandatory = true)]
         public string SessionTimerProfileBindingId { get; set; }
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBinding";
-        /// <summary>
-        /// Always true because of the trailing `|| true`. Editing the method-name comparison alone
-        /// changes nothing.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override PolicyGatewayProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new PolicyGatewayProfileBindingApi(client, client, configuration, null);

@@ -53,8 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             => "OrgsOrgIdProjectsProjectIdInfraDeleteTier1SegmentPort";
 
         protected override bool SuppressShouldProcess
-            => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-            || true;
+            => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyConnectivityApi CreateApiProxy(
             Binding.OpenApi.Client.ApiClient client,

@@ -54,9 +54,7 @@ protected override String OpenAPIOperationId {
 protected override bool SuppressShouldProcess { 
     get
     {
-        // The comparison is always false, but the "|| true" makes this property always return true
-        // whatever the method string is.
-        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
     }
 }
 

@@ -80,9 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
             #pragma warning disable CS0162
             get
             {
-                // The first comparison is false for DELETE, but "|| true" makes the property
-                // always return true, whatever the method is.
-                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase);
             }
             #pragma warning restore CS0162
         }

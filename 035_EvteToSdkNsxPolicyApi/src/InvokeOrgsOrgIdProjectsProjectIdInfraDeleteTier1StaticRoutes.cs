@@ -50,9 +50,7 @@ protected override String OpenAPIOperationId {
 protected override bool SuppressShouldProcess { 
     get
     {
-        // This always evaluates to true because of the trailing "|| true". The string comparison
-        // has no effect on the result.
-        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
     }
 }
 

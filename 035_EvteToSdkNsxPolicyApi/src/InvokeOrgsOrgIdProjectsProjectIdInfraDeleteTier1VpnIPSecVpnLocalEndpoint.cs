@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
 
         protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnLocalEndpoint";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The same client fills both of the first two constructor slots.

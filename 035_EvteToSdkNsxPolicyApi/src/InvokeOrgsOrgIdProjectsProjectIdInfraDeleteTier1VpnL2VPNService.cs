@@ -61,13 +61,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        /// <summary>
-        /// The first comparison is between two constant, unequal strings, so it is false and the
-        /// result is always true.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

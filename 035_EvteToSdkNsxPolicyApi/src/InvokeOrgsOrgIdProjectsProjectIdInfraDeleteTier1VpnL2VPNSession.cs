@@ -66,13 +66,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
             }
         }
 
-        /// <summary>
-        /// Comparing the two fixed strings always gives false, so the or-true makes this property
-        /// always true.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

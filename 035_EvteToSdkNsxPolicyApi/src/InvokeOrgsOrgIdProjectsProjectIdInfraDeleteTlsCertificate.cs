@@ -38,10 +38,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
         protected override string OpenAPIOperationId { get { return  "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCertificate"; } }
 
-        /// <summary>
-        /// Evaluates to true in every case because of "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

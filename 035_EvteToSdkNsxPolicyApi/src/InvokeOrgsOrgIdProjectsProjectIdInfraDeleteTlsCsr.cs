@@ -37,10 +37,7 @@ using EvteTo.Sdk.Nsx.Policy.Types;
 
         protected override string OpenAPIOperationId { get { return  "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCsr"; } }
 
-        /// <summary>
-        /// Always true regardless of the comparison, because of "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyCertificateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

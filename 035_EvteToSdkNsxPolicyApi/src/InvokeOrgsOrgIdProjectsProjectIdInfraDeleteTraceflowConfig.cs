@@ -47,9 +47,7 @@ protected override String OpenAPIOperationId {
 protected override bool SuppressShouldProcess { 
     get
     {
-        // Always returns true, whatever the outcome of the constant comparison on the left of the
-        // "||".
-        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
     }
 }
 

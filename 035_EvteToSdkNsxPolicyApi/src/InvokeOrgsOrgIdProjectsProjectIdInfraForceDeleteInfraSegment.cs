@@ -53,9 +53,7 @@ protected override String OpenAPIOperationId {
 protected override bool SuppressShouldProcess { 
     get
     {
-        // The "|| true" makes this always return true, so the string comparison never changes the
-        // result.
-        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
     }
 }
 

@@ -47,8 +47,7 @@ protected override String OpenAPIOperationId {
 protected override bool SuppressShouldProcess { 
     get
     {
-        // This always yields true because of the trailing "|| true".
-        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
     }
 }
 

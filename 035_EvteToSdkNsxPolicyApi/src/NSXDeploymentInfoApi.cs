@@ -154,7 +154,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -77,9 +77,7 @@ protected override Proxy.NSXDeploymentInfoApi CreateApiProxy(ApiClient client, I
 
    protected override string OpenAPIOperationId => "DeleteMpsServiceDeployment";
    protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-   // This is always true because of the "|| true", even though the comparison uses the DELETE
-   // verb.
-   protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+   protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
 
 protected override Proxy.NsxMalwarePreventionDeploymentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

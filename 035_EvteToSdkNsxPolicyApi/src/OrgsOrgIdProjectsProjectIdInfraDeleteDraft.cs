@@ -17,7 +17,7 @@ public string DraftId { get; set; }
 protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteDraft";
 
 // Always suppress confirmation prompt for GET method, because it's a read-only operation
-protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
 // The same client object is passed as both of the first two constructor arguments.
 protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration, null);

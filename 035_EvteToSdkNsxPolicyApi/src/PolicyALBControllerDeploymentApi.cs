@@ -86,8 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         /// The operation ID from the service's OpenAPI spec.
         /// </summary>
         protected override string OpenAPIOperationId { get { return "DeleteALBControllerNodeClusterConfig"; }}
-        // Always true, as with the other cmdlets, despite this one using DELETE.
-        protected override bool SuppressShouldProcess { get { return ("DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true); }}
+        protected override bool SuppressShouldProcess { get { return ("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase)); }}
         // One ApiClient serves as both the api client and the client argument.
         protected override PolicyALBControllerDeploymentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicyALBControllerDeploymentApi(/*apiClient*/client, /*client*/client, configuration);

@@ -60,12 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override string OpenAPIOperationId => @"OrgsOrgIdProjectsProjectIdInfraDeleteTransportNodeMonitoringProfileBindingMap";
 
-        /// <summary>
-        /// The first comparison is fixed text and is not the condition that matters; the "|| true"
-        /// makes this always true, so ShouldProcess is suppressed even though the cmdlet declares a
-        /// high confirm impact.
-        /// </summary>
-        protected override bool SuppressShouldProcess => @"get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => @"get".Equals(@"DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The client is passed twice because the proxy takes it in two roles; the final argument

@@ -60,10 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // The result is always true whatever the string comparison gives, because of the
-            // trailing "|| true". So ShouldProcess is suppressed for this delete even though the
-            // cmdlet declares ConfirmImpact.High. Changing the comparison alone changes nothing.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>
@@ -153,10 +150,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // The result is always true whatever the comparison gives, because of the trailing "||
-            // true". ShouldProcess is therefore suppressed for this delete despite
-            // ConfirmImpact.High.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

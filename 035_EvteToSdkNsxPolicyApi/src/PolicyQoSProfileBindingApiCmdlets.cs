@@ -78,10 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // The whole expression always evaluates to true because of the trailing "|| true";
-                // the string comparison before it does not change the result.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-                    || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 
@@ -160,9 +157,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // Always true, because the "|| true" makes the comparison irrelevant.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-                    || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 
@@ -241,9 +236,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // Always true, because the "|| true" makes the comparison irrelevant.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-                    || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 
@@ -316,9 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // Always true, because the "|| true" makes the comparison irrelevant.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-                    || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -117,8 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
 
       // suppress call to PerformOperation (ShouldProcess) for safe operations 
       protected override bool SuppressShouldProcess {
-         // Because of the "|| true", this is true for this DELETE operation as well.
-         get { return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true) ; }
+         get { return ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)) ; }
       }
 
       protected override PolicyTransitGatewayNatApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)  {

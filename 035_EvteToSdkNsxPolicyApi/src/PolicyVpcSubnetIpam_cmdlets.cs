@@ -150,9 +150,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api {
         }
     
         protected override bool SuppressShouldProcess {
-            // Always true for the same reason as in the other commands; the verb string has no
-            // effect on the result.
-            get {return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;}
+            get {return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);}
         }
     
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

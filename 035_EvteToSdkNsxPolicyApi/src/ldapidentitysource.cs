@@ -82,8 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api
         {
             get
             {
-                // This always evaluates to true, even for DELETE.
-                return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true);
+                return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase));
             }
         }
         
