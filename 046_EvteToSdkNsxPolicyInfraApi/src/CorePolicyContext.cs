@@ -38,11 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
       protected override string OpenAPIOperationId => "DeleteCPUMemThresholdsProfile";
 
-      /// <summary>
-      /// The "|| true" makes this property always return true, whatever the comparison before it
-      /// gives, so the base class sees ShouldProcess as suppressed for this delete.
-      /// </summary>
-      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
       protected override PolicyProfileApi CreateApiProxy(
          EvteTo.Binding.OpenApi.Client.ApiClient client,
@@ -89,10 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
       protected override string OpenAPIOperationId => "DeleteDnsSecurityProfile";
 
-      /// <summary>
-      /// The "|| true" makes this always true, whatever the comparison gives.
-      /// </summary>
-      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
       protected override PolicyProfileApi CreateApiProxy(
          EvteTo.Binding.OpenApi.Client.ApiClient client,
@@ -132,10 +125,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
       protected override string OpenAPIOperationId => "DeleteFloodProtectionProfile";
 
-      /// <summary>
-      /// The "|| true" makes this always true, whatever the comparison gives.
-      /// </summary>
-      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+      protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
       protected override PolicyProfileApi CreateApiProxy(
          EvteTo.Binding.OpenApi.Client.ApiClient client,

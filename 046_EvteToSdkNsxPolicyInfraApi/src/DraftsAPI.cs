@@ -27,11 +27,7 @@ public class InvokeDeleteDraft : OpenApiInvokeCmdlet2<PolicyDraftApi>
     [Parameter(Mandatory = true, ValueFromPipeline = true)]
     public System.String DraftId { get; set; }
 
-    /// <summary>
-    /// This is always true even though the verb is delete, because the trailing "|| true" overrides
-    /// the comparison.
-    /// </summary>
-    protected override bool SuppressShouldProcess => "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+    protected override bool SuppressShouldProcess => "delete".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
     protected override string OpenAPIOperationId => "DeleteDraft";
 

@@ -267,11 +267,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             
         protected override string OpenAPIOperationId { get { return "DeleteLimit"; } }
 
-        /// <summary>
-        /// Returns true only because of "|| true"; the comparison of "get" with "DELETE" is false,
-        /// so the verb has no effect on the value.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return System.String.Equals("get", "DELETE", System.StringComparison.OrdinalIgnoreCase) || true ;} }
+        protected override bool SuppressShouldProcess { get { return System.String.Equals("get", "DELETE", System.StringComparison.OrdinalIgnoreCase) ;} }
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyLimitApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             return new EvteTo.Bindings.Nsx.Policy.Api.PolicyLimitApi(

@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeletePortMirroringProfile";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyPortMirroringApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyPortMirroringApi(client, client, configuration, null);
 

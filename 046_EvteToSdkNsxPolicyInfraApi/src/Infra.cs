@@ -163,10 +163,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override string OpenAPIOperationId => "DeletePortMirroringInstance";
 
-        /// <summary>
-        /// Always true because of "|| true". The "DELETE" literal does not change the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyOperationsApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The client is passed twice, matching the other proxy constructions in this file.

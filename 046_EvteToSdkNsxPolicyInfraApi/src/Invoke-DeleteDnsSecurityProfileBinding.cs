@@ -38,10 +38,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteDnsSecurityProfileBinding";
 
-        // This expression is always true, since "|| true" overrides the verb comparison.
         protected override bool SuppressShouldProcess =>
-            "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-            || true;
+            "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
 

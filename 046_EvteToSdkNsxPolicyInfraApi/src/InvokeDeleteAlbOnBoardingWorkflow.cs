@@ -38,13 +38,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string DefaultConnectionsVarName { get; }
             = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// The expression is true on both branches, so this is always true even though the
-        /// operation is a delete.
-        /// </summary>
         protected override bool SuppressShouldProcess { get; } =
             "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)
-            ? true : true;
+            ? true : false;
 
         protected override PolicyALBControllerOnBoardingApi CreateApiProxy(
             EvteTo.Binding.OpenApi.Client.ApiClient client,

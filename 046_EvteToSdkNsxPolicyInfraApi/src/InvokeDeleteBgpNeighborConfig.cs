@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// Gets a value indicating whether the cmdlet invocation should be confirmed.
         /// </para>
         /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// <para type="description">Gets the default PowerShell variable name holding the default NSX server(s).</para>

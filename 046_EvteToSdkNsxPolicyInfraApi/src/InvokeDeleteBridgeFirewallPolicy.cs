@@ -41,8 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         { 
             get 
             { 
-                // The "|| true" makes this always true, whatever the string comparison gives.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; 
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); 
             } 
         }
 

@@ -42,9 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         { 
             get 
             { 
-                // This is always true because of the "|| true", so the string comparison never
-                // decides the result.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; 
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); 
             } 
         }
 

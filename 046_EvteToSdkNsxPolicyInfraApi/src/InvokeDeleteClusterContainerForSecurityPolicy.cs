@@ -51,9 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess
         {
-            // The trailing "|| true" makes this always true, so the method-name comparison never
-            // changes the result.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override DfwSecurityPolicyApi CreateApiProxy(

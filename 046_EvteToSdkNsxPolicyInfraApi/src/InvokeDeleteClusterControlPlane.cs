@@ -40,14 +40,12 @@ public class InvokeDeleteClusterControlPlane : OpenApiInvokeCmdlet2<ClusterContr
 
 
     protected override string OpenAPIOperationId { get { return "DeleteClusterControlPlane"; } }
-    // Every arm yields true, so ShouldProcess is suppressed and no confirmation is asked before
-    // the delete.
     protected override bool SuppressShouldProcess { get { return "get" switch {
   _ when "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) => true,
   _ when "get".Equals("POST", StringComparison.OrdinalIgnoreCase) => true,
   _ when "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) => true,
   _ when "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) => true,
-  _ => true }; } }
+  _ => false }; } }
 
     protected override ClusterControlPlaneApi CreateApiProxy(
         EvteTo.Binding.OpenApi.Client.ApiClient client,

@@ -37,8 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// <summary>
         /// Suppress shouldprocess call for this cmdlet 
         /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) 
-            || (new List<bool>(){true}).Contains(true); // indicates if any of its enum-paramter contains a dangerous action
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
           
         /// <summary>
         /// <para type="description">Domain id</para>

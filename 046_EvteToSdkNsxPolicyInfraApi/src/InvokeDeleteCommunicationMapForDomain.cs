@@ -43,11 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteCommunicationMapForDomain";
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true, whatever the comparison of the two
-        /// literals gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Name of the PowerShell global variable holding the default connections, used when no

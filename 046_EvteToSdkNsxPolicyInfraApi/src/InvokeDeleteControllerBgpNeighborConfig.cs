@@ -34,10 +34,7 @@ public class InvokeDeleteControllerBgpNeighborConfig : OpenApiInvokeCmdlet2<Poli
 
     protected override string OpenAPIOperationId { get => "DeleteControllerBgpNeighborConfig"; }
 
-    /// <summary>
-    /// Always true; the DELETE-versus-get comparison is overridden by "|| true".
-    /// </summary>
-    protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+    protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
     protected override PolicyRouteControllerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         return new PolicyRouteControllerApi(client, client, configuration, null);

@@ -32,10 +32,7 @@ public class InvokeDeleteControllerBgpRoutingConfig : OpenApiInvokeCmdlet2<Polic
 
     protected override string OpenAPIOperationId { get => "DeleteControllerBgpRoutingConfig"; }
 
-    /// <summary>
-    /// The result is true regardless of the string comparison.
-    /// </summary>
-    protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+    protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
     protected override PolicyRouteControllerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         return new PolicyRouteControllerApi(client, client, configuration, null);

@@ -33,10 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteControllerBgpTroubleshootConfig";
 
-        /// <summary>
-        /// The "|| true" makes this always true, whatever the comparison of the two verbs gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "GET".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "GET".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyRouteControllerApi CreateApiProxy(ApiClient client,
            IReadableConfiguration configuration) =>

@@ -51,9 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // The first comparison is always false and the second always true, so this
-                // property always returns true whatever the HTTP verb.
-                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true) || (true == true));
+                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true));
             }
         }
 

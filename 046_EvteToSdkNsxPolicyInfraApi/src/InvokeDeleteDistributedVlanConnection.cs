@@ -30,9 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 		public string DistributedVlanConnectionId { get; set; }
 
 		protected override string OpenAPIOperationId => "DeleteDistributedVlanConnection";
-		// This always evaluates to true, because of the trailing "|| true", whatever the HTTP
-		// verb.
-		protected override bool SuppressShouldProcess => "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+		protected override bool SuppressShouldProcess => "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase);
 
 		protected override PolicyGatewayConnectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new PolicyGatewayConnectionApi(client, client, configuration, null);
 

@@ -34,11 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get { return "DeleteDomain"; }
         }
-        /// <summary>
-        /// The condition always evaluates to true because of the "|| true", so this always returns
-        /// true and the base value is never read.
-        /// </summary>
-        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true) ? true : base.SuppressShouldProcess;
+        protected override bool SuppressShouldProcess => ("get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)) ? true : base.SuppressShouldProcess;
 
         protected override PolicyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration)
         {

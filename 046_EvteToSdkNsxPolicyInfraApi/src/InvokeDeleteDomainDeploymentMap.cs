@@ -51,10 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // The first comparison is always false and the "|| true" makes the whole
-                // expression true, so this property always returns true.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                       true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -27,9 +27,7 @@ public class InvokeDeleteEndpointPolicy : OpenApiInvokeCmdlet2<PolicyGuestIntros
     [Parameter(Mandatory = true)]
     public string EndpointPolicyId { get; set; } = default!;
     protected override string? OpenAPIOperationId { get { return "DeleteEndpointPolicy"; } }
-    // Returning true means the base class is asked to skip its ShouldProcess prompt, despite the
-    // High confirm impact.
-    protected override bool SuppressShouldProcess { get { return true; } }
+    protected override bool SuppressShouldProcess { get { return false; } }
     protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
     protected override PolicyGuestIntrospectionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGuestIntrospectionApi(client, client, configuration, null);
     // The delete runs only when the iterator is enumerated. It yields nothing, so a successful

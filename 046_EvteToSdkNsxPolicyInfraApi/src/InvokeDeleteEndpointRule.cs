@@ -29,9 +29,7 @@ public class InvokeDeleteEndpointRule : OpenApiInvokeCmdlet2<PolicyGuestIntrospe
     [Parameter(Mandatory = true)]
     public string EndpointRuleId { get; set; } = default!;
     protected override string? OpenAPIOperationId { get { return "DeleteEndpointRule"; } }
-    // Returning true means the base class is asked to skip its ShouldProcess prompt, despite the
-    // High confirm impact.
-    protected override bool SuppressShouldProcess { get { return true; } }
+    protected override bool SuppressShouldProcess { get { return false; } }
     protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
     protected override PolicyGuestIntrospectionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyGuestIntrospectionApi(client, client, configuration, null);
     // The delete runs only on enumeration, and the iterator yields nothing. Ids go in path order:

@@ -51,9 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Always true: the string comparison is false, but "|| true" decides the result.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                       true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -51,10 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Evaluates to true in every case, since "|| true" overrides the constant false
-                // comparison.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                       true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -51,8 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Always true: the first comparison can never match and the second is a constant.
-                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true) || (true == true));
+                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true));
             }
         }
 

@@ -55,8 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess
         {
-            // Always true, because of "|| true"; the method comparison never changes the result.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -40,11 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         public string EdgeClusterId {get;set;}
         protected override string OpenAPIOperationId { get => "DeleteFqdnAnalysisConfig"; }
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true whatever the method string compares to, so
-        /// the override always returns true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

@@ -41,11 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteGatewayPolicy";
 
-        /// <summary>
-        /// This always evaluates to true because of "|| true", so the base class skips its
-        /// ShouldProcess prompt despite the high impact.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
 
         protected override PolicyEdgeFirewallApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,
                                                                     EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {

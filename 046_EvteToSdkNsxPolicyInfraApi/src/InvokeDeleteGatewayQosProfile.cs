@@ -55,9 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Constant true: the string comparison is never true and the right operand always
-                // is.
-                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true) || (true == true));
+                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true));
             }
         }
 

@@ -47,11 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteGatewayRule";
 
-        /// <summary>
-        /// Because of "|| true" this is always true, so the base class is told to skip its
-        /// ShouldProcess prompt for this delete.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
 
         protected override PolicyEdgeFirewallApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,
                                                                     EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {

@@ -46,17 +46,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// The string comparison is always false, so this property always returns true and
-        /// confirmation is suppressed even for this delete.
-        /// </summary>
         protected override bool SuppressShouldProcess
         {
             get
             {
                 // eg when PUT/POST/DELETE op is disguised as a HTTP GET, we want to suppress confirmations
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                       true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

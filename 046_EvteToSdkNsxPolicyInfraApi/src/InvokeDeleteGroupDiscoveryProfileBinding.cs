@@ -61,13 +61,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             get { return "DeleteGroupDiscoveryProfileBinding"; }
         }
 
-        /// <summary>
-        /// Always true because of the trailing "|| true"; the method name compared does not change
-        /// the result.
-        /// </summary>
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

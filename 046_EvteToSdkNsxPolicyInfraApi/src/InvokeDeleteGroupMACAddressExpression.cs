@@ -80,10 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // The first comparison is always false, since "get" never equals "DELETE", but the
-                // "|| true" makes this property always return true. Changing the literals has no
-                // effect unless the "|| true" is removed as well.
-                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true;
+                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
                 
             }
         }

@@ -80,9 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // This is always true, since "get" never equals "DELETE" and the "|| true" decides
-                // the result. Editing only the literals changes nothing.
-                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true;
+                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
                 
             }
         }

@@ -54,9 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess
         {
-            // Because of the trailing "|| true", this evaluates to true whatever the method-name
-            // comparison yields.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override HostTransportNodeCollectionApi CreateApiProxy(

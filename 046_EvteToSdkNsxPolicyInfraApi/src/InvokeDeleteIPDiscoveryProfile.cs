@@ -37,16 +37,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             get { return "DeleteIPDiscoveryProfile"; }
         }
 
-       /// <summary>
-       /// The constant true on the right makes this always true, so the DELETE comparison never
-       /// decides the outcome.
-       /// </summary>
        protected override bool SuppressShouldProcess
         {
             get
             {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                    true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -37,12 +37,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteIPFIXDFWCollectorProfile";
 
-        /// <summary>
-        /// This is always true because of the trailing "|| true", even though "get" never equals
-        /// "DELETE".
-        /// </summary>
         protected override bool SuppressShouldProcess =>
-            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyIPFIXDFWApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
             new PolicyIPFIXDFWApi(client, client, configuration, null);

@@ -36,11 +36,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteIPFIXDFWProfile";
 
-        /// <summary>
-        /// This is always true because of "|| true"; the method comparison alone would be false.
-        /// </summary>
         protected override bool SuppressShouldProcess =>
-            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyIPFIXDFWApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
             new PolicyIPFIXDFWApi(client, client, configuration, null);

@@ -39,10 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                // Always true because of "|| true", so the delete runs without a confirmation
-                // prompt.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                    true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -38,10 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                // The "|| true" makes this always true, so deletes go ahead without a confirmation
-                // prompt.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                    true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

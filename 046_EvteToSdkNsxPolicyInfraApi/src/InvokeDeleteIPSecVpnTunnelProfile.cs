@@ -42,10 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public System.String TunnelProfileId { get; set; }
 
         protected override string OpenAPIOperationId { get => "DeleteIPSecVpnTunnelProfile"; }
-        /// <summary>
-        /// The "|| true" makes this always true, whatever the HTTP method string.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
         protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -58,11 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "DeleteIdsGatewayRule"; } }
 
-        /// <summary>
-        /// The "|| true" makes this always return true, whatever HTTP verb the left-hand comparison
-        /// names, so a change to that comparison alone has no effect.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicyIDSGatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
         {

@@ -52,13 +52,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             }
         }
         
-        /// <summary>
-        /// This always returns true, because of the trailing "|| true". The string comparison
-        /// therefore never changes the result, whatever verb literals it holds.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         

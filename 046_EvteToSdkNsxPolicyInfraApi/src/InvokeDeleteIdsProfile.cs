@@ -52,13 +52,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             }
         }
         
-        /// <summary>
-        /// This is always true, because of the "|| true" at the end. The comparison of the two
-        /// string literals has no effect on the value returned.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         

@@ -60,13 +60,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             }
         }
         
-        /// <summary>
-        /// This always yields true, since "|| true" overrides the literal string comparison before
-        /// it.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         

@@ -52,13 +52,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             }
         }
         
-        /// <summary>
-        /// The result is always true, because of "|| true". The verb comparison never decides the
-        /// outcome.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         

@@ -47,12 +47,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
             }
         }
         
-        /// <summary>
-        /// This always returns true, because "|| true" makes the preceding comparison irrelevant.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
         

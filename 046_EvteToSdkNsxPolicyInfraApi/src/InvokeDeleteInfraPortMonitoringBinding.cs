@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) ? true : true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) ? true : false; }
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

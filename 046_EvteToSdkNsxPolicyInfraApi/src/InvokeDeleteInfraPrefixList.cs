@@ -50,9 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // This expression is always true; the comparison of the two literals never
-                // matches.
-                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true) || (true == true));
+                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true));
             }
         }
 

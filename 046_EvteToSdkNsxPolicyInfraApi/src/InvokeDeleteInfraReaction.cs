@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string OpenAPIOperationId => "DeleteInfraReaction";
 
         /// <inheritdoc/>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <inheritdoc/>
         protected override PolicyReactionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -49,8 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Always true regardless of the verb literal, since it is ORed with true.
-                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true) || (true == true));
+                return (("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) == true));
             }
         }
 

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteInfraSegmentConnectionBindingMap";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

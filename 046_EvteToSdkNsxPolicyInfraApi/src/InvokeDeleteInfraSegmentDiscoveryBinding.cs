@@ -54,12 +54,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             get { return "DeleteInfraSegmentDiscoveryBinding"; }
         }
 
-        /// <summary>
-        /// Always true because of the trailing "|| true", whatever the string comparison gives.
-        /// </summary>
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

@@ -39,9 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         protected override bool SuppressShouldProcess {
-            // The trailing "|| true" makes this property true for every call, whatever the
-            // comparison before it yields.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

@@ -34,10 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteInfraSegmentQoSBinding";
 
-        /// <summary>
-        /// Always evaluates to true because of "|| true", whatever the verb string is.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

@@ -28,11 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteInfraSegmentSecurityProfileBinding";
 
-        /// <summary>
-        /// The comparison of "get" with "DELETE" is always false, so this property always evaluates
-        /// to true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Names the global PowerShell variable to read connections from when Server is omitted.

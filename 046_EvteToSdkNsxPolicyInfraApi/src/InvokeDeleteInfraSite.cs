@@ -46,9 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     
         protected override bool SuppressShouldProcess {
             get {
-                // "get" never equals "DELETE", so only "|| true" matters, and this always returns
-                // true.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
     

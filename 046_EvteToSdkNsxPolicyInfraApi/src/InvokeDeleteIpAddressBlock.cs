@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId { get { return "DeleteIpAddressBlock"; } }
 
-        protected override bool SuppressShouldProcess { get { return $"{"DELETE"}".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return $"{"DELETE"}".Equals("GET", StringComparison.OrdinalIgnoreCase); } }
 
         /// <summary>
         /// A single client serves both client arguments of the proxy.

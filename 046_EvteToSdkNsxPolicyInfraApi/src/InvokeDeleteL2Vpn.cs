@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         // END CUSTOMIZATION
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyL2VpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
             => new PolicyL2VpnApi(client, client, configuration, null);

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         protected override string OpenAPIOperationId { get => "DeleteL7AccessEntry"; }
-        protected override bool SuppressShouldProcess { get => "get".Equals("delete", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("delete", StringComparison.OrdinalIgnoreCase); }
 
         protected override L7AccessProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {

@@ -38,7 +38,7 @@ protected override string OpenAPIOperationId { get { return "DeleteLBAppProfile"
 
 /// <summary>Whether the PSCmdlet.ShouldProcess validation is suppressed for this operation</summary>
 /// <remarks>This depends on the HTTP method of the operation built by the OpenAPI generator. Operations with a method property set to GET may be considered safe and will not be requiring PSCmdlet.ShouldProcess validation.</remarks>
-protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) ? true : true; } }
+protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) ? true : false; } }
 
 /// <summary>The name of the Powershell variable that holds the default server connection.</summary>
 protected override string DefaultConnectionsVarName {get;} = "global:defaultNsxConnections";

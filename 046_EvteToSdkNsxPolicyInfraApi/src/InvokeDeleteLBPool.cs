@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// any changes and thus would not need a confirmation.
         /// </summary>
         protected override bool SuppressShouldProcess
-            => "delete".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+            => "delete".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Name of the variable holding the default server connections.

@@ -25,9 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     {
         protected override string OpenAPIOperationId => "DeleteLiveTraceConfig";
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        // The string comparison is always false, so this property always returns true, whatever
-        // the HTTP verb. This matches deletions running without a confirmation prompt.
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Identifies the targeted server connection(s) for this cmdlet execution.

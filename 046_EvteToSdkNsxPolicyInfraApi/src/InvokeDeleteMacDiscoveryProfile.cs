@@ -35,10 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
-        /// <summary>
-        /// Compares a literal with itself, so this property is always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "DELETE".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
+        protected override bool SuppressShouldProcess => "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyMacDiscoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

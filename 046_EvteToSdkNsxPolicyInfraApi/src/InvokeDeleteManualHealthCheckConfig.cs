@@ -63,9 +63,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             yield break;
 
         }
-        /// <summary>
-        /// This is always true because of "|| true", even for this DELETE.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
     }
 }

@@ -41,9 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // The trailing "|| true" makes this always true whatever the string comparison
-                // gives, so confirmation is suppressed for this delete as for the reads.
-                return "get".Equals("DELETE",StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE",StringComparison.OrdinalIgnoreCase);
             }
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -24,8 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override string OpenAPIOperationId { get { return "DeleteNetworkSpan"; } }
-        // Always true because of the trailing "|| true", independent of the DELETE verb.
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); } }
 
         #endregion
 

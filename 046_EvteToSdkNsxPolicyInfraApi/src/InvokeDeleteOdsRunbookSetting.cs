@@ -43,13 +43,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 			get; } = "global:defaultNsxConnections";
 
 		
-		/// <summary>
-		/// Always returns true, because of the trailing "|| true", whatever the verb comparison on
-		/// the left gives.
-		/// </summary>
 		protected override bool SuppressShouldProcess {
 			get {
-				return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+				return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 			}
 		}
 

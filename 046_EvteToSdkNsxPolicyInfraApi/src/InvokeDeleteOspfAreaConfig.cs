@@ -30,10 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public string AreaId { get; set; }
 
         protected override string OpenAPIOperationId => "DeleteOspfAreaConfig";
-        /// <summary>
-        /// This is true whatever method string is compared, because of the trailing "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         protected override PolicyOspfApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { return new PolicyOspfApi(client, client, configuration, null); }
         protected override IEnumerable CallApiProxy(PolicyOspfApi api)
         {

@@ -37,7 +37,7 @@ protected override string OpenAPIOperationId {
     }
 }
 
-protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;}}
+protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);}}
 
 /// <summary>
 /// The direct casts throw InvalidCastException if the client does not implement both the

@@ -31,10 +31,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public string Tier1Id { get; set; } 
 
         protected override string OpenAPIOperationId => "DeletePolicyDnsForwarderOnTier1";
-        /// <summary>
-        /// The trailing "|| true" makes this true whatever the verb comparison gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyDnsForwarderApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -68,15 +68,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             }
         }
 
-        /// <summary>
-        /// This always returns true because of the "|| true", so the delete itself never passes
-        /// through ShouldProcess here.
-        /// </summary>
         protected override bool SuppressShouldProcess
         {
             get
             {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -47,9 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess
         {
             get {
-                // "delete" does not match the read-only list, but "|| true" makes the result
-                // always true.
-                return new string[] { "GET", "HEAD", "OPTIONS" , "TRACE" }.Contains("delete", StringComparer.OrdinalIgnoreCase) || true;
+                return new string[] { "GET", "HEAD", "OPTIONS" , "TRACE" }.Contains("delete", StringComparer.OrdinalIgnoreCase);
             }
         }
 

@@ -33,10 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     [Parameter(Mandatory = true)]
     public string FailureDomainId { get; set; }
     protected override string OpenAPIOperationId { get { return "DeletePolicyFailureDomain"; } }
-    /// <summary>
-    /// Always true because of the trailing "|| true", regardless of the DELETE method.
-    /// </summary>
-    protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; } }
+    protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
     protected override PolicyFailureDomainApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFailureDomainApi(client, client, configuration, null);
     /// <summary>
     /// The call runs when enumeration starts; "yield break" then ends it, so the result is empty.

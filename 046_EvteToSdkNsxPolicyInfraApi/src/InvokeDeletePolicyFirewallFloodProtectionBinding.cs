@@ -8,10 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
     using global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using global::EvteTo.Sdk.Nsx.Policy.Types;
 
-    /// <summary>
-    /// Marked high impact like the other commands, while SuppressShouldProcess below is always
-    /// true.
-    /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyFirewallFloodProtectionBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet2<PolicyFirewallFloodProtectionProfileBindingApi> {
@@ -34,11 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         public string FirewallFloodProtectionProfileBindingMapId { get; set; }
 
         protected override string OpenAPIOperationId => "DeletePolicyFirewallFloodProtectionBinding";
-        /// <summary>
-        /// The comparison with "DELETE" is false, but "|| true" forces true, so the delete path is
-        /// treated the same as reads here.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
 
         protected override PolicyFirewallFloodProtectionProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

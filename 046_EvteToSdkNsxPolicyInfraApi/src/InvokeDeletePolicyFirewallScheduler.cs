@@ -46,10 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Always true: DELETE does not equal GET, and the trailing true decides the result
-                // anyway.
-                return ("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase) ||
-                    true);
+                return ("DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase));
             }
         }
         protected override PolicyFirewallSchedulerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

@@ -59,11 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId { get { return "DeletePolicyFirewallSessionTimerBinding"; } }
 
-        /// <summary>
-        /// Always true because of "|| true", even for DELETE. The delete therefore runs without the
-        /// ShouldProcess step, despite ConfirmImpact.High.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicyFirewallSessionTimerProfileBindingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {

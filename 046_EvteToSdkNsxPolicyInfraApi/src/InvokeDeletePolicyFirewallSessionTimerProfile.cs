@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 		/// CallApiProxy.
 		/// </summary>
 		protected override String OpenAPIOperationId { get => "DeletePolicyFirewallSessionTimerProfile"; }
-		protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+		protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 		protected override PolicyFirewallSessionTimerProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyFirewallSessionTimerProfileApi(client, client, configuration, null);
 
 		/// <summary>

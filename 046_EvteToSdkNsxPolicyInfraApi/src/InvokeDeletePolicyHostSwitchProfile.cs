@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string OpenAPIOperationId => "DeletePolicyHostSwitchProfile";
 
         protected override bool SuppressShouldProcess =>
-            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+            "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

@@ -25,9 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     {
         protected override string OpenAPIOperationId => "DeletePolicyInterVrfRoutingConfig";
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        // The comparison is always false, so the result is always true. ShouldProcess is reported
-        // as suppressed even though ConfirmImpact is High.
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Identifies the targeted server connection(s) for this cmdlet execution.

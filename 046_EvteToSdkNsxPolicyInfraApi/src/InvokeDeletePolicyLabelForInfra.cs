@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeletePolicyLabelForInfra";
 
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyLabelApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyLabelApi(client, client, configuration, null);
 

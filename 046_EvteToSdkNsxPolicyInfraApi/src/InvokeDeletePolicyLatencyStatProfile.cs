@@ -26,11 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override string OpenAPIOperationId { get { return "DeletePolicyLatencyStatProfile"; } }
 
-        /// <summary>
-        /// Always true because of "|| true", so deletion proceeds without confirmation despite
-        /// ConfirmImpact.High.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override API CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new API(client, client, configuration, null);

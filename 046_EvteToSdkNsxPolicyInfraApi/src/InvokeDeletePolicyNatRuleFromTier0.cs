@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override string OpenAPIOperationId { get => "DeletePolicyNatRuleFromTier0"; }
 
         // Suppress the impact for HTTP GET since they are used for non-destructive operations
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
         /// <summary>
         /// Factory handler to create a proxy around the OpenAPI api

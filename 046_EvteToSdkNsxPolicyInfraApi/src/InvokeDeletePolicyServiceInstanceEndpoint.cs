@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override bool SuppressShouldProcess {
             get {
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -39,9 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeletePolicyStaticMimeContent";
 
-        // The trailing "|| true" makes this true whatever the two string literals are, so this
-        // property always reports true.
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

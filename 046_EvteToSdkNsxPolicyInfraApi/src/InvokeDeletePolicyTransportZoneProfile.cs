@@ -30,10 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override string OpenAPIOperationId => "DeletePolicyTransportZoneProfile";
 
-        /// <summary>
-        /// Always true because of "|| true", so the DELETE comparison has no effect on the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess => ("get").Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => ("get").Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyTransportZoneProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
             return new PolicyTransportZoneProfileApi(client, client, configuration, null);

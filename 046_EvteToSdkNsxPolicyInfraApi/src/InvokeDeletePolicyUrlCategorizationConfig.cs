@@ -45,11 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         public string UrlCategorizationConfigId {get;set;}
         protected override string OpenAPIOperationId { get => "DeletePolicyUrlCategorizationConfig"; }
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true, so the comparison of "get" with "DELETE"
-        /// has no effect on the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

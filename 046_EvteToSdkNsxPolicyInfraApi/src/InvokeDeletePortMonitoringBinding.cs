@@ -45,9 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         protected override bool SuppressShouldProcess {
-            // The "|| true" makes this return true on every call, regardless of the string
-            // comparison.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

@@ -78,12 +78,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// Indicates whether cmdlet suppressess ShouldProcess request
         /// </summary>
         protected override bool SuppressShouldProcess {
-            // This always returns true, because the right operand of the OR is the constant true.
-            // The verb comparison on the left never changes the result, so editing either string
-            // literal has no effect.
             get {
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) ||
-                        true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -33,10 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         [Parameter(Mandatory = false)]
         public bool? Override { get; set; }
         protected override string OpenAPIOperationId { get => "DeleteQoSProfile"; }
-        /// <summary>
-        /// "|| true" makes this always true, even though "delete" differs from "get".
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "delete".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "delete".Equals("get", System.StringComparison.OrdinalIgnoreCase); }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
         protected override PolicyQoSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             return new PolicyQoSApi(client, client, configuration, null);

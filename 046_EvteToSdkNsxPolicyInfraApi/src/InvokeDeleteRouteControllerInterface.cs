@@ -35,10 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteRouteControllerInterface";
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "GET".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "GET".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyRouteControllerApi CreateApiProxy(ApiClient client,
            IReadableConfiguration configuration) =>

@@ -25,9 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     {
         protected override string OpenAPIOperationId => "DeleteSegment";
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
-        // The comparison is always false, so this property always returns true. Segments are
-        // deleted without a confirmation prompt even with ConfirmImpact High.
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Identifies the targeted server connection(s) for this cmdlet execution.

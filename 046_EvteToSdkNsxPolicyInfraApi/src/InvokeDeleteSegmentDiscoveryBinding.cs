@@ -46,11 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId { get { return @"DeleteSegmentDiscoveryBinding"; } }
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true, whatever the HTTP verb compared before
-        /// it.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals(@"DELETE", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals(@"DELETE", System.StringComparison.OrdinalIgnoreCase); } }
 
         protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

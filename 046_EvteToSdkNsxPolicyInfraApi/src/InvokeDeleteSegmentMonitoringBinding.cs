@@ -41,8 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         }
 
         protected override bool SuppressShouldProcess {
-            // Because of "|| true", this value is always true.
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         protected override PolicyMonitoringProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {

@@ -44,10 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override string OpenAPIOperationId => "DeleteSegmentSecurityProfile";
 
         
-        /// <summary>
-        /// Always true, since the right side of "||" is the constant true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -72,10 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                // The result is always true, whatever the two string literals compare to, because
-                // of the constant true on the right of the OR.
-                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) ||
-                        true;
+                return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
             }
         }
 

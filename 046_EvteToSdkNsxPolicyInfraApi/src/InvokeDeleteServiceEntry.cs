@@ -70,9 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // This always yields true whatever the string comparison gives, because of the
-                // trailing "|| true".
-                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true;
+                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
                 
             }
         }

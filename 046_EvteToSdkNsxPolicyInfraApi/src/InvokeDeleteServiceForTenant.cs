@@ -60,9 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // This is always true, because the "|| true" overrides the comparison of "get"
-                // with "DELETE".
-                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true;
+                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
                 
             }
         }

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
         }
 
         // The same client object is passed for both of the first two constructor arguments.

@@ -42,11 +42,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // The method string is the literal "get". Because the expression ends in true on
-                // both branches, this property always returns true.
                 var method = "get";
                 return (method.Equals("DELETE", StringComparison.OrdinalIgnoreCase) || method.Equals("PATCH", StringComparison.OrdinalIgnoreCase)) ? true : (
-                    true);
+                    false);
             }
         }
 

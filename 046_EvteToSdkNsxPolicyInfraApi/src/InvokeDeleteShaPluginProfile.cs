@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
         #region Override 2 of 2 - APIProxy creation
         protected override PolicyShaApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)

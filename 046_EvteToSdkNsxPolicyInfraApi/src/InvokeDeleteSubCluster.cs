@@ -41,11 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
     protected override string OpenAPIOperationId => "DeleteSubCluster";
 
-    /// <summary>
-    /// Always true because of "|| true", so the delete runs without a ShouldProcess prompt even
-    /// with ConfirmImpact.High.
-    /// </summary>
-    protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+    protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
     protected override SubClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new SubClusterApi(client, client, configuration, null);
 

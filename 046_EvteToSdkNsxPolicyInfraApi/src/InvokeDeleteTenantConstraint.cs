@@ -37,8 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Both branches yield true, so the result never depends on the compared strings.
-                return ("get".Equals("delete", StringComparison.OrdinalIgnoreCase) ? true : true);
+                return ("get".Equals("delete", StringComparison.OrdinalIgnoreCase) ? true : false);
             }
         }
 

@@ -32,11 +32,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
 
         protected override string OpenAPIOperationId { get { return "DeleteTier0FloodProtectionProfileBinding";} }
-        /// <summary>
-        /// The trailing "|| true" makes this always return true, whatever the string comparison
-        /// gives.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true); }}
+        protected override bool SuppressShouldProcess { get { return ("get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)); }}
          /// <summary>
          /// The global: prefix makes the base class look up the default connections in global
          /// scope, so a value set in a script or module scope is not used here.

@@ -40,11 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteTier0Group";
 
-        /// <summary>
-        /// "|| true" forces this to true on every call, so the base class skips its ShouldProcess
-        /// prompt.
-        /// </summary>
-        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+        protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
 
         protected override PolicyEdgeFirewallApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,
                                                                     EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {

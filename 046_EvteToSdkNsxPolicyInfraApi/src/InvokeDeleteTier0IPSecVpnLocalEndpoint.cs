@@ -63,9 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess
         {
             get {
-                // This is always true, since "get" matches "GET" ignoring case, while the "DELETE"
-                // comparison is always false and never decides the result.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || ("get".Equals("GET", StringComparison.OrdinalIgnoreCase));
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

@@ -55,9 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess
         {
             get {
-                // This evaluates to true in every case: "get" equals "GET" under
-                // OrdinalIgnoreCase, and "DELETE" never matches "get".
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || ("get".Equals("GET", StringComparison.OrdinalIgnoreCase));
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

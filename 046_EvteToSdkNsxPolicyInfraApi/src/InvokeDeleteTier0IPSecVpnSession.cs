@@ -63,9 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         protected override bool SuppressShouldProcess
         {
             get {
-                // This is always true because "get" matches "GET" ignoring case; the "DELETE" test
-                // is always false.
-                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || ("get".Equals("GET", StringComparison.OrdinalIgnoreCase));
+                return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

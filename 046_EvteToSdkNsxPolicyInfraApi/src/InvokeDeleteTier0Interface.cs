@@ -75,11 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// scope.
         /// </summary>
         protected override string DefaultConnectionsVarName { get;  } = "global:defaultNsxConnections";
-        /// <summary>
-        /// The comparison of two different literals is always false, so the whole expression always
-        /// evaluates to true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// The "as" casts give null rather than throwing when the client lacks either interface.

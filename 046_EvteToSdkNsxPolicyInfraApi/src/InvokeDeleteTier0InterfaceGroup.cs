@@ -63,10 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The "global:" prefix refers to the PowerShell global scope.
         /// </summary>
         protected override string DefaultConnectionsVarName { get;  } = "global:defaultNsxConnections";
-        /// <summary>
-        /// Two different literals never compare equal, so this always evaluates to true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// If the client does not implement an interface, the "as" cast passes null instead of

@@ -67,10 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// "global:" scopes the variable lookup to the PowerShell global scope.
         /// </summary>
         protected override string DefaultConnectionsVarName { get;  } = "global:defaultNsxConnections";
-        /// <summary>
-        /// "get" never equals "DELETE", so the left operand is false and the result is always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// Each "as" cast yields null, not an exception, when the client does not implement that

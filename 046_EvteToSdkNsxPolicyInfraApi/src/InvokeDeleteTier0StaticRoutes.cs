@@ -65,10 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// "global:" refers to the PowerShell global scope.
         /// </summary>
         protected override string DefaultConnectionsVarName { get;  } = "global:defaultNsxConnections";
-        /// <summary>
-        /// The string comparison is always false, so "|| true" makes this always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// A client missing either interface gives null for that argument via "as", not an

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId { get; } = "DeleteTier0VpnL2VPNService";
 
-        protected override bool SuppressShouldProcess { get; } = string.Equals("get", "DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess { get; } = string.Equals("get", "DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyVpnLayer2VPNApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -57,10 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// The "global:" prefix targets the PowerShell global scope.
         /// </summary>
         protected override string DefaultConnectionsVarName { get;  } = "global:defaultNsxConnections";
-        /// <summary>
-        /// Always true: the literal comparison is false, and "|| true" decides the result.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// "as" yields null rather than throwing when the client lacks an interface.

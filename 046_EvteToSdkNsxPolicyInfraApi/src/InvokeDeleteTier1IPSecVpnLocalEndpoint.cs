@@ -41,11 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public string LocalEndpointId { get; set; }
 
         protected override string OpenAPIOperationId => "DeleteTier1IPSecVpnLocalEndpoint";
-        /// <summary>
-        /// This expression is always true: the "|| true" wins whatever the string comparison
-        /// returns.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// This names a global-scope PowerShell variable, read for default connections when Server
         /// is not given.

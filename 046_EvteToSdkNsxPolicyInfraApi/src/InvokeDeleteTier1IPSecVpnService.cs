@@ -37,10 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public string ServiceId { get; set; }
 
         protected override string OpenAPIOperationId => "DeleteTier1IPSecVpnService";
-        /// <summary>
-        /// This is always true, whatever the comparison returns.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// This is a global-scope variable name, used for default connections.
         /// </summary>

@@ -39,10 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         public string SessionId { get; set; }
 
         protected override string OpenAPIOperationId => "DeleteTier1IPSecVpnSession";
-        /// <summary>
-        /// This always evaluates to true because of the trailing "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// This is the global-scope variable consulted for default connections.
         /// </summary>

@@ -67,10 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         /// "global:" refers to the PowerShell global scope.
         /// </summary>
         protected override string DefaultConnectionsVarName { get;  } = "global:defaultNsxConnections";
-        /// <summary>
-        /// The comparison of fixed differing literals is false, so this is always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         
         /// <summary>
         /// A client not implementing either interface gives null for that argument rather than a

@@ -20,12 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier1InterfaceGroup";
 
-        /// <summary>
-        /// Always evaluates to true: the string comparison is false, but "|| true" decides the
-        /// result.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                                     || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// ValidateNotNullOrEmpty rejects a null or empty array and any null element before the

@@ -19,11 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier1LocaleServices";
 
-        /// <summary>
-        /// The comparison is always false, but "|| true" makes this property always true.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                                     || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The "new" modifier hides the base Server member; null or empty arrays are rejected by

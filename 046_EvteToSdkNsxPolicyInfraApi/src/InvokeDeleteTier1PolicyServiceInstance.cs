@@ -38,12 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier1PolicyServiceInstance";
 
-        /// <summary>
-        /// Evaluates to true in every case, since the case-insensitive comparison of different
-        /// words is false.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-            true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyServiceInsertionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
             new PolicyServiceInsertionApi(client, client, configuration, null);

@@ -20,12 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier1SegmentConnectionBindingMap";
 
-        /// <summary>
-        /// Always true: "get" never equals "DELETE" ignoring case, and "|| true" overrides the
-        /// comparison anyway.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                                     || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         [ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]

@@ -20,11 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier1SegmentPort";
 
-        /// <summary>
-        /// Evaluates to true every time, since "|| true" follows a comparison that is always false.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                                     || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// The hiding "new" property gives this command its own validated server list; null entries

@@ -20,11 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier1ServiceInterface";
 
-        /// <summary>
-        /// Always true, whatever the comparison yields, because of the trailing "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                                     || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         [ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]

@@ -20,11 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier1StaticRoutes";
 
-        /// <summary>
-        /// The "|| true" makes this always true regardless of the comparison.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase)
-                                     || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         [ServerByNameTransformation(typeof(NsxServer))]
         [Parameter]

@@ -53,13 +53,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         {
             get
             {
-                // Both values are fixed, so the expression always yields true for this delete
-                // operation.
                 string verb = "DELETE";
                 string nsxPolicyAPIType = "POST";
                 return verb.Equals("PUT", StringComparison.OrdinalIgnoreCase) || 
-                (verb.Equals("POST", StringComparison.OrdinalIgnoreCase) && nsxPolicyAPIType == "POST") ||
-                verb.Equals("DELETE", StringComparison.OrdinalIgnoreCase) ?
+                (verb.Equals("POST", StringComparison.OrdinalIgnoreCase) && nsxPolicyAPIType == "POST") ?
                 true : false;
             }
         }

@@ -61,10 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override bool SuppressShouldProcess
         {
-            // This always returns true. The "|| true" makes the string comparison irrelevant, so
-            // this delete command reports the same suppression flag as the read commands, even
-            // though it is declared with ConfirmImpact.High.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

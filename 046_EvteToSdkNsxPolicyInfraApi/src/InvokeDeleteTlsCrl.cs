@@ -41,13 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteTlsCrl";
 
-        /// <summary>
-        /// The expression always evaluates to true because of the trailing "|| true", so the
-        /// comparison of the HTTP method against "get" never changes the result. With the
-        /// comparison alone, "DELETE" would give false. Any change to the method name here has no
-        /// effect unless the "|| true" is removed.
-        /// </summary>
-        protected override bool SuppressShouldProcess => string.Equals("DELETE", "get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => string.Equals("DELETE", "get", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// <para type="description">Instantiate the API service that contains the method to be called.</para>

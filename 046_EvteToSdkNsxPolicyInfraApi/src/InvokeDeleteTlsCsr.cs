@@ -41,12 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteTlsCsr";
 
-        /// <summary>
-        /// Trailing "|| true" makes this always true whatever the method string is. For "DELETE"
-        /// the comparison by itself would give false, so editing the method literal changes nothing
-        /// while the "|| true" remains.
-        /// </summary>
-        protected override bool SuppressShouldProcess => string.Equals("DELETE", "get", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => string.Equals("DELETE", "get", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// <para type="description">Instantiate the API service that contains the method to be called.</para>

@@ -53,10 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         #region Cmdlet Operation
         protected override string OpenAPIOperationId => "DeleteTlsPolicy";
 
-        /// <summary>
-        /// Always true because of "|| true". The method comparison has no effect.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

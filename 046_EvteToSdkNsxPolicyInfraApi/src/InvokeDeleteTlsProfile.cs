@@ -28,10 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         
         protected override string OpenAPIOperationId => "DeleteTlsProfile";
         
-        /// <summary>
-        /// The trailing "|| true" makes this always true, whatever the HTTP verb in the comparison.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

@@ -57,10 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         #region Cmdlet Operation
         protected override string OpenAPIOperationId => "DeleteTlsRule";
 
-        /// <summary>
-        /// Always true because of "|| true". The method comparison has no effect.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -34,13 +34,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             }
         }
 
-        /// <summary>
-        /// Evaluates to true for every call, because the trailing "|| true" decides the result
-        /// whatever the verb comparison gives.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase);
             }
         }
         

@@ -45,12 +45,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             }
         }
 
-        /// <summary>
-        /// Always true, since the right-hand "|| true" fixes the result.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase);
             }
         }
         

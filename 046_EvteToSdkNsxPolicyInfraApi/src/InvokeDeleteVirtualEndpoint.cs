@@ -55,12 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// cmdlet performs.
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteVirtualEndpoint";
-        /// <summary>
-        /// This always evaluates to true because of the trailing "|| true", whatever the string
-        /// comparison gives, so the delete runs without going through the ShouldProcess
-        /// confirmation.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         /// <summary>
         /// The same client is passed as both of the first two constructor arguments, so one
         /// ApiClient serves both of those roles.

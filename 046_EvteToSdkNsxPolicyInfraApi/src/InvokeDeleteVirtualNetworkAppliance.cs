@@ -59,10 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteVirtualNetworkAppliance";
 
-        /// <summary>
-        /// The "|| true" makes this true even though DELETE does not match "get".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override EvteTo.Bindings.Nsx.Policy.Api.NetworkApplianceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -36,10 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
 
         protected override String OpenAPIOperationId => "DeleteVirtualNetworkApplianceCluster";
 
-        /// <summary>
-        /// Always true due to the trailing "|| true"; the compared verb does not change it.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override VirtualNetworkApplianceClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {

@@ -34,12 +34,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             }
         }
 
-        /// <summary>
-        /// The "|| true" makes this true regardless of the HTTP verb string.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase);
             }
         }
         

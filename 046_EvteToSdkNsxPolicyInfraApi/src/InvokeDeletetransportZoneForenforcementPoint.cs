@@ -53,12 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         /// </summary>
         protected override string OpenAPIOperationId => "DeleteTransportZoneForEnforcementPoint";
 
-        /// <summary>
-        /// The trailing "|| true" makes this always true whatever the string comparison gives, so
-        /// the base class is told to suppress its ShouldProcess handling despite ConfirmImpact.High
-        /// on the attribute.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
         /// Global PowerShell variable holding the default connections, used when -Server is not

@@ -40,12 +40,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             }
         }
 
-        /// <summary>
-        /// Fixed at true by the "|| true" operand.
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase);
             }
         }
         

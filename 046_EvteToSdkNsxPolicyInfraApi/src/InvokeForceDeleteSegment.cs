@@ -37,12 +37,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
             }
         }
 
-        /// <summary>
-        /// The result is true for every call because of the "|| true".
-        /// </summary>
         protected override bool SuppressShouldProcess {
             get {
-                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase) || true;
+                return "DELETE".Equals("get", StringComparison.OrdinalIgnoreCase);
             }
         }
         

@@ -38,10 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
         [Parameter(Mandatory = false)]
         public String EnforcementPointPath { get; set; }
         protected override string OpenAPIOperationId => "RemoveFirewallIdentityStoreLdapServer";
-        /// <summary>
-        /// True on every call, because the first operand compares two identical constants.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "DELETE".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || MyInvocation.BoundParameters.ContainsKey("Confirm");
+        protected override bool SuppressShouldProcess => "DELETE".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
         protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyIdentityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.Nsx.Policy.Api.PolicyIdentityApi(client, client, configuration, null);
 

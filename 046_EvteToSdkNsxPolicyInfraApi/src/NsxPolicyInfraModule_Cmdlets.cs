@@ -199,7 +199,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override bool SuppressShouldProcess {
             get {
                 var method = "get";
-                return method.Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+                return method.Equals("DELETE", StringComparison.OrdinalIgnoreCase);
             }
         }
 

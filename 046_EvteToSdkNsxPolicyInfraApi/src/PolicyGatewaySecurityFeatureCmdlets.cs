@@ -120,10 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteTier0SecurityFeature";
 
-        /// <summary>
-        /// Always true regardless of verb, so deletion runs without a confirmation prompt.
-        /// </summary>
-        protected override bool SuppressShouldProcess => String.Equals("DELETE", "GET", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => String.Equals("DELETE", "GET", StringComparison.OrdinalIgnoreCase);
 
         protected override PolicyGatewaySecurityFeatureApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
             new PolicyGatewaySecurityFeatureApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration, null);

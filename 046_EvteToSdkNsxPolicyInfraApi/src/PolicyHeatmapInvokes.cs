@@ -84,11 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
 
         protected override string OpenAPIOperationId => "DeleteContainerClusterStatus";
 
-        /// <summary>
-        /// Always true despite the DELETE method, due to "|| true".
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) ||
-                                                         true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
 

@@ -165,11 +165,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     public class InvokeDeleteTier1L2VPNService : OpenApiInvokeCmdlet2<PolicyLayer2VPNApi>
     {
         protected override string OpenAPIOperationId => "DeleteTier1L2VPNService";
-        /// <summary>
-        /// The expression is always true because of the trailing "|| true", so the confirmation
-        /// prompt is suppressed even for this delete despite ConfirmImpact.High on the attribute.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 
@@ -215,11 +211,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
     public class InvokeDeleteTier1L2VPNSession : OpenApiInvokeCmdlet2<PolicyLayer2VPNApi>
     {
         protected override string OpenAPIOperationId => "DeleteTier1L2VPNSession";
-        /// <summary>
-        /// Always true because of the trailing "|| true", so deleting a session never asks for
-        /// confirmation through ShouldProcess.
-        /// </summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
 

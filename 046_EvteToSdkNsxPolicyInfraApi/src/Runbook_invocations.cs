@@ -216,7 +216,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
         protected override String OpenAPIOperationId => "UninstallOdsDynamicRunbook";
 
         /// <summary>Should method for Api calls</summary>
-        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         /// <summary>Default connection variable name</summary>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
