@@ -313,9 +313,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.DisplayOrder.GetHashCode();
                 if (this.ExpressionResults != null)
                 {
-                    // The list hash is reference based, so equal lists with separate instances
-                    // usually give different hashes, which disagrees with Equals.
-                    hashCode = (hashCode * 59) + this.ExpressionResults.GetHashCode();
+                    foreach (var item in this.ExpressionResults)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Hidden.GetHashCode();
                 if (this.Id != null)

@@ -205,13 +205,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             if (this._ActionDefinitions != null)
             {
-                // List<T>.GetHashCode is reference-based, so two lists that SequenceEqual accepts
-                // still give different hashes, and equal objects need not hash alike.
-                hashCode = hashCode * 59 + this._ActionDefinitions.GetHashCode();
+                foreach (var item in this._ActionDefinitions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Links != null)
             {
-                hashCode = hashCode * 59 + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageInfo != null)
             {

@@ -231,9 +231,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.Messages != null)
             {
-                // The list's hash is tied to the list instance, not its contents, so equal
-                // statuses may hash differently.
-                hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                foreach (var item in this.Messages)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.State != null)
             {

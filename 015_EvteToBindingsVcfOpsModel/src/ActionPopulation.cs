@@ -161,7 +161,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // overflow wraps silently. An instance with no fields set hashes to 41.
             int hashCode = 41;
             if (this.ContextResourceId != null)
-                hashCode = (hashCode * 59) + this.ContextResourceId.GetHashCode();
+                foreach (var item in this.ContextResourceId)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

@@ -680,7 +680,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // the default unchecked context.
             int hashCode = 41;
             if (this.ActionObjectStatuses != null)
-                hashCode = (hashCode * 59) + this.ActionObjectStatuses.GetHashCode();
+                foreach (var item in this.ActionObjectStatuses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.ActionResult != null)
                 hashCode = (hashCode * 59) + this.ActionResult.GetHashCode();
             if (this.AuthSource != null)
@@ -688,7 +689,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.CompleteDate != null)
                 hashCode = (hashCode * 59) + this.CompleteDate.GetHashCode();
             if (this.Messages != null)
-                hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                foreach (var item in this.Messages)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.Name != null)
                 hashCode = (hashCode * 59) + this.Name.GetHashCode();
             if (this.ResourceKind != null)

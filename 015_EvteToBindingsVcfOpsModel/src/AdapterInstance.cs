@@ -594,10 +594,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Lists add their reference hash, not a hash of their contents. Two lists that are
-                // equal by sequence can therefore give different hash codes.
                 if (this.AdapterCertificates != null)
-                    hashCode = hashCode * 59 + this.AdapterCertificates.GetHashCode();
+                    foreach (var item in this.AdapterCertificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null Nullable<T> hashes to 0, so it still advances the polynomial. Example: if
                 // every property is null or 0, 41*59 = 2419 after the first step.
                 hashCode = hashCode * 59 + this.CollectorGroupId.GetHashCode();
@@ -609,7 +608,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.LastCollected.GetHashCode();
                 hashCode = hashCode * 59 + this.LastHeartbeat.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MessageFromAdapterInstance != null)
                     hashCode = hashCode * 59 + this.MessageFromAdapterInstance.GetHashCode();
                 hashCode = hashCode * 59 + this.MonitoringInterval.GetHashCode();

@@ -145,9 +145,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.AdapterInstancesInfoDto != null)
                 {
-                    // Uses the list's reference hash, not its contents, so equal models with
-                    // different list instances can hash differently.
-                    hashCode = (hashCode * 59) + this.AdapterInstancesInfoDto.GetHashCode();
+                    foreach (var item in this.AdapterInstancesInfoDto)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

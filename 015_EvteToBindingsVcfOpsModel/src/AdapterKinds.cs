@@ -135,10 +135,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, so two equal lists with different instances can
-                // hash differently.
                 if (this.AdapterKind != null)
-                    hashCode = hashCode * 59 + this.AdapterKind.GetHashCode();
+                    foreach (var item in this.AdapterKind)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -188,16 +188,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hashes come from List.GetHashCode, which is reference-based, so lists that
-            // are equal by SequenceEqual can still give different hash codes.
             int hashCode = 41;
             if (this.AffectedObjects != null)
             {
-                hashCode = (hashCode * 59) + this.AffectedObjects.GetHashCode();
+                foreach (var item in this.AffectedObjects)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Links != null)
             {
-                hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageInfo != null)
             {

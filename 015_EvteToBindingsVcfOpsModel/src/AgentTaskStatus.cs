@@ -196,12 +196,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.ErrorMessage != null)
                     hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
-                // List hash codes are per instance, not per content, so equal objects holding
-                // different list instances can hash differently.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TaskID != null)
                     hashCode = hashCode * 59 + this.TaskID.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -123,10 +123,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Hashes the list instance, not its contents, so equal objects with different list
-                // instances can hash differently.
                 if (this.TaskStatuses != null)
-                    hashCode = hashCode * 59 + this.TaskStatuses.GetHashCode();
+                    foreach (var item in this.TaskStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -746,10 +746,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         hashCode = hashCode * 59 + this.ControlState.GetHashCode();
         if (this.Extension != null)
         hashCode = hashCode * 59 + this.Extension.GetHashCode();
-        // The List hash comes from the list object, not its items, so two lists that are equal
-        // under SequenceEqual can hash differently.
         if (this.Links != null)
-        hashCode = hashCode * 59 + this.Links.GetHashCode();
+        foreach (var item in this.Links)
+          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.OwnerId != null)
         hashCode = hashCode * 59 + this.OwnerId.GetHashCode();
         if (this.OwnerName != null)

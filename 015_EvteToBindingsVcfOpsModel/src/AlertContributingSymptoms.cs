@@ -122,12 +122,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Seed 41 with multiplier 59. The list adds its own GetHashCode, and null members are
-            // skipped. Overflow wraps in C#'s default unchecked context.
+            // Seed 41 with multiplier 59. Overflow wraps in C#'s default unchecked context.
             int hashCode = 41;
             if (null != ContributingSymptoms)
             {
-                hashCode = hashCode * 59 + ContributingSymptoms.GetHashCode();
+                foreach (var item in ContributingSymptoms)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (null != AdditionalProperties) 
             {

@@ -427,8 +427,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Seed 41, multiplier 59, with wrapping arithmetic. Null reference fields are skipped.
-            // Nullable ints and bools add 0 when null. States adds the list's own hash, not one
-            // computed from its elements.
+            // Nullable ints and bools add 0 when null.
             int hashCode = 41;
             if (null != AdapterKindKey)
             {
@@ -454,7 +453,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (null != States)
             {
-                hashCode = hashCode * 59 + States.GetHashCode();
+                foreach (var item in States)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + SubType.GetHashCode();
             hashCode = hashCode * 59 + Type.GetHashCode();

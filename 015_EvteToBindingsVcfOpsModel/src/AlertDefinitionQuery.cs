@@ -237,26 +237,26 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code value.</returns>
         public override int GetHashCode()
         {
-            // Lists are hashed by reference, so two queries that are equal by content under
-            // SequenceEqual usually produce different hashes; keep that in mind before using these
-            // objects as dictionary or set keys.
             unchecked // Overflow is fine, just wrap
             {
                 // Null members add nothing; with all members null the result is 41.
                 int hashCode = 41;
                 if (AdapterKinds != null)
                 {
-                    hashCode = hashCode * 59 + AdapterKinds.GetHashCode();
+                    foreach (var item in AdapterKinds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (Ids != null)
                 {
-                    hashCode = hashCode * 59 + Ids.GetHashCode();
+                    foreach (var item in Ids)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (ResourceKinds != null)
                 {
-                    hashCode = hashCode * 59 + ResourceKinds.GetHashCode();
+                    foreach (var item in ResourceKinds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

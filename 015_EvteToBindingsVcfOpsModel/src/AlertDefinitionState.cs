@@ -282,7 +282,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (Impact != null)
                     hashCode = hashCode * 59 + Impact.GetHashCode();
                 if (RecommendationPriorityMap != null)
-                    hashCode = hashCode * 59 + RecommendationPriorityMap.GetHashCode();
+                    foreach (var item in RecommendationPriorityMap)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // Severity is a value type, so it always contributes, even when never assigned
                 // (0).
                 hashCode = hashCode * 59 + Severity.GetHashCode();

@@ -196,13 +196,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The seed is 41 and each hash is multiplied by 59, skipping null members. List
-                // hashes come from the list object, not its elements.
+                // The seed is 41 and each hash is multiplied by 59, skipping null members.
                 int hashCode = 41;
                 if (_AlertDefinitions != null)
-                    hashCode = hashCode * 59 + _AlertDefinitions.GetHashCode();
+                    foreach (var item in _AlertDefinitions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Links != null)
-                    hashCode = hashCode * 59 + Links.GetHashCode();
+                    foreach (var item in Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (AdditionalProperties != null)

@@ -275,7 +275,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.GroupName.GetHashCode();
                 }
                 if (this.Links != null) {
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = hashCode * 59 + this.MaxCriticalityLevel.GetHashCode();
                 if (this.AdditionalProperties != null) {
@@ -588,10 +589,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // the seed 41.
                 int hashCode = 41;
                 if (this._AlertGroups != null) {
-                    hashCode = hashCode * 59 + this._AlertGroups.GetHashCode();
+                    foreach (var item in this._AlertGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Links != null) {
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PageInfo != null) {
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();

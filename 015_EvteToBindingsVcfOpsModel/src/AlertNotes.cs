@@ -204,13 +204,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Lists contribute their reference hash rather than a hash of their contents. Two
-                // instances that Equals treats as equal can therefore have different hash codes.
                 int hashCode = 41;
                 if (this._AlertNotes != null)
-                    hashCode = hashCode * 59 + this._AlertNotes.GetHashCode();
+                    foreach (var item in this._AlertNotes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this.AdditionalProperties != null)

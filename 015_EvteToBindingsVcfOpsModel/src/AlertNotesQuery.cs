@@ -376,19 +376,23 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.AlertQuery != null)
                     hashCode = hashCode * 59 + this.AlertQuery.GetHashCode();
                 if (this.AlertNoteId != null)
-                    hashCode = hashCode * 59 + this.AlertNoteId.GetHashCode();
+                    foreach (var item in this.AlertNoteId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AlertNoteType != null)
-                    hashCode = hashCode * 59 + this.AlertNoteType.GetHashCode();
+                    foreach (var item in this.AlertNoteType)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // No null check is needed here because the hash of a null Nullable is 0. A query
                 // with no operator and one whose operator was explicitly set to null therefore
                 // hash the same.
                 hashCode = hashCode * 59 + this.CompositeOperator.GetHashCode();
                 if (this.Content != null)
-                    hashCode = hashCode * 59 + this.Content.GetHashCode();
+                    foreach (var item in this.Content)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CreationTimeRange != null)
                     hashCode = hashCode * 59 + this.CreationTimeRange.GetHashCode();
                 if (this.UserName != null)
-                    hashCode = hashCode * 59 + this.UserName.GetHashCode();
+                    foreach (var item in this.UserName)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -271,9 +271,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Properties != null)
-                    hashCode = hashCode * 59 + this.Properties.GetHashCode();
+                    foreach (var item in this.Properties)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RuleProperties != null)
-                    hashCode = hashCode * 59 + this.RuleProperties.GetHashCode();
+                    foreach (var item in this.RuleProperties)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -516,7 +516,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // unset DataType still adds a 0 step, 41 * 59 + 0 = 2419.
                 int hashCode = 41;
                 if (this.AcceptableServiceCredentialTypes != null)
-                    hashCode = hashCode * 59 + this.AcceptableServiceCredentialTypes.GetHashCode();
+                    foreach (var item in this.AcceptableServiceCredentialTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 // For a set DataType the hash is that of its underlying enum value, so STRING
                 // contributes the hash of 2.
@@ -528,7 +529,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 
                 hashCode = hashCode * 59 + this.DisplayOrder.GetHashCode();
                 if (this.EnumValues != null)
-                    hashCode = hashCode * 59 + this.EnumValues.GetHashCode();
+                    foreach (var item in this.EnumValues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.IsDeprecated.GetHashCode();
                 if (this.Key != null)

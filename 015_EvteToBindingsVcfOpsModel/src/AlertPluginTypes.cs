@@ -157,12 +157,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The lists contribute their reference hash, not their contents, so instances that
-                // Equals reports equal can still hash differently.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NotificationPluginType != null)
-                    hashCode = hashCode * 59 + this.NotificationPluginType.GetHashCode();
+                    foreach (var item in this.NotificationPluginType)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

@@ -1112,8 +1112,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             // Hash combines fields as h = h*59 + field, starting at 41; unchecked lets the product
             // wrap instead of throwing. With one field hashing to 7, the result is 41*59 + 7 =
-            // 2426. List fields use reference hash codes while Equals compares them element by
-            // element, so two queries that compare equal can still hash differently.
+            // 2426.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -1121,21 +1120,28 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // Nullable<T>.GetHashCode returns 0 when there is no value.
                     hashCode = (hashCode * 59) + this.ActiveOnly.GetHashCode();
                     if (this.AlertControlState != null)
-                    hashCode = (hashCode * 59) + this.AlertControlState.GetHashCode();
+                    foreach (var item in this.AlertControlState)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     if (this.AlertCriticality != null)
-                    hashCode = (hashCode * 59) + this.AlertCriticality.GetHashCode();
+                    foreach (var item in this.AlertCriticality)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     if (this.AlertDefinitionId != null)
-                    hashCode = (hashCode * 59) + this.AlertDefinitionId.GetHashCode();
+                    foreach (var item in this.AlertDefinitionId)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.AlertId != null)
-                    hashCode = (hashCode * 59) + this.AlertId.GetHashCode();
+                    foreach (var item in this.AlertId)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     if (this.AlertImpact != null)
-                    hashCode = (hashCode * 59) + this.AlertImpact.GetHashCode();
+                    foreach (var item in this.AlertImpact)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.AlertName != null)
                     hashCode = (hashCode * 59) + this.AlertName.GetHashCode();
                     if (this.AlertStatus != null)
-                    hashCode = (hashCode * 59) + this.AlertStatus.GetHashCode();
+                    foreach (var item in this.AlertStatus)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     if (this.AlertTypeSubtype != null)
-                    hashCode = (hashCode * 59) + this.AlertTypeSubtype.GetHashCode();
+                    foreach (var item in this.AlertTypeSubtype)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.CancelTimeRange != null)
                     hashCode = (hashCode * 59) + this.CancelTimeRange.GetHashCode();
                     hashCode = (hashCode * 59) + this.CompositeOperator.GetHashCode();

@@ -271,13 +271,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // Id always contributes, even when unassigned and still 0.
                     hashCode = hashCode * 59 + Id.GetHashCode();
                 if (Links != null)
-                    hashCode = hashCode * 59 + Links.GetHashCode();
+                    foreach (var item in Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
-                // The list hash is taken from the List reference, so lists with equal subtypes may
-                // hash differently.
                 if (SubTypes != null)
-                    hashCode = hashCode * 59 + SubTypes.GetHashCode();
+                    foreach (var item in SubTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

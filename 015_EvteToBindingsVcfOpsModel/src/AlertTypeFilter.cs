@@ -151,11 +151,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode() {   
             unchecked {
                 int hashCode = 41;
-                // List GetHashCode is by reference, so two equal lists with the same values
-                // usually hash differently. That breaks the hash rule that Equals-equal objects
-                // share a hash.
+                // That breaks the hash rule that Equals-equal objects share a hash.
                 if (this.AlertSubTypes != null)
-                    hashCode = hashCode * 59 + this.AlertSubTypes.GetHashCode();
+                    foreach (var item in this.AlertSubTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     // A null int? hashes to 0, so an unset AlertType still feeds the hash.
                     hashCode = hashCode * 59 + this.AlertType.GetHashCode();
                     if (this.AdditionalProperties != null) 

@@ -118,9 +118,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode() {   
             unchecked {
                 int hashCode = 41;
-                // The list hash is by reference, so equal contents do not give equal hashes.
                 if (this._AlertTypes != null)
-                    hashCode = hashCode * 59 + this._AlertTypes.GetHashCode();
+                    foreach (var item in this._AlertTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null) 
                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -157,13 +157,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Combines field hashes with 41 and 59. List hashes are by reference, so instances
-            // that compare equal can still hash differently.
+            // Combines field hashes with 41 and 59.
             int hashCode = 41;
             if (this._Alerts != null)
-                hashCode = hashCode * 59 + this._Alerts.GetHashCode();
+                foreach (var item in this._Alerts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Links != null)
-                hashCode = hashCode * 59 + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PageInfo != null)
                 hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
             if (this.AdditionalProperties != null)

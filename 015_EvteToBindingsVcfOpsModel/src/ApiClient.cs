@@ -210,7 +210,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // value hashes to 0, giving 41 * 59 + 0 at this step.
             hashCode = hashCode * 59 + this.ClientUuid.GetHashCode();
             if (this.Roles != null)
-                hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                foreach (var item in this.Roles)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -154,15 +154,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and ExpandoObject hash by reference, so equal instances with distinct lists
-            // can give different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this._ApiTokens != null)
-                    hashCode = (hashCode * 59) + this._ApiTokens.GetHashCode();
+                    foreach (var item in this._ApiTokens)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Links != null)
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = (hashCode * 59) + this.PageInfo.GetHashCode();
                 if (this.AdditionalProperties != null)

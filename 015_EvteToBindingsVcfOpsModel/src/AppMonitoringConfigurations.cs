@@ -206,13 +206,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this._AppMonitoringConfigurations != null)
                 {
-                    // List hashes are reference based while Equals compares contents, so
-                    // content-equal instances can hash differently.
-                    hashCode = (hashCode * 59) + this._AppMonitoringConfigurations.GetHashCode();
+                    foreach (var item in this._AppMonitoringConfigurations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Links != null)
                 {
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PageInfo != null)
                 {

@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 // * 59 + 3 = 2422.
                 int hashCode = 41;
                 if (this.Services != null)
-                   hashCode = hashCode * 59 + this.Services.GetHashCode();
+                   foreach (var item in this.Services)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -138,12 +138,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Combines the list's reference hash, not its items, so equal lists in different
-            // instances usually give different hashes.
             int hash = 41;
             // Suitable nullity checks etc, of course :)
                 if (this.TaskStatuses != null) { 
-                    hash = hash * 59 + this.TaskStatuses.GetHashCode();
+                    foreach (var item in this.TaskStatuses)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) { 
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();

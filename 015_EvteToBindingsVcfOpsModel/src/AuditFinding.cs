@@ -497,7 +497,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // null count and a count of 0 add the same amount.
                     hashCode = (hashCode * 59) + AffectedObjectsCount.GetHashCode();
                 if (Capabilities != null)
-                    hashCode = (hashCode * 59) + Capabilities.GetHashCode();
+                    foreach (var item in Capabilities)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (Category != null)
                     hashCode = (hashCode * 59) + Category.GetHashCode();
                 if (FindingType != null)

@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
 
                 if (this.Sources != null)
-                    hashCode = (hashCode * 59) + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 // Reading AdditionalProperties here may convert and cache the extension data as a
                 // side effect.

@@ -350,7 +350,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
 
                 if (this.Links != null)
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();

@@ -389,7 +389,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.PolicyId.GetHashCode();
                 hashCode = (hashCode * 59) + this.Publish.GetHashCode();
                 if (this.ResourceIds != null)
-                    hashCode = (hashCode * 59) + this.ResourceIds.GetHashCode();
+                    foreach (var item in this.ResourceIds)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
 
                 if (this.TimeZone != null)
                     hashCode = (hashCode * 59) + this.TimeZone.GetHashCode();

@@ -184,9 +184,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = 41;
             if (this.GeneratedBills != null)
             {
-                // List.GetHashCode is reference based, so equal lists with the same contents still
-                // give different hashes.
-                hashCode = (hashCode * 59) + this.GeneratedBills.GetHashCode();
+                foreach (var item in this.GeneratedBills)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -225,13 +225,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = 41;
             if (this.Period != null)
             {
-                // DateRange's hash is whatever that type defines; the criteria list below adds a
-                // reference-based hash, so equal requests can hash differently.
+                // DateRange's hash is whatever that type defines.
                 hashCode = (hashCode * 59) + this.Period.GetHashCode();
             }
             if (this.SearchCriterias != null)
             {
-                hashCode = (hashCode * 59) + this.SearchCriterias.GetHashCode();
+                foreach (var item in this.SearchCriterias)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -268,9 +268,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.Messages != null)
                 {
-                    // Uses the list's reference hash while Equals compares contents, so two equal
-                    // objects with distinct message lists can hash differently.
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Stage is hashed without a null check because a null nullable enum hashes to 0.
                 hashCode = (hashCode * 59) + this.Stage.GetHashCode();

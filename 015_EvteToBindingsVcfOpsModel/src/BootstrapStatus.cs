@@ -194,9 +194,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.BootstrapObjectStatuses != null)
                 {
-                    // The list is hashed by reference while Equals compares contents, so equal
-                    // objects may hash differently.
-                    hashCode = (hashCode * 59) + this.BootstrapObjectStatuses.GetHashCode();
+                    foreach (var item in this.BootstrapObjectStatuses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null)
                 {

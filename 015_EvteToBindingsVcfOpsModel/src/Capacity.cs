@@ -203,18 +203,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts at 41 and multiplies by 59 for each non-null member; the lists hash by
-            // reference, not by content, so instances that compare equal through SequenceEqual can
-            // still get different hash codes.
+            // Starts at 41 and multiplies by 59 for each non-null member.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.CapacityAllocationSettings != null)
-                    hashCode = hashCode * 59 + this.CapacityAllocationSettings.GetHashCode();
+                    foreach (var item in this.CapacityAllocationSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CapacityBufferSettings != null)
-                    hashCode = hashCode * 59 + this.CapacityBufferSettings.GetHashCode();
+                    foreach (var item in this.CapacityBufferSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CustomProfileSettings != null)
-                    hashCode = hashCode * 59 + this.CustomProfileSettings.GetHashCode();
+                    foreach (var item in this.CustomProfileSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -138,10 +138,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A List gives a per-instance hash here, not a hash of its contents, so two lists
-                // with equal items usually hash differently.
                 if (this.CustomProfileIds != null)
-                    hashCode = hashCode * 59 + this.CustomProfileIds.GetHashCode();
+                    foreach (var item in this.CustomProfileIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

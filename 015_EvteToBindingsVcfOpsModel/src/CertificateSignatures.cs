@@ -191,9 +191,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // PageInfo set and its hash p, the result is 2419+p.
                 var hashCode = 41;
                 if (this.CertificateSignatureInfo != null)
-                    hashCode = (hashCode * 59) + this.CertificateSignatureInfo.GetHashCode();
+                    foreach (var item in this.CertificateSignatureInfo)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Links != null)
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = (hashCode * 59) + this.PageInfo.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash rather than a hash of its contents, so equal
-                // contents need not give equal hashes.
                 if (this._Certificates != null)
-                    hashCode = hashCode * 59 + this._Certificates.GetHashCode();
+                    foreach (var item in this._Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

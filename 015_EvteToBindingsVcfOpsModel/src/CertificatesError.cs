@@ -132,11 +132,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash so that Error fields contribute. The list adds its
-                // reference hash, not a content hash.
+                // Starts from the base hash so that Error fields contribute.
                 int hashCode = base.GetHashCode();
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

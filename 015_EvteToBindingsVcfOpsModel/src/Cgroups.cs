@@ -128,10 +128,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the reference hash of the list, which can differ for lists with equal
-                // contents.
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

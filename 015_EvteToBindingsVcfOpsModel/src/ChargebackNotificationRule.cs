@@ -233,9 +233,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // throwing.
                 int hashCode = 41;
                 if (this.AlertDefinitionIds != null) {
-                    // List hashes are by reference, so equal lists held in different instances
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + this.AlertDefinitionIds.GetHashCode();
+                    foreach (var item in this.AlertDefinitionIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // For a null Nullable, GetHashCode returns 0 without throwing.
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
@@ -244,7 +243,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 }
                 if (this.ResourceIds != null) {
-                    hashCode = (hashCode * 59) + this.ResourceIds.GetHashCode();
+                    foreach (var item in this.ResourceIds)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

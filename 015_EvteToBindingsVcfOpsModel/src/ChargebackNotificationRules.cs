@@ -206,12 +206,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Each non-null field folds in as hash*59+fieldHash, starting from 41; with one
                 // field hashing to 7, the result is 41*59+7 = 2426.
                 var hashCode = 41;
-                // List hash codes are reference based, so two lists that Equals treats as equal
-                // can give different hash codes.
                 if (this._ChargebackNotificationRules != null)
-                    hashCode = hashCode * 59 + this._ChargebackNotificationRules.GetHashCode();
+                    foreach (var item in this._ChargebackNotificationRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -558,17 +558,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // A nullable with no value hashes to 0, so nullable fields are folded in without a
                 // null check.
                 hashCode = hashCode * 59 + this.DayOfTheMonth.GetHashCode();
-                // List hash codes come from the reference, so equal lists held in different
-                // instances can give different results and break the match with Equals.
                 if (this.DaysOfTheWeek != null)
-                    hashCode = hashCode * 59 + this.DaysOfTheWeek.GetHashCode();
+                    foreach (var item in this.DaysOfTheWeek)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Recurrence != null)
                     hashCode = hashCode * 59 + this.Recurrence.GetHashCode();
                 if (this.ReportScheduleType != null)
                     hashCode = hashCode * 59 + this.ReportScheduleType.GetHashCode();
                 if (this.ResourceIds != null)
-                    hashCode = hashCode * 59 + this.ResourceIds.GetHashCode();
+                    foreach (var item in this.ResourceIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.StartDate != null)
                     hashCode = hashCode * 59 + this.StartDate.GetHashCode();
                 hashCode = hashCode * 59 + this.StartHour.GetHashCode();

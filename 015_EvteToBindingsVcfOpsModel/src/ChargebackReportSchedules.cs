@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = 41;
             if (this.ReportSchedules != null)
             {
-                hashCode = (hashCode * 59) + this.ReportSchedules.GetHashCode();
+                foreach (var item in this.ReportSchedules)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -175,11 +175,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Uses seed 41 and multiplier 59, with unchecked overflow that wraps. With only AllOf
             // set and its hash h, the result is 2419 + h.
             int hashCode = 41;
-            // Uses the list's own GetHashCode, not a hash built from its elements.
             if (this.AllOf != null)
-                hashCode = hashCode * 59 + this.AllOf.GetHashCode();
+                foreach (var item in this.AllOf)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AnyOf != null)
-                hashCode = hashCode * 59 + this.AnyOf.GetHashCode();
+                foreach (var item in this.AnyOf)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

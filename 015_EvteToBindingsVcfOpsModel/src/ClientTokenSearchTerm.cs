@@ -300,9 +300,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = 41;
             hashCode = hashCode * 59 + this.Field.GetHashCode();
             hashCode = hashCode * 59 + this.Operator.GetHashCode();
-            // Uses the list's own hash, not a hash of its strings.
             if (this.Terms != null)
-                hashCode = hashCode * 59 + this.Terms.GetHashCode();
+                foreach (var item in this.Terms)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -91,9 +91,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 int hashCode = 41;
                 if (this.RenewContexts != null)
                 {
-                    // Uses the list's reference hash, so equal lists in different instances
-                    // usually hash differently, unlike the element-wise Equals.
-                    hashCode = hashCode * 59 + this.RenewContexts.GetHashCode();
+                    foreach (var item in this.RenewContexts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -343,7 +343,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Nullable Guid hashes to 0 when empty, so no null guard is needed for these
                     // values.
                     hashCode = hashCode * 59 + this.CollectorGroupId.GetHashCode();
@@ -355,10 +356,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // This hashes the list reference, not its elements, so two instances that Equals
-                // calls equal can yield different hash codes.
                 if (this.ResourceIdentifiers != null)
-                    hashCode = hashCode * 59 + this.ResourceIdentifiers.GetHashCode();
+                    foreach (var item in this.ResourceIdentifiers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here and in Equals fills the cached ExpandoObject
                 // as a side effect.
                 if (this.AdditionalProperties != null)

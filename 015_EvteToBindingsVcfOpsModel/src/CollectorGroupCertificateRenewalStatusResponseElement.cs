@@ -207,10 +207,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     }
                     if (this.Collectors != null)
                     {
-                        // List.GetHashCode is based on reference, not content. Two instances whose
-                        // Collectors lists hold the same items can be equal under Equals yet
-                        // produce different hashes.
-                        hashCode = (hashCode * 59) + this.Collectors.GetHashCode();
+                        foreach (var item in this.Collectors)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Id != null)
                     {

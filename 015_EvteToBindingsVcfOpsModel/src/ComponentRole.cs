@@ -338,13 +338,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // ImportedAt, RoleId or SourceComponentId.
                 hashCode = hashCode * 59 + this.ImportedAt.GetHashCode();
                 if (this.ProvisionDetails != null)
-                    hashCode = hashCode * 59 + this.ProvisionDetails.GetHashCode();
+                    foreach (var item in this.ProvisionDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.RoleId.GetHashCode();
                 if (this.RoleName != null)
                     hashCode = hashCode * 59 + this.RoleName.GetHashCode();
                 hashCode = hashCode * 59 + this.SourceComponentId.GetHashCode();
                 if (this.TargetVcfInstances != null)
-                    hashCode = hashCode * 59 + this.TargetVcfInstances.GetHashCode();
+                    foreach (var item in this.TargetVcfInstances)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -130,7 +130,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.UserRoles != null)
-                    hashCode = (hashCode * 59) + this.UserRoles.GetHashCode();
+                    foreach (var item in this.UserRoles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

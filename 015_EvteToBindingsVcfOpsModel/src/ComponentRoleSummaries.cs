@@ -151,7 +151,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       {
         int hashCode = 41;
         if (this._ComponentRoleSummaries != null)
-          hashCode = hashCode * 59 + this._ComponentRoleSummaries.GetHashCode();
+          foreach (var item in this._ComponentRoleSummaries)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

@@ -364,9 +364,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.ContentTypes != null)
-                    hashCode = hashCode * 59 + this.ContentTypes.GetHashCode();
+                    foreach (var item in this.ContentTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // The scope is always hashed, giving its numeric value, 0 when unassigned.
                 hashCode = hashCode * 59 + this.Scope.GetHashCode();
                 if (this.AdditionalProperties != null)

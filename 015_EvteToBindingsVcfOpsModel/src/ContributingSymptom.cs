@@ -232,18 +232,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Uses the seed 41 and the multiplier 59, wrapping on overflow. For example, with only
-            // SymptomId set to a Guid whose hash is h, the result is 41*59 + h = 2419 + h. The
-            // lists add their reference hash codes, not their contents.
+            // SymptomId set to a Guid whose hash is h, the result is 41*59 + h = 2419 + h.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.AlertConditions != null)
                 {
-                    hashCode = (hashCode * 59) + this.AlertConditions.GetHashCode();
+                    foreach (var item in this.AlertConditions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SymptomDefinitionsIds != null)
                 {
-                    hashCode = (hashCode * 59) + this.SymptomDefinitionsIds.GetHashCode();
+                    foreach (var item in this.SymptomDefinitionsIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // SymptomId is a value type, so it always goes into the hash, even when it was
                 // never set.

@@ -488,7 +488,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.PhysicalDatacenterId.GetHashCode();
                 if (this.ResourceIdentifiers != null)
                 {
-                    hashCode = (hashCode * 59) + this.ResourceIdentifiers.GetHashCode();
+                    foreach (var item in this.ResourceIdentifiers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

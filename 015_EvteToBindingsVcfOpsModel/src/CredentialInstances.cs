@@ -152,14 +152,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Overflow wraps instead of throwing. The list adds its reference-based hash rather
-            // than a hash of its elements, so two instances that Equals accepts can hash
-            // differently.
+            // Overflow wraps instead of throwing.
             unchecked
             {
                 int hashCode = 41;
                 if (this._CredentialInstances != null)
-                    hashCode = hashCode * 59 + this._CredentialInstances.GetHashCode();
+                    foreach (var item in this._CredentialInstances)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -237,15 +237,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Each non-null value folds in as hash*59+h, starting at 41, with overflow wrapping.
-            // Fields adds its list reference hash, so equal lists in different instances can hash
-            // differently.
             unchecked
             {
                 int hashCode = 41;
                 if (this.AdapterKindKey != null)
                     hashCode = hashCode * 59 + this.AdapterKindKey.GetHashCode();
                 if (this.Fields != null)
-                    hashCode = hashCode * 59 + this.Fields.GetHashCode();
+                    foreach (var item in this.Fields)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Name != null)

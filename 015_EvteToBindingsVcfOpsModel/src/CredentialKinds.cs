@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.CredentialTypes != null)
-                    hashCode = hashCode * 59 + this.CredentialTypes.GetHashCode();
+                    foreach (var item in this.CredentialTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

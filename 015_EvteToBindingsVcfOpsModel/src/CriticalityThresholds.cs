@@ -226,14 +226,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list reference's hash, so two lists with equal contents can hash
-                // differently even though Equals treats them as equal.
                 if (this.CapacityRemainingSettings != null)
-                    hashCode = hashCode * 59 + this.CapacityRemainingSettings.GetHashCode();
+                    foreach (var item in this.CapacityRemainingSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TimeRemainingSettings != null)
-                    hashCode = hashCode * 59 + this.TimeRemainingSettings.GetHashCode();
+                    foreach (var item in this.TimeRemainingSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WorkloadSettings != null)
-                    hashCode = hashCode * 59 + this.WorkloadSettings.GetHashCode();
+                    foreach (var item in this.WorkloadSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // ExpandoObject does not override GetHashCode, so this term depends on the
                 // instance, not on its contents.
                 if (this.AdditionalProperties != null) {

@@ -178,7 +178,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 int hashCode = 41;
                 if(ChildResourceIds != null)
-                    hashCode = hashCode * 59 + ChildResourceIds.GetHashCode();
+                    foreach (var item in ChildResourceIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if(Description != null)
                     hashCode = hashCode * 59 + Description.GetHashCode();
                 // Id is hashed without a null check. A null Guid? hashes to 0.

@@ -200,13 +200,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode() {
             unchecked
             {
-                // List and ExpandoObject hash by reference. Two instances equal by content can
-                // still hash differently.
                 int hashCode = 41;
                 if (this._CustomDatacenters != null)
-                    hashCode = hashCode * 59 + this._CustomDatacenters.GetHashCode();
+                    foreach (var item in this._CustomDatacenters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this.AdditionalProperties != null)

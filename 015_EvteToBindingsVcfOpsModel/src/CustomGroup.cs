@@ -299,9 +299,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // reference-typed members below do need one.
                 hashCode = hashCode * 59 + this.AutoResolveMembership.GetHashCode();
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
-                // A list hashes by reference, so equal contents can yield different hashes.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MembershipDefinition != null)
                     hashCode = hashCode * 59 + this.MembershipDefinition.GetHashCode();
                 hashCode = hashCode * 59 + this.Policy.GetHashCode();

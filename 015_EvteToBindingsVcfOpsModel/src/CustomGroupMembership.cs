@@ -172,18 +172,21 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		public override int GetHashCode(){
 			// unchecked lets the multiply-add wrap around instead of throwing on overflow.
 			unchecked {
-				// The hash starts at 41 and takes one *59 step per non-null member. For example, a
-				// single non-null member with hash h gives 41*59+h = 2419+h. Lists add their own
-				// GetHashCode, not a hash of their items.
+				// The hash starts at 41 and takes one *59 step per non-null member. For example, a single
+				// non-null member with hash h gives 41*59+h = 2419+h.
 				int result = 41;
 				if (this.CustomGroupProperties != null)
-					result = result * 59 + this.CustomGroupProperties.GetHashCode();
+					foreach (var item in this.CustomGroupProperties)
+						result = result * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.ExcludedResources != null)
-					result = result * 59 + this.ExcludedResources.GetHashCode();
+					foreach (var item in this.ExcludedResources)
+						result = result * 59 + item.GetHashCode();
 				if (this.IncludedResources != null)
-					result = result * 59 + this.IncludedResources.GetHashCode();
+					foreach (var item in this.IncludedResources)
+						result = result * 59 + item.GetHashCode();
 				if (this.Rules != null)
-					result = result * 59 + this.Rules.GetHashCode();
+					foreach (var item in this.Rules)
+						result = result * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					result = result * 59 + this.AdditionalProperties.GetHashCode();
 				return result;

@@ -240,7 +240,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // leaves the running value unchanged.
             int hashCode = 41;
             if (this.CustomProfileMetrics != null)
-                hashCode = hashCode * 59 + this.CustomProfileMetrics.GetHashCode();
+                foreach (var item in this.CustomProfileMetrics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Description != null)
                 hashCode = hashCode * 59 + this.Description.GetHashCode();
             // Id is hashed without a null check; a nullable Guid with no value hashes to zero

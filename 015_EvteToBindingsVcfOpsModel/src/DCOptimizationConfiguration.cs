@@ -188,12 +188,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (Reclaim != null)
                 {
-                    // List hashes come from the reference, not the contents.
-                    hashCode = hashCode * 59 + Reclaim.GetHashCode();
+                    foreach (var item in Reclaim)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Rightsizing != null)
                 {
-                    hashCode = hashCode * 59 + Rightsizing.GetHashCode();
+                    foreach (var item in Rightsizing)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -262,7 +262,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     {
                         // A null list adds nothing and leaves the hash unchanged, as if the field
                         // were skipped.
-                        hashCode = (hashCode * 59) + this.ResourceIds.GetHashCode();
+                        foreach (var item in this.ResourceIds)
+                            hashCode = (hashCode * 59) + item.GetHashCode();
                     }
                     // ShowSmooth (bool?) 
                     hashCode = (hashCode * 59) + this.ShowSmooth.GetHashCode();
@@ -271,7 +272,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // StatKeys (List<string>) 
                     if (this.StatKeys != null)
                     {
-                        hashCode = (hashCode * 59) + this.StatKeys.GetHashCode();
+                        foreach (var item in this.StatKeys)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     // AdditionalProperties (System.Dynamic.ExpandoObject) 
                     if (this.AdditionalProperties != null)

@@ -324,9 +324,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.DvpgsIpfixRequest != null)
                 {
-                    // The list's hash is its reference hash, so it follows identity rather than
-                    // contents.
-                    hashCode = (hashCode * 59) + this.DvpgsIpfixRequest.GetHashCode();
+                    foreach (var item in this.DvpgsIpfixRequest)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.EnableAll.GetHashCode();
                 if (this.EnableForDvs != null)

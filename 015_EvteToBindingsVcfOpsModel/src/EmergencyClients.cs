@@ -146,10 +146,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             unchecked
             {
                 int hashCode = 41;
-                // The list hashes by reference, which does not match the sequence comparison in
-                // Equals.
                 if (this._EmergencyClients != null)
-                    hashCode = hashCode * 59 + this._EmergencyClients.GetHashCode();
+                    foreach (var item in this._EmergencyClients)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

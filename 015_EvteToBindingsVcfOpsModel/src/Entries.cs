@@ -138,13 +138,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the list reference's hash, not its contents, so two equal instances holding
-            // different list objects can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.KeyValues != null)
-                    hashCode = (hashCode * 59) + this.KeyValues.GetHashCode();
+                    foreach (var item in this.KeyValues)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

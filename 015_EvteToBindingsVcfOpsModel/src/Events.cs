@@ -142,7 +142,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // in as hash * 59 + part.
                 int hashCode = 41;
                 if (this.Event != null)
-                    hashCode = hashCode * 59 + this.Event.GetHashCode();
+                    foreach (var item in this.Event)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                 {

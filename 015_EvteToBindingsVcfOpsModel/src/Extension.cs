@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // adds as hash * 59 + part.
                 int hashCode = 41;
                 if (this.AnyObjects != null)
-                    hashCode = hashCode * 59 + this.AnyObjects.GetHashCode();
+                    foreach (var item in this.AnyObjects)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                 {

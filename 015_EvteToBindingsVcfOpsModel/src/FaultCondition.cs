@@ -157,11 +157,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts from the base Condition hash. FaultEvents contributes the list's
-                // reference hash, not a hash of its contents.
+                // The hash starts from the base Condition hash.
                 int hashCode = base.GetHashCode();
                 if (this.FaultEvents != null)
-                    hashCode = hashCode * 59 + this.FaultEvents.GetHashCode();
+                    foreach (var item in this.FaultEvents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.FaultKey != null)
                     hashCode = hashCode * 59 + this.FaultKey.GetHashCode();
                 if(this.AdditionalProperties != null)

@@ -636,12 +636,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // always mixed in, contributing 0 when they have no value.
                 if (this.CertificateChain != null)
                 {
-                    hashCode = (hashCode * 59) + this.CertificateChain.GetHashCode();
+                    foreach (var item in this.CertificateChain)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.CreatedAt.GetHashCode();
                 if (this.Directories != null)
                 {
-                    hashCode = (hashCode * 59) + this.Directories.GetHashCode();
+                    foreach (var item in this.Directories)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.IdpConfig != null)

@@ -117,13 +117,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Example: with only a list set the result is 41 * 59 + the list's hash; wraparound on
-            // overflow is acceptable.
+            // Wraparound on overflow is acceptable.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.GlobalSettingProperty != null)
-                    hashCode = hashCode * 59 + this.GlobalSettingProperty.GetHashCode();
+                    foreach (var item in this.GlobalSettingProperty)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

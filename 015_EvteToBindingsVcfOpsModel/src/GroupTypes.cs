@@ -126,8 +126,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this._GroupTypes != null)
                 {
-                    // Uses the list object's own hash rather than a hash of its items.
-                    hashCode = (hashCode * 59) + this._GroupTypes.GetHashCode();
+                    foreach (var item in this._GroupTypes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -162,15 +162,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Each field present multiplies the running value by 59 and adds the field's hash,
-            // starting from 41. For example, a list whose hash is 7 gives 41*59+7 = 2426.
+            // starting from 41.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (_IamComponentAuthSources != null)
                 {
-                    // This uses the list's reference hash while Equals compares contents, so equal
-                    // instances can produce different hashes.
-                    hashCode = (hashCode * 59) + _IamComponentAuthSources.GetHashCode();
+                    foreach (var item in _IamComponentAuthSources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

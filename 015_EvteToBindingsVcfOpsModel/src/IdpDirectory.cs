@@ -168,7 +168,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.Domains != null)
                 {
-                    hashCode = (hashCode * 59) + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Name != null)

@@ -304,11 +304,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // each step multiplies by 59 and adds, wrapping on overflow.
                 int hashCode = base.GetHashCode();
                 if (this.ErrorMessages != null)
-                    hashCode = (hashCode * 59) + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Failed.GetHashCode();
                 hashCode = (hashCode * 59) + this.Imported.GetHashCode();
                 if (this.InfoMessages != null)
-                    hashCode = (hashCode * 59) + this.InfoMessages.GetHashCode();
+                    foreach (var item in this.InfoMessages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Skipped.GetHashCode();
                 hashCode = (hashCode * 59) + this.Total.GetHashCode();
                 if (this.AdditionalProperties != null)

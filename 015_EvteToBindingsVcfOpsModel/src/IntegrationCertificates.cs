@@ -216,9 +216,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				int hashCode = 41;
 				if (this.Certificates != null)
 				{
-					// List.GetHashCode is reference based, so equal-by-sequence lists can hash
-					// differently.
-					hashCode = (hashCode * 59) + this.Certificates.GetHashCode();
+					foreach (var item in this.Certificates)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				// A null nullable enum hashes to 0, so no null check is needed here.
 				hashCode = (hashCode * 59) + this.IntegrationType.GetHashCode();

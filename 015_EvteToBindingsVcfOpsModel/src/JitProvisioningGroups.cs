@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
                 if (this.GroupNames != null)
-                    hashCode = hashCode * 59 + this.GroupNames.GetHashCode();
+                    foreach (var item in this.GroupNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null) 
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

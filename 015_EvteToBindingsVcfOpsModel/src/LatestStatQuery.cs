@@ -313,9 +313,7 @@ namespace  EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Seed 41 and multiplier 59 mix each field in order. A null list adds nothing, so a null
-        /// and an empty list can still hash differently, since a list's hash depends on the
-        /// instance.
+        /// Seed 41 and multiplier 59 mix each field in order.
         /// </summary>
         public override int GetHashCode()
         {
@@ -328,14 +326,14 @@ namespace  EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.MaxSamples.GetHashCode();
 
                 hashCode = hashCode * 59 + this.Metrics.GetHashCode();
-                // Uses the list instance's hash, not its contents, so equal queries with separate
-                // but identical lists usually hash differently.
                 if (this.ResourceId != null)
 
-                    hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
+                    foreach (var item in this.ResourceId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.StatKey != null)
 
-                    hashCode = hashCode * 59 + this.StatKey.GetHashCode();
+                    foreach (var item in this.StatKey)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = hashCode * 59 + this.WrapStatValues.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -455,7 +455,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.DirectorySearchAttribute != null)
                     hashCode = hashCode * 59 + this.DirectorySearchAttribute.GetHashCode();
                 if (this.DnsLookupCertificateChain != null)
-                    hashCode = hashCode * 59 + this.DnsLookupCertificateChain.GetHashCode();
+                    foreach (var item in this.DnsLookupCertificateChain)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.DomainChanged.GetHashCode();
                 if (this.OpenLdapConfiguration != null)
                     hashCode = hashCode * 59 + this.OpenLdapConfiguration.GetHashCode();

@@ -206,8 +206,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Lists and the expando hash by reference, so instances that compare equal on list
-        /// contents may still hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
@@ -216,7 +215,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
 
                 if (Domains != null)
-                    hashCode = hashCode * 59 + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (LdapBindConfiguration != null)
                     hashCode = hashCode * 59 + this.LdapBindConfiguration.GetHashCode();

@@ -128,10 +128,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
 
-                // The list hashes by reference, not by its entries, so lists with equal contents
-                // usually give different hash codes.
                 if (_LdapDirectories != null)
-                    hashCode = hashCode * 59 + this._LdapDirectories.GetHashCode();
+                    foreach (var item in this._LdapDirectories)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

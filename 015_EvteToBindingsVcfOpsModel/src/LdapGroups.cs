@@ -136,7 +136,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this._LdapGroups != null)
-                    hashCode = (hashCode * 59) + this._LdapGroups.GetHashCode();
+                    foreach (var item in this._LdapGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -180,14 +180,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // Lists hash by reference, not content, so two objects equal by SequenceEqual can hash
-            // differently.
             if (Links != null)
-                hashCode = (hashCode * 59) + Links.GetHashCode();
+                foreach (var item in Links)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (PageInfo != null)
                 hashCode = (hashCode * 59) + PageInfo.GetHashCode();
             if (SyncLogs != null)
-                hashCode = (hashCode * 59) + SyncLogs.GetHashCode();
+                foreach (var item in SyncLogs)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             // Reference identity again, matching the reference comparison in Equals.
             if (AdditionalProperties != null)
                 hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -286,20 +286,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59; e.g. with only one list set, the hash is (41*59 +
-                // n)*59 + list hash, wrapping on overflow.
+                // Seed 41 and multiplier 59.
                 int hashCode = 41;
                 // A null bool? hashes to 0, so it still mixes into the result.
                 hashCode = (hashCode * 59) + this.IncludeNestedGroupsAndMembers.GetHashCode();
                 if (this.LdapGroups != null)
                 {
-                    // List hash codes are by reference, so instances that are equal by content can
-                    // hash differently.
-                    hashCode = (hashCode * 59) + this.LdapGroups.GetHashCode();
+                    foreach (var item in this.LdapGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.LdapUsers != null)
                 {
-                    hashCode = (hashCode * 59) + this.LdapUsers.GetHashCode();
+                    foreach (var item in this.LdapUsers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SyncSchedule != null)
                 {
@@ -307,7 +306,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.UserAttributeMappings != null)
                 {
-                    hashCode = (hashCode * 59) + this.UserAttributeMappings.GetHashCode();
+                    foreach (var item in this.UserAttributeMappings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

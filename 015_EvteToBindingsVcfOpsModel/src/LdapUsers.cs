@@ -111,10 +111,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this._LdapUsers != null) {
-                // This hashes the list's reference, not its contents. Two lists that Equals treats
-                // as equal can therefore hash differently, which matters when these objects are
-                // used as dictionary keys.
-                hashCode = hashCode * 59 + this._LdapUsers.GetHashCode();
+                foreach (var item in this._LdapUsers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -227,7 +227,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 hashCode = (hashCode * 59) + this.MaxLogSize.GetHashCode();
                 hashCode = (hashCode * 59) + this.RootLoggerLevel.GetHashCode();
                 if(this.Settings != null) {
-                    hashCode = (hashCode * 59) + this.Settings.GetHashCode();
+                    foreach (var item in this.Settings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if(this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

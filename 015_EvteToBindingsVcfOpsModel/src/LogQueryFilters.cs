@@ -204,16 +204,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns> Hash code.</returns>
 		public override int GetHashCode() {
-			// Hashes lists and the ExpandoObject by reference, so objects that Equals treats as
-			// equal by content can still hash differently. For example, 41*59 = 2419 is the start
-			// value once the first field is present.
+			// For example, 41*59 = 2419 is the start value once the first field is present.
 			int hashCode = 41;
 			if (this.LogQueryFilterConditions != null)
-				hashCode = hashCode * 59 + this.LogQueryFilterConditions.GetHashCode();
+				foreach (var item in this.LogQueryFilterConditions)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			// A null nullable enum hashes to 0, so an unset operator still takes part in the hash.
 			hashCode = hashCode * 59 + this.LogQueryFiltersOperator.GetHashCode();
 			if (this.Partitions != null)
-				hashCode = hashCode * 59 + this.Partitions.GetHashCode();
+				foreach (var item in this.Partitions)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.AdditionalProperties != null)
 				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 			return hashCode;

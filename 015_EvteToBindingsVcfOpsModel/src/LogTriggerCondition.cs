@@ -297,7 +297,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Enums are value types and can never be null, so they need no guard.
                 hashCode = hashCode * 59 + this.FunctionType.GetHashCode();
                 if (this.GroupBy != null)
-                    hashCode = hashCode * 59 + this.GroupBy.GetHashCode();
+                    foreach (var item in this.GroupBy)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.OperatorType.GetHashCode();
                 // GetHashCode on an empty nullable returns 0, so no null guard is needed here.
                 hashCode = hashCode * 59 + this.TimeInterval.GetHashCode();

@@ -372,9 +372,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.QueryFilters != null)
                     hashCode = hashCode * 59 + this.QueryFilters.GetHashCode();
-                // This is the list's own object hash, not a hash of its items.
                 if (this.QueryText != null)
-                    hashCode = hashCode * 59 + this.QueryText.GetHashCode();
+                    foreach (var item in this.QueryText)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

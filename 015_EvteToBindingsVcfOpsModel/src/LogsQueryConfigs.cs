@@ -150,18 +150,18 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Unlike Equals, this hashes the list instances and not their contents. Two equal
-            // instances with distinct lists can get different hashes.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Links != null)
                 {
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this._LogsQueryConfigs != null)
                 {
-                    hashCode = (hashCode * 59) + this._LogsQueryConfigs.GetHashCode();
+                    foreach (var item in this._LogsQueryConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PageInfo != null)
                 {

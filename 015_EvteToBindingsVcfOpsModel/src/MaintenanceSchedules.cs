@@ -177,11 +177,13 @@
         unchecked {
           int hashCode = 41;
           if (this.Links != null)
-          hashCode = (hashCode * 59) + this.Links.GetHashCode();
+          foreach (var item in this.Links)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           if (this.PageInfo != null)
           hashCode = (hashCode * 59) + this.PageInfo.GetHashCode();
           if (this.Schedules != null)
-          hashCode = (hashCode * 59) + this.Schedules.GetHashCode();
+          foreach (var item in this.Schedules)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
           hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
           return hashCode;

@@ -290,17 +290,22 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.PropertyConditionRules != null)
-                    hashCode = hashCode * 59 + this.PropertyConditionRules.GetHashCode();
+                    foreach (var item in this.PropertyConditionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RelationshipConditionRules != null)
-                    hashCode = hashCode * 59 + this.RelationshipConditionRules.GetHashCode();
+                    foreach (var item in this.RelationshipConditionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceKindKey != null)
                     hashCode = hashCode * 59 + this.ResourceKindKey.GetHashCode();
                 if (this.ResourceNameConditionRules != null)
-                    hashCode = hashCode * 59 + this.ResourceNameConditionRules.GetHashCode();
+                    foreach (var item in this.ResourceNameConditionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceTagConditionRules != null)
-                    hashCode = hashCode * 59 + this.ResourceTagConditionRules.GetHashCode();
+                    foreach (var item in this.ResourceTagConditionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StatConditionRules != null)
-                    hashCode = hashCode * 59 + this.StatConditionRules.GetHashCode();
+                    foreach (var item in this.StatConditionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

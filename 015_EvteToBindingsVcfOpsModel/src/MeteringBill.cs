@@ -316,7 +316,8 @@ public class MeteringBill : IExtensionData, IEquatable<MeteringBill>, IValidatab
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 if (this.MeteringDetails != null)
-                    hashCode = (hashCode * 59) + this.MeteringDetails.GetHashCode();
+                    foreach (var item in this.MeteringDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceData != null)
                     hashCode = (hashCode * 59) + this.ResourceData.GetHashCode();
                 if (this.SubMeteringBill != null)

@@ -211,9 +211,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.Instances != null)
                 {
-                    // The list hash is by reference, so two lists equal by SequenceEqual can still
-                    // give different hash codes.
-                    hashCode = (hashCode * 59) + this.Instances.GetHashCode();
+                    foreach (var item in this.Instances)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null)
                 {

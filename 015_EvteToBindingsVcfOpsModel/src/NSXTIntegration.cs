@@ -285,9 +285,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.Certificates != null)
                 {
-                    // Uses the list's reference hash, so lists equal under SequenceEqual can hash
-                    // differently; equal objects are not guaranteed equal hash codes.
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 // Nullable GetHashCode returns 0 when empty, so these fields need no null check.

@@ -216,7 +216,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.AdditionalRates != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalRates.GetHashCode();
+                    foreach (var item in this.AdditionalRates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // NetworkUsage is always folded in, even when unset, because an enum is never
                 // null.

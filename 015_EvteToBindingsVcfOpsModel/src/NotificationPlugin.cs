@@ -312,9 +312,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConfigValues != null)
-                    hashCode = hashCode * 59 + this.ConfigValues.GetHashCode();
+                    foreach (var item in this.ConfigValues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                     // No null check is needed here: GetHashCode on an empty Nullable returns 0.

@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.NotificationPluginInstances != null)
-                    hashCode = hashCode * 59 + this.NotificationPluginInstances.GetHashCode();
+                    foreach (var item in this.NotificationPluginInstances)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -887,13 +887,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // give different hashes.
                 int hashCode = 41;
                 if (this.ActionStatuses != null) {
-                    // List<T> does not override GetHashCode, so this uses the reference hash. Two
-                    // lists that Equals treats as equal by sequence can still give different hash
-                    // codes.
-                    hashCode = (hashCode * 59) + this.ActionStatuses.GetHashCode();
+                    foreach (var item in this.ActionStatuses)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AlertControlStates != null) {
-                    hashCode = (hashCode * 59) + this.AlertControlStates.GetHashCode();
+                    foreach (var item in this.AlertControlStates)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AlertDefinitionIdFilters != null) {
                     hashCode = (hashCode * 59) + this.AlertDefinitionIdFilters.GetHashCode();
@@ -902,10 +901,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.AlertImpactFilters.GetHashCode();
                 }
                 if (this.AlertStatuses != null) {
-                    hashCode = (hashCode * 59) + this.AlertStatuses.GetHashCode();
+                    foreach (var item in this.AlertStatuses)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AlertTypeFilters != null) {
-                    hashCode = (hashCode * 59) + this.AlertTypeFilters.GetHashCode();
+                    foreach (var item in this.AlertTypeFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.CollectorGroupId != null) {
                     hashCode = (hashCode * 59) + this.CollectorGroupId.GetHashCode();
@@ -914,7 +915,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.CollectorUUId.GetHashCode();
                 }
                 if (this.Criticalities != null) {
-                    hashCode = (hashCode * 59) + this.Criticalities.GetHashCode();
+                    foreach (var item in this.Criticalities)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 // Nullable<T>.GetHashCode returns 0 when no value is present, so no null check is
                 // needed. Enabled null and Enabled false both add 0, because false hashes to 0.
@@ -923,7 +925,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // hash.
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Links != null) {
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null) {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
@@ -932,19 +935,22 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.PluginId.GetHashCode();
                 }
                 if (this.Properties != null) {
-                    hashCode = (hashCode * 59) + this.Properties.GetHashCode();
+                    foreach (var item in this.Properties)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ResourceFilter != null) {
                     hashCode = (hashCode * 59) + this.ResourceFilter.GetHashCode();
                 }
                 if (this.ResourceFilters != null) {
-                    hashCode = (hashCode * 59) + this.ResourceFilters.GetHashCode();
+                    foreach (var item in this.ResourceFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ResourceKindFilter != null) {
                     hashCode = (hashCode * 59) + this.ResourceKindFilter.GetHashCode();
                 }
                 if (this.ResourceKindFilters != null) {
-                    hashCode = (hashCode * 59) + this.ResourceKindFilters.GetHashCode();
+                    foreach (var item in this.ResourceKindFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // RuleType is a nullable enum, so it needs no null check; a missing value adds 0.
                 hashCode = (hashCode * 59) + this.RuleType.GetHashCode();

@@ -149,13 +149,13 @@ using OpenApi = global::EvteTo.Binding.OpenApi;
       int hashCode = 41;
       if (this.Links != null)
       {
-        // Reference-based list hash, so equal pages may hash differently; avoid using these as
-        // dictionary keys by content.
-        hashCode = (hashCode * 59) + this.Links.GetHashCode();
+        foreach (var item in this.Links)
+          hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       }
       if (this._NotificationTemplates != null)
       {
-        hashCode = (hashCode * 59) + this._NotificationTemplates.GetHashCode();
+        foreach (var item in this._NotificationTemplates)
+          hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       }
       if (this.PageInfo != null)
       {

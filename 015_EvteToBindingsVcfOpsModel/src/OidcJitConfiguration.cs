@@ -201,7 +201,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.OpenIdUserIdentifierAttribute != null)
                     hashCode = hashCode * 59 + this.OpenIdUserIdentifierAttribute.GetHashCode();
                 if (this.UserAttributeMappings != null)
-                    hashCode = hashCode * 59 + this.UserAttributeMappings.GetHashCode();
+                    foreach (var item in this.UserAttributeMappings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -670,10 +670,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             if (this.ErrorMessages != null)
             {
-                // Uses the list's reference hash, not its contents, so two instances that Equals
-                // treats as equal can hash differently; keep that in mind before using them as
-                // dictionary keys.
-                _hashCode = _hashCode * 59 + this.ErrorMessages.GetHashCode();
+                foreach (var item in this.ErrorMessages)
+                    _hashCode = _hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.Id != null)
@@ -685,12 +683,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             if (this.Links != null)
             {
-                _hashCode = _hashCode * 59 + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    _hashCode = _hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.OperationSummaries != null)
             {
-                _hashCode = _hashCode * 59 + this.OperationSummaries.GetHashCode();
+                foreach (var item in this.OperationSummaries)
+                    _hashCode = _hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             _hashCode = _hashCode * 59 + this.StartTime.GetHashCode();

@@ -133,9 +133,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // whose hash is g, the result is 41 * 59 + g.
             int hashCode = 41;
             if (this.GroupIds != null)
-                    hashCode = hashCode * 59 + this.GroupIds.GetHashCode();
+                    foreach (var item in this.GroupIds)
+                            hashCode = hashCode * 59 + item.GetHashCode();
             if (this.ResourceAssignments != null)
-                    hashCode = hashCode * 59 + this.ResourceAssignments.GetHashCode();
+                    foreach (var item in this.ResourceAssignments)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

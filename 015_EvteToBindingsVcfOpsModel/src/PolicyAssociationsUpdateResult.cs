@@ -177,17 +177,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            // List hashes are per instance, so equal objects with distinct lists can hash
-            // differently.
             int hashCode = 41;
             if (this.AssignedGroupIds != null)
-                hashCode = (hashCode * 59) + this.AssignedGroupIds.GetHashCode();
+                foreach (var item in this.AssignedGroupIds)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.AssignedResourceIds != null)
-                hashCode = (hashCode * 59) + this.AssignedResourceIds.GetHashCode();
+                foreach (var item in this.AssignedResourceIds)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.FailedGroupIds != null)
-                hashCode = (hashCode * 59) + this.FailedGroupIds.GetHashCode();
+                foreach (var item in this.FailedGroupIds)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.FailedResourceIds != null)
-                hashCode = (hashCode * 59) + this.FailedResourceIds.GetHashCode();
+                foreach (var item in this.FailedResourceIds)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -124,10 +124,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // A null list adds nothing, so a null and an empty list give different hashes only
-            // when the list is present.
             if (this.Groups != null)
-                hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                foreach (var item in this.Groups)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             // Always mixed in, even when Id was never set.
             hashCode = (hashCode * 59) + this.Id.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // Hash uses the list instance, not its contents.
             if (this.PolicyIds != null)
-                hashCode = (hashCode * 59) + this.PolicyIds.GetHashCode();
+                foreach (var item in this.PolicyIds)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -126,10 +126,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // int.MaxValue instead of throwing.
             unchecked { // Overflow is fine, just wrap
                 int result = 41;                
-                // Uses the list's own GetHashCode, which for List<T> depends on the instance
-                // rather than its elements.
                 if (this.PolicySummaries != null) {
-                   result = result * 59 + this.PolicySummaries.GetHashCode();
+                   foreach (var item in this.PolicySummaries)
+                      result = result * 59 + (item == null ? 0 : item.GetHashCode());
  }
                 if (this.AdditionalProperties != null)
                     result = result * 59 + this.AdditionalProperties.GetHashCode();

@@ -144,15 +144,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Folds members as result * 59 + hash, starting at 41; unchecked lets the product
-            // wrap. The lists contribute the hash of the list instance, not of their contents.
+            // Folds members as result * 59 + hash, starting at 41; unchecked lets the product wrap.
             unchecked { // Overflow is fine, just wrap
                 int result = 41;                
                 if (this.GroupIds != null) {
-                   result = result * 59 + this.GroupIds.GetHashCode();
+                   foreach (var item in this.GroupIds)
+                      result = result * 59 + item.GetHashCode();
  }
                 if (this.ResourceIds != null) {
-                   result = result * 59 + this.ResourceIds.GetHashCode();
+                   foreach (var item in this.ResourceIds)
+                      result = result * 59 + item.GetHashCode();
  }
                 if (this.AdditionalProperties != null)
                     result = result * 59 + this.AdditionalProperties.GetHashCode();

@@ -198,16 +198,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // 41 and 59 are seed and multiplier for combining fields; list hashes come from
-        // List.GetHashCode, which is reference based, so equal lists in different instances can
-        // hash differently.
+        // 41 and 59 are seed and multiplier for combining fields.
         int hashCode = 41;
         if (this.CreatedPolicies != null)
-            hashCode = hashCode * 59 + this.CreatedPolicies.GetHashCode();
+            foreach (var item in this.CreatedPolicies)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.SkippedPolicies != null)
-            hashCode = hashCode * 59 + this.SkippedPolicies.GetHashCode();
+            foreach (var item in this.SkippedPolicies)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.UpdatedPolicies != null)
-            hashCode = hashCode * 59 + this.UpdatedPolicies.GetHashCode();
+            foreach (var item in this.UpdatedPolicies)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
             hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

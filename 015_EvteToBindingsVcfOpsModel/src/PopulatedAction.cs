@@ -299,8 +299,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Nested objects add their own hashes, while list hashes are reference based, so equal
-        // lists in separate instances can give different codes.
         int hashCode = 41;
         if (this.ActionExecution != null)
             hashCode = hashCode * 59 + this.ActionExecution.GetHashCode();
@@ -309,11 +307,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         if (this.Id != null)
             hashCode = hashCode * 59 + this.Id.GetHashCode();
         if (this.Links != null)
-            hashCode = hashCode * 59 + this.Links.GetHashCode();
+            foreach (var item in this.Links)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.MethodParameters != null)
-            hashCode = hashCode * 59 + this.MethodParameters.GetHashCode();
+            foreach (var item in this.MethodParameters)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.ResourceId != null)
-            hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
+            foreach (var item in this.ResourceId)
+                hashCode = hashCode * 59 + item.GetHashCode();
         if (this.AdditionalProperties != null)
             hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

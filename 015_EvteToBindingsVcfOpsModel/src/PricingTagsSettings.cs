@@ -223,17 +223,18 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = base.GetHashCode();
                 if (this.OneTimeRates != null)
                 {
-                    // This uses List identity, not its contents. Two instances that Equals accepts
-                    // through SequenceEqual can therefore get different hash codes.
-                    hashCode = (hashCode * 59) + this.OneTimeRates.GetHashCode();
+                    foreach (var item in this.OneTimeRates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RateFactors != null)
                 {
-                    hashCode = (hashCode * 59) + this.RateFactors.GetHashCode();
+                    foreach (var item in this.RateFactors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RecurringRates != null)
                 {
-                    hashCode = (hashCode * 59) + this.RecurringRates.GetHashCode();
+                    foreach (var item in this.RecurringRates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             if (this.AdditionalProperties != null)
             {

@@ -133,11 +133,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, then hash * 59 + fieldHash for each non-null field. With only the list
-                // set, the result is 2419 plus the list's hash.
+                // Seed 41, then hash * 59 + fieldHash for each non-null field.
                 int hashCode = 41;
                 if (this._PrivilegeGroups != null)
-                    hashCode = hashCode * 59 + this._PrivilegeGroups.GetHashCode();
+                    foreach (var item in this._PrivilegeGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

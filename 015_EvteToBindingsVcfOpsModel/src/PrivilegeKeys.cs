@@ -159,11 +159,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         public override int GetHashCode()
         {
           // Wraps on overflow instead of throwing. With no list and no extra properties the result
-          // is 41. With a list whose hash is h, the result is 41*59+h = 2419+h.
+          // is 41.
           unchecked {
             int hashCode = 41;
             if (this.PrivilegeKey != null)
-              hashCode = hashCode * 59 + this.PrivilegeKey.GetHashCode();
+              foreach (var item in this.PrivilegeKey)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -123,10 +123,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, not its items, so two separate lists with equal
-                // contents hash differently even though Equals says they match.
                 if (this.Property != null)
-                    hashCode = hashCode * 59 + this.Property.GetHashCode();
+                    foreach (var item in this.Property)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

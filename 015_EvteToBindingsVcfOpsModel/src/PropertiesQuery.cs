@@ -186,11 +186,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.Instanced.GetHashCode();
                 if (this.PropertyKeys != null)
                 {
-                    hashCode = (hashCode * 59) + this.PropertyKeys.GetHashCode();
+                    foreach (var item in this.PropertyKeys)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ResourceIds != null)
                 {
-                    hashCode = (hashCode * 59) + this.ResourceIds.GetHashCode();
+                    foreach (var item in this.ResourceIds)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

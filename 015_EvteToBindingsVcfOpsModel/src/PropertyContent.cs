@@ -238,8 +238,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list references rather than their elements, so instances that Equals
-            // treats as equal can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 // Starts from 41 and folds in each non-null member as hash*59+member; overflow
@@ -247,7 +245,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.Data != null)
                 {
-                    hashCode = (hashCode * 59) + this.Data.GetHashCode();
+                    foreach (var item in this.Data)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.StatKey != null)
                 {
@@ -255,11 +254,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.Timestamps != null)
                 {
-                    hashCode = (hashCode * 59) + this.Timestamps.GetHashCode();
+                    foreach (var item in this.Timestamps)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Values != null)
                 {
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -134,14 +134,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list reference is hashed, not its elements, so equal instances can hash
-            // differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.PropertyContent != null)
                 {
-                    hashCode = (hashCode * 59) + this.PropertyContent.GetHashCode();
+                    foreach (var item in this.PropertyContent)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

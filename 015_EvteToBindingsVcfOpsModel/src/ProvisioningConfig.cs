@@ -185,7 +185,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.JitConfiguration.GetHashCode();
 
                 if (this.LdapConfigurations != null)
-                    hashCode = hashCode * 59 + this.LdapConfigurations.GetHashCode();
+                    foreach (var item in this.LdapConfigurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -219,7 +219,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.ProvisionedInstances != null)
-                    hashCode = hashCode * 59 + this.ProvisionedInstances.GetHashCode();
+                    foreach (var item in this.ProvisionedInstances)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 // No null check is needed here, because a null Guid? hashes to 0. With everything
                 // null, the result is 41*59 = 2419, then 2419*59 = 142721.

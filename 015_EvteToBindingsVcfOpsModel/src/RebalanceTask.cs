@@ -452,10 +452,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.TaskId.GetHashCode();
                 if (this.TaskName != null)
                     hashCode = hashCode * 59 + this.TaskName.GetHashCode();
-                // The list adds its reference hash, not a hash of its elements, so two lists that
-                // compare equal through SequenceEqual can still give different hashes.
                 if (this.VmMotions != null)
-                    hashCode = hashCode * 59 + this.VmMotions.GetHashCode();
+                    foreach (var item in this.VmMotions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -205,20 +205,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list references, not their contents, so two instances that Equals reports
-            // equal can hash differently; do not rely on this as a dictionary key across
-            // separately built lists.
             unchecked // Overflow is fine, just wrap
             {
                 // Null members are skipped rather than mixed in as zero, e.g. with only PageInfo
                 // set the result is 41 * 59 + PageInfo.GetHashCode().
                 int hashCode = 41;
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this._ReclaimRightsizeResources != null)
-                    hashCode = hashCode * 59 + this._ReclaimRightsizeResources.GetHashCode();
+                    foreach (var item in this._ReclaimRightsizeResources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

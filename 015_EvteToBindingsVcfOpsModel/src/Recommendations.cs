@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Hashes the list reference, so equal lists with different instances usually give
-                // different hashes.
                 if (this._Recommendations != null)
-                    hashCode = hashCode * 59 + this._Recommendations.GetHashCode();
+                    foreach (var item in this._Recommendations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -534,10 +534,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
-                // List hash codes are reference based, so two lists that are equal by
-                // SequenceEqual can still give different hashes.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Owner != null)
@@ -551,7 +550,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Subject != null)
-                    hashCode = hashCode * 59 + this.Subject.GetHashCode();
+                    foreach (var item in this.Subject)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TraversalSpec != null)
                     hashCode = hashCode * 59 + this.TraversalSpec.GetHashCode();
                 if (this.AdditionalProperties != null)

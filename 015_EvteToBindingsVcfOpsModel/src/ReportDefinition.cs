@@ -369,16 +369,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (this.Id != null)
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
             hashCode = (hashCode * 59) + this.LastRunTime.GetHashCode();
-            // The list's hash is its reference hash, so lists that Equals treats as equal can hash
-            // differently.
             if (this.Links != null)
-                hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.Name != null)
                 hashCode = (hashCode * 59) + this.Name.GetHashCode();
             if (this.Owner != null)
                 hashCode = (hashCode * 59) + this.Owner.GetHashCode();
             if (this.Subject != null)
-                hashCode = (hashCode * 59) + this.Subject.GetHashCode();
+                foreach (var item in this.Subject)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.TraversalSpecs != null)
                 hashCode = (hashCode * 59) + this.TraversalSpecs.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -166,15 +166,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The lists contribute their reference hashes, so this is consistent with Equals only
-            // for the same instances.
             int hashCode = 41;
             if (this.Links != null)
-                hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.PageInfo != null)
                 hashCode = (hashCode * 59) + this.PageInfo.GetHashCode();
             if (this._ReportDefinitions != null)
-                hashCode = (hashCode * 59) + this._ReportDefinitions.GetHashCode();
+                foreach (var item in this._ReportDefinitions)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -554,13 +554,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (_DayOfTheMonth != null)
                 hashCode = hashCode * 59 + _DayOfTheMonth.GetHashCode();
                 if (_DaysOfTheWeek != null)
-                hashCode = hashCode * 59 + _DaysOfTheWeek.GetHashCode();
+                foreach (var item in _DaysOfTheWeek)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                 if (_EmailAddresses != null)
-                hashCode = hashCode * 59 + _EmailAddresses.GetHashCode();
+                foreach (var item in _EmailAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (_EmailBccAddresses != null)
-                hashCode = hashCode * 59 + _EmailBccAddresses.GetHashCode();
+                foreach (var item in _EmailBccAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (_EmailCcAddresses != null)
-                hashCode = hashCode * 59 + _EmailCcAddresses.GetHashCode();
+                foreach (var item in _EmailCcAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (_EmailPluginId != null)
                 hashCode = hashCode * 59 + _EmailPluginId.GetHashCode();
                 if (_Id != null)
@@ -570,11 +574,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (_Recurrence != null)
                 hashCode = hashCode * 59 + _Recurrence.GetHashCode();
                 if (_RelativePath != null)
-                hashCode = hashCode * 59 + _RelativePath.GetHashCode();
+                foreach (var item in _RelativePath)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (_ReportDefinitionId != null)
                 hashCode = hashCode * 59 + _ReportDefinitionId.GetHashCode();
                 if (_ResourceId != null)
-                hashCode = hashCode * 59 + _ResourceId.GetHashCode();
+                foreach (var item in _ResourceId)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                 if (_StartDate != null)
                 hashCode = hashCode * 59 + _StartDate.GetHashCode();
                 if (_StartHour != null)

@@ -929,22 +929,23 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.DayOfTheMonth.GetHashCode();
                 if (this.DaysOfTheWeek != null)
                 {
-                    // Lists add their reference hash, not a hash of their contents, so two
-                    // instances that Equals calls equal can return different hash codes when their
-                    // lists are separate objects.
-                    hashCode = (hashCode * 59) + this.DaysOfTheWeek.GetHashCode();
+                    foreach (var item in this.DaysOfTheWeek)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.EmailAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.EmailAddresses.GetHashCode();
+                    foreach (var item in this.EmailAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EmailBccAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.EmailBccAddresses.GetHashCode();
+                    foreach (var item in this.EmailBccAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EmailCcAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.EmailCcAddresses.GetHashCode();
+                    foreach (var item in this.EmailCcAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Nullable GetHashCode returns 0 for null, so no null check is needed here, unlike
                 // for the reference-typed fields.
@@ -954,13 +955,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.Recurrence.GetHashCode();
                 if (this.RelativePath != null)
                 {
-                    hashCode = (hashCode * 59) + this.RelativePath.GetHashCode();
+                    foreach (var item in this.RelativePath)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.ReportDefinitionId.GetHashCode();
                 hashCode = (hashCode * 59) + this.ReportScheduleType.GetHashCode();
                 if (this.ResourceId != null)
                 {
-                    hashCode = (hashCode * 59) + this.ResourceId.GetHashCode();
+                    foreach (var item in this.ResourceId)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.StartDate != null)
                 {

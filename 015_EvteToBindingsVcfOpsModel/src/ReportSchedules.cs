@@ -117,10 +117,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = 41;
-                // Uses the list's own hash, which for List is by reference, so lists that are
-                // equal by content may hash differently.
                 if (_ReportSchedules != null)
-                hashCode = hashCode * 59 + _ReportSchedules.GetHashCode();
+                foreach (var item in _ReportSchedules)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                      hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -160,13 +160,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = 41;
-                // The lists add their own hashes, so two equal Reports may hash differently.
                 if (Links != null)
-                hashCode = hashCode * 59 + Links.GetHashCode();
+                foreach (var item in Links)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (PageInfo != null)
                     hashCode = hashCode * 59 + PageInfo.GetHashCode();
                 if (_Reports != null)
-                hashCode = hashCode * 59 + _Reports.GetHashCode();
+                foreach (var item in _Reports)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                      hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -263,7 +263,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Endpoint != null)
                     hashCode = (hashCode * 59) + this.Endpoint.GetHashCode();
                 if (this.Headers != null)
-                    hashCode = (hashCode * 59) + this.Headers.GetHashCode();
+                    foreach (var item in this.Headers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Method is a value type and always contributes, even when unset.
                 hashCode = (hashCode * 59) + this.Method.GetHashCode();
                 if (this.Payload != null)

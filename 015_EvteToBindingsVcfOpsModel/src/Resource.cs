@@ -716,7 +716,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // For example, after one field with hash 7, the value is 41*59+7 = 2426.
                 int hashCode = 41;
                 if (this.Badges != null)
-                    hashCode = hashCode * 59 + this.Badges.GetHashCode();
+                    foreach (var item in this.Badges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.CreationTime.GetHashCode();
                     // A null Nullable hashes to 0, so no null check is needed for the nullable
                     // value fields.
@@ -730,17 +731,20 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.GeoLocation.GetHashCode();
                     hashCode = hashCode * 59 + this.Identifier.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.MonitoringInterval.GetHashCode();
                     hashCode = hashCode * 59 + this.MonitoringIntervalSeconds.GetHashCode();
                 if (this.RelatedResources != null)
-                    hashCode = hashCode * 59 + this.RelatedResources.GetHashCode();
+                    foreach (var item in this.RelatedResources)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.ResourceHealth.GetHashCode();
                     hashCode = hashCode * 59 + this.ResourceHealthValue.GetHashCode();
                 if (this.ResourceKey != null)
                     hashCode = hashCode * 59 + this.ResourceKey.GetHashCode();
                 if (this.ResourceStatusStates != null)
-                    hashCode = hashCode * 59 + this.ResourceStatusStates.GetHashCode();
+                    foreach (var item in this.ResourceStatusStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -192,10 +192,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A List hashes by reference, so lists that are equal by SequenceEqual generally
-                // give different hashes.
                 if (this._ResourceCredentials != null)
-                    hashCode = (hashCode * 59) + this._ResourceCredentials.GetHashCode();
+                    foreach (var item in this._ResourceCredentials)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null RetainTelegrafConf and false both add zero here, though Equals tells them
                 // apart.
                 hashCode = (hashCode * 59) + this.RetainTelegrafConf.GetHashCode();

@@ -332,13 +332,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (ChildrenResourceKindFilters != null)
                 {
-                    // The list's hash is reference-based, so two filters equal by SequenceEqual
-                    // can still hash differently.
-                    hashCode = hashCode * 59 + ChildrenResourceKindFilters.GetHashCode();
+                    foreach (var item in ChildrenResourceKindFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (ChildrenResourceKindKeyFilters != null)
                 {
-                    hashCode = hashCode * 59 + ChildrenResourceKindKeyFilters.GetHashCode();
+                    foreach (var item in ChildrenResourceKindKeyFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Nullable values hash to 0 when empty, so they are always mixed in without a null
                 // check.

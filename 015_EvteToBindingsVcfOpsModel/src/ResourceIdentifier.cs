@@ -217,8 +217,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (Links != null)
                 {
-                    // Reference-based list hash, so lists equal by SequenceEqual may hash apart.
-                    hashCode = hashCode * 59 + Links.GetHashCode();
+                    foreach (var item in Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Value != null)
                 {

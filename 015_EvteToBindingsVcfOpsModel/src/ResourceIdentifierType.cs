@@ -280,9 +280,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 }
                 hashCode = (hashCode * 59) + this.IsPartOfUniqueness.GetHashCode();
                 if (this.Links != null) {
-                    // List<T> does not override GetHashCode, so lists that SequenceEqual treats as
-                    // equal still hash differently.
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null) {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();

@@ -147,10 +147,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This hashes the list reference, not its contents, so lists that SequenceEqual
-                // treats as equal usually give different hash codes.
                 if (this._ResourceIdentifiersDetails != null)
-                    hashCode = hashCode * 59 + this._ResourceIdentifiersDetails.GetHashCode();
+                    foreach (var item in this._ResourceIdentifiersDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

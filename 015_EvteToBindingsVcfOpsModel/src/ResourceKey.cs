@@ -310,8 +310,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             // Each non-null field is folded in as hash = hash * 59 + fieldHash, starting at 41,
             // with overflow wrapping. For example, only Name set gives 41 * 59 +
-            // Name.GetHashCode(), which is 2419 + Name's hash. The list fields hash by reference,
-            // not by content.
+            // Name.GetHashCode(), which is 2419 + Name's hash.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -320,11 +319,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Extension != null)
                     hashCode = hashCode * 59 + this.Extension.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.ResourceIdentifiers != null)
-                    hashCode = hashCode * 59 + this.ResourceIdentifiers.GetHashCode();
+                    foreach (var item in this.ResourceIdentifiers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceKindKey != null)
                     hashCode = hashCode * 59 + this.ResourceKindKey.GetHashCode();
                 if (this.AdditionalProperties != null)

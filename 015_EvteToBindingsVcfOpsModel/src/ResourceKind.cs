@@ -469,15 +469,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.Extension.GetHashCode();
                 if (this.Key != null)
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
-                // Lists contribute the hash of the list object itself, not of their items.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Localizations != null)
-                    hashCode = hashCode * 59 + this.Localizations.GetHashCode();
+                    foreach (var item in this.Localizations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.ResourceIdentifierTypes != null)
-                    hashCode = hashCode * 59 + this.ResourceIdentifierTypes.GetHashCode();
+                    foreach (var item in this.ResourceIdentifierTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                     // No null check is needed here because a nullable enum without a value gives a
                     // hash code of 0, so unset and null both contribute 0.

@@ -1145,11 +1145,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.InstanceType.GetHashCode();
                     if (this.Key != null)
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
-                    // List<T> hashes by reference while Equals compares the lists by
-                    // SequenceEqual, so two equal objects with separate but equal lists can hash
-                    // differently.
                     if (this.Localizations != null)
-                    hashCode = hashCode * 59 + this.Localizations.GetHashCode();
+                    foreach (var item in this.Localizations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Monitoring.GetHashCode();
                     if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
@@ -1160,7 +1158,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     if (this.Unit != null)
                     hashCode = hashCode * 59 + this.Unit.GetHashCode();
                     if (this.UnitLocalizations != null)
-                    hashCode = hashCode * 59 + this.UnitLocalizations.GetHashCode();
+                    foreach (var item in this.UnitLocalizations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Reading AdditionalProperties here may run and cache the conversion from the
                     // extension data.
                     if (this.AdditionalProperties != null)

@@ -123,11 +123,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seeds 41 and multiplies by 59 per non-null member; a list hashes by reference,
-                // so equal lists by content can still hash differently.
+                // Seeds 41 and multiplies by 59 per non-null member.
                 int hashCode = 41;
                 if (this.ResourceTypeAttributes != null)
-                    hashCode = (hashCode * 59) + this.ResourceTypeAttributes.GetHashCode();
+                    foreach (var item in this.ResourceTypeAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -172,7 +172,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ResourceKindKey != null)
                     hashCode = hashCode * 59 + this.ResourceKindKey.GetHashCode();
                 if (this.Stats != null)
-                    hashCode = hashCode * 59 + this.Stats.GetHashCode();
+                    foreach (var item in this.Stats)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

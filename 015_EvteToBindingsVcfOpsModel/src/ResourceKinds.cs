@@ -236,11 +236,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.AdapterKind != null)
                     hashCode = hashCode * 59 + this.AdapterKind.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this.ResourceKind != null)
-                    hashCode = hashCode * 59 + this.ResourceKind.GetHashCode();
+                    foreach (var item in this.ResourceKind)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

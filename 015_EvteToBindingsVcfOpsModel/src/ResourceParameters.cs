@@ -138,10 +138,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<Guid> uses reference hashing, so two lists with the same GUIDs usually give
-                // different hashes even though Equals treats them as equal.
                 if (this.ContextResourceIDs != null)
-                    hashCode = hashCode * 59 + this.ContextResourceIDs.GetHashCode();
+                    foreach (var item in this.ContextResourceIDs)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

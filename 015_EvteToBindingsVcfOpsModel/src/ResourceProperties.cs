@@ -115,7 +115,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked {
                 int hashCode = 41;
                 if (this.ResourcePropertiesList != null)
-                    hashCode = hashCode * 59 + this.ResourcePropertiesList.GetHashCode();
+                    foreach (var item in this.ResourcePropertiesList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -140,7 +140,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked {
                 int hashCode = 41;
                 if (this.Property != null)
-                    hashCode = hashCode * 59 + this.Property.GetHashCode();
+                    foreach (var item in this.Property)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

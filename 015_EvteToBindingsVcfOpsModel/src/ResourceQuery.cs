@@ -945,24 +945,32 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Reference-type fields are skipped when null, so they shift the result only when
                 // present.
                 if (this.AdapterInstanceId != null)
-                    hashCode = hashCode * 59 + this.AdapterInstanceId.GetHashCode();
+                    foreach (var item in this.AdapterInstanceId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdapterKind != null)
-                    hashCode = hashCode * 59 + this.AdapterKind.GetHashCode();
+                    foreach (var item in this.AdapterKind)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CollectorId != null)
-                    hashCode = hashCode * 59 + this.CollectorId.GetHashCode();
+                    foreach (var item in this.CollectorId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.CollectorName != null)
-                    hashCode = hashCode * 59 + this.CollectorName.GetHashCode();
+                    foreach (var item in this.CollectorName)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CredentialId != null)
-                    hashCode = hashCode * 59 + this.CredentialId.GetHashCode();
+                    foreach (var item in this.CredentialId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // Nullable value fields are always mixed in. A null one adds 0 but still
                 // multiplies the running value by 59.
                 hashCode = hashCode * 59 + this.IncludeRelated.GetHashCode();
                 if (this.MaintenanceScheduleId != null)
-                    hashCode = hashCode * 59 + this.MaintenanceScheduleId.GetHashCode();
+                    foreach (var item in this.MaintenanceScheduleId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Name != null)
-                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    foreach (var item in this.Name)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ParentId != null)
-                    hashCode = hashCode * 59 + this.ParentId.GetHashCode();
+                    foreach (var item in this.ParentId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.PropertyConditions != null)
                     hashCode = hashCode * 59 + this.PropertyConditions.GetHashCode();
                 if (this.PropertyName != null)
@@ -971,19 +979,26 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.PropertyValue.GetHashCode();
                 hashCode = hashCode * 59 + this.RecentlyAdded.GetHashCode();
                 if (this.Regex != null)
-                    hashCode = hashCode * 59 + this.Regex.GetHashCode();
+                    foreach (var item in this.Regex)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceHealth != null)
-                    hashCode = hashCode * 59 + this.ResourceHealth.GetHashCode();
+                    foreach (var item in this.ResourceHealth)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ResourceId != null)
-                    hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
+                    foreach (var item in this.ResourceId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ResourceKind != null)
-                    hashCode = hashCode * 59 + this.ResourceKind.GetHashCode();
+                    foreach (var item in this.ResourceKind)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceState != null)
-                    hashCode = hashCode * 59 + this.ResourceState.GetHashCode();
+                    foreach (var item in this.ResourceState)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ResourceStatus != null)
-                    hashCode = hashCode * 59 + this.ResourceStatus.GetHashCode();
+                    foreach (var item in this.ResourceStatus)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ResourceTag != null)
-                    hashCode = hashCode * 59 + this.ResourceTag.GetHashCode();
+                    foreach (var item in this.ResourceTag)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StatConditions != null)
                     hashCode = hashCode * 59 + this.StatConditions.GetHashCode();
                 if (this.StatKey != null)

@@ -334,15 +334,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Lists and the ExpandoObject contribute their reference-based hashes, so objects
-                // that Equals calls equal through SequenceEqual can still hash differently.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 hashCode = hashCode * 59 + this.RelationshipType.GetHashCode();
                 if (this.ResourceList != null)
-                    hashCode = hashCode * 59 + this.ResourceList.GetHashCode();
+                    foreach (var item in this.ResourceList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -236,9 +236,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     if (this.Extension != null)
                         hashCode = (hashCode * 59) + this.Extension.GetHashCode();
                     if (this.Links != null)
-                        hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                        foreach (var item in this.Links)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.RelatedResources != null)
-                        hashCode = (hashCode * 59) + this.RelatedResources.GetHashCode();
+                        foreach (var item in this.RelatedResources)
+                            hashCode = (hashCode * 59) + item.GetHashCode();
                     if (this.Resource != null)
                         hashCode = (hashCode * 59) + this.Resource.GetHashCode();
                     if (this.AdditionalProperties != null)

@@ -269,7 +269,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         if (this.RelationshipType != null)
                         hashCode = (hashCode * 59) + this.RelationshipType.GetHashCode();
                         if (this.ResourceIds != null)
-                            hashCode = (hashCode * 59) + this.ResourceIds.GetHashCode();
+                            foreach (var item in this.ResourceIds)
+                                hashCode = (hashCode * 59) + item.GetHashCode();
                         if (this.ResourceQuery != null)
                             hashCode = (hashCode * 59) + this.ResourceQuery.GetHashCode();
                         if (this.AdditionalProperties != null)

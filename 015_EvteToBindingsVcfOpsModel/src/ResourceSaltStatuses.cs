@@ -171,14 +171,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<T>.GetHashCode is by reference, so two lists with equal contents usually
-                // hash differently even though Equals calls them equal.
                 if (this.Links != null)
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = (hashCode * 59) + this.PageInfo.GetHashCode();
                 if (this.Resources != null)
-                    hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

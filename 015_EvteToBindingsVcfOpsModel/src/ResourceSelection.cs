@@ -144,10 +144,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Hashes the list by reference, so equal instances with separate lists usually
-                // hash differently.
                 if (this.ResourceId != null)
-                    hashCode = (hashCode * 59) + this.ResourceId.GetHashCode();
+                    foreach (var item in this.ResourceId)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

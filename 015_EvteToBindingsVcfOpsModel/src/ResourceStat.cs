@@ -172,7 +172,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null Guid? hashes to zero, so no null check is needed here.
                 hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.Stat != null)

@@ -173,7 +173,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ResourceKey != null)
                     hashCode = hashCode * 59 + this.ResourceKey.GetHashCode();
                 if (this.StatContents != null)
-                    hashCode = hashCode * 59 + this.StatContents.GetHashCode();
+                    foreach (var item in this.StatContents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

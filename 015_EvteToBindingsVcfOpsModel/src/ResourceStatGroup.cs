@@ -177,12 +177,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
             // Hash Code for Links     
             if (Links != null) {
-                hashCode = (hashCode * 59) + Links.GetHashCode();
+                foreach (var item in Links)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             // Hash Code for ResourceStats     
             if (ResourceStats != null) {
-                hashCode = (hashCode * 59) + ResourceStats.GetHashCode();
+                foreach (var item in ResourceStats)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             // Hash code for AdditionalProperties

@@ -205,7 +205,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
             // Hash Code for ResourceStatGroups     
             if (ResourceStatGroups != null) {
-                hashCode = (hashCode * 59) + ResourceStatGroups.GetHashCode();
+                foreach (var item in ResourceStatGroups)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             // Hash Code for SortOrder     

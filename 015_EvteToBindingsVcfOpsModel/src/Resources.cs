@@ -207,11 +207,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this.ResourceList != null)
-                    hashCode = hashCode * 59 + this.ResourceList.GetHashCode();
+                    foreach (var item in this.ResourceList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

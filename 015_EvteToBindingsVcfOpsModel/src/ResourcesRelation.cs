@@ -316,17 +316,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Each field present is folded in as hash * 59 + field hash. For example, with
                 // only RelationshipType CHILD the result is 41 * 59 + CHILD's hash.
                 int hashCode = 41;
-                // List and ExpandoObject hashes are per instance, so equal content in separate
-                // lists or objects gives different hash codes.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                     // The enum can never be null, so this line always runs, whatever the
                     // indentation suggests.
                     hashCode = hashCode * 59 + this.RelationshipType.GetHashCode();
                 if (this.ResourcesRelations != null)
-                    hashCode = hashCode * 59 + this.ResourcesRelations.GetHashCode();
+                    foreach (var item in this.ResourcesRelations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

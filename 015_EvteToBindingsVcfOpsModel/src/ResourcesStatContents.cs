@@ -149,11 +149,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With only a list present the result is 41 * 59 + the list's hash. That list hash
-                // is per instance, so equal contents in separate lists hash differently.
                 int hashCode = 41;
                 if (this.ResourceStatContent != null)
-                    hashCode = hashCode * 59 + this.ResourceStatContent.GetHashCode();
+                    foreach (var item in this.ResourceStatContent)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -299,9 +299,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.AllowAllObjects.GetHashCode();
                 if (this.Links != null)
                 {
-                    // List<T> hashes by identity, so two lists with equal elements that Equals
-                    // treats as equal still give different hash codes.
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RoleName != null)
                 {
@@ -310,7 +309,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.ScopeId.GetHashCode();
                 if (this.TraversalSpecInstances != null)
                 {
-                    hashCode = (hashCode * 59) + this.TraversalSpecInstances.GetHashCode();
+                    foreach (var item in this.TraversalSpecInstances)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

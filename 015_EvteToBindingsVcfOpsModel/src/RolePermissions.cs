@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.Permissions != null)
                 {
-                    // The list hashes by reference, so value-equal instances with separate lists
-                    // normally give different hash codes.
-                    hashCode = (hashCode * 59) + this.Permissions.GetHashCode();
+                    foreach (var item in this.Permissions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -217,9 +217,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.Resources != null)
                 {
-                    // Uses the list's reference hash, not its contents, so lists equal under
-                    // SequenceEqual can hash differently.
-                    hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.ScopeType.GetHashCode();
                 if (this.SsoName != null)

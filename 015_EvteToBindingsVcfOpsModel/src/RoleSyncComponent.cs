@@ -265,8 +265,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.EligibilityStatus.GetHashCode();
                 if (this.Reasons != null)
                 {
-                    // Uses the list's reference hash, not its contents.
-                    hashCode = (hashCode * 59) + this.Reasons.GetHashCode();
+                    foreach (var item in this.Reasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.VcfComponentId.GetHashCode();
                 hashCode = (hashCode * 59) + this.VcfComponentResourceId.GetHashCode();

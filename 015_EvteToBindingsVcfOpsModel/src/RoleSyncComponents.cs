@@ -155,15 +155,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The seed 41 and multiplier 59 mix the fields in order. For example, with only a list
-            // whose hash is 7, the result is 41 * 59 + 7 = 2426. The list's own hash code is
-            // reference-based, so equal lists can hash differently.
+            // The seed 41 and multiplier 59 mix the fields in order.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.EligibleComponents != null)
                 {
-                    hashCode = hashCode * 59 + this.EligibleComponents.GetHashCode();
+                    foreach (var item in this.EligibleComponents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -146,14 +146,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // For example, with only a Targets hash of 3, the result is 41 * 59 + 3 = 2422. The
-            // list contributes its reference-based hash, not its contents.
+            // For example, with only a Targets hash of 3, the result is 41 * 59 + 3 = 2422.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Targets != null)
                 {
-                    hashCode = hashCode * 59 + this.Targets.GetHashCode();
+                    foreach (var item in this.Targets)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

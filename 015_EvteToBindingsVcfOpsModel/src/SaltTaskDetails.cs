@@ -344,7 +344,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (ErrorMessages != null)
             {
                 // ErrorMessages (List<string>)
-                hashCode = hashCode * 59 + ErrorMessages.GetHashCode();
+                foreach (var item in ErrorMessages)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             // LastUpdateTime (long?)
             hashCode = hashCode * 59 + LastUpdateTime.GetHashCode();

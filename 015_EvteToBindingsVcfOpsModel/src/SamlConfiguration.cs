@@ -400,7 +400,8 @@ public virtual string NameIdFormatType
                 if (this.MetadataXml != null)
                     hashCode = hashCode * 59 + this.MetadataXml.GetHashCode();
                 if (this.NameIdAttributeMappings != null)
-                    hashCode = hashCode * 59 + this.NameIdAttributeMappings.GetHashCode();
+                    foreach (var item in this.NameIdAttributeMappings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NameIdFormatType != null)
                     hashCode = hashCode * 59 + this.NameIdFormatType.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -194,7 +194,8 @@ public virtual List<string> PassthroughClaimNames
                 if (this.GroupMembershipAttribute != null)
                     hashCode = hashCode * 59 + this.GroupMembershipAttribute.GetHashCode();
                 if (this.PassthroughClaimNames != null)
-                    hashCode = hashCode * 59 + this.PassthroughClaimNames.GetHashCode();
+                    foreach (var item in this.PassthroughClaimNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

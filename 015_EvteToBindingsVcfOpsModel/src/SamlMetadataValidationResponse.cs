@@ -173,9 +173,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         int hashCode = 41;
         if (this.NameIdFormatAttributeMappings != null)
         {
-          // Uses the list's reference hash, so two instances with equal list contents can still
-          // hash differently.
-          hashCode = (hashCode * 59) + this.NameIdFormatAttributeMappings.GetHashCode();
+          foreach (var item in this.NameIdFormatAttributeMappings)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.PreferredBinding != null)
         {

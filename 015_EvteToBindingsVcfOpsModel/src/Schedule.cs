@@ -584,13 +584,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     hashCode = hashCode * 59 + this.DayOfTheMonth.GetHashCode();
-                // List hash codes are reference-based. Two Schedules with equal lists that are
-                // separate instances therefore usually hash differently, even though Equals
-                // returns true for them.
                 if (this.DaysOfTheMonth != null)
-                    hashCode = hashCode * 59 + this.DaysOfTheMonth.GetHashCode();
+                    foreach (var item in this.DaysOfTheMonth)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DaysOfTheWeek != null)
-                    hashCode = hashCode * 59 + this.DaysOfTheWeek.GetHashCode();
+                    foreach (var item in this.DaysOfTheWeek)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.Duration.GetHashCode();
                 if (this.ExpirationDate != null)
                     hashCode = hashCode * 59 + this.ExpirationDate.GetHashCode();
@@ -599,7 +598,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.MinuteOfTheHour.GetHashCode();
                     hashCode = hashCode * 59 + this.Month.GetHashCode();
                 if (this.Months != null)
-                    hashCode = hashCode * 59 + this.Months.GetHashCode();
+                    foreach (var item in this.Months)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.Recurrence.GetHashCode();
                     hashCode = hashCode * 59 + this.ScheduleType.GetHashCode();
                 if (this.StartDate != null)
@@ -607,7 +607,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.TimeZone != null)
                     hashCode = hashCode * 59 + this.TimeZone.GetHashCode();
                 if (this.WeeksOfTheMonth != null)
-                    hashCode = hashCode * 59 + this.WeeksOfTheMonth.GetHashCode();
+                    foreach (var item in this.WeeksOfTheMonth)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // This reads AdditionalProperties, whose getter may build and cache the
                 // ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)

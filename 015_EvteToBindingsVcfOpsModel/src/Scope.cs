@@ -287,10 +287,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
 
-            // The list contributes its reference hash, not its contents, so two Scope instances
-            // that are Equals can still yield different hash codes.
             if (this.TraversalSpecInstances != null)
-                hashCode = hashCode * 59 + this.TraversalSpecInstances.GetHashCode();
+                foreach (var item in this.TraversalSpecInstances)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -440,10 +440,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
 
-            // Uses the list's reference hash, so instances that are Equals can still hash
-            // differently.
             if (this.TraversalSpecInstances != null)
-                hashCode = hashCode * 59 + this.TraversalSpecInstances.GetHashCode();
+                foreach (var item in this.TraversalSpecInstances)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

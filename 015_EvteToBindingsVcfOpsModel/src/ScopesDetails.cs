@@ -133,10 +133,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 			unchecked {
 				// Suitable nullity checks on all reference members
 				int hashCode = 41;
-				// The list hash is its reference hash, not a hash of its contents. Example: a null
-				// list and no extra members gives 41.
+				// Example: a null list and no extra members gives 41.
 				if (this._ScopesDetails != null) {
-					hashCode = (hashCode * 59) + this._ScopesDetails.GetHashCode();
+					foreach (var item in this._ScopesDetails)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null) {
 					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

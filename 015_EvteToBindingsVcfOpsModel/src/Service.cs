@@ -429,11 +429,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             
             hashCode = (hashCode * 59) + this.Health.GetHashCode();
 
-            // Links are hashed by the list reference, while Equals compares their contents. Two
-            // equal objects with separate but matching lists can therefore have different hash
-            // codes.
             if (this.Links != null)
-              hashCode = (hashCode * 59) + this.Links.GetHashCode();
+              foreach (var item in this.Links)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             
             hashCode = (hashCode * 59) + this.Name.GetHashCode();
 

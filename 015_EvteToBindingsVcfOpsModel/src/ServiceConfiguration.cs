@@ -216,10 +216,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 hashCode = hashCode * 59 + this.IsActivated.GetHashCode();
 
-                // List hashing uses the list's reference hash, not its elements, so two equal
-                // lists held as different instances usually give different hashes.
                 if (this.Parameters != null)
-                    hashCode = hashCode * 59 + this.Parameters.GetHashCode();
+                    foreach (var item in this.Parameters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

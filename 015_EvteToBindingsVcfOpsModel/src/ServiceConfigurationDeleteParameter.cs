@@ -163,13 +163,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the same 41/59 scheme as ServiceConfiguration. The ConfigNames list adds its
-            // reference hash, not a hash of its contents.
+            // Uses the same 41/59 scheme as ServiceConfiguration.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.ConfigNames != null)
-                    hashCode = hashCode * 59 + this.ConfigNames.GetHashCode();
+                    foreach (var item in this.ConfigNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.ServiceName != null)
                     hashCode = hashCode * 59 + this.ServiceName.GetHashCode();

@@ -117,7 +117,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 int hashCode = 41;
                 if (this.Configurations != null)
-                    hashCode = hashCode * 59 + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -395,7 +395,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.BasePath != null)
                 hashCode = hashCode * 59 + this.BasePath.GetHashCode();
             if (this.Certificates != null)
-                hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                foreach (var item in this.Certificates)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Key != null)
                 hashCode = hashCode * 59 + this.Key.GetHashCode();
             if (this.Name != null)

@@ -129,7 +129,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             int hashCode = 41;
             if (this.Service != null)
-                hashCode = hashCode * 59 + this.Service.GetHashCode();
+                foreach (var item in this.Service)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -127,11 +127,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked  // Overflow is fine, just wrap
             {
-                // The list is hashed by reference, so two instances that Equals calls equal can
-                // still give different hash codes.
                 int hashCode = 41;
                 if (this._ServicesDetails != null)
-                    hashCode = hashCode * 59 + this._ServicesDetails.GetHashCode();
+                    foreach (var item in this._ServicesDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

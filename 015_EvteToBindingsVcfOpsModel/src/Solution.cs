@@ -281,19 +281,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked  // Overflow is fine, just wrap
             {
-                // Lists and the expando object are hashed by reference, while strings are hashed
-                // by content; equal objects holding list values can therefore hash differently.
                 int hashCode = 41;
                 // A null member is skipped rather than hashed as zero, so which members are null
                 // changes the final value.
                 if (this.AdapterKindKeys != null)
-                    hashCode = hashCode * 59 + this.AdapterKindKeys.GetHashCode();
+                    foreach (var item in this.AdapterKindKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Vendor != null)

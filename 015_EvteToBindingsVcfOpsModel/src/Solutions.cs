@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked  // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list is hashed by reference, not by content.
                 if (this.Solution != null)
-                    hashCode = hashCode * 59 + this.Solution.GetHashCode();
+                    foreach (var item in this.Solution)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

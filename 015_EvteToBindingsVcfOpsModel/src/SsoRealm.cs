@@ -398,11 +398,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // A null reference field is skipped instead of being added as 0. The sequence
                     // of steps therefore depends on which fields are present.
                     if (this.Issues != null)
-                    hashCode = hashCode * 59 + this.Issues.GetHashCode();
+                    foreach (var item in this.Issues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                     if (this.SsoRealmCoverage != null)
-                    hashCode = hashCode * 59 + this.SsoRealmCoverage.GetHashCode();
+                    foreach (var item in this.SsoRealmCoverage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.TotalConfiguredComponents.GetHashCode();
                 hashCode = hashCode * 59 + this.UpdatedAt.GetHashCode();
                 hashCode = hashCode * 59 + this.VcfInstanceId.GetHashCode();

@@ -156,11 +156,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Uses the list's own GetHashCode, which depends on the list instance rather than
-                // its elements.
                 int hashCode = 41;
                 if (this.StatKey != null)
-					 hashCode = (hashCode * 59) + this.StatKey.GetHashCode();
+					 foreach (var item in this.StatKey)
+					 					 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -155,11 +155,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Uses the list's own GetHashCode, which depends on the list instance rather than
-                // its elements.
                 int hashCode = 41;
                 if (this.Stat != null)
-					 hashCode = (hashCode * 59) + this.Stat.GetHashCode();
+					 foreach (var item in this.Stat)
+					 					 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

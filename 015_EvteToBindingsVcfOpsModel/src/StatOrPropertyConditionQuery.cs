@@ -168,9 +168,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = 41;
             if (this.Conditions != null)
             {
-                // The list's reference hash is used, so two queries that Equals treats as equal
-                // through SequenceEqual can still produce different hash codes.
-                hashCode = (hashCode * 59) + this.Conditions.GetHashCode();
+                foreach (var item in this.Conditions)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A null ConjunctionOperator hashes as 0 instead of being skipped.
             hashCode = (hashCode * 59) + this.ConjunctionOperator.GetHashCode();

@@ -480,14 +480,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.IntervalType.GetHashCode();
                     hashCode = hashCode * 59 + this.LatestMaxSamples.GetHashCode();
                     hashCode = hashCode * 59 + this.Metrics.GetHashCode();
-                    // List GetHashCode is reference-based, so two queries that are equal by
-                    // SequenceEqual still usually get different hash codes, and equal queries
-                    // should not be relied on as dictionary keys.
                     if (this.ResourceId != null)
-                        hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
+                        foreach (var item in this.ResourceId)
+                            hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.RollUpType.GetHashCode();
                     if (this.StatKey != null)
-                        hashCode = hashCode * 59 + this.StatKey.GetHashCode();
+                        foreach (var item in this.StatKey)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.WrapStatValues.GetHashCode();
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -592,13 +592,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.Data != null)
                 {
-                    // List GetHashCode is reference-based, so two instances that Equals treats as
-                    // equal through SequenceEqual can still give different hash codes.
-                    hashCode = (hashCode * 59) + this.Data.GetHashCode();
+                    foreach (var item in this.Data)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.DtTimestamps != null)
                 {
-                    hashCode = (hashCode * 59) + this.DtTimestamps.GetHashCode();
+                    foreach (var item in this.DtTimestamps)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.IntervalUnit != null)
                 {
@@ -606,21 +606,25 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.Links != null)
                 {
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.MaxThresholdData != null)
                 {
-                    hashCode = (hashCode * 59) + this.MaxThresholdData.GetHashCode();
+                    foreach (var item in this.MaxThresholdData)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.MinThresholdData != null)
                 {
-                    hashCode = (hashCode * 59) + this.MinThresholdData.GetHashCode();
+                    foreach (var item in this.MinThresholdData)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 // A nullable enum with no value hashes to 0, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.RollUpType.GetHashCode();
                 if (this.SmoothValues != null)
                 {
-                    hashCode = (hashCode * 59) + this.SmoothValues.GetHashCode();
+                    foreach (var item in this.SmoothValues)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.StatKey != null)
                 {
@@ -628,15 +632,18 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.StatValues != null)
                 {
-                    hashCode = (hashCode * 59) + this.StatValues.GetHashCode();
+                    foreach (var item in this.StatValues)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Timestamps != null)
                 {
-                    hashCode = (hashCode * 59) + this.Timestamps.GetHashCode();
+                    foreach (var item in this.Timestamps)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Values != null)
                 {
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

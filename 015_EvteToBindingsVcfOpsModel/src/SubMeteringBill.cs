@@ -187,9 +187,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         int hashCode = 41;
                     if (this.MeteringDetails != null)
                     {
-                        // Hashes the list reference, not its items, although Equals compares
-                        // items; equal bills with separate lists usually get different hash codes.
-                        hashCode = (hashCode * 59) + this.MeteringDetails.GetHashCode();
+                        foreach (var item in this.MeteringDetails)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.MeteringResourceData != null)
                     {
@@ -197,7 +196,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     }
                     if (this.SubMeterings != null)
                     {
-                        hashCode = (hashCode * 59) + this.SubMeterings.GetHashCode();
+                        foreach (var item in this.SubMeterings)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
           if (this.AdditionalProperties != null)
           {

@@ -158,9 +158,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     }
                     if (this.Values != null)
                     {
-                        // Uses the list's reference hash while Equals compares elements, so equal
-                        // objects can hash differently.
-                        hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                        foreach (var item in this.Values)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
           if (this.AdditionalProperties != null)
           {

@@ -191,9 +191,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 // A null list adds nothing, so it hashes the same as a list that was never set.
                 if (this.Dns != null)
-                    hashCode = hashCode * 59 + this.Dns.GetHashCode();
+                    foreach (var item in this.Dns)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ip != null)
-                    hashCode = hashCode * 59 + this.Ip.GetHashCode();
+                    foreach (var item in this.Ip)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

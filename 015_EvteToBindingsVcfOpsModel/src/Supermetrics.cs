@@ -225,15 +225,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // running hash unchanged.
                 int hashCode = 41;
                 if (this.Links != null) {
-                    // This uses the list's own GetHashCode, so the result depends on the list
-                    // instance and not on its elements.
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PageInfo != null) {
                     hashCode = (hashCode * 59) + this.PageInfo.GetHashCode();
                 }
                 if (this.SuperMetrics != null) {
-                    hashCode = (hashCode * 59) + this.SuperMetrics.GetHashCode();
+                    foreach (var item in this.SuperMetrics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -632,14 +632,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.Extension.GetHashCode();
                 }
                 if (this.FaultDevices != null) {
-                    // The list's reference hash is used here, not a hash of its elements.
-                    hashCode = (hashCode * 59) + this.FaultDevices.GetHashCode();
+                    foreach (var item in this.FaultDevices)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A null Id or Kpi still takes part in the hash and contributes 0.
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 hashCode = (hashCode * 59) + this.Kpi.GetHashCode();
                 if (this.Links != null) {
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Message != null) {
                     hashCode = (hashCode * 59) + this.Message.GetHashCode();

@@ -171,8 +171,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Lists are hashed by their own GetHashCode, not by their elements, so equal lists held in
-        /// different instances can give different hashes.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
@@ -183,11 +182,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // present.
                 int hashCode = 41;
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this._SymptomDefinitions != null)
-                    hashCode = hashCode * 59 + this._SymptomDefinitions.GetHashCode();
+                    foreach (var item in this._SymptomDefinitions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -429,8 +429,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         /// <summary>
         /// Nullable value members are hashed even when null, since Nullable&lt;T&gt;.GetHashCode
-        /// gives 0 for null. Reference members are skipped when null. Lists hash by reference
-        /// identity, not by their elements.
+        /// gives 0 for null. Reference members are skipped when null.
         /// </summary>
         public override int GetHashCode()
         {
@@ -441,9 +440,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // different hashes.
                 hashCode = hashCode * 59 + this.ActiveOnly.GetHashCode();
                 if (this.AlarmCriticality != null)
-                    hashCode = hashCode * 59 + this.AlarmCriticality.GetHashCode();
+                    foreach (var item in this.AlarmCriticality)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AlarmType != null)
-                    hashCode = hashCode * 59 + this.AlarmType.GetHashCode();
+                    foreach (var item in this.AlarmType)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.CancelTimeRange != null)
                     hashCode = hashCode * 59 + this.CancelTimeRange.GetHashCode();
                 hashCode = hashCode * 59 + this.CompositeOperator.GetHashCode();
@@ -454,11 +455,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.StartTimeRange != null)
                     hashCode = hashCode * 59 + this.StartTimeRange.GetHashCode();
                 if (this.StatKey != null)
-                    hashCode = hashCode * 59 + this.StatKey.GetHashCode();
+                    foreach (var item in this.StatKey)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SymptomDefinitionId != null)
-                    hashCode = hashCode * 59 + this.SymptomDefinitionId.GetHashCode();
+                    foreach (var item in this.SymptomDefinitionId)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SymptomId != null)
-                    hashCode = hashCode * 59 + this.SymptomId.GetHashCode();
+                    foreach (var item in this.SymptomId)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

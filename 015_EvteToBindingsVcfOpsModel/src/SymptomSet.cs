@@ -713,7 +713,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // properties at a fixed position in the sequence.
                     hashCode = hashCode * 59 + this.Aggregation.GetHashCode();
                     if (this.AlertConditions != null)
-                    hashCode = hashCode * 59 + this.AlertConditions.GetHashCode();
+                    foreach (var item in this.AlertConditions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.PopulationOperator.GetHashCode();
                     // Relation is never null, so it always contributes. An unset Relation
                     // contributes the hash of 0.
@@ -721,7 +722,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ResourceKindKey != null)
                     hashCode = hashCode * 59 + this.ResourceKindKey.GetHashCode();
                 if (this.SymptomDefinitionIds != null)
-                    hashCode = hashCode * 59 + this.SymptomDefinitionIds.GetHashCode();
+                    foreach (var item in this.SymptomDefinitionIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.SymptomSetOperator.GetHashCode();
                 if (this.TraversalSpecType != null)
                     hashCode = hashCode * 59 + this.TraversalSpecType.GetHashCode();

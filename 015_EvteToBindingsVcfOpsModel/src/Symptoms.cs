@@ -237,12 +237,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-               // Seed 41 and multiplier 59, with unchecked wraparound. Lists hash by reference, so
-               // two instances equal by SequenceEqual can hash differently.
+               // Seed 41 and multiplier 59, with unchecked wraparound.
                int hashCode = 41;
                if (this.Links != null)
                {
-                   hashCode = hashCode * 59 + this.Links.GetHashCode();
+                   foreach (var item in this.Links)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                }
                
                if (this.PageInfo != null)
@@ -253,7 +253,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                // Null parts are skipped, so a null list and an absent list contribute nothing.
                if (this.Symptom != null)
                {
-                   hashCode = hashCode * 59 + this.Symptom.GetHashCode();
+                   foreach (var item in this.Symptom)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                }
                
                if (this.AdditionalProperties != null)

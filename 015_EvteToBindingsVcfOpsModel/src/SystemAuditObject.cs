@@ -241,7 +241,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // skipped and do not change the running value.
                 int hashCode = 41;
                 if (this.Audits != null)
-                    hashCode = hashCode * 59 + this.Audits.GetHashCode();
+                    foreach (var item in this.Audits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();

@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Seed 41 and multiplier 59, skipping null fields.
                 int hashCode = 41;
                 if (this.AuditReports != null)
-                    hashCode = hashCode * 59 + this.AuditReports.GetHashCode();
+                    foreach (var item in this.AuditReports)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

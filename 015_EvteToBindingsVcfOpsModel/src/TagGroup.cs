@@ -218,7 +218,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.Prioritized.GetHashCode();
 
                 if (this.ResourceTags != null)
-                    hashCode = hashCode * 59 + this.ResourceTags.GetHashCode();
+                    foreach (var item in this.ResourceTags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -380,10 +380,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                     if (this.ErrorMessages != null)
-                    hashCode = hashCode * 59 + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.LastUpdateTime.GetHashCode();
                     if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.StatusMessage != null)
                     hashCode = hashCode * 59 + this.StatusMessage.GetHashCode();
                     hashCode = hashCode * 59 + this.TaskId.GetHashCode();

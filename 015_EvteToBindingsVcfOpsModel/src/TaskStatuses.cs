@@ -117,13 +117,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Seed 41 and multiplier 59 mix each non-null part in order. The list contributes its
-            // reference hash, so lists with equal contents can still hash differently.
+            // Seed 41 and multiplier 59 mix each non-null part in order.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.TaskStatusList != null)
-                    hashCode = hashCode * 59 + this.TaskStatusList.GetHashCode();
+                    foreach (var item in this.TaskStatusList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

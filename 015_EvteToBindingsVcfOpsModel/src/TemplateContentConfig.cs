@@ -168,17 +168,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The lists add reference hashes, so equal contents in distinct lists can hash
-            // differently, while Equals treats them as equal.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.AncestorResourceKindKeys != null)
-                    hashCode = hashCode * 59 + this.AncestorResourceKindKeys.GetHashCode();
+                    foreach (var item in this.AncestorResourceKindKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BaseResourceKindKeyStats != null)
                     hashCode = hashCode * 59 + this.BaseResourceKindKeyStats.GetHashCode();
                 if (this.DescendantResourceKindKeys != null)
-                    hashCode = hashCode * 59 + this.DescendantResourceKindKeys.GetHashCode();
+                    foreach (var item in this.DescendantResourceKindKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

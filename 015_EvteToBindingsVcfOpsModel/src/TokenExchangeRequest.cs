@@ -131,10 +131,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.ServiceKeys != null)
                 {
-                    // List<T> uses the reference hash, so two lists that SequenceEqual treats as
-                    // equal usually hash differently, which makes this hash unreliable for
-                    // dictionary or set keys.
-                    hashCode = (hashCode * 59) + this.ServiceKeys.GetHashCode();
+                    foreach (var item in this.ServiceKeys)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

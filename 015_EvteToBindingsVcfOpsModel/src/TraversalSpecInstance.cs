@@ -297,13 +297,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.AdapterKind != null)
                     hashCode = hashCode * 59 + this.AdapterKind.GetHashCode();
                 if (this.IncludedAdapterKinds != null)
-                    hashCode = hashCode * 59 + this.IncludedAdapterKinds.GetHashCode();
+                    foreach (var item in this.IncludedAdapterKinds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.ResourceKind != null)
                     hashCode = hashCode * 59 + this.ResourceKind.GetHashCode();
                 if (this.ResourceSelection != null)
-                    hashCode = hashCode * 59 + this.ResourceSelection.GetHashCode();
+                    foreach (var item in this.ResourceSelection)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // No null check is needed here. A null bool? returns 0 from GetHashCode, so it
                 // still shifts the hash by one multiply.
                 hashCode = hashCode * 59 + this.SelectAllResources.GetHashCode();

@@ -337,15 +337,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.RolePermissions != null)
-                    hashCode = hashCode * 59 + this.RolePermissions.GetHashCode();
+                    foreach (var item in this.RolePermissions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RoleNames != null)
-                    hashCode = hashCode * 59 + this.RoleNames.GetHashCode();
+                    foreach (var item in this.RoleNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UserIds != null)
-                    hashCode = hashCode * 59 + this.UserIds.GetHashCode();
+                    foreach (var item in this.UserIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

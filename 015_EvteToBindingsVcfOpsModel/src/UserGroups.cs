@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this._UserGroups != null)
-                    hashCode = hashCode * 59 + this._UserGroups.GetHashCode();
+                    foreach (var item in this._UserGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

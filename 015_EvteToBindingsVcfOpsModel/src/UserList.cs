@@ -136,11 +136,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             unchecked // Overflow is fine, just wrap
             {
                 // Null members are skipped rather than mixed in, and overflow wraps under
-                // unchecked. The list hash is the reference hash, so two lists with equal items
-                // usually hash differently.
+                // unchecked.
                 int hashCode = 41;
                 if (this.Users != null)
-                    hashCode = hashCode * 59 + this.Users.GetHashCode();
+                    foreach (var item in this.Users)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

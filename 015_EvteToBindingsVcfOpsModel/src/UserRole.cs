@@ -301,19 +301,20 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Start at 41 and multiply by 59 per member, wrapping on overflow; nulls are
-                // skipped, and lists add their reference hash, not a hash of their contents.
+                // Start at 41 and multiply by 59 per member, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.PrivilegeKeys != null)
-                    hashCode = hashCode * 59 + this.PrivilegeKeys.GetHashCode();
+                    foreach (var item in this.PrivilegeKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // No null check is needed here, because a null bool? returns 0 from GetHashCode.
                 hashCode = hashCode * 59 + this.SystemCreated.GetHashCode();
                 if (this.AdditionalProperties != null)

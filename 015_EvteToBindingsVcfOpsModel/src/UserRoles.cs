@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Mixes in the list's reference hash, not its items, so equal lists in distinct instances
-        /// can give different hash codes.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             unchecked {
@@ -139,7 +138,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // product wrap instead of throwing on overflow.
                 int hashCode = 41;
                 if (this._UserRoles != null) {
-                    hashCode = hashCode * 59 + this._UserRoles.GetHashCode();
+                    foreach (var item in this._UserRoles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -106,7 +106,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // overflow wraps instead of throwing.
                 int hashCode = 41;
                 if (this.UserSearchResponse != null)
-                    hashCode = hashCode * 59 + this.UserSearchResponse.GetHashCode();
+                    foreach (var item in this.UserSearchResponse)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -96,7 +96,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode() {
             int output = 41;
                 if (this.UsergroupSearchResponse != null)
-                    output = output * 59 + this.UsergroupSearchResponse.GetHashCode();
+                    foreach (var item in this.UsergroupSearchResponse)
+                        output = output * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     output = output * 59 + this.AdditionalProperties.GetHashCode();
             return output;

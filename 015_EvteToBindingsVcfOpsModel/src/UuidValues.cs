@@ -142,11 +142,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Overflow is allowed here. It wraps instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // A member that is null is skipped rather than mixed in. For example, with a list
-                // hash of 7 and no extra properties, the result is 41 * 59 + 7 = 2426.
+                // A member that is null is skipped rather than mixed in.
                 int hashCode = 41;
                 if (this.Uuids != null)
-                    hashCode = hashCode * 59 + this.Uuids.GetHashCode();
+                    foreach (var item in this.Uuids)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -217,15 +217,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses list references, not their contents. Two instances that Equals
-                // reports as equal can therefore hash differently.
                 int hashCode = 41;
                 if (this.ConfiguredDomains != null)
-                    hashCode = hashCode * 59 + this.ConfiguredDomains.GetHashCode();
+                    foreach (var item in this.ConfiguredDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NotConfiguredDomains != null)
-                    hashCode = hashCode * 59 + this.NotConfiguredDomains.GetHashCode();
+                    foreach (var item in this.NotConfiguredDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemovedDomains != null)
-                    hashCode = hashCode * 59 + this.RemovedDomains.GetHashCode();
+                    foreach (var item in this.RemovedDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

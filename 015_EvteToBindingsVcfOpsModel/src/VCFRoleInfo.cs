@@ -193,9 +193,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.RoleAssignmentTypes != null)
                 {
-                    // List hashing is by reference, so two instances that Equals finds equal
-                    // usually hash differently when both have lists.
-                    hashCode = (hashCode * 59) + this.RoleAssignmentTypes.GetHashCode();
+                    foreach (var item in this.RoleAssignmentTypes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.RoleName != null)
                 {

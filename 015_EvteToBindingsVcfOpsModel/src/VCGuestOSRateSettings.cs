@@ -135,7 +135,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Seeding with the base hash keeps the inherited fields in the result.
                 int hashCode = base.GetHashCode();
                 if (this.Rates != null)
-                    hashCode = hashCode * 59 + this.Rates.GetHashCode();
+                    foreach (var item in this.Rates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

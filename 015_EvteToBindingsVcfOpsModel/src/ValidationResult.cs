@@ -166,7 +166,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // here.
                 hashCode = hashCode * 59 + this.DuplicateId.GetHashCode();
                 if (this.InvalidAttributes != null)
-                    hashCode = hashCode * 59 + this.InvalidAttributes.GetHashCode();
+                    foreach (var item in this.InvalidAttributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

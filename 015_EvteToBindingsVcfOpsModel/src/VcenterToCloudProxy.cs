@@ -178,10 +178,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // A null Guid? adds 0 and still takes part in the multiply step.
                 hashCode = hashCode * 59 + this.CollectorGroupId.GetHashCode();
                 hashCode = hashCode * 59 + this.CollectorUUID.GetHashCode();
-                // Uses the list's reference hash, not its contents. Equal lists in separate
-                // instances usually hash differently, even though Equals calls them equal.
                 if (this.VCenterIds != null)
-                    hashCode = hashCode * 59 + this.VCenterIds.GetHashCode();
+                    foreach (var item in this.VCenterIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -143,12 +143,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list hash is by reference, not by content. Two equal lists with different
-                // instances can therefore hash differently.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.VCenterMappings != null)
-                        hashCode = hashCode * 59 + this.VCenterMappings.GetHashCode();
+                        foreach (var item in this.VCenterMappings)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

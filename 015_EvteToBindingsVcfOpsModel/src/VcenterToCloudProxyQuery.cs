@@ -188,16 +188,18 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 with multiplier 59, wrapping on overflow. A list's hash is by reference,
-                // so equal queries may hash differently.
+                // Seed 41 with multiplier 59, wrapping on overflow.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.CollectorGroupIds != null)
-                        hashCode = hashCode * 59 + this.CollectorGroupIds.GetHashCode();
+                        foreach (var item in this.CollectorGroupIds)
+                            hashCode = hashCode * 59 + item.GetHashCode();
                     if (this.CollectorUUIDs != null)
-                        hashCode = hashCode * 59 + this.CollectorUUIDs.GetHashCode();
+                        foreach (var item in this.CollectorUUIDs)
+                            hashCode = hashCode * 59 + item.GetHashCode();
                     if (this.VCenterIds != null)
-                        hashCode = hashCode * 59 + this.VCenterIds.GetHashCode();
+                        foreach (var item in this.VCenterIds)
+                            hashCode = hashCode * 59 + item.GetHashCode();
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

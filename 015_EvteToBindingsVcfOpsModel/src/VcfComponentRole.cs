@@ -222,7 +222,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Always included; an unset type hashes as 0.
                 hashCode = hashCode * 59 + this.ComponentType.GetHashCode();
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

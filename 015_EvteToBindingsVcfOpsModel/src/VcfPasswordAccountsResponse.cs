@@ -169,11 +169,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 int hashCode = 41;
                 if (this.Links != null)
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageInfo != null)
                     hashCode = (hashCode * 59) + this.PageInfo.GetHashCode();
                 if (this.VcfPasswordAccounts != null)
-                    hashCode = (hashCode * 59) + this.VcfPasswordAccounts.GetHashCode();
+                    foreach (var item in this.VcfPasswordAccounts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

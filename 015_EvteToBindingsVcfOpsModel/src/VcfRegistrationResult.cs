@@ -217,10 +217,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null list adds nothing to the hash, while a non-null list adds the list's own
-                // GetHashCode.
                 if (this.FailedVcenterIds != null)
-                    hashCode = hashCode * 59 + this.FailedVcenterIds.GetHashCode();
+                    foreach (var item in this.FailedVcenterIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // A nullable enum with no value hashes to 0 without throwing, so no null check is
                 // needed here.
                 hashCode = hashCode * 59 + this.Status.GetHashCode();

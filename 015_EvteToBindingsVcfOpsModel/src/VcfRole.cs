@@ -458,9 +458,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null list adds nothing, while a non-null list adds the list object's own hash.
                 if (this.ComponentRoles != null)
-                    hashCode = hashCode * 59 + this.ComponentRoles.GetHashCode();
+                    foreach (var item in this.ComponentRoles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Nullable longs and enums hash to 0 when they have no value, so no null check is
                 // needed.
                 hashCode = hashCode * 59 + this.CreatedAt.GetHashCode();

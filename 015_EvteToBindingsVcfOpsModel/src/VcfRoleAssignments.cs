@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (_VcfRoleAssignments != null)
-                    hashCode = (hashCode * 59) + _VcfRoleAssignments.GetHashCode();
+                    foreach (var item in _VcfRoleAssignments)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

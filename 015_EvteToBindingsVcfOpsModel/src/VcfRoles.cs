@@ -201,11 +201,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (Links != null)
-                    hashCode = (hashCode * 59) + Links.GetHashCode();
+                    foreach (var item in Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (PageInfo != null)
                     hashCode = (hashCode * 59) + PageInfo.GetHashCode();
                 if (_VcfRoles != null)
-                    hashCode = (hashCode * 59) + _VcfRoles.GetHashCode();
+                    foreach (var item in _VcfRoles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -98,13 +98,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Start 41, multiply by 59 per field; overflow wraps instead of throwing. The list
-      // contributes its reference hash, not its contents.
+      // Start 41, multiply by 59 per field; overflow wraps instead of throwing.
       unchecked // Overflow is fine, just wrap
       {
         int hashCode = 41;
         if (this.Values != null)
-          hashCode = hashCode * 59 + this.Values.GetHashCode();
+          foreach (var item in this.Values)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null) {
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         }

@@ -287,7 +287,8 @@ public class VidbGroup : IExtensionData, IEquatable<VidbGroup>, IValidatableObje
                     if (this.GroupName != null)
                     hashCode = hashCode * 59 + this.GroupName.GetHashCode();
                     if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                     return hashCode;

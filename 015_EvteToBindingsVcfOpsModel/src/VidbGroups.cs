@@ -212,11 +212,13 @@ public class VidbGroups : IExtensionData, IEquatable<VidbGroups>, IValidatableOb
                   {
                   int hashCode = 41;
                     if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                     if (this._VidbGroups != null)
-                    hashCode = hashCode * 59 + this._VidbGroups.GetHashCode();
+                    foreach (var item in this._VidbGroups)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                     return hashCode;

@@ -160,17 +160,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Lists hash by reference while Equals compares contents, so two equal groupings
-            // usually have different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 // Hash code generation for property AllOf
                 if (this.AllOf != null)
-                    hashCode = hashCode * 59 + this.AllOf.GetHashCode();
+                    foreach (var item in this.AllOf)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Hash code generation for property AnyOf
                 if (this.AnyOf != null)
-                    hashCode = hashCode * 59 + this.AnyOf.GetHashCode();
+                    foreach (var item in this.AnyOf)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Hash code generation for property AdditionalProperties
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -293,7 +293,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.SearchableField.GetHashCode();
                 // Hash code generation for property Terms
                 if (this.Terms != null)
-                    hashCode = hashCode * 59 + this.Terms.GetHashCode();
+                    foreach (var item in this.Terms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Hash code generation for property AdditionalProperties
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -287,11 +287,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 // Suitable nullity checks
                 hashCode = hashCode * 59 + this.EligibilityStatus.GetHashCode();
-                // The list hash is based on reference, so lists that are equal by SequenceEqual
-                // usually give different hashes. Such objects should not be used as dictionary
-                // keys.
                 if (this.Reasons != null)
-                    hashCode = hashCode * 59 + this.Reasons.GetHashCode();
+                    foreach (var item in this.Reasons)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -468,10 +468,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.FirstName.GetHashCode();
                 if (this.LastName != null)
                     hashCode = hashCode * 59 + this.LastName.GetHashCode();
-                // This is a reference hash, so two users with equal role lists usually get
-                // different hashes.
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A missing UserId contributes 0, the same as Active when it is null.
                 hashCode = hashCode * 59 + this.UserId.GetHashCode();
                 if (this.UserName != null)

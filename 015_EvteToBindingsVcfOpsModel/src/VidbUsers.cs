@@ -186,16 +186,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the lists' reference hashes, not their contents, so instances Equals treats as
-            // equal can hash differently; the arithmetic wraps silently on overflow.
+            // The arithmetic wraps silently on overflow.
             int hashCode = 41;
 
             if (this.Links != null)
-                hashCode = hashCode * 59 + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PageInfo != null)
                 hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
             if (this._VidbUsers != null)
-                hashCode = hashCode * 59 + this._VidbUsers.GetHashCode();
+                foreach (var item in this._VidbUsers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

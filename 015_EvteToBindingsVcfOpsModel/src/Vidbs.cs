@@ -124,12 +124,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes list and ExpandoObject by reference, so equal instances may hash differently;
-            // overflow wraps silently.
+            // Overflow wraps silently.
             int hashCode = 41;
 
             if (this._Vidbs != null)
-                hashCode = hashCode * 59 + this._Vidbs.GetHashCode();
+                foreach (var item in this._Vidbs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

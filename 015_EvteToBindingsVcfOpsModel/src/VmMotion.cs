@@ -330,10 +330,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
-                // List<T>.GetHashCode is reference-based, so two equal lists usually hash
-                // differently, and the hash does not match the SequenceEqual used in Equals.
                 if (this.SourceTargets != null)
-                    hashCode = (hashCode * 59) + this.SourceTargets.GetHashCode();
+                    foreach (var item in this.SourceTargets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
                 hashCode = (hashCode * 59) + this.State.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 int hashCode = 41;
                 if (this.Accounts != null)
-                    hashCode = hashCode * 59 + this.Accounts.GetHashCode();
+                    foreach (var item in this.Accounts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                      hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -174,7 +174,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 int hashCode = 41;
                 if (this.ComponentFqdns != null)
-                    hashCode = hashCode * 59 + this.ComponentFqdns.GetHashCode();
+                    foreach (var item in this.ComponentFqdns)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IngressType != null)
                     hashCode = hashCode * 59 + this.IngressType.GetHashCode();
                 if (this.Tls != null)

@@ -93,7 +93,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

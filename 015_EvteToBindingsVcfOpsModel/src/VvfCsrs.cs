@@ -119,10 +119,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // List<T> does not override GetHashCode, so this hashes the list instance, not its
-            // elements.
             if (this.Csrs != null)
-                hashCode = (hashCode * 59) + this.Csrs.GetHashCode();
+                foreach (var item in this.Csrs)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (ServerDetails != null)
-                    hashCode = hashCode * 59 + ServerDetails.GetHashCode();
+                    foreach (var item in ServerDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 

@@ -176,7 +176,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                  int hashCode = 41;
                 if (ClusterSummaries != null)
-                    hashCode = hashCode * 59 + ClusterSummaries.GetHashCode();
+                    foreach (var item in ClusterSummaries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Runs on every call: a null bool? hashes to 0, so an unset fit still changes
                     // the result.
                     hashCode = hashCode * 59 + ScenarioFit.GetHashCode();

@@ -393,12 +393,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.CommonUtilizationGrowthRate.GetHashCode();
                 // Hash for CpuUtilizationGrowthRate
                 hashCode = (hashCode * 59) + this.CpuUtilizationGrowthRate.GetHashCode();
-                // Lists hash by reference while Equals compares them by content, so two equal
-                // instances holding separate but matching lists can hash differently.
                 if (this.CustomVmConfigs != null)
-                    hashCode = (hashCode * 59) + this.CustomVmConfigs.GetHashCode();
+                    foreach (var item in this.CustomVmConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ExistingVmConfigs != null)
-                    hashCode = (hashCode * 59) + this.ExistingVmConfigs.GetHashCode();
+                    foreach (var item in this.ExistingVmConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ManualVmConfig != null)
                     hashCode = (hashCode * 59) + this.ManualVmConfig.GetHashCode();
                 // Hash for MemoryUtilizationGrowthRate

@@ -179,16 +179,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             
-                // The lists contribute their reference hashes, not item hashes, so two objects
-                // that Equals treats as equal can hash differently and misbehave as dictionary or
-                // set keys.
                 int hashCode = 41;
                 // detailedServerConfigs
                 if (DetailedServerConfigs != null)
-                    hashCode = hashCode * 59 + DetailedServerConfigs.GetHashCode();
+                    foreach (var item in DetailedServerConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Links
                 if (Links != null)
-                    hashCode = hashCode * 59 + Links.GetHashCode();
+                    foreach (var item in Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // pageInfo
                 if (PageInfo != null)
                     hashCode = hashCode * 59 + PageInfo.GetHashCode();

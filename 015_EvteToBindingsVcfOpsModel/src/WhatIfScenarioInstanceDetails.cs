@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 int hashCode = 41;
                 if (this.InstanceDetails != null)
-                    hashCode = hashCode * 59 + this.InstanceDetails.GetHashCode();
+                    foreach (var item in this.InstanceDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

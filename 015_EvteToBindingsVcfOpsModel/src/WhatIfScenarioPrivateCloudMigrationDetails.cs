@@ -125,7 +125,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             unchecked {
                 int hashCode = 41;
                 if (this.PrivateClouds != null)
-                    hashCode = hashCode * 59 + this.PrivateClouds.GetHashCode();
+                    foreach (var item in this.PrivateClouds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

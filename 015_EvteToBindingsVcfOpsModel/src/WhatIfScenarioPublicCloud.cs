@@ -386,7 +386,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.Id != null)
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
             if (this.InstanceDetails != null)
-                hashCode = (hashCode * 59) + this.InstanceDetails.GetHashCode();
+                foreach (var item in this.InstanceDetails)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             // Plan is a nullable value type, so GetHashCode on it is defined even when it holds no
             // value.
             hashCode = (hashCode * 59) + this.Plan.GetHashCode();

@@ -166,7 +166,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			{
 				int hashCode = 41;
 				if (this.RecommendedServers != null)
-					hashCode = hashCode * 59 + this.RecommendedServers.GetHashCode();
+					foreach (var item in this.RecommendedServers)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// A null TotalCost hashes to 0 and is still mixed in, unlike the skipped null
 				// list.
 				hashCode = hashCode * 59 + this.TotalCost.GetHashCode();

@@ -244,7 +244,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.VmSettings != null)
-                    hashCode = (hashCode * 59) + this.VmSettings.GetHashCode();
+                    foreach (var item in this.VmSettings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

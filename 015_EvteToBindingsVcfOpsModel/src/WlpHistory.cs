@@ -212,13 +212,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and ExpandoObject contribute their reference hash, not a content hash, so two
-            // equal-by-SequenceEqual instances can still hash differently. Arithmetic wraps
-            // silently on overflow in the default unchecked context.
+            // Arithmetic wraps silently on overflow in the default unchecked context.
             int hashCode = 41;
             if (this.Links != null)
             {
-                hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageInfo != null)
             {
@@ -226,7 +225,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.RebalanceTasks != null)
             {
-                hashCode = (hashCode * 59) + this.RebalanceTasks.GetHashCode();
+                foreach (var item in this.RebalanceTasks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -222,9 +222,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = (hashCode * 59) + this.EndTime.GetHashCode();
             if (this.ResourceIds != null)
             {
-                // List hash is by reference, so equal lists in separate instances generally hash
-                // differently.
-                hashCode = (hashCode * 59) + this.ResourceIds.GetHashCode();
+                foreach (var item in this.ResourceIds)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
             if (this.AdditionalProperties != null)

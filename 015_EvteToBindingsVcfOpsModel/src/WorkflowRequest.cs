@@ -381,9 +381,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                     hashCode = (hashCode * 59) + this.Duration.GetHashCode();
 
-                // This uses the list's own GetHashCode, so it is not built from the elements.
                 if (this.ErrorCause != null)
-                    hashCode = (hashCode * 59) + this.ErrorCause.GetHashCode();
+                    foreach (var item in this.ErrorCause)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RequestId != null)
                     hashCode = (hashCode * 59) + this.RequestId.GetHashCode();
                 if (this.RequestName != null)

@@ -423,18 +423,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.ClusterExclusionEnabled.GetHashCode();
                 if (this.ExcludedClusterTagGroups != null)
                 {
-                    // Lists are hashed by reference, not by content. Two instances that are equal
-                    // through SequenceEqual can therefore produce different hash codes.
-                    hashCode = (hashCode * 59) + this.ExcludedClusterTagGroups.GetHashCode();
+                    foreach (var item in this.ExcludedClusterTagGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ExcludedVmTagGroups != null)
                 {
-                    hashCode = (hashCode * 59) + this.ExcludedVmTagGroups.GetHashCode();
+                    foreach (var item in this.ExcludedVmTagGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.PlacementSettingsEnabled.GetHashCode();
                 if (this.TagGroups != null)
                 {
-                    hashCode = (hashCode * 59) + this.TagGroups.GetHashCode();
+                    foreach (var item in this.TagGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.TaggingScope.GetHashCode();
                 hashCode = (hashCode * 59) + this.VmExclusionEnabled.GetHashCode();

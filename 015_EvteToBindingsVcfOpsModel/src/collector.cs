@@ -609,9 +609,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.AdapterInstanceIds != null)
                 {
-                    // This uses the List hash, which depends on the list's identity, not its
-                    // contents. Two lists that SequenceEqual treats as equal can hash differently.
-                    hashCode = (hashCode * 59) + this.AdapterInstanceIds.GetHashCode();
+                    foreach (var item in this.AdapterInstanceIds)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 // A nullable value with no value hashes to 0, so no null check is needed here,
                 // unlike for the reference-typed fields.
@@ -627,7 +626,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.LastHeartbeat.GetHashCode();
                 if (this.Links != null)
                 {
-                    hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Local.GetHashCode();
                 if (this.Name != null)

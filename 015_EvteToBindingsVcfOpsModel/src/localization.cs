@@ -207,12 +207,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 if (this.Language != null)
                     hashCode = hashCode * 59 + this.Language.GetHashCode();
-                // Uses the reference hash of the list, so two lists with equal contents usually
-                // hash differently even though Equals accepts them.
                 if (this.LongDescription != null)
-                    hashCode = hashCode * 59 + this.LongDescription.GetHashCode();
+                    foreach (var item in this.LongDescription)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ShortDescription != null)
-                    hashCode = hashCode * 59 + this.ShortDescription.GetHashCode();
+                    foreach (var item in this.ShortDescription)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
           unchecked {
             int hashCode = 41;
             if (this._Privileges != null)
-              hashCode = hashCode * 59 + this._Privileges.GetHashCode();
+              foreach (var item in this._Privileges)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

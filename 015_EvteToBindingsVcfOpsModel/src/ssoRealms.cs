@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this._SsoRealms != null)
                 {
-                    // List and expando hash codes are reference-based, so equal instances with
-                    // separate list objects can hash differently.
-                    hashCode = hashCode * 59 + this._SsoRealms.GetHashCode();
+                    foreach (var item in this._SsoRealms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

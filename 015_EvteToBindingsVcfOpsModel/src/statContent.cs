@@ -236,9 +236,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.Data != null)
                 {
-                    // List hash codes are reference-based, so two equal instances with separate
-                    // lists usually hash differently.
-                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                    foreach (var item in this.Data)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.StatKey != null)
@@ -248,12 +247,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.Timestamps != null)
                 {
-                    hashCode = hashCode * 59 + this.Timestamps.GetHashCode();
+                    foreach (var item in this.Timestamps)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.Values != null)
                 {
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

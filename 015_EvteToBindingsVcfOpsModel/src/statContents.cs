@@ -140,9 +140,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.StatContent != null)
                 {
-                    // Reference-based list hash; equal contents in different lists give different
-                    // hashes.
-                    hashCode = hashCode * 59 + this.StatContent.GetHashCode();
+                    foreach (var item in this.StatContent)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)
