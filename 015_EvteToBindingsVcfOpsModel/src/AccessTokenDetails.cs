@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Each member matches when both are the same reference or both null, or when this side
-            // is non-null and Equals the other. AdditionalProperties is an ExpandoObject compared
-            // by reference, so two instances carrying equal unknown properties in separate objects
-            // are unequal.
+            // is non-null and Equals the other.
             return 
             (
                 this.AccessToken == input.AccessToken ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -168,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.TokenExpiresAt.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
 

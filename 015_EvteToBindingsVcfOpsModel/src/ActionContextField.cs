@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             // Members compare in declaration order, and the first mismatch ends the check.
             // ExpressionResults compares element by element in order, and a null list differs from
-            // an empty one. AdditionalProperties is compared by reference.
+            // an empty one.
             return 
             (
                 this.Component == input.Component ||
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
 

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.ParameterGroup.SequenceEqual(input.ParameterGroup)
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -666,7 +666,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TriggeringSourceEvent.Equals(input.TriggeringSourceEvent))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -715,7 +715,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.TriggeringSourceEvent != null)
                 hashCode = (hashCode * 59) + this.TriggeringSourceEvent.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AdapterInstancesInfoDto.SequenceEqual(input.AdapterInstancesInfoDto))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null) return false;
 
             // Lists match when both are null or both hold equal items in the same order.
-            // ExpandoObject does not override Equals, so extra fields only match when both are
-            // null or the same instance.
             return
             (
             this.AdapterKind == input.AdapterKind ||
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             ) &&
             (
             this.AdditionalProperties == input.AdditionalProperties ||
-            AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+            AdditionalProperties != null && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.AdapterKind)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

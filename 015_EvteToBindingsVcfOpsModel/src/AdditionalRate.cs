@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             ) &&
             (
             this.AdditionalProperties == input.AdditionalProperties ||
-            AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+            AdditionalProperties != null && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.Rate.GetHashCode();
                 hashCode = hashCode * 59 + this.UsageLowerBound.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             ) &&
             (
             this.AdditionalProperties == input.AdditionalProperties ||
-            AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+            AdditionalProperties != null && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.ResourceIds)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

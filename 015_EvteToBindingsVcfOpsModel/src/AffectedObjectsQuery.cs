@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with equal extra
-            // fields are equal only if both have none (both null).
             return
                 (
                     this.Filter == input.Filter ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Filter.Equals(input.Filter))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TaskID.Equals(input.TaskID))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.TaskID != null)
                     hashCode = hashCode * 59 + this.TaskID.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

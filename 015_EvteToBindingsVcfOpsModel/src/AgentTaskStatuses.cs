@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TaskStatuses.SequenceEqual(input.TaskStatuses)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.TaskStatuses)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

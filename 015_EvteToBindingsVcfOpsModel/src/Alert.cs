@@ -715,7 +715,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
               this.UpdateTimeUTC.Equals(input.UpdateTimeUTC))
           ) && 
           (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -766,7 +766,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         hashCode = hashCode * 59 + this.UpdateTimeUTC.GetHashCode();
         // Reading AdditionalProperties here triggers its one-time conversion from the stored JSON.
         if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         // Every member that feeds this hash also takes part in Equals, and the order of steps
         // matters: swapping two members gives a different value.
         return hashCode;

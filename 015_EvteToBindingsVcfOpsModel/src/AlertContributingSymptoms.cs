@@ -105,8 +105,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Lists match when they are the same reference, or both non-null with equal elements
-            // in the same order. AdditionalProperties is compared by reference only.
+            // Lists match when they are the same reference, or both non-null with equal elements in
+            // the same order.
             return 
                 (
                     ContributingSymptoms == input.ContributingSymptoms ||
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     ContributingSymptoms.SequenceEqual(input.ContributingSymptoms))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (null != AdditionalProperties) 
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Scalars and strings use value equality, and null equals null. States must match
-            // element by element in order. AdditionalProperties matches only by reference.
+            // element by element in order.
             return 
                 (
                     AdapterKindKey == input.AdapterKindKey ||
@@ -419,7 +419,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     WaitCycles.Equals(input.WaitCycles))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -461,7 +461,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = hashCode * 59 + WaitCycles.GetHashCode();
             if (null != AdditionalProperties) 
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

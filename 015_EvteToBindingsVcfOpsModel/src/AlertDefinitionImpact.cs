@@ -181,8 +181,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // Detail uses value equality with null handled, and ImpactType is an enum compare.
-            // AdditionalProperties are compared by reference, so two separately deserialized
-            // objects that both carry extra fields are never equal.
             return 
                 (
                     Detail == input.Detail ||
@@ -194,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (ImpactType.Equals(input.ImpactType))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,11 +213,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
 
                 hashCode = hashCode * 59 + ImpactType.GetHashCode();
-                // Extra properties feed the hash by reference identity, which matches their
-                // reference comparison in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

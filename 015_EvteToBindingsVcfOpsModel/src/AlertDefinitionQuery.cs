@@ -205,8 +205,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // Lists are equal when they are the same reference, both null, or hold the same items
-            // in the same order; ["a","b"] and ["b","a"] differ. Extra properties are compared by
-            // reference only.
+            // in the same order; ["a","b"] and ["b","a"] differ.
             return 
                 (
                     AdapterKinds == input.AdapterKinds ||
@@ -227,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     ResourceKinds.SequenceEqual(input.ResourceKinds))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -261,7 +260,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

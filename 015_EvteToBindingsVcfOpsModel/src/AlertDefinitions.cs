@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.MaxCriticalityLevel.Equals(input.MaxCriticalityLevel))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 }
                 hashCode = hashCode * 59 + this.MaxCriticalityLevel.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }
@@ -575,7 +575,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.PageInfo.Equals(input.PageInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -600,7 +600,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -412,7 +412,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
           this.UserName.Equals(input.UserName))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
 #pragma warning restore 1718
     }
@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         if (this.AdditionalProperties != null)
         {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
 
         return hashCode;

@@ -166,10 +166,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Lists are compared element by element with SequenceEqual, and two null lists count
-            // as equal. AdditionalProperties is compared by ExpandoObject.Equals, which is
-            // reference equality, so two separately deserialized objects that both carry extra
-            // keys never compare equal.
+            // Lists are compared element by element with SequenceEqual, and two null lists count as
+            // equal.
             return 
 
                 (
@@ -192,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties  ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 ); 
         }
 
@@ -214,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

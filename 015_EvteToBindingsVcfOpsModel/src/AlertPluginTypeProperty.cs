@@ -501,7 +501,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -541,7 +541,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // A false Required hashes to 0 and a true one to 1.
                 hashCode = hashCode * 59 + this.Required.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

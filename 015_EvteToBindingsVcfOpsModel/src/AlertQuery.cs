@@ -1100,7 +1100,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.UserName.Equals(input.UserName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1165,7 +1165,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // This goes through the getter, so computing the hash can itself build and
                     // cache the ExpandoObject.
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -195,9 +195,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Null-safe comparison per field; Links must hold equal items in the same order, and
-            // two objects with different unmatched-member caches compare unequal unless both are
-            // null.
+            // Null-safe comparison per field.
             return 
                 (
                     Description == input.Description ||
@@ -227,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties == input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -251,7 +249,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -217,8 +217,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Links and SubTypes must hold equal items in the same order; a null list equals only
-            // a null list, and the unmatched-member cache must be the same object or both null.
+            // Links and SubTypes must hold equal items in the same order.
             return 
                 (
                     Description == input.Description ||
@@ -254,7 +253,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties == input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -279,7 +278,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in SubTypes)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

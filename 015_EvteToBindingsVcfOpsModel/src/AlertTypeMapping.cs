@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     // Type is a plain int and always hashed, with 0 when unset.
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                     if (this.AdditionalProperties != null) 
-                       hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                       hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

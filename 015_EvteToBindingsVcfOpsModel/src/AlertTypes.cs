@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
             // Items are compared in order with their own Equals, so wrapper items compare by JSON
-            // text. ExpandoObject compares by reference, so extra fields normally make two
-            // instances unequal.
+            // text.
             return 
                 (
                     this._AlertTypes == input._AlertTypes ||
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this._AlertTypes)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null) 
-                       hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                       hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Roles.SequenceEqual(input.Roles))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 foreach (var item in this.Roles)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -504,7 +504,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                  this.TokenType.Equals(input.TokenType))
               ) && 
               (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
     
@@ -547,10 +547,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                   hashCode = (hashCode * 59) + this.TokenName.GetHashCode();
                   hashCode = (hashCode * 59) + this.TokenStatus.GetHashCode();
                   hashCode = (hashCode * 59) + this.TokenType.GetHashCode();
-                // This uses the ExpandoObject's reference hash, consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

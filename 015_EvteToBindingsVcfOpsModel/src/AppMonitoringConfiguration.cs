@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,12 +200,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                 if (this.Url != null)
                     hashCode = (hashCode * 59) + this.Url.GetHashCode();
-                // VCenterUrls hashes by its elements in order; AdditionalProperties hashes by reference.
+                // VCenterUrls hashes by its elements in order.
                 if (this.VCenterUrls != null)
                     foreach (var vCenterUrl in this.VCenterUrls)
                         hashCode = (hashCode * 59) + (vCenterUrl?.GetHashCode() ?? 0);
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

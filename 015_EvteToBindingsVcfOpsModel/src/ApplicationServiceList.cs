@@ -145,9 +145,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 return false;
             }
             // The lists are equal when they are the same reference, or both are non-null with the
-            // same items in the same order. A null list and an empty list are not equal. The
-            // extension data compares with ==, so it matches only when both sides are null or both
-            // refer to the same object.
+            // same items in the same order. A null list and an empty list are not equal.
             return 
                 (
                     this.Services == input.Services ||
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                     TargetIds.SequenceEqual(input.TargetIds))
                 )&& 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +183,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                    foreach (var item in TargetIds)
                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (AdditionalProperties != null)
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 return false;
             }
             // Services is equal when it is the same reference or both lists hold the same items in
-            // order. Null and empty are not equal. The extension data matches only when both are
-            // null or both are the same object.
+            // order. Null and empty are not equal.
             return 
                 (
                     this.Services == input.Services ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                     this.Services.SequenceEqual(input.Services))
                 )&& 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                    foreach (var item in this.Services)
                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

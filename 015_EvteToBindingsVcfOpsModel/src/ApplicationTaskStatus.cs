@@ -240,9 +240,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 return false;
             }
             // The strings compare with ordinal, case-sensitive Equals, and a null on one side only
-            // gives false. The lists match by reference or by same items in order, and null
-            // differs from empty. The extension data matches only when both are null or both are
-            // the same object.
+            // gives false. The lists match by reference or by same items in order, and null differs
+            // from empty.
             return 
                 (
                     ErrorMessage == input.ErrorMessage ||
@@ -273,7 +272,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                     TaskID.Equals(input.TaskID))
                 )&& 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -302,7 +301,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 if (TaskID != null)
                    hashCode = hashCode * 59 + TaskID.GetHashCode();
                 if (AdditionalProperties != null)
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -118,9 +118,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Lists match when both are null or when items pair up in order by their own Equals;
-            // additional properties compare by reference, so two separately parsed objects with
-            // the same unknown fields still compare unequal.
+            // Lists match when both are null or when items pair up in order by their own Equals.
             return 
                 (
                     this.TaskStatuses == input.TaskStatuses ||
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.TaskStatuses.SequenceEqual(input.TaskStatuses)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) { 
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hash;
         }

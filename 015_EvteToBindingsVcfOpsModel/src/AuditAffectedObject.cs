@@ -258,8 +258,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
             // Each field matches when both sides are null or equal by value; nullable values
-            // compare by value through ==. Additional properties compare by reference only, so
-            // records with identical unknown fields parsed separately compare unequal.
+            // compare by value through ==.
             return 
                 (
                     this.AdapterKind == input.AdapterKind ||
@@ -292,7 +291,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.ResourceKind.Equals(input.ResourceKind))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -326,10 +325,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hash = hash * 59 + this.ResourceKind.GetHashCode();
                 }
                 
-                // Reference-based hash of the expando, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null) {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 
             return hash;

@@ -478,7 +478,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     Severity.Equals(input.Severity))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -513,10 +513,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + RuleUuid.GetHashCode();
                 if (Severity != null)
                     hashCode = (hashCode * 59) + Severity.GetHashCode();
-                // The expando hash is also per instance, so the same caution applies as for the
-                // lists above.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

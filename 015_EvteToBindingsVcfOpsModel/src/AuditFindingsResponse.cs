@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     PageInfo.Equals(input.PageInfo))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (PageInfo != null)
                     hashCode = (hashCode * 59) + PageInfo.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

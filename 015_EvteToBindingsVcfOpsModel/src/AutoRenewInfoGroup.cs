@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AutoRenewStatus.Equals(input.AutoRenewStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -217,10 +217,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.AutoRenewOperationStatus.GetHashCode();
                 if (this.AutoRenewStatus != null)
                     hashCode = hashCode * 59 + this.AutoRenewStatus.GetHashCode();
-                // An ExpandoObject has no content-based hash, so this adds a reference-based
-                // value; equal contents in two instances do not give equal hashes.
+                // Equal contents in two instances do not give equal hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

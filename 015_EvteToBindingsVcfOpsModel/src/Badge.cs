@@ -307,8 +307,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The AdditionalProperties test compares references, so two badges each holding their
-            // own extra-field object are unequal even with identical content.
             return 
                 (this.Color == input.Color ||
                     (this.Color.Equals(input.Color))
@@ -321,7 +319,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.Type.Equals(input.Type))
                 )
 				&& 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         /// <summary>
@@ -341,7 +339,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Skipped when there are no extra fields, so such badges hash only on Color, Score
                 // and Type.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

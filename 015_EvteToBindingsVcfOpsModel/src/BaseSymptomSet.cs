@@ -117,14 +117,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // A null Type equals only another null Type; extra fields are compared by reference.
+            // A null Type equals only another null Type.
             return 
                 (
                     this.Type == input.Type ||
                     (this.Type != null &&
                     this.Type.Equals(input.Type))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         /// <summary>
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Both the base element's equality and this type's fields must match; extra fields
-            // still compare by reference.
+            // Both the base element's equality and this type's fields must match.
             return 
                 base.Equals(input) && 
                 (
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Type.Equals(input.Type))
                 )
 				&& 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         /// <summary>
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

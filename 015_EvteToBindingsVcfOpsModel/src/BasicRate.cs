@@ -226,8 +226,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Reference equality comes first so that two nulls count as equal; otherwise the
-            // non-null Equals decides. AdditionalProperties is compared by reference, so two
-            // instances with equal extra members but separately built ExpandoObjects are unequal.
+            // non-null Equals decides.
             return
                 (
                     this.ChargePeriod == input.ChargePeriod ||
@@ -243,7 +242,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.Type != null &&
                     this.Type.Equals(input.Type))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -265,7 +264,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -161,8 +161,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two results with identical extra
-            // fields are equal only if both have none or share the same object.
             return
                 (
                 this.GeneratedBills == input.GeneratedBills ||
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.GeneratedBills.SequenceEqual(input.GeneratedBills))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -196,9 +196,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Period uses its own Equals, criteria are compared element by element in order, and
-            // AdditionalProperties only by reference; swapping criteria order makes requests
-            // unequal.
+            // Swapping criteria order makes requests unequal.
             return
                 (
                 this.Period == input.Period ||
@@ -212,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.SearchCriterias.SequenceEqual(input.SearchCriterias))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -235,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

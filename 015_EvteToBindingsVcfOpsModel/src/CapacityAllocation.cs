@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.PoweredOffVmsConsidered.Equals(input.PoweredOffVmsConsidered))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.PoweredOffVmsConsidered.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -195,9 +195,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Each buffer is equal when both sides are null or its own Equals matches; the
-            // additional properties are compared by reference, so separately deserialized objects
-            // that carry unknown fields never compare equal.
+            // Each buffer is equal when both sides are null or its own Equals matches.
             return 
                 (
                     this.Cpu == input.Cpu ||
@@ -215,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Memory.Equals(input.Memory))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -242,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.CapacityBuffer.Equals(input.CapacityBuffer))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.CapacityBuffer != null)
                     hashCode = (hashCode * 59) + this.CapacityBuffer.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

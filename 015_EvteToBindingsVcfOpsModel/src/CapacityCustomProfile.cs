@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.CustomProfileIds.SequenceEqual(input.CustomProfileIds)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.CustomProfileIds)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (Id != null && Id.Equals(input.Id))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (Id != null)
                     hashCode = (hashCode * 59) + Id.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

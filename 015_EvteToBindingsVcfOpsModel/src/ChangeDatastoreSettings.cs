@@ -137,9 +137,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // AdditionalProperties is an ExpandoObject, whose Equals is reference equality, so two
-            // instances that each carry extension data compare unequal unless they share the same
-            // cached object.
             return
                 base.Equals(input) &&
                 (
@@ -151,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AdditionalProperties ==
                         input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // hashes on the base value and AllowStorageVMotion only.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.ChargeType.Equals(input.ChargeType)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Skipped when null, so instances without extra properties hash only on base and
                 // enum fields.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

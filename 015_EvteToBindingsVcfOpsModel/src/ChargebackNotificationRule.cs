@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.ResourceIds.SequenceEqual(input.ResourceIds)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -541,7 +541,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -575,7 +575,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.StartMinute.GetHashCode();
                 hashCode = hashCode * 59 + this.WeekOfMonth.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Lists match when both are null, or when both hold equal elements in the same order;
-            // order matters. Unknown fields match only when both are null or the same
-            // ExpandoObject instance.
+            // order matters.
             return
                 (
                     this.ReportSchedules == input.ReportSchedules ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ReportSchedules.SequenceEqual(input.ReportSchedules)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

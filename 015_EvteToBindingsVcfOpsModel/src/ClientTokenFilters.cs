@@ -178,8 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Each list must be null on both sides or match element by element in order. For
-            // example, [ACTIVE, EXPIRED] is not equal to [EXPIRED, ACTIVE]. Extra fields match
-            // only by the same instance or both null.
+            // example, [ACTIVE, EXPIRED] is not equal to [EXPIRED, ACTIVE].
             return
                 (
                     this.TokenStatus == input.TokenStatus ||
@@ -194,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TokenType.SequenceEqual(input.TokenType)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

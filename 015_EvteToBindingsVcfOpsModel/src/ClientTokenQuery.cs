@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.SearchTerms != null && this.SearchTerms.Equals(input.SearchTerms))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.SearchTerms.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

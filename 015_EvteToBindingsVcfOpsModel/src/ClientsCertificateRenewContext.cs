@@ -102,8 +102,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Extra properties compare by reference, so two instances each deserialized with
-            // unknown fields are never equal unless both have none.
             return
                 (
                     this.ResourceId == input.ResourceId || (this.ResourceId != null && this.ResourceId.Equals(input.ResourceId))
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Status == input.Status || (this.Status != null && this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,9 +130,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject uses reference hashing, matching the reference comparison in
-                    // Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

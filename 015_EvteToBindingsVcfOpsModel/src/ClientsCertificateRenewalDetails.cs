@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.RenewContexts == input.RenewContexts || (this.RenewContexts != null && input.RenewContexts != null && this.RenewContexts.SequenceEqual(input.RenewContexts))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

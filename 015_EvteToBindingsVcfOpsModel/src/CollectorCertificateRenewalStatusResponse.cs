@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.Collector == input.Collector ||
                     (this.Collector != null && this.Collector.Equals(input.Collector))) &&
-                    (this.AdditionalProperties == input.AdditionalProperties
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hash;

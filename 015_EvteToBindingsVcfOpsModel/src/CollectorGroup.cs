@@ -389,7 +389,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.VirtualIP == input.VirtualIP ||
                     (this.VirtualIP != null &&
                     this.VirtualIP.Equals(input.VirtualIP))) &&
-                    (this.AdditionalProperties == input.AdditionalProperties
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -437,7 +437,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hash;

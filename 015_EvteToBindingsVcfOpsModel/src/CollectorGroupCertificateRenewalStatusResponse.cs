@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Two null CollectorGroup values count as equal. AdditionalProperties is compared with
-            // ExpandoObject.Equals, which is reference equality, so it only matches when both are
-            // null or both are the same instance.
+            // Two null CollectorGroup values count as equal.
             return 
                 (
                     this.CollectorGroup == input.CollectorGroup ||
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     (this.AdditionalProperties != null && 
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
     
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     return hashCode;
                 }

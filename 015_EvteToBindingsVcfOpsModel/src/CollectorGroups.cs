@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this._CollectorGroups.SequenceEqual(input._CollectorGroups)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this._CollectorGroups)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Collector.SequenceEqual(input.Collector)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.Collector)
                         hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

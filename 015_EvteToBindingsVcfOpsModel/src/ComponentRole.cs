@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TargetVcfInstances.SequenceEqual(input.TargetVcfInstances)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -348,7 +348,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.TargetVcfInstances)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

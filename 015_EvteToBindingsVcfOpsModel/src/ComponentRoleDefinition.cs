@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Name.Equals(input.Name))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

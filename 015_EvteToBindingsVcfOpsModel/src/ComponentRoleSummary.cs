@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
               input.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -373,7 +373,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
           hashCode = hashCode * 59 + this.ProvisioningDetails.GetHashCode();
         hashCode = hashCode * 59 + this.Type.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.SymptomSets.Equals(input.SymptomSets))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.SymptomSets != null)
                     hashCode = hashCode * 59 + this.SymptomSets.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

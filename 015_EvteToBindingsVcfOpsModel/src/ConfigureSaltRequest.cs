@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.MasterId.Equals(input.MasterId))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 var hashCode = 41;
                 hashCode = hashCode * 59 + MasterId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

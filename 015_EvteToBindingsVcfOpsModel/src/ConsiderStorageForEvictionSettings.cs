@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 var hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + ConsiderStorageForEviction.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.Scope.Equals(input.Scope))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // The scope is always hashed, giving its numeric value, 0 when unassigned.
                 hashCode = hashCode * 59 + this.Scope.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

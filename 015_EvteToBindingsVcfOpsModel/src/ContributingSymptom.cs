@@ -194,10 +194,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // The lists are compared element by element, in order, with SequenceEqual. Two null
-            // lists count as equal, but a null list and an empty list do not. AdditionalProperties
-            // is compared by reference. It is null when there was no extension data, and otherwise
-            // a separate object is cached per instance. So two instances that both carry extension
-            // data are not equal, even when that data matches.
+            // lists count as equal, but a null list and an empty list do not.
             return 
             (
                 this.AlertConditions == input.AlertConditions ||
@@ -221,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.SymptomSetId.Equals(input.SymptomSetId))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -255,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // The lists are compared in order, using ContributingSymptom.Equals for each element.
-            // Two nulls count as equal, but null and empty do not. AdditionalProperties is
-            // compared by reference, so instances that each carry extension data are not equal.
+            // Two nulls count as equal, but null and empty do not.
             return 
             (
                 this._ContributingSymptoms == input._ContributingSymptoms ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this._ContributingSymptoms.SequenceEqual(input._ContributingSymptoms)
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

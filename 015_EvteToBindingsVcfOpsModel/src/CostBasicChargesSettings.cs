@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.StorageCost != null &&
                     this.StorageCost.Equals(input.StorageCost))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.MemoryCost.GetHashCode();
                 hashCode = hashCode * 59 + this.StorageCost.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

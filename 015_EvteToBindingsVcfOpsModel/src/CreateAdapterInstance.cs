@@ -441,7 +441,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.ResourceIdentifiers == input.ResourceIdentifiers ||
                 (this.ResourceIdentifiers != null && input.ResourceIdentifiers != null && this.ResourceIdentifiers.SequenceEqual(input.ResourceIdentifiers))
             ) &&
-            (AdditionalProperties == input.AdditionalProperties);
+            (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -492,7 +492,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

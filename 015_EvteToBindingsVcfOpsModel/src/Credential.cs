@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.Name == input.Name ||
                 (this.Name != null && this.Name.Equals(input.Name))
             ) &&
-            (AdditionalProperties == input.AdditionalProperties);
+            (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

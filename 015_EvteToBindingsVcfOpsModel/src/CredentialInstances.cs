@@ -126,9 +126,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             // The lists are compared element by element with SequenceEqual, so order matters.
-            // AdditionalProperties uses ExpandoObject.Equals, which compares references, so two
-            // instances that each hold unknown fields are equal only if they share the same
-            // object.
             return
               (
                 this._CredentialInstances == input._CredentialInstances ||
@@ -140,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
               );
         }
 
@@ -160,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this._CredentialInstances)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -196,8 +196,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             // Strings compare by ordinal value and Fields element by element in order. The
             // set-flags play no part, so a property never set equals one explicitly set to null.
-            // AdditionalProperties compares by reference, so two instances that each hold unknown
-            // fields are equal only if they share the same object.
             return
               (
                 this.AdapterKindKey == input.AdapterKindKey ||
@@ -224,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
               );
         }
 
@@ -250,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ValueType.Equals(input.ValueType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ValueType != null)
                     hashCode = hashCode * 59 + this.ValueType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

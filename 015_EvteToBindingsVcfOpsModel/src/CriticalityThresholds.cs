@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null && 
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -235,10 +235,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.WorkloadSettings != null)
                     foreach (var item in this.WorkloadSettings)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-                // ExpandoObject does not override GetHashCode, so this term depends on the
-                // instance, not on its contents.
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null && 
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,9 +220,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.Warning.GetHashCode();
                 
                 if (this.AdditionalProperties != null) {
-                    // The term depends on the ExpandoObject instance, so equal objects built from
-                    // separate deserializations may hash differently.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // The extra-property check compares references, so two separately deserialized
-            // instances with the same unknown members do not count as equal.
             return
                 (
                     Code == input.Code ||
@@ -104,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 ) && (
                     AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if(Code != null)
                     hashCode = hashCode * 59 + Code.GetHashCode();
                 if(AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 ) && (
                     AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if(Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if(AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// <param name="input">The instance to check</param>
 		/// <returns>True if the instance is equal, false otherwise.</returns>
 		public bool Equals(CustomGroupMembership input){
-			// Lists compare element by element and in order, so [a,b] and [b,a] differ. Two null
-			// lists are equal, but null and an empty list are not. AdditionalProperties is
-			// compared by reference.
+			// Lists compare element by element and in order, so [a,b] and [b,a] differ. Two null lists are
+			// equal, but null and an empty list are not.
 			return input != null &&
 				(
 					this.CustomGroupProperties == input.CustomGroupProperties ||
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					this.Rules.SequenceEqual(input.Rules))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this.jsonExtensionData_, input.jsonExtensionData_)
 				);
 		}
 
@@ -188,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					foreach (var item in this.Rules)
 						result = result * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
-					result = result * 59 + this.AdditionalProperties.GetHashCode();
+					result = result * 59 + JToken.EqualityComparer.GetHashCode(this.jsonExtensionData_);
 				return result;
 			}
 		}

@@ -135,8 +135,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// <param name="input">The instance to check</param>
 		/// <returns>True if the instance is equal, false otherwise.</returns>
 		public bool Equals(CustomGroupProperty input){
-			// Strings compare ordinal and case-sensitive, and two nulls are equal. Type is
-			// compared by value. AdditionalProperties is compared by reference.
+			// Strings compare ordinal and case-sensitive, and two nulls are equal. Type is compared by
+			// value.
 			return input != null &&
 				(
 					this.ExclusionValue == input.ExclusionValue ||
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					(this.Type.Equals(input.Type))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this.jsonExtensionData_, input.jsonExtensionData_)
 				);
 		}
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				// Type always adds to the hash, even while it is unassigned and reads 0.
 				result = result * 59 + this.Type.GetHashCode();
 				if (this.AdditionalProperties != null)
-					result = result * 59 + this.AdditionalProperties.GetHashCode();
+					result = result * 59 + JToken.EqualityComparer.GetHashCode(this.jsonExtensionData_);
 				return result;
 			}
 		}

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.ObjectType != null &&
                     this.ObjectType.Equals(input.ObjectType))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
             }
         }
 
@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.ObjectType != null)
                 hashCode = hashCode * 59 + this.ObjectType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }    
 

@@ -105,8 +105,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             {
-                // Profiles compare item by item with CustomProfile.Equals, so order matters and
-                // two null lists match; extra properties compare by reference.
+                // Profiles compare item by item with CustomProfile.Equals, so order matters and two
+                // null lists match.
                 return 
                 (
                     this.Profiles == input.Profiles ||
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     input.Profiles != null &&
                     this.Profiles.SequenceEqual(input.Profiles)
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
             }
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 foreach (var profile in this.Profiles)
                     hashCode = hashCode * 59 + (profile == null ? 0 : profile.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }    
 

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
         }

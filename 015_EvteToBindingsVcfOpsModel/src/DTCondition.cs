@@ -210,7 +210,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 (this.Operator.Equals(input.Operator))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -226,7 +226,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
                     hashCode = hashCode * 59 + this.Operator.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         

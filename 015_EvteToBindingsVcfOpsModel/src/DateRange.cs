@@ -131,9 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with separately
-            // received extra fields are not equal even when the content matches.
-            return (this.End == input.End || (this.End != null && this.End.Equals(input.End))) && (this.Start == input.Start || (this.Start != null && this.Start.Equals(input.Start))) && AdditionalProperties == input.AdditionalProperties;
+            return (this.End == input.End || (this.End != null && this.End.Equals(input.End))) && (this.Start == input.Start || (this.Start != null && this.Start.Equals(input.Start))) && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Extension data adds to the hash only when present, matching the null case in
                 // Equals.
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -207,8 +207,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
             // Protocol is a non-nullable enum, so its null check is always true.
-            // AdditionalProperties is compared by reference.
-            return ( this.Certificate == input.Certificate || (this.Certificate != null && this.Certificate.Equals(input.Certificate))) && (CertificateName == input.CertificateName || (CertificateName != null && CertificateName.Equals(input.CertificateName))) && (Host == input.Host || (Host != null && Host.Equals(input.Host))) && (Port == input.Port || (Port != null && Port.Equals(input.Port))) && (Protocol == input.Protocol || (Protocol != null && Protocol.Equals(input.Protocol))) && AdditionalProperties == input.AdditionalProperties;
+            return ( this.Certificate == input.Certificate || (this.Certificate != null && this.Certificate.Equals(input.Certificate))) && (CertificateName == input.CertificateName || (CertificateName != null && CertificateName.Equals(input.CertificateName))) && (Host == input.Host || (Host != null && Host.Equals(input.Host))) && (Port == input.Port || (Port != null && Port.Equals(input.Port))) && (Protocol == input.Protocol || (Protocol != null && Protocol.Equals(input.Protocol))) && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -230,10 +229,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     // it.
                     hashCode = (hashCode * 59) + Port.GetHashCode();
                     hashCode = (hashCode * 59) + Protocol.GetHashCode();
-                // Extension data counts only when present, keeping the hash consistent with the
-                // reference comparison in Equals.
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -204,9 +204,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             // Nullable scalars compare by value and null matches null. Lists compare element by
-            // element in order, so [a, b] does not equal [b, a]. ExpandoObject does not override
-            // Equals, so AdditionalProperties match only when both are null or are the same
-            // instance.
+            // element in order, so [a, b] does not equal [b, a].
             return 
                 (
                     this.Begin == input.Begin ||                    this.Begin != null &&
@@ -237,7 +235,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||                    this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -278,7 +276,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // AdditionalProperties (System.Dynamic.ExpandoObject) 
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

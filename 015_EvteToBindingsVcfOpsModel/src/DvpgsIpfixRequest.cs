@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // The strings compare ordinally with case significant, so "True" does not equal
-            // "true". ExpandoObject has no value equality, so AdditionalProperties match only when
-            // both are null or are the same instance.
+            // The strings compare ordinally with case significant, so "True" does not equal "true".
             return 
                 (
                     this.DvsKey == input.DvsKey ||                    (this.DvsKey != null &&
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||                    (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.EnableForDvpgs != null)
                     hashCode = hashCode * 59 + this.EnableForDvpgs.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

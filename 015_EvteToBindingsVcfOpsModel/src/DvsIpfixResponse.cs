@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 ) &&
 
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -281,11 +281,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 {
                     hashCode = (hashCode * 59) + this.IpfixEnablingFailed.GetHashCode();
                 }
-                // Reference hash of the ExpandoObject, consistent with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

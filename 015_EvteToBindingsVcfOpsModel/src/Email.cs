@@ -163,8 +163,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that each hold their
-            // own extension data never compare equal, even when the contents match.
             return 
                 (
                     Body == input.Body ||
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     Subject.Equals(input.Subject))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -197,7 +195,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (Subject != null)
                hashCode = hashCode * 59 + Subject.GetHashCode();
             if (AdditionalProperties != null)
-               hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+               hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -184,8 +184,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // base.Equals is checked once per template but gives the same result every time. Each
-            // nested Email comparison inherits Email's reference check on AdditionalProperties.
+            // base.Equals is checked once per template but gives the same result every time.
             return 
                 base.Equals(input) &&
                 (
@@ -206,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     UpdatedAlertTemplate.Equals(input.UpdatedAlertTemplate))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -227,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (UpdatedAlertTemplate != null)
                hashCode = hashCode * 59 + UpdatedAlertTemplate.GetHashCode();
             if (AdditionalProperties != null)
-               hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+               hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

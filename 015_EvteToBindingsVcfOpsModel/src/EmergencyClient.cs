@@ -454,9 +454,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // Strings are compared ordinally and case-sensitively. Roles are compared element by
-            // element in order. AdditionalProperties are compared by reference, so two separately
-            // deserialized instances with equal extra members are still unequal. The set/unset
-            // flags take no part.
+            // element in order. The set/unset flags take no part.
             return 
                 (
                     this.AccessToken == input.AccessToken ||
@@ -510,7 +508,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.TokenEndpointUrl.Equals(input.TokenEndpointUrl))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -539,15 +537,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.ClientName.GetHashCode();
                 if (this.OidcIssuerUrl != null)
                     hashCode = hashCode * 59 + this.OidcIssuerUrl.GetHashCode();
-                // ExpandoObject hashes by reference here, while Roles are hashed element by
-                // element in order, matching the sequence comparison in Equals.
                 if (this.Roles != null)
                     foreach (var role in this.Roles)
                         hashCode = hashCode * 59 + (role == null ? 0 : role.GetHashCode());
                 if (this.TokenEndpointUrl != null)
                     hashCode = hashCode * 59 + this.TokenEndpointUrl.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // The lists are compared element by element with EmergencyClient.Equals, so the
-            // reference comparison of AdditionalProperties applies to each element as well.
             return 
                 (
                     this._EmergencyClients == input._EmergencyClients ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this._EmergencyClients.SequenceEqual(input._EmergencyClients)
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this._EmergencyClients)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -309,10 +309,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             }
 
             // Scalar members compare by value. Lists compare element by element in order, and two
-            // null lists count as equal. AdditionalProperties is compared with ==, which is a
-            // reference comparison on ExpandoObject, so two instances that each carry unmapped
-            // data are unequal even when that data matches. Because the getter caches its result,
-            // an instance does compare equal to itself.
+            // null lists count as equal. Because the getter caches its result, an instance does
+            // compare equal to itself.
             return 
                 (
                     this.ApiErrorCode == input.ApiErrorCode ||
@@ -370,7 +368,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     input.ValidationFailures != null &&
                     this.ValidationFailures.SequenceEqual(input.ValidationFailures))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -406,7 +404,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this.ValidationFailures)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -645,7 +645,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
               (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   (this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties))
+                  Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
               );
       }
 
@@ -682,7 +682,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                   // Reading AdditionalProperties here, and in Equals, builds and caches the
                   // expando on first use.
                   if (this.AdditionalProperties != null)
-                  hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                  hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               return hashCode;
           }
       }

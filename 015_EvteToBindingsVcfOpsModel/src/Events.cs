@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Event != null &&
                     input.Event != null &&
                     this.Event.SequenceEqual(input.Event)
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

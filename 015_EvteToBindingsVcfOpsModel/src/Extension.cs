@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AnyObjects != null &&
                     input.AnyObjects != null &&
                     this.AnyObjects.SequenceEqual(input.AnyObjects)
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

@@ -128,9 +128,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // The two strings compare by value and null equals null. AdditionalProperties compares
-            // by reference, so two instances that each carry unknown fields are never equal unless
-            // they share one expando.
+            // The two strings compare by value and null equals null.
             return 
                 (
                     this.DeviceDescription == input.DeviceDescription ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.DeviceKey.Equals(input.DeviceKey))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     if (this.DeviceKey != null)
                     hashCode = hashCode * 59 + this.DeviceKey.GetHashCode();
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

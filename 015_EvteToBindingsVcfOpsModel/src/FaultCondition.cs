@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // The lists compare element by element in order, so ["a","b"] differs from ["b","a"].
-            // Equality also requires the base Condition parts to match. AdditionalProperties
-            // compares by reference.
+            // Equality also requires the base Condition parts to match.
             return base.Equals(input) && 
                 (
                     this.FaultEvents == input.FaultEvents ||
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.FaultKey.Equals(input.FaultKey))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     if (this.FaultKey != null)
                     hashCode = hashCode * 59 + this.FaultKey.GetHashCode();
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -284,9 +284,6 @@ public  class FindingsFilter: IExtensionData, System.IEquatable<FindingsFilter>,
         if (input == null)
             return false;
 
-        // AdditionalProperties is compared by reference, and each instance builds its own
-        // ExpandoObject. Two deserialized filters with unknown members are therefore equal only if
-        // both have none.
         return
             (
                 this.AdapterKinds == input.AdapterKinds ||
@@ -347,7 +344,7 @@ public  class FindingsFilter: IExtensionData, System.IEquatable<FindingsFilter>,
                 input.Severities != null &&
                 this.Severities.SequenceEqual(input.Severities))
             ) && 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     /// <summary>
@@ -389,7 +386,7 @@ public  class FindingsFilter: IExtensionData, System.IEquatable<FindingsFilter>,
             foreach (var item in this.Severities)
                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
              if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
         return hashCode;
     }

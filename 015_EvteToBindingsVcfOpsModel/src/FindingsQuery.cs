@@ -83,14 +83,14 @@ public  class FindingsQuery: IExtensionData, System.IEquatable<FindingsQuery>, I
             return false;
 
         // Filter equality uses FindingsFilter.Equals, so its list-order and reference-hash rules
-        // carry over. AdditionalProperties is compared by reference.
+        // carry over.
         return 
             (
                 this.Filter == input.Filter ||
                 (this.Filter != null &&
                 this.Filter.Equals(input.Filter))
             ) && 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     /// <summary>
@@ -103,7 +103,7 @@ public  class FindingsQuery: IExtensionData, System.IEquatable<FindingsQuery>, I
         if (this.Filter != null)
             hashCode = hashCode * 59 + this.Filter.GetHashCode();
              if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
         return hashCode;
     }

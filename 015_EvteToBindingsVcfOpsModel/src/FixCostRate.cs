@@ -115,10 +115,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances that each hold extra
-            // properties compare unequal even when those properties match. Two instances with no
-            // extra properties compare equal because both sides are null.
-            return base.Equals(input) && (this.Cost == input.Cost || (this.Cost != null && this.Cost.Equals(input.Cost))) && this.AdditionalProperties == input.AdditionalProperties;
+            // Two instances with no extra properties compare equal because both sides are null.
+            return base.Equals(input) && (this.Cost == input.Cost || (this.Cost != null && this.Cost.Equals(input.Cost))) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -132,9 +130,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = hashCode * 59 + this.Cost.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                // This hashes the ExpandoObject by reference, which keeps it consistent with the
-                // reference comparison in Equals.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

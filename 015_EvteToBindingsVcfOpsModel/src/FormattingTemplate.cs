@@ -116,10 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null) {
                 return false;
             }
-            // Type is compared with ordinal case-sensitive string equality, and
-            // AdditionalProperties only by reference, so equal extra data held in separate
-            // instances still compares unequal.
-            return (this.Type == input.Type || (this.Type != null && this.Type.Equals(input.Type))) && this.AdditionalProperties == input.AdditionalProperties;
+            return (this.Type == input.Type || (this.Type != null && this.Type.Equals(input.Type))) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -135,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

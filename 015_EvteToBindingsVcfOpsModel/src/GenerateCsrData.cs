@@ -141,8 +141,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // The Guid comparison uses value equality, so both branches give the same result.
-            // GenerateCsrSpec falls back to its own Equals, and AdditionalProperties is compared
-            // only by reference.
             return 
             (
                 this.CertificateId == input.CertificateId ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (this.GenerateCsrSpec != null &&
                 this.GenerateCsrSpec.Equals(input.GenerateCsrSpec))
             ) 
-            && this.AdditionalProperties == input.AdditionalProperties;
+            && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -453,7 +453,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -496,7 +496,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                     hashCode = hashCode * 59 + this.SubjectAltNames.GetHashCode();
                 // Included only when unknown JSON members were present.
                 if (this.AdditionalProperties != null)
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

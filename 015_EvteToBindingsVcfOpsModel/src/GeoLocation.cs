@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // The double Equals call also catches NaN against NaN, which == rejects. The extra
-            // members are compared by reference, so two separately deserialized objects that carry
-            // extra members are not equal.
+            // The double Equals call also catches NaN against NaN, which == rejects.
             return 
                 (
                     this.Latitude == input.Latitude ||
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     (this.Longitude.Equals(input.Longitude))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             hashCode = hashCode * 59 + this.Latitude.GetHashCode();
             hashCode = hashCode * 59 + this.Longitude.GetHashCode();
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
             // Compares the values only; the set-flags are ignored, so an unset 0 equals an
-            // explicitly set 0. The extra members are compared by reference.
+            // explicitly set 0.
             return 
                 (
                     this.AccessTokenTtl == input.AccessTokenTtl ||
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.JitInactiveUserTtl.Equals(input.JitInactiveUserTtl))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // while Equals keeps them apart.
             hashCode = hashCode * 59 + this.JitInactiveUserTtl.GetHashCode();
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.GlobalSettingProperty.SequenceEqual(input.GlobalSettingProperty)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.GlobalSettingProperty)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Unit.Equals(input.Unit))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Unit != null)
                     hashCode = hashCode * 59 + this.Unit.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

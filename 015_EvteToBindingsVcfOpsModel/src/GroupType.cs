@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Name.Equals(input.Name))
                 )  && 
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );     
         }
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -603,7 +603,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -636,10 +636,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     if (this.Value != null)
                     hashCode = hashCode * 59 + this.Value.GetHashCode();
                         hashCode = hashCode * 59 + this.ValueType.GetHashCode();
-                    // This uses the ExpandoObject's reference-based hash, consistent with its
-                    // reference comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
           Value == input.Value ||
           (Value.Equals(input.Value))
         ) &&
-        AdditionalProperties == input.AdditionalProperties;
+        JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
     }
 
     /// <summary>
@@ -386,7 +386,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
           hashCode = (hashCode * 59) + SettingValue.GetHashCode();
         hashCode = (hashCode * 59) + Value.GetHashCode();
         if (AdditionalProperties != null)
-          hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
          return hashCode;
     }
 

@@ -441,7 +441,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     (this.VcfComponentResourceId != null &&
                     this.VcfComponentResourceId.Equals(input.VcfComponentResourceId))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -466,11 +466,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 hashCode = (hashCode * 59) + this.UpdatedAt.GetHashCode();
                 hashCode = (hashCode * 59) + this.VcfComponentId.GetHashCode();
                 hashCode = (hashCode * 59) + this.VcfComponentResourceId.GetHashCode();
-                // ExpandoObject GetHashCode is reference based, so objects with equal data but
-                // separate caches get different hashes.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (
                         AdditionalProperties != null &&
                         input.AdditionalProperties != null &&
-                        AdditionalProperties.Equals(input.AdditionalProperties)
+                        JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (
                         AdditionalProperties != null &&
                         input.AdditionalProperties != null &&
-                        AdditionalProperties.Equals(input.AdditionalProperties)
+                        JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + TaskType.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Timestamp.Equals(input.Timestamp))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.Timestamp.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.SamlConfiguration.Equals(input.SamlConfiguration))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

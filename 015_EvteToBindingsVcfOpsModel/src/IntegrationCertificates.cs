@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					this.IntegrationType.Equals(input.IntegrationType))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				{
 					// Reading AdditionalProperties here may build and cache the ExpandoObject as a
 					// side effect.
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					this.Quantifier.Equals(input.Quantifier))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				hashCode = (hashCode * 59) + this.Quantifier.GetHashCode();
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

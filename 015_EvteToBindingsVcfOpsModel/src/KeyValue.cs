@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Value == input.Value ||
                     (this.Value != null &&
                     this.Value.Equals(input.Value))
-                )  && (this.AdditionalProperties == input.AdditionalProperties);
+                )  && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.Value != null)
                     hashCode = hashCode * 59 + this.Value.GetHashCode();
                 if (this.AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

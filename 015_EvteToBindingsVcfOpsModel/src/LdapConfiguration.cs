@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Name.Equals(input.Name))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

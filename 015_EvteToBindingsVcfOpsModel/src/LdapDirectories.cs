@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Entries compare in order using LdapDirectory equality. The additional properties
-            // compare by reference, so any extension data on both sides makes them unequal.
+            // Entries compare in order using LdapDirectory equality.
             return
                 (
                     _LdapDirectories == input._LdapDirectories ||
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this._LdapDirectories.SequenceEqual(input._LdapDirectories)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -539,7 +539,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.VidbDirectoryId.Equals(input.VidbDirectoryId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -576,7 +576,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.VidbDirectoryId.GetHashCode();
                 // Reading this property can fill the ExpandoObject cache as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

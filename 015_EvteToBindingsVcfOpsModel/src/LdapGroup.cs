@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ValidationResult.Equals(input.ValidationResult))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -374,7 +374,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ValidationResult != null)
                     hashCode = (hashCode * 59) + this.ValidationResult.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

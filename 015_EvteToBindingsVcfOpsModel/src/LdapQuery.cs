@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value; AdditionalProperties compares by reference.
+            // Strings compare by value.
             return 
                 (
                     this.SearchDn == input.SearchDn ||
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.SearchTerm.Equals(input.SearchTerm))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.SearchTerm != null)
                     hashCode = (hashCode * 59) + this.SearchTerm.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
          (
            (this.AdditionalProperties== input.AdditionalProperties) ||
          (this.AdditionalProperties!= null &&
-           (this.AdditionalProperties).Equals(input.AdditionalProperties))
+           JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
          )
       );
   
@@ -293,10 +293,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         hashCode = (hashCode * 59) +this.UsersAdded.GetHashCode();
         hashCode = (hashCode * 59) +this.UsersRemoved.GetHashCode();
         hashCode = (hashCode * 59) +this.UsersUpdated.GetHashCode();
-        // Uses the reference hash of the expando, consistent with the reference comparison in
-        // Equals.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     TimeStamp.Equals(input.TimeStamp)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // TimeStamp (long?)
             hashCode = (hashCode * 59) + TimeStamp.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     SyncLogs.SequenceEqual(input.SyncLogs)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,9 +188,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (SyncLogs != null)
                 foreach (var item in SyncLogs)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
-            // Reference identity again, matching the reference comparison in Equals.
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

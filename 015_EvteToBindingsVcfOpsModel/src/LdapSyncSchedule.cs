@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Seconds.Equals(input.Seconds))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -423,7 +423,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // AdditionalProperties is skipped when null. This keeps the hash consistent with
                 // Equals, where two null views are equal.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

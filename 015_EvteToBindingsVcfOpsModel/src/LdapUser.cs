@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.UserId.Equals(input.UserId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // This is skipped when null, which matches Equals treating two null views as
                 // equal.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -209,8 +209,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances that both carry extra JSON members are unequal unless both are null.
             // QueryTexts is compared item by item in order.
             return base.Equals(input) && 
                 (
@@ -240,7 +238,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.QueryTexts.SequenceEqual(input.QueryTexts)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -264,14 +262,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.QueryId.GetHashCode();
                 }
                 if(this.QueryTexts != null) {
-                    // The list is hashed item by item in order, as Equals compares it; the
-                    // ExpandoObject hash below is reference-based.
+                    // The list is hashed item by item in order, as Equals compares it.
                     foreach(var queryText in this.QueryTexts) {
                         hashCode = (hashCode * 59) + (queryText == null ? 0 : queryText.GetHashCode());
                     }
                 }
                 if(this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -191,9 +191,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Settings are compared in order via each LogSettings.Equals; AdditionalProperties by
-            // reference only, so instances with extra members are unequal unless they share the
-            // same ExpandoObject.
+            // Settings are compared in order via each LogSettings.Equals.
             return 
                 (
                     this.MaxLogSize == input.MaxLogSize ||
@@ -212,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Settings.SequenceEqual(input.Settings)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -231,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if(this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -168,7 +168,7 @@
           this.Schedule.Equals(input.Schedule))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties // AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) // AdditionalProperties
         );
     }
 
@@ -188,7 +188,7 @@
           if (this.Schedule != null)
           hashCode = (hashCode * 59) + this.Schedule.GetHashCode();
           if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
     }

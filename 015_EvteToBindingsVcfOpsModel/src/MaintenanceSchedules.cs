@@ -163,7 +163,7 @@
           this.Schedules.SequenceEqual(input.Schedules)
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties // AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) // AdditionalProperties
         );
     }
 
@@ -185,7 +185,7 @@
           foreach (var item in this.Schedules)
             hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
     }

@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.StatConditionRules.SequenceEqual(input.StatConditionRules)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.StatConditionRules)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

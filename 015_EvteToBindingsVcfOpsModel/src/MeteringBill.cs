@@ -292,7 +292,7 @@ public class MeteringBill : IExtensionData, IEquatable<MeteringBill>, IValidatab
                     (this.SubMeteringBill != null && this.SubMeteringBill.Equals(input.SubMeteringBill))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -323,7 +323,7 @@ public class MeteringBill : IExtensionData, IEquatable<MeteringBill>, IValidatab
                 if (this.SubMeteringBill != null)
                     hashCode = (hashCode * 59) + this.SubMeteringBill.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -222,7 +222,7 @@ public class MeteringBillMetadata : IExtensionData, IEquatable<MeteringBillMetad
                     this.Title.Equals(input.Title))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -245,7 +245,7 @@ public class MeteringBillMetadata : IExtensionData, IEquatable<MeteringBillMetad
                 if (this.Title != null)
                     hashCode = (hashCode * 59) + this.Title.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.PageInfo != null && this.PageInfo.Equals(input.PageInfo))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.PageInfo != null)
                     hashCode = hashCode * 59 + this.PageInfo.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -420,7 +420,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TotalPrice.Equals(input.TotalPrice)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -450,10 +450,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Title != null)
                     hashCode = hashCode * 59 + this.Title.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalPrice.GetHashCode();
-                // Reference-based hash of the cached object, consistent with the reference
-                // comparison done in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Usage.Equals(input.Usage)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.Usage.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) +  this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) +  Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TotalPrice.Equals(input.TotalPrice)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -255,9 +255,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.TotalPrice.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, in step with the reference check in
-                    // Equals.
-                    hashCode = (hashCode * 59) +  this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) +  Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

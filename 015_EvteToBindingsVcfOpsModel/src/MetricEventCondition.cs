@@ -172,9 +172,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // ExpandoObject does not override Equals, so the AdditionalProperties term compares
-            // references; two instances with extension data are equal only if they share the same
-            // expando.
             return 
                 base.Equals(input) &&
                 (
@@ -190,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -215,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             
             return hashCode;

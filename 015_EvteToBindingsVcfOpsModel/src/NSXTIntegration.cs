@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (Url != null && Url.Equals(input.Url))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -301,8 +301,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (AdditionalProperties != null)
                 {
-                    // Reference hash, consistent with the reference comparison in Equals.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (NameIdValue != null && NameIdValue.Equals(input.NameIdValue))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

@@ -58,8 +58,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with equal extra
-            // JSON members still differ unless both have none.
             return
                 (
                     this.Name == input.Name ||
@@ -72,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Value.Equals(input.Value))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -84,14 +82,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             unchecked // Overflow is fine, just wrap
             {
                 // Null members are skipped rather than hashed, so a null Name and a null Value add
-                // nothing. With both null and no extra data the hash stays 41.
+                // nothing.
                 int hashCode = 41;
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (Value != null)
                     hashCode = hashCode * 59 + Value.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

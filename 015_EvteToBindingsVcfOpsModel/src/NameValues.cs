@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.NameValuePairs.SequenceEqual(input.NameValuePairs))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var pair in NameValuePairs)
                         hashCode = hashCode * 59 + (pair == null ? 0 : pair.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.ChargeOnPowerState.Equals(input.ChargeOnPowerState)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + ChargeOnPowerState.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 
                 );
         }
@@ -378,8 +378,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every field compared in Equals feeds the hash, so equal values hash the same, apart
-            // from the reference-hashed extension object.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -402,10 +400,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.ProxyId.GetHashCode();
                 // Nullable like Enabled, so it is hashed without a null check.
                 hashCode = hashCode * 59 + this.VcfManaged.GetHashCode();
-                // ExpandoObject uses reference hashing, so matching unknown members in separate
-                // instances normally give different hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -299,7 +299,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.PluginTypeId.Equals(input.PluginTypeId))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties);
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -326,10 +326,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.PluginId.GetHashCode();
                 if (this.PluginTypeId != null)
                     hashCode = hashCode * 59 + this.PluginTypeId.GetHashCode();
-                // The reference comparison of AdditionalProperties in Equals and this reference
-                // hash both depend on the cached ExpandoObject instance, not on its contents.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             // Element order matters through SequenceEqual, and each element is compared with
-            // NotificationPlugin.Equals. AdditionalProperties is compared by reference.
+            // NotificationPlugin.Equals.
             return
                 (
                     this.NotificationPluginInstances == input.NotificationPluginInstances ||
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.NotificationPluginInstances.SequenceEqual(input.NotificationPluginInstances))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties);
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.NotificationPluginInstances)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

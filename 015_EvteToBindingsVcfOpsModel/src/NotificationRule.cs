@@ -756,8 +756,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // [SUCCEEDED, FAILED]. Two null lists are equal, and a null list is never equal to an
             // empty one. Single values compare with ==, or with Equals when this side is non-null.
             // The assigned flags take no part, so a null that was set equals a null that was never
-            // set. The final term compares AdditionalProperties with ==, which for ExpandoObject
-            // is reference equality.
+            // set.
             return
                 (
                 ActionStatuses == input.ActionStatuses ||
@@ -869,7 +868,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     (this.TemplateId != null &&
                     this.TemplateId.Equals(input.TemplateId))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -959,9 +958,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = (hashCode * 59) + this.TemplateId.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // This hashes the cached ExpandoObject by reference. Reading
-                    // AdditionalProperties here may also build and cache the expando.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    // Reading AdditionalProperties here may also build and cache the expando.
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

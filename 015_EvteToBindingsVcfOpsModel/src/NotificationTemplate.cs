@@ -363,7 +363,7 @@ using OpenApi = global::EvteTo.Binding.OpenApi;
         this.TemplateType.Equals(input.TemplateType)
       ) && 
       (
-        this.AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -423,8 +423,7 @@ using OpenApi = global::EvteTo.Binding.OpenApi;
       hashCode = (hashCode * 59) + this.TemplateType.GetHashCode();
       if (this.AdditionalProperties != null)
       {
-        // Mixed in by reference identity, in line with the reference comparison in Equals.
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;    }
 

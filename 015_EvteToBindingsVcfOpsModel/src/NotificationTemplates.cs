@@ -136,7 +136,7 @@ using OpenApi = global::EvteTo.Binding.OpenApi;
         this.PageInfo.Equals(input.PageInfo))
       ) && 
       (
-        this.AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -163,7 +163,7 @@ using OpenApi = global::EvteTo.Binding.OpenApi;
       }
       if (this.AdditionalProperties != null)
       {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;    }
 

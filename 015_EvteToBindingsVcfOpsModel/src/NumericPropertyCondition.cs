@@ -150,16 +150,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that each carry
-            // extension data are unequal unless they share the cached object, while two without
-            // any are equal.
             return base.Equals(input) &&
                 (
                     this.Value == input.Value ||
                     (this.Value.Equals(input.Value))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );     
         }
 
@@ -174,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + Value.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

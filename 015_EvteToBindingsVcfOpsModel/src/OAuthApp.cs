@@ -477,7 +477,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.UpdatedAt.Equals(input.UpdatedAt))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );     
         }
 
@@ -512,7 +512,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = (hashCode * 59) + this.SsoRealmId.GetHashCode();
             hashCode = (hashCode * 59) + this.UpdatedAt.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

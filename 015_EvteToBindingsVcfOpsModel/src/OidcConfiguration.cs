@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.OpenIdUserIdentifierAttribute.Equals(input.OpenIdUserIdentifierAttribute))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.OpenIdUserIdentifierAttribute != null)
                     hashCode = hashCode * 59 + this.OpenIdUserIdentifierAttribute.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -436,7 +436,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -475,10 +475,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.UserMembershipsFilterQuery.GetHashCode();
                 if (this.UsersFilterQuery != null)
                     hashCode = hashCode * 59 + this.UsersFilterQuery.GetHashCode();
-                // This is a reference hash for the same reason that Equals compares
-                // AdditionalProperties by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -636,9 +636,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Type.Equals(input.Type));
             };
 
-            // Compares the cached ExpandoObject instances by reference, so two objects with
-            // identical unknown fields are equal only when both have none, both yielding null.
-            Func<bool> __AdditionalPropertiesEquals = () => { return this.AdditionalProperties == input.AdditionalProperties; };
+            Func<bool> __AdditionalPropertiesEquals = () => { return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData); };
             // Every field must match; the unset flags take no part, so an unset field and one set
             // to the same value compare equal.
             return
@@ -703,7 +701,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // effect.
             if(this.AdditionalProperties != null)
             {
-                _hashCode = _hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                _hashCode = _hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return _hashCode;

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.VmSetupCharges.Equals(input.VmSetupCharges))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 
                 hashCode = (hashCode * 59) + this.VmSetupCharges.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -244,7 +244,7 @@ EvteTo.Bindings.Vcf.Ops.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                );
         }
 
@@ -268,7 +268,7 @@ EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + SortOrder.GetHashCode();
                 hashCode = (hashCode * 59) + TotalCount.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -134,9 +134,7 @@ EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // String comparisons are ordinal and case-sensitive; the AdditionalProperties clause
-            // compares ExpandoObject references, so two deserialized instances with extra members
-            // are never equal.
+            // String comparisons are ordinal and case-sensitive.
             return 
                 (
                     CurrentPassword == input.CurrentPassword ||
@@ -151,7 +149,7 @@ EvteTo.Bindings.Vcf.Ops.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                );
         }
 
@@ -172,7 +170,7 @@ EvteTo.Bindings.Vcf.Ops.Model
                 if (NewPassword != null)
                     hashCode = (hashCode * 59) + NewPassword.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ParentPolicy.Equals(input.ParentPolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = hashCode * 59 + this.Name.GetHashCode();
             hashCode = hashCode * 59 + this.ParentPolicy.GetHashCode();
             if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
           }
         }

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.FailedResourceIds.SequenceEqual(input.FailedResourceIds))) &&
 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 foreach (var item in this.FailedResourceIds)
                     hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

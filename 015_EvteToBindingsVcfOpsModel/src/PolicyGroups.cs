@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.Id.Equals(input.Id)) &&
 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Always mixed in, even when Id was never set.
             hashCode = (hashCode * 59) + this.Id.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

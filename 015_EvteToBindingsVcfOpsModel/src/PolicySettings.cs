@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.WorkloadAutomationSettings.Equals(input.WorkloadAutomationSettings))
                 ) && 
                 (
-                    this.AdditionalProperties ==  input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.AdditionalProperties != null) {
                     // Reading AdditionalProperties here builds the cached expando as a side
                     // effect.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode(); 
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
                 }
 		
                 return hashCode;

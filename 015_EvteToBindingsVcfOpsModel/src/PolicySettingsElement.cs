@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.PolicyId.Equals(input.PolicyId))
                 ) && 
                 (
-                    this.AdditionalProperties ==  input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.Inherited.GetHashCode();
                     hashCode = hashCode * 59 + this.PolicyId.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode(); 
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
                 }
 		
                 return hashCode;

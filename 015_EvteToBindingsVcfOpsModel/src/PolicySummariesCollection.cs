@@ -102,8 +102,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
             // Lists are equal when both are null, are the same instance, or hold equal elements in
             // the same order. Order and duplicates count, so [a, b] differs from [b, a].
-            // AdditionalProperties is compared with ==, which checks only whether the two
-            // ExpandoObject references are the same.
             return 
                 (
                     this.PolicySummaries == input.PolicySummaries ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.PolicySummaries.SequenceEqual(input.PolicySummaries))
                     && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                       result = result * 59 + (item == null ? 0 : item.GetHashCode());
  }
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             
                 result = result * 59 + this.Priority.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // Each list matches only if both are null or both hold equal Guids in the same order.
-            // [a, b] differs from [b, a], and [a, a] differs from [a]. AdditionalProperties must
-            // be the same instance.
+            // [a, b] differs from [b, a], and [a, a] differs from [a].
             return 
                 (
                     this.GroupIds == input.GroupIds ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.ResourceIds.SequenceEqual(input.ResourceIds))
                     && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                       result = result * 59 + item.GetHashCode();
  }
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                   this.UpdatedPolicies.SequenceEqual(input.UpdatedPolicies)
               ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
     }
 
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             foreach (var item in this.UpdatedPolicies)
                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 

@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                   this.ResourceId.SequenceEqual(input.ResourceId)
               ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
     }
 
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             foreach (var item in this.ResourceId)
                 hashCode = hashCode * 59 + item.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 

@@ -140,8 +140,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference. Two instances that each hold their
-            // own unmapped data are never equal here, even when the content matches.
             return base.Equals(input) &&
                 (
                     this.Enabled == input.Enabled ||
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,9 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                // This hashes the cached ExpandoObject's identity, which matches the reference
-                // comparison in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

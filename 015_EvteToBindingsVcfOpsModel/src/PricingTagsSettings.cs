@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.RecurringRates.SequenceEqual(input.RecurringRates)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

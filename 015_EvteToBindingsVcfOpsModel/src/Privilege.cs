@@ -197,9 +197,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Strings compare by ordinal value. Links are equal when both are null or when they
-            // hold the same elements in order. AdditionalProperties compares by reference, so two
-            // instances that both carry extension data are never equal. The set-flags play no
-            // part.
+            // hold the same elements in order. The set-flags play no part.
             return 
                 (
                     this.Description == input.Description ||
@@ -223,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -249,7 +247,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -192,9 +192,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Strings compare by ordinal value, and Links compare element by element in order.
-            // AdditionalProperties compares by reference, so two instances that each hold
-            // extension data never compare equal. The set-flags are ignored.
+            // Strings compare by ordinal value, and Links compare element by element in order. The
+            // set-flags are ignored.
             return 
                 (
                     this.Description == input.Description ||
@@ -218,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -243,7 +242,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

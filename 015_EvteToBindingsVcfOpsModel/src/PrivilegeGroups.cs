@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Lists are equal when both are null or hold equal groups in the same order, using
-            // PrivilegeGroup.Equals. AdditionalProperties compares by reference, so instances that
-            // both carry extension data never match.
+            // PrivilegeGroup.Equals.
             return 
                 (
                     this._PrivilegeGroups == input._PrivilegeGroups ||
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this._PrivilegeGroups.SequenceEqual(input._PrivilegeGroups)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this._PrivilegeGroups)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 )
                 ) &&
                 (
-                  AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 )
               );
         }
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
               foreach (var item in this.PrivilegeKey)
                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
           }
         }

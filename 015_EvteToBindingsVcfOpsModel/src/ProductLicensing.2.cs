@@ -184,11 +184,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.UsedVcpuCount.GetHashCode();
                 if (this.LastLimitFlagSetTime != null)
                     hashCode = (hashCode * 59) + this.LastLimitFlagSetTime.GetHashCode();
-                // AdditionalProperties is used in the hash but not in Equals. Instances that
-                // compare equal but carry different ExpandoObject instances can get different hash
-                // codes.
+                // AdditionalProperties is used in the hash but not in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
                 (this.ProductLicensingEdition.Equals(input.ProductLicensingEdition))
                ) &&
                 (
-                  AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 )
               );
         }
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             // with no extras the result is 41*59+0 = 2419.
             hashCode = hashCode * 59 + this.ProductLicensingEdition.GetHashCode();
             if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
           }
         }

@@ -105,16 +105,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances holding distinct
-            // expando objects are never equal, even with the same content. Both null counts as
-            // equal.
+            // Both null counts as equal.
             return 
                 (
                     this.NpcEnabled == input.NpcEnabled ||
                     this.NpcEnabled.Equals(input.NpcEnabled)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.NpcEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -152,9 +152,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Strings are compared ordinally with case. Value uses == or Equals, so NaN matches
-            // NaN through Equals. AdditionalProperties matches only on the same reference or both
-            // null.
+            // Strings are compared ordinally with case. Value uses == or Equals, so NaN matches NaN
+            // through Equals.
             return 
                 (
                     this.Metric == input.Metric ||
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Value.Equals(input.Value)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // result for both.
                 hashCode = (hashCode * 59) + this.Value.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -146,10 +146,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Each member matches when both sides are null or both hold equal values. The two
-            // lists must contain the same elements in the same order, so duplicates and ordering
-            // both count. AdditionalProperties is compared with ==, which for ExpandoObject means
-            // the same instance.
+            // Each member matches when both sides are null or both hold equal values. The two lists
+            // must contain the same elements in the same order, so duplicates and ordering both
+            // count.
             return 
                 (
                     this.Instanced == input.Instanced ||
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ResourceIds.SequenceEqual(input.ResourceIds))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,7 +195,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

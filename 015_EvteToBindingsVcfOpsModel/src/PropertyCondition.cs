@@ -366,7 +366,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // base.Equals is evaluated once per member group, and each call gives the same result
             // for the same input. String members are compared ordinally and case-sensitively, and
             // both-null counts as equal. Enums and Instanced are compared by value.
-            // AdditionalProperties must be the same instance, or both null.
             return 
                 base.Equals(input) && 
                 base.Equals(input) && 
@@ -403,7 +402,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ThresholdType.Equals(input.ThresholdType)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -432,7 +431,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.ThresholdType.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Values.SequenceEqual(input.Values)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

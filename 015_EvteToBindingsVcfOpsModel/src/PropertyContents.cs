@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Element order matters; a null and an empty list are unequal, and
-            // AdditionalProperties is compared by reference.
+            // Element order matters.
             return 
                 (
                     this.PropertyContent == input.PropertyContent ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.PropertyContent.SequenceEqual(input.PropertyContent)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

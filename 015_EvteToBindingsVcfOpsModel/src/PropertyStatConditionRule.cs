@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.StringValue.Equals(input.StringValue))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -380,10 +380,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.StringValue != null)
                     hashCode = (hashCode * 59) + this.StringValue.GetHashCode();
-                // Uses the reference-based hash of the expando object, in line with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -156,9 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // Reference equality on the rates covers the case where both are null; otherwise
-            // ChargeTypePowerStateRate.Equals decides. AdditionalProperties is compared by
-            // reference only, so two instances carrying equal unknown fields still compare unequal
-            // unless both have none.
+            // ChargeTypePowerStateRate.Equals decides.
             return 
                 base.Equals(input) && 
                 (
@@ -181,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.StorageRate != null)
                     hashCode = hashCode * 59 + this.StorageRate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

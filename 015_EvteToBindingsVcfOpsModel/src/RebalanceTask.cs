@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this.VmMotions)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

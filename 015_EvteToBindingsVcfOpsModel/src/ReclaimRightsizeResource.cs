@@ -276,8 +276,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Each test first uses == so that two nulls count as equal, then falls back to Equals.
-            // Set-flags and extension data content play no part, so a field explicitly set to null
-            // equals one that was never set.
+            // Set-flags play no part, so a field explicitly set to null equals one that was never
+            // set.
             return (this.AllocatedCpu == input.AllocatedCpu ||
                     (this.AllocatedCpu != null &&
                      this.AllocatedCpu.Equals(input.AllocatedCpu)
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                      this.ReclaimableMemory.Equals(input.ReclaimableMemory)
                     )) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -358,9 +358,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                     hashCode = hashCode * 59 + this.ReclaimableMemory.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the expando as a side
-                // effect. Its hash is reference-based, which matches the reference test in Equals.
+                // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -513,7 +513,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TraversalSpec.Equals(input.TraversalSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -555,7 +555,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.TraversalSpec != null)
                     hashCode = hashCode * 59 + this.TraversalSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.TraversalSpecs.Equals(input.TraversalSpecs))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -382,7 +382,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (this.TraversalSpecs != null)
                 hashCode = (hashCode * 59) + this.TraversalSpecs.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

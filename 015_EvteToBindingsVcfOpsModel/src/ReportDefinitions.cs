@@ -135,9 +135,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(ReportDefinitions input) {
             if (input == null)
                 return false;
-            // The nested items are compared with SequenceEqual, which calls each
-            // ReportDefinition's Equals. Order matters, and extension data is compared by
-            // reference.
+            // The nested items are compared with SequenceEqual, which calls each ReportDefinition's
+            // Equals.
             return 
                 (
                     this.Links == input.Links ||
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this._ReportDefinitions.SequenceEqual(input._ReportDefinitions))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 foreach (var item in this._ReportDefinitions)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

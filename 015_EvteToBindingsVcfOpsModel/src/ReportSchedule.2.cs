@@ -534,7 +534,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 ) && 
                 ( AdditionalProperties == input.AdditionalProperties ||
                   AdditionalProperties != null && input.AdditionalProperties != null &&
-                  AdditionalProperties.Equals(input.AdditionalProperties)
+                  JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
 
     }
@@ -594,7 +594,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (WeekOfMonth != null)
                 hashCode = hashCode * 59 + WeekOfMonth.GetHashCode();
                 if (AdditionalProperties != null)
-                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
     }

@@ -909,7 +909,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.WeekOfMonth.Equals(input.WeekOfMonth)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -980,7 +980,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 {
                     // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                     // side effect.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

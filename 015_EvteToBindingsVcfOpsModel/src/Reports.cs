@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 ) && 
                 ( AdditionalProperties == input.AdditionalProperties ||
                   AdditionalProperties != null && input.AdditionalProperties != null &&
-                  AdditionalProperties.Equals(input.AdditionalProperties)
+                  JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
 
     }
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 foreach (var item in _Reports)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
     }

@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Payload.Equals(input.Payload))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Payload != null)
                     hashCode = (hashCode * 59) + this.Payload.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -700,7 +700,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ResourceStatusStates.SequenceEqual(input.ResourceStatusStates)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -746,7 +746,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.ResourceStatusStates)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,10 +202,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Depth.GetHashCode();
                 hashCode = (hashCode * 59) + this.ResourceId.GetHashCode();
-                // Skipped when there are no extra keys; a non-null expando adds its reference
-                // hash, which matches the reference-based equality above.
+                // Skipped when there are no extra keys.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // The list is compared element by element, so two separate lists with equal items
-            // match. AdditionalProperties are compared with ExpandoObject.Equals, which is
-            // reference equality. Because each instance builds its own cache, two instances whose
-            // extension data is non-null do not compare equal here.
+            // match.
             return 
                 (
                     this._ResourceIdentifiersDetails == input._ResourceIdentifiersDetails ||
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this._ResourceIdentifiersDetails)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -262,8 +262,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Strings are compared ordinally with case. The two lists are compared element by
-            // element. AdditionalProperties are compared by reference, so any instance with
-            // non-null extension data never equals another instance.
+            // element.
             return 
                 (
                     this.AdapterKindKey == input.AdapterKindKey ||
@@ -298,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -329,7 +328,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ResourceKindKey != null)
                     hashCode = hashCode * 59 + this.ResourceKindKey.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     input.ResourceTypeAttributes != null &&
                     this.ResourceTypeAttributes.SequenceEqual(input.ResourceTypeAttributes)
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.ResourceTypeAttributes)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

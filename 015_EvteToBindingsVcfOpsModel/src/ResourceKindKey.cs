@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.ResourceKind != null &&
                     this.ResourceKind.Equals(input.ResourceKind))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.ResourceKind != null)
                     hashCode = (hashCode * 59) + this.ResourceKind.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

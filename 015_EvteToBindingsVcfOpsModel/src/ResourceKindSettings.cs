@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.ResourceKindKey != null && this.ResourceKindKey.Equals(input.ResourceKindKey))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.ResourceKindKey.GetHashCode();
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ContextResourceIDs.SequenceEqual(input.ContextResourceIDs)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.ContextResourceIDs)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

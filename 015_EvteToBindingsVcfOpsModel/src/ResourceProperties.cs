@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.AdditionalProperties == input.AdditionalProperties ||
                      (this.AdditionalProperties != null &&
                       input.AdditionalProperties != null &&
-                      this.AdditionalProperties == input.AdditionalProperties)
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     );
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.ResourcePropertiesList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

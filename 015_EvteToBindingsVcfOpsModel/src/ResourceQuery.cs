@@ -924,8 +924,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     )
                 ) &&
                 (
-                    this.AdditionalProperties ==
-                    input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1009,7 +1008,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Usually null unless the instance was deserialized with properties not declared
                 // in the schema.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

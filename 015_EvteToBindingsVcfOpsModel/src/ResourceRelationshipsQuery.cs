@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         this.ResourceQuery.Equals(input.ResourceQuery))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         if (this.ResourceQuery != null)
                             hashCode = (hashCode * 59) + this.ResourceQuery.GetHashCode();
                         if (this.AdditionalProperties != null)
-                            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                         return hashCode;
                     }
                 }

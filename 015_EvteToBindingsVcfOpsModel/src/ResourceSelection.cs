@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.Type.Equals(input.Type))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

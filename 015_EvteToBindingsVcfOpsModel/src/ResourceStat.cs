@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Stat.Equals(input.Stat))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Stat != null)
                     hashCode = hashCode * 59 + this.Stat.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

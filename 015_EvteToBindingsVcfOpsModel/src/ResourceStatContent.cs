@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.StatContents.SequenceEqual(input.StatContents)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.StatContents)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 )
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                  ;
         }
 
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
             // Hash code for AdditionalProperties
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

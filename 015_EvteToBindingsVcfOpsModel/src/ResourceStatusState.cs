@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     StatusMessage.Equals(input.StatusMessage))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Reading AdditionalProperties here can build and cache the expando as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -179,8 +179,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Strings compare by value; AdditionalProperties compares by reference, so two rules
-            // carrying equal extra JSON in separate objects are not equal.
+            // Strings compare by value.
             return 
                 (
                     this.Category == input.Category ||
@@ -197,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.StringValue.Equals(input.StringValue))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,10 +219,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.CompareOperator.GetHashCode();
                 if (this.StringValue != null)
                     hashCode = hashCode * 59 + this.StringValue.GetHashCode();
-                // Hashes the ExpandoObject by reference, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -168,9 +168,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Lists are equal if they are the same reference or hold equal items in the same
-            // order; one null and one empty list are unequal. AdditionalProperties is compared by
-            // reference.
+            // Lists are equal if they are the same reference or hold equal items in the same order;
+            // one null and one empty list are unequal.
             return 
                 (
                     this.Links == input.Links ||
@@ -190,7 +189,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ResourceList.SequenceEqual(input.ResourceList)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.ResourceList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,8 +111,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Values must be the same list or hold equal items in the same order; a null list
-            // never equals an empty one. AdditionalProperties is compared by reference.
+            // Values must be the same list or hold equal items in the same order; a null list never
+            // equals an empty one.
             return 
                 (
                     this.Values == input.Values ||
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Values.SequenceEqual(input.Values)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.Values)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

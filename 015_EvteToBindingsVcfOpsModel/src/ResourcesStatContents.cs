@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The list is compared element by element. AdditionalProperties uses
-            // ExpandoObject.Equals, which is reference equality, so separate deserialized copies
-            // with extra properties compare unequal.
+            // The list is compared element by element.
             return 
                 (
                     this.ResourceStatContent == input.ResourceStatContent ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.ResourceStatContent)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -154,8 +154,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON that carries unknown members are unequal unless both have none.
             return 
                 (
                     this.Id == input.Id ||
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.Name != null && this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,9 +187,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject does not override GetHashCode, so this term hashes by
-                    // identity, as Equals compares by reference.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

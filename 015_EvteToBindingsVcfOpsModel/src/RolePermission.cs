@@ -252,9 +252,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Lists are compared element by element with SequenceEqual, so order matters. A null
-            // list and an empty list are unequal, and AdditionalProperties is compared by
-            // reference.
+            // Lists are compared element by element with SequenceEqual, so order matters.
             return 
                 (
                     this.AllowAllObjects == input.AllowAllObjects ||
@@ -281,7 +279,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.TraversalSpecInstances.SequenceEqual(input.TraversalSpecInstances)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -314,7 +312,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Lists match when both are null or their items are equal in order.
-            // AdditionalProperties are compared by reference, so two instances with unknown fields
-            // are equal only if they share one object, or both have none.
             return 
                 (
                     this.EligibleComponents == input.EligibleComponents ||
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Guids are compared item by item in order, so the same targets in a different order
-            // are not equal. AdditionalProperties match only by reference, or when both are null.
+            // are not equal.
             return 
                 (
                     this.Targets == input.Targets ||
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

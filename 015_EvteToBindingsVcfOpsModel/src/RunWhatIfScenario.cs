@@ -225,7 +225,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             // Each nested model is compared with its own Equals, and Error uses ordinal string
             // equality. The nulls of both sides are checked by the first == of each pair.
-            // AdditionalProperties must be the same reference, or both null.
             return 
                 (
                     this.ClusterDetails == input.ClusterDetails ||
@@ -252,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -287,7 +286,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

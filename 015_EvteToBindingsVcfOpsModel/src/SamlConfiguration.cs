@@ -372,7 +372,7 @@ public virtual string NameIdFormatType
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -405,7 +405,7 @@ public virtual string NameIdFormatType
                 if (this.NameIdFormatType != null)
                     hashCode = hashCode * 59 + this.NameIdFormatType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

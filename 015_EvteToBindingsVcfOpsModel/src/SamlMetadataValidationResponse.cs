@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.PreferredBinding.Equals(input.PreferredBinding))
           ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
         ;
     }
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         if (this.AdditionalProperties != null)
         {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.VidbResourceId.Equals(input.VidbResourceId))
           ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
         ;
     }
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         if (this.AdditionalProperties != null)
         {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -567,7 +567,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.WeeksOfTheMonth.SequenceEqual(input.WeeksOfTheMonth))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -612,7 +612,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // This reads AdditionalProperties, whose getter may build and cache the
                 // ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

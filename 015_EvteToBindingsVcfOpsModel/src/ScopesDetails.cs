@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 			if (input == null) {
 				return false;
 			}
-			// Lists are compared element by element using ScopeDetails.Equals. ExpandoObject has
-			// no value equality of its own, so two instances with extra members match only when
-			// they share the same object.
+			// Lists are compared element by element using ScopeDetails.Equals.
 			return
 				(
 					this._ScopesDetails == input._ScopesDetails ||
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null && input.AdditionalProperties != null &&
-						this.AdditionalProperties.Equals(input.AdditionalProperties))
+						JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null) {
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

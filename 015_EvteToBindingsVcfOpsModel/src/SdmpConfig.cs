@@ -194,9 +194,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 			if (input == null) {
 				return false;
 			}
-			// Nullable values compare by value through the lifted ==, so two nulls are equal.
-			// Credentials use CredentialParams.Equals. The ExpandoObject comparison is by
-			// reference.
+			// Nullable values compare by value through the lifted ==, so two nulls are equal. Credentials
+			// use CredentialParams.Equals.
 			return
 				(
 					this.AlternateCredentialsId == input.AlternateCredentialsId ||
@@ -229,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null && input.AdditionalProperties != null &&
-						this.AdditionalProperties.Equals(input.AdditionalProperties))
+						JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -260,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 				hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
 				hashCode = (hashCode * 59) + this.Id.GetHashCode();
 				if (this.AdditionalProperties != null) {
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

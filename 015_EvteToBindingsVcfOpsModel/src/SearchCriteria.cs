@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null && 
                 input.AdditionalProperties != null && 
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -241,10 +241,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.Value != null)
               hashCode = (hashCode * 59) + this.Value.GetHashCode();
 
-            // Uses the reference hash of the cached ExpandoObject, which is consistent with the
-            // reference-based equality above.
             if (this.AdditionalProperties != null)
-              hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+              hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
           }

@@ -409,7 +409,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null && 
                 input.AdditionalProperties != null && 
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -443,9 +443,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             
             hashCode = (hashCode * 59) + this.Uptime.GetHashCode();
 
-            // The hash of the cached ExpandoObject is reference-based.
             if (this.AdditionalProperties != null)
-              hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+              hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
           }

@@ -176,8 +176,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Parameters are compared element by element in order, and the order must match.
-            // AdditionalProperties is compared by reference, so it is equal only when both sides
-            // are null or are the same instance.
             return 
                 (
                     this.ConfigName == input.ConfigName ||
@@ -196,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Parameters.SequenceEqual(input.Parameters)
                 ) &&
                 (
-                    this.AdditionalProperties ==input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -221,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // ConfigNames must hold the same names in the same order: ["a","b"] does not equal
-            // ["b","a"]. AdditionalProperties is equal only by reference.
+            // ["b","a"].
             return 
                 (
                     this.ConfigNames == input.ConfigNames ||
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ServiceName.Equals(input.ServiceName))
                 ) &&
                 (
-                    this.AdditionalProperties ==input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.ServiceName.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     (this.ServiceName != null && this.ServiceName.Equals(input.ServiceName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.ServiceName != null)
                     hashCode = hashCode * 59 + this.ServiceName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

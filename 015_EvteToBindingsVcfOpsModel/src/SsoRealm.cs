@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.VidbResourceId.Equals(input.VidbResourceId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -410,7 +410,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.VcfInstanceId.GetHashCode();
                 hashCode = hashCode * 59 + this.VidbResourceId.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.SsoEntityType.Equals(input.SsoEntityType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     if (this.SsoEntityType != null)
                     hashCode = hashCode * 59 + this.SsoEntityType.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -98,16 +98,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Guid is a value type, so both checks compare the same value. The extension data is
-            // compared by reference, so two separately deserialized requests with extra members
-            // differ.
+            // Guid is a value type, so both checks compare the same value.
             return
                 (
                     this.VidbResourceId == input.VidbResourceId ||
                     (this.VidbResourceId.Equals(input.VidbResourceId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = (hashCode * 59) + this.VidbResourceId.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

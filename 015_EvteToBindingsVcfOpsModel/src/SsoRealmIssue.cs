@@ -133,9 +133,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // String fields use ordinal equality, and null equals only null. AdditionalProperties
-            // uses reference equality, so it matches only when both sides are null or share one
-            // object.
+            // String fields use ordinal equality, and null equals only null.
             return
                 (
                     this.AlertId == input.AlertId ||
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Severity.Equals(input.Severity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,11 +194,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 hashCode = (hashCode * 59) + this.Severity.GetHashCode();
             }
-            // ExpandoObject does not override GetHashCode, so the result follows object identity.
-            // That agrees with the reference comparison in Equals.
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -138,16 +138,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Key is compared ordinally, and two null keys count as equal. AdditionalProperties is
-            // compared by reference, so this part matches only when both sides have no undeclared
-            // fields or share the same object.
+            // Key is compared ordinally, and two null keys count as equal.
             return 
              		(
                     this.Key == input.Key ||
                     (this.Key != null &&
                     this.Key.Equals(input.Key))
                 ) && 
-                (object)this.AdditionalProperties == (object)input.AdditionalProperties 
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
             ;
         }
 
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					 hashCode = (hashCode * 59) + this.Key.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

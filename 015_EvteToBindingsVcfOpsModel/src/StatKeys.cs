@@ -136,7 +136,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             // Lists match when they are the same reference, or when both are non-null with equal
             // elements in the same order. Each element is compared with StatKey.Equals.
-            // AdditionalProperties is compared by reference.
             return 
              		(
                         this.StatKey == input.StatKey ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         input.StatKey != null &&
                         this.StatKey.SequenceEqual( input.StatKey )
                 ) && 
-                (object)this.AdditionalProperties == (object)input.AdditionalProperties 
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
             ;
         }
 
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					 					 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -134,8 +134,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Lists match when they are the same reference, or when both are non-null with equal
-            // elements in order, using each Stats element's Equals. AdditionalProperties is
-            // compared by reference.
+            // elements in order, using each Stats element's Equals.
             return 
              		(
                         this.Stat == input.Stat ||
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         input.Stat != null &&
                         this.Stat.SequenceEqual( input.Stat )
                 ) && 
-                (object)this.AdditionalProperties == (object)input.AdditionalProperties 
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
             ;
         }
 
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					 					 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         this.ConjunctionOperator.Equals(input.ConjunctionOperator))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = (hashCode * 59) + this.ConjunctionOperator.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.WrapStatValues.Equals(input.WrapStatValues))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -489,7 +489,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.WrapStatValues.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Provisioned.Equals(input.Provisioned))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -252,10 +252,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.InProgress.GetHashCode();
                     hashCode = hashCode * 59 + this.NotProvisioned.GetHashCode();
                     hashCode = hashCode * 59 + this.Provisioned.GetHashCode();
-                // Uses the reference hash of the expando object, in line with the reference
-                // comparison that Equals makes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -163,8 +163,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // DefaultPolicy uses nullable equality, so two unset values count as equal.
-            // AdditionalProperties is compared by reference, so two instances that each hold their
-            // own extra members compare unequal unless both are null.
             return 
                 base.Equals(input) && 
                 (
@@ -180,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -199,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Base PropertyCondition equality is checked first. StringValue uses ordinal,
-            // case-sensitive comparison, and AdditionalProperties compares equal only when both
-            // are null or both refer to the same object.
+            // Base PropertyCondition equality is checked first.
             return 
                 base.Equals(input) && 
                 (
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.StringValue != null)
                     hashCode = hashCode * 59 + this.StringValue.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

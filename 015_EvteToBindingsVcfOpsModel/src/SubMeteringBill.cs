@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.SubMeterings.SequenceEqual(input.SubMeterings)
                 ) && 
                 (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     }
           if (this.AdditionalProperties != null)
           {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
         return hashCode;
         }

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.SuperMetrics.SequenceEqual(input.SuperMetrics))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -609,7 +609,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.UpdateTimeUTC.Equals(input.UpdateTimeUTC)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -657,7 +657,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 }
                 hashCode = (hashCode * 59) + this.UpdateTimeUTC.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

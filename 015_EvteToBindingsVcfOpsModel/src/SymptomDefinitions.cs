@@ -148,8 +148,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Lists are compared element by element, and null equals only null.
-            // AdditionalProperties is compared by reference, so two instances with their own
-            // extension data are unequal even when the contents match.
             return
                 (
                     this.Links == input.Links ||
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     input._SymptomDefinitions != null &&
                     this._SymptomDefinitions.SequenceEqual(input._SymptomDefinitions)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this._SymptomDefinitions)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -423,7 +423,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     input.SymptomId != null &&
                     this.SymptomId.SequenceEqual(input.SymptomId)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -464,7 +464,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.SymptomId)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

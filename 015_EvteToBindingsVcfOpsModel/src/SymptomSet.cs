@@ -689,7 +689,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Value.Equals(input.Value))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -730,7 +730,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // A null Value hashes to 0. A set value uses double's hash.
                     hashCode = hashCode * 59 + this.Value.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

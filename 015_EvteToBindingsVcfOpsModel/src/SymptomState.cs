@@ -234,8 +234,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Severity is a value type, so both clauses reduce to a plain enum comparison.
-            // AdditionalProperties compares by reference, so two objects with the same unknown
-            // fields are equal only when both have none.
             return 
                 (
                     this.Condition == input.Condition ||
@@ -246,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Severity.Equals(input.Severity)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -270,9 +268,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                hashCode = hashCode * 59 + this.Severity.GetHashCode();
                if (this.AdditionalProperties != null)
                {
-                   // Hashes the ExpandoObject by reference, matching the reference comparison in
-                   // Equals.
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                }
             return hashCode;
         }

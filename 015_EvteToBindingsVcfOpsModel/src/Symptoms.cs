@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Lists compare element by element with SequenceEqual; a null list equals only another
-            // null. AdditionalProperties compares by reference.
+            // null.
             return 
                 (
                     this.Links == input.Links ||
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Symptom.SequenceEqual(input.Symptom)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                
                if (this.AdditionalProperties != null)
                {
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                }
             return hashCode;
         }

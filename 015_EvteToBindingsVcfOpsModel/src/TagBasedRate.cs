@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Value.Equals(input.Value))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -274,10 +274,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Value != null)
                     hashCode = hashCode * 59 + this.Value.GetHashCode();
 
-                // This hashes the ExpandoObject by reference, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // Lists match when both are null, the same instance, or equal element by element in
-            // order. Extra members are compared by reference, so two instances that both hold
-            // extra members are never equal unless they share one ExpandoObject.
+            // order.
             return
                 (
                     this.TaskStatusList == input.TaskStatusList ||
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this.TaskStatusList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -137,8 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // Both lists compare element by element and in order. The base stats delegate to their
-            // own Equals; a null on this side only matches a null on the other. Extra members are
-            // compared by reference.
+            // own Equals; a null on this side only matches a null on the other.
             return 
                 (
                     this.AncestorResourceKindKeys == input.AncestorResourceKindKeys ||
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this.DescendantResourceKindKeys)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -178,8 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Strings compare ordinally and case-sensitively; null matches only null. Extra
-            // members are compared by reference.
+            // Strings compare ordinally and case-sensitively; null matches only null.
             return 
                 (
                     this.Description == input.Description ||
@@ -202,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Type is always mixed in, even when unset, since it can never be null.
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.RootResourceKindKey.Equals(input.RootResourceKindKey))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.RootResourceKindKey != null)
                 hashCode = hashCode * 59 + this.RootResourceKindKey.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.SelectAllResources.Equals(input.SelectAllResources))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // still shifts the hash by one multiply.
                 hashCode = hashCode * 59 + this.SelectAllResources.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Specs.SequenceEqual(input.Specs))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.Specs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -482,10 +482,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Compares values only, not the assignment flags. An instance with a property never
-            // set equals one where it was set to null. Lists match element by element in order,
-            // and a null list matches only another null list. AdditionalProperties uses ==, so on
-            // ExpandoObject this is reference identity.
+            // Compares values only, not the assignment flags. An instance with a property never set
+            // equals one where it was set to null. Lists match element by element in order, and a
+            // null list matches only another null list.
             return 
                 (
                     DistinguishedName == input.DistinguishedName ||
@@ -562,7 +561,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Username.Equals(input.Username))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -611,7 +610,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -138,8 +138,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // Flags are ignored, so an unset name equals one explicitly set to null.
-            // AdditionalProperties is compared with ==, which on ExpandoObject is reference
-            // identity.
             return 
                 (
                     AttributeName == input.AttributeName ||
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.DirectoryName.Equals(input.DirectoryName))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.DirectoryName != null)
                     hashCode = hashCode * 59 + this.DirectoryName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

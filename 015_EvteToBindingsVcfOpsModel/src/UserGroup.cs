@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 ) && 
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.UserIds)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             ( 
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // No null check is needed here, because a null bool? returns 0 from GetHashCode.
                 hashCode = hashCode * 59 + this.SystemCreated.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

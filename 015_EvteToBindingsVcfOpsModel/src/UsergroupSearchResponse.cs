@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,10 +181,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     output = output * 59 + this.ExternalId.GetHashCode();
                 if (this.Name != null)
                     output = output * 59 + this.Name.GetHashCode();
-                // Uses the ExpandoObject's reference hash, which matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    output = output * 59 + this.AdditionalProperties.GetHashCode();
+                    output = output * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return output;
         }
         

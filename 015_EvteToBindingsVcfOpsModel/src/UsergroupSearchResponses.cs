@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.UsergroupSearchResponse.SequenceEqual(input.UsergroupSearchResponse)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this.UsergroupSearchResponse)
                         output = output * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    output = output * 59 + this.AdditionalProperties.GetHashCode();
+                    output = output * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return output;
         }
         

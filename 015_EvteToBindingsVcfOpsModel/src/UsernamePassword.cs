@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.Username.Equals(input.Username))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,10 +134,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     output = output * 59 + this.Password.GetHashCode();
                 if (this.Username != null)
                     output = output * 59 + this.Username.GetHashCode();
-                // Uses a reference hash, so the result varies between instances whenever extra
-                // fields exist.
                 if (this.AdditionalProperties != null)
-                    output = output * 59 + this.AdditionalProperties.GetHashCode();
+                    output = output * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return output;
         }
         

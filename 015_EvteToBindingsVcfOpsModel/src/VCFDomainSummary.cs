@@ -156,9 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Two null values count as equal through the == branch. AdditionalProperties is
-            // compared by reference, so two instances that each hold unknown fields compare
-            // unequal even when the contents match.
+            // Two null values count as equal through the == branch.
             return 
                 (
                     this.DomainId == input.DomainId ||
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.VcUrl.Equals(input.VcUrl))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -195,9 +193,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 }
                 // Hash code for property AdditionalProperties
                 if (this.AdditionalProperties != null) {
-                    // This uses the reference hash of the cached expando, which matches the
-                    // reference comparison that Equals uses.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -118,9 +118,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Base equality is checked first. AdditionalProperties is compared by reference, so
-            // instances that hold unknown fields never compare equal unless they share the cache
-            // object.
+            // Base equality is checked first.
             return base.Equals(input) && 
                 (
                     this.ServiceCredentialsUsed == input.ServiceCredentialsUsed ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.ServiceCredentialsUsed.Equals(input.ServiceCredentialsUsed))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 hashCode = hashCode * 59 + this.ServiceCredentialsUsed.GetHashCode();
                 // Hash code for property AdditionalProperties
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.Rates != null &&
                 input.Rates != null &&
                 this.Rates.SequenceEqual(input.Rates)
-            ) && AdditionalProperties == input.AdditionalProperties;
+            ) && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.Rates)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.ViolationPath == input.ViolationPath ||
                 (this.ViolationPath != null &&
                 this.ViolationPath.Equals(input.ViolationPath))
-            ) && AdditionalProperties == input.AdditionalProperties;
+            ) && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Reading AdditionalProperties here can trigger its lazy conversion, so
                 // GetHashCode may allocate on first call.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

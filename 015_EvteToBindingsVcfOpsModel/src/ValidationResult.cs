@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 this.InvalidAttributes != null &&
                 input.InvalidAttributes != null &&
                 this.InvalidAttributes.SequenceEqual(input.InvalidAttributes)
-            ) && AdditionalProperties == input.AdditionalProperties;
+            ) && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.InvalidAttributes)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

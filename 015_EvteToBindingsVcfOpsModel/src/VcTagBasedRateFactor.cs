@@ -136,15 +136,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The base TagBasedRate fields must match first; extension data is compared by
-            // reference only.
+            // The base TagBasedRate fields must match first.
             return base.Equals(input) && 
                 (
                     this.ChargeAppliesType == input.ChargeAppliesType ||
                     this.ChargeAppliesType.Equals(input.ChargeAppliesType)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 int hashCode = base.GetHashCode();
                     hashCode = hashCode * 59 + this.ChargeAppliesType.GetHashCode();
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -710,8 +710,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
       // For each property the check passes when both sides are null or the same reference, or when
       // the left side's Equals accepts the right. String comparison here is ordinal and
       // case-sensitive. The presence flags are ignored, so an unassigned property equals one
-      // explicitly set to null. AdditionalProperties is compared with ==, which for ExpandoObject
-      // compares references, and each instance builds its own expando on first read.
+      // explicitly set to null.
       return 
           (
               this.Appliance == input.Appliance ||              (this.Appliance != null &&
@@ -797,7 +796,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
               this.VcfEndpoint == input.VcfEndpoint ||              (this.VcfEndpoint != null &&
               this.VcfEndpoint.Equals(input.VcfEndpoint))
           ) && 
-           ( AdditionalProperties == input.AdditionalProperties
+           ( JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -858,7 +857,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
           hashCode = hashCode * 59 + this.VcfEndpoint.GetHashCode();
         // Reading this property here converts and caches the extension data as a side effect.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -433,7 +433,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -461,7 +461,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Reading AdditionalProperties here can create and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Roles.SequenceEqual(input.Roles))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in this.Roles)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                      this.VcfHostName.Equals(input.VcfHostName))
                 ) && 
 !(
-                    this.AdditionalProperties != input.AdditionalProperties
+                    !Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.VcfHostName != null)
                     hashCode = (hashCode * 59) + this.VcfHostName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -200,8 +200,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Nested specs compare through their own Equals, so a VcfComponentSpec here also
-            // counts extra properties by reference.
             return 
                 (
                     this.CertificateAuthoritiesSpec == input.CertificateAuthoritiesSpec ||
@@ -219,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                      this.VcfComponentSpec.Equals(input.VcfComponentSpec))
                 ) && 
 !(
-                    this.AdditionalProperties != input.AdditionalProperties
+                    !Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -239,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.VcfComponentSpec != null)
                     hashCode = (hashCode * 59) + this.VcfComponentSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -572,7 +572,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.VcfDomainId.Equals(input.VcfDomainId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -613,10 +613,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.UserName.GetHashCode();
                 if (this.VcfDomainId != null)
                     hashCode = hashCode * 59 + this.VcfDomainId.GetHashCode();
-                // Mixing in the reference-based hash of this ExpandoObject means two instances
-                // that compare equal can hash differently whenever either holds extension data.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

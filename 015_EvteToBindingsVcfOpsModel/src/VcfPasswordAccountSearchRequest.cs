@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.VcfDomainId.Equals(input.VcfDomainId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -354,7 +354,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.VcfDomainId != null)
                     hashCode = (hashCode * 59) + this.VcfDomainId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 )
             );
         }
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     foreach (var item in _VcfRoleAssignments)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -153,8 +153,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Strings compare by value, but AdditionalProperties compares by reference, so two
-            // instances with the same extra fields are equal only when both have none.
             return 
                 (
                     this.CurrentPassword == input.CurrentPassword ||
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.UserName.Equals(input.UserName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.UserName != null)
                     hashCode = hashCode * 59 + this.UserName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -272,9 +272,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Nullable and value fields compare by value, and two nulls are equal;
-            // AdditionalProperties compares by reference, so extra fields match only when both are
-            // null.
+            // Nullable and value fields compare by value, and two nulls are equal.
             return 
                 (
                     this.BuildNumber == input.BuildNumber ||
@@ -316,7 +314,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.ReleasedDate.Equals(input.ReleasedDate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -344,7 +342,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.ReleaseName.GetHashCode();
                 hashCode = (hashCode * 59) + this.ReleasedDate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

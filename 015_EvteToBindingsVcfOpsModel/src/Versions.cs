@@ -82,15 +82,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       if (input == null)
         return false;
 
-      // Lists compare element by element, in order. Extra properties compare by reference, so they
-      // match only when both are null or the same instance.
+      // Lists compare element by element, in order.
       return 
           (
               this.Values == input.Values ||
               this.Values != null &&
               input.Values != null &&
               this.Values.SequenceEqual(input.Values)
-          ) && (AdditionalProperties == input.AdditionalProperties);
+          ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
           foreach (var item in this.Values)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null) {
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

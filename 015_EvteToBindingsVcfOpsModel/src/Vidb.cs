@@ -245,8 +245,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         return false;
 
       // Each pair matches when both are null or both hold equal values. Set flags are ignored, so
-      // an unset field equals one set to the same default. Extra properties compare by reference
-      // only.
+      // an unset field equals one set to the same default.
       return 
           (
               this.DeploymentType == input.DeploymentType ||
@@ -292,7 +291,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
               this.VidbStatus == input.VidbStatus ||
               (this.VidbStatus != null &&
               this.VidbStatus.Equals(input.VidbStatus))
-          ) && (AdditionalProperties == input.AdditionalProperties);
+          ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -320,7 +319,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         if (this.VidbStatus != null)
           hashCode = hashCode * 59 + this.VidbStatus.GetHashCode();
         if (this.AdditionalProperties != null) {
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -264,7 +264,7 @@ public class VidbGroup : IExtensionData, IEquatable<VidbGroup>, IValidatableObje
       
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
             }
 
@@ -290,7 +290,7 @@ public class VidbGroup : IExtensionData, IEquatable<VidbGroup>, IValidatableObje
                     foreach (var item in this.Roles)
                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                   }
             }

@@ -197,7 +197,7 @@ public class VidbGroups : IExtensionData, IEquatable<VidbGroups>, IValidatableOb
       
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
             }
 
@@ -220,7 +220,7 @@ public class VidbGroups : IExtensionData, IEquatable<VidbGroups>, IValidatableOb
                     foreach (var item in this._VidbGroups)
                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                   }
             }

@@ -170,8 +170,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that each carry
-            // extension data are equal only if they share the same ExpandoObject.
             return 
                 ( 
                     this.Filters == input.Filters ||
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.SearchTerms.Equals(input.SearchTerms))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -207,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     hashCode = hashCode * 59 + this.SearchTerms.GetHashCode();
                 // Hash code generation for property AdditionalProperties
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

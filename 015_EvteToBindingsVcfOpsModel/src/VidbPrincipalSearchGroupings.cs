@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AnyOf.SequenceEqual(input.AnyOf))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Hash code generation for property AdditionalProperties
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

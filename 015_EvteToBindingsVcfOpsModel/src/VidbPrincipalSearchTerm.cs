@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Terms.SequenceEqual(input.Terms))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Hash code generation for property AdditionalProperties
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     (this.SmartDataCollectionEnabled.Equals(input.SmartDataCollectionEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 hashCode = (hashCode * 59) + this.SmartDataCollectionEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // One list null and the other not gives false. SequenceEqual checks order and uses
-            // each VvfAccount's Equals, so two accounts that both carry unknown fields compare
-            // unequal.
+            // One list null and the other not gives false.
             return 
                 (
                     this.Accounts == input.Accounts ||
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 ) 
                 && (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     foreach (var item in this.Accounts)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 )
                 && (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.Tls != null)
                     hashCode = hashCode * 59 + this.Tls.GetHashCode();
                 if (this.AdditionalProperties != null)
-                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

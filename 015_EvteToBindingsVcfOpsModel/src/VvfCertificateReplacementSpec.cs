@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                  )
                  &&
                   (
-                  object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  )
                 );
         }
@@ -138,11 +138,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (this.IngressType != null)
                     hashCode = hashCode * 59 + this.IngressType.GetHashCode();
 
-                // Reading AdditionalProperties here can build and cache the ExpandoObject as a
-                // side effect; its hash is by reference, consistent with the reference test in
-                // Equals.
+                // Reading AdditionalProperties here can build and cache the ExpandoObject as a side
+                // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                   this.Certificates.SequenceEqual(input.Certificates))
                 ) &&
                   (
-                  object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                  )
                  &&
                   (
-                  object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  )
                 );
         }
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.UserName.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Status.Equals(input.Status)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // An enum backed by int hashes to its numeric value, as in RUNNING giving 4.
             hashCode = (hashCode * 59) + this.Status.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

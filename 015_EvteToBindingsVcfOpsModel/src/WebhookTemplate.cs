@@ -206,8 +206,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Each template matches when both sides are the same reference, both are null, or this
-            // side's Equals agrees. AdditionalProperties is compared with ==, which is reference
-            // equality for ExpandoObject.
+            // side's Equals agrees.
             return base.Equals(input) &&
 
                 (
@@ -234,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.UpdatedAlertTemplate.Equals(input.UpdatedAlertTemplate))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -256,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (this.UpdatedAlertTemplate != null)
                 hashCode = hashCode * 59 + this.UpdatedAlertTemplate.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Url uses ordinal string equality, with null equal to null. AdditionalProperties
-            // matches only when both are null or the same instance.
+            // Url uses ordinal string equality, with null equal to null.
             return
                 (
                     this.Url == input.Url ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Url.Equals(input.Url))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.Url != null)
                     hashCode = hashCode * 59 + this.Url.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -594,7 +594,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.WorkloadCapacityLocation.Equals(input.WorkloadCapacityLocation))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -641,7 +641,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // AdditionalProperties here may build and cache the expando object as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

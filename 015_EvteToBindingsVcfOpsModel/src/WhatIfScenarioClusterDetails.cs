@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                  (
                      AdditionalProperties == input.AdditionalProperties ||
                      (AdditionalProperties != null &&
-                     AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                  );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (ServerRecommendations != null)
                     hashCode = hashCode * 59 + ServerRecommendations.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 
                 return hashCode;
             }

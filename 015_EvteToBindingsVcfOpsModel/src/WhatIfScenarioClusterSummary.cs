@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                  (
                      AdditionalProperties == input.AdditionalProperties ||
                      (AdditionalProperties != null &&
-                     AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                  );
         }
 
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 if (InstanceDetails != null)
                     hashCode = hashCode * 59 + InstanceDetails.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 
                 return hashCode;
             }

@@ -373,7 +373,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.VmStorageConfig.Equals(input.VmStorageConfig)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
     
@@ -410,7 +410,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // Reading AdditionalProperties here can trigger the one-time ExpandoObject
                 // conversion as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

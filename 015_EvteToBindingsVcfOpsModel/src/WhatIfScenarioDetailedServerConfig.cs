@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     Year.Equals(input.Year))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                    );
         }
 
@@ -227,10 +227,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + Model.GetHashCode();
                 if (Year != null)
                     hashCode = hashCode * 59 + Year.GetHashCode();
-                // Uses the reference hash of the cached ExpandoObject, consistent with the
-                // reference comparison in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.ScenarioFit.Equals(input.ScenarioFit))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // This term is skipped when there are no extra fields, which keeps the hash in
                 // step with Equals for instances read without unknown members.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.VcfClusterSettings.Equals(input.VcfClusterSettings))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Reading AdditionalProperties here can build and cache the ExpandoObject as a side
             // effect.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.ServerCount != null &&
                     this.ServerCount.Equals(input.ServerCount))
                 ) &&
-           ( this.AdditionalProperties == input.AdditionalProperties );
+           ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.ServerCount.GetHashCode();
                 // Reading this property may build the expando, so hashing can allocate.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

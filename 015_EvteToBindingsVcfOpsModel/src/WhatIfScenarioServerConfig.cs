@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     (this.StorageInGb != null &&
                     this.StorageInGb.Equals(input.StorageInGb))
                 ) &&
-           ( this.AdditionalProperties == input.AdditionalProperties );
+           ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -378,7 +378,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = (hashCode * 59) + this.SocketsCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.StorageInGb.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

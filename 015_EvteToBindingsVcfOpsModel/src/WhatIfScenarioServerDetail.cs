@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					(this.ServerCount.Equals(input.ServerCount))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					hashCode = hashCode * 59 + this.ServerConfig.GetHashCode();
 				hashCode = hashCode * 59 + this.ServerCount.GetHashCode();
                 if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 					this.TotalCost.Equals(input.TotalCost))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				// list.
 				hashCode = hashCode * 59 + this.TotalCost.GetHashCode();
                 if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     this.HypotheticalNewClusterConfig.Equals(input.HypotheticalNewClusterConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,10 +194,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                     hashCode = hashCode * 59 + this.DataCenterId.GetHashCode();
                 if (this.HypotheticalNewClusterConfig != null)
                     hashCode = hashCode * 59 + this.HypotheticalNewClusterConfig.GetHashCode();
-                // Hashing the cached ExpandoObject is reference-based, so it agrees with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.StartTime.Equals(input.StartTime))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -315,7 +315,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             // Value-typed and string members compare by value, and null equals null. ErrorCause
             // compares element by element with SequenceEqual, so order matters.
-            // AdditionalProperties compares by reference.
             return 
                 (
                     this.Category == input.Category ||                    
@@ -358,7 +357,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.State.Equals(input.State))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -395,7 +394,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.State != null)
                     hashCode = (hashCode * 59) + this.State.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -176,7 +176,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // Strings compare ordinal and case-sensitive, and null equals null.
-            // AdditionalProperties compares by reference.
             return 
                 (
                     this.EventId == input.EventId ||
@@ -199,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.MessageId.Equals(input.MessageId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (this.MessageId != null)
                     hashCode = (hashCode * 59) + this.MessageId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

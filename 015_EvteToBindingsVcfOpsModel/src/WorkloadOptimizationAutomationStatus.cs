@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.AutomationEnabled.Equals(input.AutomationEnabled))
                 )                && (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject uses reference hashing, so equal contents in different
-                    // instances produce different hashes.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -164,8 +164,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The base class fields are compared first. AdditionalProperties is compared with ==,
-            // so two distinct ExpandoObject instances are unequal even when their contents match.
+            // The base class fields are compared first.
             return base.Equals(input) &&
                 (
                     this.OptimizationType == input.OptimizationType ||
@@ -173,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // for objects built in code.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     this.Rel.Equals(input.Rel))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // No null check is needed, because a null nullable enum gives a hash code of 0.
                 hashCode = hashCode * 59 + this.Rel.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,9 +116,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Lists compare element by element, but the additional properties compare by
-            // reference, so two objects read from identical JSON with extra fields are unequal
-            // unless both have none.
             return
                 (
                     this._SsoRealms == input._SsoRealms ||
@@ -127,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

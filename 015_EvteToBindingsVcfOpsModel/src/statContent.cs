@@ -191,9 +191,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Lists compare element by element and in order; additional properties compare by
-            // reference, so instances carrying extra fields are equal only when they share the
-            // same expando.
+            // Lists compare element by element and in order.
             return
                 (
                     this.Data == input.Data ||
@@ -220,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -259,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

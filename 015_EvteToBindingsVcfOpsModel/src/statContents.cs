@@ -113,9 +113,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Items compare in order with StatContent.Equals; additional properties compare by
-            // reference, so extra fields read from two identical documents make the objects
-            // unequal.
+            // Items compare in order with StatContent.Equals.
             return
                 (
                     this.StatContent == input.StatContent ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;
