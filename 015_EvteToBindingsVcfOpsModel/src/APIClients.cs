@@ -282,10 +282,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			if (input == null)
 				return false;
 
-			// The comparison ignores case and depends on the formatting of the other side's
-			// ToJson. A typed ApiClients produces indented output, so it matches only if the
-			// wrapped text uses the same layout.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// A typed ApiClients produces indented output, so it matches only if the wrapped text uses the
+			// same layout.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

@@ -255,9 +255,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other side's ToJson output, ignoring case. For a plain
-        /// model that output is indented JSON, so a compact string that is otherwise the same does
-        /// not match.
+        /// Compares the stored text with the other side's ToJson output. For a plain model that
+        /// output is indented JSON, so a compact string that is otherwise the same does not match.
         /// </summary>
         public bool Equals(AccessTokenDetails input)
         {
@@ -267,14 +266,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             var thisJson = this._jsonString;
             var thatJson = input.ToJson();
 
-            return (string.Compare(thisJson, thatJson, System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(thisJson, thatJson, System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal yet can hash differently. A null string passed to
-            // the constructor throws here.
+            // A null string passed to the constructor throws here.
             return this._jsonString.GetHashCode();
         }
 

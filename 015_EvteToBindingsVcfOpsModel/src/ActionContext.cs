@@ -249,8 +249,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Text comparison ignoring case against the other side's ToJson output, which is indented
-        /// for a plain model.
+        /// Text comparison against the other side's ToJson output, which is indented for a plain
+        /// model.
         /// </summary>
         public bool Equals(ActionContext input)
         {
@@ -260,12 +260,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             var thisJson = this._jsonString;
             var thatJson = input.ToJson();
 
-            return (string.Compare(thisJson, thatJson, System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(thisJson, thatJson, System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -455,8 +455,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Ignores case and compares against the other side's ToJson, which for a plain model is
-        /// indented JSON. Formatting differences alone make the two unequal.
+        /// Formatting differences alone make the two unequal.
         /// </summary>
         public bool Equals(ActionContextField input)
         {
@@ -466,12 +465,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             var thisJson = this._jsonString;
             var thatJson = input.ToJson();
 
-            return (string.Compare(thisJson, thatJson, System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(thisJson, thatJson, System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals. Throws if the wrapper was built with a null string.
+            // Throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

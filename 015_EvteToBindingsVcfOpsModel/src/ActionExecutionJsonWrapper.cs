@@ -97,10 +97,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // The match is case-insensitive over the whole text, so differences in whitespace make
-            // the objects unequal, while differences only in letter case do not.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +107,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A wrapper constructed with null JSON throws here. This hash is case-sensitive while
-            // Equals ignores case.
+            // A wrapper constructed with null JSON throws here.
             return this._jsonString.GetHashCode();
         }
 

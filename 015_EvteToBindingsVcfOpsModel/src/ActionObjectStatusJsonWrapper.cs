@@ -136,10 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // The other side is turned into its JSON and compared as text, ignoring case, so
-            // whitespace or property order differences make two equivalent objects unequal, while
-            // differences only in letter case do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -149,8 +146,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string, so two wrappers that compare equal through the
-            // case-insensitive check above may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // Case-insensitive text comparison with the other object's JSON; any formatting
-            // difference makes the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any formatting difference makes the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -113,7 +112,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, which is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

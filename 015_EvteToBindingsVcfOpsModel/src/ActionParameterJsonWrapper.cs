@@ -132,10 +132,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // Compares text, ignoring case, with the other object's JSON; a plain ActionParameter
-            // produces indented output, so it matches only if the wrapped string has the same
-            // layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with the other object's JSON; a plain ActionParameter produces indented
+            // output, so it matches only if the wrapped string has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -145,7 +144,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the exact text, which does not follow the case-insensitive equality above.
             return _jsonString.GetHashCode();
         }
 

@@ -79,11 +79,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, on the whole text. Any difference in
-            // whitespace, property order or indentation makes two instances unequal even when the
-            // data matches. For a plain ActionPopulation, input.ToJson() is its indented
-            // Newtonsoft output.
-            return string.Compare( this._jsonString, input.ToJson() , StringComparison.OrdinalIgnoreCase ) == 0;
+            // The comparison is ordinal, on the whole text. Any difference in whitespace, property
+            // order or indentation makes two instances unequal even when the data matches. For a
+            // plain ActionPopulation, input.ToJson() is its indented Newtonsoft output.
+            return string.Compare( this._jsonString, input.ToJson() , StringComparison.Ordinal ) == 0;
         }
 
         /// <summary>
@@ -92,7 +91,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string with the default case-sensitive string hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -354,7 +354,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         return _jsonString;
      }
      /// <summary>
-     /// Returns true if the serialized json strings of the given objects are the same. Comparison is case-insensitive.
+     /// Returns true if the serialized json strings of the given objects are the same.
      /// </summary>
      /// <param name="input">Object to be compared.</param>
      /// <returns>Boolean</returns>
@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
      }
 
      /// <summary>
-     /// Returns true if the serialized json strings of the given objects are the same. Comparison is case-insensitive.
+     /// Returns true if the serialized json strings of the given objects are the same.
      /// </summary>
      /// <param name="input">Object to be compared.</param>
      /// <returns>Boolean</returns>
@@ -376,11 +376,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
        if (input == null)
            return false;
 
-        // Compares this text with whatever the other object serializes to, ignoring case. Another
-        // wrapper gives back its raw text, while a plain model gives its own serialized form. So
-        // two wrappers are equal only when their texts match apart from letter case, and differing
-        // whitespace makes them unequal.
-        return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares this text with whatever the other object serializes to. Another wrapper gives
+        // back its raw text, while a plain model gives its own serialized form. So two wrappers are
+        // equal only when their texts match, and differing whitespace makes them unequal.
+        return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
      }
 
      /// <summary>
@@ -389,7 +388,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
      /// <returns>Hash code</returns>
      public override int GetHashCode()
      {
-       // Hashes the raw text with the default string hash, which is case-sensitive.
        return _jsonString.GetHashCode();
      }
 

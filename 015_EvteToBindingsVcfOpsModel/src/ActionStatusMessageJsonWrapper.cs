@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         return _jsonString;
      }
      /// <summary>
-     /// Returns true if the serialized json strings of the given objects are the same. Comparison is case-insensitive.
+     /// Returns true if the serialized json strings of the given objects are the same.
      /// </summary>
      /// <param name="input">Object to be compared.</param>
      /// <returns>Boolean</returns>
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
      }
 
      /// <summary>
-     /// Returns true if the serialized json strings of the given objects are the same. Comparison is case-insensitive.
+     /// Returns true if the serialized json strings of the given objects are the same.
      /// </summary>
      /// <param name="input">Object to be compared.</param>
      /// <returns>Boolean</returns>
@@ -123,9 +123,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
            return false;
 
         // Another wrapper gives back its raw text, while a plain message gives its indented
-        // serialization. The texts must match apart from letter case, so whitespace differences
-        // make them unequal.
-        return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // serialization. The texts must match, so whitespace differences make them unequal.
+        return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
      }
 
      /// <summary>
@@ -134,8 +133,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
      /// <returns>Hash code</returns>
      public override int GetHashCode()
      {
-       // Uses the default string hash, which is case-sensitive. It throws when the wrapped text is
-       // null.
+       // It throws when the wrapped text is null.
        return _jsonString.GetHashCode();
      }
 

@@ -128,7 +128,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Equality compares JSON text while ignoring case, including the case of values.
         /// Formatting differences such as whitespace or member order make otherwise equal documents
         /// unequal.
         /// </summary>
@@ -137,10 +136,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // For a plain AdapterInstance argument, the comparison uses its indented
-            // serialization. Case-insensitive equality does not match the case-sensitive string
-            // hash below, so two instances can be equal yet hash differently.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain AdapterInstance argument, the comparison uses its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

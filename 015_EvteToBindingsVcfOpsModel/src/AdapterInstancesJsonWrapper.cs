@@ -56,15 +56,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the raw text with the other model's JSON, ignoring case;
-            // formatting or field order differences make equal data compare unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the raw text with the other model's JSON; formatting or field order
+            // differences make equal data compare unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, so two wrappers equal under the
-            // case-insensitive compare can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -134,8 +134,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the raw text with the other model's JSON ignoring case; whitespace, indentation
-        /// or field order differences make equal data unequal.
+        /// Compares the raw text with the other model's JSON; whitespace, indentation or field
+        /// order differences make equal data unequal.
         /// </summary>
         public bool Equals(AdapterKind input)
         {
@@ -143,13 +143,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             // Against another wrapper this compares the two raw strings; against a plain
             // AdapterKind it compares with its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so two wrappers equal under the case-insensitive compare can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

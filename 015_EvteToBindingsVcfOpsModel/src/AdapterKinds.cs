@@ -239,9 +239,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null) return false;
 
-            // Compares the stored text with the other object's JSON ignoring case, so formatting
-            // or member order differences make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON, so formatting or member order
+            // differences make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

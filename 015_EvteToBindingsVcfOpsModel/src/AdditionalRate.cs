@@ -271,9 +271,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null) return false;
 
-            // Case-insensitive text comparison with the other object's JSON; whitespace or member
-            // order differences count as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member order differences count as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -282,8 +281,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, so two wrappers that Equals treats as equal through case
-            // differences can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -50,8 +50,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the stored string with the other object's ToJson output, ignoring case, so a
-        /// wrapper can equal a normal filter that serializes to the same text.
+        /// Compares the stored string with the other object's ToJson output so a wrapper can equal
+        /// a normal filter that serializes to the same text.
         /// </summary>
         public override bool Equals(object input)
         {
@@ -65,12 +65,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw string, so two wrappers whose JSON differs only in case compare equal but
-        /// may hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

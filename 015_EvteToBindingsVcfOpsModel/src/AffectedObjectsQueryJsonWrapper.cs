@@ -49,8 +49,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares case-insensitively against input.ToJson(); the base ToJson uses indented
-        /// formatting, so equal content in different whitespace is not equal.
+        /// Compares against input.ToJson(); the base ToJson uses indented formatting, so equal
+        /// content in different whitespace is not equal.
         /// </summary>
         public new bool Equals(AffectedObjectsQuery input)
         {
@@ -59,11 +59,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw string case-sensitively, which is stricter than Equals.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

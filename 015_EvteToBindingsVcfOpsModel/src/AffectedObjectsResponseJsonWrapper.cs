@@ -61,9 +61,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// The wrapped string is compared, ignoring case, against the other object's ToJson. For a
-        /// plain response this is the indented serializer output, so compact wrapped JSON never
-        /// matches it.
+        /// The wrapped string is compared against the other object's ToJson. For a plain response
+        /// this is the indented serializer output, so compact wrapped JSON never matches it.
         /// </summary>
         public new bool Equals(AffectedObjectsResponse input)
         {
@@ -72,7 +71,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

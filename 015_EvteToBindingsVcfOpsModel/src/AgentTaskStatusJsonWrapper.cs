@@ -127,10 +127,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equal when the stored text matches the other object's ToJson text, ignoring case. A
-            // plain AgentTaskStatus gives indented serializer output, so it matches only text
-            // formatted the same way.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the stored text matches the other object's ToJson text. A plain
+            // AgentTaskStatus gives indented serializer output, so it matches only text formatted
+            // the same way.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -140,8 +140,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal hash of the text, while Equals ignores case, so texts differing only in case
-            // are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text match against the other object's ToJson; a typed instance
-            // yields indented serializer output, so it matches only identically formatted text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance yields indented serializer output, so it matches only identically
+            // formatted text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -91,8 +91,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal, case-sensitive hash while Equals ignores case; a null wrapped string throws
-            // here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -107,9 +107,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Text compared ignoring case only; spacing or property order differences make
-            // logically equal JSON unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text compared only; spacing or property order differences make logically equal JSON
+            // unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +118,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so equal objects may
-            // produce different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the raw texts ordinally, ignoring case. Any difference in whitespace or key
-            // order makes them unequal. A plain model's ToJson output is indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw texts ordinally. Any difference in whitespace or key order makes
+            // them unequal. A plain model's ToJson output is indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// </inheritdoc>

@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Comparison is ordinal and ignores case over the full text; any change in whitespace
-            // or key order makes the result unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any change in whitespace or key order makes the result unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,7 +122,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code value.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, so equal values may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -276,10 +276,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of whole JSON texts, so the same
-            // data with different whitespace or key order compares unequal, while values differing
-            // only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -288,8 +285,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code value.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still hash differently; it also throws when the wrapped text is null.
+            // It also throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

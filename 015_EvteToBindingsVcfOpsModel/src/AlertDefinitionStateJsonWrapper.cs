@@ -113,10 +113,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The text is compared case-insensitively with the other side's ToJson. A plain
-            // AlertDefinitionState serializes indented, so whitespace or property-order
-            // differences make the result unequal even for the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared with the other side's ToJson. A plain AlertDefinitionState
+            // serializes indented, so whitespace or property-order differences make the result
+            // unequal even for the same data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The text is compared case-insensitively with the other side's ToJson. Formatting or
-            // property-order differences make the result unequal even when the data matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared with the other side's ToJson. Formatting or property-order
+            // differences make the result unequal even when the data matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -403,10 +403,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
 
-            // The wrapper equals any AlertGroup whose ToJson text matches, ignoring case, under an
-            // ordinal compare. A plain AlertGroup serializes indented, so a compact wrapped string
-            // will not match a typed object with the same fields.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapper equals any AlertGroup whose ToJson text matches under an ordinal compare.
+            // A plain AlertGroup serializes indented, so a compact wrapped string will not match a
+            // typed object with the same fields.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -696,9 +696,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
 
-            // This compares, ignoring case, against the other object's ToJson. A typed AlertGroups
-            // produces indented JSON, so formatting differences alone make the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares against the other object's ToJson. A typed AlertGroups produces
+            // indented JSON, so formatting differences alone make the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -196,10 +196,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Comparison is on raw text, ignoring case only; whitespace, property order or
-            // indentation differences make equal data compare unequal. A typed Alert serializes
-            // indented, so compact wrapped JSON will not match it.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on raw text only; whitespace, property order or indentation differences
+            // make equal data compare unequal. A typed Alert serializes indented, so compact
+            // wrapped JSON will not match it.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -208,9 +208,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal but may hash differently and land in different
-            // hash buckets.
             return _jsonString.GetHashCode();
         }
 

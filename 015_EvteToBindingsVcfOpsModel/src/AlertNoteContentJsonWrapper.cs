@@ -82,9 +82,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         return false;
       }
 
-      // Ordinal, case-insensitive comparison of the raw texts. Formatting differences make two
-      // texts unequal.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Formatting differences make two texts unequal.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -93,7 +92,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Case-sensitive, unlike Equals.
       return  this._jsonString.GetHashCode();
     }
 

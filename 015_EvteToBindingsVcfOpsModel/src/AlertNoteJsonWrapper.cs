@@ -212,10 +212,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         return false;
       }
 
-      // Compares the raw text with the other object's ToJson using ordinal, case-insensitive
-      // matching. A plain AlertNote produces indented output, so it matches only if the text is
-      // formatted the same way. Key order and whitespace count.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // A plain AlertNote produces indented output, so it matches only if the text is formatted the
+      // same way. Key order and whitespace count.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -224,8 +223,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // The hash is case-sensitive, while Equals ignores case, so texts that differ only in case
-      // compare equal but can hash differently. This throws when the wrapped text is null.
+      // This throws when the wrapped text is null.
       return  this._jsonString.GetHashCode();
     }
 

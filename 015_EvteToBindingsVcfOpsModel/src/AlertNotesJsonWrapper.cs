@@ -67,10 +67,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the raw text case-insensitively against the other object's ToJson. A
-            // wrapper and a normal model are equal only when the serialized forms match, including
-            // whitespace, because the base class writes indented output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson. A wrapper and a normal model
+            // are equal only when the serialized forms match, including whitespace, because the
+            // base class writes indented output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +79,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string. The hash
-            // is case-sensitive, while Equals ignores case.
+            // Throws NullReferenceException if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, checked against the other object's
-            // ToJson. A normal query matches only if its indented serialization is identical to
-            // this text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, checked against the other object's ToJson. A normal query
+            // matches only if its indented serialization is identical to this text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,9 +88,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException for a wrapper built from a null string. The hash is
-            // case-sensitive while Equals ignores case, so strings that are equal under Equals can
-            // hash differently.
+            // Throws NullReferenceException for a wrapper built from a null string.
             return this._jsonString.GetHashCode();
         }
 

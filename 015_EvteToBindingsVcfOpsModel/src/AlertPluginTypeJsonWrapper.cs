@@ -114,17 +114,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Equality compares the stored text with the other object's ToJson output, ordinal and
-        /// ignoring case. Whitespace or member-order differences therefore make two equivalent
-        /// documents unequal, and a typed AlertPluginType matches only if its indented output is
-        /// identical text.
+        /// Equality compares the stored text with the other object's ToJson output, ordinal.
+        /// Whitespace or member-order differences therefore make two equivalent documents unequal,
+        /// and a typed AlertPluginType matches only if its indented output is identical text.
         /// </summary>
         public bool Equals(AlertPluginType input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -147,10 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of raw text, so whitespace or key
-            // order differences make two otherwise equal documents unequal, while differences only
-            // in letter case compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -160,9 +157,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still produce different hash codes when their text differs only in letter
-            // case.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -89,10 +89,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text to the other object's Json ignoring case; for a plain
-            // AlertPluginTypes that is indented serializer output, so it matches only wrapped text
-            // with the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text to the other object's Json; for a plain AlertPluginTypes that
+            // is indented serializer output, so it matches only wrapped text with the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -102,8 +101,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive and throws on null text, so it is not consistent with the
-            // case-insensitive Equals above.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

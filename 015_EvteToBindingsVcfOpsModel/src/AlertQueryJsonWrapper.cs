@@ -250,15 +250,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares texts, not fields, ignoring letter case: the same data with other spacing
-            // or key order is unequal, while texts that differ only in case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two wrappers that differ only in letter case are equal yet
-            // may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -97,15 +97,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares whole texts ignoring letter case, so the same data formatted differently is
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares whole texts, so the same data formatted differently is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, so wrappers that are equal when case is ignored may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -61,13 +61,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Boolean</returns>
         public bool Equals(AlertTypeFilter input) {
             // Accepts any AlertTypeFilter, so a wrapper can match a plain filter whose indented
-            // ToJson text equals the wrapped string, ignoring case.
+            // ToJson text equals the wrapped string.
             if (input == null)
                 return false;
 
             // The other side is reached through the virtual ToJson, so comparing against another
             // wrapper compares the two raw strings.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

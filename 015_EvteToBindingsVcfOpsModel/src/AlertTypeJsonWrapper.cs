@@ -85,10 +85,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case over the whole text, so whitespace or key
-            // order differences make two equal payloads unequal. For a plain AlertType the other
-            // side is its indented serializer output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain AlertType the other side is its indented serializer output.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

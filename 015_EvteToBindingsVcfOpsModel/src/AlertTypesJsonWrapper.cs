@@ -44,14 +44,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's JSON ignoring case, so two payloads
-        /// that differ only in whitespace or key order are unequal.
+        /// Compares the stored text with the other object's JSON, so two payloads that differ only
+        /// in whitespace or key order are unequal.
         /// </summary>
         public bool Equals(AlertTypes input) {
             if (input == null) {
                 return false;
             }
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

@@ -64,14 +64,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Case-insensitive text comparison against the other object's ToJson output, so matching
-        /// content with different formatting is unequal.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(Alerts input) {
             if (input == null) {
                 return false;
             }
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

@@ -83,14 +83,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Equal only when the other object's ToJson output matches the stored text ignoring case;
-        /// formatting differences make them unequal.
+        /// Equal only when the other object's ToJson output matches the stored text; formatting
+        /// differences make them unequal.
         /// </summary>
         public bool Equals(ApiClient input) {
             if (input == null) {
                 return false;
             }
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {

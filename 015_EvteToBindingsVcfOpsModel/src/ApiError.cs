@@ -274,9 +274,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			if (input == null)
 				return false;
 
-			// A case-insensitive match against the other object's ToJson text, so any difference
-			// in whitespace or key order makes it unequal.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

@@ -80,10 +80,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
               return false;
             }
-            // Equality is a case-insensitive ordinal comparison of JSON text, so the same data
-            // with different whitespace or key order compares unequal, while values differing only
-            // in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -92,8 +89,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-          // equal can hash differently; a null JSON string throws here.
+          // A null JSON string throws here.
           return _jsonString.GetHashCode();
         }
 

@@ -252,11 +252,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality compares the stored text with the other object's JSON ignoring case, so
-            // whitespace or property order differences make two equivalent tokens unequal. A plain
-            // ApiToken is rendered with indented formatting, so it rarely matches a compact
-            // wrapped string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the stored text with the other object's JSON, so whitespace or
+            // property order differences make two equivalent tokens unequal. A plain ApiToken is
+            // rendered with indented formatting, so it rarely matches a compact wrapped string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -265,8 +264,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two strings differing only
-            // in case compare equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 
@@ -372,9 +370,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison, so it is sensitive to formatting and key order but
-            // not to letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -383,7 +379,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over a case-insensitive Equals; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -87,16 +87,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
            {
                return false;
            }
-           // Equality is a case-insensitive text comparison against the other side's ToJson, so
-           // whitespace or property order differences make otherwise equal objects unequal, and
-           // the result can differ depending on which side Equals is called on.
-           return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+           return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashing the raw string throws if the wrapper was built with null, and it is
-            // case-sensitive while Equals is not, so two equal wrappers differing only in case can
-            // hash differently.
             return this._jsonString.GetHashCode();  
         }
         /// <summary>

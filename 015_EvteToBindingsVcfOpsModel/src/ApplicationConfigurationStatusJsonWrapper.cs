@@ -70,14 +70,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
            {
                return false;
            }
-           // Case-insensitive text comparison with the other side's ToJson; formatting or ordering
-           // differences make it unequal, and the result depends on which side calls Equals.
-           return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+           // Formatting or ordering differences make it unequal, and the result depends on which
+           // side calls Equals.
+           return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Throws if built with null, and it is case-sensitive while Equals is not, so equal
-            // wrappers can hash differently.
             return this._jsonString.GetHashCode();  
         }
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -581,9 +581,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The texts are compared ordinally and ignoring case. For example, {"a":1} and {"A":1}
-            // are equal, but a difference in whitespace or key order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The texts are compared ordinally.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -592,7 +591,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the stored text only, with the default case-sensitive string hash.
             return _jsonString.GetHashCode();
         }
 

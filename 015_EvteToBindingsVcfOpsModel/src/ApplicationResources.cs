@@ -357,9 +357,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // This is an ordinal, case-insensitive string comparison with the other object's
-            // ToJson. The comparison is textual, not a match of JSON structure.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is textual, not a match of JSON structure.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -368,7 +367,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the raw text with the case-sensitive default. A null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

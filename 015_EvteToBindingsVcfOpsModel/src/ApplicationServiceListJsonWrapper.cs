@@ -105,10 +105,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case over the whole JSON text. A plain
-            // instance is serialized indented first, so differences in whitespace or member order
-            // make the two unequal even when the data matches.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is serialized indented first, so differences in whitespace or member
+            // order make the two unequal even when the data matches.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +116,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the stored text, which is case-sensitive, while Equals
-            // ignores case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

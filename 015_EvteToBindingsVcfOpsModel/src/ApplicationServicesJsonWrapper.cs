@@ -87,10 +87,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case over the full JSON text. A plain instance
-            // is serialized indented first, so layout or member-order differences make the two
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is serialized indented first, so layout or member-order differences
+            // make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +98,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored string and is case-sensitive, while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

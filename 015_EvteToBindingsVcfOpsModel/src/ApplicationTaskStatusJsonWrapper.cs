@@ -137,10 +137,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case, so a wrapper equals a plain model only if that model's
-            // indented serialization matches this string character for character apart from case;
-            // the same data with different spacing or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so a wrapper equals a plain model only if that model's indented
+            // serialization matches this string character for character; the same data with
+            // different spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers differing only in
-            // letter case can be equal yet hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -77,9 +77,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Text comparison ignoring case against the other side's ToJson; differently spaced
-            // but equivalent JSON compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other side's ToJson; differently spaced but equivalent
+            // JSON compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

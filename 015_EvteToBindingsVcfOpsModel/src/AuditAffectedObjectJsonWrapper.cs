@@ -146,10 +146,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case; a plain model matches only if its indented JSON equals
-            // this string apart from case, so equivalent JSON with other spacing or key order
-            // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text; a plain model matches only if its indented JSON equals this string, so
+            // equivalent JSON with other spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -157,8 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently; throws if the string is null.
+            // Throws if the string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -245,10 +245,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, so JSON that differs only in letter case, including
-            // inside string values, counts as equal. GetHashCode is case sensitive, so such equal
-            // values can still hash differently.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -125,9 +125,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive match against the other side's ToJson; a non-wrapper produces
-            // indented serialized output, so it matches only if the text lines up exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper produces indented serialized output, so it matches only if the text
+            // lines up exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash Code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so two values equal under the case-insensitive Equals may not
-            // share a hash code.
             return _jsonString.GetHashCode();
         }
 

@@ -360,10 +360,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null){
                 return false;
             }
-            // The comparison is ordinal and ignores case, against the other object's ToJson text.
-            // A plain instance matches only if its indented serialization equals the wrapped
-            // string.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against the other object's ToJson text. A plain instance
+            // matches only if its indented serialization equals the wrapped string.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -371,7 +370,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive and comes from the raw text alone.
             return this._jsonString.GetHashCode();
         }
 

@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if the JSON of both instances is equal, ignoring case
+        /// Returns true if the JSON of both instances is equal.
         /// </summary>
         /// <param name="input">Instance of AuthSources to be compared</param>
         /// <returns>Boolean</returns>
@@ -293,9 +293,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The whole text is compared ignoring case, values included, and whitespace
-            // differences make otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The whole text is compared, values included, and whitespace differences make
+            // otherwise equal JSON unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -304,8 +304,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two equal wrappers can give
-            // different hash codes; a null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -546,7 +546,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if the JSON of both instances is equal, ignoring case
+        /// Returns true if the JSON of both instances is equal.
         /// </summary>
         /// <param name="input">Instance of AuthSourcetype to be compared</param>
         /// <returns>Boolean</returns>
@@ -556,9 +556,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case is ignored across the whole text, values included, and differences in
-            // whitespace or key order make otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -567,8 +565,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so values that compare equal
-            // may not hash equal; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if the JSON of both instances is equal, ignoring case
+        /// Returns true if the JSON of both instances is equal.
         /// </summary>
         /// <param name="input">Instance of AuthSourcetypes to be compared</param>
         /// <returns>Boolean</returns>
@@ -291,9 +291,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case is ignored across the whole text, values included, and whitespace differences
-            // make otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -302,8 +300,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals ignores case, so equal wrappers may hash differently; a
-            // null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -63,16 +63,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output ignoring case, so
-        /// whitespace or member order differences make otherwise equal JSON unequal, and letter
-        /// case differences inside values are ignored.
+        /// Returns true if objects are equal
         /// </summary>
         public new bool Equals(AuthToken input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Matches the stored text against the other object's ToJson ignoring case, so any
-            // whitespace or member order difference breaks equality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches the stored text against the other object's ToJson, so any whitespace or
+            // member order difference breaks equality.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

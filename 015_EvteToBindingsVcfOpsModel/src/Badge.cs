@@ -474,9 +474,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text against the other object's ToJson ignoring case; formatting
-            // or member order differences make equal data compare unequal.
-            return string.Compare(_jsonString ,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text against the other object's ToJson; formatting or member
+            // order differences make equal data compare unequal.
+            return string.Compare(_jsonString ,input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

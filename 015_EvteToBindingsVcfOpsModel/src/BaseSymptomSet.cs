@@ -248,9 +248,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case is ignored in the text comparison, so JSON differing only in letter case counts
-            // as equal.
-            return string.Compare(_jsonString ,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString ,input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

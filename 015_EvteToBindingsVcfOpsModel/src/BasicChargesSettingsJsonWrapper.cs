@@ -50,9 +50,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares case-insensitively against the other object's ToJson output, so the same
-            // data printed with different spacing or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson output, so the same data printed with
+            // different spacing or key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

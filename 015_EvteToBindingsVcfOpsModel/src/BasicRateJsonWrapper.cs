@@ -66,9 +66,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison with the other object's ToJson, so
-            // differences in formatting or key order make two equal rates unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

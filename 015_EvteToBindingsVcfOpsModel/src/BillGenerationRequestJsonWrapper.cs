@@ -155,10 +155,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Comparison is ordinal and ignores case, so JSON differing only in letter case counts
-            // as equal, while whitespace or key order differences make two equivalent documents
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -167,8 +164,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two instances that compare
-            // equal can hash differently and collide poorly in dictionaries.
             return _jsonString.GetHashCode();
         }
 

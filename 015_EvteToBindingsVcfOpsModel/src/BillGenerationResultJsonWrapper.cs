@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case-insensitive ordinal match of raw text: formatting, whitespace or member order
-            // differences make otherwise identical JSON compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +97,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal instances are not
-            // guaranteed equal hashes.
             return _jsonString.GetHashCode();
         }
 

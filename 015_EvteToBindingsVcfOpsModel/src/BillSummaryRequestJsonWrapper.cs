@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Ignores letter case but not formatting; a plain request serializes indented, so it
-            // matches only wrapped text with identical layout.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain request serializes indented, so it matches only wrapped text with identical
+            // layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so case-only differences produce unequal hashes for
-            // equal objects.
             return _jsonString.GetHashCode();
         }
 

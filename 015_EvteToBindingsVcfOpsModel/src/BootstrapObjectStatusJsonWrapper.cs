@@ -145,9 +145,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Comparison is on text and ignores case, so differences in whitespace or member order
-            // make equal data unequal, while values differing only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -156,8 +154,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string; unlike
-            // Equals, the hash is case sensitive.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

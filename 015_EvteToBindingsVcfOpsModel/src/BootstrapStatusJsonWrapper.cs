@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison: formatting or member order differences make it
-            // false, and values differing only in case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,7 +138,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash that throws on a null stored string.
             return _jsonString.GetHashCode();
         }
 

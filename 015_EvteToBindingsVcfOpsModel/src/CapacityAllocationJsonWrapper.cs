@@ -120,9 +120,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal comparison that ignores case on the raw text, so "cpu": 5 and
-            // "cpu":5 differ only by a space yet count as unequal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -130,8 +128,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null; it is case-sensitive while Equals
-            // is not, so objects that compare equal may hash differently.
+            // This throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -73,11 +73,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON while ignoring case, so
-            // whitespace or indentation differences make objects unequal while letter case
-            // differences do not; this also means equality need not agree with the case-sensitive
-            // hash code.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -80,10 +80,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so the same data with different whitespace or key
-            // order compares unequal; for a plain instance, the compared text is its indented
-            // serialized output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so the same data with different whitespace or key order compares
+            // unequal; for a plain instance, the compared text is its indented serialized output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -92,8 +91,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string; the hash is case-sensitive
-            // even though Equals ignores case.
+            // Throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -91,10 +91,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // An ordinal comparison that ignores case between the stored text and the other
-            // object's JSON; a plain CapacityBuffer produces indented output, so it matches only
-            // when the wrapped text has exactly that layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain CapacityBuffer produces indented output, so it matches only when the wrapped
+            // text has exactly that layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +102,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public  override int GetHashCode()
         {
-            // Case-sensitive hash, whereas Equals ignores case, so two wrappers that differ only
-            // in case are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
         

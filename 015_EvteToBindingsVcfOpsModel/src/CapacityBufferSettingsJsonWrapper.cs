@@ -61,9 +61,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case; formatting or key order differences make instances
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text; formatting or key order differences make instances unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -72,8 +71,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws for a null string, and the hash is case-sensitive while equality ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

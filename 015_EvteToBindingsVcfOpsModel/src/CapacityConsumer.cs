@@ -300,10 +300,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's ToJson output, ignoring case. Text
-            // that differs in whitespace or member order is therefore unequal even when it means
-            // the same thing.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson output. Text that differs in
+            // whitespace or member order is therefore unequal even when it means the same thing.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -312,9 +311,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string. The hash is case-sensitive
-            // while Equals ignores case, so two case-variant texts compare equal but can hash
-            // differently.
+            // Throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

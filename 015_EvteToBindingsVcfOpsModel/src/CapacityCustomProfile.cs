@@ -236,9 +236,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison with the other object's ToJson
-            // output, so formatting differences make two objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -247,7 +245,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null text throws here. The hash is case-sensitive even though Equals ignores case.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

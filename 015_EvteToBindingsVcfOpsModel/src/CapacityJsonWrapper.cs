@@ -109,10 +109,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // This is a plain string comparison that ignores case, so JSON with the same meaning
-            // but different whitespace or member order counts as unequal; a null input returns
-            // false before ToJson runs.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // A null input returns false before ToJson runs.
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -120,8 +118,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null, and it is case-sensitive while
-            // Equals is not, so "A" and "a" compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -288,10 +288,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares case-insensitively with input.ToJson(). A typed CapacitySettings compares
-            // equal only if its indented serialization matches this text character for character,
-            // ignoring case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with input.ToJson(). A typed CapacitySettings compares equal only if its
+            // indented serialization matches this text character for character.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -300,7 +299,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws for a null text. The hash is case-sensitive even though Equals ignores case.
+            // Throws for a null text.
             return _jsonString.GetHashCode();
         }
 

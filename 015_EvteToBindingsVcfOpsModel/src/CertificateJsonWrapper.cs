@@ -117,10 +117,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
          {
             return false;
          }
-         // The comparison is case-insensitive ordinal text, so JSON that differs only in
-         // whitespace or key order is unequal. For a plain Certificate input, its indented ToJson
-         // output is what gets compared.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // For a plain Certificate input, its indented ToJson output is what gets compared.
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -129,8 +127,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // This hash is case-sensitive, but Equals ignores case, so two values that are equal can
-         // hash differently.
          return _jsonString.GetHashCode();
       }
 

@@ -83,10 +83,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null) return false;
 
-            // Compares the raw text with the other side's JSON, ignoring case. For a plain model,
-            // ToJson produces indented output, so whitespace differences make the objects unequal.
-            // Two null strings compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's JSON. For a plain model, ToJson produces
+            // indented output, so whitespace differences make the objects unequal. Two null strings
+            // compare equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the exact text. Text that differs only in letter case still compares equal
-            // above.
+            // Hashes the exact text.
             return _jsonString.GetHashCode();
         }
 

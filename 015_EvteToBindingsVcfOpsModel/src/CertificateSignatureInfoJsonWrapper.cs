@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null) return false;
 
-            // Case-insensitive comparison against the other side's JSON. A plain model's ToJson
-            // output is indented, so equal content with different formatting does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's ToJson output is indented, so equal content with different formatting
+            // does not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,7 +120,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the text exactly as stored, with case mattering.
             return _jsonString.GetHashCode();
         }
 

@@ -89,8 +89,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null) return false;
 
-            // Compares text ignoring case. A plain model's side is its indented ToJson output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text. A plain model's side is its indented ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

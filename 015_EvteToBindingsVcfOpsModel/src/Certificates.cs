@@ -215,9 +215,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(Certificates input) {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's serialized form ignoring case. A
-            // wrapper holding the same data with different whitespace or key order is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's serialized form. A wrapper holding
+            // the same data with different whitespace or key order is not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -215,9 +215,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(CertificatesError input) {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case of the raw text against the other object's indented
-            // serialization, so formatting differences make objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of the raw text against the other object's indented serialization,
+            // so formatting differences make objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -205,9 +205,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(Cgroups input) {
             if (input == null)
                 return false;
-            // Equal only when the text matches the other object's indented ToJson output, ignoring
-            // case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the text matches the other object's indented ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -287,10 +287,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so JSON with the same content but different spacing
-            // or property order is unequal; an indented ToJson from a plain instance rarely
-            // matches a compact string.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON with the same content but different spacing or property
+            // order is unequal; an indented ToJson from a plain instance rarely matches a compact
+            // string.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

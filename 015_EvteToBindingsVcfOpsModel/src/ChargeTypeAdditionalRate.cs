@@ -337,8 +337,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>JSON string representation of this object.</returns>
         public override string ToJson()
         {
-            // Wrapped text goes out as given; formatting and case are whatever the caller
-            // supplied.
+            // Wrapped text goes out as given.
             return this._jsonString;
         }
 
@@ -374,9 +373,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // An ordinal compare ignoring case means values differing only in letter case, such as
-            // "usage" and "USAGE", count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -385,8 +382,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hashcode.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so two wrappers that Equals reports as equal can
-            // still return different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -130,10 +130,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false; 
             }
 
-            // This compares the text, ignoring case, against the other's ToJson, so a typed model
-            // equals the wrapper only if its indented serialization matches apart from letter
-            // case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the text against the other's ToJson, so a typed model equals the
+            // wrapper only if its indented serialization matches.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -141,8 +140,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

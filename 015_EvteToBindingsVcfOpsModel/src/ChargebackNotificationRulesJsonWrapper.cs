@@ -78,15 +78,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case, so the
-        /// same data with different spacing or key order is not equal.
+        /// Compares the wrapped text with the other object's ToJson output so the same data with
+        /// different spacing or key order is not equal.
         /// </summary>
         public new bool Equals(ChargebackNotificationRules input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         public override int GetHashCode()

@@ -240,10 +240,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares the raw text, not parsed JSON. Whitespace, key order or indentation
-            // differences make two equal documents unequal, while letter case is ignored. For
-            // example, "{\"a\":1}" equals "{\"A\":1}" but not "{ \"a\": 1 }".
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares the raw text, not parsed JSON. For example, "{\"a\":1}" equals "{\"A\":1}"
+            // but not "{ \"a\": 1 }".
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

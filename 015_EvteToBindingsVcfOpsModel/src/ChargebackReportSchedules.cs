@@ -266,9 +266,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Text comparison that ignores case only. Equivalent JSON with different spacing or
-            // key order is unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Equivalent JSON with different spacing or key order is unequal.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -365,9 +365,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Equality is on text, ignoring only letter case. A compact string never equals the
-            // indented output of an unwrapped ClientTokenFilters.ToJson.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // A compact string never equals the indented output of an unwrapped
+            // ClientTokenFilters.ToJson.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

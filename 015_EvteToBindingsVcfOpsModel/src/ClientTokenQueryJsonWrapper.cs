@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // This is a plain string comparison that ignores case, not a structural one. Text
-            // equal except for whitespace or key order compares unequal. A typed query is compared
-            // through its indented ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text equal except for whitespace or key order compares unequal. A typed query is
+            // compared through its indented ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +114,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw stored string, unlike Equals, which goes through ToJson and ignores
-            // case.
+            // Hashes the raw stored string, unlike Equals, which goes through ToJson.
             return this._jsonString.GetHashCode();
         }
 

@@ -72,15 +72,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case, so two semantically equal objects with different
-            // spacing or key order are unequal, and values differing only in letter case count as
-            // equal.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not, so two wrappers equal by Equals can land
-            // in different hash buckets; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -65,13 +65,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Text comparison ignoring case, so formatting differences make otherwise equal
-            // contexts unequal.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Text comparison, so formatting differences make otherwise equal contexts unequal.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash paired with case-insensitive Equals; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -53,13 +53,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Compares against the other object's JSON ignoring case; key order and spacing must
-            // match exactly.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares against the other object's JSON; key order and spacing must match exactly.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {
-            // Case-sensitive, so it can disagree with Equals for text differing only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -459,9 +459,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the text against the other object's JSON ignoring case, so layout or member
-            // order differences make it unequal, while case differences in values are ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Throws NullReferenceException when the wrapper was built with null text.

@@ -232,9 +232,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Only the text is compared, ignoring case; base fields and the threshold play no
-            // part.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Only the text is compared; base fields and the threshold play no part.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Throws NullReferenceException if the wrapper was built with null text.

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <param name="input">Instance of CollectorCertDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CollectorCertDetails input) => input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(CollectorCertDetails input) => input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <param name="input">Instance of CollectorCertificateRenewalStatusResponse to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CollectorCertificateRenewalStatusResponse input) => input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(CollectorCertificateRenewalStatusResponse input) => input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

@@ -59,8 +59,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Matches the other object's ToJson text ignoring case only. Compact and indented forms of
-        /// the same data compare as unequal.
+        /// Matches the other object's ToJson text only. Compact and indented forms of the same data
+        /// compare as unequal.
         /// </summary>
         public new bool Equals(CollectorGroupCertificateRenewalStatusResponseElement? input)
         {
@@ -69,12 +69,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

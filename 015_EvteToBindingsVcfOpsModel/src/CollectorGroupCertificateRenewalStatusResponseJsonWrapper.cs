@@ -41,8 +41,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Equal only when the other object's serialized text matches the wrapped string, ignoring
-        /// case. Whitespace and key order must be identical.
+        /// Equal only when the other object's serialized text matches the wrapped string.
+        /// Whitespace and key order must be identical.
         /// </summary>
         public new bool Equals(CollectorGroupCertificateRenewalStatusResponse? input)
         {
@@ -51,13 +51,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, so objects that are equal apart from
-            // case may not share a hash.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

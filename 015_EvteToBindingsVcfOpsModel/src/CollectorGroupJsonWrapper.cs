@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case. A plain
-        /// CollectorGroup serializes indented, so it only matches when the wrapped text has exactly
-        /// the same layout.
+        /// Compares the wrapped text with the other object's ToJson output. A plain CollectorGroup
+        /// serializes indented, so it only matches when the wrapped text has exactly the same
+        /// layout.
         /// </summary>
         public new bool Equals(CollectorGroup? input)
         {
@@ -110,15 +110,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The ordinal comparison ignores case but not whitespace. For example, a compact form
-            // and an indented form of the same JSON compare as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, a compact form and an indented form of the same JSON compare as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, while Equals ignores case. Two wrappers that
-            // differ only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -266,11 +266,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON text ignoring case. Differences in
-            // whitespace or field order make equal data compare unequal, and a plain
-            // CollectorGroups is compared through its indented serialization.
+            // Compares against the other object's JSON text. Differences in whitespace or field
+            // order make equal data compare unequal, and a plain CollectorGroups is compared
+            // through its indented serialization.
             return string.Compare(_jsonString, input.ToJson(),
-            System.StringComparison.OrdinalIgnoreCase) == 0;
+            System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -279,8 +279,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two wrappers that compare equal
-            // can have different hash codes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

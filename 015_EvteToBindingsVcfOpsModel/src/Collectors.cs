@@ -257,10 +257,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // A case-insensitive ordinal text comparison. The same data serialized with other
-            // spacing or field order does not match.
+            // The same data serialized with other spacing or field order does not match.
             return string.Compare(_jsonString, input.ToJson(),
-            System.StringComparison.OrdinalIgnoreCase) == 0;
+            System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -269,8 +268,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals. It throws if the wrapper was built with a
-            // null string.
+            // It throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -54,13 +54,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison of the raw text with the other object's ToJson
-            // output, so whitespace and key order both matter.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash even though equality ignores case.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
         public override IEnumerable<IValidationResult> Validate() { yield break; }

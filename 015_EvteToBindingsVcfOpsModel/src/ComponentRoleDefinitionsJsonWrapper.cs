@@ -40,9 +40,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compared with ordinal rules ignoring case against the other object's serialized
-            // text; a null wrapped string equals only another null string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared with ordinal rules against the other object's serialized text; a null
+            // wrapped string equals only another null string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

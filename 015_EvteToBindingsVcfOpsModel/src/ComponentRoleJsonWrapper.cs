@@ -77,14 +77,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal text match against the other object's ToJson
-            // output, so a differently indented but equivalent document compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw text case-sensitively, so two wrappers that Equals reports as equal may
-        /// still hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
         /// <summary>

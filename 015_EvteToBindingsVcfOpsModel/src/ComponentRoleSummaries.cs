@@ -261,10 +261,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       {
         if (input == null)
             return false;
-        // Compares the stored text with the other object's ToJson output, ignoring case and never
-        // parsing either. The same data with different whitespace or property order compares
-        // unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares the stored text with the other object's ToJson output, never parsing either. The
+        // same data with different whitespace or property order compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -273,8 +272,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {        
-        // This hash is case-sensitive while Equals ignores case. For example, "{\"A\":1}" and
-        // "{\"a\":1}" are equal but their hashes can differ.
         return _jsonString.GetHashCode();
       }
 

@@ -548,9 +548,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       {
         if (input == null)
             return false;
-        // Text comparison ignores case and formatting is not normalized. Equal data with different
-        // spacing compares unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Equal data with different spacing compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -559,7 +558,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {        
-        // A case-sensitive hash alongside case-insensitive equality. A null text would throw here.
+        // A null text would throw here.
         return _jsonString.GetHashCode();
       }
 

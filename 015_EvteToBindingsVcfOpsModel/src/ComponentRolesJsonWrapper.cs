@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares text while ignoring case, so JSON that differs only in whitespace or member
-            // order is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so JSON that differs only in whitespace or member order is not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

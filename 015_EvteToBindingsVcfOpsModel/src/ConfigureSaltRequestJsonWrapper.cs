@@ -71,9 +71,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison, so formatting or property order
-            // differences make two equivalent payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,8 +79,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -70,9 +70,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Comparing text ignoring case means whitespace or key order in either JSON changes
-            // the result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing text means whitespace or key order in either JSON changes the result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +79,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive unlike Equals, and throws when the wrapper was built
-            // with null.
             return _jsonString.GetHashCode();
         }
 

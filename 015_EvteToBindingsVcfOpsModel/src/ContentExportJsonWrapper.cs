@@ -112,9 +112,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Equality is text based ignoring case; the base ToJson reads Scope, so a typed
-            // instance compares fine, but input JSON that differs only in spacing is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is text based; the base ToJson reads Scope, so a typed instance compares
+            // fine, but input JSON that differs only in spacing is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -430,17 +430,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The stored text is compared with the other object's ToJson output, ignoring case and
-            // with no JSON parsing. Any difference in whitespace, member order or indentation
-            // makes the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared with the other object's ToJson output, with no JSON
+            // parsing. Any difference in whitespace, member order or indentation makes the two
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. Hashing is
-            // case-sensitive although Equals ignores case, so strings differing only in case
-            // compare equal yet may hash differently.
+            // This throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

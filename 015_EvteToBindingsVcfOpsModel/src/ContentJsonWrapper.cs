@@ -131,10 +131,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's JSON ignoring case; the same data with
-            // different spacing or member order is not equal, and letter case in values is
-            // ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -143,8 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers can hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -457,15 +457,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively, not the JSON structure. Any difference in
-            // formatting, member order or whitespace makes the result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not the JSON structure. Any difference in formatting, member order or
+            // whitespace makes the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. This hash is case-sensitive even though Equals
-            // ignores case.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -132,9 +132,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Equality is text-based. The other side's ToJson output, which for a plain model is
-            // indented serialized JSON, is compared with this string ordinally and ignoring case.
-            // A difference in whitespace or member order makes the two unequal.
-            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // indented serialized JSON, is compared with this string ordinally. A difference in
+            // whitespace or member order makes the two unequal.
+            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash depends on the exact text, with case counted. It can differ between two
-            // wrappers that Equals calls equal because their text differs only in case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The comparison is an ordinal, case-insensitive text match against the other side's
-            // ToJson output. JSON that has the same meaning but different formatting is not equal.
-            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // JSON that has the same meaning but different formatting is not equal.
+            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -95,8 +94,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash counts case, while Equals ignores it, so two wrappers that are equal can
-            // still hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

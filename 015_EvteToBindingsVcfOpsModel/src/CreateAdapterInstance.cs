@@ -854,11 +854,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison against the other object's ToJson.
-            // Formatting differences such as whitespace or member order make otherwise equal
-            // bodies compare unequal.
+            // Formatting differences such as whitespace or member order make otherwise equal bodies
+            // compare unequal.
             return String.Compare(
-                _jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase
+                _jsonString, input.ToJson(), System.StringComparison.Ordinal
             ) == 0;
         }
 

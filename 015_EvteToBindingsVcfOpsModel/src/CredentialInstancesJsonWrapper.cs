@@ -63,16 +63,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Equality is textual and ignores case, so formatting and property order decide the
-            // result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is textual, so formatting and property order decide the result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive string while Equals ignores case, so equal wrappers can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -145,21 +145,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case.
-        /// Formatting and property order therefore count, so equal data written differently
-        /// compares as not equal.
+        /// Compares the wrapped text with the other object's ToJson output. Formatting and property
+        /// order therefore count, so equal data written differently compares as not equal.
         /// </summary>
         public bool Equals(Credential input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         /// <summary>
-        /// Hashes the case-sensitive string while Equals ignores case, so two wrappers that are
-        /// equal can still hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -113,22 +113,19 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// The comparison ignores case but is sensitive to whitespace and property order. It
-        /// compares against the other object's ToJson, which for a plain CredentialKind is indented
-        /// serializer output.
+        /// It compares against the other object's ToJson, which for a plain CredentialKind is
+        /// indented serializer output.
         /// </summary>
         public bool Equals(CredentialKind input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive string while Equals ignores case, so equal wrappers can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -476,15 +476,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // This compares the raw text against the other object's JSON, ignoring case, so
-            // whitespace or member order differences make otherwise equal data unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the raw text against the other object's JSON so whitespace or member
+            // order differences make otherwise equal data unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and a null JSON string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

@@ -250,15 +250,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is purely textual, so differing whitespace or
-            // property order breaks equality.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive even though Equals ignores case, and a null string
-            // throws.
             return _jsonString.GetHashCode();
         }
 

@@ -64,16 +64,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares this text with the other object's ToJson output, ignoring case. The match
-            // is on the text itself, so the same data with different whitespace or key order
-            // counts as different.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other object's ToJson output. The match is on the text
+            // itself, so the same data with different whitespace or key order counts as different.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          public override int GetHashCode()
         {
-            // Hashes the raw string with case. Two wrappers that Equals treats as equal because
-            // they differ only in case can still hash differently.
             return  _jsonString.GetHashCode();
         }
          /// <summary>

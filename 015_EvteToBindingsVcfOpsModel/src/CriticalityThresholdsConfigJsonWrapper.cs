@@ -68,14 +68,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text match against input.ToJson(). JSON for the same values that
-            // differs in spacing, or in how the numbers are written, does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON for the same values that differs in spacing, or in how the numbers are written,
+            // does not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          public override int GetHashCode()
         {
-            // Hashes the string with case, so it does not follow the case-insensitive Equals.
             return  _jsonString.GetHashCode();
         }
          public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -73,16 +73,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Matches the text against input.ToJson() ignoring case. When input is a normal model,
-            // its indented serializer output must match this string exactly, apart from letter
-            // case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches the text against input.ToJson(). When input is a normal model, its indented
+            // serializer output must match this string exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          public override int GetHashCode()
         {
-            // A hash that keeps case, while equality ignores case, so equal wrappers may land in
-            // different hash buckets.
             return  _jsonString.GetHashCode();
         }
          public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

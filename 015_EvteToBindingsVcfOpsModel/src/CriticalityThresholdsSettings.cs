@@ -259,10 +259,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON ignoring case; for a normal
-            // model that JSON is indented output, so formatting differences make equal data
-            // compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON; for a normal model that JSON
+            // is indented output, so formatting differences make equal data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         #endregion Equals method is overridden
     
@@ -273,8 +272,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive string while Equals ignores case, so objects that differ
-            // only in case can be equal yet hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
     

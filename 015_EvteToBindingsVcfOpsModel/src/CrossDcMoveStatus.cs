@@ -252,9 +252,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // A case-insensitive text comparison, so the same data with different spacing or key
-            // order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         #endregion Equals method is overridden
     
@@ -265,7 +263,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
     

@@ -58,15 +58,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
 
         /// <summary>
-        /// Case-insensitive comparison with the other side's ToJson output. A plain CurrencyConfig
-        /// produces indented JSON, so whitespace differences make them unequal.
+        /// A plain CurrencyConfig produces indented JSON, so whitespace differences make them
+        /// unequal.
         /// </summary>
         public bool Equals(CurrencyConfig input) {
             if (input == null) {
                 return false;
             }
-            // case insensitive comparison
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,8 +73,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hashcode based on the input json string</returns>
         public override int GetHashCode() {
-            // This throws on null text, and the case-sensitive hash can differ for texts that
-            // Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // case insensitive comparison
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,9 +92,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hashcode based on the input json string</returns>
         public override int GetHashCode() {
-            // This throws when the wrapper was built with null text. It is also case-sensitive
-            // while Equals ignores case, so texts that differ only in case are equal but can hash
-            // differently.
+            // This throws when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

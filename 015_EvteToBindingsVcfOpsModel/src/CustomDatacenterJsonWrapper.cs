@@ -76,15 +76,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
 
         /// <summary>
-        /// Compares against the other side's ToJson output, ignoring case. Two wrappers match when
-        /// their texts differ only in letter case.
+        /// Compares against the other side's ToJson output.
         /// </summary>
         public bool Equals(CustomDatacenter input) {
             if (input == null) {
                 return false;
             }
-            // case insensitive comparison
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +90,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hashcode based on the input json string</returns>
         public override int GetHashCode() {
-            // Throws on null text. Because the hash is case-sensitive, it may differ for texts
-            // that Equals treats as equal.
+            // Throws on null text.
             return _jsonString.GetHashCode();
         }
 

@@ -95,10 +95,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(CustomDatacenters input) {
             if (input == null)
                 return false;
-            // Compares JSON text ignoring case, so whitespace or key order differences make two
-            // instances unequal. For example, {"a":1} and { "a": 1 } do not match. When the input
-            // is a plain CustomDatacenters, the comparison uses its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, so whitespace or key order differences make two instances
+            // unequal. For example, {"a":1} and { "a": 1 } do not match. When the input is a plain
+            // CustomDatacenters, the comparison uses its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive while Equals ignores case.
+            // Throws NullReferenceException when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

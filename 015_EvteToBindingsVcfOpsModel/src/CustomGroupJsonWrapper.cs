@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(CustomGroup input) {
             if (input == null)
                 return false;
-            // A case-insensitive ordinal text comparison. Semantically equal JSON with different
-            // spacing or field order is unequal, and a plain CustomGroup is compared by its
-            // indented ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Semantically equal JSON with different spacing or field order is unequal, and a plain
+            // CustomGroup is compared by its indented ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -142,8 +141,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals. For example, "ID" and "id" are equal but may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

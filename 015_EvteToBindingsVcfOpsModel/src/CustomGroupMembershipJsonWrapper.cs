@@ -82,7 +82,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// </summary>
 		/// <returns>The instance serialized to JSON</returns>
 		public override string ToJson() {
-			// The stored text is returned unchanged, so its whitespace and letter case are kept.
 			return _jsonString;
 		}
 
@@ -107,10 +106,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// <param name="input">The instance to check</param>
 		/// <returns>True if the instance is equal, false otherwise.</returns>
 		public new bool Equals(CustomGroupMembership input){
-			// This compares the raw text with input.ToJson(), ordinal and ignoring case. For a
-			// plain model, ToJson is indented serialization, so whitespace and property order must
-			// also match.
-			return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// This compares the raw text with input.ToJson(), ordinal. For a plain model, ToJson is indented
+			// serialization, so whitespace and property order must also match.
+			return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -400,10 +400,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON ignoring case, so key order,
-            // whitespace and formatting all count, and a parsed CustomProfile matches only if its
-            // indented output is the same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON, so key order, whitespace and
+            // formatting all count, and a parsed CustomProfile matches only if its indented output
+            // is the same text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

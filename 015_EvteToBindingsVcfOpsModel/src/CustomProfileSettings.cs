@@ -228,9 +228,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case, so two equivalent documents that differ in key order
-            // or whitespace are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, so two equivalent documents that differ in key order or whitespace
+            // are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

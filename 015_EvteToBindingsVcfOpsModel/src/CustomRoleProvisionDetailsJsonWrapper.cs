@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             // A plain model argument is serialized with indentation for comparison, so it rarely
             // matches compact raw text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so equivalent JSON with different spacing or
-            // property order does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so equivalent JSON with different spacing or property order does
+            // not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, so wrappers equal by case-insensitive
-            // text can hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -378,7 +378,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -199,10 +199,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     }
 
     /// <summary>
-    /// Custom JsonWrapper inherited from base class
-    /// Wraps a Json string of a DateRange
-    /// ToJson and GetJson return the wrapped string; the property accessors are not supported
-    /// Equality compares the wrapped string case-insensitively with the Json of the other instance
+    /// Custom JsonWrapper inherited from base class Wraps a Json string of a DateRange ToJson and
+    /// GetJson return the wrapped string; the property accessors are not supported Equality
+    /// compares the wrapped string with the Json of the other instance.
     /// </summary>
     public class DateRangeJsonWrapper : DateRange, IJsonWrapper {
         /// <summary>
@@ -247,14 +246,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case across the whole text, values included, and depends on
-            // whitespace, so the same data formatted differently is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This uses the default case-sensitive hash. Two strings that Equals treats as equal
-            // because they differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -319,10 +319,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     }
 
     /// <summary>
-    /// Custom JsonWrapper inherited from base class
-    /// Wraps a Json string of a DomainController
+    /// Custom JsonWrapper inherited from base class Wraps a Json string of a DomainController
     /// ToJson and GetJson return the wrapped string; the property accessors are not supported
-    /// Equality compares the wrapped string case-insensitively with the Json of the other instance
+    /// Equality compares the wrapped string with the Json of the other instance.
     /// </summary>
     public class DomainControllerJsonWrapper : DomainController, IJsonWrapper {
         private readonly string _jsonString;
@@ -381,12 +380,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             }
             // Comparing against input.ToJson() means two wrappers compare their raw strings, while
             // a plain model is compared by its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This is a case-sensitive hash, while Equals ignores case, so equal objects can
-            // produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

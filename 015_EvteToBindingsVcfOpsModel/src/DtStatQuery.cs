@@ -400,10 +400,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
               return false;
-            // The other side is compared through its ToJson. For a plain DtStatQuery that is
-            // indented Newtonsoft output, so the texts must match character for character,
-            // including whitespace, with only letter case ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is compared through its ToJson.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -265,9 +265,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
               return false;
-            // The input's ToJson output is compared. Whitespace must match exactly, and only
-            // letter case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The input's ToJson output is compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

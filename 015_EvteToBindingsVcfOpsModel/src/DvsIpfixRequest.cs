@@ -497,9 +497,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares raw text case-insensitively against the other object's JSON, so whitespace,
-            // property order or indentation differences make otherwise equal requests unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+            // Compares raw text against the other object's JSON, so whitespace, property order or
+            // indentation differences make otherwise equal requests unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 
@@ -509,8 +509,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash uses the case-sensitive string hash while Equals ignores case, so two equal
-            // wrappers can hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

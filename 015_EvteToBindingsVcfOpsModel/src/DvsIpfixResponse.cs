@@ -429,9 +429,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case-insensitive ordinal text comparison, so formatting or key order differences
-            // count as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 
@@ -441,8 +439,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -75,9 +75,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case but depends on exact formatting and member order. A null
-            // stored string compares as less than any JSON, so the result is false.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null stored string compares as less than any JSON, so the result is false.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -86,8 +85,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper holds null. The hash is case-sensitive, which does not match
-            // the case-insensitive Equals.
+            // Throws if the wrapper holds null.
             return _jsonString.GetHashCode();
         }
 

@@ -71,9 +71,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text, ignoring case, with the other object's serialized form, so
-            // a difference in whitespace or member order makes the result false.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's serialized form, so a difference in
+            // whitespace or member order makes the result false.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -82,8 +82,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null. The hash is case-sensitive even though
-            // Equals is not, so two wrappers can be equal and still have different hashes.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

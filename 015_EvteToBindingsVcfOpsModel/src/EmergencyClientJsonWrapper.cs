@@ -191,10 +191,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         {
             if (input == null)
                 return false;
-            // Compares the raw text against the other object's ToJson, ignoring case. Whitespace
-            // or member order differences make the result unequal, even when the JSON means the
-            // same thing.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson. Whitespace or member order
+            // differences make the result unequal, even when the JSON means the same thing.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -203,8 +202,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two instances can be equal and
-            // still have different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         {
             if (input == null)
                 return false;
-            // Equal only when the texts match apart from case. A typed EmergencyClients is
-            // compared through its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the texts match. A typed EmergencyClients is compared through its
+            // indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,7 +90,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash of the text, and it throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

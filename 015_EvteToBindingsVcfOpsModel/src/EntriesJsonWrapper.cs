@@ -75,10 +75,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the raw text to the other object's JSON ignoring case, so whitespace or
-            // property order differences make objects unequal while case differences in values do
-            // not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +84,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; the hash is case-sensitive while
-            // Equals ignores case.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -80,9 +80,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal match of the raw text against the other side's JSON;
-            // differing whitespace or field order yields false.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differing whitespace or field order yields false.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +90,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Fails with a null string, and is case-sensitive even though Equals ignores case, so
-            // equal objects can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -161,10 +161,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
 
-            // The comparison ignores case across the whole text, so values differing only in
-            // letter case compare equal. Whitespace and key order still count. An Error built from
-            // fields is compared through its indented serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still count. An Error built from fields is compared through
+            // its indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -172,8 +171,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This is a case-sensitive hash, while Equals ignores case. Two wrappers that compare
-            // equal can therefore hash differently.
             return _jsonString.GetHashCode();
         }
 

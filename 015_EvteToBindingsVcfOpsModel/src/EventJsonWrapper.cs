@@ -128,9 +128,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             return false;
 
         // This compares against input.ToJson(). For a plain Event that is indented text of the
-        // assigned properties, so a match needs identical property order and whitespace; only
-        // letter case is ignored.
-        return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        // assigned properties, so a match needs identical property order and whitespace.
+        return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
     }
 
     /// <summary>

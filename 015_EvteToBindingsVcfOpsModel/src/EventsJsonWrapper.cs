@@ -93,9 +93,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                     return false;
 
-            // The match is on text, ignoring case only, so the same data with different whitespace
-            // or key order is unequal; a plain Events supplies its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is on text only, so the same data with different whitespace or key order is
+            // unequal; a plain Events supplies its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

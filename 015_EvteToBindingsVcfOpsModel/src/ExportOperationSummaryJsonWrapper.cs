@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                     return false;
 
-            // The comparison is on text and ignores case only; equal data written with different
-            // spacing or key order is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal data written with different spacing or key order is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                     return false;
 
-            // The comparison is case-insensitive text, so equivalent JSON with different
-            // whitespace or key order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -87,9 +87,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </returns>
         /// <param name="input">Object to be compared</param>
         public override bool Equals (object input) {
-            // Instances compare by JSON text and ignore case. Another FaultAlarmDevice is
-            // serialized through its own ToJson for the comparison, so spacing and key order
-            // matter.
+            // Another FaultAlarmDevice is serialized through its own ToJson for the comparison, so
+            // spacing and key order matter.
             return Equals (input as FaultAlarmDevice);
         }
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             return
-                (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

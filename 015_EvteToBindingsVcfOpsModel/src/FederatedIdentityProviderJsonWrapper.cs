@@ -253,10 +253,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // The comparison is on text, ignoring case, against the other object's ToJson. Against
-            // a plain model that is its indented serialization, so whitespace and member order
-            // affect the result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on text against the other object's ToJson. Against a plain model
+            // that is its indented serialization, so whitespace and member order affect the result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

@@ -149,22 +149,21 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Compares ordinal text ignoring case, against the other side's JSON. A typed
-        /// FindingsFilter produces indented output, so it matches only if the wrapped text has the
-        /// same layout. The same JSON with different spacing compares unequal.
+        /// Compares ordinal text, against the other side's JSON. A typed FindingsFilter produces
+        /// indented output, so it matches only if the wrapped text has the same layout. The same
+        /// JSON with different spacing compares unequal.
         /// </summary>
         public bool Equals(FindingsFilter input) {
             if (input == null) {
                 return false;
             } else {
                 return System.String.Compare(_jsonString,
-                input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case, so two wrappers that differ only
-        /// in case are equal but can hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

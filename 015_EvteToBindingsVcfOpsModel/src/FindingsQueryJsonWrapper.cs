@@ -41,20 +41,20 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Compares the text case-insensitively with input.ToJson(). Matching a typed query
-        /// requires the same indented layout.
+        /// Compares the text with input.ToJson(). Matching a typed query requires the same indented
+        /// layout.
         /// </summary>
         public bool Equals(FindingsQuery input) {
             if (input == null) {
                 return false;
             } else {
                 return System.String.Compare(_jsonString,
-                input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         }
 
         /// <summary>
-        /// Case-sensitive hash, and it throws if the wrapped string is null.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

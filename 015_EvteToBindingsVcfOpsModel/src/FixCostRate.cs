@@ -257,10 +257,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and is otherwise exact, so JSON that differs only in
-            // whitespace or key order compares unequal. Comparing against a plain FixCostRate
-            // measures this string against that object's indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing against a plain FixCostRate measures this string against that object's
+            // indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -268,8 +267,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // apart from letter case can produce different hashes.
             return this._jsonString.GetHashCode();
         }
 

@@ -251,9 +251,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null) {
                 return false;
             }
-            // Textual equality with case ignored, so reformatted JSON that means the same thing
-            // still compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Textual equality, so reformatted JSON that means the same thing still compares
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -261,8 +261,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This string hash is case-sensitive, which does not match the case-insensitive Equals
-            // for strings that differ only in case.
             return this._jsonString.GetHashCode();
         }
 

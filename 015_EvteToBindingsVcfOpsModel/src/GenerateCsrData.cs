@@ -302,10 +302,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null) {
                 return false;
             }
-            // The wrapped text is compared, ignoring case, with the other object's ToJson output.
-            // A plain GenerateCsrData serializes with indentation, so it matches only text
-            // formatted the same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapped text is compared with the other object's ToJson output. A plain
+            // GenerateCsrData serializes with indentation, so it matches only text formatted the
+            // same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -313,8 +313,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, while Equals ignores case, so equal wrappers are not guaranteed to
-            // share a hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -237,10 +237,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
             // A null argument is never equal.
             if (input == null)
                 return false;
-            // Compares the raw text against the other object's ToJson, ignoring case. For a plain
-            // GenerateCsrSpec, that is its indented serialization, so equality depends on
-            // formatting as well as content.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson. For a plain GenerateCsrSpec,
+            // that is its indented serialization, so equality depends on formatting as well as
+            // content.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -249,8 +249,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string, which is case-sensitive, while Equals ignores case. Two
-            // JSON strings differing only in case compare equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -56,19 +56,18 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             return this.Equals(input as GeneratedBill);
         }
         /// <summary>
-        /// Compares this wrapper's text with the other object's serialized form, ignoring case. Two
-        /// bills that differ only in whitespace or member order compare unequal.
+        /// Compares this wrapper's text with the other object's serialized form. Two bills that
+        /// differ only in whitespace or member order compare unequal.
         /// </summary>
         public bool Equals(GeneratedBill input) {
             if (input == null) {
                 return false;
             } else {
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
         }
         /// <summary>
-        /// Hashes the raw string with case, so two wrappers that Equals accepts may still hash
-        /// differently when only letter case differs.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

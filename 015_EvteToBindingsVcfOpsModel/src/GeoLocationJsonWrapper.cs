@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             } else {
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
         }
         public override int GetHashCode() {

@@ -144,10 +144,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-                // Compares the raw text against the other side's ToJson ignoring case, so JSON
-                // that differs only in whitespace or key order is counted as unequal.
+                // Compares the raw text against the other side's ToJson, so JSON that differs only
+                // in whitespace or key order is counted as unequal.
                 return 
-                    string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -155,8 +155,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash while Equals ignores case, so two instances that are
-            // equal can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

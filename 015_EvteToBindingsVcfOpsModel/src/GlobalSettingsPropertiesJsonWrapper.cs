@@ -79,10 +79,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-                // Plain text comparison ignoring case; a reformatted but equivalent document is
-                // counted as unequal.
+                // Plain text comparison; a reformatted but equivalent document is counted as
+                // unequal.
                 return 
-                    string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -90,7 +90,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string, and is case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // The other side's ToJson serializes it with indentation, so it matches only if
                 // this raw text was formatted the same way.
                 return 
-                    string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string; case-sensitive while Equals ignores case.
+            // Throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

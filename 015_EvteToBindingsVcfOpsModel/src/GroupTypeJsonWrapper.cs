@@ -91,11 +91,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's ToJson output, ignoring case. A
-            // plain GroupType produces indented JSON, so any difference in whitespace or property
-            // order makes the two unequal.
+            // Compares the stored text with the other object's ToJson output. A plain GroupType
+            // produces indented JSON, so any difference in whitespace or property order makes the
+            // two unequal.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

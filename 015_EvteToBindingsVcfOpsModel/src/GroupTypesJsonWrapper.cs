@@ -74,11 +74,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case-insensitive comparison of raw text against the other object's ToJson output.
             // Differences in formatting or property order between equivalent pages make them
             // unequal.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

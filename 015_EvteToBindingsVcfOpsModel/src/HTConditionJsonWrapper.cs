@@ -161,16 +161,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive and ordinal against the other object's full
-            // ToJson text. Formatting or field order differences therefore make equal conditions
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers whose JSON
-            // differs only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

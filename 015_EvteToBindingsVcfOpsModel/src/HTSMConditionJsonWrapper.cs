@@ -89,10 +89,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     public bool Equals(HTSMCondition input) {
       if (input == null)
         return false;
-      // This is an ordinal, case-insensitive text comparison against the other object's ToJson.
       // For a plain HTSMCondition that is its indented serialization, so a matching condition
-      // compares unequal unless the stored text has exactly that layout apart from letter case.
-      return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+      // compares unequal unless the stored text has exactly that layout.
+      return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
     }
 
     /// <summary>

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // This wrapper is only used for serialization, the underlying Json string is the only relevant value here.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

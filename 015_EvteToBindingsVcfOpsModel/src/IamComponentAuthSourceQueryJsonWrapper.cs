@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case. Text that differs only in letter case
-            // counts as equal, and text that differs in whitespace or key order does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -143,8 +142,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals is not, so two instances that Equals
-            // accepts can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -110,8 +110,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // A plain model's ToJson output is indented, so a wrapper equals it only if the stored
-            // text has exactly the same layout, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // text has exactly the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,7 +122,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive, but Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -151,9 +151,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Ordinal comparison that ignores case, against the other side's ToJson. For a plain
-            // model that text is indented, and only flagged properties appear in it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that text is indented, and only flagged properties appear in it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -164,7 +163,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive and throws if the wrapper was built from a null string.
             return _jsonString.GetHashCode();
         }
 

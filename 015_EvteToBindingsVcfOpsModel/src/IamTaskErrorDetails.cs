@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
              return false;
           }
     
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

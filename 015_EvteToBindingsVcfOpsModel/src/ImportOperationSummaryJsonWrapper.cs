@@ -130,8 +130,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // If input is a typed summary, its ToJson is indented output, so equality needs this
-            // string to match that formatting exactly, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // string to match that formatting exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,8 +140,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over a case-insensitive equality, so equal wrappers that differ
-            // only by letter case may hash apart; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

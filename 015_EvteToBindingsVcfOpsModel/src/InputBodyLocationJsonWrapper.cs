@@ -91,8 +91,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // A text comparison against input.ToJson(), which is indented output for a typed
-            // location, so formatting and key order must match, with case ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // location, so formatting and key order must match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over a case-insensitive equality; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

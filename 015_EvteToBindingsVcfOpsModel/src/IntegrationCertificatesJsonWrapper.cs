@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				return false;
 			}
 
-			// Compares the stored text with the other object's JSON ignoring case, so formatting
-			// or property order differences make otherwise equal objects unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the stored text with the other object's JSON, so formatting or property order
+			// differences make otherwise equal objects unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 				return false;
 			}
 
-			// Case-insensitive text comparison against the other object's JSON, so whitespace or
-			// property order differences count as unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

@@ -333,10 +333,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public new bool Equals(JitConfiguration input) {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson using ordinal,
-            // case-insensitive comparison. Whitespace and key order therefore matter: {"a":1}
-            // equals {"A":1} but not { "a": 1 }.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -277,9 +277,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public new bool Equals(JitProvisioningGroups input) {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case but not formatting. Differences in
-            // spacing or key order make otherwise equal JSON unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in spacing or key order make otherwise equal JSON unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

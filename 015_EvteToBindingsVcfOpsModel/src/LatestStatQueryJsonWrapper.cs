@@ -95,21 +95,19 @@ namespace  EvteTo.Bindings.Vcf.Ops.Model
 
 
         /// <summary>
-        /// Compares this raw text against the other query's ToJson, ignoring case. A plain query
-        /// serializes indented, so it equals this wrapper only if the text matches that exact
-        /// layout.
+        /// Compares this raw text against the other query's ToJson. A plain query serializes
+        /// indented, so it equals this wrapper only if the text matches that exact layout.
         /// </summary>
         public new bool Equals(LatestStatQuery input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash beside a case-insensitive Equals, so equal instances may hash
-        /// differently; a null string throws.
+        /// A null string throws.
         /// </summary>
         public override int GetHashCode()
         {

@@ -153,17 +153,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON ignoring case, so a plain model equals a
-            // wrapper only if its indented serialization matches the text exactly. Differences in
-            // whitespace or member order make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON, so a plain model equals a wrapper only if
+            // its indented serialization matches the text exactly. Differences in whitespace or
+            // member order make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so texts differing
-            // only in case compare equal but can hash differently. This throws if the wrapper was
-            // built with null.
+            // This throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

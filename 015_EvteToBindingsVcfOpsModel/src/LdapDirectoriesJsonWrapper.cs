@@ -89,14 +89,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive ordinal comparison of the raw texts, so a plain model
-            // matches only if its indented serialization matches exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive and throws on null text.
             return _jsonString.GetHashCode();
         }
 

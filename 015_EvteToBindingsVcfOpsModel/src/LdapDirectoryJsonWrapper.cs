@@ -204,16 +204,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ordinally while ignoring case. A plain model is serialized with
-            // indentation first, so it matches only if its text lines up with the wrapped string
-            // exactly, apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text ordinally. A plain model is serialized with indentation first, so
+            // it matches only if its text lines up with the wrapped string exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so strings that differ only in case compare equal
-            // but can still hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case, against the other side's ToJson, so whitespace or
-            // property order differences make otherwise equal objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, against the other side's ToJson, so whitespace or property order
+            // differences make otherwise equal objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

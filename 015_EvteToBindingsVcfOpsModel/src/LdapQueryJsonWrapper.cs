@@ -58,15 +58,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
       return this.Equals(input as LdapQuery);
     }
     /// <summary>
-    /// Equality is ordinal text comparison with the other object's ToJson, ignoring case; spacing
-    /// and field order must match exactly.
+    /// Equality is ordinal text comparison with the other object's ToJson; spacing and field order
+    /// must match exactly.
     /// </summary>
     public bool Equals(LdapQuery input){
       if(input == null) {
         return false;
       } 
 
-      return  String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;  
+      return  String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;  
     }
 
     /// <summary>
@@ -75,8 +75,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Hash is case-sensitive while Equals is not, so equal wrappers can land in different hash
-      // buckets.
       return _jsonString.GetHashCode();
     }
     #endregion Public Methods

@@ -86,15 +86,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     }
     /// <summary>
     /// Matches any LdapSyncDetails by comparing this JSON text with the other object's ToJson
-    /// output, ignoring case. A plain model serializes indented, so it matches only text with the
-    /// same layout and field order.
+    /// output. A plain model serializes indented, so it matches only text with the same layout and
+    /// field order.
     /// </summary>
     public bool Equals(LdapSyncDetails input){
       if(input == null) {
         return false;
       } 
 
-      return  String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;  
+      return  String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;  
     }
 
     /// <summary>
@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Case-sensitive hash while Equals ignores case, so two wrappers that differ only in letter
-      // case are equal but can hash differently.
       return _jsonString.GetHashCode();
     }
     #endregion Public Methods

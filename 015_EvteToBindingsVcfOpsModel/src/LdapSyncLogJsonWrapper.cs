@@ -180,10 +180,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compared as text, ignoring case; whitespace or member order differences make
-            // otherwise equal JSON unequal. A plain model is indented, so it matches only indented
-            // wrapper text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared as text; whitespace or member order differences make otherwise equal JSON
+            // unequal. A plain model is indented, so it matches only indented wrapper text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -193,9 +192,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
 
-            // Throws NullReferenceException if constructed with null. The hash is case-sensitive
-            // while Equals ignores case, so equal wrappers that differ in case can hash
-            // differently.
+            // Throws NullReferenceException if constructed with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -112,9 +112,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is text comparison ignoring case, so only wrappers and models with
-            // identical formatting match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is text comparison, so only wrappers and models with identical formatting
+            // match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +124,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
 
-            // Hashes case-sensitively while Equals ignores case, so equal values may not share a
-            // hash.
             return this._jsonString.GetHashCode();
         }
 

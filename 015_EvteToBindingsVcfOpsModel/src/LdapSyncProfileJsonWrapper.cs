@@ -151,10 +151,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case. Whitespace or key order differences make two
-            // equivalent documents unequal, and a plain model is compared through its indented
-            // serialisation.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. Whitespace or key order differences make two equivalent documents
+            // unequal, and a plain model is compared through its indented serialisation.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -163,8 +162,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so equal instances can hash
-            // differently; throws when constructed with null.
+            // Throws when constructed with null.
             return this._jsonString.GetHashCode();
         }
  

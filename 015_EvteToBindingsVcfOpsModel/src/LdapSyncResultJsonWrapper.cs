@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Text comparison ignoring case; equivalent JSON with other spacing or key order is
-            // unequal. A null stored string equals only input whose ToJson is also null.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; equivalent JSON with other spacing or key order is unequal. A null
+            // stored string equals only input whose ToJson is also null.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

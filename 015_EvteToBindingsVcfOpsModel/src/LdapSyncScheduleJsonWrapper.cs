@@ -155,10 +155,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is textual and case-insensitive on the input's ToJson. For a plain
-            // LdapSyncSchedule that means its indented serialization, so whitespace and property
-            // order must match for the two to be equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain LdapSyncSchedule that means its indented serialization, so whitespace and
+            // property order must match for the two to be equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -167,8 +166,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Wrappers equal only by case
-            // can therefore hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

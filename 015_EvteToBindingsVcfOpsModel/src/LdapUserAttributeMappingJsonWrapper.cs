@@ -45,10 +45,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(LdapUserAttributeMapping input) {
             if (input == null)
                 return false;
-            // The comparison ignores case across the whole JSON text, including values. It is also
-            // asymmetric, because the base Equals compares fields, which all read as null on a
-            // wrapper.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is also asymmetric, because the base Equals compares fields, which all read as
+            // null on a wrapper.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -142,10 +142,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison against the other object's ToJson. A
-            // plain LdapUser matches only if its indented serialization has identical layout and
+            // A plain LdapUser matches only if its indented serialization has identical layout and
             // property order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,8 +153,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. It throws if the wrapped text
-            // is null.
+            // It throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -35,9 +35,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(LdapUsers input) {
             if (input == null)
                 return false;
-            // Text comparison that ignores case. Equality depends on the other object's ToJson
-            // output, including its indentation.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality depends on the other object's ToJson output, including its indentation.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -140,9 +140,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the texts ignoring case, and a plain model's ToJson output is indented, so
-            // a wrapper and a model with the same fields can still differ on whitespace alone.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the texts, and a plain model's ToJson output is indented, so a wrapper and a
+            // model with the same fields can still differ on whitespace alone.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -151,8 +151,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two strings that differ only in letter case give different
-            // hashes here even though Equals treats them as equal.
             return _jsonString.GetHashCode();
         }
 

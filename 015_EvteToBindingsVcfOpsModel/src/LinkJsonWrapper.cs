@@ -134,8 +134,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // The other side is turned into JSON with its own ToJson, so a wrapper compared with a
-            // wrapper compares the two raw texts, ignoring letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // wrapper compares the two raw texts.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -144,8 +144,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case taken into account while Equals ignores case, so texts that differ
-            // only in letter case can be equal yet have different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Ignores letter case, but a plain model's output is indented, so the same content
-            // with different whitespace compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -127,8 +125,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside a case-insensitive Equals, so texts that differ only
-            // in letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -413,16 +413,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 return false;
             }
-            // Compares the raw text ignoring case across the whole string, so JSON that differs
-            // only in whitespace or key order is unequal, and values differing only in case are
-            // equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers can hash
-            // differently. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

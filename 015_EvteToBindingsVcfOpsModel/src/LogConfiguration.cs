@@ -336,15 +336,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 return false;
             }
-            // Whole-string, case-insensitive text comparison; formatting differences make
-            // otherwise equal JSON unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make otherwise equal JSON unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals is not, so equal wrappers may hash differently; throws
-            // on a null string.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

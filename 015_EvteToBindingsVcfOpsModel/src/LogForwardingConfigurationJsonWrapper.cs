@@ -162,10 +162,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // This compares text, ignoring case. A plain model compares through its indented
-            // ToJson output, so it matches only if the wrapped string has the same whitespace and
-            // field order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares text. A plain model compares through its indented ToJson output, so it
+            // matches only if the wrapped string has the same whitespace and field order.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -174,8 +173,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not. For example, "{\"a\":1}" and
-            // "{\"A\":1}" are equal here but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

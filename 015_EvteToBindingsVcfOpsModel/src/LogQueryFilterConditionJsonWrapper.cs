@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// <returns>Boolean value for the comparison of objects.</returns>
 		public bool Equals(LogQueryFilterCondition input) {
 			if (input == null) return false;
-			// Compares raw text ignoring case, so equal content with different whitespace or key
-			// order counts as unequal, while values differing only in case count as equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -103,8 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns> Hash code.</returns>
 		public override int GetHashCode() {
-			// Hashes with case, so two wrappers that Equals treats as equal may hash differently
-			// when their text differs only in case; a null wrapped string throws here.
+			// A null wrapped string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// <returns>Boolean value for the comparison of objects.</returns>
 		public bool Equals(LogQueryFilters input) {
 			if (input == null) return false;
-			// Compares text ignoring case, so JSON with the same content but different formatting
-			// counts as unequal; an input that is itself a wrapper is compared by its raw text.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares text, so JSON with the same content but different formatting counts as unequal; an
+			// input that is itself a wrapper is compared by its raw text.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns> Hash code.</returns>
 		public override int GetHashCode() {
-			// Case-sensitive hashing differs from the case-insensitive Equals, and a null wrapped
-			// string throws here.
 			return _jsonString.GetHashCode();
 		}
 

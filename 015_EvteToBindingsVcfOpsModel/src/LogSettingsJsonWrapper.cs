@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// <returns>Boolean value for the comparison of objects.</returns>
 		public bool Equals(LogSettings input) {
 			if (input == null) return false;
-			// The comparison is case-insensitive but GetHashCode is case-sensitive, so hashed
-			// collections can keep both of two values this method treats as equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -501,10 +501,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // The raw string is compared, ignoring case, with the other side's ToJson. A model
-            // instance serializes indented, so a compact string with the same content is not equal
-            // to it.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw string is compared with the other side's ToJson. A model instance serializes
+            // indented, so a compact string with the same content is not equal to it.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -592,10 +592,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison of the raw string with the other object's ToJson.
-            // Against a model instance this means matching its indented serialization character
-            // for character, apart from case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a model instance this means matching its indented serialization character for
+            // character.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

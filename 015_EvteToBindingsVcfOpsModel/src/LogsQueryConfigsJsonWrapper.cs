@@ -64,15 +64,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The comparison ignores case and works on raw text. Whitespace or member order
-            // differences make otherwise equal JSON compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member order differences make otherwise equal JSON compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so strings that differ only in
-            // case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -62,14 +62,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case. A base instance serializes indented, so the same
-            // data in compact form will not match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. A base instance serializes indented, so the same data in compact
+            // form will not match.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -100,12 +100,12 @@
     /// <returns>Boolean</returns>
     public new bool Equals(MaintenanceSchedule input) {
       // Compares text, not fields. For a plain MaintenanceSchedule, input.ToJson() is indented
-      // serialization, so it matches only if the wrapped string has the same layout. The
-      // comparison is ordinal and ignores case.
+      // serialization, so it matches only if the wrapped string has the same layout. The comparison
+      // is ordinal.
       if (input == null)
         return false;
       // Compare two JSON Strings
-      return (0 == ms::String.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase));
+      return (0 == ms::String.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal));
     }
 
     /// <summary>
@@ -113,7 +113,6 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The hash comes from the raw text and is case-sensitive.
       return _jsonString.GetHashCode();
     }
 

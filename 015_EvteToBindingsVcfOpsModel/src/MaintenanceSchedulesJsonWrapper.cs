@@ -94,12 +94,12 @@
     /// <param name="input">Instance of MaintenanceSchedules to be compared</param>
     /// <returns>Boolean</returns>
     public new bool Equals(MaintenanceSchedules input) {
-      // Equality is a case-insensitive ordinal comparison against input.ToJson(). A plain
-      // MaintenanceSchedules matches only if its indented serialization equals the wrapped text.
+      // A plain MaintenanceSchedules matches only if its indented serialization equals the wrapped
+      // text.
       if (input == null)
         return false;
       // Compare two JSON Strings
-      return (0 == ms::String.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase));
+      return (0 == ms::String.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal));
     }
 
     /// <summary>

@@ -167,10 +167,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Equality compares text while ignoring case, so whitespace or member-order
-            // differences make otherwise identical objects unequal, even though the letter case of
-            // values is disregarded.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -179,8 +176,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // The hash is case sensitive while Equals ignores case, so two wrappers that compare
-           // equal can still produce different hashes.
            return  _jsonString.GetHashCode();
         }
 

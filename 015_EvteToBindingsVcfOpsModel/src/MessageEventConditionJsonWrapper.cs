@@ -115,9 +115,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison; a plain MessageEventCondition serializes itself
-            // indented, so it matches only JSON formatted the same way.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain MessageEventCondition serializes itself indented, so it matches only JSON
+            // formatted the same way.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Throws when the wrapped string is null, and is case sensitive while Equals is not, so
-           // wrappers that compare equal may hash differently.
            return  _jsonString.GetHashCode();
         }
 

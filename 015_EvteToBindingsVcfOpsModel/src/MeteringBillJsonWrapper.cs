@@ -125,10 +125,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Equality is text comparison that ignores case; a plain MeteringBill is serialized
-            // with indentation first, so a match needs the same member order, spacing and set of
-            // emitted fields.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain MeteringBill is serialized with indentation first, so a match needs the same
+            // member order, spacing and set of emitted fields.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

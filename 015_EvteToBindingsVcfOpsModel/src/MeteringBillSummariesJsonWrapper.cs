@@ -111,10 +111,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares texts ignoring case, not parsed values, so the same JSON with different
-            // whitespace or key order compares unequal. When the input is not a wrapper, its
-            // ToJson output is indented serialization of its set members.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares texts, not parsed values, so the same JSON with different whitespace or key
+            // order compares unequal. When the input is not a wrapper, its ToJson output is
+            // indented serialization of its set members.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash uses the exact text, while Equals ignores case. Two wrappers that are
-            // equal by Equals can therefore hash differently when they differ only in letter case.
             return _jsonString.GetHashCode();
         }
 

@@ -218,10 +218,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON that differs only in formatting or member
-            // order is unequal. A plain MeteringBillSummary input contributes its indented
-            // serialization of set members.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON that differs only in formatting or member order is
+            // unequal. A plain MeteringBillSummary input contributes its indented serialization of
+            // set members.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -230,8 +230,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so wrappers equal under
-            // Equals can hash differently.
             return _jsonString.GetHashCode();
         }
 

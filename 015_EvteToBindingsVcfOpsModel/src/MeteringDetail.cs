@@ -379,8 +379,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return this.Equals(input as MeteringDetail);
         }
         /// <summary>
-        /// Compares this wrapper's raw text with the other object's ToJson output ignoring case, so
-        /// matching requires identical formatting and whitespace, not just equal values.
+        /// Compares this wrapper's raw text with the other object's ToJson output, so matching
+        /// requires identical formatting and whitespace, not just equal values.
         /// </summary>
         public new bool Equals(MeteringDetail input)
         {
@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

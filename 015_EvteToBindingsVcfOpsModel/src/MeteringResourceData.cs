@@ -431,14 +431,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // A case-insensitive text match against the other side's ToJson; a regular instance's
-            // indented output matches only if the wrapped text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A regular instance's indented output matches only if the wrapped text has the same
+            // layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the wrapped text case-sensitively, so two wrappers that Equals finds equal by
-            // ignoring case can still hash differently.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -98,15 +98,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Boolean</returns>
         public bool Equals(MetricEventCondition input)
         {
-            // The comparison ignores case over the whole text, so values that differ only in
-            // letter case count as equal. Whitespace and member order still matter, so a wrapper
-            // rarely equals a plain instance serialized with indentation.
+            // Whitespace and member order still matter, so a wrapper rarely equals a plain instance
+            // serialized with indentation.
             if (input == null)
             {
                 return false;
             }
             // We compare the underlying json strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
         
         /// <summary>
@@ -115,8 +114,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-            // yet hash differently.
             return _jsonString.GetHashCode();
         }
         

@@ -104,10 +104,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares text, not structure: differences in whitespace or member order make objects
-            // unequal, while differences only in letter case are ignored. A plain NSXTIntegration
-            // is compared via its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain NSXTIntegration is compared via its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +114,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that are equal can
-            // still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Textual comparison ignoring case; formatting or member order differences make
-            // otherwise matching JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Textual comparison; formatting or member order differences make otherwise matching
+            // JSON unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

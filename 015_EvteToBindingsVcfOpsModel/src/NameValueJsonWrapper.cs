@@ -50,9 +50,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal text comparison, so JSON differing only in letter case or
-            // in whitespace and member order is treated as equal or unequal by text alone.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -60,8 +58,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case, so two wrappers that Equals calls equal because their text differs
-            // only in case may still hash differently. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

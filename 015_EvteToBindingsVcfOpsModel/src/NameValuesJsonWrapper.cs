@@ -49,9 +49,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive comparison of this text against the other object's
-            // ToJson output, which for a typed NameValues is indented JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -59,7 +57,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the text; throws when the wrapper holds null.
+            // Throws when the wrapper holds null.
             return this._jsonString.GetHashCode();
         }
 

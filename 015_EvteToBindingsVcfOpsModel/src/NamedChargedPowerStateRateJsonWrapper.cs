@@ -41,8 +41,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // Comparison is by JSON text, so a typed rate equals the wrapper only when its
-            // indented ToJson output matches, ignoring case.
+            // Comparison is by JSON text, so a typed rate equals the wrapper only when its indented
+            // ToJson output matches.
             return this.Equals(input as NamedChargedPowerStateRate);
         }
 
@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash; throws when the text is null.
+            // Throws when the text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -230,15 +230,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Only the JSON text is compared, ignoring case, against the other object's ToJson; a
-            // typed NamedRate serializes with indentation, so it matches only when the whitespace
-            // lines up exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Only the JSON text is compared against the other object's ToJson; a typed NamedRate
+            // serializes with indentation, so it matches only when the whitespace lines up exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is taken from the exact string and is case-sensitive, while Equals ignores
-            // case, so two objects that are equal can still hash differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

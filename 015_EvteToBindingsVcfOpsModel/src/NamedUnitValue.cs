@@ -334,15 +334,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Equality depends only on the text, ignoring case, against the other side's ToJson; a
-            // typed instance serializes with indentation, so formatting differences make the
-            // result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality depends only on the text against the other side's ToJson; a typed instance
+            // serializes with indentation, so formatting differences make the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // This is a case-sensitive string hash, so two instances whose text differs only in
-            // case are equal but can have different hashes.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -104,15 +104,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // The comparison is on the raw text and ignores case, so a difference only in letter
-            // case counts as equal while whitespace or member order does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, whereas Equals ignores case, so two wrappers that are equal can
-            // still produce different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -81,10 +81,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return false;
          }
 
-         // The stored text is compared with the other object's ToJson, ignoring case. Whitespace
-         // or key-order differences make two otherwise matching objects unequal. For a plain
-         // NetworkRate, the other side is its indented serialization.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // The stored text is compared with the other object's ToJson. Whitespace or key-order
+         // differences make two otherwise matching objects unequal. For a plain NetworkRate, the
+         // other side is its indented serialization.
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

@@ -103,10 +103,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return false;
          }
 
-         // The stored text is compared with the other object's ToJson, ignoring case. A plain
-         // NodeStatus produces indented output, so it matches only if the wrapped text has the
-         // same layout and key order.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // The stored text is compared with the other object's ToJson. A plain NodeStatus produces
+         // indented output, so it matches only if the wrapped text has the same layout and key
+         // order.
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

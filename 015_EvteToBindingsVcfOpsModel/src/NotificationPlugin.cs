@@ -480,10 +480,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case. A plain NotificationPlugin argument is compared
-            // through its indented ToJson output, so equal data with different whitespace or
-            // member order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. A plain NotificationPlugin argument is compared through its
+            // indented ToJson output, so equal data with different whitespace or member order
+            // compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -492,9 +492,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string. It is
-            // case-sensitive, while Equals ignores case, so two wrappers that are equal can hash
-            // differently.
+            // Throws NullReferenceException if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -243,10 +243,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Ordinal text comparison ignoring case. A plain NotificationPlugins argument is
-            // compared through its indented ToJson output, so different formatting makes equal
-            // data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison. A plain NotificationPlugins argument is compared through its
+            // indented ToJson output, so different formatting makes equal data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,8 +254,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws NullReferenceException when the wrapper
-            // holds a null string.
             return _jsonString.GetHashCode();
         }
 

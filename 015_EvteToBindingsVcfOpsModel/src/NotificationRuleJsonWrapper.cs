@@ -416,11 +416,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // This compares the wrapped text with whatever other.ToJson() yields. For a plain
-            // NotificationRule, that is its serialized form, so a match needs the same characters
-            // apart from letter case. For example, {"name":"A"} equals {"NAME":"a"}, but {
-            // "name":"A"} with an extra space does not.
+            // NotificationRule, that is its serialized form, so a match needs the same characters.
             return
-                string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -119,9 +119,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // For a plain NotificationRules, other.ToJson() is the indented serializer output.
-            // Wrapped compact text matches it only if the characters agree apart from case.
+            // Wrapped compact text matches it only if the characters agree.
             return
-                string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

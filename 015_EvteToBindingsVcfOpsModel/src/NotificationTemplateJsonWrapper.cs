@@ -179,9 +179,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         return false;
       }
       // Compares against the other side's ToJson, so a plain instance matches only if its indented
-      // Newtonsoft output equals this text ignoring case; a null stored string equals only a null
-      // result.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Newtonsoft output equals this text; a null stored string equals only a null result.
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -190,9 +189,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Throws NullReferenceException if the wrapper was built with null. It is case-sensitive
-      // while Equals ignores case, so two wrappers differing only in letter case are equal but may
-      // hash differently.
+      // Throws NullReferenceException if the wrapper was built with null.
       return this._jsonString.GetHashCode();
     }
 

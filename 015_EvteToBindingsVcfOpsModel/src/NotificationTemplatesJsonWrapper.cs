@@ -134,10 +134,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The comparison is textual and ignores case, so JSON that differs only in whitespace
-            // or key order is unequal, while values differing only in letter case are equal.
             return 
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
        
         /// <summary>
@@ -146,8 +144,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals is not, so two equal wrappers can hash
-            // differently, and a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
         #endregion

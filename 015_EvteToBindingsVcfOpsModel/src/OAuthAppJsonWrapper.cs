@@ -166,16 +166,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // Compares raw text, not parsed values, so the same data with different spacing or key
-            // order is unequal. Case is ignored for the whole string, values included, so "ABC"
-            // and "abc" in a field count as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // Equal can still hash differently in a dictionary. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -68,16 +68,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares raw text with case ignored everywhere, so differences in spacing or key
-            // order make two otherwise equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text everywhere, so differences in spacing or key order make two
+            // otherwise equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so Equal wrappers can hash
-            // apart. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -109,16 +109,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares raw text with case ignored everywhere, so values that differ only in case,
-            // such as two secrets, count as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so Equal wrappers can hash
-            // apart. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -105,10 +105,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The stored text is compared with the other object's JSON text ignoring case, so
-            // spacing, member order and formatting all count; a base instance serializes indented
-            // and so rarely matches compact text.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared with the other object's JSON text, so spacing, member
+            // order and formatting all count; a base instance serializes indented and so rarely
+            // matches compact text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,9 +117,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // This follows the string's case-sensitive hash, while Equals ignores case, so two
-          // objects that differ only in letter case can be equal yet hash differently. A null
-          // string throws here.
+          // A null string throws here.
           return this._jsonString.GetHashCode();
         }
 

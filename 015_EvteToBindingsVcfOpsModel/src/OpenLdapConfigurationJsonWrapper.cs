@@ -47,16 +47,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against the other object's ToJson. For a
-            // plain OpenLdapConfiguration that is indented JSON of its assigned fields, so
-            // whitespace or field order that differs from the wrapped text makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against the other object's ToJson. For a plain
+            // OpenLdapConfiguration that is indented JSON of its assigned fields, so whitespace or
+            // field order that differs from the wrapped text makes the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal but differ only in case can still produce different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -107,21 +107,20 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
     
         /// <summary>
-        /// Compares the raw string with input.ToJson() ordinally and ignoring case. An ordinary
-        /// spec compares by its indented serialization, so equal content with different whitespace
-        /// or member order compares unequal.
+        /// Compares the raw string with input.ToJson() ordinally. An ordinary spec compares by its
+        /// indented serialization, so equal content with different whitespace or member order
+        /// compares unequal.
         /// </summary>
         public new bool Equals(OpenSSLCertificateAuthoritySpec input)
         {
             if (input == null)
                 return false;
             // A null _jsonString passes the comparison only when input.ToJson() also returns null.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
     
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case, so two wrappers that differ only
-        /// in letter case are equal but may hash differently. A null _jsonString throws here.
+        /// A null _jsonString throws here.
         /// </summary>
         public override int GetHashCode()
         {

@@ -642,10 +642,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's ToJson output, ignoring case. A plain
-            // OperationSummary matches only when its indented serialization has the same text
-            // apart from case.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares the raw text with the other object's ToJson output. A plain OperationSummary
+            // matches only when its indented serialization has the same text.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -654,8 +653,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string with case; two wrappers whose text differs only in case are
-            // equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -75,10 +75,9 @@ EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the stored string with the other object's ToJson ordinally and ignoring
-            // case, so two JSON texts with the same content but different whitespace or key order
-            // are not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored string with the other object's ToJson ordinally, so two JSON
+            // texts with the same content but different whitespace or key order are not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,9 +86,7 @@ EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default string hash, which is case-sensitive, so two wrappers that Equals
-            // calls equal because they differ only in case can still hash differently; a null JSON
-            // string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -83,10 +83,8 @@ EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of JSON text against the other
-            // object's ToJson, which for a plain PageInfo is its indented serialization; any
-            // difference in formatting makes them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in formatting makes them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +93,7 @@ EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive string hash can differ for wrappers that Equals treats as equal
-            // when their JSON differs only in case; a null JSON string throws.
+            // A null JSON string throws.
             return this._jsonString.GetHashCode();
         }
 

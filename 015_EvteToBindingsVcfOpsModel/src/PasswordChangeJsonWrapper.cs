@@ -64,10 +64,7 @@ EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison against the other object's JSON, so two
-            // passwords that differ only in case are treated as equal here, unlike in
-            // PasswordChange.Equals.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -76,8 +73,7 @@ EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ between wrappers that Equals treats as equal; a
-            // null JSON string throws.
+            // A null JSON string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -278,10 +278,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. The other side is compared through its
-            // own ToJson, which for a plain Policy is indented output, so whitespace and member
-            // order affect the result.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // The comparison is ordinal. The other side is compared through its own ToJson, which
+            // for a plain Policy is indented output, so whitespace and member order affect the
+            // result.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

@@ -223,9 +223,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Ordinal and case-insensitive. The other object's ToJson output is compared, so
-            // formatting differences make the result false.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // The other object's ToJson output is compared, so formatting differences make the
+            // result false.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

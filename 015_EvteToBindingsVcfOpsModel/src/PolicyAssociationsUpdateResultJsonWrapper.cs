@@ -77,15 +77,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Equal only when the other object's JSON text matches ignoring case, so the same data
-            // with different spacing or member order is not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's JSON text matches, so the same data with different
+            // spacing or member order is not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so texts differing only in case are
-            // equal yet may hash differently. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -62,9 +62,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson text ignoring case; a plain PolicyGroups
-            // gives indented output, so compact text will not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson text; a plain PolicyGroups gives indented
+            // output, so compact text will not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -51,10 +51,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal compare against the other object's ToJson
-            // output, so differences in whitespace or key order make two equivalent payloads
-            // unequal.
-            var isSame = String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            var isSame = String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             return isSame;
         }
 

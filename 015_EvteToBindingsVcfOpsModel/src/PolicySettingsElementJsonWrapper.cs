@@ -56,9 +56,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Case-insensitive text compare with the other side's indented ToJson output;
-            // equivalent JSON formatted differently does not match.
-            var isSame = String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equivalent JSON formatted differently does not match.
+            var isSame = String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             return isSame;
         }
 

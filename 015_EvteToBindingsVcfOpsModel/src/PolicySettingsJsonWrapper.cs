@@ -61,17 +61,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares text case-insensitively, so "True" and "true" match, but reformatted JSON
-            // does not; a plain PolicySettings compared this way must serialize, indented, to the
-            // same text.
-            var isSame = String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain PolicySettings compared this way must serialize, indented, to the same text.
+            var isSame = String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             return isSame;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two wrappers that compare equal
-            // can still hash differently.
             var hashCode = _jsonString.GetHashCode();
             return hashCode;
         }

@@ -54,9 +54,9 @@ public class PolicySummariesCollectionJsonWrapper : PolicySummariesCollection, I
                 return false;
             }
 
-            // Compares the wrapped text, ignoring case, against the other object's ToJson output.
-            // Whitespace or property-order differences make otherwise matching content unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text against the other object's ToJson output. Whitespace or
+            // property-order differences make otherwise matching content unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

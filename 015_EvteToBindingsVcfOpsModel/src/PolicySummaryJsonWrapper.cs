@@ -83,10 +83,9 @@ public class PolicySummaryJsonWrapper : PolicySummary, IJsonWrapper {
                 return false;
             }
 
-            // Compares the wrapped text, ignoring case, against the other object's ToJson. A plain
-            // PolicySummary produces indented output, so only text that matches that formatting
-            // compares equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text against the other object's ToJson. A plain PolicySummary
+            // produces indented output, so only text that matches that formatting compares equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

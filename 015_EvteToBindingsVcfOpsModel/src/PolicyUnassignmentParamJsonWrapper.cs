@@ -95,10 +95,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
       if (input == null)
         return false;
-      // Equality compares this string with the other side's ToJson text, ignoring case, so a base
-      // instance equals the wrapper only when its serialized form matches the wrapped text.
+      // Equality compares this string with the other side's ToJson text so a base instance equals
+      // the wrapper only when its serialized form matches the wrapped text.
       return
-          string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+          string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
       ;
     }
     /// <summary>
@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Throws NullReferenceException if the wrapper was built with a null string; the hash is
-      // case-sensitive while Equals ignores case.
+      // Throws NullReferenceException if the wrapper was built with a null string.
       return _jsonString.GetHashCode();
     }
     /// <summary>

@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
       if (input == null)
         return false;
-      // Comparison is against the other object's ToJson text, ignoring case; a base instance
-      // produces indented output, so it matches only wrapped text laid out the same way.
+      // Comparison is against the other object's ToJson text; a base instance produces indented
+      // output, so it matches only wrapped text laid out the same way.
       return
-          string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+          string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
       ;
     }
     /// <summary>
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Null wrapped text throws here; the hash is case-sensitive although Equals is not.
+      // Null wrapped text throws here.
       return _jsonString.GetHashCode();
     }
     /// <summary>

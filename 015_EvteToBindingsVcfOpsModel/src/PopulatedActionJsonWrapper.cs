@@ -152,10 +152,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
       if (input == null)
         return false;
-      // Case-insensitive comparison with the other object's ToJson text; a base instance matches
-      // only if its indented output equals the wrapped text apart from case.
+      // A base instance matches only if its indented output equals the wrapped text.
       return
-          string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+          string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
       ;
     }
     /// <summary>
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Throws when built with null text; hashing is case-sensitive while Equals ignores case.
+      // Throws when built with null text.
       return _jsonString.GetHashCode();
     }
     /// <summary>

@@ -87,11 +87,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The texts are compared without case, character by character. Whitespace, member
-            // order and indentation all count. For example, a wrapper around compact JSON never
-            // equals a plain instance whose ToJson output is indented.
+            // Whitespace, member order and indentation all count. For example, a wrapper around
+            // compact JSON never equals a plain instance whose ToJson output is indented.
             return string.Compare(this._jsonString, input.ToJson(),
-                               StringComparison.OrdinalIgnoreCase) == 0;
+                               StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +99,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
-            // still produce different hash codes.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

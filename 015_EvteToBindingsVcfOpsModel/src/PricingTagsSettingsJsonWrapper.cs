@@ -105,10 +105,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The comparison ignores case but counts formatting. The same content with different
-            // whitespace or member order compares unequal.
+            // The same content with different whitespace or member order compares unequal.
             return string.Compare(this._jsonString, input.ToJson(),
-                               StringComparison.OrdinalIgnoreCase) == 0;
+                               StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +116,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws when the wrapper was built with a null
-            // string.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

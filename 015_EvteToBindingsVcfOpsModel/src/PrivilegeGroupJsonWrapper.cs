@@ -86,14 +86,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return this.Equals(input as PrivilegeGroup);
         }
         /// <summary>
-        /// Ordinal, case-insensitive comparison against input.ToJson(). A parsed group serializes
-        /// indented, so its text must match that layout to compare equal. Calls made through
-        /// IEquatable&lt;PrivilegeGroup&gt; reach the base method instead.
+        /// A parsed group serializes indented, so its text must match that layout to compare equal.
+        /// Calls made through IEquatable&lt;PrivilegeGroup&gt; reach the base method instead.
         /// </summary>
         public new bool Equals(PrivilegeGroup input)
         {
             if(input == null) return false;
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
         public override int GetHashCode()
         {

@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and is ordinal, so "A" and "a" match. The other side is
-            // compared through its own ToJson, so a parsed PrivilegeGroups can equal a wrapper
-            // only if its serialized text matches this stored text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is compared through its own ToJson, so a parsed PrivilegeGroups can
+            // equal a wrapper only if its serialized text matches this stored text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /**

@@ -87,15 +87,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return this.Equals(input as Privilege);
         }
         /// <summary>
-        /// Compares the stored text with input.ToJson() using an ordinal, case-insensitive
-        /// comparison. A parsed Privilege compares through its indented serialization, so
-        /// whitespace differences make the two unequal. Calls made through
-        /// IEquatable&lt;Privilege&gt; reach the base Equals instead.
+        /// A parsed Privilege compares through its indented serialization, so whitespace
+        /// differences make the two unequal. Calls made through IEquatable&lt;Privilege&gt; reach
+        /// the base Equals instead.
         /// </summary>
         public new bool Equals(Privilege input)
         {
             if(input == null) return false;
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
         public override int GetHashCode()
         {

@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case against the other side's ToJson. A plain
-            // PrivilegeKeys matches only if its indented output equals this text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other side's ToJson. A plain PrivilegeKeys matches
+            // only if its indented output equals this text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /**

@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal match against the other instance's ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /**

@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares raw text case-insensitively against the other object's ToJson. The same
-            // data serialized with different spacing or member order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other object's ToJson. The same data serialized with
+            // different spacing or member order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case. Texts that differ only in letter
-            // case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -74,9 +74,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's indented ToJson, so
-            // spacing or member order differences make instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +83,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -67,10 +67,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson output, ordinally and
-            // ignoring case. Two JSON texts that differ only in letter case count as equal, and so
-            // do texts that differ only in whitespace-free casing of keys.
-            return String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson output, ordinally.
+            return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

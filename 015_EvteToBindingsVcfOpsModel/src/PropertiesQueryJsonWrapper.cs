@@ -90,10 +90,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson, ordinally and ignoring
-            // case. Against a plain PropertiesQuery that means comparing with its indented
-            // serialization, so the whitespace must match too.
-            return String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson, ordinally. Against a plain
+            // PropertiesQuery that means comparing with its indented serialization, so the
+            // whitespace must match too.
+            return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -145,11 +145,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                  return false; 
             }
 
-            // Compares the wrapped text with the other object's JSON ignoring case, so two
-            // wrappers differing only in letter case, or in whitespace layout never, count as
-            // equal; a parsed PropertyCondition matches only if its indented serialization is the
-            // same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A parsed PropertyCondition matches only if its indented serialization is the same
+            // text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -158,8 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers differing in case
-            // can give different hash codes; a null string makes this throw.
+            // A null string makes this throw.
             return _jsonString.GetHashCode();
         }
         /// <summary>

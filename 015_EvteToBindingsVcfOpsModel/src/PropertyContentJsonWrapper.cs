@@ -108,9 +108,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                  return false; 
             }
 
-            // Equal when the other object's JSON matches this text ignoring case; a parsed
-            // PropertyContent matches only if its indented output is the same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's JSON matches this text; a parsed PropertyContent
+            // matches only if its indented output is the same text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside case-insensitive Equals; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -72,8 +72,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                  return false; 
             }
 
-            // Text comparison ignoring case against the other object's ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other object's ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals; throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -521,9 +521,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares this string with the other object's JSON ignoring case; whitespace and
-            // property order still count, so equivalent JSON written differently is unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this string with the other object's JSON; whitespace and property order
+            // still count, so equivalent JSON written differently is unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

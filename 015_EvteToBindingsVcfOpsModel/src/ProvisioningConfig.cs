@@ -319,18 +319,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if <see cref="ProvisioningConfig"/> instances are equal.
-        /// This will return true only if the Json of the other object matches the wrapped Json string, ignoring case.
+        /// Returns true if <see cref="ProvisioningConfig"/> instances are equal. This will return true only if the
+        /// Json of the other object matches the wrapped Json string.
         /// </summary>
         /// <param name="input">Instance of <see cref="ProvisioningConfig"/> to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(ProvisioningConfig input) {
             if (input == null)
                 return false;
-            // The other side is serialized through its own ToJson. For a plain model that output
-            // is indented, so the same data written compactly compares unequal. Letter case is
-            // ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is serialized through its own ToJson. For a plain model that output is
+            // indented, so the same data written compactly compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 

@@ -388,18 +388,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if <see cref="ProvisioningDetails"/> instances are equal.
-        /// This will return true only if the Json of the other object matches the wrapped Json string, ignoring case.
+        /// Returns true if <see cref="ProvisioningDetails"/> instances are equal. This will return true only if the
+        /// Json of the other object matches the wrapped Json string.
         /// </summary>
         /// <param name="input">Instance of <see cref="ProvisioningDetails"/> to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(ProvisioningDetails input) {
             if (input == null)
                 return false;
-            // This compares text, not data. The other object's ToJson is indented for plain
-            // models, so whitespace or key order differences make it unequal, while letter case is
-            // ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares text, not data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 

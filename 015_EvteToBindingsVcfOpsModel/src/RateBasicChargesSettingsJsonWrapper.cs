@@ -82,10 +82,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Equality compares the stored text with the other object's ToJson, ignoring case.
-            // Whitespace or ordering differences make instances unequal even when they carry the
-            // same data.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the stored text with the other object's ToJson. Whitespace or
+            // ordering differences make instances unequal even when they carry the same data.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
           /// <summary>
@@ -93,8 +92,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case. For example, "{\"A\":1}" and
-            // "{\"a\":1}" are equal but can produce different hashes.
             return this._jsonString.GetHashCode();
         }
 

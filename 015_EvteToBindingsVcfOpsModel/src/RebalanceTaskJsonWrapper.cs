@@ -130,10 +130,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The comparison ignores case, so two texts that differ only in letter case, including
-            // inside string values, count as equal. Whitespace and key order still matter, so the
-            // same data formatted differently compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so the same data formatted differently
+            // compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

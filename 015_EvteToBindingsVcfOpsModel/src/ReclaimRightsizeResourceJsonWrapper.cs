@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // A typed instance is compared by its indented ToJson output, so it matches only if
-            // the wrapped text has exactly that layout and property set. Letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance is compared by its indented ToJson output, so it matches only if the
+            // wrapped text has exactly that layout and property set.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

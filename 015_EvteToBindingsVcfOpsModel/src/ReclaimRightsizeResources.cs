@@ -363,9 +363,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares text, ignoring case only: {"a":1} and { "a": 1 } are unequal, and against a
-            // plain instance the other side's indented output must match character for character.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text only: {"a":1} and { "a": 1 } are unequal, and against a plain instance
+            // the other side's indented output must match character for character.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -354,9 +354,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Plain text comparison ignoring case: whitespace or field order differences make two
-            // equivalent documents unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Plain text comparison: whitespace or field order differences make two equivalent
+            // documents unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -96,8 +96,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // For a plain Recommendations the input's ToJson is its indented serialization.
-            // Equality then needs the wrapped text to match that output, ignoring case only.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality then needs the wrapped text to match that output only.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -123,8 +123,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // For a plain RecommendedAction, ToJson produces indented output with only the flagged
-            // fields. The wrapped text must equal that, ignoring case only.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // fields. The wrapped text must equal that only.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

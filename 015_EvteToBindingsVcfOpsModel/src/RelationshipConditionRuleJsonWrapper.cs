@@ -126,8 +126,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // For a plain rule, ToJson produces indented output with the enum EnumMember text. The
-            // wrapped text must equal that, ignoring case only.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // wrapped text must equal that only.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -559,14 +559,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(ReportDefinition input) {
             if (input == null)
                 return false;
-            // This compares case-insensitive, ordinal text against the other object's ToJson. A
-            // plain ReportDefinition serializes indented, so it matches only if the wrapped text
+            // A plain ReportDefinition serializes indented, so it matches only if the wrapped text
             // has identical formatting.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // This hash is case-sensitive, while Equals ignores case. So strings that differ only
-            // in case compare equal but can hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

@@ -281,13 +281,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(ReportDefinitions input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's ToJson output.
             // Differences in formatting or member order make the result unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, and a null wrapped string
-            // throws here.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

@@ -251,10 +251,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson, ignoring case. For a plain
-            // Report that is indented Newtonsoft output, so text that is the same JSON but differs
-            // in whitespace or member order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson. For a plain Report that is
+            // indented Newtonsoft output, so text that is the same JSON but differs in whitespace
+            // or member order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -263,8 +263,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two wrappers whose text
-            // differs only in case are equal yet may hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

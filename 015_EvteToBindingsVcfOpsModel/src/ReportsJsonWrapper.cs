@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // Convert to Json and compare
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>

@@ -374,10 +374,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson output, ignoring case. A
-            // plain RequestConfig produces indented JSON, so it matches only if the wrapped string
-            // uses the same formatting and property order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson output. A plain RequestConfig
+            // produces indented JSON, so it matches only if the wrapped string uses the same
+            // formatting and property order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -96,12 +96,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson text while ignoring case, so values that
-            // differ only in letter case, such as string contents, count as equal.
             return string.Compare(
                     this._jsonString,
                     input.ToJson(),
-                    StringComparison.OrdinalIgnoreCase) == 0;
+                    StringComparison.Ordinal) == 0;
         }
          
         /// <summary>
@@ -110,8 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that are equal can
-            // hash differently; a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         

@@ -113,12 +113,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case, so credentials whose passwords differ only in letter
-            // case count as equal.
             return string.Compare(
                     this._jsonString,
                     input.ToJson(),
-                    StringComparison.OrdinalIgnoreCase) == 0;
+                    StringComparison.Ordinal) == 0;
         }
          
         /// <summary>
@@ -127,8 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so equal wrappers can hash
-            // differently; a null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
         

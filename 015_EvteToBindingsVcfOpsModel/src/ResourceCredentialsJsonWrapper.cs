@@ -76,19 +76,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other side's JSON ignoring case, so texts that
-            // differ only in letter case or whitespace layout count as equal or unequal by text
-            // alone, not by content.
             return string.Compare(
                        _jsonString,
                        input.ToJson(),
-                       StringComparison.OrdinalIgnoreCase) == 0;
+                       StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers whose text
-            // differs only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

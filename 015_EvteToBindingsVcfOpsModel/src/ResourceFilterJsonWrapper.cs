@@ -118,17 +118,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
 
             // Calls the other side's ToJson, so against a plain ResourceFilter the indented
-            // serialized output must match this text ignoring case for equality.
+            // serialized output must match this text for equality.
             return string.Compare(
                        _jsonString,
                        input.ToJson(),
-                       StringComparison.OrdinalIgnoreCase) == 0;
+                       StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

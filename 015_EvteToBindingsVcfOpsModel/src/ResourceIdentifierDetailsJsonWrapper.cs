@@ -51,14 +51,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Compares this text with the other object's ToJson output, ignoring case; layout
-            // differences make two equal payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other object's ToJson output; layout differences make two
+            // equal payloads unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
     

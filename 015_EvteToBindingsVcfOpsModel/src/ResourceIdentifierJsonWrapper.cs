@@ -66,14 +66,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is an ordinal, case-insensitive text match against the other object's JSON,
-            // so the same content with different whitespace or key order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
-        /// Hashes case-sensitively while Equals ignores case, so two instances that are equal may
-        /// still hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

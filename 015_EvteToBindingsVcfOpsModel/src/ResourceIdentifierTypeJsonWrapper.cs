@@ -95,14 +95,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Both sides compare as JSON text with case ignored; a wrapper and a normal instance
-            // with the same content match only if their text lines up exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Both sides compare as JSON text; a wrapper and a normal instance with the same
+            // content match only if their text lines up exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
     

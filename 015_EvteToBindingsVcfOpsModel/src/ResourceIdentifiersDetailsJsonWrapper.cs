@@ -62,10 +62,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares this string with the other object's ToJson output, ignoring case, so the
-            // result depends on whitespace and property order. A plain model serializes indented,
-            // so it rarely matches compact wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this string with the other object's ToJson output so the result depends on
+            // whitespace and property order. A plain model serializes indented, so it rarely
+            // matches compact wrapped text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,8 +74,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. Hashing is case-sensitive while Equals ignores
-            // case, so strings that differ only in case are equal but usually hash differently.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

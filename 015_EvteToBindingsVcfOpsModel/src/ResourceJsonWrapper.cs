@@ -319,10 +319,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             
-            // Compares the wrapped text with the other object's ToJson using ordinal comparison
-            // that ignores case. Against a typed Resource, this means its indented serialization
-            // must match the text, including whitespace and property order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a typed Resource, this means its indented serialization must match the text,
+            // including whitespace and property order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -331,8 +330,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the wrapped text as given. Text that differs only in case gives a different
-            // hash here.
+            // Hashes the wrapped text as given.
             return _jsonString.GetHashCode();
         }
         

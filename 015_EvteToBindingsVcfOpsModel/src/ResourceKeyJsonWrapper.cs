@@ -116,11 +116,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text match against the other object's ToJson.
             // Spacing, property order and Formatting.Indented output from a plain ResourceKey all
-            // affect the result. The comparison also ignores case inside values, not only in
-            // property names.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // affect the result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +127,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
-            // not, so two wrappers that are equal may still fall into different hash buckets.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -735,11 +735,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, against whatever the other object
-            // returns from ToJson. For a plain ResourceKind, that is indented output of only its
-            // set fields, so the wrapped text must match that exact layout and field order to
-            // compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against whatever the other object returns from ToJson. For
+            // a plain ResourceKind, that is indented output of only its set fields, so the wrapped
+            // text must match that exact layout and field order to compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

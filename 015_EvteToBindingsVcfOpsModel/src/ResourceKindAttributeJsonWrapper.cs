@@ -292,11 +292,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's ToJson without regard to case, so
-            // texts that differ only in letter case count as equal, while differences in
-            // whitespace or key order do not; against a plain ResourceKindAttribute it compares
-            // with that object's indented output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Against a plain ResourceKindAttribute it compares with that object's indented output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         //<summary>
@@ -305,7 +302,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         //<returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default string hash, which is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
 
         }

@@ -88,10 +88,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares text, not structure: case is ignored across the whole string, but differing
-            // whitespace or key order makes two equal objects unequal. A plain instance is
-            // compared through its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; ;
+            // A plain instance is compared through its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; ;
         }
 
         /// <summary>
@@ -100,8 +98,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case, so two equal wrappers
-            // that differ only in case can hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -99,9 +99,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Whole-string comparison ignoring case, so it also matches values that differ only in
-            // letter case, and is sensitive to formatting and key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; ;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; ;
         }
 
         /// <summary>
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case: differing whitespace or key order makes equal keys
-            // unequal, and keys differing only in case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; ;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; ;
         }
 
         /// <summary>
@@ -111,8 +109,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals; throws when the text is
-            // null.
+            // Throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

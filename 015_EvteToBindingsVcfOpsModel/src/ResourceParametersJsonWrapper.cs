@@ -74,9 +74,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Text comparison ignoring case; differences in whitespace or property order make
-            // equal data unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; differences in whitespace or property order make equal data unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +84,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

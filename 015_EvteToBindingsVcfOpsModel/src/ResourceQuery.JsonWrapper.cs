@@ -445,17 +445,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text, ignoring case, against the other object's ToJson output. Two JSON
-            // texts with the same content but different spacing or key order compare unequal, and
-            // values that differ only in letter case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other object's ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that Equals
-            // calls equal can still get different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -116,16 +116,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Comparison ignores case and depends on exact text, so a differently formatted but
-            // equivalent ResourceRelation compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; values that are equal but
-            // differ in case can hash apart.
             return _jsonString.GetHashCode();
         }
 

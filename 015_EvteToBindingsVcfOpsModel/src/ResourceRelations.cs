@@ -403,10 +403,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text, ignoring case, against the other side's JSON; whitespace or
-            // property order differences make otherwise equal objects unequal, and the comparison
-            // may not be symmetric with the base Equals.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other side's JSON; whitespace or property order
+            // differences make otherwise equal objects unequal, and the comparison may not be
+            // symmetric with the base Equals.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -414,8 +414,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses a case-sensitive hash, while Equals ignores case, so two equal wrappers can
-            // have different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -432,9 +432,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's JSON; formatting or
-            // property order differences make the result unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or property order differences make the result unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -442,8 +441,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash over the raw text, so it can differ for inputs that Equals
-            // treats as equal by ignoring case; a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

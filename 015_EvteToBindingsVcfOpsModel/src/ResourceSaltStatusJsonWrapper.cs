@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text ignoring case; a typed instance is serialized indented first, so
-            // a difference in whitespace or key order makes the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text; a typed instance is serialized indented first, so a difference in
+            // whitespace or key order makes the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>The integer value representing hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash set against case-insensitive Equals: texts that differ only in
-            // case are equal but can hash differently. Throws if the string is null.
+            // Throws if the string is null.
             return this._jsonString.GetHashCode();
         }
 

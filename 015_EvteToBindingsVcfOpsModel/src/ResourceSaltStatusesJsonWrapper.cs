@@ -109,8 +109,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             // A typed input is serialized with indentation, so its text only matches if the stored
-            // string is laid out the same way; letter case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // string is laid out the same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,7 +119,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>The integer value representing hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is not, and a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -58,15 +58,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text match: a key or value differing only in letter case
-            // still counts as equal, while reordered fields or different whitespace do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively although Equals ignores case, so two wrappers equal by
-            // Equals can land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

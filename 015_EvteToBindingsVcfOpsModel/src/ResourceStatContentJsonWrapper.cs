@@ -64,15 +64,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Text match ignoring letter case; two wrappers holding the same JSON in different
-            // formatting are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match; two wrappers holding the same JSON in different formatting are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash with a case-insensitive Equals: wrappers differing only in case
-            // are equal but may hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is textual and ignores case. It is not semantic, so a difference only
-            // in whitespace or member order makes the objects unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // The comparison is textual. It is not semantic, so a difference only in whitespace or
+            // member order makes the objects unequal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {

@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // This compares case-insensitive text against the other object's ToJson output.
             // Equivalent JSON with different spacing or member order is unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         /// <summary>
         /// Compares against any ResourceStat through its ToJson text, so a plain ResourceStat
-        /// equals a wrapper when it serializes to the same text, ignoring case.
+        /// equals a wrapper when it serializes to the same text.
         /// </summary>
         public override bool Equals(object input) => Equals(input as ResourceStat);
 
@@ -62,15 +62,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal match of whole strings; differing whitespace or field order
-            // makes objects unequal even when the JSON means the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differing whitespace or field order makes objects unequal even when the JSON means
+            // the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals: equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

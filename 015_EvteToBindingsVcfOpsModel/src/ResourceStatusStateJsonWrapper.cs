@@ -105,10 +105,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Ignores case across the whole text, values included, so "STARTED" and "started"
-            // compare equal, but any difference in whitespace or key order makes the texts
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +113,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, so two texts differing only in case are equal but
-            // usually hash differently.
             return _jsonString.GetHashCode();
         }
 

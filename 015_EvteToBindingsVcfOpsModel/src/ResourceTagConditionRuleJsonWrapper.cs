@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares text ignoring case and whitespace is not normalized, so the same JSON
-            // formatted differently is unequal; a base-typed instance is compared by its indented
-            // serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, whitespace is not normalized, so the same JSON formatted differently
+            // is unequal; a base-typed instance is compared by its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +127,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two instances Equals treats as
-            // equal can hash differently.
             return _jsonString.GetHashCode();
         }
 

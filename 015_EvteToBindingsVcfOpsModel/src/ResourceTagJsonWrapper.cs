@@ -82,9 +82,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive over the whole text, values included; formatting or key-order
-            // differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or key-order differences make it unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +91,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, so objects that are equal by case-insensitive comparison can hash
-            // differently; throws when the text is null.
+            // Throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

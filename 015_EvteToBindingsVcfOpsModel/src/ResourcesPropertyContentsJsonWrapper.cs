@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override bool Equals(object input)
         {
             // A wrapper compares equal to a plain ResourcesPropertyContents when that object's
-            // serialized JSON matches this text, ignoring case.
+            // serialized JSON matches this text.
             return Equals(input as ResourcesPropertyContents);
         }
 
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // The match needs the same text, so the same data with other whitespace or key order
             // counts as unequal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances can be equal
-            // yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

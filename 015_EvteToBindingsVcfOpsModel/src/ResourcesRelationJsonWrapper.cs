@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case; whitespace and key order must match
-            // exactly.
+            // The comparison is ordinal; whitespace and key order must match exactly.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -146,8 +145,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals: texts that differ only in case
-            // are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override bool Equals(object input)
         {
             // A plain ResourcesStatContents matches when its indented serialization equals this
-            // text, ignoring case.
+            // text.
             return Equals(input as ResourcesStatContents);
         }
 
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // The match needs the same text, so the same data with other whitespace or key order
             // counts as unequal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances can be equal
-            // yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -101,10 +101,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Equality is an ordinal, case-insensitive match of the raw text against the other
-            // object's JSON. Differences in whitespace or member order make otherwise equal
-            // payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or member order make otherwise equal payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so instances that are equal
-            // may still hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -148,9 +148,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Comparing the raw text against the other object's serialized form means any
-            // difference in formatting gives a mismatch, while case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -159,8 +157,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash does not ignore case, which Equals does, and it throws when the wrapped
-            // string is null.
             return this._jsonString.GetHashCode();
         }
 

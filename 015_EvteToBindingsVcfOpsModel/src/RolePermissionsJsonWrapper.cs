@@ -108,10 +108,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson ignoring case, so values
-            // that differ only in letter case count as equal. Spacing or key order still makes two
-            // equivalent payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Spacing or key order still makes two equivalent payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +119,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
 
-            // A null string makes this throw. The hash is case-sensitive while Equals is not, so
-            // two equal wrappers can give different hash codes.
+            // A null string makes this throw.
             return _jsonString.GetHashCode();
 
         }

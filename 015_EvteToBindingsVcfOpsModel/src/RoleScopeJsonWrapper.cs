@@ -136,8 +136,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             // A plain RoleScope serializes with indentation, so it matches only if the stored text
-            // has the same layout, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -147,8 +147,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
 
-            // A null string makes this throw, and the hash is case-sensitive while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
 
         }

@@ -158,9 +158,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson ignoring case. A difference
-            // in whitespace or key order makes the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson. A difference in whitespace
+            // or key order makes the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -170,8 +170,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
 
-            // A null string makes this throw, and the hash is case-sensitive while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
 
         }

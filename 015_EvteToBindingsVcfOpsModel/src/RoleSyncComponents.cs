@@ -286,13 +286,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
             {
-                // The text comparison ignores case, so it differs from the base field-by-field
-                // equality. A JSON-equal object serialized with other whitespace or key order is
-                // not equal.
+                // A JSON-equal object serialized with other whitespace or key order is not equal.
                 return false;
             }
             // converting json string to format and comparing with input json representation 
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -301,8 +299,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws a NullReferenceException if the wrapper was built with a null string. The
-            // result is case-sensitive, while Equals is not.
+            // Throws a NullReferenceException if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

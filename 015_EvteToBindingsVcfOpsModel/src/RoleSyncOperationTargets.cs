@@ -275,12 +275,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
             {
-                // Equality is a case-insensitive text match against input.ToJson(), so whitespace
-                // and key order matter.
                 return false;
             }
             // converting json string to format and comparing with input json representation 
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -289,8 +287,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string makes this throw. The hash is case-sensitive, while Equals ignores
-            // case.
+            // A null string makes this throw.
             return this._jsonString.GetHashCode();
         }
 

@@ -116,9 +116,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Case is ignored, so two JSON texts that differ only in letter case, even inside
-            // values, count as equal; whitespace and key order still matter.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets hashCode of json string
@@ -126,8 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is not, so two wrappers that are equal may
-            // still land in different hash buckets. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -163,10 +163,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares ignoring case against the other side's ToJson; against a plain
-            // SaltTaskDetails that output is indented, so matching depends on the exact whitespace
-            // of the wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson; against a plain SaltTaskDetails that output
+            // is indented, so matching depends on the exact whitespace of the wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets hashCode of json string
@@ -174,8 +173,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash under a case-insensitive Equals: equal objects can hash
-            // differently. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

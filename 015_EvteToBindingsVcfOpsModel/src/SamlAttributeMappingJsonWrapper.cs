@@ -102,9 +102,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // The other side's ToJson is compared case-insensitively. For example, {"a":"X"}
-            // equals {"A":"x"}, but the same JSON with different whitespace or key order does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
         
@@ -114,8 +113,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not. For example, "ab" and "AB" compare
-            // equal here but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

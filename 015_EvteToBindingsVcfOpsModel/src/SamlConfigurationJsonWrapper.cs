@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
         

@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // The comparison ignores case only. Whitespace and key order still matter, so equal
-            // JSON written with different formatting compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so equal JSON written with different
+            // formatting compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
         
@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals. Two strings that differ only in case
-            // compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

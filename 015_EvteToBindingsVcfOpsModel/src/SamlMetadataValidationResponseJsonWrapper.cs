@@ -100,10 +100,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
       if (input == null)
         return false;
 
-      // The other side is serialized with ToJson, and the text is compared ordinally with case
-      // ignored, so values that differ only in letter case count as equal.
       return string.Compare(this._jsonString, input.ToJson(),
-                            StringComparison.OrdinalIgnoreCase) == 0;
+                            StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -112,9 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Hashes the text case-sensitively, so two wrappers that Equals calls equal because they
-      // differ only in case can give different hash codes. Throws when the wrapper was built with
-      // null.
+      // Throws when the wrapper was built with null.
       return _jsonString.GetHashCode();
     }
 

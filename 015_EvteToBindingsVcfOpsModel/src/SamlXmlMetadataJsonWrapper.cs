@@ -100,9 +100,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
       if (input == null)
         return false;
 
-      // Compares ordinally with case ignored, so "ABC" and "abc" count as the same JSON.
       return string.Compare(this._jsonString, input.ToJson(),
-                            StringComparison.OrdinalIgnoreCase) == 0;
+                            StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -111,7 +110,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // The hash is case-sensitive and throws when the wrapper holds null text.
       return _jsonString.GetHashCode();
     }
 

@@ -255,16 +255,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other object's ToJson output, ignoring case.
-            // Whitespace or member order differences make two matching schedules unequal. If the
-            // other object is a plain Schedule, its serialized JSON is used for the comparison.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output. Whitespace or member
+            // order differences make two matching schedules unequal. If the other object is a plain
+            // Schedule, its serialized JSON is used for the comparison.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. It throws when the wrapped
-            // string is null.
+            // It throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -119,10 +119,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's JSON text, ignoring case. A plain
-            // object's ToJson is indented Newtonsoft output, so it matches only if the raw text
-            // has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's JSON text. A plain object's ToJson
+            // is indented Newtonsoft output, so it matches only if the raw text has the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact raw text, so two strings that differ only in case or whitespace get
-            // different hashes.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -101,9 +101,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's JSON text, ignoring case.
-            // Whitespace and member order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's JSON text. Whitespace and member
+            // order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact raw text, so two strings that differ only in case or whitespace get
-            // different hashes.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if ScimTokenConfiguration instances are equal. Two instances are equal, if the _jsonString are equal (case-insensitive).
+        /// Returns true if ScimTokenConfiguration instances are equal. Two instances are equal, if the _jsonString are equal.
         /// </summary>
         /// <param name="input">Instance of ScimTokenConfiguration to be compared</param>
         /// <returns>Boolean </returns>
@@ -86,10 +86,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares the raw text against the other side's ToJson output ignoring case, so a
-            // wrapper equals a model only when that model serializes to the same text, whitespace
-            // and property order included.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson output, so a wrapper equals a
+            // model only when that model serializes to the same text, whitespace and property order
+            // included.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the string case-sensitively while Equals ignores case, so two equal wrappers
-            // that differ only in case can hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -74,10 +74,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 			if (input == null) {
 				return false;
 			}
-			// The two strings are compared as text, ignoring case. A plain ScopeDetails on the
-			// other side contributes its indented Newtonsoft output, so equal content with
-			// different whitespace or key order compares unequal.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// The two strings are compared as text. A plain ScopeDetails on the other side contributes its
+			// indented Newtonsoft output, so equal content with different whitespace or key order compares
+			// unequal.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -85,7 +85,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// Hashes the stored text as given, without folding case.
 			return _jsonString.GetHashCode();
 		}
 

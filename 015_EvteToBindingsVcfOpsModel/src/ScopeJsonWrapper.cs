@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if Scope instances are equal. Two instances are equal, if the _jsonString are equal (case-insensitive).
+        /// Returns true if Scope instances are equal. Two instances are equal, if the _jsonString are equal.
         /// </summary>
         /// <param name="input">Instance of Scope to be compared</param>
         /// <returns>Boolean </returns>
@@ -112,10 +112,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Equality is a case-insensitive text comparison against the other side's serialized
-            // form, so two Scope objects with the same values but different formatting or property
-            // order are not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -125,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

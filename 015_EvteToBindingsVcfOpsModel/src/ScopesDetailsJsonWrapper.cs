@@ -58,10 +58,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 			if (input == null) {
 				return false;
 			}
-			// The comparison is textual and case-insensitive against the other object's ToJson.
-			// For a plain model, that is its indented Newtonsoft output, so formatting must match
-			// too.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// For a plain model, that is its indented Newtonsoft output, so formatting must match too.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -69,7 +67,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// Uses the case-sensitive string hash of the stored text.
 			return _jsonString.GetHashCode();
 		}
 

@@ -159,17 +159,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         /// <summary>
         /// Compares the wrapped Json string with the Json of the input, so that it can used for "contains" methods and "equals" methods.
-        /// The comparison ignores case.
         /// </summary>
         public new bool Equals(SdmpConfig input)
         {
           if (input == null)
             return false;
 
-          // Compares the stored text with the input's serialized form, ignoring case. Spacing and
-          // property order count, so an indented ToJson from a plain SdmpConfig only matches text
-          // laid out the same way.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Compares the stored text with the input's serialized form. Spacing and property order
+          // count, so an indented ToJson from a plain SdmpConfig only matches text laid out the
+          // same way.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -177,8 +176,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-          // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-          // only in letter case are equal but can hash differently.
           return _jsonString.GetHashCode();
         }
 

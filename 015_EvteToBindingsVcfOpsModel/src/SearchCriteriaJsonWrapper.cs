@@ -73,16 +73,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         /// <summary>
         /// Compares the wrapped Json string with the Json of the input, so that it can used for "contains" methods and "equals" methods.
-        /// The comparison ignores case.
         /// </summary>
         public new bool Equals(SearchCriteria input)
         {
           if (input == null)
             return false;
 
-          // Compares text ignoring case and without parsing, so two JSON strings with the same
-          // content but different spacing or field order are not equal.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Compares text, without parsing, so two JSON strings with the same content but different
+          // spacing or field order are not equal.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +89,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-          // The hash is case-sensitive while Equals ignores case. A null wrapped string throws
-          // here.
+          // A null wrapped string throws here.
           return _jsonString.GetHashCode();
         }
 

@@ -61,8 +61,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Text comparison ignoring case. Equivalent JSON with different formatting, field order or
-        /// whitespace does not match.
+        /// Text comparison. Equivalent JSON with different formatting, field order or whitespace
+        /// does not match.
         /// </summary>
         public new bool Equals(ServiceConfigurationDeleteParameter input)
         {
@@ -71,13 +71,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // here can still produce different hashes.
             return _jsonString.GetHashCode();
         }
 

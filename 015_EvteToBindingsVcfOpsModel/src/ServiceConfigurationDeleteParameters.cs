@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(ServiceConfigurationDeleteParameters input) {
             if (input == null)
                 return false;
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 	    }
 
         public override int GetHashCode()

@@ -74,8 +74,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Comparison ignores case and takes the other side's ToJson. Against a plain
-        /// ServiceConfiguration, that is the base class's indented serialization.
+        /// Against a plain ServiceConfiguration, that is the base class's indented serialization.
         /// </summary>
         public new bool Equals(ServiceConfiguration input)
         {
@@ -84,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

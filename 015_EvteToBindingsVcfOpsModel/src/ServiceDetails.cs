@@ -558,10 +558,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The text is compared ordinal and ignoring case with the other side's ToJson, so
-            // whitespace or property order differences make the result unequal, while differences
-            // in letter case alone do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -570,8 +567,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still hash differently; a null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

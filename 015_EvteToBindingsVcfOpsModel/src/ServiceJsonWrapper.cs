@@ -127,9 +127,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output, ignoring case, so two
-        /// values that differ only in letter case count as equal. A differently formatted but
-        /// equivalent JSON text does not match.
+        /// A differently formatted but equivalent JSON text does not match.
         /// </summary>
         public new bool Equals(Service input)
         {
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -226,10 +226,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The comparison ignores case and reads the other object's ToJson, which for a plain
-            // Services object is indented serializer output, so it matches only text with that
-            // same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -238,8 +235,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw, and the case-sensitive hash is not consistent
-            // with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -65,10 +65,8 @@ public class ServicesDetailsJsonWrapper : ServicesDetails, EvteTo.Binding.OpenAp
    {
       if (input == null)
          return false;
-      // Compares the raw text with the other object's JSON ignoring case, so payloads that differ
-      // only in letter case or whitespace give different results; a plain ServicesDetails is
-      // compared by its indented serialization.
-      return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+      // A plain ServicesDetails is compared by its indented serialization.
+      return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
    }
    /// <summary>
    /// Gets the hash code

@@ -150,9 +150,9 @@ public class SolutionJsonWrapper : Solution, EvteTo.Binding.OpenApi.Model.IJsonW
    {
       if (input == null)
          return false;
-      // The text comparison ignores case; a plain Solution is compared by its indented
-      // serialization, so matching data with different formatting is not equal.
-      return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+      // A plain Solution is compared by its indented serialization, so matching data with different
+      // formatting is not equal.
+      return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
    }
    /// <summary>
    /// Gets the hash code
@@ -162,8 +162,6 @@ public class SolutionJsonWrapper : Solution, EvteTo.Binding.OpenApi.Model.IJsonW
    {
       unchecked  // Overflow is fine, just wrap
       {
-         // Based only on the stored text, so it throws for a null string and can disagree with the
-         // case-insensitive Equals.
          return (this._jsonString.GetHashCode());
       }
    }

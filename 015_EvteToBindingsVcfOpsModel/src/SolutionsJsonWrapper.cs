@@ -88,9 +88,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             
-            // Compares the raw text with the other side's JSON, ignoring letter case. Whitespace
-            // or key order differences make two otherwise equal payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's JSON. Whitespace or key order differences
+            // make two otherwise equal payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

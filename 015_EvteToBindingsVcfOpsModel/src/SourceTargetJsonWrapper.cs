@@ -166,10 +166,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             
-            // Compares the stored text with the other side's ToJson, ignoring letter case. Against
-            // a plain SourceTarget, the other side is indented Json.NET output, so matching
-            // depends on the exact formatting.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson. Against a plain SourceTarget,
+            // the other side is indented Json.NET output, so matching depends on the exact
+            // formatting.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

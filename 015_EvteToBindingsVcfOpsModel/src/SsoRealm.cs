@@ -617,10 +617,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the whole text with ordinal, case-insensitive matching. Whitespace and
-            // member order count, so the same data formatted differently compares unequal. The
-            // base ToJson uses indented formatting.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order count, so the same data formatted differently compares
+            // unequal. The base ToJson uses indented formatting.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
 
@@ -630,7 +629,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string, which is compared case-sensitively.
             return _jsonString.GetHashCode();
         }
 

@@ -62,10 +62,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other object's JSON, ignoring case. A typed
-            // SsoRealmCoverage matches only if its serialized form has the same characters,
-            // including indentation.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares the wrapped text with the other object's JSON. A typed SsoRealmCoverage
+            // matches only if its serialized form has the same characters, including indentation.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

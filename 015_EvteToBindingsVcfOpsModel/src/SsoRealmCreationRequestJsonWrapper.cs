@@ -47,9 +47,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Ignores case. A typed request equals the wrapper only when its indented
-            // serialization matches the wrapped text.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // A typed request equals the wrapper only when its indented serialization matches the
+            // wrapped text.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

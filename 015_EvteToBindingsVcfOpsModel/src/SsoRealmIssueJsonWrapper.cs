@@ -53,8 +53,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             // The other side is compared through its ToJson. For a plain SsoRealmIssue that is its
-            // indented serialization, compared ignoring case.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // indented serialization, compared.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

@@ -292,10 +292,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other side's ToJson, ignoring case. For a plain
-            // StatKey that is the indented serialized form, so whitespace and layout differences
-            // make instances unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson. For a plain StatKey that is
+            // the indented serialized form, so whitespace and layout differences make instances
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -121,11 +121,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive text comparison against the other object's ToJson
-            // output, so it depends on formatting and property order; a plain condition compared
-            // against a wrapper serializes through its own ToJson.
+            // A plain condition compared against a wrapper serializes through its own ToJson.
             return string.Compare(_jsonString, input.ToJson(),
-                    StringComparison.OrdinalIgnoreCase) == 0;
+                    StringComparison.Ordinal) == 0;
             }
 
         /// <summary>
@@ -134,8 +132,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -89,10 +89,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other query's serialized JSON, ignoring case;
-            // differences in whitespace or property order make them unequal.
+            // Compares the stored text with the other query's serialized JSON; differences in
+            // whitespace or property order make them unequal.
             return string.Compare(_jsonString, input.ToJson(),
-                    StringComparison.OrdinalIgnoreCase) == 0;
+                    StringComparison.Ordinal) == 0;
             }
 
         /// <summary>
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

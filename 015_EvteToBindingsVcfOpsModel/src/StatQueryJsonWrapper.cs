@@ -129,17 +129,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // A case-insensitive ordinal text comparison: whitespace, indentation or key order
-            // differences make two equivalent queries unequal, while values differing only in
-            // letter case compare equal. Comparing against a plain StatQuery uses its indented
-            // ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing against a plain StatQuery uses its indented ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that are equal can
-            // still hash differently.
             return this._jsonString.GetHashCode();
         }
         

@@ -193,9 +193,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson ignoring case, so whitespace
-            // or member order differences make otherwise identical data unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson, so whitespace or member
+            // order differences make otherwise identical data unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -204,8 +204,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string, and
-            // being case-sensitive, it can differ for two wrappers that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -86,11 +86,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Comparison is ordinal and ignores case, so two JSON texts that differ only in letter
-            // case count as equal, while a difference in whitespace or field order makes them
-            // unequal.
             return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +96,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text with case sensitivity, so texts that Equals treats as equal
-            // because of case alone can still hash differently.
             return _jsonString.GetHashCode();
         }
     

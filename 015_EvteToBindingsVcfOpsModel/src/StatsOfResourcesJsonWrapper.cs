@@ -74,10 +74,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other object's ToJson output, ordinally and
-            // ignoring case; formatting differences make them unequal.
+            // Compares the wrapped text with the other object's ToJson output, ordinally;
+            // formatting differences make them unequal.
             return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so these two can disagree for
-            // texts that differ only in case.
             return _jsonString.GetHashCode();
         }
     

@@ -112,10 +112,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
 
             // When input is a plain StatusSummary, its indented serialization is compared to the
-            // wrapped text, ordinally and ignoring case; the two match only if the formatting is
-            // identical too.
+            // wrapped text, ordinally; the two match only if the formatting is identical too.
             return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so a match in Equals does not
-            // guarantee a matching hash.
             return _jsonString.GetHashCode();
         }
     

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             // Compares against input.ToJson(), so a plain StrValues is compared by its indented
             // serialized form; formatting or member order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Allows the wrapped class to override System.Object.GetHashCode()
@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // String.GetHashCode is case-sensitive, unlike the OrdinalIgnoreCase comparison in
-            // Equals.
             return _jsonString.GetHashCode();
         }
         /// <summary>

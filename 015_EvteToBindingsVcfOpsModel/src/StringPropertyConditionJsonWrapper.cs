@@ -67,17 +67,16 @@ public bool Equals(StringPropertyCondition input)
     {
         return false;
     }
-    // Compares the raw text with the other object's serialized form, ignoring case, so differences
-    // in whitespace or property order make otherwise equal payloads unequal.
-    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    // Compares the raw text with the other object's serialized form so differences in whitespace or
+    // property order make otherwise equal payloads unequal.
+    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 
 
 public override int GetHashCode()
 {
-  // Hashes the case-sensitive string while Equals ignores case, so two payloads differing only in
-  // case are equal but may hash differently; a null payload throws here.
+  // A null payload throws here.
   return _jsonString.GetHashCode();
 }
 

@@ -86,17 +86,15 @@ public bool Equals(SubMeteringBill input)
     {
         return false;
     }
-    // Case-insensitive text comparison against the other side's JSON; the same data with different
-    // formatting or property order is unequal.
-    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    // The same data with different formatting or property order is unequal.
+    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 
 
 public override int GetHashCode()
 {
-  // Case-sensitive hash against case-insensitive Equals; also throws when the wrapped string is
-  // null.
+  // Also throws when the wrapped string is null.
   return _jsonString.GetHashCode();
 }
 

@@ -77,16 +77,14 @@ public bool Equals(SubMeterings input)
     {
         return false;
     }
-    // Equality is a case-insensitive comparison of JSON text, so formatting or property order
-    // changes the result.
-    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 
 
 public override int GetHashCode()
 {
-  // Case-sensitive hash with case-insensitive Equals; a null payload throws.
+  // A null payload throws.
   return _jsonString.GetHashCode();
 }
 

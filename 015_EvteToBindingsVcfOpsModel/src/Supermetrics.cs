@@ -382,11 +382,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-                // The other object's ToJson is compared with the wrapped text, ignoring case. A
-                // plain Supermetrics is therefore compared by its indented serialization, not
-                // property by property.
+                // The other object's ToJson is compared with the wrapped text. A plain Supermetrics
+                // is therefore compared by its indented serialization, not property by property.
                 return
-                     String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                     String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -395,7 +394,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, while Equals above ignores case.
             return _jsonString.GetHashCode();
         }
 

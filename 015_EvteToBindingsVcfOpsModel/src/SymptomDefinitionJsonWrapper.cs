@@ -146,21 +146,20 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case. A
-        /// regular SymptomDefinition produces indented output, so it matches only if the wrapped
-        /// text has exactly that formatting.
+        /// Compares the wrapped text with the other object's ToJson output. A regular
+        /// SymptomDefinition produces indented output, so it matches only if the wrapped text has
+        /// exactly that formatting.
         /// </summary>
         public bool Equals(SymptomDefinition input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case. Wrappers that differ only in
-        /// letter case are equal but may hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -290,16 +290,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is sensitive to whitespace. The other side is
-            // serialized with indentation, so a compact string equals a populated model only if
-            // the two texts happen to match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is serialized with indentation, so a compact string equals a populated
+            // model only if the two texts happen to match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the default string hash, which is case-sensitive. Two wrappers can therefore be
-            // equal when compared yet give different hashes when their texts differ only in case.
             return _jsonString.GetHashCode();
         }
 

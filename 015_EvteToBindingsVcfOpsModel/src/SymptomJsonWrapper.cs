@@ -226,8 +226,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with whatever the other symptom produces from ToJson, ignoring
-        /// case. A regular Symptom serializes itself, so it matches only if its output has the same
+        /// Compares the wrapped text with whatever the other symptom produces from ToJson. A
+        /// regular Symptom serializes itself, so it matches only if its output has the same
         /// whitespace and member order as the wrapped text.
         /// </summary>
         public bool Equals(Symptom input)
@@ -235,10 +235,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, but GetHashCode below is case-sensitive. Two wrappers
-            // that differ only in letter case are therefore equal while their hash codes can
-            // differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

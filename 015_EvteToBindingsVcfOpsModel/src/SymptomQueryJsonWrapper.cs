@@ -218,10 +218,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, made against the other object's serialized
-            // form. For example, {"activeOnly":true} equals {"ACTIVEONLY":TRUE}, but a change in
-            // whitespace or key order makes the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -230,8 +227,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string case-sensitively. A wrapper built from a null string throws
-            // here.
+            // A wrapper built from a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

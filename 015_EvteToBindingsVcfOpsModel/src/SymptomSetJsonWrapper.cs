@@ -130,12 +130,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the wrapped text against the other side's ToJson, ignoring case. Against a
-            // plain SymptomSet that is its indented Newtonsoft output, so a compact string with
-            // the same content will not match. Case-insensitivity also makes values differing only
-            // in letter case equal.
+            // Compares the wrapped text against the other side's ToJson. Against a plain SymptomSet
+            // that is its indented Newtonsoft output, so a compact string with the same content
+            // will not match.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -144,8 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers equal by Equals can
-            // give different hash codes; a null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

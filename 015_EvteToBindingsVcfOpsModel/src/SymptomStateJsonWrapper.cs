@@ -80,11 +80,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson; a plain
-            // SymptomState yields indented JSON, so equal content in a different layout is not
-            // equal.
+            // A plain SymptomState yields indented JSON, so equal content in a different layout is
+            // not equal.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -93,8 +92,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals: equal wrappers whose text
-            // differs only in case hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -80,10 +80,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Case-insensitive comparison with the other side's ToJson; a plain Symptoms yields
-            // indented JSON, so layout differences count as unequal.
+            // A plain Symptoms yields indented JSON, so layout differences count as unequal.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -92,8 +91,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash: wrappers equal under the case-insensitive Equals may still hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

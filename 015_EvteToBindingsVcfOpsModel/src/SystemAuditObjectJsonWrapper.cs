@@ -99,9 +99,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             
-            // Case-insensitive ordinal match against the other side's ToJson. A plain model gives
-            // indented JSON, so it matches only text laid out the same way.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model gives indented JSON, so it matches only text laid out the same way.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

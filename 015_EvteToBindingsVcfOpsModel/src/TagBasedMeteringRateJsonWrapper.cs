@@ -128,9 +128,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Comparison is on raw text, ignoring case, so the same data with different spacing or
-            // key order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on raw text so the same data with different spacing or key order
+            // compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +139,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
             // Comparing with a plain TagBasedRate uses its indented serialized output, so the
             // wrapped text must match that formatting to compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -148,7 +148,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

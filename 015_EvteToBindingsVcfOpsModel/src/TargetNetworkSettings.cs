@@ -283,10 +283,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             
-            // Compares raw text, ordinal and ignoring case. JSON with the same content but
-            // different whitespace or key order compares unequal, e.g. "{\"enabled\":true}"
-            // against the indented output of a TargetNetworkSettings.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, ordinal. JSON with the same content but different whitespace or
+            // key order compares unequal, e.g. "{\"enabled\":true}" against the indented output of
+            // a TargetNetworkSettings.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -295,7 +295,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text, matching the text comparison in Equals only up to letter case.
             // A wrapper built with null throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }

@@ -605,10 +605,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             
-            // Compares raw text, ordinal and ignoring case. JSON with the same content but
-            // different whitespace or key order, such as the indented output of a plain
-            // TaskStatus, compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, ordinal. JSON with the same content but different whitespace or
+            // key order, such as the indented output of a plain TaskStatus, compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -617,8 +616,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A wrapper built with null throws NullReferenceException here. Hashing is
-            // case-sensitive, while Equals ignores case.
+            // A wrapper built with null throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }
 

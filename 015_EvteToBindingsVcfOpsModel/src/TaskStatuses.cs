@@ -231,9 +231,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
 
-            // Case-insensitive ordinal text match against the other side's ToJson, so whitespace
-            // or member order differences make otherwise equal content unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -241,8 +239,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash alongside case-insensitive Equals: two wrappers equal by Equals
-            // can hash differently. Throws if the wrapper was built with a null string.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

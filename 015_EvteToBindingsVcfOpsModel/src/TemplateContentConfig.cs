@@ -309,10 +309,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
             }
 
-            // Compares raw text ignoring case against the other side's ToJson, which for a plain
-            // instance is indented Newtonsoft.Json output, so a compact wrapped string will not
-            // equal a model with the same content.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other side's ToJson, which for a plain instance is
+            // indented Newtonsoft.Json output, so a compact wrapped string will not equal a model
+            // with the same content.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -320,8 +320,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals ignores case, so equal wrappers may land in
-            // different hash buckets. A null wrapped string makes this throw.
+            // A null wrapped string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Ordinal, case-insensitive text comparison: formatting differences make documents
-            // unequal, while letter-case differences do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +112,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

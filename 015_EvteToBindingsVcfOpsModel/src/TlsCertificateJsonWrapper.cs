@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Ordinal, case-insensitive comparison of raw text: whitespace or member order
-            // matters, letter case does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,7 +110,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so it can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -483,10 +483,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares this wrapper's raw string with the other object's ToJson output, ignoring
-            // case. A plain instance serializes as indented JSON, so it matches only if the raw
-            // text has identical layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's raw string with the other object's ToJson output. A plain
+            // instance serializes as indented JSON, so it matches only if the raw text has
+            // identical layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -495,8 +495,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. This
-            // hash is case-sensitive although Equals ignores case.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -278,9 +278,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case-insensitive ordinal comparison against the other object's ToJson. For a
-            // non-wrapper that output is indented, so text layout must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a non-wrapper that output is indented, so text layout must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -289,7 +288,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string. The hash is case-sensitive while Equals is not.
+            // Throws on a null wrapped string.
             return this._jsonString.GetHashCode();
         }
 

@@ -70,15 +70,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares against the other object's serialized JSON, ignoring case, so equality
-            // hinges on matching formatting as well as content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's serialized JSON so equality hinges on matching
+            // formatting as well as content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// A plain UserGroup compares equal when its indented serialization matches this text,
-        /// ignoring case.
+        /// A plain UserGroup compares equal when its indented serialization matches this text.
         /// </summary>
         public bool Equals(UserGroup input)
         {
@@ -145,13 +144,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             // Calls input.ToJson, which serializes a plain UserGroup, so comparing costs a full
             // serialization each time.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash with case-insensitive Equals, so equal wrappers may land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

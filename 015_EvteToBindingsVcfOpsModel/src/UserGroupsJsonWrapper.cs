@@ -67,10 +67,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
             
-            // Equality is a case-insensitive ordinal text compare against the other object's
-            // ToJson, so whitespace, key order or indentation differences make two equal documents
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +76,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so two
-            // wrappers that differ only in letter case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -284,11 +284,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other side's ToJson output, ordinal and ignoring
-            // case. Whitespace, indentation and property order all count: an indented plain User
-            // and a compact string with the same data differ. For another wrapper the comparison
-            // is text against text.
-            return String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson output, ordinal. Whitespace,
+            // indentation and property order all count: an indented plain User and a compact string
+            // with the same data differ. For another wrapper the comparison is text against text.
+            return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -297,7 +296,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash of the stored text.
             return this._jsonString.GetHashCode();
         }
 

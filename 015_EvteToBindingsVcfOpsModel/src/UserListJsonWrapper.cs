@@ -66,9 +66,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
             
-            // Compares case-insensitively against the other object's ToJson text, so JSON that
-            // differs only in formatting or key order is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson text, so JSON that differs only in
+            // formatting or key order is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +77,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so strings equal by
-            // Equals that differ in case may hash apart.
             return _jsonString.GetHashCode();
         }
 

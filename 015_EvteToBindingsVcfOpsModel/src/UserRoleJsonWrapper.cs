@@ -111,10 +111,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
             
-            // Text compare, ignoring case, against the other object's ToJson output. Equivalent
-            // JSON with other whitespace or key order is unequal, and a plain UserRole is compared
-            // through its indented serialized form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text compare against the other object's ToJson output. Equivalent JSON with other
+            // whitespace or key order is unequal, and a plain UserRole is compared through its
+            // indented serialized form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so instances that are equal under the
-            // case-insensitive Equals can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -65,15 +65,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case, so JSON that differs only in letter case counts as
-            // equal, while spacing or key order differences make it unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode() {
-            // Case-sensitive hash, so two wrappers that are equal by the case-insensitive test may
-            // still hash differently. Throws NullReferenceException when built with null.
+            // Throws NullReferenceException when built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -79,15 +79,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive text match: "{\"name\":\"A\"}" equals "{\"NAME\":\"a\"}",
-            // but a plain instance's indented output won't equal compact wrapped text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode() {
-            // Case-sensitive hashing beside a case-insensitive Equals, so equal wrappers can fall
-            // into different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

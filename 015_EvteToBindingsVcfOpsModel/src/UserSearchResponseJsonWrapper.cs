@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output, ignoring case. A plain
+        /// Compares the stored text with the other object's ToJson output. A plain
         /// UserSearchResponse is therefore equal only if its serialized text matches this text.
         /// </summary>
         public new bool Equals(UserSearchResponse input)
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -52,15 +52,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Equality compares the stored text with the other object's ToJson output, ignoring case,
-        /// rather than comparing list contents.
+        /// Equality compares the stored text with the other object's ToJson output rather than
+        /// comparing list contents.
         /// </summary>
         public new bool Equals(UserSearchResponses input)
         {
             if (input == null)
                 return false;
 
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -68,15 +68,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output, ignoring case. Against a
-        /// plain request, this matches only when that request serializes to the same text.
+        /// Compares the stored text with the other object's ToJson output. Against a plain request,
+        /// this matches only when that request serializes to the same text.
         /// </summary>
         public new bool Equals(UsergroupSearchRequest input)
         {
             if (input == null)
                 return false;
 
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -307,16 +307,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public new bool Equals(UsergroupSearchResponse input) {
             if (input == null)
                 return false;
-            // Compares the whole JSON text ignoring case, so values that differ only in letter
-            // case count as equal. Whitespace or key order differences make otherwise identical
-            // objects unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make otherwise identical objects unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <returns>int</returns>
         public override int GetHashCode() {
-            // Uses a case-sensitive hash while Equals ignores case. Two wrappers that are equal
-            // can therefore hash differently, and a null text throws here.
             return _jsonString.GetHashCode();
         }
     

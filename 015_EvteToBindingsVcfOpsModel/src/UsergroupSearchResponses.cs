@@ -182,9 +182,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public new bool Equals(UsergroupSearchResponses input) {
             if (input == null)
                 return false;
-            // Compares the whole text ignoring case. This may not line up with the case-sensitive
-            // hash below.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the whole text.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <returns>int</returns>

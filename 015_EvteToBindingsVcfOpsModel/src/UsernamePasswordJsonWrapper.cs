@@ -121,10 +121,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The other object's ToJson output is compared ordinally, ignoring case. A plain model
-            // serializes itself indented, so it only matches a wrapper whose string has that same
-            // layout and content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object's ToJson output is compared ordinally. A plain model serializes
+            // itself indented, so it only matches a wrapper whose string has that same layout and
+            // content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -102,10 +102,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The texts are compared ignoring case. For a plain model, the other side serializes
-            // to indented JSON, so it matches only if the wrapped text has the same layout. Case
-            // differences inside values are also ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The texts are compared. For a plain model, the other side serializes to indented
+            // JSON, so it matches only if the wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against the other object's ToJson
-            // output. A plain VCFDomain matches only if its indented serialization equals this
-            // text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against the other object's ToJson output. A plain
+            // VCFDomain matches only if its indented serialization equals this text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The comparison is a case-insensitive text match. A plain model serializes with
-            // indentation, so whitespace differences make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model serializes with indentation, so whitespace differences make the two
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -303,8 +303,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             }
             // Compares against input.ToJson(), which is indented serialization for a plain
             // instance, so a wrapper and a plain instance with the same data usually compare
-            // unequal. The comparison also ignores case, even within values.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -312,8 +312,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This is case-sensitive while Equals is not, so strings that differ only in case are
-            // equal but can hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -245,9 +245,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and compares against the other object's ToJson(), so it
-            // matches only when that output is textually the same as this string.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,7 +253,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals is not, and a null jsonString throws here.
             return this._jsonString.GetHashCode();
         }
 

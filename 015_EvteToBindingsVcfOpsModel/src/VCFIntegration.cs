@@ -378,10 +378,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                     return false;
             }
-            // Compares the raw text with the other object's JSON, ignoring case, so a typed
-            // instance equals a wrapper only if its indented serialization matches the text.
-            // Whitespace and key order must match too.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON so a typed instance equals a
+            // wrapper only if its indented serialization matches the text. Whitespace and key order
+            // must match too.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -390,8 +390,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text as is, so two wrappers that differ only in letter case compare equal
-            // yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -331,9 +331,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                     return false;
             }
-            // Case-insensitive text comparison against the other object's ToJson output, which for
-            // a typed instance is indented JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -342,8 +340,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if the Json of both instances matches, ignoring case.
+        /// Returns true if the Json of both instances matches.
         /// </summary>
         /// <param name="input">Instance of ValidationFailure to be compared</param>
         /// <returns>Boolean</returns>
@@ -314,10 +314,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The other side is turned into indented JSON for non-wrappers, so a wrapper only
-            // equals a plain instance when its text matches that exact formatting, compared
-            // without regard to case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -326,9 +323,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string, and
-            // since this hash is case-sensitive while Equals ignores case, two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Returns true if the Json of both instances matches, ignoring case.
+        /// Returns true if the Json of both instances matches.
         /// </summary>
         /// <param name="input">Instance of ValidationResult to be compared</param>
         /// <returns>Boolean</returns>
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
             // A plain ValidationResult is serialized with indentation before comparing, so
             // whitespace differences make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -312,8 +312,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException for a wrapper built with null, and can differ between
-            // wrappers that Equals reports equal, because Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

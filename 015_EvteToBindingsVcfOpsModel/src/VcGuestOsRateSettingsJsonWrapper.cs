@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // For a built object this serializes it, so a match needs the stored string to equal
             // that serializer output, including the indented layout.
             var inputJson = input.ToJson();
-            // Case is ignored, so JSON differing only in letter case counts as equal; whitespace
-            // and key order still matter.
-            return string.Compare(_jsonString, inputJson, StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter.
+            return string.Compare(_jsonString, inputJson, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -135,8 +134,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-            // yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -182,9 +182,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Serializing the input runs its ShouldSerialize checks, so a built object equals this
             // wrapper only when its indented JSON matches the stored text exactly.
             var inputJson = input.ToJson();
-            // Ordinal comparison ignoring case: "ACTIVE" and "active" match, but extra whitespace
-            // does not.
-            return string.Compare(_jsonString, inputJson, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, inputJson, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -193,8 +191,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing against case-insensitive equality means equal objects are not
-            // guaranteed equal hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // A built VcTagBasedRateFactor serializes to indented JSON, so a match requires the
             // stored text to have that same layout.
             var inputJson = input.ToJson();
-            // Case is ignored but spacing and member order are not.
-            return string.Compare(_jsonString, inputJson, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, inputJson, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,7 +125,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, so it can differ for two objects that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

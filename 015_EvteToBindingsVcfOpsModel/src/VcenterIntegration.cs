@@ -429,16 +429,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Equal when this text matches the other object's ToJson(), ignoring case. Formatting
-            // or field order differences make them unequal, and letter case inside values is
-            // ignored.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when this text matches the other object's ToJson().
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashed case-sensitively, while Equals ignores case. Objects that differ only in case
-            // are equal but can have different hashes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode(); 
         }
 

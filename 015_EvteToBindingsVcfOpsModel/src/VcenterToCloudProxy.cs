@@ -304,14 +304,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text to the other object's serialized JSON, ignoring case.
-            // Differences in whitespace or field order make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text to the other object's serialized JSON. Differences in
+            // whitespace or field order make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode(); 
         }
 

@@ -66,15 +66,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Boolean</returns>
         new public bool Equals(VcenterToCloudProxyList input)
         {
-            // The comparison ignores case, so JSON that differs only in letter case counts as
-            // equal. GetHashCode hashes the text with case intact, so such equal pairs can hash
-            // differently.
             if (input == null)
                 return false;
 
             //will check for the underlying Json as the Json doesn't contain the properties additional information and isn't used anyway.
                 return string.Compare(_jsonString, input.ToJson(),
-                        StringComparison.OrdinalIgnoreCase) == 0;
+                        StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -76,14 +76,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Boolean</returns>
         new public bool Equals(VcenterToCloudProxyQuery input)
         {
-            // The comparison is ordinal and ignores case against input.ToJson(). A plain query's
-            // output is indented, so whitespace differences from this text make them unequal.
+            // A plain query's output is indented, so whitespace differences from this text make
+            // them unequal.
             if (input == null)
                 return false;
 
             //will check for the underlying Json as the Json doesn't contain the properties additional information and isn't used anyway.
                 return string.Compare(_jsonString, input.ToJson(),
-                        StringComparison.OrdinalIgnoreCase) == 0;
+                        StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

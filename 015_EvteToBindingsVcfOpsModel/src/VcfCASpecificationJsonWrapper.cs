@@ -59,9 +59,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null) {
                 return false;
             }
-            // Compares against whatever the other object's ToJson produces, ignoring letter case.
-            // Texts that differ only in case count as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against whatever the other object's ToJson produces.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

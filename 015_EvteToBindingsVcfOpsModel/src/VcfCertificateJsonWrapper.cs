@@ -178,11 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Equality compares only the JSON text, ignoring case, so any VcfCertificate whose
-            // ToJson output matches this text letter for letter, whatever its case, counts as
-            // equal. For example, text containing "Status":"OK" equals text containing
-            // "status":"ok".
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

@@ -227,10 +227,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the wrapped text to the other object's JSON, ignoring case. Equality
-            // therefore depends on formatting: the same data with different whitespace or key
-            // order compares unequal, while values that differ only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text to the other object's JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -239,9 +237,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             // Hashes with the case-sensitive string hash, whereas Equals ignores case. Two
-             // wrappers whose text differs only in case are equal but can hash differently, so
-             // hashed collections may treat them as different.
              return _jsonString.GetHashCode();
         }
 

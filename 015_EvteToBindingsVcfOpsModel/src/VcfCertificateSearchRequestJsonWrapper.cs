@@ -128,10 +128,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // The comparison ignores case and depends on formatting. A base instance serializes
-            // with indentation and only its set fields, so it matches only text written in exactly
-            // that form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A base instance serializes with indentation and only its set fields, so it matches
+            // only text written in exactly that form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,8 +139,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             // Uses the case-sensitive hash, which does not line up with the case-insensitive
-             // Equals.
              return _jsonString.GetHashCode();
         }
 

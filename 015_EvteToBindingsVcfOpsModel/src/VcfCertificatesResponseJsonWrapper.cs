@@ -124,9 +124,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Compares text case-insensitively. A plain instance's ToJson is indented and
-            // filtered, so the same data in other whitespace or field order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text. A plain instance's ToJson is indented and filtered, so the same data
+            // in other whitespace or field order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -135,8 +135,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers equal only by case usually hash
-            // differently, which breaks the Equals/GetHashCode contract.
             return _jsonString.GetHashCode();
         }
 

@@ -123,9 +123,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Ordinal case-insensitive comparison against the other object's ToJson; a difference
-            // only in formatting makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A difference only in formatting makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +133,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so two wrappers that are equal only through case usually hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override bool Equals(object input)
         {
             // Any VcfComponentSpec compares by its JSON text, so a wrapper can equal a typed
-            // instance whose serialized output matches it, ignoring case.
+            // instance whose serialized output matches it.
             return Equals(input as VcfComponentSpec);
         }
 
@@ -106,9 +106,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // The other side's indented serialization must match character for character apart
-            // from letter case; whitespace and member order count.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's indented serialization must match character for character;
+            // whitespace and member order count.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

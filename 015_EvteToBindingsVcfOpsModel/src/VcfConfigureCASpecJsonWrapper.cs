@@ -91,15 +91,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case-insensitive comparison of this text with the other object's JSON output;
-            // differences in indentation or member order break equality.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in indentation or member order break equality.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive though equality is not, and a null wrapped string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

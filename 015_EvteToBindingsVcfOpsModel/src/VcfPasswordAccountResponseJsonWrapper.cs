@@ -219,11 +219,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
             
-            // Ordinal case-insensitive comparison of the full text: whitespace, member order and
-            // indentation must match exactly, while letter case anywhere, values included, is
-            // ignored. A plain model instance is serialized indented with only its set members, so
-            // it matches only if the wrapped text has that exact layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model instance is serialized indented with only its set members, so it
+            // matches only if the wrapped text has that exact layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -232,8 +230,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that differ only in letter case
-            // compare equal through Equals but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

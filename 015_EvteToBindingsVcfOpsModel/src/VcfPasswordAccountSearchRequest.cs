@@ -457,7 +457,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(VcfPasswordAccountSearchRequest input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(VcfPasswordAccountsResponse input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

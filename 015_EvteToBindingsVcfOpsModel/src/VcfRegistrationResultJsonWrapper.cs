@@ -96,12 +96,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text, ignoring case. Differences in whitespace or key order make two
-            // otherwise equal values unequal. For a plain VcfRegistrationResult, the other side is
-            // its indented serialization.
+            // Compares raw text. Differences in whitespace or key order make two otherwise equal
+            // values unequal. For a plain VcfRegistrationResult, the other side is its indented
+            // serialization.
             return string.Compare(
                 _jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the stored text. It is case-sensitive, while Equals is not.
+            // Hash of the stored text.
             return _jsonString.GetHashCode();
         }
 

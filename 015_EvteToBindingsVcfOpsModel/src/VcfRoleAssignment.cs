@@ -428,16 +428,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other object's ToJson ignoring case, so both
-            // letter case in values and whitespace or formatting differences affect the result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. Being
-            // case-sensitive, this hash can differ for two wrappers that Equals treats as equal
-            // because only their letter case differs.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -271,16 +271,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison of the raw text with the other side's ToJson; for a
-            // plain VcfRoleAssignments that output is indented JSON, so it matches only when the
-            // formatting is the same too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain VcfRoleAssignments that output is indented JSON, so it matches only when
+            // the formatting is the same too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when constructed with null, and may disagree with the
-            // case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

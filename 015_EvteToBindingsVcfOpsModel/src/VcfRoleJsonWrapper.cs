@@ -190,12 +190,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text with case ignored. Whitespace, key order or indentation
-            // differences make the values unequal. A plain VcfRole is compared through its
-            // indented serialization.
+            // Compares raw text. Whitespace, key order or indentation differences make the values
+            // unequal. A plain VcfRole is compared through its indented serialization.
             return string.Compare(
                 _jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -204,7 +203,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive even though Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -69,9 +69,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Equality compares this JSON text with the other object's ToJson output, ignoring case,
-        /// so a typed VcfRoles with the same fields but different whitespace or key order is not
-        /// equal.
+        /// Equality compares this JSON text with the other object's ToJson output so a typed
+        /// VcfRoles with the same fields but different whitespace or key order is not equal.
         /// </summary>
         public new bool Equals(VcfRoles input)
         {
@@ -80,13 +79,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two wrappers that Equals treats as equal because they
-            // differ only in case may still hash differently.
             return _jsonString.GetHashCode();
         }
 

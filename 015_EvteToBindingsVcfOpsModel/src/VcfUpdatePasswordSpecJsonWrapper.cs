@@ -68,8 +68,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output, ignoring case, so equal
-        /// data in different formatting does not match.
+        /// Compares the stored text with the other object's ToJson output so equal data in
+        /// different formatting does not match.
         /// </summary>
         public new bool Equals(VcfUpdatePasswordSpec input)
         {
@@ -78,13 +78,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, so wrappers equal under the case-insensitive compare can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -96,19 +96,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     }
 
     /// <summary>
-    /// Equality is a case-insensitive ordinal comparison of this JSON text with the other object's
-    /// ToJson output, so whitespace or property order differences make two equal values unequal.
+    /// Returns true if objects are equal
     /// </summary>
     public bool Equals(Version input) {
       if(input == null) {
         return false;
       }
-      return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
-    /// Hashes the exact text case-sensitively while Equals ignores case, so two equal wrappers that
-    /// differ only in letter case can hash differently. Throws if the wrapped string is null.
+    /// Throws if the wrapped string is null.
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

@@ -43,17 +43,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     }
 
     /// <summary>
-    /// Case-insensitive ordinal text comparison with the other object's ToJson output.
+    /// Returns true if objects are equal
     /// </summary>
     public bool Equals(Versions input) {
       if(input == null) {
         return false;
       }
-      return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
-    /// Case-sensitive hash of the stored text; throws if it is null.
+    /// Throws if it is null.
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

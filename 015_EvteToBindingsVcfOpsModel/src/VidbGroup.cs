@@ -449,9 +449,8 @@ throw new NotSupportedException("This object is only used to wrap Json string. N
             if (input == null){
                     return false;
             }
-            // Textual comparison that ignores case. A plain VidbGroup is serialized, indented,
-            // before the comparison.
-            return string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain VidbGroup is serialized, indented, before the comparison.
+            return string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

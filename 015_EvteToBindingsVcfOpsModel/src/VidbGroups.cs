@@ -352,9 +352,9 @@ throw new NotSupportedException("This object is only used to wrap Json string. N
             if (input == null){
                     return false;
             }
-            // Compares the text ignoring case. Any difference in formatting or property order
-            // makes the result false.
-            return string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text. Any difference in formatting or property order makes the result
+            // false.
+            return string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -120,10 +120,10 @@ throw new NotSupportedException("This object is only used to wrap Json string. N
             if (input == null){
                     return false;
             }
-            // Equality is textual, ignoring case. A plain Vidb is serialized with its own ToJson
-            // before comparing, so differences in whitespace or property order make two otherwise
-            // equal values unequal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is textual. A plain Vidb is serialized with its own ToJson before comparing,
+            // so differences in whitespace or property order make two otherwise equal values
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

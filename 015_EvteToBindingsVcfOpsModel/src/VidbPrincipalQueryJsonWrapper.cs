@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other side's serialized JSON ignoring case, so
-            // whitespace or member order differences make equal data unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's serialized JSON, so whitespace or member
+            // order differences make equal data unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

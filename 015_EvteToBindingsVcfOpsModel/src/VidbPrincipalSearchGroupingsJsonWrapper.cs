@@ -94,9 +94,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case against the other's ToJson; formatting differences
-            // count as inequality.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other's ToJson; formatting differences count as
+            // inequality.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so equal wrappers differing only in
-            // letter case can hash differently.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

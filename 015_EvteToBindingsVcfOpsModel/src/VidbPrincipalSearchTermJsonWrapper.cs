@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             // We are comparing with the json string instead of the properties as this object wraps the json string
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -141,9 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string. Because this hash is case
-            // sensitive while Equals ignores case, two wrappers that are equal by Equals can still
-            // have different hashes.
+            // This throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

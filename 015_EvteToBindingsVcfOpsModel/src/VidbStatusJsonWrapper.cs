@@ -107,12 +107,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public bool Equals(VidbStatus input)
         {
             // When the input is an ordinary VidbStatus, its indented ToJson output must match this
-            // text apart from case.
+            // text.
             if (input == null)
                 return false;
             // We are comparing with the json string instead of the properties as this object wraps the json string
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the stored string is null. The hash is case sensitive even though
-            // Equals ignores case.
+            // This throws if the stored string is null.
             return _jsonString.GetHashCode();
         }
 

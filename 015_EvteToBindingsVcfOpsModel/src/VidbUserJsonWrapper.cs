@@ -157,15 +157,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Comparison is on text, ignoring case, so the same data with different spacing, key
-            // order or indentation counts as unequal, while values differing only in letter case
-            // count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes with case, so two wrappers that Equals calls equal through case-insensitive text
-        /// can still hash differently; a null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode()
         {

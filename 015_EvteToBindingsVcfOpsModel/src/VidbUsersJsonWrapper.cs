@@ -82,15 +82,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Text comparison ignoring case: different formatting or key order makes two equal
-            // pages unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison: different formatting or key order makes two equal pages unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers equal under the case-insensitive check may hash
-            // differently; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

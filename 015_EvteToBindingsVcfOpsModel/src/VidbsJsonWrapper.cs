@@ -56,15 +56,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
 
-            // Case-insensitive text comparison, so formatting or key order differences make equal
-            // data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash that can disagree with the case-insensitive Equals; a null
-            // string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -132,10 +132,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
             
-            // Compares raw text with case ignored. Whitespace and key order count, so compact JSON
-            // never matches the indented output of a plain VmMotion.
+            // Compares raw text. Whitespace and key order count, so compact JSON never matches the
+            // indented output of a plain VmMotion.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -143,9 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null jsonString makes this throw. This is a case-sensitive hash, while Equals
-            // ignores case, so texts that differ only in case compare equal but usually hash
-            // differently.
+            // A null jsonString makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
             
-            // A case-insensitive ordinal comparison of whole texts; formatting differences make
-            // two equivalent JSON documents unequal.
+            // Formatting differences make two equivalent JSON documents unequal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +113,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapped string is null. This hash is case-sensitive, so texts that are
-            // equal apart from case usually hash differently.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -76,16 +76,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so the same data with different whitespace or field
-            // order is not equal. When input is a plain VvfAccount, its ToJson produces indented
-            // output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so the same data with different whitespace or field order is not
+            // equal. When input is a plain VvfAccount, its ToJson produces indented output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
             // Throws NullReferenceException if the wrapper was built with a null string.
-            // Case-sensitive hashing does not match the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -65,15 +65,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // Plain text comparison that ignores case; equal data with different layout or key
-            // order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal data with different layout or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if constructed with null. Case-sensitive hashing means strings that Equals
-            // treats as equal can hash differently.
+            // Throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

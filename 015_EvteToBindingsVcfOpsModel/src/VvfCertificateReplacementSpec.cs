@@ -209,16 +209,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public new bool Equals(VvfCertificateReplacementSpec input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal comparison of raw JSON text against the other
-            // side's ToJson, so whitespace or key order differences make equal content unequal,
-            // while differences only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the text case-sensitively, so two wrappers that Equals treats as equal
-            // because they differ only in case can get different hash codes; a null JSON string
-            // throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

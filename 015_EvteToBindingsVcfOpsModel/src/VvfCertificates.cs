@@ -154,9 +154,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public new bool Equals(VvfCertificates input) {
             if (input == null)
                 return false;
-            // Compares raw text case-insensitively with the other object's JSON; formatting
-            // differences break equality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text with the other object's JSON; formatting differences break
+            // equality.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -241,14 +241,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public new bool Equals(VvfChangePasswordSpec input) {
             if (input == null)
                 return false;
-            // Case-insensitive comparison means JSON differing only in password letter case
-            // compares equal, even though the base class compares passwords case-sensitively.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash paired with case-insensitive Equals; equal wrappers can hash
-            // differently, so hashed collections may miss matches.
             return _jsonString.GetHashCode();
         }
 

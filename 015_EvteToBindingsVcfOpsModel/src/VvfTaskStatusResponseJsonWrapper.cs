@@ -78,9 +78,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's ToJson output, ignoring case. So
-            // "{\"a\":1}" equals "{\"A\":1}", but the same JSON with different spacing does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson output. So "{\"a\":1}" equals
+            // "{\"A\":1}", but the same JSON with different spacing does not.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Hashes the stored string with case-sensitive string hashing. A wrapper built from
-            // null throws here.
+            // A wrapper built from null throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -71,9 +71,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's ToJson. Against a normal
-            // WebhookTemplate it matches only if the indented serialization has the same text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a normal WebhookTemplate it matches only if the indented serialization has
+            // the same text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Case-sensitive hash of the stored string. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

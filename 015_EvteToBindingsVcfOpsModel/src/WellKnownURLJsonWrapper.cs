@@ -61,9 +61,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive comparison of the raw text with the other side's ToJson output.
             // Whitespace differences make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -71,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Hash of the case-sensitive string. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -57,15 +57,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
     
-            // Compares raw text ignoring case, so equal content with different whitespace, member
-            // order or indentation is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so equal content with different whitespace, member order or
+            // indentation is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that compare
-            // equal can hash differently.
             return _jsonString.GetHashCode();
         }
     

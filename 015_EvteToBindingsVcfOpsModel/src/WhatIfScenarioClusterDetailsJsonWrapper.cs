@@ -59,16 +59,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
     
-            // Case-insensitive text comparison; equal content with different spacing or member
-            // order counts as unequal. Against a plain model, its indented serialization is what
-            // gets compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal content with different spacing or member order counts as unequal. Against a
+            // plain model, its indented serialization is what gets compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // String.GetHashCode is case-sensitive while Equals is not, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
     

@@ -92,10 +92,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // The comparison ignores case across the whole text, so JSON that differs only in the
-            // case of a key or string value counts as equal, while a change in whitespace or key
-            // order makes it unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
         
         /// <summary>
@@ -104,8 +101,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals is not, so two wrappers that Equals calls
-            // equal can give different hash codes in a dictionary or set.
             return _jsonString.GetHashCode();
         }
         

@@ -124,9 +124,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 return false;
             }
             
-            // A plain instance serializes as indented JSON with only set properties, so it equals
-            // a wrapper only if the wrapped text matches that layout apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // A plain instance serializes as indented JSON with only set properties, so it equals a
+            // wrapper only if the wrapped text matches that layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
         
         /// <summary>
@@ -135,7 +135,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashing is case sensitive and throws on a null string, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
         

@@ -110,10 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is an ordinal, case-insensitive comparison of JSON text, so the same data
-            // with different whitespace or key order is unequal, while a difference only in letter
-            // case in string values counts as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +118,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive string hash, so two wrappers that are equal ignoring case can have
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -96,10 +96,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the wrapper's text with the other object's ToJson output ordinally,
-            // ignoring case, so a plain model compares by its indented serialization and
-            // differences in whitespace alone make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapper's text with the other object's ToJson output ordinally so a
+            // plain model compares by its indented serialization and differences in whitespace
+            // alone make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,7 +107,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the text, which does not match the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -60,15 +60,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison of the raw text against the other object's
-            // ToJson output, so JSON that differs in whitespace or key order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so text differing only in letter
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

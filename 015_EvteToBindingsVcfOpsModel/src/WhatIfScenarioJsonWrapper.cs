@@ -70,17 +70,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Equality is an ordinal, case-insensitive comparison between the stored text and the
-        /// other object's ToJson. A plain WhatIfScenario matches only if its indented serialization
-        /// has the same characters, ignoring case. Whitespace or key-order differences make them
-        /// unequal.
+        /// A plain WhatIfScenario matches only if its indented serialization has the same
+        /// characters. Whitespace or key-order differences make them unequal.
         /// </summary>
         public bool Equals(WhatIfScenario input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

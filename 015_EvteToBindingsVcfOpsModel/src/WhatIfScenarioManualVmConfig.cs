@@ -734,10 +734,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores letter case, both in member names and in values. Typed
-            // instances produce indented JSON, so a match requires the stored text to have the
-            // same layout.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Typed instances produce indented JSON, so a match requires the stored text to have
+            // the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

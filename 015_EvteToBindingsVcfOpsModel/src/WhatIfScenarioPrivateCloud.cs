@@ -359,10 +359,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public new bool Equals(WhatIfScenarioPrivateCloud input) {
             if (input == null)
                 return false;
-            // Compares against the other object's JSON text, ignoring case. A typed instance
-            // matches only if its indented serialisation gives the same text, apart from letter
-            // case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON text. A typed instance matches only if its
+            // indented serialisation gives the same text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -370,7 +369,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the stored string and is case-sensitive.
             return _jsonString.GetHashCode();
         }
     }

@@ -230,9 +230,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public new bool Equals(WhatIfScenarioPrivateCloudMigrationDetails input) {
             if (input == null)
                 return false;
-            // Compares the text, ignoring case, with the other object's ToJson output; that output
-            // is indented JSON for a typed instance, or the raw string for another wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text with the other object's ToJson output; that output is indented JSON
+            // for a typed instance, or the raw string for another wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -240,7 +240,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive on the stored string.
             return _jsonString.GetHashCode();
         }
     }

@@ -193,10 +193,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares against the other side's JSON text ignoring case, so text that differs only
-            // in letter case counts as equal, while the same data with different spacing or member
-            // order does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -205,8 +202,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive string hash can differ for two wrappers that Equals treats as
-            // equal because their text differs only in case.
             return this._jsonString.GetHashCode();
         }
 

@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison: texts differing only in letter case match, while
-            // different spacing or member order does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so two wrappers equal under the case-insensitive Equals can
-            // still hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -432,9 +432,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, so JSON that differs only in whitespace
-            // or key order is unequal, while JSON that differs only in letter case is equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -443,8 +441,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two equal wrappers can hash
-            // differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

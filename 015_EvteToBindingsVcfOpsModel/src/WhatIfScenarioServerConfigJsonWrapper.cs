@@ -175,10 +175,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			{
 				return false;
 			}
-			// Equality is a case-insensitive text comparison, so two documents with the same
-			// values but different spacing or property order are unequal, while ones that differ
-			// only in letter case are equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -187,8 +184,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hash is case-sensitive while Equals ignores case, so two wrappers equal under Equals
-			// can still land in different hash buckets; a null wrapped string throws here.
+			// A null wrapped string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			{
 				return false;
 			}
-			// Compares against the other side's ToJson, so a parsed detail matches only if its
-			// indented output equals this text ignoring case, including spacing and property
-			// order.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares against the other side's ToJson, so a parsed detail matches only if its indented
+			// output equals this text, including spacing and property order.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -112,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash against a case-insensitive Equals; a null wrapped string throws
-			// here.
+			// A null wrapped string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -99,9 +99,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			{
 				return false;
 			}
-			// Case-insensitive comparison of whole texts: reordered or reformatted JSON with the
-			// same values is unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash while Equals ignores case; a null wrapped string throws here.
+			// A null wrapped string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -118,10 +118,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             if (input == null)
                 return false;
 
-            // This is an ordinal, case-insensitive text comparison, so whitespace or key order
-            // differences make equivalent JSON unequal. Comparing with a plain model uses that
-            // model's indented serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing with a plain model uses that model's indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +127,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -125,8 +125,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 return false;
 
             // A plain WhatIfScenarioVmStorageConfig input is serialized with indentation, so it
-            // matches only text formatted the same way. Letter case is ignored.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matches only text formatted the same way.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +134,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

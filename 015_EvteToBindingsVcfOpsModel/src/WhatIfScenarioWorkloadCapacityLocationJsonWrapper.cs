@@ -67,9 +67,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(WhatIfScenarioWorkloadCapacityLocation input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison against the other side's JSON, so
-            // identical data in different formatting or member order does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +75,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so inputs differing only in
-            // case compare equal but usually hash apart; a null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -65,9 +65,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public bool Equals(WhatIfScenarios input) {
             if (input == null)
                 return false;
-            // Compares text case-insensitively; semantically equal JSON with other spacing or
-            // order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text; semantically equal JSON with other spacing or order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -75,8 +74,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against case-insensitive Equals, so case-only differences break
-            // the hash contract; throws when the text is null.
+            // Throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -413,10 +413,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so whitespace or key-order differences make two
-            // equivalent documents unequal. Against a plain WlpHistory the other side is its
-            // indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so whitespace or key-order differences make two equivalent
+            // documents unequal. Against a plain WlpHistory the other side is its indented
+            // serialization.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -425,8 +425,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. It is case-sensitive while
-            // Equals is not, so "A" and "a" compare equal yet may hash differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
     }

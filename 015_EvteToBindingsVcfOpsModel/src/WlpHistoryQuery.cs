@@ -407,9 +407,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Case-insensitive text match, so it is not symmetric with the base Equals and depends
-            // on formatting of both sides.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -418,8 +416,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped string is null; case-sensitive unlike
-            // Equals.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
     }

@@ -533,14 +533,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson ordinal-ignoring case.
-            // Formatting differences and member order therefore count as differences, while letter
-            // case does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0   ;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0   ;
         }
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, while Equals ignores case.
             return (_jsonString.GetHashCode());
         }
         public override IEnumerable<IValidationResult> Validate()

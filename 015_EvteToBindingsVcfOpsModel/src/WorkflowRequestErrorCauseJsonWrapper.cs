@@ -99,9 +99,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // Equality is textual and ignores case, so JSON that differs only in whitespace or key
-            // order counts as different, while "True" and "true" count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -111,8 +109,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -102,10 +102,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             if (input == null)
                 return false;
 
-            // The comparison is against the other side's ToJson, so a plain instance is compared
-            // by its indented serialized form and matches only text laid out the same way, apart
-            // from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other side's ToJson, so a plain instance is compared by
+            // its indented serialized form and matches only text laid out the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -115,8 +114,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, and this throws when the
-            // constructor received null.
             return _jsonString.GetHashCode();
         }
 

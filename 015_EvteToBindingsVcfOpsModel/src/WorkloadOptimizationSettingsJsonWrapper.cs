@@ -78,12 +78,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public bool Equals(WorkloadOptimizationSettings input)
         {
             if (input == null) { return false; }
-            // The comparison is an ordinal, case-insensitive text match against the other object's
-            // ToJson. Whitespace or member order differences therefore make two objects unequal.
             // For example, "{\"a\":1}" and "{\"A\":1}" compare equal. If the input is a plain
             // model, its own serializer output is compared, so the base OptimizationType getter is
             // used and does not throw.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -92,9 +90,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case. Two wrappers whose text
-            // differs only in case compare equal but usually hash differently. A null string
-            // throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -184,10 +184,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public bool Equals(WorkloadPlacementSettings input)
         {
             if (input == null) { return false; }
-            // Only text is compared, ordinally and ignoring case. A plain model input is turned
-            // into indented JSON first, so its layout must match the wrapped text exactly apart
-            // from case for the two to count as equal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Only text is compared, ordinally. A plain model input is turned into indented JSON
+            // first, so its layout must match the wrapped text exactly for the two to count as
+            // equal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -196,8 +196,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case. Texts that differ only in
-            // case compare equal but usually hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -865,9 +865,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
     
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case and using
-        /// ordinal comparison. A Collector with the same content but different formatting or member
-        /// order does not match.
+        /// Compares the wrapped text with the other object's ToJson output, using ordinal
+        /// comparison. A Collector with the same content but different formatting or member order
+        /// does not match.
         /// </summary>
         public new bool Equals(Collector input)
         {
@@ -875,12 +875,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the case-sensitive text, while Equals ignores case. Two instances that are equal
-        /// but differ only in case can therefore hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -61,9 +61,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal text match against the other object's JSON,
-            // so formatting or property order differences make objects unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -72,8 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-            // yet hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

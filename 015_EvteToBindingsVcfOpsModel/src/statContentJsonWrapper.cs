@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's JSON ignoring case; whitespace or
-            // property order differences make them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON; whitespace or property order
+            // differences make them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing against a case-insensitive Equals can give equal objects
-            // different hashes; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

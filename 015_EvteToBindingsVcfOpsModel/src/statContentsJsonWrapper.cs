@@ -61,9 +61,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 return false;
             }
-            // Ordinal case-insensitive text match with the other object's JSON, so layout
-            // differences count as inequality.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -72,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is not; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 
