@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">The json to use with this wrapper</param>
         public ActionParameterJsonWrapper(string jsonString)
         {
-            // A null is accepted here; GetHashCode then throws NullReferenceException, and ToJson
-            // returns null.
+            // A null is accepted here.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
      private readonly string _jsonString;
 
      /// <summary>
-     /// The text is stored without validation. A null argument is accepted here, but GetHashCode
-     /// will then throw.
+     /// The text is stored without validation.
      /// </summary>
      public ActionStatusInfoJsonWrapper(string jsonString)
      {
@@ -388,7 +387,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
      /// <returns>Hash code</returns>
      public override int GetHashCode()
      {
-       return _jsonString.GetHashCode();
+       return _jsonString == null ? 0 : _jsonString.GetHashCode();
      }
 
      /// <summary>

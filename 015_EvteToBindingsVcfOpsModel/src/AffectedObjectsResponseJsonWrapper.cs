@@ -75,11 +75,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Throws NullReferenceException if the wrapper was built with a null string.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

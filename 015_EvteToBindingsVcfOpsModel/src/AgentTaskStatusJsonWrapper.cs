@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, not parsed or checked; a null string leads GetHashCode to
-        /// throw.
+        /// The text is stored as given, not parsed or checked.
         /// </summary>
         public AgentTaskStatusJsonWrapper(string jsonString)
         {
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Serialized JSON string. (required). </param>
         public AlertConditionJsonWrapper(string jsonString)
         {
-            // No null check; a null string makes GetHashCode throw.
+            // No null check.
             _jsonString = jsonString;
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

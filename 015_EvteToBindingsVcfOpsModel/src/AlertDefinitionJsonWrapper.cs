@@ -285,8 +285,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code value.</returns>
         public override int GetHashCode()
         {
-            // It also throws when the wrapped text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">The JSON string.</param>
         public AlertDefinitionQueryJsonWrapper(string jsonString)
         {
-            // The text is stored unparsed; null is accepted here and only throws in GetHashCode.
+            // The text is stored unparsed.
             _jsonString = jsonString;
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code value.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

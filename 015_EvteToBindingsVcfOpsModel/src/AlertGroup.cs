@@ -416,7 +416,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode()
         {
             // The hash is taken from the raw text, so it depends on its exact characters.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>
@@ -708,7 +708,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode()
         {
             // The hash comes from the stored text, so it follows that text's exact characters.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

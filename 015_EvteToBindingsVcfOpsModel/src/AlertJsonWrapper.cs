@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Serialized JSON string. (required). </param>
         public AlertJsonWrapper(string jsonString)
         {
-            // A null string is stored without a check; GetHashCode would then throw and Equals
-            // would compare against null.
+            // A null string is stored without a check.
             _jsonString = jsonString;
         }
 
@@ -208,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

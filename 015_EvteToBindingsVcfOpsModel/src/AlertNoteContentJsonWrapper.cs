@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     private readonly string _jsonString;
 
     /// <summary>
-    /// The argument is not validated; null is accepted but makes GetHashCode throw.
+    /// The argument is not validated; null is accepted.
     /// </summary>
     public AlertNoteContentJsonWrapper(string jsonString)
     {
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return  this._jsonString.GetHashCode();
+      return  this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

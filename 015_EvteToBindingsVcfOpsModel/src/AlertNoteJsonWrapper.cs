@@ -223,8 +223,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // This throws when the wrapped text is null.
-      return  this._jsonString.GetHashCode();
+      return  this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -35,8 +35,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString"></param>
         public AlertPluginTypePropertyJsonWrapper(string jsonString) : base()
         {
-            // The text is stored exactly as given, with no parsing or null check; a null string
-            // later makes GetHashCode throw.
+            // The text is stored exactly as given, with no parsing or null check.
             this._jsonString = jsonString;
 
         }
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

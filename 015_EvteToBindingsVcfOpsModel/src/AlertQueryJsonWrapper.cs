@@ -43,8 +43,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// The text is stored as given, with no parsing or check; a null string is accepted here
-        /// but makes GetHashCode throw later.
+        /// The text is stored as given, with no parsing or check; a null string is accepted here.
         /// </summary>
         public AlertQueryJsonWrapper(string jsonString)
         {
@@ -255,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

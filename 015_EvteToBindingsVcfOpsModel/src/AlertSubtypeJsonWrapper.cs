@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// The text is stored without parsing; a null string makes GetHashCode throw.
+        /// The text is stored without parsing.
         /// </summary>
         public AlertSubtypeJsonWrapper(string jsonString)
         {
@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

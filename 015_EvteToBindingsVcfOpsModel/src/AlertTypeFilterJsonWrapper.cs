@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Gets the hash code of the string
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() {  return _jsonString.GetHashCode(); }
+        public override int GetHashCode() {  return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

@@ -55,11 +55,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Throws if the wrapper was built with a null string, because GetHashCode is called on the
-        /// stored text directly.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -279,8 +279,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
 		public override int GetHashCode()
 		{
-			// Throws when the wrapped text is null.
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 		
 		/// <summary>

@@ -441,8 +441,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public ApplicationResourceJsonWrapper(string jsonString)
         {
-            // The text is stored without being parsed or checked. A null here later makes
-            // GetHashCode throw.
+            // The text is stored without being parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -591,7 +590,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

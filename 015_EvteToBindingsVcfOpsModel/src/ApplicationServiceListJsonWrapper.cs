@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all the properties of the instance

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public AuditFindingJsonWrapper(string jsonString)
         {
-            // A null string is accepted here; GetHashCode will then throw NullReferenceException,
-            // and Equals compares a null string as less than any non-null string.
+            // A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -255,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Hashes the exact string; whitespace differences change the hash.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

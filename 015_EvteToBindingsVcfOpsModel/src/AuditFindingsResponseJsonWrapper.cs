@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public AuditFindingsResponseJsonWrapper(string jsonString)
         {
-            // A null string is not rejected; GetHashCode would then throw NullReferenceException.
+            // A null string is not rejected.
             this._jsonString = jsonString;
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash Code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

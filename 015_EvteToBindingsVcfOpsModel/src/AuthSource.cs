@@ -364,8 +364,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     public class AuthSourceJsonWrapper: AuthSource, IJsonWrapper, IEquatable<AuthSource> {
         private readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given, with no parsing or checking. A null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given, with no parsing or checking.
         /// </summary>
         public AuthSourceJsonWrapper(string jsonString){
             _jsonString = jsonString;
@@ -478,7 +477,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // The hash is case-sensitive and taken from the raw text only.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
         /// <summary>
-        /// The string is kept as given and is not parsed. A null value makes GetHashCode throw.
+        /// The string is kept as given and is not parsed.
         /// </summary>
         public AuthSourcePropertyJsonWrapper(string jsonString){
             _jsonString = jsonString;
@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Data as Json string</param>
         public BillGenerationRequestJsonWrapper(string jsonString)
         {
-            // A null string is stored as is; ToJson then returns null and GetHashCode throws a
-            // NullReferenceException.
+            // A null string is stored as is.
             _jsonString = jsonString;
         }
 
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

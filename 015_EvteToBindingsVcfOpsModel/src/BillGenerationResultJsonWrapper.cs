@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Data as Json string</param>
         public BillGenerationResultJsonWrapper(string jsonString)
         {
-            // Null is accepted here; GetHashCode on such an instance throws.
+            // Null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Data as Json string</param>
         public BillSummaryRequestJsonWrapper(string jsonString)
         {
-            // No null check; a null string makes GetHashCode throw and ToJson return null.
+            // No null check.
             _jsonString = jsonString;
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
       public CertificateRenewalResponseJsonWrapper(string jsonString)
       {
-         // The stored text is never validated. GetHashCode throws when it is null.
+         // The stored text is never validated.
          _jsonString = jsonString;
       }
 
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       /// <summary>

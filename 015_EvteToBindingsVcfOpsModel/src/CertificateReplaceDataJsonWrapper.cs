@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Hashes the exact text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode()
         {
             // Fails when the stored string is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

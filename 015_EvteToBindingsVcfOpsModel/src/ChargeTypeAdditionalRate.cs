@@ -382,7 +382,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hashcode.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <param name="jsonString">A string object representation of the classes properties</param>
         public ChargeTypePowerStateRateJsonWrapper(string jsonString) : base() {
-            // Null is accepted here; later GetHashCode then throws and ToJson returns null.
+            // Null is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // The hash is case-sensitive, matching Equals.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

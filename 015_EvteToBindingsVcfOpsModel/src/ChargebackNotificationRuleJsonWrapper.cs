@@ -86,7 +86,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <param name="jsonString">A string object representation of the classes properties</param>
         public ChargebackNotificationRuleJsonWrapper(string jsonString) : base () {
-            // Null is stored as-is, and GetHashCode then throws.
             this._jsonString = jsonString;
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

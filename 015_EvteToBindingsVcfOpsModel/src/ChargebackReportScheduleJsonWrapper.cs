@@ -251,8 +251,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact stored string. A null string makes this call throw.
-            return _jsonString.GetHashCode();
+            // Hashes the exact stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

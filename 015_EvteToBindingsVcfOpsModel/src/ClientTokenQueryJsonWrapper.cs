@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Hashes the raw stored string, unlike Equals, which goes through ToJson.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -462,9 +462,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Throws NullReferenceException when the wrapper was built with null text.
+        /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Raw text is not checked; the base class's range rules are skipped for wrapped JSON.

@@ -236,9 +236,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Throws NullReferenceException if the wrapper was built with null text.
+        /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Overrides the base so wrapped JSON is never range-checked, including the 0 to 50

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Raw text is not parsed, so this always yields no results.

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// The wrapped text is never parsed, so there is nothing to check and validation always

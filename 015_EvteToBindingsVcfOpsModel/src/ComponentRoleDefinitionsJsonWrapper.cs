@@ -46,9 +46,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Throws NullReferenceException when the wrapped string is null.
+        /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         public override IEnumerable<IValidationResult> Validate() { yield break; }
         
         private readonly string _jsonString;

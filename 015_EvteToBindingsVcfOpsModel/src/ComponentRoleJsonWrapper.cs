@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// No checks are run on wrapped text; malformed or incomplete JSON yields no results.
         /// </summary>

@@ -110,8 +110,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Consistent with Equals only for identical text. Throws if the wrapped string is null.
-           return this._jsonString.GetHashCode();
+           // Consistent with Equals only for identical text.
+           return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

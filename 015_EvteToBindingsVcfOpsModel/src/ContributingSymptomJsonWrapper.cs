@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public ContributingSymptomJsonWrapper(string jsonString)
         {
-            // Any string is accepted, including null. A null string makes GetHashCode throw.
+            // Any string is accepted, including null.
             _jsonString = jsonString;
         }
 
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

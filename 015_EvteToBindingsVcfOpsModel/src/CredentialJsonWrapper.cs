@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing, so malformed JSON is not detected here. A null
-        /// string makes GetHashCode throw.
+        /// The text is stored without parsing, so malformed JSON is not detected here.
         /// </summary>
         public CredentialJsonWrapper(string jsonString)
         {
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

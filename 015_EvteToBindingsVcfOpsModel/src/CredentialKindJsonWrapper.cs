@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is not parsed or checked, and a null string makes GetHashCode throw.
+        /// The text is not parsed or checked.
         /// </summary>
         public CredentialKindJsonWrapper(string jsonString)
         {
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -9,8 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class CriticalityThresholdsJsonWrapper : CriticalityThresholds, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     {
         /// <summary>
-        /// Raw JSON returned by ToJson and GetJson and used for hashing. A null value would make
-        /// GetHashCode throw.
+        /// Raw JSON returned by ToJson and GetJson and used for hashing.
         /// </summary>
         readonly string _jsonString;
         public CriticalityThresholdsJsonWrapper(string jsonString)
@@ -80,7 +79,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
          public override int GetHashCode()
         {
-            return  _jsonString.GetHashCode();
+            return  _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
          public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hashcode based on the input json string</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

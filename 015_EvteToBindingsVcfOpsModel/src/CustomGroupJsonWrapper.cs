@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     public class CustomGroupJsonWrapper : CustomGroup, IJsonWrapper  {
         private readonly string _jsonString;
         public CustomGroupJsonWrapper(string jsonString) {
-            // The string is stored without parsing. A null value makes GetHashCode throw later.
+            // The string is stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

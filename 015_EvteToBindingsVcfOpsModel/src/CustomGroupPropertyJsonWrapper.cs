@@ -117,8 +117,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		/// </summary>
 		/// <returns>Hash code of the instance</returns>
 		public override int GetHashCode(){
-			// This hashes the raw text. A wrapper built with a null string throws here.
-			return _jsonString.GetHashCode();
+			// This hashes the raw text.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		#region Private data fields

@@ -408,8 +408,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -235,8 +235,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            // Null text makes this throw NullReferenceException.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

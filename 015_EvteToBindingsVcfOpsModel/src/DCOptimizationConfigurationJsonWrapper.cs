@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">The json.</param>
         public DCOptimizationConfigurationJsonWrapper(string jsonString)
         {
-            // A null string is stored as given; GetHashCode then throws NullReferenceException.
+            // A null string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

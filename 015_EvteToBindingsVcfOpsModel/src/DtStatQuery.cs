@@ -410,8 +410,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // This needs a non-null JSON string. A wrapper built with null throws here.
-          return this._jsonString.GetHashCode();
+          // This needs a non-null JSON string.
+          return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
                         /// <summary>

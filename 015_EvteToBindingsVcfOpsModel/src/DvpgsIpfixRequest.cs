@@ -275,8 +275,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // This throws NullReferenceException when the wrapped string is null.
-          return this._jsonString.GetHashCode();
+          return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
                         public override IEnumerable<IValidationResult> Validate()        {            yield break;        }    }

@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	}
     
         /// <summary>
-        /// The text is stored as given, with no parsing or check. A null jsonString makes
-        /// GetHashCode throw.
+        /// The text is stored as given, with no parsing or check.
         /// </summary>
         public EmergencyClientJsonWrapper(string jsonString)
         {
@@ -202,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// The text is kept exactly as given, with no parsing or check. A null string makes
-        /// GetHashCode throw.
+        /// The text is kept exactly as given, with no parsing or check.
         /// </summary>
         public ErrorJsonWrapper(String jsonString) : base() {
           this._jsonString = jsonString;
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
       /// <summary>
-      /// There is no null check here. A null string makes GetHashCode throw and ToJson return null.
+      /// There is no null check here.
       /// </summary>
       public EventJsonWrapper(String jsonString) {
         _jsonString = jsonString;
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode () {
-            // This throws NullReferenceException when the wrapper was built with a null string.
-            return _jsonString.GetHashCode ();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode ();
         }
     }
 }

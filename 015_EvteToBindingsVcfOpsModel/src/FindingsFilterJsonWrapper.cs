@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
         /// <summary>
         /// The string is stored as given and is not parsed or checked. A null string is accepted
-        /// here but makes GetHashCode throw.
+        /// here.
         /// </summary>
         public FindingsFilterJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
          /// <summary>

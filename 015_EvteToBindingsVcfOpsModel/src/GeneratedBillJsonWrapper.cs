@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Nothing is parsed, so there is nothing to check and no results are ever returned.

@@ -60,8 +60,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public HTConditionJsonWrapper(String jsonString)
         {
-            // A null string is stored as given. GetHashCode then throws NullReferenceException,
-            // and Equals compares null against the other side's JSON.
+            // A null string is stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

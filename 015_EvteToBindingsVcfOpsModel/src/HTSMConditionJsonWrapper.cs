@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     public override OperatorEnum Operator { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
     /// <summary>
-    /// The string is stored as given and is not parsed or checked. A null string is kept, and
-    /// GetHashCode then throws NullReferenceException.
+    /// The string is stored as given and is not parsed or checked.
     /// </summary>
     public HTSMConditionJsonWrapper(string jsonString) {
       _jsonString = jsonString;
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
       // The hash is taken over the stored string exactly as given.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

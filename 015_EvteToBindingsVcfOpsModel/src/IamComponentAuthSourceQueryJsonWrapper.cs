@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </param>
         public IamComponentAuthSourceQueryJsonWrapper(string jsonString)
         {
-            // The text is kept unparsed. A null here would make GetHashCode throw, because it
-            // calls GetHashCode on this field.
+            // The text is kept unparsed.
             _jsonString = jsonString;
         }
 
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

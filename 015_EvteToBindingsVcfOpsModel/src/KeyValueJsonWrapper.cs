@@ -75,11 +75,11 @@ namespace  EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Case-sensitive hash matching the case-sensitive Equals. A null JSON string throws here.
+        /// Case-sensitive hash matching the case-sensitive Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -45,8 +45,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public LdapDirectoryJsonWrapper(string jsonString)
         {
-            // Stored as given without parsing or validation. A null string makes GetHashCode
-            // throw.
+            // Stored as given without parsing or validation.
             this._jsonString = jsonString;
         }
 
@@ -211,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

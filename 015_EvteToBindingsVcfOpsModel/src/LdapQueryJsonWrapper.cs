@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
   {
     private readonly string _jsonString;
     /// <summary>
-    /// A null string is accepted here, but GetHashCode will throw for it.
+    /// A null string is accepted here.
     /// </summary>
     public LdapQueryJsonWrapper(string jsonString){
       _jsonString = jsonString;
@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     #endregion Public Methods
 

@@ -192,8 +192,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
 
-            // Throws NullReferenceException if constructed with null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

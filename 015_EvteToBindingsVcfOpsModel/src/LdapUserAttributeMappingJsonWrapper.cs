@@ -51,9 +51,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// This throws NullReferenceException if the wrapper was built with a null string.
+        /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate() {
             // Wrapped JSON is never checked against the length rules.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	public class LogSettingsJsonWrapper : LogSettings, IJsonWrapper {
 
 		/// <summary>
-		/// Held as given and never parsed; a null string makes GetHashCode throw.
+		/// Held as given and never parsed.
 		/// </summary>
 		private readonly string _jsonString;
 
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns> Hash code.</returns>
 		public override int GetHashCode() {
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -107,7 +107,7 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary> Token Validation </summary>

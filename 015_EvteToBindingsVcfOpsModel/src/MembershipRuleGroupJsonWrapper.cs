@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null jsonString is accepted here but makes GetHashCode throw; Equals then compares
-        /// null against the other side's JSON.
+        /// A null jsonString is accepted here; Equals then compares null against the other side's
+        /// JSON.
         /// </summary>
         public MembershipRuleGroupJsonWrapper(string jsonString)
         {
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           return  _jsonString.GetHashCode();
+           return  _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

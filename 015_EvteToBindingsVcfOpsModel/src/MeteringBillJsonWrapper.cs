@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode()
         {
             // The hash comes only from the wrapped string, in step with the string-based Equals.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

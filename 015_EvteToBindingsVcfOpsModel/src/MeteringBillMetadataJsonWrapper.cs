@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode()
         {
             // The hash depends only on the wrapped string, in step with Equals.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public MeteringBillSummariesJsonWrapper(string jsonString)
         {
-            // Stores the string without checking it. If it is null, GetHashCode will throw later.
+            // Stores the string without checking it.
             _jsonString = jsonString;
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

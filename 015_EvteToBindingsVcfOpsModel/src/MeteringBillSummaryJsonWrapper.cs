@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public MeteringBillSummaryJsonWrapper(string jsonString)
         {
-            // No check is made. A null string makes GetHashCode throw.
+            // No check is made.
             _jsonString = jsonString;
         }
 
@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     }
 
         /// <summary>
-        /// The JSON is stored as given, with no parsing or check; a null string is stored too, and
-        /// GetHashCode will then throw.
+        /// The JSON is stored as given, with no parsing or check.
         /// </summary>
         public MetricEventConditionJsonWrapper(string jsonString)
         {
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

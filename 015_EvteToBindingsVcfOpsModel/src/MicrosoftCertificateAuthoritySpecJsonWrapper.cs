@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// The text is not parsed or checked; a null string is accepted here, and GetHashCode then
-        /// throws.
+        /// The text is not parsed or checked.
         /// </summary>
         public MicrosoftCertificateAuthoritySpecJsonWrapper(string jsonString)
         {
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // This hash is case-sensitive, which matches Equals.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

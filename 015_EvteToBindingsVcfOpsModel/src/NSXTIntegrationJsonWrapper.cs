@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class NSXTIntegrationJsonWrapper : NSXTIntegration, IJsonWrapper
     {
         /// <summary>
-        /// Held exactly as given; may be null, in which case GetHashCode throws.
+        /// Held exactly as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

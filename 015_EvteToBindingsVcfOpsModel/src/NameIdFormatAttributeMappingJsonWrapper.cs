@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class NameIdFormatAttributeMappingJsonWrapper : NameIdFormatAttributeMapping, IJsonWrapper
     {
         /// <summary>
-        /// May be null, which makes GetHashCode throw.
+        /// May be null.
         /// </summary>
         private readonly string _jsonString;
 
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given and is not parsed or checked; a null here makes GetHashCode
-        /// throw.
+        /// The text is stored as given and is not parsed or checked.
         /// </summary>
         public NetOpsConfigJsonWrapper(string jsonString)
         {
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

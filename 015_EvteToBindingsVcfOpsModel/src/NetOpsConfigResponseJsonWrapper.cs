@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stores the text without parsing it; a null string makes GetHashCode throw.
+        /// Stores the text without parsing it.
         /// </summary>
         public NetOpsConfigResponseJsonWrapper(string jsonString)
         {
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -93,9 +93,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // The hash depends only on the stored text, and a wrapper built with a null string throws
-         // here.
-         return _jsonString.GetHashCode();
+         // The hash depends only on the stored text.
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       /// <summary>

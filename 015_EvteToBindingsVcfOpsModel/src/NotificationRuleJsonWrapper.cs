@@ -427,9 +427,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text. If the wrapper was built with null, this throws
-            // NullReferenceException.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -120,11 +120,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
     
         /// <summary>
-        /// A null _jsonString throws here.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

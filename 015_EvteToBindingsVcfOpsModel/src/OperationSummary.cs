@@ -586,7 +586,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public OperationSummaryJsonWrapper(string jsonString)
         {
-            // A null string is stored as given; GetHashCode then throws a NullReferenceException.
+            // A null string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -653,7 +653,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

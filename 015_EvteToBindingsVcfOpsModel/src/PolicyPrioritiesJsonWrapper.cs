@@ -57,8 +57,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string.
-            var hashCode = _jsonString.GetHashCode();
+            var hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
             return hashCode;
         }
 

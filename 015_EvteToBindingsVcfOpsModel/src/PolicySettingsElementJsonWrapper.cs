@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            var hashCode = _jsonString.GetHashCode();
+            var hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
             return hashCode;
         }
 

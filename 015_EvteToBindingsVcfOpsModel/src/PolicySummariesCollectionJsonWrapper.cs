@@ -60,8 +60,8 @@ public class PolicySummariesCollectionJsonWrapper : PolicySummariesCollection, I
         }
 
         public override int GetHashCode() {
-            // Hashes the exact wrapped text; a null string throws here.
-            return _jsonString.GetHashCode();
+            // Hashes the exact wrapped text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion Equals

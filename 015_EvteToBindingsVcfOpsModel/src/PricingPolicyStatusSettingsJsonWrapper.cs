@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public PricingPolicyStatusSettingsJsonWrapper(string jsonString)
         {
-            // The string is not parsed or checked. A null string is accepted here, but GetHashCode
-            // will throw for it later.
+            // The string is not parsed or checked. A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         public override int GetHashCode()
         {
-            // Throws if the wrapper holds a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -117,9 +117,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         */
         public override int GetHashCode()
         {
-            // The hash comes from the stored text alone. A wrapper built with null text throws
-            // here.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /**

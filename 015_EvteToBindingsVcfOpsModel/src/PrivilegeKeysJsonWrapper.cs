@@ -112,8 +112,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         */
         public override int GetHashCode()
         {
-            // Depends only on the stored text. This throws when the text is null.
-            return _jsonString.GetHashCode();
+            // Depends only on the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /**

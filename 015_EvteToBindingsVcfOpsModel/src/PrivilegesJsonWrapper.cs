@@ -108,8 +108,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         */
         public override int GetHashCode()
         {
-            // Hash of the stored text. This throws on null text.
-            return _jsonString.GetHashCode();
+            // Hash of the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /**

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class ProductLicensingJsonWrapper : ProductLicensing, IJsonWrapper
     {
         /// <summary>
-        /// Holds the raw JSON exactly as passed in. It may be null, which makes GetHashCode throw.
+        /// Holds the raw JSON exactly as passed in. It may be null.
         /// </summary>
         private readonly string _jsonString = null;
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

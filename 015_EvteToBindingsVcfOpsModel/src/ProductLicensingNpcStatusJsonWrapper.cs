@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class ProductLicensingNpcStatusJsonWrapper : ProductLicensingNpcStatus, IJsonWrapper
     {
         /// <summary>
-        /// The raw text is kept as given and may be null; GetHashCode then throws.
+        /// The raw text is kept as given and may be null.
         /// </summary>
         private readonly string _jsonString = null;
 
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

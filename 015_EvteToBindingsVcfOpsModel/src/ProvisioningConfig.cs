@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode() {
             // The hash depends only on the raw string, so two wrappers holding identical text hash
             // the same.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

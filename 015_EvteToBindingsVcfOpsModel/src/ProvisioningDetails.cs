@@ -408,7 +408,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode() {
             // The hash depends on the wrapped string alone, so it stays stable for the lifetime of
             // the wrapper.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

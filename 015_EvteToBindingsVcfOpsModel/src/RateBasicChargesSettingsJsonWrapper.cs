@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Initializes a new instance of the <see cref="RateBasicChargesSettingsJsonWrapper" /> class.
         /// </summary>
         public RateBasicChargesSettingsJsonWrapper(string jsonString) {
-            // The string is stored exactly as given, with no parsing. A null string later makes
-            // GetHashCode throw.
+            // The string is stored exactly as given, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// The string is stored as given, with no parsing or checking; a null string makes ToJson
-        /// return null and makes GetHashCode throw.
+        /// The string is stored as given, with no parsing or checking.
         /// </summary>
         public RebalanceTaskJsonWrapper(string jsonString)
         {
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()  // This is used when Model objects are used as key in Dictionary
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept unparsed. A null value makes ToJson return null and makes GetHashCode
-        /// throw.
+        /// The text is kept unparsed.
         /// </summary>
         public ReclaimRightsizeResourceJsonWrapper(string jsonString)
         {
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()  // This is used when Model objects are used as key in Dictionary
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -282,8 +282,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">jsonString which is the JSON representation of the object which this class implements.</param>
         public ReclaimRightsizeResourcesJsonWrapper(string jsonString)
         {
-            // The string is kept as given, with no parsing or check; a null string makes
-            // GetHashCode throw.
+            // The string is kept as given, with no parsing or check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -376,7 +375,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             // String hash of the wrapped text, which may differ between process runs on .NET Core,
             // so it should not be persisted.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             // The hash comes from the stored string alone, matching the fact that Equals looks
             // only at JSON text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             // The hash comes from the stored string alone, so the base hash, which reads the
             // throwing enum properties, is never used.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <param name="jsonString">Json string to be wrapped</param>
         public ReportScheduleJsonWrapper(string jsonString) : base() {
-            // Not checked for null or for valid JSON; a null string makes GetHashCode throw.
+            // Not checked for null or for valid JSON.
             _jsonString = jsonString;
         }
 
@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode() {
             //  Simple hash code is sufficient for Json wrapper as
             //  same object will have same Json string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

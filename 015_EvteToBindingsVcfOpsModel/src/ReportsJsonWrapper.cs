@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode() {
             //  Simple hash code is sufficient for Json wrapper as
             //  same object will have same Json string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

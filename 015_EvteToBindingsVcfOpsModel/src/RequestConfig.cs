@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Built from the raw text alone, so two wrappers with identical strings share a hash.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -747,7 +747,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // The hash is taken from the raw wrapped text as stored.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -44,8 +44,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public ResourceQueryJsonWrapper(String jsonString) : base()
         {
-            // A null string is accepted here, but GetHashCode then throws a
-            // NullReferenceException, and Equals compares null against the other side's JSON.
+            // A null string is accepted here, and Equals compares null against the other side's
+            // JSON.
             this._jsonString = jsonString;
         }
 
@@ -452,7 +452,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

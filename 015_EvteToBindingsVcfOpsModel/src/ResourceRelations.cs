@@ -314,7 +314,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <param name="jsonString">JSON string that will be wrapped by this instance</param>
         public ResourceRelationsJsonWrapper(string jsonString) {
-            // The text is neither parsed nor checked; a null string makes GetHashCode throw.
+            // The text is neither parsed nor checked.
             this._jsonString = jsonString;
         }
 
@@ -414,7 +414,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

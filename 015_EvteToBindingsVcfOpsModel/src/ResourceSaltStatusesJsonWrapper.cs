@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>The integer value representing hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -86,8 +86,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         public override int GetHashCode() {
-            // This throws NullReferenceException if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

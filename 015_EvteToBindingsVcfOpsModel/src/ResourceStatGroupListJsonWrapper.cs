@@ -86,8 +86,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         public override int GetHashCode() {
-            // This depends on the wrapped string being non-null. A null string throws here.
-            return _jsonString.GetHashCode();
+            // This depends on the wrapped string being non-null.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// No validation of the text; a null value makes GetHashCode throw later.
+        /// No validation of the text.
         /// </summary>
         public ResourceStatusStateJsonWrapper(string jsonString)  {
             _jsonString = jsonString;
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         ///<summary>

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">JSON document to wrap.</param>
         public ResourceTagConditionRuleJsonWrapper(string jsonString)
         {
-            // A null jsonString is stored as is; GetHashCode then throws NullReferenceException.
+            // A null jsonString is stored as is.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">JSON document to wrap.</param>
         public ResourcesJsonWrapper(string jsonString)
         {
-            // A null argument is stored; GetHashCode then throws NullReferenceException.
+            // A null argument is stored.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Json string</param>
         public ResourcesPropertyContentsJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws and equality only
-            // matches an input whose ToJson also returns null.
+            // A null string is accepted here and equality only matches an input whose ToJson also
+            // returns null.
             _jsonString = jsonString;
         }
 
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Json string</param>
         public ResourcesStatContentsJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

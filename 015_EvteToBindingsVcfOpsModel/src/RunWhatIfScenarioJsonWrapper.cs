@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -173,8 +173,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// The string is stored without checks. A null jsonString makes ToJson return null, and
-		/// GetHashCode then throws.
+		/// The string is stored without checks.
 		/// </summary>
 		public ScopeDetailsJsonWrapper(string jsonString) {
 			_jsonString = jsonString;
@@ -85,7 +84,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

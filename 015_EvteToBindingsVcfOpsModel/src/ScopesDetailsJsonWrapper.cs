@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// No check is made on the text. A null value makes GetHashCode throw.
+		/// No check is made on the text.
 		/// </summary>
 		public ScopesDetailsJsonWrapper(string jsonString) {
 			_jsonString = jsonString;
@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         
         public SdmpConfigJsonWrapper(string jsonString)
         {
-            // The text is kept exactly as given and is not parsed or checked here. A null string
-            // is accepted, but GetHashCode then throws on it.
+            // The text is kept exactly as given and is not parsed or checked here. A null string is
+            // accepted.
             _jsonString = jsonString;
         }
         
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -76,8 +76,7 @@ public class ServicesDetailsJsonWrapper : ServicesDetails, EvteTo.Binding.OpenAp
    {
       unchecked  // Overflow is fine, just wrap
       {
-         // Throws when the wrapper was built with a null string.
-         return (this._jsonString.GetHashCode());
+         return (this._jsonString == null ? 0 : this._jsonString.GetHashCode());
       }
    }
    /// <summary>

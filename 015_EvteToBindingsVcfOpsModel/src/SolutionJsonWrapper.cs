@@ -162,7 +162,7 @@ public class SolutionJsonWrapper : Solution, EvteTo.Binding.OpenApi.Model.IJsonW
    {
       unchecked  // Overflow is fine, just wrap
       {
-         return (this._jsonString.GetHashCode());
+         return (this._jsonString == null ? 0 : this._jsonString.GetHashCode());
       }
    }
    /// <summary>

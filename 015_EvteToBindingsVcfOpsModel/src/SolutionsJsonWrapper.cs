@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class SolutionsJsonWrapper : Solutions, IJsonWrapper
     {
         /// <summary>
-        /// Kept exactly as given to the constructor. A null here makes GetHashCode throw.
+        /// Kept exactly as given to the constructor.
         /// </summary>
         private readonly string _jsonString;
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Hashes the raw text as it stands.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

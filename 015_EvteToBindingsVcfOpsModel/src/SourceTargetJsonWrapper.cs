@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class SourceTargetJsonWrapper : SourceTarget, IJsonWrapper
     {
         /// <summary>
-        /// Null is accepted by the constructor, but then GetHashCode throws.
+        /// Null is accepted by the constructor.
         /// </summary>
         private readonly string _jsonString;
 
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Uses the hash of the exact stored text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override SsoEntityTypeEnum SsoEntityType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
-        /// The string is stored as given. A null string is accepted here, but GetHashCode would
-        /// then throw.
+        /// The string is stored as given.
         /// </summary>
         public SsoRealmCoverageJsonWrapper(string jsonString)
         {
@@ -69,7 +68,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

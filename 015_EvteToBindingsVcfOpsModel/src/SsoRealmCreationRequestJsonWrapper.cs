@@ -53,12 +53,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Hashes the exact string. A null string passed to the constructor makes this throw
-        /// NullReferenceException.
+        /// Hashes the exact string.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

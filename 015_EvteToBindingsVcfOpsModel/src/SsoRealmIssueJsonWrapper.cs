@@ -59,8 +59,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            // Hashes the exact text. A null string throws here, while Equals still works.
-            return _jsonString.GetHashCode();
+            // Hashes the exact text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -304,9 +304,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the stored text alone, matching the text-based Equals. Throws if the wrapper
-            // was built with null.
-            return _jsonString.GetHashCode();
+            // Uses the stored text alone, matching the text-based Equals.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

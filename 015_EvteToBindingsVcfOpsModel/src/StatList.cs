@@ -281,8 +281,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the stored text alone. Throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // Hash of the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// jsonString may be null; GetHashCode would then throw NullReferenceException.
+        /// JsonString may be null.
         /// </summary>
         public StatQueryJsonWrapper(string jsonString)
         {
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

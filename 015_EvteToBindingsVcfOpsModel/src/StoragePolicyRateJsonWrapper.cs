@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">JSON string</param>
         public StoragePolicyRateJsonWrapper(string jsonString)
         {
-            // The string is kept as given and is not parsed; a null argument is accepted here but
-            // makes GetHashCode throw.
+            // The string is kept as given and is not parsed; a null argument is accepted here.
             _jsonString = jsonString;
         }
         #endregion Constructors
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Allows the wrapped class to override base <see cref="StoragePolicyRate.Validate"/>

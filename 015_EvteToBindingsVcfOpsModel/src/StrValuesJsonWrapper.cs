@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">JSON string</param>
         public StrValuesJsonWrapper(string jsonString)
         {
-            // Kept unparsed and may be null; GetHashCode then throws NullReferenceException.
+            // Kept unparsed and may be null.
             _jsonString = jsonString;
         }
         #endregion Constructors
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Allows the wrapped class to override base <see cref="StrValues.Validate"/>

@@ -76,8 +76,7 @@ public bool Equals(StringPropertyCondition input)
 
 public override int GetHashCode()
 {
-  // A null payload throws here.
-  return _jsonString.GetHashCode();
+  return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 
   public override IEnumerable<IValidationResult> Validate()

@@ -94,8 +94,7 @@ public bool Equals(SubMeteringBill input)
 
 public override int GetHashCode()
 {
-  // Also throws when the wrapped string is null.
-  return _jsonString.GetHashCode();
+  return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 
   public override IEnumerable<IValidationResult> Validate()

@@ -84,8 +84,7 @@ public bool Equals(SubMeterings input)
 
 public override int GetHashCode()
 {
-  // A null payload throws.
-  return _jsonString.GetHashCode();
+  return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 
   public override IEnumerable<IValidationResult> Validate()

@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as is. A null string makes GetHashCode throw.
+        /// The string is stored as is.
         /// </summary>
         public SupermetricsJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

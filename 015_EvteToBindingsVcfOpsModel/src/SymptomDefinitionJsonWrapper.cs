@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored without parsing. If it is null, GetHashCode throws.
+        /// The string is stored without parsing.
         /// </summary>
         public SymptomDefinitionJsonWrapper(string jsonString)
         {
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

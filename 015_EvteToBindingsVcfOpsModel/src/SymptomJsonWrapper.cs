@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         /// <summary>
         /// The string is stored without parsing, so text that is not valid JSON is still accepted.
-        /// A null string is accepted as well, but GetHashCode then throws NullReferenceException.
+        /// A null string is accepted as well.
         /// </summary>
         public SymptomJsonWrapper(string jsonString)
         {
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

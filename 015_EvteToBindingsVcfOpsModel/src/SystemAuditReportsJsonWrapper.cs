@@ -88,8 +88,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Depends only on the stored text; a null string throws.
-            return _jsonString.GetHashCode();
+            // Depends only on the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -45,8 +45,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Input JSON string.</param>
         public TagBasedMeteringRateJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check, so a null wrapper
-            // makes GetHashCode throw.
             _jsonString = jsonString;
         }
 
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Input JSON string.</param>
         public TagBasedRateJsonWrapper(string jsonString)
         {
-            // The text is stored without parsing; a null string makes GetHashCode throw.
+            // The text is stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">Input JSON string.</param>
         public TagGroupJsonWrapper(string jsonString)
         {
-            // The string is stored without checks; a null string makes GetHashCode throw.
+            // The string is stored without checks.
             _jsonString = jsonString;
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

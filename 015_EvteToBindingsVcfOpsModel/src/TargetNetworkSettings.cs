@@ -295,8 +295,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A wrapper built with null throws NullReferenceException here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // No special validation for this type. Override with empty function to remote base class validation.

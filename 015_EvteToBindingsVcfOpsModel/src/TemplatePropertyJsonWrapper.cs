@@ -41,8 +41,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public TemplatePropertyJsonWrapper(string jsonString)
         {
-            // The string is stored unchecked; a null here makes GetHashCode throw and ToJson
-            // return null.
+            // The string is stored unchecked.
             this._jsonString = jsonString;
         }
 
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public TlsCertificateJsonWrapper(string jsonString)
         {
-            // The JSON is kept unparsed; a null string later makes GetHashCode throw.
+            // The JSON is kept unparsed.
             this._jsonString = jsonString;
         }
 
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public UserAttributeMappingJsonWrapper(string jsonString)
         {
-            // The text is kept exactly as given and is never parsed or checked, so a null here
-            // makes GetHashCode throw.
             _jsonString = jsonString;
         }
 
@@ -77,7 +75,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

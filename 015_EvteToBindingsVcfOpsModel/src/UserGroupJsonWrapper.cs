@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public UserGroupJsonWrapper(string jsonString)
         {
-            // The text is stored without parsing; a null makes GetHashCode throw.
+            // The text is stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -70,8 +70,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
 
         public override int GetHashCode() {
-            // Throws NullReferenceException when built with null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

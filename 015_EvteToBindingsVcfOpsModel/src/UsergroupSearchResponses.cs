@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
         /// <returns>int</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <returns> IEnumerable[ValidationResult] </returns>

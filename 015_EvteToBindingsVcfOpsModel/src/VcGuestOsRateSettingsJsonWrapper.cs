@@ -53,8 +53,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Instance of VcGuestOsRateSettingsJsonWrapper.</returns>
         public VcGuestOsRateSettingsJsonWrapper(string jsonString)
         {
-            // The string is stored as given: no null, empty or schema check is made here, so a
-            // null string surfaces later as a null from ToJson and an exception from GetHashCode.
             _jsonString = jsonString;
         }
 
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -311,8 +311,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode(); 
+            return _jsonString == null ? 0 : _jsonString.GetHashCode(); 
         }
 
         override public IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

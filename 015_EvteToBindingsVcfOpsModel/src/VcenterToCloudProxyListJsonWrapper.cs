@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             //will work on the underlying Json
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stores the raw JSON without parsing or validating it. A null string is accepted here but
-        /// makes GetHashCode throw.
+        /// Stores the raw JSON without parsing or validating it. A null string is accepted here.
         /// </summary>
         public VcenterToCloudProxyQueryJsonWrapper(string jsonString)
         {
@@ -93,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             //will work on the underlying Json
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

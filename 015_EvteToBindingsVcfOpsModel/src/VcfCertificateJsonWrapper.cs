@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override int GetHashCode() {
             // The hash is taken from the raw string with its own default string hashing, not from
             // any typed field.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <inheritdoc />

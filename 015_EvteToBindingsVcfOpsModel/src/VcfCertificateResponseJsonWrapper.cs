@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">The Json string to wrap</param>
         public VcfCertificateResponseJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no check for null or for valid JSON. A null
-            // string makes GetHashCode throw.
+            // The string is stored as given, with no check for null or for valid JSON.
             this._jsonString = jsonString;
         }
 
@@ -237,7 +236,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString">The Json string to wrap</param>
         public VcfCertificateSearchRequestJsonWrapper(string jsonString)
         {
-            // The string is not validated, and a null string makes GetHashCode throw.
+            // The string is not validated.
             this._jsonString = jsonString;
         }
 
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper was constructed with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// The string is stored as given, without parsing; invalid JSON is accepted here, and a
-        /// null string is kept and makes GetHashCode throw.
+        /// The string is stored as given, without parsing; invalid JSON is accepted here.
         /// </summary>
         public VcfPasswordAccountResponseJsonWrapper(string jsonString)
         {
@@ -230,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class VcfRegistrationResultJsonWrapper : VcfRegistrationResult, IJsonWrapper
     {
         /// <summary>
-        /// Set once in the constructor and never changed. No null check is made here, so a null
-        /// string makes GetHashCode throw.
+        /// Set once in the constructor and never changed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override int GetHashCode()
         {
             // Hash of the stored text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class VcfRoleJsonWrapper : VcfRole, IJsonWrapper
     {
         /// <summary>
-        /// Assigned only in the constructor. It can be null, in which case GetHashCode throws.
+        /// Assigned only in the constructor.
         /// </summary>
         private readonly string _jsonString;
 
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

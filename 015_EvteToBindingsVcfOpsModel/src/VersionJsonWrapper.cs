@@ -106,10 +106,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     }
 
     /// <summary>
-    /// Throws if the wrapped string is null.
+    /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -364,7 +364,7 @@ throw new NotSupportedException("This object is only used to wrap Json string. N
         public override int GetHashCode()
         {
             // Depends only on the wrapped text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -129,7 +129,7 @@ throw new NotSupportedException("This object is only used to wrap Json string. N
         public override int GetHashCode()
         {
             // The hash comes from the wrapped text alone.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

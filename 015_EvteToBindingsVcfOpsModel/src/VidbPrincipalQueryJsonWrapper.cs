@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null JSON.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance.

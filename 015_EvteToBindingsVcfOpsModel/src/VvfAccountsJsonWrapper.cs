@@ -71,8 +71,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
         public override int GetHashCode()
         {
-            // Throws if constructed with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString"> Json string of the WhatIfScenarioClusterSummary object.</param>
         public WhatIfScenarioClusterSummaryJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or check; ToJson, GetJson, Equals and
-            // GetHashCode all read it, and GetHashCode will throw if it is null.
+            // The string is stored as given, with no parsing or check.
             this._jsonString = jsonString;
         }
 
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given and never parsed or checked; a null value makes GetHashCode
-        /// throw.
+        /// The string is kept as given and never parsed or checked.
         /// </summary>
         public WhatIfScenarioDetailedServerConfigJsonWrapper(string jsonString) : base() {
             _jsonString = jsonString;
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             // The hash is taken from the stored text alone, so two wrappers holding identical text
             // hash alike.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -741,8 +741,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString"></param>
         public WhatIfScenarioPublicCloudJsonWrapper(string jsonString)
         {
-            // Null is accepted here, but GetHashCode then throws and ToJson returns null.
+            // Null is accepted here and ToJson returns null.
             this._jsonString = jsonString;
         }
 
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <param name="jsonString"></param>
         public WhatIfScenarioPublicCloudMigrationDetailsJsonWrapper(string jsonString)
         {
-            // Null is accepted, but GetHashCode then throws.
+            // Null is accepted.
             this._jsonString = jsonString;
         }
 
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <param name="jsonString">JSON string</param>
         public WhatIfScenarioVmConfigJsonWrapper(string jsonString) {
-            // The jsonString is stored as given. A null value makes GetHashCode throw and makes
-            // ToJson and GetJson return null.
+            // The jsonString is stored as given. A null value makes ToJson and GetJson return null.
             _jsonString = jsonString;
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

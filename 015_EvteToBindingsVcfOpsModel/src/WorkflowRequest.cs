@@ -480,7 +480,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         public WorkflowRequestJsonWrapper(string jsonString)
         {
-            // The string is kept as given. A null string makes GetHashCode throw.
+            // The string is kept as given.
             _jsonString = jsonString;
         }
         public new long? Duration
@@ -537,7 +537,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         public override int GetHashCode()
         {
-            return (_jsonString.GetHashCode());
+            return (_jsonString == null ? 0 : _jsonString.GetHashCode());
         }
         public override IEnumerable<IValidationResult> Validate()
         {

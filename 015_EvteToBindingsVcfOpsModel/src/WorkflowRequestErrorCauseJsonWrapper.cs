@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public WorkflowRequestErrorCauseJsonWrapper(string jsonString)
         {
-            // A null string is accepted here; GetHashCode then throws, and Equals compares null
-            // against the other side's JSON.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>
