@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// Holds raw JSON text in place of typed fields. ToJson returns that text as given, without
 	/// reserializing it.
 	/// </summary>
-	public class ApiClientsJsonWrapper : ApiClients, IJsonWrapper
+	public class ApiClientsJsonWrapper : ApiClients, IJsonWrapper, IEquatable<ApiClients>
     {
 		private readonly string _jsonString;
 

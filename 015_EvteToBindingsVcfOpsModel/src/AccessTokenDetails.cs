@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for the model when the JSON must pass through untouched. Serialization output
     /// comes from the stored string, not from any properties.
     /// </summary>
-    public class AccessTokenDetailsJsonWrapper : AccessTokenDetails, IJsonWrapper
+    public class AccessTokenDetailsJsonWrapper : AccessTokenDetails, IJsonWrapper, IEquatable<AccessTokenDetails>
     {
         readonly string _jsonString;
 

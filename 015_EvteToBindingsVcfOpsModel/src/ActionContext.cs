@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries raw JSON in place of an ActionContext. ToJson and GetJson return the stored string
     /// unchanged.
     /// </summary>
-    public class ActionContextJsonWrapper : ActionContext, IJsonWrapper
+    public class ActionContextJsonWrapper : ActionContext, IJsonWrapper, IEquatable<ActionContext>
     {
         readonly string _jsonString;
 

@@ -387,7 +387,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a raw JSON string standing for an ActionContextField. Serializing it yields that
     /// string exactly.
     /// </summary>
-    public class ActionContextFieldJsonWrapper : ActionContextField, IJsonWrapper
+    public class ActionContextFieldJsonWrapper : ActionContextField, IJsonWrapper, IEquatable<ActionContextField>
     {
         readonly string _jsonString;
 

@@ -23,7 +23,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
-    public class ActionContextFieldJsonWrapper : ActionContextField, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ActionContextFieldJsonWrapper : ActionContextField, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ActionContextField>
     {
         private readonly string _jsonString;
 

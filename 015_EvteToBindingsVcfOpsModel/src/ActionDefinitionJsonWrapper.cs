@@ -23,7 +23,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
-    public class ActionDefinitionJsonWrapper : ActionDefinition, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ActionDefinitionJsonWrapper : ActionDefinition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ActionDefinition>
     {
         private readonly string _jsonString;
 

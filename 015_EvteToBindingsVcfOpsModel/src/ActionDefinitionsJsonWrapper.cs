@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// serialising. Swagger/Codegen does not provide way to serialise an
     /// object that has single property and no constructors.
     /// </summary>
-    public class ActionDefinitionsJsonWrapper : ActionDefinitions, IJsonWrapper
+    public class ActionDefinitionsJsonWrapper : ActionDefinitions, IJsonWrapper, IEquatable<ActionDefinitions>
     {
         /// <summary>
         /// The raw JSON is kept as given and never parsed, so it is not checked for validity and

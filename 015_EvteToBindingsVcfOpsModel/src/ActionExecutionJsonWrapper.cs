@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// serialising. Swagger/Codegen does not provide way to serialise an
     /// object that has single property and no constructors.
     /// </summary>
-    public class ActionExecutionJsonWrapper : ActionExecution, IJsonWrapper
+    public class ActionExecutionJsonWrapper : ActionExecution, IJsonWrapper, IEquatable<ActionExecution>
     {
         /// <summary>
         /// The JSON text is stored verbatim and never validated; it is the only state this wrapper

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ActionObjectStatusJsonWrapper is a wrapper on the Json string. It could be used to invoke the EvteTo commands wherein model is expected as the input argument
     /// </summary>
-    public class ActionObjectStatusJsonWrapper : ActionObjectStatus, IJsonWrapper
+    public class ActionObjectStatusJsonWrapper : ActionObjectStatus, IJsonWrapper, IEquatable<ActionObjectStatus>
     {
         /// <summary>
         /// Holds the JSON exactly as given; ToJson, GetJson, equality and hashing all read it and

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ActionParameterGroupJsonWrapper is a wrapper on the Json string. It could be used to invoke the EvteTo commands wherein model is expected as the input argument
     /// </summary>
-    public class ActionParameterGroupJsonWrapper : ActionParameterGroup, IJsonWrapper
+    public class ActionParameterGroupJsonWrapper : ActionParameterGroup, IJsonWrapper, IEquatable<ActionParameterGroup>
     {
         /// <summary>
         /// Wrapped JSON; the sole source for ToJson, GetJson, Equals and GetHashCode.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper for <see cref="ActionPopulation" />
     /// </summary>
-    public class ActionPopulationJsonWrapper : ActionPopulation, IJsonWrapper
+    public class ActionPopulationJsonWrapper : ActionPopulation, IJsonWrapper, IEquatable<ActionPopulation>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ActionPopulationJsonWrapper" /> class.

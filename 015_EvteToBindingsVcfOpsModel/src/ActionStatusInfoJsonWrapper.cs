@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
   /// declared with "new" rather than overriding, so code holding an ActionStatusInfo reference
   /// reaches the base members, not these throwing ones.
   /// </summary>
-  public class ActionStatusInfoJsonWrapper : ActionStatusInfo, IJsonWrapper
+  public class ActionStatusInfoJsonWrapper : ActionStatusInfo, IJsonWrapper, IEquatable<ActionStatusInfo>
    {
      /// <summary>
      /// Holds the JSON text exactly as passed in. It is never parsed or checked here, so malformed

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
   /// they are declared "new", access through an ActionStatusMessage reference reaches the base
   /// properties instead.
   /// </summary>
-  public class ActionStatusMessageJsonWrapper : ActionStatusMessage, IJsonWrapper
+  public class ActionStatusMessageJsonWrapper : ActionStatusMessage, IJsonWrapper, IEquatable<ActionStatusMessage>
    {
      /// <summary>
      /// Holds the text as given, unparsed and unchecked.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a raw JSON string so it can be passed wherever an AdapterInstance is expected, without
     /// parsing it.
     /// </summary>
-    public class AdapterInstanceJsonWrapper : AdapterInstance, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class AdapterInstanceJsonWrapper : AdapterInstance, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AdapterInstance>
     {
         /// <summary>
         /// Any string is accepted, including null. It is returned exactly as given, with no check

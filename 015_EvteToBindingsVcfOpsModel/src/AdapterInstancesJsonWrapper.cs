@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper class for wrapping the type AdapterInstances
     /// </summary>
-    public class AdapterInstancesJsonWrapper : AdapterInstances, IJsonWrapper
+    public class AdapterInstancesJsonWrapper : AdapterInstances, IJsonWrapper, IEquatable<AdapterInstances>
     {
         /// <summary>
         /// Returned unchanged by ToJson and GetJson; it is never parsed or checked.

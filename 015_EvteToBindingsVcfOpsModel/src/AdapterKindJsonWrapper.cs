@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper class for wrapping the type AdapterKind
     /// </summary>
-    public class AdapterKindJsonWrapper : AdapterKind, IJsonWrapper
+    public class AdapterKindJsonWrapper : AdapterKind, IJsonWrapper, IEquatable<AdapterKind>
     {
         /// <summary>
         /// Kept as given and returned verbatim by ToJson and GetJson; never parsed.

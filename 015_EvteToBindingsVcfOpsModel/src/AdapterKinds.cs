@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries raw JSON text in place of a parsed model, so it can be sent or compared without
     /// deserializing.
     /// </summary>
-    public class AdapterKindsJsonWrapper : AdapterKinds, IJsonWrapper
+    public class AdapterKindsJsonWrapper : AdapterKinds, IJsonWrapper, IEquatable<AdapterKinds>
     {
         private readonly string _jsonString;
 

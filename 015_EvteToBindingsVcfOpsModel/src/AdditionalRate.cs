@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds raw JSON text; the typed properties are hidden and throw when read through this type.
     /// </summary>
-    public class AdditionalRateJsonWrapper : AdditionalRate, IJsonWrapper
+    public class AdditionalRateJsonWrapper : AdditionalRate, IJsonWrapper, IEquatable<AdditionalRate>
     {
         private readonly string _jsonString;
 

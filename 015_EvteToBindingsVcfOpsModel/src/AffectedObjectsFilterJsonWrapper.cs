@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a JSON string that stands in for an AffectedObjectsFilter, so raw JSON can be passed
     /// through unchanged without being parsed into the model.
     /// </summary>
-    public class AffectedObjectsFilterJsonWrapper : AffectedObjectsFilter, IJsonWrapper
+    public class AffectedObjectsFilterJsonWrapper : AffectedObjectsFilter, IJsonWrapper, IEquatable<AffectedObjectsFilter>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a JSON string that stands in for an AffectedObjectsQuery. ToJson returns the text as
     /// given, and the typed properties cannot be used.
     /// </summary>
-    public class AffectedObjectsQueryJsonWrapper : AffectedObjectsQuery, IJsonWrapper
+    public class AffectedObjectsQueryJsonWrapper : AffectedObjectsQuery, IJsonWrapper, IEquatable<AffectedObjectsQuery>
     {
         private readonly string _jsonString;
 

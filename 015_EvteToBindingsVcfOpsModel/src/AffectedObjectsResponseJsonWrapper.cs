@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a JSON string that stands in for an AffectedObjectsResponse. The string is returned as
     /// given by ToJson and GetJson.
     /// </summary>
-    public class AffectedObjectsResponseJsonWrapper : AffectedObjectsResponse, IJsonWrapper
+    public class AffectedObjectsResponseJsonWrapper : AffectedObjectsResponse, IJsonWrapper, IEquatable<AffectedObjectsResponse>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text and returns it unchanged from ToJson; the typed properties cannot be
     /// used.
     /// </summary>
-    public class AgentTaskStatusJsonWrapper : AgentTaskStatus, IJsonWrapper
+    public class AgentTaskStatusJsonWrapper : AgentTaskStatus, IJsonWrapper, IEquatable<AgentTaskStatus>
     {
         private readonly string _jsonString;
 

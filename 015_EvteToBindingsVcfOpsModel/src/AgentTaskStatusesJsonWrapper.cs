@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps raw JSON text for AgentTaskStatuses; the typed list cannot be used.
     /// </summary>
-    public class AgentTaskStatusesJsonWrapper : AgentTaskStatuses, IJsonWrapper
+    public class AgentTaskStatusesJsonWrapper : AgentTaskStatuses, IJsonWrapper, IEquatable<AgentTaskStatuses>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// all properties throw NotSupportedException
     /// This class is useful to use full capability of this sdk, without constructing the complex concrete object model.
     /// </summary>
-    public class AlertConditionJsonWrapper : AlertCondition, IJsonWrapper
+    public class AlertConditionJsonWrapper : AlertCondition, IJsonWrapper, IEquatable<AlertCondition>
     {
         /// <summary>
         /// Holds the raw JSON text; the typed fields inherited from AlertCondition stay unset and

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Corresponding schema name: alert-contributing-symptom
     /// </summary>
-    public class AlertContributingSymptomJsonWrapper :  AlertContributingSymptom, IJsonWrapper
+    public class AlertContributingSymptomJsonWrapper :  AlertContributingSymptom, IJsonWrapper, IEquatable<AlertContributingSymptom>
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper uses. It is never parsed or checked

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Corresponding schema name: alert-contributing-symptoms
     /// </summary>
-    public class AlertContributingSymptomsJsonWrapper :  AlertContributingSymptoms, IJsonWrapper
+    public class AlertContributingSymptomsJsonWrapper :  AlertContributingSymptoms, IJsonWrapper, IEquatable<AlertContributingSymptoms>
     {
         /// <summary>
         /// The raw JSON text is the only state of this wrapper. It is not parsed.

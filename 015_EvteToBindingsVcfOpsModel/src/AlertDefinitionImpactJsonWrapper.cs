@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Only used to wrap Json string.
     /// </summary>
-    public class AlertDefinitionImpactJsonWrapper : AlertDefinitionImpact, IJsonWrapper
+    public class AlertDefinitionImpactJsonWrapper : AlertDefinitionImpact, IJsonWrapper, IEquatable<AlertDefinitionImpact>
     {
         /// <summary>
         /// The JSON string.

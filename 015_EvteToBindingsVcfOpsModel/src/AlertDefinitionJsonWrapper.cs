@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Only used to wrap Json string.
     /// </summary>
-    public class AlertDefinitionJsonWrapper : AlertDefinition, IJsonWrapper
+    public class AlertDefinitionJsonWrapper : AlertDefinition, IJsonWrapper, IEquatable<AlertDefinition>
     {
         /// <summary>
         /// The JSON string.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Only used to wrap Json string.
     /// </summary>
-    public class AlertDefinitionQueryJsonWrapper : AlertDefinitionQuery, IJsonWrapper
+    public class AlertDefinitionQueryJsonWrapper : AlertDefinitionQuery, IJsonWrapper, IEquatable<AlertDefinitionQuery>
     {
         /// <summary>
         /// The JSON string.

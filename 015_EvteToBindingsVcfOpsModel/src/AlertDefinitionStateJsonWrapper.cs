@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JSON WRAPPER for AlertDefinitionState
     /// </summary>
-    public class AlertDefinitionStateJsonWrapper : AlertDefinitionState, IJsonWrapper
+    public class AlertDefinitionStateJsonWrapper : AlertDefinitionState, IJsonWrapper, IEquatable<AlertDefinitionState>
     {
         /// <summary>
         /// The raw text is kept exactly as given and never parsed. The constructor does not reject

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JSON WRAPPER for AlertDefinitions
     /// </summary>
-    public class AlertDefinitionsJsonWrapper : AlertDefinitions, IJsonWrapper
+    public class AlertDefinitionsJsonWrapper : AlertDefinitions, IJsonWrapper, IEquatable<AlertDefinitions>
     {
         /// <summary>
         /// The raw text is kept as given and never parsed. Null is not rejected.

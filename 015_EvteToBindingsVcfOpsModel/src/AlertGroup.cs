@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This type carries raw JSON text in place of typed fields. ToJson gives that text back
     /// unchanged, which keeps field order, whitespace and unknown members.
     /// </summary>
-    public class AlertGroupJsonWrapper : AlertGroup, IJsonWrapper {
+    public class AlertGroupJsonWrapper : AlertGroup, IJsonWrapper, IEquatable<AlertGroup> {
         private readonly string _jsonString;
 
         /// <summary>
@@ -647,7 +647,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This type carries a raw JSON page as text. Typed access through this type throws, and ToJson
     /// returns the text unchanged.
     /// </summary>
-    public class AlertGroupsJsonWrapper : AlertGroups, IJsonWrapper {
+    public class AlertGroupsJsonWrapper : AlertGroups, IJsonWrapper, IEquatable<AlertGroups> {
         private readonly string _jsonString;
 
         public AlertGroupsJsonWrapper(string jsonString) {

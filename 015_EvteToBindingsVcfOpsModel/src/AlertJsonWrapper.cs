@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// all properties throw NotSupportedException
     /// This class is useful to use full capability of this sdk, without constructing the complex concrete object model.
     /// </summary>
-    public class AlertJsonWrapper : Alert, IJsonWrapper
+    public class AlertJsonWrapper : Alert, IJsonWrapper, IEquatable<Alert>
     {
         /// <summary>
         /// The wrapped text is held unparsed and returned as-is by ToJson and GetJson, so no

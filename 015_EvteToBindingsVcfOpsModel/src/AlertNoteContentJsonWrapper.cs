@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// <summary>
   /// AlertNoteContent wrapping Json string instead of an object
   /// </summary>
-  public class AlertNoteContentJsonWrapper : AlertNoteContent, IJsonWrapper
+  public class AlertNoteContentJsonWrapper : AlertNoteContent, IJsonWrapper, IEquatable<AlertNoteContent>
   {
     /// <summary>
     /// The text is returned by ToJson without being parsed.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// <summary>
   /// AlertNote wrapping Json string instead of an object
   /// </summary>
-  public class AlertNoteJsonWrapper : AlertNote, IJsonWrapper
+  public class AlertNoteJsonWrapper : AlertNote, IJsonWrapper, IEquatable<AlertNote>
   {
     /// <summary>
     /// Wrapper for JSON text that is held as is and never parsed. ToJson returns the text

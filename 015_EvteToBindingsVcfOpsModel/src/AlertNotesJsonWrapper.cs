@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of a populated AlertNotes. Every model property throws,
     /// and ToJson returns the stored text unchanged.
     /// </summary>
-    public class AlertNotesJsonWrapper : AlertNotes, IJsonWrapper
+    public class AlertNotesJsonWrapper : AlertNotes, IJsonWrapper, IEquatable<AlertNotes>
     {
 
         private readonly string _jsonString;

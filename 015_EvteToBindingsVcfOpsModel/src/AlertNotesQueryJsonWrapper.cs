@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps raw JSON for a query. The model properties throw instead of holding values.
     /// </summary>
-    public class AlertNotesQueryJsonWrapper : AlertNotesQuery, IJsonWrapper
+    public class AlertNotesQueryJsonWrapper : AlertNotesQuery, IJsonWrapper, IEquatable<AlertNotesQuery>
     {
 
         private readonly string _jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// AlertPluginTypeJsonWrapper
     /// </summary>
-    public class AlertPluginTypeJsonWrapper : AlertPluginType, IJsonWrapper
+    public class AlertPluginTypeJsonWrapper : AlertPluginType, IJsonWrapper, IEquatable<AlertPluginType>
     {
         /// <summary>
         /// This holds the raw JSON exactly as passed in. It is never parsed or checked, so null or

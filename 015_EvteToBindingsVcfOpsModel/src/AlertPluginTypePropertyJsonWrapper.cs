@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper object to wrap Json string in a model object. To be used mainly for serialization and de-serialization purposes.
     /// </summary>
-    public class AlertPluginTypePropertyJsonWrapper : AlertPluginTypeProperty, IJsonWrapper
+    public class AlertPluginTypePropertyJsonWrapper : AlertPluginTypeProperty, IJsonWrapper, IEquatable<AlertPluginTypeProperty>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper object to wrap Json string in a model object. To be used mainly for serialization and de-serialization purposes.
     /// </summary>
-    public class AlertPluginTypesJsonWrapper : AlertPluginTypes, IJsonWrapper
+    public class AlertPluginTypesJsonWrapper : AlertPluginTypes, IJsonWrapper, IEquatable<AlertPluginTypes>
     {
         /// <summary>
         /// Holds the raw Json text, which takes the place of the base class's properties.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for an AlertQuery whose JSON text is already known, so it can go wherever an
     /// AlertQuery is expected and be sent as that text unchanged.
     /// </summary>
-    public class AlertQueryJsonWrapper : AlertQuery, IJsonWrapper
+    public class AlertQueryJsonWrapper : AlertQuery, IJsonWrapper, IEquatable<AlertQuery>
     {
         /// <summary>
         /// The wrapped text itself; it is fixed at construction and is the only state this object

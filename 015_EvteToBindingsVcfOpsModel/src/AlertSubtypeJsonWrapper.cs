@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for an AlertSubtype whose JSON text is already known; its field accessors throw so
     /// the object is used only through its text.
     /// </summary>
-    public class AlertSubtypeJsonWrapper : AlertSubtype, IJsonWrapper
+    public class AlertSubtypeJsonWrapper : AlertSubtype, IJsonWrapper, IEquatable<AlertSubtype>
     {
         private readonly string _jsonString;
         

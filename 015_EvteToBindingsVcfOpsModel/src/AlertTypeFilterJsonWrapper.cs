@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Class used to wrap json that doesn't need to be parsed. Can be used to wrap arrays and collections.
     /// </summary>
-    public class AlertTypeFilterJsonWrapper : AlertTypeFilter, IJsonWrapper
+    public class AlertTypeFilterJsonWrapper : AlertTypeFilter, IJsonWrapper, IEquatable<AlertTypeFilter>
     {
         /// <summary>
         /// This is the only state that counts; the base class fields stay at their defaults and are

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Class used to wrap json that doesn't need to be parsed. Can be used to wrap arrays and collections.
     /// </summary>
-    public class AlertTypeJsonWrapper : AlertType, IJsonWrapper
+    public class AlertTypeJsonWrapper : AlertType, IJsonWrapper, IEquatable<AlertType>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed or checked; ToJson,

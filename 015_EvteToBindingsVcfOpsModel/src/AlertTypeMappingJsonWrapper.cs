@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Class used to wrap json that doesn't need to be parsed. Can be used to wrap arrays and collections.
     /// </summary>
-    public class AlertTypeMappingJsonWrapper : AlertTypeMapping, IJsonWrapper
+    public class AlertTypeMappingJsonWrapper : AlertTypeMapping, IJsonWrapper, IEquatable<AlertTypeMapping>
     {
         /// <summary>
         /// Raw JSON held as given; none of the base properties are filled from it.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds a JSON payload as text, so ToJson returns exactly the string given to the constructor
     /// rather than serializing properties.
     /// </summary>
-    public class AlertTypesJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.AlertTypes, IJsonWrapper {
+    public class AlertTypesJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.AlertTypes, IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.AlertTypes> {
         private readonly string _jsonString;
         public override string ToJson() {
             return _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Carries alert JSON unchanged; ToJson returns the given text and the typed properties are not
     /// available.
     /// </summary>
-    public class AlertsJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.Alerts, IJsonWrapper {
+    public class AlertsJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.Alerts, IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.Alerts> {
         private readonly string _jsonString;
         public override string ToJson() {
             return _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Carries API client JSON as text. Equality and hashing use that text, and no validation runs
     /// on it.
     /// </summary>
-    public class ApiClientJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.ApiClient, IJsonWrapper {
+    public class ApiClientJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.ApiClient, IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.ApiClient> {
         private readonly string _jsonString;
         public override string ToJson() {
             return _jsonString;

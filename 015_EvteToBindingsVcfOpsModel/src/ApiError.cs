@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// Carries raw error JSON. Its typed members are hidden by new, so base-typed access still
 	/// reaches the base properties rather than throwing.
 	/// </summary>
-	public class ApiErrorJsonWrapper : ApiError, IJsonWrapper
+	public class ApiErrorJsonWrapper : ApiError, IJsonWrapper, IEquatable<ApiError>
     {
 		private readonly string _jsonString;
 

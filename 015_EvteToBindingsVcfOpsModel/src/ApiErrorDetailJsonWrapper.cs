@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// ApiErrorDetailJsonWrapper acts as a data holder for a JSON string
     /// </summary>
-    public class ApiErrorDetailJsonWrapper : ApiErrorDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ApiErrorDetailJsonWrapper : ApiErrorDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApiErrorDetail> {
         /// <summary>
         /// The raw JSON is the only state this wrapper holds; every other member either returns it
         /// or refuses to be used.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper
     /// </summary>
-    public class ApiTokenJsonWrapper : ApiToken, IJsonWrapper
+    public class ApiTokenJsonWrapper : ApiToken, IJsonWrapper, IEquatable<ApiToken>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; nothing parses or checks it, so a null or malformed
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper
     /// </summary>
-    public class ApiTokensJsonWrapper : ApiTokens, IJsonWrapper
+    public class ApiTokensJsonWrapper : ApiTokens, IJsonWrapper, IEquatable<ApiTokens>
     {
         /// <summary>
         /// Same wrapping as ApiTokenJsonWrapper: the raw page JSON is kept untouched and never

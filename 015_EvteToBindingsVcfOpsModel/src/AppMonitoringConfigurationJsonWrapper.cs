@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     ///<summary>
     ///The Json wrapper class for AppMonitoringConfiguration
     ///</summary>
-    public class AppMonitoringConfigurationJsonWrapper : AppMonitoringConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class AppMonitoringConfigurationJsonWrapper : AppMonitoringConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<AppMonitoringConfiguration>
     {
         
         /// <summary>

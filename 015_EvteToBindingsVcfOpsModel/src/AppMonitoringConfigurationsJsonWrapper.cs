@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     ///<summary>
     ///The Json wrapper class for AppMonitoringConfigurations
     ///</summary>
-    public class AppMonitoringConfigurationsJsonWrapper : AppMonitoringConfigurations, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class AppMonitoringConfigurationsJsonWrapper : AppMonitoringConfigurations, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<AppMonitoringConfigurations>
     {
         
         /// <summary>

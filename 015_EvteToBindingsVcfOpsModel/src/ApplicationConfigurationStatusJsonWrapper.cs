@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     ///<summary>
     ///The Json wrapper class for ApplicationConfigurationStatus
     ///</summary>
-    public class ApplicationConfigurationStatusJsonWrapper : ApplicationConfigurationStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplicationConfigurationStatusJsonWrapper : ApplicationConfigurationStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<ApplicationConfigurationStatus>
     {
         
         /// <summary>

@@ -431,7 +431,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ApplicationResourceJsonWrapper 
     /// </summary>
-    public class ApplicationResourceJsonWrapper : ApplicationResource, IJsonWrapper
+    public class ApplicationResourceJsonWrapper : ApplicationResource, IJsonWrapper, IEquatable<ApplicationResource>
     {
         /// <summary>
         /// The wrapper carries a raw JSON text and no parsed values. ToJson, GetJson, Equals and

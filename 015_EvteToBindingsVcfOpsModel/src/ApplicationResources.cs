@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ApplicationResourcesJsonWrapper 
     /// </summary>
-    public class ApplicationResourcesJsonWrapper : ApplicationResources, IJsonWrapper
+    public class ApplicationResourcesJsonWrapper : ApplicationResources, IJsonWrapper, IEquatable<ApplicationResources>
     {
         /// <summary>
         /// This holds the raw JSON for a whole page. Nothing inside it is parsed.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// <summary>
     /// Application Service List payload
     /// </summary>
-    public class ApplicationServiceListJsonWrapper : ApplicationServiceList, IJsonWrapper
+    public class ApplicationServiceListJsonWrapper : ApplicationServiceList, IJsonWrapper, IEquatable<ApplicationServiceList>
     {
         /// <summary>
         /// This is the exact text returned by ToJson and GetJson and used for equality and hashing.

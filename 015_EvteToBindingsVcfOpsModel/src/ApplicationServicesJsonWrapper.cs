@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// <summary>
     /// Application Service Response payload
     /// </summary>
-    public class ApplicationServicesJsonWrapper : ApplicationServices, IJsonWrapper
+    public class ApplicationServicesJsonWrapper : ApplicationServices, IJsonWrapper, IEquatable<ApplicationServices>
     {
         /// <summary>
         /// This text serves as the JSON output, the equality key and the hash source. It is not

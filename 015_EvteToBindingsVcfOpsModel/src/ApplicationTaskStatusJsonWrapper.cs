@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Stands in for an ApplicationTaskStatus whose content is kept only as raw JSON text; every
     /// property accessor throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class ApplicationTaskStatusJsonWrapper : ApplicationTaskStatus, IJsonWrapper {
+    public class ApplicationTaskStatusJsonWrapper : ApplicationTaskStatus, IJsonWrapper, IEquatable<ApplicationTaskStatus> {
 
         /// <summary>
         /// Property which represents underlying json string of model

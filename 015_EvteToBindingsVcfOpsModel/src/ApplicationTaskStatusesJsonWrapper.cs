@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds a task status list payload as raw JSON text; the list property throws on access.
     /// </summary>
-    public class ApplicationTaskStatusesJsonWrapper : ApplicationTaskStatuses, IJsonWrapper {
+    public class ApplicationTaskStatusesJsonWrapper : ApplicationTaskStatuses, IJsonWrapper, IEquatable<ApplicationTaskStatuses> {
 
         /// <summary>
         /// Property which represents underlying json string of model

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Stands in for an AuditAffectedObject as raw JSON text; all six properties throw on read or
     /// write.
     /// </summary>
-    public class AuditAffectedObjectJsonWrapper : AuditAffectedObject, IJsonWrapper {
+    public class AuditAffectedObjectJsonWrapper : AuditAffectedObject, IJsonWrapper, IEquatable<AuditAffectedObject> {
 
         /// <summary>
         /// Property which represents underlying json string of model

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// A wrapper for json string of AuditFinding in order to be able to differentiate 
     /// other json wrapper at run time.
     /// </summary>
-    public class AuditFindingJsonWrapper : AuditFinding, IJsonWrapper
+    public class AuditFindingJsonWrapper : AuditFinding, IJsonWrapper, IEquatable<AuditFinding>
     {
         /// <summary>
         /// Holds the JSON text exactly as received; nothing here parses or changes it.

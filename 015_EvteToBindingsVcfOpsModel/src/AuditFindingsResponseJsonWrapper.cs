@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// A wrapper for json string of AuditFindingsResponse in order to be able to differentiate 
     /// other json wrapper at run time.
     /// </summary>
-    public class AuditFindingsResponseJsonWrapper : AuditFindingsResponse, IJsonWrapper
+    public class AuditFindingsResponseJsonWrapper : AuditFindingsResponse, IJsonWrapper, IEquatable<AuditFindingsResponse>
     {
         /// <summary>
         /// Holds the raw response JSON exactly as received; the findings inside are never parsed

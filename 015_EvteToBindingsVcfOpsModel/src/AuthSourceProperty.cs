@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This holds a raw JSON string in place of typed values. Its ToJson, Equals and GetHashCode
     /// use only that string.
     /// </summary>
-    public class AuthSourcePropertyJsonWrapper: AuthSourceProperty, IJsonWrapper {
+    public class AuthSourcePropertyJsonWrapper: AuthSourceProperty, IJsonWrapper, IEquatable<AuthSourceProperty> {
         private readonly string _jsonString;
 
         /// <summary>

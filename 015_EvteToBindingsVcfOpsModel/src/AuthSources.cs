@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps a JSON string as AuthSources
     /// </summary>
-    public class AuthSourcesJsonWrapper : AuthSources, IJsonWrapper
+    public class AuthSourcesJsonWrapper : AuthSources, IJsonWrapper, IEquatable<AuthSources>
     {
         private readonly string _jsonString;
 

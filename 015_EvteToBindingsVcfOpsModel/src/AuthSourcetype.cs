@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps a JSON string as AuthSourcetype
     /// </summary>
-    public class AuthSourcetypeJsonWrapper : AuthSourcetype, IJsonWrapper
+    public class AuthSourcetypeJsonWrapper : AuthSourcetype, IJsonWrapper, IEquatable<AuthSourcetype>
     {
         private readonly string _jsonString;
 

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps a JSON string as AuthSourcetypes
     /// </summary>
-    public class AuthSourcetypesJsonWrapper : AuthSourcetypes, IJsonWrapper
+    public class AuthSourcetypesJsonWrapper : AuthSourcetypes, IJsonWrapper, IEquatable<AuthSourcetypes>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of field values; equality, hashing and ToJson all work on
     /// that string.
     /// </summary>
-    public class AuthTokenJsonWrapper : AuthToken, IJsonWrapper
+    public class AuthTokenJsonWrapper : AuthToken, IJsonWrapper, IEquatable<AuthToken>
     {
         private readonly string _jsonString;
 

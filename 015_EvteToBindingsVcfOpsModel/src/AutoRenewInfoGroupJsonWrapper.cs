@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text instead of field values; serialization, equality and hashing all use
     /// that text.
     /// </summary>
-    public class AutoRenewInfoGroupJsonWrapper : AutoRenewInfoGroup, IJsonWrapper
+    public class AutoRenewInfoGroupJsonWrapper : AutoRenewInfoGroup, IJsonWrapper, IEquatable<AutoRenewInfoGroup>
     {
         private readonly string _jsonString;
 

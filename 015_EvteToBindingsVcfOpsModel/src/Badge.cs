@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper to support string input in addition to structured models
     /// </summary>
-    public  class BadgeJsonWrapper : Badge, IJsonWrapper
+    public  class BadgeJsonWrapper : Badge, IJsonWrapper, IEquatable<Badge>
     {
         /// <summary>
         /// The raw text is kept untouched and returned by ToJson, so the wrapped JSON is never

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper to support string input in addition to structured models
     /// </summary>
-    public  class BaseSymptomSetJsonWrapper : BaseSymptomSet, IJsonWrapper
+    public  class BaseSymptomSetJsonWrapper : BaseSymptomSet, IJsonWrapper, IEquatable<BaseSymptomSet>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of a BasicChargesSettings; ToJson, GetJson, Equals and
     /// GetHashCode all work from that string alone.
     /// </summary>
-    public class BasicChargesSettingsJsonWrapper : BasicChargesSettings, IJsonWrapper
+    public class BasicChargesSettingsJsonWrapper : BasicChargesSettings, IJsonWrapper, IEquatable<BasicChargesSettings>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of a BasicRate; every typed property throws, and only the
     /// string is serialized, compared or hashed.
     /// </summary>
-    public class BasicRateJsonWrapper : BasicRate, IJsonWrapper
+    public class BasicRateJsonWrapper : BasicRate, IJsonWrapper, IEquatable<BasicRate>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps a Json string as a <see cref="BillGenerationRequest"/>
     /// </summary>
-    public class BillGenerationRequestJsonWrapper : BillGenerationRequest, IJsonWrapper
+    public class BillGenerationRequestJsonWrapper : BillGenerationRequest, IJsonWrapper, IEquatable<BillGenerationRequest>
     {
         /// <summary>
         /// Held as given and never parsed, so malformed JSON is not detected here and only surfaces

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Object representing all of the generated bills and their respective IDs. Order of bill IDs in the list may be different than the order of policies specified in the request.
     /// </summary>
-    public class BillGenerationResultJsonWrapper : BillGenerationResult, IJsonWrapper
+    public class BillGenerationResultJsonWrapper : BillGenerationResult, IJsonWrapper, IEquatable<BillGenerationResult>
     {
         /// <summary>
         /// Kept verbatim and returned as the serialized form; its content is never parsed or

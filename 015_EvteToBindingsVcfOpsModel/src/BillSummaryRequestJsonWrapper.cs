@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Request to generate summary of bill charges for passed date range and search criteria. Note that the bill summary will have a period which fits the user request and aligns with the monthly UTC boundaries in which the API server (cost-service) is generating the monthly billing
     /// </summary>
-    public class BillSummaryRequestJsonWrapper : BillSummaryRequest, IJsonWrapper
+    public class BillSummaryRequestJsonWrapper : BillSummaryRequest, IJsonWrapper, IEquatable<BillSummaryRequest>
     {
         /// <summary>
         /// Held unchanged and sent as is; nothing here checks that it is valid JSON or a valid

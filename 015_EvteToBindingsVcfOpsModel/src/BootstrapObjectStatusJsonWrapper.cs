@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper class for BootstrapObjectStatus to return Json string
     /// </summary>
-    public class BootstrapObjectStatusJsonWrapper : BootstrapObjectStatus, IJsonWrapper
+    public class BootstrapObjectStatusJsonWrapper : BootstrapObjectStatus, IJsonWrapper, IEquatable<BootstrapObjectStatus>
     {
         /// <summary>
         /// Holds the raw JSON returned verbatim by ToJson; the constructor stores it unchecked, so

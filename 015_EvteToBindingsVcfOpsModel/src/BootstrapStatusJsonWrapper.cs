@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper class for BootstrapStatus to return Json string
     /// </summary>
-    public class BootstrapStatusJsonWrapper : BootstrapStatus, IJsonWrapper
+    public class BootstrapStatusJsonWrapper : BootstrapStatus, IJsonWrapper, IEquatable<BootstrapStatus>
     {
         /// <summary>
         /// The raw JSON text this wrapper stands for; it is returned as is and never parsed.

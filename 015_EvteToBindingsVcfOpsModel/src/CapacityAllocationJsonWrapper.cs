@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Object describing the custom capacity allocation settings.
     /// </summary>
-    public class CapacityAllocationJsonWrapper : CapacityAllocation, IJsonWrapper
+    public class CapacityAllocationJsonWrapper : CapacityAllocation, IJsonWrapper, IEquatable<CapacityAllocation>
     {
         /// <summary>
         /// Kept exactly as given, never parsed or checked; it may be null or text that is not valid

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Capacity Allocation Settings class.
     /// </summary>
-    public class CapacityAllocationSettingsJsonWrapper : CapacityAllocationSettings, IJsonWrapper
+    public class CapacityAllocationSettingsJsonWrapper : CapacityAllocationSettings, IJsonWrapper, IEquatable<CapacityAllocationSettings>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// Holds raw JSON text instead of typed values, for when the payload is passed through
     /// unchanged.
     /// </summary>
-    public class CapacityBufferConfigJsonWrapper : CapacityBufferConfig, IJsonWrapper
+    public class CapacityBufferConfigJsonWrapper : CapacityBufferConfig, IJsonWrapper, IEquatable<CapacityBufferConfig>
     {
         private readonly string _jsonString;
 

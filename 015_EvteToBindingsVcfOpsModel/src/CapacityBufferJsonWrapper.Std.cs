@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Capacity Buffer for resources.
     /// </summary>
-    public class CapacityBufferJsonWrapper : CapacityBuffer, IJsonWrapper
+    public class CapacityBufferJsonWrapper : CapacityBuffer, IJsonWrapper, IEquatable<CapacityBuffer>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// <summary>
     /// Passes raw JSON text through unchanged in place of a typed settings object.
     /// </summary>
-    public class CapacityBufferSettingsJsonWrapper : CapacityBufferSettings, IJsonWrapper
+    public class CapacityBufferSettingsJsonWrapper : CapacityBufferSettings, IJsonWrapper, IEquatable<CapacityBufferSettings>
     {
         private readonly string _jsonString;
 

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a CapacityConsumer whose content is only the given raw JSON text.
     /// Serialization and comparison both work on that text.
     /// </summary>
-    public class CapacityConsumerJsonWrapper : CapacityConsumer, IJsonWrapper
+    public class CapacityConsumerJsonWrapper : CapacityConsumer, IJsonWrapper, IEquatable<CapacityConsumer>
     {
         private readonly string _jsonString;
 

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds the raw JSON text of a CapacityCustomProfile. Serialization and comparison use that
     /// text, never the typed list.
     /// </summary>
-    public class CapacityCustomProfileJsonWrapper : CapacityCustomProfile, IJsonWrapper
+    public class CapacityCustomProfileJsonWrapper : CapacityCustomProfile, IJsonWrapper, IEquatable<CapacityCustomProfile>
     {
         private readonly string _jsonString;
 

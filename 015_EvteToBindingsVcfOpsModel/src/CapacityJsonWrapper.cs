@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Object describing the default capacity settings.
     /// </summary>
-    public class CapacityJsonWrapper : Capacity, IJsonWrapper
+    public class CapacityJsonWrapper : Capacity, IJsonWrapper, IEquatable<Capacity>
     {
         /// <summary>
         /// Kept exactly as given, never parsed or checked; it may be null or text that is not valid

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Stands in for a CapacitySettings given as raw JSON text. It never exposes typed values.
     /// </summary>
-    public class CapacitySettingsJsonWrapper : CapacitySettings, IJsonWrapper
+    public class CapacitySettingsJsonWrapper : CapacitySettings, IJsonWrapper, IEquatable<CapacitySettings>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
    /// Stands in for a Certificate with a raw JSON string. The typed properties are not used, and
    /// JSON, equality and hashing all come from the stored text.
    /// </summary>
-   public class CertificateJsonWrapper : Certificate, IJsonWrapper
+   public class CertificateJsonWrapper : Certificate, IJsonWrapper, System.IEquatable<Certificate>
    {
       private readonly string _jsonString;
 

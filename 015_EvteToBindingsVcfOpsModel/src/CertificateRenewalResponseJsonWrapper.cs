@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
    /// Wraps a raw JSON reply. Message is hidden with new and throws, and output and equality use
    /// the stored string.
    /// </summary>
-   public class CertificateRenewalResponseJsonWrapper : CertificateRenewalResponse, IJsonWrapper
+   public class CertificateRenewalResponseJsonWrapper : CertificateRenewalResponse, IJsonWrapper, System.IEquatable<CertificateRenewalResponse>
    {
       private readonly string _jsonString;
 

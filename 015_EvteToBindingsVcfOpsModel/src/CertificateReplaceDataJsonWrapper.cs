@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// JSON wrapper &lt;see cref="CertificateReplaceDataJsonWrapper"/&gt;. This class wraps around the Json string and makes it behave consistently with other types which
     /// will not work in the case of Json Strings.
     /// </summary>
-    public class CertificateReplaceDataJsonWrapper : CertificateReplaceData, IJsonWrapper
+    public class CertificateReplaceDataJsonWrapper : CertificateReplaceData, IJsonWrapper, IEquatable<CertificateReplaceData>
     {
         /// <summary>
         /// Raw JSON text as given to the constructor. ToJson, GetJson, Equals and GetHashCode all

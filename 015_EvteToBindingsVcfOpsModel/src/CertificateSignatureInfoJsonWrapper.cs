@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// JSON wrapper &lt;see cref="CertificateSignatureInfoJsonWrapper"/&gt;. This class wraps around the Json string and makes it behave consistently with other types which
     /// will not work in the case of Json Strings.
     /// </summary>
-    public class CertificateSignatureInfoJsonWrapper : CertificateSignatureInfo, IJsonWrapper
+    public class CertificateSignatureInfoJsonWrapper : CertificateSignatureInfo, IJsonWrapper, IEquatable<CertificateSignatureInfo>
     {
         /// <summary>
         /// Raw JSON text returned unchanged by ToJson and GetJson. None of the base fields are

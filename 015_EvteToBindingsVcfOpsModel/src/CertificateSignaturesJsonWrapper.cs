@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// JSON wrapper &lt;see cref="CertificateSignaturesJsonWrapper"/&gt;. This class wraps around the Json string and makes it behave consistently with other types which
     /// will not work in the case of Json Strings.
     /// </summary>
-    public class CertificateSignaturesJsonWrapper : CertificateSignatures, IJsonWrapper
+    public class CertificateSignaturesJsonWrapper : CertificateSignatures, IJsonWrapper, IEquatable<CertificateSignatures>
     {
         /// <summary>
         /// Raw JSON text that this wrapper returns and compares by.

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds raw JSON text in place of typed fields; ToJson and GetJson return that text unchanged.
     /// </summary>
-    public class CertificatesJsonWrapper : Certificates, IJsonWrapper
+    public class CertificatesJsonWrapper : Certificates, IJsonWrapper, IEquatable<Certificates>
     {
         public CertificatesJsonWrapper(string jsonString)
         {

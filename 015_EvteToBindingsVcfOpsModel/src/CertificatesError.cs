@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         private bool _extensionDataSet = false;
     }
 
-    public class CertificatesErrorJsonWrapper : CertificatesError, IJsonWrapper
+    public class CertificatesErrorJsonWrapper : CertificatesError, IJsonWrapper, IEquatable<CertificatesError>
     {
         public CertificatesErrorJsonWrapper(string jsonString)
         {

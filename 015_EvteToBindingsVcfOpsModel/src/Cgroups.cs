@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Carries raw JSON text and serializes by returning it unchanged.
     /// </summary>
-    public class CgroupsJsonWrapper : Cgroups, IJsonWrapper
+    public class CgroupsJsonWrapper : Cgroups, IJsonWrapper, IEquatable<Cgroups>
     {
         public CgroupsJsonWrapper(string jsonString)
         {

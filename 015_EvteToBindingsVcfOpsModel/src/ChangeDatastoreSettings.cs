@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapped object for ChangeDatastoreSettings to carry JSON string.
     /// </summary>
-    public class ChangeDatastoreSettingsJsonWrapper : ChangeDatastoreSettings, IJsonWrapper
+    public class ChangeDatastoreSettingsJsonWrapper : ChangeDatastoreSettings, IJsonWrapper, IEquatable<ChangeDatastoreSettings>
     {
         private readonly string _jsonString;
 

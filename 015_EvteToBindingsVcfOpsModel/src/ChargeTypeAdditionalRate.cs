@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapped object for ChargeTypeAdditionalRate to carry JSON string.
     /// </summary>
-    public class ChargeTypeAdditionalRateJsonWrapper : ChargeTypeAdditionalRate, IJsonWrapper
+    public class ChargeTypeAdditionalRateJsonWrapper : ChargeTypeAdditionalRate, IJsonWrapper, IEquatable<ChargeTypeAdditionalRate>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Underline member _jsonString is where which will be host for Json string.
     /// GetJson method is used to retrive the content of _jsonString.
     ///</Summary>
-    public class ChargeTypePowerStateRateJsonWrapper : ChargeTypePowerStateRate, IJsonWrapper
+    public class ChargeTypePowerStateRateJsonWrapper : ChargeTypePowerStateRate, IJsonWrapper, IEquatable<ChargeTypePowerStateRate>
     {
         /// <summary>
         /// Raw JSON returned as-is by ToJson. It is never parsed or validated here.

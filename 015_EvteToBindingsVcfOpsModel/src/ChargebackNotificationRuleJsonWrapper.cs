@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Underline member _jsonString is where which will be host for Json string.
     /// GetJson method is used to retrive the content of _jsonString.
     ///</Summary>
-    public class ChargebackNotificationRuleJsonWrapper : ChargebackNotificationRule, IJsonWrapper
+    public class ChargebackNotificationRuleJsonWrapper : ChargebackNotificationRule, IJsonWrapper, IEquatable<ChargebackNotificationRule>
     {
         /// <summary>
         /// Holds the raw JSON, which is returned unchanged and never parsed.

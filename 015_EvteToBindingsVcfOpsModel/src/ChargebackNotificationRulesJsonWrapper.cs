@@ -11,7 +11,7 @@ using System.Dynamic;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
-    public partial class ChargebackNotificationRulesJsonWrapper : ChargebackNotificationRules, IJsonWrapper
+    public partial class ChargebackNotificationRulesJsonWrapper : ChargebackNotificationRules, IJsonWrapper, IEquatable<ChargebackNotificationRules>
     {
         /// <summary>
         /// The raw JSON is kept as given and returned unchanged by ToJson and GetJson; it is never

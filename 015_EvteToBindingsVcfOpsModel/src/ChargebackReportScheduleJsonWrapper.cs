@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This class is a wrapper on the json string of its parent class. This is
     /// needed only to validations on json string.
     /// </summary>
-    public class ChargebackReportScheduleJsonWrapper : ChargebackReportSchedule, IJsonWrapper
+    public class ChargebackReportScheduleJsonWrapper : ChargebackReportSchedule, IJsonWrapper, IEquatable<ChargebackReportSchedule>
     {
         /// <summary>
         /// Field to hold json string

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This class is a wrapper on the json string of its parent class. This is
     /// needed only to validations on json string.
     /// </summary>
-    public class ChargebackReportSchedulesJsonWrapper : ChargebackReportSchedules, IJsonWrapper
+    public class ChargebackReportSchedulesJsonWrapper : ChargebackReportSchedules, IJsonWrapper, IEquatable<ChargebackReportSchedules>
     {
         /// <summary>
         /// Field to hold json string

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This class is a wrapper on the json string of its parent class. This is
     /// needed only to validations on json string.
     /// </summary>
-    public class ClientTokenFiltersJsonWrapper : ClientTokenFilters, IJsonWrapper
+    public class ClientTokenFiltersJsonWrapper : ClientTokenFilters, IJsonWrapper, IEquatable<ClientTokenFilters>
     {
         /// <summary>
         /// Field to hold json string

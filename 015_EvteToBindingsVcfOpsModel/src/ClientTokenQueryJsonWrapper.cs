@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a JSON payload as a string where a ClientTokenQuery is expected. Serialization goes
     /// through ToJson and GetJson, not through the typed members.
     /// </summary>
-    public class ClientTokenQueryJsonWrapper : ClientTokenQuery, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ClientTokenQueryJsonWrapper : ClientTokenQuery, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ClientTokenQuery>
     {
         private readonly string _jsonString;
         public ClientTokenQueryJsonWrapper(string jsonString)

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for ClientTokenSearchGroupings when the caller already holds the JSON text. Only
     /// ToJson and GetJson carry the content.
     /// </summary>
-    public class ClientTokenSearchGroupingsJsonWrapper : ClientTokenSearchGroupings, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ClientTokenSearchGroupingsJsonWrapper : ClientTokenSearchGroupings, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ClientTokenSearchGroupings>
     {
         private readonly string _jsonString;
         public ClientTokenSearchGroupingsJsonWrapper(string jsonString)

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Wraps a JSON string so it can be passed where a ClientTokenSearchTerm is expected; the text
     /// is never parsed, so every typed property throws instead of returning data.
     /// </summary>
-    public class ClientTokenSearchTermJsonWrapper : ClientTokenSearchTerm, IJsonWrapper {
+    public class ClientTokenSearchTermJsonWrapper : ClientTokenSearchTerm, IJsonWrapper, IEquatable<ClientTokenSearchTerm> {
         private readonly string _jsonString;
 
         public override ClientTokenSearchTerm.FieldEnum Field {

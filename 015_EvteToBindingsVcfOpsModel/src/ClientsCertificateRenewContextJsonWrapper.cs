@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds raw JSON in place of a ClientsCertificateRenewContext; the typed properties throw.
     /// </summary>
-    public class ClientsCertificateRenewContextJsonWrapper : ClientsCertificateRenewContext, IJsonWrapper {
+    public class ClientsCertificateRenewContextJsonWrapper : ClientsCertificateRenewContext, IJsonWrapper, IEquatable<ClientsCertificateRenewContext> {
         private readonly string _jsonString;
 
         public ClientsCertificateRenewContextJsonWrapper(string jsonString)  {

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds raw JSON in place of ClientsCertificateRenewalDetails; the typed list is unavailable.
     /// </summary>
-    public class ClientsCertificateRenewalDetailsJsonWrapper : ClientsCertificateRenewalDetails, IJsonWrapper {
+    public class ClientsCertificateRenewalDetailsJsonWrapper : ClientsCertificateRenewalDetails, IJsonWrapper, IEquatable<ClientsCertificateRenewalDetails> {
         private readonly string _jsonString;
 
         public ClientsCertificateRenewalDetailsJsonWrapper(string jsonString)  {

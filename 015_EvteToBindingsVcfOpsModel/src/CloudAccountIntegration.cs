@@ -427,7 +427,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text in place of typed values; serialization, equality and hashing all work
     /// off that text alone.
     /// </summary>
-    public class CloudAccountIntegrationJsonWrapper : CloudAccountIntegration, IJsonWrapper
+    public class CloudAccountIntegrationJsonWrapper : CloudAccountIntegration, IJsonWrapper, IEquatable<CloudAccountIntegration>
     {
         private readonly string _jsonString;
 

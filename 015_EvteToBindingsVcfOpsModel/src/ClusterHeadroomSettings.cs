@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps raw JSON text; typed properties are not usable through this type.
     /// </summary>
-    public class ClusterHeadroomSettingsJsonWrapper : ClusterHeadroomSettings, IJsonWrapper
+    public class ClusterHeadroomSettingsJsonWrapper : ClusterHeadroomSettings, IJsonWrapper, IEquatable<ClusterHeadroomSettings>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     /// <summary>
     /// Wrapper for JSON based CollectorCertDetails    /// </summary>
-    public class CollectorCertDetailsJsonWrapper : CollectorCertDetails, IJsonWrapper
+    public class CollectorCertDetailsJsonWrapper : CollectorCertDetails, IJsonWrapper, IEquatable<CollectorCertDetails>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     /// <summary>
     /// Wrapper for JSON based CollectorCertificateRenewalStatusResponse    /// </summary>
-    public class CollectorCertificateRenewalStatusResponseJsonWrapper : CollectorCertificateRenewalStatusResponse, IJsonWrapper
+    public class CollectorCertificateRenewalStatusResponseJsonWrapper : CollectorCertificateRenewalStatusResponse, IJsonWrapper, IEquatable<CollectorCertificateRenewalStatusResponse>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
      /// Wraps raw JSON for a single element. Each hidden property throws when read through this
      /// type, but the base getters remain reachable through a base-typed reference.
      /// </summary>
-     public class CollectorGroupCertificateRenewalStatusResponseElementJsonWrapper : CollectorGroupCertificateRenewalStatusResponseElement , IJsonWrapper
+     public class CollectorGroupCertificateRenewalStatusResponseElementJsonWrapper : CollectorGroupCertificateRenewalStatusResponseElement , IJsonWrapper, IEquatable<CollectorGroupCertificateRenewalStatusResponseElement>
      {
         private readonly string _jsonString;
         public CollectorGroupCertificateRenewalStatusResponseElementJsonWrapper(string jsonString) : base()

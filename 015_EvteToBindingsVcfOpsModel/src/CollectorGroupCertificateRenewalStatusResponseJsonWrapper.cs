@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
      /// Wraps raw JSON for the renewal status response. The hidden CollectorGroup property throws
      /// only when it is accessed through this type.
      /// </summary>
-     public class CollectorGroupCertificateRenewalStatusResponseJsonWrapper : CollectorGroupCertificateRenewalStatusResponse , IJsonWrapper
+     public class CollectorGroupCertificateRenewalStatusResponseJsonWrapper : CollectorGroupCertificateRenewalStatusResponse , IJsonWrapper, IEquatable<CollectorGroupCertificateRenewalStatusResponse>
      {
         private readonly string _jsonString;
         public CollectorGroupCertificateRenewalStatusResponseJsonWrapper(string jsonString) : base()

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
      /// Carries a raw JSON string in place of a populated CollectorGroup. Every property throws, so
      /// code must reach the content through ToJson or GetJson only.
      /// </summary>
-     public class CollectorGroupJsonWrapper : CollectorGroup , IJsonWrapper
+     public class CollectorGroupJsonWrapper : CollectorGroup , IJsonWrapper, IEquatable<CollectorGroup>
      {
         private readonly string _jsonString;
         public CollectorGroupJsonWrapper(string jsonString) : base()

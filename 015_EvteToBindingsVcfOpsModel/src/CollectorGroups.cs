@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries raw JSON exactly as received instead of parsed fields. Serialization and equality go
     /// through the stored string.
     /// </summary>
-    public class CollectorGroupsJsonWrapper : CollectorGroups, IJsonWrapper
+    public class CollectorGroupsJsonWrapper : CollectorGroups, IJsonWrapper, IEquatable<CollectorGroups>
     {
         private readonly string _jsonString;
         public CollectorGroupsJsonWrapper(string jsonString)

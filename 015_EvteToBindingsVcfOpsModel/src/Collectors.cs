@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text. Equality, hashing and ToJson all use the string instead of the parsed
     /// properties.
     /// </summary>
-    public class CollectorsJsonWrapper : Collectors, IJsonWrapper
+    public class CollectorsJsonWrapper : Collectors, IJsonWrapper, IEquatable<Collectors>
     {
         private readonly string _jsonString;
         public CollectorsJsonWrapper(string jsonString)

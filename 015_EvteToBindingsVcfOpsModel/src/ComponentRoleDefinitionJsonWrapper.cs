@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Component Role Definition
     /// </summary>
     
-    public class ComponentRoleDefinitionJsonWrapper : ComponentRoleDefinition, IJsonWrapper
+    public class ComponentRoleDefinitionJsonWrapper : ComponentRoleDefinition, IJsonWrapper, IEquatable<ComponentRoleDefinition>
     {
         /// <summary>
         /// Same wrapping scheme as ComponentRoleJsonWrapper, applied to a single role definition.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// List of the Component Role Definitions
     /// </summary>
     
-    public class ComponentRoleDefinitionsJsonWrapper : ComponentRoleDefinitions, IJsonWrapper
+    public class ComponentRoleDefinitionsJsonWrapper : ComponentRoleDefinitions, IJsonWrapper, IEquatable<ComponentRoleDefinitions>
     {
         /// <summary>
         /// Carries raw JSON text for a list of role definitions without parsing it.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a ComponentRole when the JSON text is already at hand; the text passes through
     /// as given and no property value is ever read or written.
     /// </summary>
-    public class ComponentRoleJsonWrapper : ComponentRole, IJsonWrapper
+    public class ComponentRoleJsonWrapper : ComponentRole, IJsonWrapper, IEquatable<ComponentRole>
     {
         public ComponentRoleJsonWrapper(string jsonString)
         {

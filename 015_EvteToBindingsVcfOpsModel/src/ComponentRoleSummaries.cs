@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
   /// Carries raw JSON text in place of typed values. Only ToJson, GetJson, equality and hashing are
   /// usable.
   /// </summary>
-  public class ComponentRoleSummariesJsonWrapper : ComponentRoleSummaries, IJsonWrapper
+  public class ComponentRoleSummariesJsonWrapper : ComponentRoleSummaries, IJsonWrapper, IEquatable<ComponentRoleSummaries>
   {
       private readonly string _jsonString;
 

@@ -432,7 +432,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
   /// <summary>
   /// Wraps raw JSON text. Typed members throw, and only JSON text, equality and hashing work.
   /// </summary>
-  public class ComponentRoleSummaryJsonWrapper : ComponentRoleSummary, IJsonWrapper
+  public class ComponentRoleSummaryJsonWrapper : ComponentRoleSummary, IJsonWrapper, IEquatable<ComponentRoleSummary>
   {
       private readonly string _jsonString;
 

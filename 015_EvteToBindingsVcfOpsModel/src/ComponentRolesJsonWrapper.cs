@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A list of component roles..
     /// </summary>
-    public class ComponentRolesJsonWrapper : ComponentRoles, IJsonWrapper
+    public class ComponentRolesJsonWrapper : ComponentRoles, IJsonWrapper, IEquatable<ComponentRoles>
     {
         /// <summary>
         /// Holds the raw JSON as given. It is never parsed or changed.

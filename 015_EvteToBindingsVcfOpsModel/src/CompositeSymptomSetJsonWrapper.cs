@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Represents a composite symptom set with the composite operator
     /// </summary>
-    public class CompositeSymptomSetJsonWrapper : CompositeSymptomSet, IJsonWrapper
+    public class CompositeSymptomSetJsonWrapper : CompositeSymptomSet, IJsonWrapper, IEquatable<CompositeSymptomSet>
     {
         /// <summary>
         /// The only state the wrapper uses. Equality, hashing and JSON output come from it.

@@ -22,7 +22,7 @@ using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
-    public class ConditionJsonWrapper : Condition, IJsonWrapper {
+    public class ConditionJsonWrapper : Condition, IJsonWrapper, IEquatable<Condition> {
         
         private readonly string _jsonString;
         

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper SchemaType for dynamic schemas
     /// </summary>
-    public class ConsiderStorageForEvictionSettingsJsonWrapper : ConsiderStorageForEvictionSettings , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ConsiderStorageForEvictionSettingsJsonWrapper : ConsiderStorageForEvictionSettings , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ConsiderStorageForEvictionSettings>
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps raw JSON for a content export in place of the typed fields.
     /// </summary>
-    public class ContentExportJsonWrapper:ContentExport, IJsonWrapper
+    public class ContentExportJsonWrapper:ContentExport, IJsonWrapper, IEquatable<ContentExport>
     {
         private readonly string _jsonString;
 

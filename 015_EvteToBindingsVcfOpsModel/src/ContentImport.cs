@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a ready JSON text instead of field values. Serializing or comparing it uses the raw
     /// string, and the shadowing data properties throw.
     /// </summary>
-    public class ContentImportJsonWrapper : ContentImport, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentImportJsonWrapper : ContentImport, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentImport>
     {
         private readonly string _jsonString;
 

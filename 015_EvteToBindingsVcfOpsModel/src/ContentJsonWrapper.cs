@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Carries raw JSON text in place of typed fields, for sending or comparing a payload as is.
     /// </summary>
-    public class ContentJsonWrapper:Content, IJsonWrapper
+    public class ContentJsonWrapper:Content, IJsonWrapper, IEquatable<Content>
     {
         private readonly string _jsonString;
 

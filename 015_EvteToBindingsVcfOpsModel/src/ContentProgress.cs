@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw JSON text. ToJson, Equals and GetHashCode all use that text, and the data
     /// properties throw.
     /// </summary>
-    public class ContentProgressJsonWrapper : ContentProgress, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentProgressJsonWrapper : ContentProgress, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentProgress>
     {
         private readonly string _jsonString;
 

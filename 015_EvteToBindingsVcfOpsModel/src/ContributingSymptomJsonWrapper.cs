@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json Wrapper class for type ContributingSymptom
     /// </summary>
-    public class ContributingSymptomJsonWrapper : ContributingSymptom, IJsonWrapper
+    public class ContributingSymptomJsonWrapper : ContributingSymptom, IJsonWrapper, IEquatable<ContributingSymptom>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson. It is never parsed or checked.

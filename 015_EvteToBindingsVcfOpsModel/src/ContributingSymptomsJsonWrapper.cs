@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json Wrapper class for type ContributingSymptoms
     /// </summary>
-    public class ContributingSymptomsJsonWrapper : ContributingSymptoms, IJsonWrapper
+    public class ContributingSymptomsJsonWrapper : ContributingSymptoms, IJsonWrapper, IEquatable<ContributingSymptoms>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson. It is never parsed or checked.

@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a JSON string verbatim in place of a typed object. Serialization and comparison work
     /// on that text.
     /// </summary>
-    public class CostBasicChargesSettingsJsonWrapper : CostBasicChargesSettings, IJsonWrapper
+    public class CostBasicChargesSettingsJsonWrapper : CostBasicChargesSettings, IJsonWrapper, IEquatable<CostBasicChargesSettings>
     {
         private readonly string _jsonString;
 

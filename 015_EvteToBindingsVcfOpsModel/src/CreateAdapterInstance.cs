@@ -581,7 +581,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a JSON body that has already been serialized, while still fitting anywhere a
     /// CreateAdapterInstance is expected. ToJson returns the string exactly as given.
     /// </summary>
-    public class CreateAdapterInstanceJsonWrapper : CreateAdapterInstance, IJsonWrapper
+    public class CreateAdapterInstanceJsonWrapper : CreateAdapterInstance, IJsonWrapper, IEquatable<CreateAdapterInstance>
     {
         #region instance data
         /// <summary>

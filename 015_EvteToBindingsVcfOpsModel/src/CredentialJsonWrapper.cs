@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class for wrapping Json String
     /// </summary>
-    public class CredentialJsonWrapper: Credential, IJsonWrapper
+    public class CredentialJsonWrapper: Credential, IJsonWrapper, IEquatable<Credential>
     {
 
         /// <summary>

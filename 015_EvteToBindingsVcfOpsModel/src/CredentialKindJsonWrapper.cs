@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class for wrapping Json String
     /// </summary>
-    public class CredentialKindJsonWrapper: CredentialKind, IJsonWrapper
+    public class CredentialKindJsonWrapper: CredentialKind, IJsonWrapper, IEquatable<CredentialKind>
     {
 
         /// <summary>

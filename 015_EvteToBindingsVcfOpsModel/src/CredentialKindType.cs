@@ -395,7 +395,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries prebuilt JSON text in place of a typed model, so the raw string is what gets sent
     /// and compared.
     /// </summary>
-    public class CredentialKindTypeJsonWrapper : CredentialKindType, IJsonWrapper
+    public class CredentialKindTypeJsonWrapper : CredentialKindType, IJsonWrapper, IEquatable<CredentialKindType>
     {
         private readonly string _jsonString;
         public CredentialKindTypeJsonWrapper(string jsonString)

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps ready-made JSON so a request can send text that the typed properties cannot express.
     /// </summary>
-    public class CredentialKindsJsonWrapper : CredentialKinds, IJsonWrapper
+    public class CredentialKindsJsonWrapper : CredentialKinds, IJsonWrapper, IEquatable<CredentialKinds>
     {
         private readonly string _jsonString;
         public CredentialKindsJsonWrapper(string jsonString)

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This is only used to wrap CredentialParams that is received as string and needed to be
     /// used any place where generic type is required
     /// </summary>
-    public class CredentialParamsJsonWrapper : CredentialParams, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CredentialParamsJsonWrapper : CredentialParams, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CredentialParams>
     {
         /// <summary>
         /// Holds the JSON text exactly as received; ToJson, GetJson and GetHashCode all return or

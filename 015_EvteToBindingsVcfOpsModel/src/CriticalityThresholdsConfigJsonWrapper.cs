@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This is only used to wrap CriticalityThresholdsConfig that is received as string and needed to be
     /// used any place where generic type is required
     /// </summary>
-    public class CriticalityThresholdsConfigJsonWrapper : CriticalityThresholdsConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CriticalityThresholdsConfigJsonWrapper : CriticalityThresholdsConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CriticalityThresholdsConfig>
     {
         /// <summary>
         /// Unparsed JSON standing in for a CriticalityThresholdsConfig. No field is read from it.

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This is only used to wrap CriticalityThresholds that is received as string and needed to be
     /// used any place where generic type is required
     /// </summary>
-    public class CriticalityThresholdsJsonWrapper : CriticalityThresholds, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CriticalityThresholdsJsonWrapper : CriticalityThresholds, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CriticalityThresholds>
     {
         /// <summary>
         /// Raw JSON returned by ToJson and GetJson and used for hashing.

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper class for json strings. Used nested data model deserialization.
     /// </summary>
-    public class CriticalityThresholdsSettingsJsonWrapper: CriticalityThresholdsSettings, IJsonWrapper
+    public class CriticalityThresholdsSettingsJsonWrapper: CriticalityThresholdsSettings, IJsonWrapper, IEquatable<CriticalityThresholdsSettings>
     {
         /// <summary>
         /// The raw JSON is kept as given and returned unchanged by ToJson, so nothing is

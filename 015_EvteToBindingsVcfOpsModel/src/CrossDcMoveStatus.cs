@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper class for json strings. Used nested data model deserialization.
     /// </summary>
-    public class CrossDcMoveStatusJsonWrapper: CrossDcMoveStatus, IJsonWrapper
+    public class CrossDcMoveStatusJsonWrapper: CrossDcMoveStatus, IJsonWrapper, IEquatable<CrossDcMoveStatus>
     {
         /// <summary>
         /// The text given to the constructor is what ToJson returns, unchanged.

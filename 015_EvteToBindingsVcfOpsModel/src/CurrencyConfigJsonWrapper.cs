@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// This object is only used to wrap Json string. Non of the properties are used in anyway
     /// </summary>
-    public class CurrencyConfigJsonWrapper : CurrencyConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class CurrencyConfigJsonWrapper : CurrencyConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CurrencyConfig> {
         /// <summary>
         /// The raw JSON text, returned as-is by ToJson.
         /// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// This object is only used to wrap Json string. Non of the properties are used in anyway
     /// </summary>
-    public class CurrencyJsonWrapper : Currency, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class CurrencyJsonWrapper : Currency, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Currency> {
         /// <summary>
         /// Holds the JSON text exactly as given. It is never parsed or checked, so it may be null
         /// or malformed.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// This object is only used to wrap Json string. Non of the properties are used in anyway
     /// </summary>
-    public class CustomDatacenterJsonWrapper : CustomDatacenter, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class CustomDatacenterJsonWrapper : CustomDatacenter, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CustomDatacenter> {
         /// <summary>
         /// The wrapped JSON, kept verbatim and never parsed.
         /// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds a raw JSON string and hands it back unchanged. The inherited typed properties carry no
     /// data.
     /// </summary>
-    public class CustomDatacentersJsonWrapper : CustomDatacenters, IJsonWrapper  {
+    public class CustomDatacentersJsonWrapper : CustomDatacenters, IJsonWrapper, IEquatable<CustomDatacenters> {
         private readonly string _jsonString;
         public CustomDatacentersJsonWrapper(string jsonString) {
             // Nothing is parsed or checked here. A null or malformed string is stored as given and

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Wraps raw JSON text for CustomGroup. Data is available only through ToJson or GetJson, never
     /// through the typed properties.
     /// </summary>
-    public class CustomGroupJsonWrapper : CustomGroup, IJsonWrapper  {
+    public class CustomGroupJsonWrapper : CustomGroup, IJsonWrapper, IEquatable<CustomGroup> {
         private readonly string _jsonString;
         public CustomGroupJsonWrapper(string jsonString) {
             // The string is stored without parsing.

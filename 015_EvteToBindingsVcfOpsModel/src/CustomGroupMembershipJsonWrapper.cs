@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// <summary>
 	/// Wrapper class for working with raw JSON strings
 	/// </summary>
-	public class CustomGroupMembershipJsonWrapper : CustomGroupMembership, IJsonWrapper
+	public class CustomGroupMembershipJsonWrapper : CustomGroupMembership, IJsonWrapper, IEquatable<CustomGroupMembership>
 	{
 		/// <summary>
 		/// GETTER for CustomGroupProperties

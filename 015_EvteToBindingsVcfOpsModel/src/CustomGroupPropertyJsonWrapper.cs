@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// <summary>
 	/// Wrapper class for working with raw JSON strings
 	/// </summary>
-	public class CustomGroupPropertyJsonWrapper : CustomGroupProperty, IJsonWrapper
+	public class CustomGroupPropertyJsonWrapper : CustomGroupProperty, IJsonWrapper, IEquatable<CustomGroupProperty>
 	{
 		/// <summary>
 		/// GETTER for Type

@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries raw JSON text in place of a parsed profile; ToJson, GetJson, Equals and GetHashCode
     /// all work on that text.
     /// </summary>
-    public class CustomProfileJsonWrapper : CustomProfile, IJsonWrapper
+    public class CustomProfileJsonWrapper : CustomProfile, IJsonWrapper, IEquatable<CustomProfile>
     {
         private readonly string _jsonString;
 

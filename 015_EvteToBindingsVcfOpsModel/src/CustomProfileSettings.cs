@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text; the hidden property throws only when accessed through the wrapper type,
     /// not through a CustomProfileSettings reference.
     /// </summary>
-    public class CustomProfileSettingsJsonWrapper : CustomProfileSettings, IJsonWrapper
+    public class CustomProfileSettingsJsonWrapper : CustomProfileSettings, IJsonWrapper, IEquatable<CustomProfileSettings>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class to read the json string into the model
     /// </summary>
-    public class CustomProfilesJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.CustomProfiles, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CustomProfilesJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.CustomProfiles, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.CustomProfiles>
     {
         #region Common Json Wrapper methods and Constructor
 

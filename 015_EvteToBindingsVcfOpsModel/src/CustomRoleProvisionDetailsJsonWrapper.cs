@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class to read the json string into the model
     /// </summary>
-    public class CustomRoleProvisionDetailsJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.CustomRoleProvisionDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CustomRoleProvisionDetailsJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.CustomRoleProvisionDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.CustomRoleProvisionDetails>
     {
         #region Common Json Wrapper methods and Constructor
 

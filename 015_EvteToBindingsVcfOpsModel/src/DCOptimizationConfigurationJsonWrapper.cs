@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class to read the json string into the model
     /// </summary>
-    public class DCOptimizationConfigurationJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.DCOptimizationConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class DCOptimizationConfigurationJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.DCOptimizationConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.DCOptimizationConfiguration>
     {
         #region Common Json Wrapper methods and Constructor
 

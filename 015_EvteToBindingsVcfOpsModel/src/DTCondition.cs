@@ -284,7 +284,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
     }
 
-    public class DTConditionJsonWrapper : DTCondition, IJsonWrapper
+    public class DTConditionJsonWrapper : DTCondition, IJsonWrapper, IEquatable<DTCondition>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -284,7 +284,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
     }
 
-    public class DTSMConditionJsonWrapper : DTSMCondition, IJsonWrapper
+    public class DTSMConditionJsonWrapper : DTSMCondition, IJsonWrapper, IEquatable<DTSMCondition>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// GetJson return the wrapped string; the property accessors are not supported Equality
     /// compares the wrapped string with the Json of the other instance.
     /// </summary>
-    public class DateRangeJsonWrapper : DateRange, IJsonWrapper {
+    public class DateRangeJsonWrapper : DateRange, IJsonWrapper, IEquatable<DateRange> {
         /// <summary>
         /// The raw JSON is held as given and is not parsed or checked.
         /// </summary>

@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// ToJson and GetJson return the wrapped string; the property accessors are not supported
     /// Equality compares the wrapped string with the Json of the other instance.
     /// </summary>
-    public class DomainControllerJsonWrapper : DomainController, IJsonWrapper {
+    public class DomainControllerJsonWrapper : DomainController, IJsonWrapper, IEquatable<DomainController> {
         private readonly string _jsonString;
         public DomainControllerJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Dt stat query respresented as Json wrapper class. Used in Dt stat query union object.
     /// </summary>
-    public class DtStatQueryJsonWrapper : DtStatQuery, IJsonWrapper
+    public class DtStatQueryJsonWrapper : DtStatQuery, IJsonWrapper, IEquatable<DtStatQuery>
     {
         /// <summary>
         /// The JSON text is held verbatim and never parsed. Every member below works from this

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// DvpgsIpfixRequest respresented as Json wrapper class. Used in Dvpgs ipfix request union object.
     /// </summary>
-    public class DvpgsIpfixRequestJsonWrapper : DvpgsIpfixRequest, IJsonWrapper
+    public class DvpgsIpfixRequestJsonWrapper : DvpgsIpfixRequest, IJsonWrapper, IEquatable<DvpgsIpfixRequest>
     {
         /// <summary>
         /// The wrapper carries raw JSON and never parses it. The inherited fields stay unset.

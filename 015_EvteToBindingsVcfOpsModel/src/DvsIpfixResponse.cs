@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds response JSON as raw text; ToJson returns it verbatim and the typed properties throw.
     /// </summary>
-    public class DvsIpfixResponseJsonWrapper : DvsIpfixResponse, IJsonWrapper
+    public class DvsIpfixResponseJsonWrapper : DvsIpfixResponse, IJsonWrapper, IEquatable<DvsIpfixResponse>
     {
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds the already-serialized JSON for an EmailFormattingTemplate so it can be sent as is.
     /// </summary>
-    public class EmailFormattingTemplateJsonWrapper : EmailFormattingTemplate, IJsonWrapper
+    public class EmailFormattingTemplateJsonWrapper : EmailFormattingTemplate, IJsonWrapper, IEquatable<EmailFormattingTemplate>
     {
 
                  readonly string _jsonString;

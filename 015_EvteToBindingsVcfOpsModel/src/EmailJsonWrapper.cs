@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for an Email whose JSON is already known, so callers can pass raw text where an
     /// Email is expected.
     /// </summary>
-    public class EmailJsonWrapper : Email, IJsonWrapper
+    public class EmailJsonWrapper : Email, IJsonWrapper, IEquatable<Email>
     {
 
                  /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Stands in for an EmergencyClient that is already held as JSON text. All data lives in
     /// _jsonString, and the typed properties throw.
     /// </summary>
-    public class EmergencyClientJsonWrapper: EmergencyClient, IJsonWrapper {
+    public class EmergencyClientJsonWrapper: EmergencyClient, IJsonWrapper, IEquatable<EmergencyClient> {
 
     private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds a list response as raw JSON text. The typed list property throws when accessed through
     /// this type.
     /// </summary>
-    public class EmergencyClientsJsonWrapper: EmergencyClients, IJsonWrapper {
+    public class EmergencyClientsJsonWrapper: EmergencyClients, IJsonWrapper, IEquatable<EmergencyClients> {
 
     private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class. It can hold Json string. This class is used to assist in the discriminated typing.
     /// </summary>    
-    public class EntriesJsonWrapper : Entries, IJsonWrapper
+    public class EntriesJsonWrapper : Entries, IJsonWrapper, IEquatable<Entries>
     {
         /// <summary>
         /// Kept exactly as passed, with no parsing, so malformed or null JSON is only noticed when

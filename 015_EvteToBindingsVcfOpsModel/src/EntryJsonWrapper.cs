@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class. It can hold Json string. This class is used to assist in the discriminated typing.
     /// </summary>    
-    public class EntryJsonWrapper : Entry, IJsonWrapper
+    public class EntryJsonWrapper : Entry, IJsonWrapper, IEquatable<Entry>
     {
         /// <summary>
         /// Stored verbatim; nothing checks that it is valid JSON or an entry object.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// collision between constructors with same number of string
     /// parameters.
     /// </summary>
-    public class ErrorJsonWrapper : Error, IJsonWrapper {
+    public class ErrorJsonWrapper : Error, IJsonWrapper, IEquatable<Error> {
         private readonly String _jsonString;
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
   /// <summary>
   /// Wrapper class around Json string, which implements some type class available Event  and does custom Json serialization.
   /// </summary>
-  public class EventJsonWrapper : Event, IJsonWrapper {
+  public class EventJsonWrapper : Event, IJsonWrapper, IEquatable<Event> {
       /// <summary>
       /// The raw JSON is held verbatim and never parsed or checked. ToJson, equality and hashing
       /// all work on this text.
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     }
 
     /// <summary>
-    /// A call through IEquatable&lt;Event&gt; still reaches the base Equals, which reads the
-    /// overridden properties and throws.
+    /// Returns true if objects are equal
     /// </summary>
     public override bool Equals(Object input) {
             return this.Equals(input as Event);

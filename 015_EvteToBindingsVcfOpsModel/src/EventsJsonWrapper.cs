@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Incorporates a Json string presentation of a type. This type can be passed inplace of
     /// corresponding type instance to send precreated Json string
     /// </summary>
-    public class EventsJsonWrapper : Events, IJsonWrapper
+    public class EventsJsonWrapper : Events, IJsonWrapper, IEquatable<Events>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Incorporates a Json string presentation of a type. This type can be passed inplace of
     /// corresponding type instance to send precreated Json string
     /// </summary>
-    public class ExtensionJsonWrapper : Extension, IJsonWrapper
+    public class ExtensionJsonWrapper : Extension, IJsonWrapper, IEquatable<Extension>
     {
         private readonly string _jsonString;
 

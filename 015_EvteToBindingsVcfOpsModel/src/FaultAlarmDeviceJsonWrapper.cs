@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// FaultAlarmDevice wrapping a raw Json string
     /// </summary>
-    public class FaultAlarmDeviceJsonWrapper : FaultAlarmDevice, IJsonWrapper {
+    public class FaultAlarmDeviceJsonWrapper : FaultAlarmDevice, IJsonWrapper, IEquatable<FaultAlarmDevice> {
         /// <summary>
         /// This holds the raw JSON text exactly as given, and it is returned unchanged by ToJson
         /// and GetJson.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Condition that evaluates when any of the faults (like Symptoms, Anomalies, Badge and Change) are set to a true.
     /// </summary>
-    public class FaultConditionJsonWrapper : FaultCondition, IJsonWrapper {
+    public class FaultConditionJsonWrapper : FaultCondition, IJsonWrapper, IEquatable<FaultCondition> {
         /// <summary>
         /// This holds the raw JSON text, which serves as both the serialized form and the equality
         /// key.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Represents an identity provider federation. Identity Federation is implemented using a trusted third-party called Identity Provider (IDP) that holds user identities and authenticates users on behalf of other (relying) parties so that identities need not be re-authenticated by each relying party. References to ssoRealm, idp, user and ssoTenant in the API specification refer to "vIDMIdentityProvider", "Keycloak" (identity provider used by Infra. Services), users in vIDM and vIDM tenant object respectively. Identity Federation Service provides multi-tenancy support using vIDM to enable proper chaining of identities to corresponding service instances.
     /// </summary>
-    public class FederatedIdentityProviderJsonWrapper : FederatedIdentityProvider, IJsonWrapper
+    public class FederatedIdentityProviderJsonWrapper : FederatedIdentityProvider, IJsonWrapper, IEquatable<FederatedIdentityProvider>
     {
         /// <summary>
         /// Json string that represents an object of type FederatedIdentityProvider

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds prebuilt JSON text in place of typed fields. Its JSON output and equality come from
     /// the string alone.
     /// </summary>
-    public class FindingsFilterJsonWrapper : FindingsFilter, IJsonWrapper {
+    public class FindingsFilterJsonWrapper : FindingsFilter, IJsonWrapper, IEquatable<FindingsFilter> {
         private readonly string _jsonString;
 
         /// <summary>

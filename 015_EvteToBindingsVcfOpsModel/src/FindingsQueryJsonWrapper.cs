@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Query form of the JSON wrapper. The text is passed through unchanged as the query body.
     /// </summary>
-    public class FindingsQueryJsonWrapper : FindingsQuery, IJsonWrapper {
+    public class FindingsQueryJsonWrapper : FindingsQuery, IJsonWrapper, IEquatable<FindingsQuery> {
         private readonly string _jsonString;
 
         public FindingsQueryJsonWrapper(string jsonString) {

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of typed fields. ToJson returns the string unchanged, and
     /// the shadowing properties throw if they are touched.
     /// </summary>
-    public class FixCostRateJsonWrapper : FixCostRate , IJsonWrapper {
+    public class FixCostRateJsonWrapper : FixCostRate , IJsonWrapper, IEquatable<FixCostRate> {
         readonly String _jsonString;
         public  FixCostRateJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

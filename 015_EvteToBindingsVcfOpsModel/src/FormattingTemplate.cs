@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps an opaque JSON string. ToJson returns it verbatim and the typed members throw if they
     /// are used.
     /// </summary>
-    public class FormattingTemplateJsonWrapper : FormattingTemplate , IJsonWrapper {
+    public class FormattingTemplateJsonWrapper : FormattingTemplate , IJsonWrapper, IEquatable<FormattingTemplate> {
         readonly String _jsonString;
         public  FormattingTemplateJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

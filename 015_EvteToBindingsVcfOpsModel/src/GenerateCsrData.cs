@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries the request as pre-built JSON. The typed members throw, and ToJson returns the
     /// stored text without change.
     /// </summary>
-    public class GenerateCsrDataJsonWrapper : GenerateCsrData , IJsonWrapper {
+    public class GenerateCsrDataJsonWrapper : GenerateCsrData , IJsonWrapper, IEquatable<GenerateCsrData> {
         readonly String _jsonString;
         public  GenerateCsrDataJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     /// <summary>
     /// Specification for generating a CSR (Certificate Signing Request) to obtain a trusted certificate from a certificate authority.
     /// </summary>
-    public  class GenerateCsrSpecJsonWrapper : GenerateCsrSpec, IJsonWrapper
+    public  class GenerateCsrSpecJsonWrapper : GenerateCsrSpec, IJsonWrapper, IEquatable<GenerateCsrSpec>
     {
         /// <summary>
         /// The raw JSON, kept unchanged. It is the only state this wrapper uses; the inherited

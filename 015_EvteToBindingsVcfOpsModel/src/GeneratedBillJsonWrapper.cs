@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Stands in for a GeneratedBill when only its raw JSON is at hand; the text is kept as given
     /// and returned unchanged by ToJson and GetJson.
     /// </summary>
-    public class GeneratedBillJsonWrapper : GeneratedBill, IJsonWrapper {
+    public class GeneratedBillJsonWrapper : GeneratedBill, IJsonWrapper, IEquatable<GeneratedBill> {
         private readonly String _jsonString;
         public GeneratedBillJsonWrapper(String jsonString) {
             this._jsonString = jsonString;

@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Model;
 namespace EvteTo.Bindings.Vcf.Ops.Model {
-    public class GeoLocationJsonWrapper : GeoLocation, IJsonWrapper {
+    public class GeoLocationJsonWrapper : GeoLocation, IJsonWrapper, IEquatable<GeoLocation> {
         private readonly String _jsonString;
         public GeoLocationJsonWrapper(String jsonString) {
             this._jsonString = jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Json String used for creating this class is actually an inline schema.
     /// {   &quot;type&quot;: &quot;object&quot;,   &quot;allOf&quot;: [     {       &quot;$ref&quot;: &quot;#/definitions/GlobalIamSettings&quot;     }   ],   &quot;x-js-lang-types&quot;: [     &quot;javascript&quot;   ] }
     /// </summary>
-        public class GlobalIamSettingsJsonWrapper : GlobalIamSettings, IJsonWrapper
+        public class GlobalIamSettingsJsonWrapper : GlobalIamSettings, IJsonWrapper, IEquatable<GlobalIamSettings>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received; ToJson, GetJson, Equals and GetHashCode all work

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Json String used for creating this class is actually an inline schema.
     /// {   &quot;type&quot;: &quot;object&quot;,   &quot;allOf&quot;: [     {       &quot;$ref&quot;: &quot;#/definitions/GlobalSettingsProperty&quot;     }   ],   &quot;x-js-lang-types&quot;: [     &quot;javascript&quot;   ] }
     /// </summary>
-        public class GlobalSettingsPropertyJsonWrapper : GlobalSettingsProperty, IJsonWrapper
+        public class GlobalSettingsPropertyJsonWrapper : GlobalSettingsProperty, IJsonWrapper, IEquatable<GlobalSettingsProperty>
     {
         /// <summary>
         /// Holds the raw JSON; all identity and output come from this string, not from the typed

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a JSON string exactly as received instead of parsed fields. It can be passed
     /// wherever a GroupType is expected and written out unchanged.
     /// </summary>
-    public class GroupTypeJsonWrapper : GroupType, IJsonWrapper  
+    public class GroupTypeJsonWrapper : GroupType, IJsonWrapper, IEquatable<GroupType>  
     {
         readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a page of group types as raw JSON, so the page can be passed where GroupTypes is
     /// expected without being parsed.
     /// </summary>
-    public class GroupTypesJsonWrapper : GroupTypes, IJsonWrapper  
+    public class GroupTypesJsonWrapper : GroupTypes, IJsonWrapper, IEquatable<GroupTypes>  
     {
         readonly string _jsonString;
 

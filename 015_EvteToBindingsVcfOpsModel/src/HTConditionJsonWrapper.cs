@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This type stands in for an HTCondition whose JSON is already known. Serialization, equality
     /// and hashing all use the raw string, and every property accessor throws.
     /// </summary>
-    public class HTConditionJsonWrapper : T, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class HTConditionJsonWrapper : T, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<T>
     {
         private readonly string _jsonString;
 

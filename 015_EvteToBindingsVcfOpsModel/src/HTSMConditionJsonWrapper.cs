@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Stands in for a condition that is held only as raw JSON text. The overridden and hidden
     /// properties all throw, so the text is the only usable state.
     /// </summary>
-    public class HTSMConditionJsonWrapper : HTSMCondition, IJsonWrapper {
+    public class HTSMConditionJsonWrapper : HTSMCondition, IJsonWrapper, IEquatable<HTSMCondition> {
   
     // this field contains the Json string, which is then deserialized into the respective data model 
     // when the proper read method is called from DataObjectFactory.

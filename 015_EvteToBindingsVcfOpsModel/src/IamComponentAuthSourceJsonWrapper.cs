@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This type holds a raw JSON string in place of a typed model. ToJson and GetJson return the
     /// string exactly as given, and every property accessor throws.
     /// </summary>
-    public class IamComponentAuthSourceJsonWrapper : IamComponentAuthSource, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class IamComponentAuthSourceJsonWrapper : IamComponentAuthSource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IamComponentAuthSource> {
         private readonly string _jsonString;
 
         public override AuthSourceTypeEnum AuthSourceType

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Represents a query
     /// </summary>
-    public class IamComponentAuthSourceQueryJsonWrapper : IamComponentAuthSourceQuery, IJsonWrapper
+    public class IamComponentAuthSourceQueryJsonWrapper : IamComponentAuthSourceQuery, IJsonWrapper, IEquatable<IamComponentAuthSourceQuery>
     {
         /// <summary>
         /// Holds the JSON text exactly as given, and every read of this object goes through it

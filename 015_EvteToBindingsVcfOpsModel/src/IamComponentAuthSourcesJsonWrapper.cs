@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Identity Component Auth Sources
     /// </summary>
-    public class IamComponentAuthSourcesJsonWrapper : IamComponentAuthSources, IJsonWrapper
+    public class IamComponentAuthSourcesJsonWrapper : IamComponentAuthSources, IJsonWrapper, IEquatable<IamComponentAuthSources>
     {
         /// <summary>
         /// Holds the raw JSON text that stands in for the typed list. ToJson, GetJson, Equals and

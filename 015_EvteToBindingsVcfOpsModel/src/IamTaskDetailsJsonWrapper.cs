@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Detailed information an identity manager task, which are not captured in its base class
     /// </summary>
-    public class IamTaskDetailsJsonWrapper : IamTaskDetails, IJsonWrapper
+    public class IamTaskDetailsJsonWrapper : IamTaskDetails, IJsonWrapper, IEquatable<IamTaskDetails>
     {
         /// <summary>
         /// This raw text is the only state the wrapper uses. Every typed accessor on it throws.

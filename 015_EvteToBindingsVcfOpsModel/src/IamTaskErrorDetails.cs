@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// user object is provided as value for optional parameter of method call and if it happens to be a union type. This class is not expected to be directly used 
     /// and used for internal purposes only.
     /// </summary>
-    public class IamTaskErrorDetailsJsonWrapper : IamTaskErrorDetails, IJsonWrapper {
+    public class IamTaskErrorDetailsJsonWrapper : IamTaskErrorDetails, IJsonWrapper, IEquatable<IamTaskErrorDetails> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// user object is provided as value for optional parameter of method call and if it happens to be a union type. This class is not expected to be directly used 
     /// and used for internal purposes only.
     /// </summary>
-    public class IdpConfigJsonWrapper : IdpConfig, IJsonWrapper {
+    public class IdpConfigJsonWrapper : IdpConfig, IJsonWrapper, IEquatable<IdpConfig> {
         private readonly string _jsonString;
 
         /// <summary>

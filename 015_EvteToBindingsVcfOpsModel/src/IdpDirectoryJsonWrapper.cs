@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// IdpDirectoryJsonWrapper
     /// </summary>
-    public partial class IdpDirectoryJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.IdpDirectory, IJsonWrapper
+    public partial class IdpDirectoryJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.IdpDirectory, IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.IdpDirectory>
     {
         /// <summary>
         /// Held as given and never parsed or checked, so null or malformed JSON is only met later

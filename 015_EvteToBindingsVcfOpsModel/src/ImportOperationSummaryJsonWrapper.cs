@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ImportOperationSummaryJsonWrapper
     /// </summary>
-    public partial class ImportOperationSummaryJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.ImportOperationSummary, IJsonWrapper
+    public partial class ImportOperationSummaryJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.ImportOperationSummary, IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.ImportOperationSummary>
     {
         /// <summary>
         /// Stored unchecked; all data comes from this string, and the typed properties below are

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// InputBodyLocationJsonWrapper
     /// </summary>
-    public partial class InputBodyLocationJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.InputBodyLocation, IJsonWrapper
+    public partial class InputBodyLocationJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.InputBodyLocation, IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.InputBodyLocation>
     {
         /// <summary>
         /// Stored unchecked; line and column are not available from it through the properties.

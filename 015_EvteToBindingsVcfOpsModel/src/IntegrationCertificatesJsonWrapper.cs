@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// Carries a raw JSON string in place of a populated object; every data property throws and
 	/// only the JSON text is meaningful.
 	/// </summary>
-	public class IntegrationCertificatesJsonWrapper : IntegrationCertificates, IJsonWrapper
+	public class IntegrationCertificatesJsonWrapper : IntegrationCertificates, IJsonWrapper, IEquatable<IntegrationCertificates>
 	{
 		private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// Wraps raw JSON text; property access throws and the string is returned as is from ToJson and
 	/// GetJson.
 	/// </summary>
-	public class IntervalUnitJsonWrapper : IntervalUnit, IJsonWrapper
+	public class IntervalUnitJsonWrapper : IntervalUnit, IJsonWrapper, IEquatable<IntervalUnit>
 	{
 		private readonly string _jsonString;
 

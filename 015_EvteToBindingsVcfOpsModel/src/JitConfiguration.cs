@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Carries raw JSON text in place of typed values. ToJson, GetJson, Equals and GetHashCode all
     /// work from that text.
     /// </summary>
-    public class JitConfigurationJsonWrapper : JitConfiguration, IJsonWrapper {
+    public class JitConfigurationJsonWrapper : JitConfiguration, IJsonWrapper, IEquatable<JitConfiguration> {
 
         private readonly string _jsonString;
 

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds raw JSON text. Typed access through the wrapper type throws instead of returning data.
     /// </summary>
-    public class JitProvisioningGroupsJsonWrapper : JitProvisioningGroups, IJsonWrapper {
+    public class JitProvisioningGroupsJsonWrapper : JitProvisioningGroups, IJsonWrapper, IEquatable<JitProvisioningGroups> {
 
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace  EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a KeyValue whose JSON is already known; the wrapped text is returned as is and
     /// the typed properties are never read or written.
     /// </summary>
-    public class KeyValueJsonWrapper : KeyValue, IJsonWrapper
+    public class KeyValueJsonWrapper : KeyValue, IJsonWrapper, IEquatable<KeyValue>
     {
         readonly string _jsonString;
 

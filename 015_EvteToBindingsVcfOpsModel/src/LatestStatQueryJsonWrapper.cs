@@ -17,7 +17,7 @@ namespace  EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a LatestStatQuery whose JSON body is already written; ToJson returns the text
     /// unchanged instead of serializing fields.
     /// </summary>
-    public class LatestStatQueryJsonWrapper : LatestStatQuery, IJsonWrapper
+    public class LatestStatQueryJsonWrapper : LatestStatQuery, IJsonWrapper, IEquatable<LatestStatQuery>
     {
         readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// LdapBindConfigurationJsonWrapper
     /// </summary>
-    public class LdapBindConfigurationJsonWrapper : LdapBindConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LdapBindConfigurationJsonWrapper : LdapBindConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LdapBindConfiguration>
     {
         private readonly string _jsonString;
 

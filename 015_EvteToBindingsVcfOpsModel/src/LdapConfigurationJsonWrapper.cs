@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Ldap Configuration
     /// </summary>
-    public class LdapConfigurationJsonWrapper : LdapConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LdapConfigurationJsonWrapper : LdapConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LdapConfiguration>
     {
         /// <summary>
         /// The text is kept exactly as given, and no parsing or checking is done on it.

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Ldap Directory List
     /// </summary>
-    public class LdapDirectoriesJsonWrapper : LdapDirectories, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LdapDirectoriesJsonWrapper : LdapDirectories, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LdapDirectories>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a raw JSON string in place of a parsed model. Serialization and equality work on that
     /// text, and reading the typed fields throws.
     /// </summary>
-    public class LdapDirectoryJsonWrapper : LdapDirectory, IJsonWrapper
+    public class LdapDirectoryJsonWrapper : LdapDirectory, IJsonWrapper, IEquatable<LdapDirectory>
     {
         private readonly string _jsonString;
 
@@ -195,8 +195,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Hides the base Equals(LdapDirectory). Callers holding an IEquatable&lt;LdapDirectory&gt;
-        /// or a base reference get the base comparison instead.
+        /// Hides the base Equals(LdapDirectory). Callers holding a base reference get the base
+        /// comparison instead.
         /// </summary>
         public bool Equals(LdapDirectory input)
         {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of a populated LdapGroup, so it can be passed where an
     /// LdapGroup is expected and sent as is.
     /// </summary>
-    public class LdapGroupJsonWrapper : LdapGroup, IJsonWrapper
+    public class LdapGroupJsonWrapper : LdapGroup, IJsonWrapper, IEquatable<LdapGroup>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Carries raw JSON text for a group list so it can be sent without building LdapGroup objects.
     /// </summary>
-    public class LdapGroupsJsonWrapper : LdapGroups, IJsonWrapper
+    public class LdapGroupsJsonWrapper : LdapGroups, IJsonWrapper, IEquatable<LdapGroups>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
   /// Carries a raw JSON document in place of a parsed LdapQuery; the text is kept as given and
   /// never parsed or checked.
   /// </summary>
-  public class LdapQueryJsonWrapper: LdapQuery, IJsonWrapper
+  public class LdapQueryJsonWrapper: LdapQuery, IJsonWrapper, IEquatable<LdapQuery>
   {
     private readonly string _jsonString;
     /// <summary>

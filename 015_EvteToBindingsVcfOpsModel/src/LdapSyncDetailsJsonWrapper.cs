@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
   /// Carries a raw JSON document in place of a parsed LdapSyncDetails; the text is kept as given
   /// and never parsed or checked.
   /// </summary>
-  public class LdapSyncDetailsJsonWrapper: LdapSyncDetails, IJsonWrapper
+  public class LdapSyncDetailsJsonWrapper: LdapSyncDetails, IJsonWrapper, IEquatable<LdapSyncDetails>
   {
     private readonly string _jsonString;
     /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// </summary>
     public class LdapSyncLogJsonWrapper 
       : LdapSyncLog
-      , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+      , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LdapSyncLog>
     {
         private readonly string _jsonString;
 

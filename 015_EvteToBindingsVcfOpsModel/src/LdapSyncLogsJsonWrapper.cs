@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// </summary>
     public class LdapSyncLogsJsonWrapper 
       : LdapSyncLogs
-      , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+      , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LdapSyncLogs>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class for LdapSyncProfly json object
     /// </summary>
-    public class LdapSyncProfileJsonWrapper : LdapSyncProfile, IJsonWrapper
+    public class LdapSyncProfileJsonWrapper : LdapSyncProfile, IJsonWrapper, IEquatable<LdapSyncProfile>
     {
         /// <summary>
         /// Kept verbatim and never parsed; every comparison and output works on this text.

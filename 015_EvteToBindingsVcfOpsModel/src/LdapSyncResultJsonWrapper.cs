@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class for LdapSyncResult json object
     /// </summary>
-    public class LdapSyncResultJsonWrapper : LdapSyncResult, IJsonWrapper
+    public class LdapSyncResultJsonWrapper : LdapSyncResult, IJsonWrapper, IEquatable<LdapSyncResult>
     {
         private readonly string _jsonString;
 

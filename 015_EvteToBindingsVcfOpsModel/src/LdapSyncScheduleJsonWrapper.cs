@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper for LdapSyncSchedule
     /// </summary>
-    public class LdapSyncScheduleJsonWrapper : LdapSyncSchedule, IJsonWrapper
+    public class LdapSyncScheduleJsonWrapper : LdapSyncSchedule, IJsonWrapper, IEquatable<LdapSyncSchedule>
     {
         /// <summary>
         /// Json string

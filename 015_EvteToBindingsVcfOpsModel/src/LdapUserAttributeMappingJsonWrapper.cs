@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Carries a raw JSON string in place of a typed mapping, so preformatted JSON can be sent
     /// through APIs that expect LdapUserAttributeMapping.
     /// </summary>
-    public class LdapUserAttributeMappingJsonWrapper : LdapUserAttributeMapping, IJsonWrapper {
+    public class LdapUserAttributeMappingJsonWrapper : LdapUserAttributeMapping, IJsonWrapper, IEquatable<LdapUserAttributeMapping> {
         private readonly string _jsonString;
 
         public LdapUserAttributeMappingJsonWrapper(string jsonString) => this._jsonString = jsonString;

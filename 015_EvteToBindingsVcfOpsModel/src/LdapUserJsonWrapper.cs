@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper for LdapUser
     /// </summary>
-    public class LdapUserJsonWrapper : LdapUser, IJsonWrapper
+    public class LdapUserJsonWrapper : LdapUser, IJsonWrapper, IEquatable<LdapUser>
     {
         /// <summary>
         /// Json string

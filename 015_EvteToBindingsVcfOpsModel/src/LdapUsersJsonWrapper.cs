@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Wraps a raw JSON string so it can stand in for a typed LdapUsers.
     /// </summary>
-    public class LdapUsersJsonWrapper : LdapUsers, IJsonWrapper {
+    public class LdapUsersJsonWrapper : LdapUsers, IJsonWrapper, IEquatable<LdapUsers> {
         private readonly string _jsonString;
 
         public LdapUsersJsonWrapper(string jsonString) => this._jsonString = jsonString;

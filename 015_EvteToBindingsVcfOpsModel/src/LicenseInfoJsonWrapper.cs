@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     ///License information wrapper
     /// </summary>
-    public class LicenseInfoJsonWrapper : LicenseInfo, IJsonWrapper
+    public class LicenseInfoJsonWrapper : LicenseInfo, IJsonWrapper, IEquatable<LicenseInfo>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, and serialization and equality

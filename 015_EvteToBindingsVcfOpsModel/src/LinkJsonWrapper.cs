@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     ///Link wrapper
     /// </summary>
-    public class LinkJsonWrapper : Link, IJsonWrapper
+    public class LinkJsonWrapper : Link, IJsonWrapper, IEquatable<Link>
     {
         /// <summary>
         /// All members read this text instead of the base fields, so the object's content is fixed

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     ///Localization wrapper
     /// </summary>
-    public class LocalizationJsonWrapper : Localization, IJsonWrapper
+    public class LocalizationJsonWrapper : Localization, IJsonWrapper, IEquatable<Localization>
     {
         /// <summary>
         /// The raw text is kept unchanged; every member reads it instead of the base fields.

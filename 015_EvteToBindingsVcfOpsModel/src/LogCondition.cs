@@ -334,7 +334,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds raw JSON in place of typed fields; ToJson returns the string unchanged and every typed
     /// property throws.
     /// </summary>
-    public class LogConditionJsonWrapper : LogCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class LogConditionJsonWrapper : LogCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LogCondition> {
         public LogConditionJsonWrapper(string jsonString)
         {
             // The string is not parsed or checked here; an invalid or null string only fails where

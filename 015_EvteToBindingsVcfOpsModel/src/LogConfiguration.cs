@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Wraps a raw JSON string; ToJson returns it unchanged.
     /// </summary>
-    public class LogConfigurationJsonWrapper : LogConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class LogConfigurationJsonWrapper : LogConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LogConfiguration> {
         public LogConfigurationJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;

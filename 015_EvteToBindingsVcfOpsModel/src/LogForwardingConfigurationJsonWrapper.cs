@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Using this wrapper, the JSON object string is expected. Appropriate validation is expected to be handled to not return corrupt data.
     /// </para>
     /// </summary>
-    public class LogForwardingConfigurationJsonWrapper : LogForwardingConfiguration, IJsonWrapper
+    public class LogForwardingConfigurationJsonWrapper : LogForwardingConfiguration, IJsonWrapper, IEquatable<LogForwardingConfiguration>
     {
 
         

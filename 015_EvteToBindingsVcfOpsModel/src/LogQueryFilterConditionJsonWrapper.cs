@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>
 	/// This class is a wrapper for JSON string value of the type LogQueryFilterCondition
 	/// </summary>
-	public class LogQueryFilterConditionJsonWrapper : LogQueryFilterCondition, IJsonWrapper {
+	public class LogQueryFilterConditionJsonWrapper : LogQueryFilterCondition, IJsonWrapper, IEquatable<LogQueryFilterCondition> {
 
 		/// <summary>
 		/// Held as given and never parsed, so malformed or null JSON is only found when the text is

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>
 	/// This class is a wrapper for JSON string value of the type LogQueryFilters
 	/// </summary>
-	public class LogQueryFiltersJsonWrapper : LogQueryFilters, IJsonWrapper {
+	public class LogQueryFiltersJsonWrapper : LogQueryFilters, IJsonWrapper, IEquatable<LogQueryFilters> {
 
 		private readonly string _jsonString;
 

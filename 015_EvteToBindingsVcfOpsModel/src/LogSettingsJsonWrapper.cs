@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>
 	/// This class is a wrapper for JSON string value of the type LogSettings
 	/// </summary>
-	public class LogSettingsJsonWrapper : LogSettings, IJsonWrapper {
+	public class LogSettingsJsonWrapper : LogSettings, IJsonWrapper, IEquatable<LogSettings> {
 
 		/// <summary>
 		/// Held as given and never parsed.

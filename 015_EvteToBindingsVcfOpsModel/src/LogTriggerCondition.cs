@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class to support a Json string
     /// </summary>
-    public class LogTriggerConditionJsonWrapper : LogTriggerCondition, IJsonWrapper
+    public class LogTriggerConditionJsonWrapper : LogTriggerCondition, IJsonWrapper, IEquatable<LogTriggerCondition>
     {
 
         /// <summary>

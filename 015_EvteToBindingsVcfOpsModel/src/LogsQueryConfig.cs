@@ -441,7 +441,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class to support a Json string
     /// </summary>
-    public class LogsQueryConfigJsonWrapper : LogsQueryConfig, IJsonWrapper
+    public class LogsQueryConfigJsonWrapper : LogsQueryConfig, IJsonWrapper, IEquatable<LogsQueryConfig>
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of a parsed LogsQueryConfigs. Its typed properties hide
     /// the base ones and throw on any access.
     /// </summary>
-    public class LogsQueryConfigsJsonWrapper : LogsQueryConfigs, IJsonWrapper
+    public class LogsQueryConfigsJsonWrapper : LogsQueryConfigs, IJsonWrapper, IEquatable<LogsQueryConfigs>
     {
         private readonly string _jsonString;
         public LogsQueryConfigsJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw JSON for a date range. Every typed property throws, so only ToJson, GetJson,
     /// Equals and GetHashCode are usable.
     /// </summary>
-    public class LogsQueryDateRangeJsonWrapper : LogsQueryDateRange, IJsonWrapper
+    public class LogsQueryDateRangeJsonWrapper : LogsQueryDateRange, IJsonWrapper, IEquatable<LogsQueryDateRange>
     {
         private readonly string _jsonString;
         public LogsQueryDateRangeJsonWrapper(string jsonString)

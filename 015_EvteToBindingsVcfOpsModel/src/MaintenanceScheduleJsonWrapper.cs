@@ -17,7 +17,7 @@
   ///          The defined schedule for a given cluster is represented as a separate, standalone object.<br/>
   ///          The maintenance schedule name is a human-readable string, also known as an identifier, that can be used to bind a given cluster to this schedule.
   /// </summary>
-  public class MaintenanceScheduleJsonWrapper : MaintenanceSchedule, IJsonWrapper {
+  public class MaintenanceScheduleJsonWrapper : MaintenanceSchedule, IJsonWrapper, System.IEquatable<MaintenanceSchedule> {
 
     /// <summary>
     /// Holds the raw JSON exactly as given. It is never parsed or checked, and it is the only state

@@ -15,7 +15,7 @@
   /// <summary>
   /// Represents a collection response of maintenance schedule objects
   /// </summary>
-  public class MaintenanceSchedulesJsonWrapper : MaintenanceSchedules, IJsonWrapper {
+  public class MaintenanceSchedulesJsonWrapper : MaintenanceSchedules, IJsonWrapper, System.IEquatable<MaintenanceSchedules> {
 
     /// <summary>
     /// Raw JSON as supplied. It is never parsed and is the only state this type uses.

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This object is used to wrap a raw Json string 
     /// </summary>
-    public class MembershipRuleGroupJsonWrapper : MembershipRuleGroup, IJsonWrapper
+    public class MembershipRuleGroupJsonWrapper : MembershipRuleGroup, IJsonWrapper, IEquatable<MembershipRuleGroup>
     {
         /// <summary>
         /// Raw JSON kept as given; it is never parsed or validated.

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This object is used to wrap a raw Json string 
     /// </summary>
-    public class MessageEventConditionJsonWrapper : MessageEventCondition, IJsonWrapper
+    public class MessageEventConditionJsonWrapper : MessageEventCondition, IJsonWrapper, IEquatable<MessageEventCondition>
     {
         /// <summary>
         /// Raw JSON text held as given and returned by ToJson and GetJson.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Usage of this object outside of SDK scope is not guaranteed to work. 
     /// SDK users should use MeteringBill instead.
     /// </summary>
-    public class MeteringBillJsonWrapper : MeteringBill, IJsonWrapper
+    public class MeteringBillJsonWrapper : MeteringBill, IJsonWrapper, IEquatable<MeteringBill>
     {
         /// <summary>
         /// The pre-serialized JSON is returned as is and never parsed or checked.

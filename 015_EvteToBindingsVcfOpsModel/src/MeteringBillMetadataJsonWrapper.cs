@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Usage of this object outside of SDK scope is not guaranteed to work. 
     /// SDK users should use MeteringBillMetadata instead.
     /// </summary>
-    public class MeteringBillMetadataJsonWrapper : MeteringBillMetadata, IJsonWrapper
+    public class MeteringBillMetadataJsonWrapper : MeteringBillMetadata, IJsonWrapper, IEquatable<MeteringBillMetadata>
     {
         /// <summary>
         /// The wrapped JSON is kept verbatim and never parsed.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper object to hold JSON string. This object is used, when API operations can represent multiple response models of the objects classified based on discriminator values and the response definitions doesn't have any discriminator value in it. So client cannot create right kind of object based on discriminator value.
     /// </summary>
-    public class MeteringBillSummariesJsonWrapper : MeteringBillSummaries, IJsonWrapper
+    public class MeteringBillSummariesJsonWrapper : MeteringBillSummaries, IJsonWrapper, IEquatable<MeteringBillSummaries>
     {
         /// <summary>
         /// Raw JSON kept exactly as given. It is never parsed or checked.

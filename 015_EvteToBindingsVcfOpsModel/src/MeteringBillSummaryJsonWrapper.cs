@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper object to hold JSON string. This object is used, when API operations can represent multiple response models of the objects classified based on discriminator values and the response definitions doesn't have any discriminator value in it. So client cannot create right kind of object based on discriminator value.
     /// </summary>
-    public class MeteringBillSummaryJsonWrapper : MeteringBillSummary, IJsonWrapper
+    public class MeteringBillSummaryJsonWrapper : MeteringBillSummary, IJsonWrapper, IEquatable<MeteringBillSummary>
     {
         /// <summary>
         /// Raw JSON held unchanged and never parsed. All typed members are blocked below.

@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds raw JSON text in place of parsed values; ToJson and GetJson return it unchanged.
     /// </summary>
-    public class MeteringDetailJsonWrapper : MeteringDetail, IJsonWrapper
+    public class MeteringDetailJsonWrapper : MeteringDetail, IJsonWrapper, IEquatable<MeteringDetail>
     {
         private readonly string _jsonString;
         public MeteringDetailJsonWrapper(string jsonString)

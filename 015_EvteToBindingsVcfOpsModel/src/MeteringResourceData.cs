@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a JSON string without parsing it; ToJson returns the original text, so serialization
     /// reproduces it exactly.
     /// </summary>
-    public class MeteringResourceDataJsonWrapper : MeteringResourceData, IJsonWrapper
+    public class MeteringResourceDataJsonWrapper : MeteringResourceData, IJsonWrapper, IEquatable<MeteringResourceData>
     {
         private readonly string _jsonString;
         public MeteringResourceDataJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
      /// <summary>
      /// An event type that is helpful if there is a hardcoded threshold set on a specific metric.
      /// </summary>
-    public class MetricEventConditionJsonWrapper : MetricEventCondition, IJsonWrapper
+    public class MetricEventConditionJsonWrapper : MetricEventCondition, IJsonWrapper, IEquatable<MetricEventCondition>
     {
         /// <summary>
         /// JSON string representation of the object 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds a raw JSON string in place of the typed fields; ToJson returns it as given.
     /// </summary>
-    public class MicrosoftCertificateAuthoritySpecJsonWrapper : MicrosoftCertificateAuthoritySpec, IJsonWrapper
+    public class MicrosoftCertificateAuthoritySpecJsonWrapper : MicrosoftCertificateAuthoritySpec, IJsonWrapper, IEquatable<MicrosoftCertificateAuthoritySpec>
     {
         /// <summary>
         /// JSON string representation of the object 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for an NSXTIntegration whose content is a raw JSON string, passed through
     /// unchanged instead of being rebuilt from properties.
     /// </summary>
-    public class NSXTIntegrationJsonWrapper : NSXTIntegration, IJsonWrapper
+    public class NSXTIntegrationJsonWrapper : NSXTIntegration, IJsonWrapper, IEquatable<NSXTIntegration>
     {
         /// <summary>
         /// Held exactly as given.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps raw JSON for a NameIdFormatAttributeMapping and returns it unchanged from ToJson.
     /// </summary>
-    public class NameIdFormatAttributeMappingJsonWrapper : NameIdFormatAttributeMapping, IJsonWrapper
+    public class NameIdFormatAttributeMappingJsonWrapper : NameIdFormatAttributeMapping, IJsonWrapper, IEquatable<NameIdFormatAttributeMapping>
     {
         /// <summary>
         /// May be null.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds raw JSON text in place of typed values; every member of the base is unused, and the
     /// typed properties throw.
     /// </summary>
-    public class NameValueJsonWrapper : NameValue, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class NameValueJsonWrapper : NameValue, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NameValue> {
         private readonly string _jsonString;
 
         public NameValueJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Carries raw JSON text for a NameValues; ToJson and GetJson return it unchanged and the typed
     /// list is not available.
     /// </summary>
-    public class NameValuesJsonWrapper : NameValues, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class NameValuesJsonWrapper : NameValues, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NameValues> {
         private readonly string _jsonString;
 
         public NameValuesJsonWrapper(string jsonString) {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Raw JSON form of a NamedChargedPowerStateRate; only the stored text is used.
     /// </summary>
-    public class NamedChargedPowerStateRateJsonWrapper : NamedChargedPowerStateRate, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class NamedChargedPowerStateRateJsonWrapper : NamedChargedPowerStateRate, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NamedChargedPowerStateRate> {
         private readonly string _jsonString;
 
         public NamedChargedPowerStateRateJsonWrapper(string jsonString) {

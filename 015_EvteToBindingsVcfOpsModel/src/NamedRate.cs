@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// The wrapper holds raw JSON text in place of typed fields, and ToJson returns that text as it
     /// is.
     /// </summary>
-    public class NamedRateJsonWrapper : NamedRate, IJsonWrapper
+    public class NamedRateJsonWrapper : NamedRate, IJsonWrapper, IEquatable<NamedRate>
     {
         private readonly string _jsonString;
 

@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private bool _extensionDataSet;
         #endregion
     }
-    public class NamedUnitValueJsonWrapper : NamedUnitValue, IJsonWrapper
+    public class NamedUnitValueJsonWrapper : NamedUnitValue, IJsonWrapper, IEquatable<NamedUnitValue>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a NetOpsConfig by holding prebuilt JSON text; the typed members are hidden and
     /// throw instead.
     /// </summary>
-    public class NetOpsConfigJsonWrapper : NetOpsConfig, IJsonWrapper
+    public class NetOpsConfigJsonWrapper : NetOpsConfig, IJsonWrapper, IEquatable<NetOpsConfig>
     {
         private readonly string _jsonString;
 

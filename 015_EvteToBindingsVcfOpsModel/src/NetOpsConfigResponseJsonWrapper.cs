@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds ready-made JSON for a NetOpsConfigResponse; the typed members are hidden and throw
     /// NotSupportedException.
     /// </summary>
-    public class NetOpsConfigResponseJsonWrapper : NetOpsConfigResponse, IJsonWrapper
+    public class NetOpsConfigResponseJsonWrapper : NetOpsConfigResponse, IJsonWrapper, IEquatable<NetOpsConfigResponse>
     {
         private readonly string _jsonString;
 

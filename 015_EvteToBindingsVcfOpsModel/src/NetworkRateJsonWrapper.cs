@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
    /// Carries a raw JSON string in place of parsed fields. ToJson returns that text unchanged, so
    /// it is sent exactly as given.
    /// </summary>
-   public class NetworkRateJsonWrapper : NetworkRate, IJsonWrapper
+   public class NetworkRateJsonWrapper : NetworkRate, IJsonWrapper, IEquatable<NetworkRate>
    {
       public NetworkRateJsonWrapper(string jsonString) : base()
       {

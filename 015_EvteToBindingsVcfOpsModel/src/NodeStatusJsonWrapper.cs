@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
    /// <summary>
    /// Carries a raw JSON string in place of parsed fields. ToJson hands that text back unchanged.
    /// </summary>
-   public class NodeStatusJsonWrapper : NodeStatus, IJsonWrapper
+   public class NodeStatusJsonWrapper : NodeStatus, IJsonWrapper, IEquatable<NodeStatus>
    {
       public NodeStatusJsonWrapper(string jsonString) : base()
       {

@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// base ones only when accessed through this type; code holding a NotificationPlugin reference
     /// still reaches the base getters, which return null.
     /// </summary>
-    public class NotificationPluginJsonWrapper : NotificationPlugin, IJsonWrapper
+    public class NotificationPluginJsonWrapper : NotificationPlugin, IJsonWrapper, IEquatable<NotificationPlugin>
     {
         private readonly string _jsonString;
 

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// List of available notification plugin instances.
     /// </summary> 
-    public class NotificationPluginsJsonWrapper : NotificationPlugins, IJsonWrapper
+    public class NotificationPluginsJsonWrapper : NotificationPlugins, IJsonWrapper, IEquatable<NotificationPlugins>
     {
         private readonly string _jsonString;
 

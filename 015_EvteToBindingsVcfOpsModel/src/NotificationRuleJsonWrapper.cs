@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// typed property throws NotSupportedException, so callers must parse ToJson() or GetJson()
     /// themselves to read any field.
     /// </summary>
-    public class NotificationRuleJsonWrapper : NotificationRule, IJsonWrapper
+    public class NotificationRuleJsonWrapper : NotificationRule, IJsonWrapper, IEquatable<NotificationRule>
     {
         #region IJsonWrapper Implementation
 

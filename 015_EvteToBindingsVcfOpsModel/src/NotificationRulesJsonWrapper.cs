@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds the raw JSON text of a page of notification rules. The typed properties throw, so the
     /// content is available only through ToJson() or GetJson().
     /// </summary>
-    public class NotificationRulesJsonWrapper : NotificationRules, IJsonWrapper
+    public class NotificationRulesJsonWrapper : NotificationRules, IJsonWrapper, IEquatable<NotificationRules>
     {
         #region IJsonWrapper Implementation
 

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// <summary>
   /// Notification Template object.
   /// </summary>
-  public class NotificationTemplateJsonWrapper : NotificationTemplate, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class NotificationTemplateJsonWrapper : NotificationTemplate, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<NotificationTemplate>
   {
     #region Private fields
 

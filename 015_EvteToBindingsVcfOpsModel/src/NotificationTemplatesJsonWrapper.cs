@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This is a JSON wrapper class that extends NotificationTemplates class. <br/>
     /// This object wraps a JSON string & provides various overrides. This object is used to pass JSON as SDK method parameters.
     /// </summary>
-    public class NotificationTemplatesJsonWrapper : NotificationTemplates, IJsonWrapper
+    public class NotificationTemplatesJsonWrapper : NotificationTemplates, IJsonWrapper, IEquatable<NotificationTemplates>
     {
         #region Private Fields
         

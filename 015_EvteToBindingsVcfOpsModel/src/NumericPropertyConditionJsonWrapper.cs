@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This is a JSON wrapper class that extends NumericPropertyCondition class. <br/>
     /// This object wraps a JSON string & provides various overrides. This object is used to pass JSON as SDK method parameters.
     /// </summary>
-    public class NumericPropertyConditionJsonWrapper : NumericPropertyCondition, IJsonWrapper
+    public class NumericPropertyConditionJsonWrapper : NumericPropertyCondition, IJsonWrapper, IEquatable<NumericPropertyCondition>
     {
         #region Private Fields
         

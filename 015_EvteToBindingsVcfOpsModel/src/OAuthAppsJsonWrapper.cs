@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This is a class for REST API HTTP Responses
     /// </summary>
     /// <exclude/>
-    public class OAuthAppsJsonWrapper : OAuthApps, IJsonWrapper
+    public class OAuthAppsJsonWrapper : OAuthApps, IJsonWrapper, IEquatable<OAuthApps>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This is a class for REST API HTTP Responses
     /// </summary>
     /// <exclude/>
-    public class OidcConfigurationJsonWrapper : OidcConfiguration, IJsonWrapper
+    public class OidcConfigurationJsonWrapper : OidcConfiguration, IJsonWrapper, IEquatable<OidcConfiguration>
     {
         /// <summary>
         /// Holds the service response exactly as received; every member that returns JSON returns

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds a raw JSON string in place of typed fields; only the string is ever read or compared.
     /// </summary>
-    public class OidcJitConfigurationJsonWrapper : OidcJitConfiguration, IJsonWrapper
+    public class OidcJitConfigurationJsonWrapper : OidcJitConfiguration, IJsonWrapper, IEquatable<OidcJitConfiguration>
     {
         private readonly string _jsonString;
 

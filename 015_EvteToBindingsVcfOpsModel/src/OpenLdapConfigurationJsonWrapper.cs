@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This subclass carries caller-supplied JSON text and returns it as is, without parsing it
     /// into the inherited properties.
     /// </summary>
-    public class OpenLdapConfigurationJsonWrapper : OpenLdapConfiguration, IJsonWrapper
+    public class OpenLdapConfigurationJsonWrapper : OpenLdapConfiguration, IJsonWrapper, IEquatable<OpenLdapConfiguration>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper to JSON data
     /// </summary>
-    public class OpenSSLCertificateAuthoritySpecJsonWrapper : OpenSSLCertificateAuthoritySpec, IJsonWrapper
+    public class OpenSSLCertificateAuthoritySpecJsonWrapper : OpenSSLCertificateAuthoritySpec, IJsonWrapper, IEquatable<OpenSSLCertificateAuthoritySpec>
     {
         /// <summary>
         /// The wrapper carries the JSON as given; the inherited typed fields stay unset, so base

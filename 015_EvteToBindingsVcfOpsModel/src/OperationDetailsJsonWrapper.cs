@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Operation of the file which is not in user content management (file not having
     /// size more than 30MB)</p>
     /// </summary>
-    public class OperationDetailsJsonWrapper : OperationDetails, IJsonWrapper
+    public class OperationDetailsJsonWrapper : OperationDetails, IJsonWrapper, IEquatable<OperationDetails>
     {
         /// <summary>
         /// Wrapper Json string for response structure 'OperationDetails'.

@@ -552,7 +552,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper object for string content
     /// </summary>
-    public class OperationSummaryJsonWrapper : OperationSummary, IJsonWrapper
+    public class OperationSummaryJsonWrapper : OperationSummary, IJsonWrapper, IEquatable<OperationSummary>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed.

@@ -14,7 +14,7 @@ EvteTo.Bindings.Vcf.Ops.Model
 	/// Stands in for an OverallChargesSettings whose content is held only as a raw JSON string;
 	/// ToJson returns that string unchanged and every typed property throws NotSupportedException.
 	/// </summary>
-	public class OverallChargesSettingsJsonWrapper : OverallChargesSettings, IJsonWrapper
+	public class OverallChargesSettingsJsonWrapper : OverallChargesSettings, IJsonWrapper, IEquatable<OverallChargesSettings>
     {
 		/// <summary>
 		/// Overrides the base property so that reading or writing ChargePeriod on the wrapper

@@ -14,7 +14,7 @@ EvteTo.Bindings.Vcf.Ops.Model
 	/// Carries a PageInfo as a raw JSON string; ToJson returns it unchanged and the typed
 	/// properties throw NotSupportedException.
 	/// </summary>
-	public class PageInfoJsonWrapper : PageInfo, IJsonWrapper
+	public class PageInfoJsonWrapper : PageInfo, IJsonWrapper, IEquatable<PageInfo>
     {
         private readonly string _jsonString;
         

@@ -14,7 +14,7 @@ EvteTo.Bindings.Vcf.Ops.Model
 	/// Carries a PasswordChange as a raw JSON string; ToJson returns it unchanged and the typed
 	/// properties throw NotSupportedException.
 	/// </summary>
-	public class PasswordChangeJsonWrapper : PasswordChange, IJsonWrapper
+	public class PasswordChangeJsonWrapper : PasswordChange, IJsonWrapper, IEquatable<PasswordChange>
     {
         private readonly string _jsonString;
         

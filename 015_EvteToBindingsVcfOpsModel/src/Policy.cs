@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// new rather than override them, so they throw only when reached through the wrapper type.
     /// Through a Policy reference, the base properties are used.
     /// </summary>
-    public class PolicyJsonWrapper: Policy, IJsonWrapper {
+    public class PolicyJsonWrapper: Policy, IJsonWrapper, IEquatable<Policy> {
         private readonly string _jsonString;
         public PolicyJsonWrapper(string jsonString): base() {
             this._jsonString = jsonString;

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a ready-made JSON string. The hidden properties throw when accessed through this type,
     /// and ToJson returns the text as given.
     /// </summary>
-    public class PolicyAssignmentParamJsonWrapper: PolicyAssignmentParam, IJsonWrapper {
+    public class PolicyAssignmentParamJsonWrapper: PolicyAssignmentParam, IJsonWrapper, IEquatable<PolicyAssignmentParam> {
         private readonly string _jsonString;
         public PolicyAssignmentParamJsonWrapper(string jsonString): base() {
             this._jsonString = jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries raw JSON text in place of a parsed PolicyAssociationsUpdateResult; the typed
     /// properties are hidden and throw.
     /// </summary>
-    public class PolicyAssociationsUpdateResultJsonWrapper : PolicyAssociationsUpdateResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyAssociationsUpdateResultJsonWrapper : PolicyAssociationsUpdateResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyAssociationsUpdateResult>
     {
         private readonly string _jsonString;
 

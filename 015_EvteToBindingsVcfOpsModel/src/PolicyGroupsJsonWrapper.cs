@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries raw JSON text for a PolicyGroups; the typed members throw when accessed through this
     /// type.
     /// </summary>
-    public class PolicyGroupsJsonWrapper : PolicyGroups, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyGroupsJsonWrapper : PolicyGroups, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyGroups>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a raw JSON string and stands in for a PolicyPriorities; serialization, equality and
     /// hashing all go through the stored text rather than through any property.
     /// </summary>
-    public class PolicyPrioritiesJsonWrapper : PolicyPriorities, IJsonWrapper
+    public class PolicyPrioritiesJsonWrapper : PolicyPriorities, IJsonWrapper, IEquatable<PolicyPriorities>
     {
         private readonly String _jsonString;
         public PolicyPrioritiesJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw JSON text in place of a PolicySettingsElement; the stored string is what gets
     /// serialized and compared.
     /// </summary>
-    public class PolicySettingsElementJsonWrapper : PolicySettingsElement, IJsonWrapper
+    public class PolicySettingsElementJsonWrapper : PolicySettingsElement, IJsonWrapper, IEquatable<PolicySettingsElement>
     {
         private readonly String _jsonString;
         public PolicySettingsElementJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a raw JSON string in place of a PolicySettings; ToJson and GetJson return it
     /// unchanged.
     /// </summary>
-    public class PolicySettingsJsonWrapper : PolicySettings, IJsonWrapper
+    public class PolicySettingsJsonWrapper : PolicySettings, IJsonWrapper, IEquatable<PolicySettings>
     {
         private readonly String _jsonString;
         public PolicySettingsJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 /// <summary>
 ///  Policy details
 /// </summary>
-public class PolicySummariesCollectionJsonWrapper : PolicySummariesCollection, IJsonWrapper {
+public class PolicySummariesCollectionJsonWrapper : PolicySummariesCollection, IJsonWrapper, IEquatable<PolicySummariesCollection> {
 
         private readonly string _jsonString;
 

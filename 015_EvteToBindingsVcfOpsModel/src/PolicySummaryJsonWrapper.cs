@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 /// <summary>
 ///  Policy details
 /// </summary>
-public class PolicySummaryJsonWrapper : PolicySummary, IJsonWrapper {
+public class PolicySummaryJsonWrapper : PolicySummary, IJsonWrapper, IEquatable<PolicySummary> {
 
         private readonly string _jsonString;
 

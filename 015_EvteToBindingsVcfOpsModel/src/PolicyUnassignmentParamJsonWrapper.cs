@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// <summary>
   /// PolicyUnassignmentParamJsonWrapper
   /// </summary>
-  public class PolicyUnassignmentParamJsonWrapper : PolicyUnassignmentParam, IJsonWrapper
+  public class PolicyUnassignmentParamJsonWrapper : PolicyUnassignmentParam, IJsonWrapper, IEquatable<PolicyUnassignmentParam>
   {
     /// <summary>
     /// The raw JSON is the whole state of this wrapper; ToJson, GetJson, equality and hashing all

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// <summary>
   /// PolicyUpdateOutcomeJsonWrapper
   /// </summary>
-  public class PolicyUpdateOutcomeJsonWrapper : PolicyUpdateOutcome, IJsonWrapper
+  public class PolicyUpdateOutcomeJsonWrapper : PolicyUpdateOutcome, IJsonWrapper, IEquatable<PolicyUpdateOutcome>
   {
     /// <summary>
     /// The wrapped text is the only state; the inherited lists are never filled.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// <summary>
   /// PopulatedActionJsonWrapper
   /// </summary>
-  public class PopulatedActionJsonWrapper : PopulatedAction, IJsonWrapper
+  public class PopulatedActionJsonWrapper : PopulatedAction, IJsonWrapper, IEquatable<PopulatedAction>
   {
     /// <summary>
     /// The wrapped text is the only state; every inherited property stays unset.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper for an underlying JSON representation of this model.
     /// </summary>
-    public class PricingPolicyStatusSettingsJsonWrapper : PricingPolicyStatusSettings, IJsonWrapper
+    public class PricingPolicyStatusSettingsJsonWrapper : PricingPolicyStatusSettings, IJsonWrapper, IEquatable<PricingPolicyStatusSettings>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper for an underlying JSON representation of this model.
     /// </summary>
-    public class PricingTagsSettingsJsonWrapper : PricingTagsSettings, IJsonWrapper
+    public class PricingTagsSettingsJsonWrapper : PricingTagsSettings, IJsonWrapper, IEquatable<PricingTagsSettings>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw JSON text in place of a parsed PrivilegeGroup. Only ToJson, GetJson, equality and
     /// hashing read it.
     /// </summary>
-    public class PrivilegeGroupJsonWrapper : PrivilegeGroup, IJsonWrapper
+    public class PrivilegeGroupJsonWrapper : PrivilegeGroup, IJsonWrapper, System.IEquatable<PrivilegeGroup>
     {
         private readonly string _jsonString;
         public PrivilegeGroupJsonWrapper(string jsonString)
@@ -87,7 +87,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         /// <summary>
         /// A parsed group serializes indented, so its text must match that layout to compare equal.
-        /// Calls made through IEquatable&lt;PrivilegeGroup&gt; reach the base method instead.
         /// </summary>
         public new bool Equals(PrivilegeGroup input)
         {

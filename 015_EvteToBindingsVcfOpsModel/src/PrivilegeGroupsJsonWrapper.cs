@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     * Represents a Json wrapper that implements the interface of PrivilegeGroups
     * </summary>
     */
-    public class PrivilegeGroupsJsonWrapper : PrivilegeGroups, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PrivilegeGroupsJsonWrapper : PrivilegeGroups, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PrivilegeGroups>
     {
         /// <summary>
         /// Raw JSON text held in place of parsed fields. Every call to ToJson, Equals and

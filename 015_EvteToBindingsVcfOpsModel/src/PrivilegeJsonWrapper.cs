@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of a parsed Privilege. Only ToJson, GetJson, equality and
     /// hashing use the string.
     /// </summary>
-    public class PrivilegeJsonWrapper : Privilege, IJsonWrapper
+    public class PrivilegeJsonWrapper : Privilege, IJsonWrapper, System.IEquatable<Privilege>
     {
         private readonly string _jsonString;
         public PrivilegeJsonWrapper(string jsonString)
@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
         /// <summary>
         /// A parsed Privilege compares through its indented serialization, so whitespace
-        /// differences make the two unequal. Calls made through IEquatable&lt;Privilege&gt; reach
-        /// the base Equals instead.
+        /// differences make the two unequal.
         /// </summary>
         public new bool Equals(Privilege input)
         {

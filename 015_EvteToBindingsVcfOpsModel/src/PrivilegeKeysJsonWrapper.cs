@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     * Represents a Json wrapper that implements the interface of PrivilegeKeys
     * </summary>
     */
-    public class PrivilegeKeysJsonWrapper : PrivilegeKeys, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PrivilegeKeysJsonWrapper : PrivilegeKeys, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PrivilegeKeys>
     {
         readonly string _jsonString;
 

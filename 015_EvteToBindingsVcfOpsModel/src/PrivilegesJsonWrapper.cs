@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     * Represents a Json wrapper that implements the interface of Privileges
     * </summary>
     */
-    public class PrivilegesJsonWrapper : Privileges, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PrivilegesJsonWrapper : Privileges, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Privileges>
     {
         readonly string _jsonString;
 

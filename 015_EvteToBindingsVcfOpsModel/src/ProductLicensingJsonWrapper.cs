@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A producing licensing view
     /// </summary>
-    public class ProductLicensingJsonWrapper : ProductLicensing, IJsonWrapper
+    public class ProductLicensingJsonWrapper : ProductLicensing, IJsonWrapper, IEquatable<ProductLicensing>
     {
         /// <summary>
         /// Holds the raw JSON exactly as passed in. It may be null.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Product licensing Npc\&#39;s status view
     /// </summary>
-    public class ProductLicensingNpcStatusJsonWrapper : ProductLicensingNpcStatus, IJsonWrapper
+    public class ProductLicensingNpcStatusJsonWrapper : ProductLicensingNpcStatus, IJsonWrapper, IEquatable<ProductLicensingNpcStatus>
     {
         /// <summary>
         /// The raw text is kept as given and may be null.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Profile map metric
     /// </summary>
-    public class ProfileMetricJsonWrapper : ProfileMetric, IJsonWrapper
+    public class ProfileMetricJsonWrapper : ProfileMetric, IJsonWrapper, IEquatable<ProfileMetric>
     {
         /// <summary>
         /// The raw JSON as given. It is never parsed and may be null, which breaks GetHashCode.

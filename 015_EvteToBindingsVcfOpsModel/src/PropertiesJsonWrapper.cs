@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Carries a raw JSON string in place of a typed Properties object. The string is returned
         /// unchanged for serialization, and it is the only thing used for equality and hashing.
         /// </summary>
-        public class PropertiesJsonWrapper : Properties, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        public class PropertiesJsonWrapper : Properties, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Properties>
     { 
         
         private readonly string _jsonString;

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Carries a raw JSON query string in place of the typed PropertiesQuery fields. ToJson,
         /// equality and hashing all work from that string.
         /// </summary>
-        public class PropertiesQueryJsonWrapper : PropertiesQuery, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        public class PropertiesQueryJsonWrapper : PropertiesQuery, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PropertiesQuery>
     { 
         
         private readonly string _jsonString;

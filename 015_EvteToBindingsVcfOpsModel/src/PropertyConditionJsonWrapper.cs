@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a PropertyCondition whose JSON text is kept as given; every property throws,
     /// and only ToJson, GetJson, equality and hashing use the stored string.
     /// </summary>
-    public class PropertyConditionJsonWrapper : PropertyCondition, IJsonWrapper
+    public class PropertyConditionJsonWrapper : PropertyCondition, IJsonWrapper, IEquatable<PropertyCondition>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw PropertyContent JSON; the hiding properties below throw, and ToJson returns the
     /// stored string unchanged.
     /// </summary>
-    public class PropertyContentJsonWrapper : PropertyContent, IJsonWrapper
+    public class PropertyContentJsonWrapper : PropertyContent, IJsonWrapper, IEquatable<PropertyContent>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw PropertyContents JSON; only the stored string is used for output, equality and
     /// hashing.
     /// </summary>
-    public class PropertyContentsJsonWrapper : PropertyContents, IJsonWrapper
+    public class PropertyContentsJsonWrapper : PropertyContents, IJsonWrapper, IEquatable<PropertyContents>
     {
         private readonly string _jsonString;
 

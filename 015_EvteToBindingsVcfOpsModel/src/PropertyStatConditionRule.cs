@@ -431,7 +431,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapping class that allows to send Json string to a method accepting PropertyStatConditionRule.
     /// </summary>
-    public class PropertyStatConditionRuleJsonWrapper : PropertyStatConditionRule, IJsonWrapper
+    public class PropertyStatConditionRuleJsonWrapper : PropertyStatConditionRule, IJsonWrapper, IEquatable<PropertyStatConditionRule>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="PropertyStatConditionRuleJsonWrapper" /> class.

@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapping class that allows to send Json string to a method accepting ProvisionedComponent.
     /// </summary>
-    public class ProvisionedComponentJsonWrapper : ProvisionedComponent, IJsonWrapper
+    public class ProvisionedComponentJsonWrapper : ProvisionedComponent, IJsonWrapper, IEquatable<ProvisionedComponent>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ProvisionedComponentJsonWrapper" /> class.

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// It is used so that Json data can be passed as objects to a target method in the service architecture, to produce the target object there.
     /// This object is not exposed externally and not part of public API.
     /// </summary>
-    public class ProvisioningConfigJsonWrapper : ProvisioningConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ProvisioningConfigJsonWrapper : ProvisioningConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ProvisioningConfig>
     {
         /// <summary>
         /// Stored as given, with no parsing. The string is never checked to be valid JSON for this

@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// It is used so that Json data can be passed as objects to a target method in the service architecture, to produce the target object there.
     /// This object is not exposed externally and not part of public API.
     /// </summary>
-    public class ProvisioningDetailsJsonWrapper : ProvisioningDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ProvisioningDetailsJsonWrapper : ProvisioningDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ProvisioningDetails>
     {
         /// <summary>
         /// Holds the received JSON exactly as it arrived. It is readonly, so ToJson, GetJson and

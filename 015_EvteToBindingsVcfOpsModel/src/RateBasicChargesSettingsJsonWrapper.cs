@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This type stands in for a RateBasicChargesSettings whose JSON is kept verbatim instead of
     /// being bound to properties.
     /// </summary>
-    public class RateBasicChargesSettingsJsonWrapper : RateBasicChargesSettings, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class RateBasicChargesSettingsJsonWrapper : RateBasicChargesSettings, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<RateBasicChargesSettings> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text in place of a typed RebalanceTask, so serialization, equality and
     /// hashing all go through the stored string and never through the typed properties.
     /// </summary>
-    public class RebalanceTaskJsonWrapper : RebalanceTask, IJsonWrapper
+    public class RebalanceTaskJsonWrapper : RebalanceTask, IJsonWrapper, IEquatable<RebalanceTask>
     {
         private readonly string _jsonString;
         /// <summary>

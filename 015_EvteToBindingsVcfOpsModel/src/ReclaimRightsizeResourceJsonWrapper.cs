@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text in place of a typed ReclaimRightsizeResource. Output, equality and
     /// hashing work on that string, not on the fields.
     /// </summary>
-    public class ReclaimRightsizeResourceJsonWrapper : ReclaimRightsizeResource, IJsonWrapper
+    public class ReclaimRightsizeResourceJsonWrapper : ReclaimRightsizeResource, IJsonWrapper, IEquatable<ReclaimRightsizeResource>
     {
         private readonly string _jsonString;
 

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class representing the JSON string as an object which implements the ReclaimRightsizeResources interface.
     /// </summary>
-    public class ReclaimRightsizeResourcesJsonWrapper : ReclaimRightsizeResources, IJsonWrapper
+    public class ReclaimRightsizeResourcesJsonWrapper : ReclaimRightsizeResources, IJsonWrapper, IEquatable<ReclaimRightsizeResources>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class representing the JSON string as an object which implements the Recommendation interface.
     /// </summary>
-    public class RecommendationJsonWrapper : Recommendation, IJsonWrapper
+    public class RecommendationJsonWrapper : Recommendation, IJsonWrapper, IEquatable<Recommendation>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// It is a custom json wrapper to wrap a string and use it as in [recommendations].
     /// </summary>
-    public class RecommendationsJsonWrapper : Recommendations, IJsonWrapper
+    public class RecommendationsJsonWrapper : Recommendations, IJsonWrapper, IEquatable<Recommendations>
     {
         /// <summary>
         /// Kept exactly as passed in. ToJson, GetJson, Equals and GetHashCode all read this string,

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A recommended action that is applicable to the alert
     /// </summary>
-    public class RecommendedActionJsonWrapper : RecommendedAction, IJsonWrapper
+    public class RecommendedActionJsonWrapper : RecommendedAction, IJsonWrapper, IEquatable<RecommendedAction>
     {
         /// <summary>
         /// Kept exactly as passed in. ToJson, GetJson, Equals and GetHashCode all read this string,

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// It defines how related resource has to be condition matched
     /// </summary>
-    public class RelationshipConditionRuleJsonWrapper : RelationshipConditionRule, IJsonWrapper
+    public class RelationshipConditionRuleJsonWrapper : RelationshipConditionRule, IJsonWrapper, IEquatable<RelationshipConditionRule>
     {
         /// <summary>
         /// Kept exactly as passed in. ToJson, GetJson, Equals and GetHashCode all read this string,

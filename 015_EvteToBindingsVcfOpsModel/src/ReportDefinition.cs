@@ -453,7 +453,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Stands in for a ReportDefinition when only the raw JSON text is held. ToJson returns that
     /// text unchanged, and no parsing takes place.
     /// </summary>
-    public class ReportDefinitionJsonWrapper : ReportDefinition, IJsonWrapper {
+    public class ReportDefinitionJsonWrapper : ReportDefinition, IJsonWrapper, IEquatable<ReportDefinition> {
         private readonly string _jsonString;
         public ReportDefinitionJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds raw JSON text for a whole page and returns it from ToJson unchanged.
     /// </summary>
-    public class ReportDefinitionsJsonWrapper : ReportDefinitions, IJsonWrapper {
+    public class ReportDefinitionsJsonWrapper : ReportDefinitions, IJsonWrapper, IEquatable<ReportDefinitions> {
         private readonly string _jsonString;
         public ReportDefinitionsJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a JSON string as given and hands it back unchanged; the typed properties are hidden
     /// and throw whenever they are read or set.
     /// </summary>
-    public class ReportJsonWrapper : Report, IJsonWrapper
+    public class ReportJsonWrapper : Report, IJsonWrapper, IEquatable<Report>
     {
         /// <summary>
         /// The string is stored without parsing or checking, so malformed or null input is accepted

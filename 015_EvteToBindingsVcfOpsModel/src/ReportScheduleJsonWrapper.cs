@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class containing Json presentation to avoid the cost of serializing/deserializing.
     /// </summary>
-    public class ReportScheduleJsonWrapper : ReportSchedule, IJsonWrapper {
+    public class ReportScheduleJsonWrapper : ReportSchedule, IJsonWrapper, IEquatable<ReportSchedule> {
         /// <summary>
         /// Kept as received and returned unchanged, so formatting and unknown fields pass through
         /// without being parsed.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class containing Json presentation to avoid the cost of serializing/deserializing.
     /// </summary>
-    public class ReportSchedulesJsonWrapper : ReportSchedules, IJsonWrapper {
+    public class ReportSchedulesJsonWrapper : ReportSchedules, IJsonWrapper, IEquatable<ReportSchedules> {
         /// <summary>
         /// Raw JSON returned as it stands by ToJson and GetJson.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class containing Json presentation to avoid the cost of serializing/deserializing.
     /// </summary>
-    public class ReportsJsonWrapper : Reports, IJsonWrapper {
+    public class ReportsJsonWrapper : Reports, IJsonWrapper, IEquatable<Reports> {
         /// <summary>
         /// The wrapped JSON is returned unchanged and serves as the basis of equality and hashing.
         /// </summary>

@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// hashing and ToJson work from that string, so code handling a wrapper must not read its
     /// fields.
     /// </summary>
-    public class RequestConfigJsonWrapper : RequestConfig, IJsonWrapper
+    public class RequestConfigJsonWrapper : RequestConfig, IJsonWrapper, IEquatable<RequestConfig>
     {
         readonly string _jsonString;
         /// <summary>

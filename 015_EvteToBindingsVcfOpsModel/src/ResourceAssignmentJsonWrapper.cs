@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class for Json object. It is immutable and is mainly used for serialization purposes.
     /// </summary>
-    public class ResourceAssignmentJsonWrapper : ResourceAssignment, IJsonWrapper
+    public class ResourceAssignmentJsonWrapper : ResourceAssignment, IJsonWrapper, IEquatable<ResourceAssignment>
     {
         /// <summary>
         /// The Json string.

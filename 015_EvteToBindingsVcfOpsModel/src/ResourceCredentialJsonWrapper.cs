@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class for Json object. It is immutable and is mainly used for serialization purposes.
     /// </summary>
-    public class ResourceCredentialJsonWrapper : ResourceCredential, IJsonWrapper
+    public class ResourceCredentialJsonWrapper : ResourceCredential, IJsonWrapper, IEquatable<ResourceCredential>
     {
         /// <summary>
         /// The Json string.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a ResourceCredentials model by holding raw JSON text, which ToJson returns
     /// unchanged so the text is sent as given.
     /// </summary>
-    public class ResourceCredentialsJsonWrapper : ResourceCredentials, IJsonWrapper
+    public class ResourceCredentialsJsonWrapper : ResourceCredentials, IJsonWrapper, IEquatable<ResourceCredentials>
     {
         private readonly string _jsonString;
 

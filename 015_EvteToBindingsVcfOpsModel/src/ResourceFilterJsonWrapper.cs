@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw ResourceFilter JSON text, which ToJson returns as is so it overrides the base
     /// serialization.
     /// </summary>
-    public class ResourceFilterJsonWrapper : ResourceFilter, IJsonWrapper
+    public class ResourceFilterJsonWrapper : ResourceFilter, IJsonWrapper, IEquatable<ResourceFilter>
     {
         private readonly string _jsonString;
 

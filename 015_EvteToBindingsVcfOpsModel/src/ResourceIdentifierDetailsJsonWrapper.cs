@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// defines a resource identifier with details.
     /// </summary>
-    public class ResourceIdentifierDetailsJsonWrapper : ResourceIdentifierDetails, IJsonWrapper {
+    public class ResourceIdentifierDetailsJsonWrapper : ResourceIdentifierDetails, IJsonWrapper, IEquatable<ResourceIdentifierDetails> {
         private readonly string _jsonString;
         /// <summary>
         /// Keeps the JSON text exactly as given; the inherited DefaultValue and extension fields

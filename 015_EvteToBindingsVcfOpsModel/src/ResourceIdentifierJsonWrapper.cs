@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Stands in for a ResourceIdentifier whose JSON text is kept verbatim; ToJson, equality and
     /// hashing all work on that text instead of on properties.
     /// </summary>
-    public class ResourceIdentifierJsonWrapper : ResourceIdentifier, IJsonWrapper {
+    public class ResourceIdentifierJsonWrapper : ResourceIdentifier, IJsonWrapper, IEquatable<ResourceIdentifier> {
         private readonly string _jsonString;
         public ResourceIdentifierJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// resource-identifier-type
     /// </summary>
-    public class ResourceIdentifierTypeJsonWrapper : ResourceIdentifierType, IJsonWrapper {
+    public class ResourceIdentifierTypeJsonWrapper : ResourceIdentifierType, IJsonWrapper, IEquatable<ResourceIdentifierType> {
         /// <summary>
         /// Holds the JSON text verbatim; the base fields are never filled in, so base members read
         /// through the base type return null.

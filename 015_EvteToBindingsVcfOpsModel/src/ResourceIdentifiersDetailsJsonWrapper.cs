@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string and returns it unchanged in place of serializing the model's
     /// fields.
     /// </summary>
-    public class ResourceIdentifiersDetailsJsonWrapper : ResourceIdentifiersDetails, IJsonWrapper
+    public class ResourceIdentifiersDetailsJsonWrapper : ResourceIdentifiersDetails, IJsonWrapper, IEquatable<ResourceIdentifiersDetails>
     {
         private readonly string _jsonString;
         public ResourceIdentifiersDetailsJsonWrapper(String jsonString)

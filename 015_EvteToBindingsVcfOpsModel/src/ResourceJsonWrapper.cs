@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A Json represntation of a resource.&lt;br&gt; &lt;b&gt;Note:&lt;/b&gt; Default representation does not contain the dynamic properties of a resource. To get the dynamic properties use ?dynamicProperties&#x3D;true as a request parameter to any resource rest API. 
     /// </summary>
-    public class ResourceJsonWrapper : Resource, IJsonWrapper
+    public class ResourceJsonWrapper : Resource, IJsonWrapper, IEquatable<Resource>
     {
         /// <summary>
         /// Held exactly as given and never parsed. The typed base fields stay unset.

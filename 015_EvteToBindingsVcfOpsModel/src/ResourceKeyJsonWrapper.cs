@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON for a ResourceKey and returns it as-is from ToJson and GetJson, skipping the
     /// per-field serialization.
     /// </summary>
-    public class ResourceKeyJsonWrapper : ResourceKey, IJsonWrapper
+    public class ResourceKeyJsonWrapper : ResourceKey, IJsonWrapper, IEquatable<ResourceKey>
     {
         private readonly string _jsonString;
         public ResourceKeyJsonWrapper(String jsonString)

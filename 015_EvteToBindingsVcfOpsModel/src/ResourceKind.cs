@@ -566,7 +566,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Object used to wrap Json Strings.
     /// </summary>
-    public class ResourceKindJsonWrapper : ResourceKind, IJsonWrapper 
+    public class ResourceKindJsonWrapper : ResourceKind, IJsonWrapper, IEquatable<ResourceKind> 
     {
         private readonly string _jsonString;
 

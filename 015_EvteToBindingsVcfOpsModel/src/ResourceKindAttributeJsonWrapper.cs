@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a ResourceKindAttribute when the body is already a JSON text: ToJson returns
     /// that text unchanged, and the data properties throw NotSupportedException.
     /// </summary>
-    public class ResourceKindAttributeJsonWrapper : ResourceKindAttribute, IJsonWrapper
+    public class ResourceKindAttributeJsonWrapper : ResourceKindAttribute, IJsonWrapper, IEquatable<ResourceKindAttribute>
     {
         /// <summary>
         /// The text is kept exactly as given; it is never parsed or validated.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class to wrap Json string to an instance of ResourceKindAttributes class
     /// </summary>
-    public class ResourceKindAttributesJsonWrapper : ResourceKindAttributes, IJsonWrapper
+    public class ResourceKindAttributesJsonWrapper : ResourceKindAttributes, IJsonWrapper, IEquatable<ResourceKindAttributes>
     { 
         /// <summary>
         /// Kept exactly as given, with no parsing, so malformed or null text is accepted here and

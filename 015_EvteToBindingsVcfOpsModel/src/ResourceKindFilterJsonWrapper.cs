@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class to wrap Json string to an instance of ResourceKindFilter class
     /// </summary>
-    public class ResourceKindFilterJsonWrapper : ResourceKindFilter, IJsonWrapper
+    public class ResourceKindFilterJsonWrapper : ResourceKindFilter, IJsonWrapper, IEquatable<ResourceKindFilter>
     { 
         /// <summary>
         /// The raw JSON text that ToJson, GetJson, Equals and GetHashCode all work from.

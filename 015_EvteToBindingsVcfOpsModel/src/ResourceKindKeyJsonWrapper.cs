@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class to wrap Json string to an instance of ResourceKindKey class
     /// </summary>
-    public class ResourceKindKeyJsonWrapper : ResourceKindKey, IJsonWrapper
+    public class ResourceKindKeyJsonWrapper : ResourceKindKey, IJsonWrapper, IEquatable<ResourceKindKey>
     { 
         /// <summary>
         /// Held as given; any parse failure shows up only where the text is consumed.

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ResourceKindKeyStatsJsonWrapper
     /// </summary>
-    public class ResourceKindKeyStatsJsonWrapper : ResourceKindKeyStats, IJsonWrapper
+    public class ResourceKindKeyStatsJsonWrapper : ResourceKindKeyStats, IJsonWrapper, IEquatable<ResourceKindKeyStats>
     {
         private readonly string _jsonString;
       

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ResourceKindSettingsJsonWrapper
     /// </summary>
-    public class ResourceKindSettingsJsonWrapper : ResourceKindSettings, IJsonWrapper
+    public class ResourceKindSettingsJsonWrapper : ResourceKindSettings, IJsonWrapper, IEquatable<ResourceKindSettings>
     {
         private readonly string _jsonString;
       

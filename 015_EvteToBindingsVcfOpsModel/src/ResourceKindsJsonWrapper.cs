@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This class wraps the Json string returned for List call
     /// Please refer to this class for detail property doc
     /// </summary>
-    public class ResourceKindsJsonWrapper : ResourceKinds, IJsonWrapper
+    public class ResourceKindsJsonWrapper : ResourceKinds, IJsonWrapper, IEquatable<ResourceKinds>
     {
         /// <summary>
         /// Holds the raw JSON as given; it is returned unchanged by ToJson and GetJson and is the

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This class wraps the Json string returned for List call
     /// Please refer to this class for detail property doc
     /// </summary>
-    public class ResourceNameConditionRuleJsonWrapper : ResourceNameConditionRule, IJsonWrapper
+    public class ResourceNameConditionRuleJsonWrapper : ResourceNameConditionRule, IJsonWrapper, IEquatable<ResourceNameConditionRule>
     {
         /// <summary>
         /// Holds the raw JSON as given; equality, hashing and ToJson use only this text.

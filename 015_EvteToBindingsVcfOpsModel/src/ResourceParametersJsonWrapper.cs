@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This class wraps the Json string returned for List call
     /// Please refer to this class for detail property doc
     /// </summary>
-    public class ResourceParametersJsonWrapper : ResourceParameters, IJsonWrapper
+    public class ResourceParametersJsonWrapper : ResourceParameters, IJsonWrapper, IEquatable<ResourceParameters>
     {
         /// <summary>
         /// Holds the raw JSON as given; equality, hashing and ToJson use only this text.

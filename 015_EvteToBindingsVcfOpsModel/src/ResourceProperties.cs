@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A JSON wrapper for ResourceProperties
     /// </summary>
-    public class  ResourcePropertiesJsonWrapper : ResourceProperties, IJsonWrapper
+    public class  ResourcePropertiesJsonWrapper : ResourceProperties, IJsonWrapper, IEquatable<ResourceProperties>
     {
         private readonly String _jsonString;
 

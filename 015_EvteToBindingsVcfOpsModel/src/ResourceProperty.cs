@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A JSON wrapper for ResourceProperty
     /// </summary>
-    public class  ResourcePropertyJsonWrapper : ResourceProperty, IJsonWrapper
+    public class  ResourcePropertyJsonWrapper : ResourceProperty, IJsonWrapper, IEquatable<ResourceProperty>
     {
         private readonly String _jsonString;
 

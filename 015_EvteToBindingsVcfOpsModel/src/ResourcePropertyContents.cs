@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A JSON wrapper for ResourcePropertyContents
     /// </summary>
-    public class  ResourcePropertyContentsJsonWrapper : ResourcePropertyContents, IJsonWrapper
+    public class  ResourcePropertyContentsJsonWrapper : ResourcePropertyContents, IJsonWrapper, IEquatable<ResourcePropertyContents>
     {
         private readonly String _jsonString;
 

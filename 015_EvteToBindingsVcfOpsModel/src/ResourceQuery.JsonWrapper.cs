@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <note>
     /// The properties in these objects return dummy data and cannot be used directly. Only the ToJson can be used.
     /// </note>
-    public class ResourceQueryJsonWrapper : ResourceQuery, IJsonWrapper
+    public class ResourceQueryJsonWrapper : ResourceQuery, IJsonWrapper, IEquatable<ResourceQuery>
     {
         /// <summary>
         /// The wrapped text is kept exactly as passed in and is never parsed or checked, so

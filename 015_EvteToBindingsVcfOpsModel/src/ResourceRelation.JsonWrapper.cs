@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <note>
     /// The properties in these objects return dummy data and cannot be used directly. Only the ToJson can be used.
     /// </note>
-    public class ResourceRelationJsonWrapper : ResourceRelation, IJsonWrapper
+    public class ResourceRelationJsonWrapper : ResourceRelation, IJsonWrapper, IEquatable<ResourceRelation>
     {
         /// <summary>
         /// Holds the caller's JSON as given; see the ResourceQuery wrapper for how null and

@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// A JSON Wrapper class that wraps the JSON inside.
     /// </summary>
-    public class ResourceRelationsJsonWrapper : ResourceRelations, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ResourceRelationsJsonWrapper : ResourceRelations, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<ResourceRelations> {
         /// <summary>
         /// The wrapper stores raw JSON text and takes no part in the typed members of the base
         /// class.

@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// A JSON Wrapper class that wraps the JSON inside.
     /// </summary>
-    public class ResourceRelationshipsQueryJsonWrapper : ResourceRelationshipsQuery, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ResourceRelationshipsQueryJsonWrapper : ResourceRelationshipsQuery, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<ResourceRelationshipsQuery> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of typed fields; every typed property throws, so only
     /// ToJson, GetJson, Equals and GetHashCode can be used.
     /// </summary>
-    public class ResourceSaltStatusJsonWrapper: ResourceSaltStatus, IJsonWrapper
+    public class ResourceSaltStatusJsonWrapper: ResourceSaltStatus, IJsonWrapper, IEquatable<ResourceSaltStatus>
     {
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON for a page of statuses; typed access throws and serialization returns the
     /// stored text.
     /// </summary>
-    public class ResourceSaltStatusesJsonWrapper: ResourceSaltStatuses, IJsonWrapper
+    public class ResourceSaltStatusesJsonWrapper: ResourceSaltStatuses, IJsonWrapper, IEquatable<ResourceSaltStatuses>
     {
         private readonly string _jsonString;
         

@@ -20,7 +20,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     /// <summary> Supports json string wrappers to simplify serialization/deserialization. </summary>
-    public class ResourceSelectionJsonWrapper : ResourceSelection, IJsonWrapper
+    public class ResourceSelectionJsonWrapper : ResourceSelection, IJsonWrapper, IEquatable<ResourceSelection>
     {
         /// <summary>
         /// Holds the raw JSON as given; ToJson, GetJson, equality and hashing all read only this

@@ -20,7 +20,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     /// <summary> Supports json string wrappers to simplify serialization/deserialization. </summary>
-    public class ResourceStatContentJsonWrapper : ResourceStatContent, IJsonWrapper
+    public class ResourceStatContentJsonWrapper : ResourceStatContent, IJsonWrapper, IEquatable<ResourceStatContent>
     {
         /// <summary>
         /// Raw JSON the wrapper stands for; the base fields are never set, so the base flags all

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This holds a raw JSON string in place of parsed fields, so it can be passed wherever a
     /// ResourceStatGroup is expected.
     /// </summary>
-    public class ResourceStatGroupJsonWrapper : ResourceStatGroup, IJsonWrapper {
+    public class ResourceStatGroupJsonWrapper : ResourceStatGroup, IJsonWrapper, IEquatable<ResourceStatGroup> {
 
         /// <summary>
         /// This property is declared without override, so it hides the base property. Code holding

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// This stands in for a ResourceStatGroupList when only the raw JSON text is available.
     /// </summary>
-    public class ResourceStatGroupListJsonWrapper : ResourceStatGroupList, IJsonWrapper {
+    public class ResourceStatGroupListJsonWrapper : ResourceStatGroupList, IJsonWrapper, IEquatable<ResourceStatGroupList> {
 
         /// <summary>
         /// This overrides the virtual base property, so any access throws, even through a

@@ -20,7 +20,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     /// <summary> Supports json string wrappers to simplify serialization/deserialization. </summary>
-    public class ResourceStatJsonWrapper : ResourceStat, IJsonWrapper
+    public class ResourceStatJsonWrapper : ResourceStat, IJsonWrapper, IEquatable<ResourceStat>
     {
         /// <summary>
         /// The only state the wrapper uses; all base properties stay unset, so base methods that

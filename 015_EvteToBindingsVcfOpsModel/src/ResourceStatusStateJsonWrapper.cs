@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON text in place of typed values; only the JSON accessors, equality and hash
     /// code are meaningful, and every typed property throws.
     /// </summary>
-    public class ResourceStatusStateJsonWrapper : ResourceStatusState, IJsonWrapper {
+    public class ResourceStatusStateJsonWrapper : ResourceStatusState, IJsonWrapper, IEquatable<ResourceStatusState> {
     
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// It allows for scenarios where Json strings (or Json fragments) are passed for working with dynamic types or inconsistent behaviour.
     /// Methods or properties within the base class will throw a NotSupportedException if invoked/accessed.
     /// </summary>
-    public class ResourceTagConditionRuleJsonWrapper : ResourceTagConditionRule, IJsonWrapper
+    public class ResourceTagConditionRuleJsonWrapper : ResourceTagConditionRule, IJsonWrapper, IEquatable<ResourceTagConditionRule>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and never parsed, so invalid JSON is only

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Carries a raw JSON text in place of typed values, matching the ResourceStatusState wrapper.
     /// </summary>
-    public class ResourceTagJsonWrapper : ResourceTag, IJsonWrapper {
+    public class ResourceTagJsonWrapper : ResourceTag, IJsonWrapper, IEquatable<ResourceTag> {
     
 
         /// <summary>

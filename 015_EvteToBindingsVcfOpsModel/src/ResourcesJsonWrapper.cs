@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// It allows for scenarios where Json strings (or Json fragments) are passed for working with dynamic types or inconsistent behaviour.
     /// Methods or properties within the base class will throw a NotSupportedException if invoked/accessed.
     /// </summary>
-    public class ResourcesJsonWrapper : Resources, IJsonWrapper
+    public class ResourcesJsonWrapper : Resources, IJsonWrapper, IEquatable<Resources>
     {
         /// <summary>
         /// Raw JSON kept as given and never parsed.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class representing a JSON string. 
     /// </summary>
-    public class ResourcesPropertyContentsJsonWrapper : ResourcesPropertyContents, IJsonWrapper
+    public class ResourcesPropertyContentsJsonWrapper : ResourcesPropertyContents, IJsonWrapper, IEquatable<ResourcesPropertyContents>
     {
         /// <summary>
         /// Held unchanged and never parsed, so ToJson, equality and hashing all work on this exact

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class representing a JSON string. 
     /// </summary>
-    public class ResourcesRelationJsonWrapper : ResourcesRelation, IJsonWrapper
+    public class ResourcesRelationJsonWrapper : ResourcesRelation, IJsonWrapper, IEquatable<ResourcesRelation>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Class representing a JSON string. 
     /// </summary>
-    public class ResourcesStatContentsJsonWrapper : ResourcesStatContents, IJsonWrapper
+    public class ResourcesStatContentsJsonWrapper : ResourcesStatContents, IJsonWrapper, IEquatable<ResourcesStatContents>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper for RoleAssignmentResource, a model object.
     /// </summary>
-    public class RoleAssignmentResourceJsonWrapper : RoleAssignmentResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class RoleAssignmentResourceJsonWrapper : RoleAssignmentResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<RoleAssignmentResource>
     {
         /// <summary>
         /// Gets or Sets _jsonString

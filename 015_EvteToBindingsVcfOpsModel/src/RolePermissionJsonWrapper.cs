@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper for RolePermission, a model object.
     /// </summary>
-    public class RolePermissionJsonWrapper : RolePermission, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class RolePermissionJsonWrapper : RolePermission, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<RolePermission>
     {
         /// <summary>
         /// Gets or Sets _jsonString

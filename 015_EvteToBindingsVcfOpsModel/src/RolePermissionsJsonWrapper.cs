@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// RolePermissionsJsonWrapper Class Doc Comment
     /// </summary>
-    public class RolePermissionsJsonWrapper : RolePermissions, IJsonWrapper
+    public class RolePermissionsJsonWrapper : RolePermissions, IJsonWrapper, IEquatable<RolePermissions>
     {
         #region Properties
 

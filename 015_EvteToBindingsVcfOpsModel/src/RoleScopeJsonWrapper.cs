@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// RoleScopeJsonWrapper Class Doc Comment
     /// </summary>
-    public class RoleScopeJsonWrapper : RoleScope, IJsonWrapper
+    public class RoleScopeJsonWrapper : RoleScope, IJsonWrapper, IEquatable<RoleScope>
     {
         #region Properties
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// RoleSyncComponentJsonWrapper Class Doc Comment
     /// </summary>
-    public class RoleSyncComponentJsonWrapper : RoleSyncComponent, IJsonWrapper
+    public class RoleSyncComponentJsonWrapper : RoleSyncComponent, IJsonWrapper, IEquatable<RoleSyncComponent>
     {
         #region Properties
 

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a raw JSON string instead of parsed fields. Calls through the derived type return that
     /// string, while calls to base members that are not overridden still see empty fields.
     /// </summary>
-    public class RoleSyncComponentsJsonWrapper : RoleSyncComponents, IJsonWrapper
+    public class RoleSyncComponentsJsonWrapper : RoleSyncComponents, IJsonWrapper, System.IEquatable<RoleSyncComponents>
     {
         //Internal Json string container
         private readonly string _jsonString;

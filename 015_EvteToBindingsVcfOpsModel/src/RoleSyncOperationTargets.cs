@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a raw JSON string. Overridden members use the string, and the hidden Targets throws
     /// only when reached through this type.
     /// </summary>
-    public class RoleSyncOperationTargetsJsonWrapper : RoleSyncOperationTargets, IJsonWrapper
+    public class RoleSyncOperationTargetsJsonWrapper : RoleSyncOperationTargets, IJsonWrapper, System.IEquatable<RoleSyncOperationTargets>
     {
         //Internal Json string container
         private readonly string _jsonString;

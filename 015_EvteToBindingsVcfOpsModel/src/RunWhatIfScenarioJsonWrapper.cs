@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class to represent raw json string in Json format
     /// </summary>
-    public class RunWhatIfScenarioJsonWrapper : RunWhatIfScenario, IJsonWrapper
+    public class RunWhatIfScenarioJsonWrapper : RunWhatIfScenario, IJsonWrapper, IEquatable<RunWhatIfScenario>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so ToJson, GetJson, equality

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class to represent raw json string in Json format
     /// </summary>
-    public class SaltTaskDetailsJsonWrapper : SaltTaskDetails, IJsonWrapper
+    public class SaltTaskDetailsJsonWrapper : SaltTaskDetails, IJsonWrapper, IEquatable<SaltTaskDetails>
     {
         /// <summary>
         /// Keeps the raw JSON text as given, unparsed; every override below reads it or refuses

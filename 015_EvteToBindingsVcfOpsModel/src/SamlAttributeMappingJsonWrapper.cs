@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wrapper class for Json string response data.
     /// This class will be used by provider package for reconstructing type specific object from Json string returned by pipeline response during polymorphic deserialization.
     /// </summary>
-    public class SamlAttributeMappingJsonWrapper : SamlAttributeMapping, IJsonWrapper
+    public class SamlAttributeMappingJsonWrapper : SamlAttributeMapping, IJsonWrapper, IEquatable<SamlAttributeMapping>
     {
         /// <summary>
         /// Constructor for the SamlAttributeMappingJsonWrapper class.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wrapper class for Json string response data.
     /// This class will be used by provider package for reconstructing type specific object from Json string returned by pipeline response during polymorphic deserialization.
     /// </summary>
-    public class SamlJitConfigurationJsonWrapper : SamlJitConfiguration, IJsonWrapper
+    public class SamlJitConfigurationJsonWrapper : SamlJitConfiguration, IJsonWrapper, IEquatable<SamlJitConfiguration>
     {
         /// <summary>
         /// Constructor for the SamlJitConfigurationJsonWrapper class.

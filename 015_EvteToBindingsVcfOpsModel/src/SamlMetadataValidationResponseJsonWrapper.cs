@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// IJsonWrapper interface to provide returning underlying json string 
   /// upon request. 
   /// </summary>
-  public class SamlMetadataValidationResponseJsonWrapper : SamlMetadataValidationResponse, IJsonWrapper
+  public class SamlMetadataValidationResponseJsonWrapper : SamlMetadataValidationResponse, IJsonWrapper, IEquatable<SamlMetadataValidationResponse>
   {
     private readonly string _jsonString;
     /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
   /// IJsonWrapper interface to provide returning underlying json string 
   /// upon request. 
   /// </summary>
-  public class SamlXmlMetadataJsonWrapper : SamlXmlMetadata, IJsonWrapper
+  public class SamlXmlMetadataJsonWrapper : SamlXmlMetadata, IJsonWrapper, IEquatable<SamlXmlMetadata>
   {
     private readonly string _jsonString;
     /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Model wrapper to wrap any Json string.
     /// </summary>
-    public class ScheduleJsonWrapper : Schedule, IJsonWrapper
+    public class ScheduleJsonWrapper : Schedule, IJsonWrapper, IEquatable<Schedule>
     {
         /// <summary>
         /// The JSON text as given to the constructor. The Schedule backing fields stay at their

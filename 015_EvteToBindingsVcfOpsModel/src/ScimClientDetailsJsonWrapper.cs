@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// It is a pojo which embedds Json response **AS Is** by wrapping the Json-string. This is required for the content-type unknown response object as well as the content-type JSON response object methods which contains a response object composed using Discriminator.
     /// </summary>
     /// <value>.</value>
-    public class ScimClientDetailsJsonWrapper : ScimClientDetails, IJsonWrapper
+    public class ScimClientDetailsJsonWrapper : ScimClientDetails, IJsonWrapper, IEquatable<ScimClientDetails>
     {
         /// <summary>
         /// Kept exactly as received and never parsed. It is the sole state of the wrapper.

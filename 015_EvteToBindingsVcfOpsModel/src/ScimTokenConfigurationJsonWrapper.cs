@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a ready JSON string so it can travel where a ScimTokenConfiguration is expected;
     /// ToJson and GetJson return that string unchanged.
     /// </summary>
-    public class ScimTokenConfigurationJsonWrapper : ScimTokenConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ScimTokenConfigurationJsonWrapper : ScimTokenConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ScimTokenConfiguration>
     {
         #region EvteTo.Binding.OpenApi.Model.IJsonWrapper Members
 

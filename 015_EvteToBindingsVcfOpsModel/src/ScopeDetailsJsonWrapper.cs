@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// Stands in for a ScopeDetails whose JSON is kept verbatim as received, so it can be passed
 	/// anywhere a ScopeDetails is expected without parsing or re-serializing it.
 	/// </summary>
-	public class ScopeDetailsJsonWrapper : ScopeDetails, IJsonWrapper {
+	public class ScopeDetailsJsonWrapper : ScopeDetails, IJsonWrapper, IEquatable<ScopeDetails> {
 		/// <summary>
 		/// Set once by the constructor and returned as is by ToJson and GetJson. Equality and the
 		/// hash code are both based on it.

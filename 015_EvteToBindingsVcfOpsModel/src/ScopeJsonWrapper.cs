@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps a ready JSON string in place of a Scope; ToJson and GetJson return it unchanged.
     /// </summary>
-    public class ScopeJsonWrapper : Scope, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ScopeJsonWrapper : Scope, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Scope>
     {
         #region EvteTo.Binding.OpenApi.Model.IJsonWrapper Members
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// Stands in for a ScopesDetails whose JSON is kept verbatim. Serialization returns the stored
 	/// text instead of building it from properties.
 	/// </summary>
-	public class ScopesDetailsJsonWrapper : ScopesDetails, IJsonWrapper {
+	public class ScopesDetailsJsonWrapper : ScopesDetails, IJsonWrapper, IEquatable<ScopesDetails> {
 		private readonly string _jsonString;
 
 		/// <summary>

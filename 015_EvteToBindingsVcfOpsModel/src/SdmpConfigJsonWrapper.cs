@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// SdmpConfig is expected and sent as-is. Every typed property throws, and only ToJson,
     /// GetJson, equality and hashing use the stored text.
     /// </summary>
-    public class SdmpConfigJsonWrapper : SdmpConfig , IJsonWrapper
+    public class SdmpConfigJsonWrapper : SdmpConfig , IJsonWrapper, IEquatable<SdmpConfig>
     {
         private readonly string _jsonString;
         

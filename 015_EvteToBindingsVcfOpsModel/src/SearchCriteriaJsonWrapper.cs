@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a SearchCriteria whose body is already JSON text. Key and Value throw, and
     /// only ToJson, GetJson, equality and hashing use the stored text.
     /// </summary>
-    public class SearchCriteriaJsonWrapper : SearchCriteria , IJsonWrapper
+    public class SearchCriteriaJsonWrapper : SearchCriteria , IJsonWrapper, IEquatable<SearchCriteria>
     {
         private readonly string _jsonString;
         

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Sends pre-built JSON in place of a ServiceConfigurationDeleteParameter. The hidden
     /// properties throw only when accessed through this type.
     /// </summary>
-    public class ServiceConfigurationDeleteParameterJsonWrapper : ServiceConfigurationDeleteParameter, IJsonWrapper
+    public class ServiceConfigurationDeleteParameterJsonWrapper : ServiceConfigurationDeleteParameter, IJsonWrapper, IEquatable<ServiceConfigurationDeleteParameter>
     {
         private readonly string _jsonString;
 

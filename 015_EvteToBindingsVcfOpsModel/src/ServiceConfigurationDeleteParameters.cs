@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
     }
 
-    public class ServiceConfigurationDeleteParametersJsonWrapper : ServiceConfigurationDeleteParameters, IJsonWrapper {
+    public class ServiceConfigurationDeleteParametersJsonWrapper : ServiceConfigurationDeleteParameters, IJsonWrapper, System.IEquatable<ServiceConfigurationDeleteParameters> {
         private readonly string _jsonString;
         public ServiceConfigurationDeleteParametersJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// not overridden, so calls through a ServiceConfiguration reference reach the base properties,
     /// which stay unset.
     /// </summary>
-    public class ServiceConfigurationJsonWrapper : ServiceConfiguration, IJsonWrapper
+    public class ServiceConfigurationJsonWrapper : ServiceConfiguration, IJsonWrapper, IEquatable<ServiceConfiguration>
     {
         private readonly string _jsonString;
 

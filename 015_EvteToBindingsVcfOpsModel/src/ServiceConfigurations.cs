@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
     }
 
-    public class ServiceConfigurationsJsonWrapper : ServiceConfigurations, IJsonWrapper {
+    public class ServiceConfigurationsJsonWrapper : ServiceConfigurations, IJsonWrapper, System.IEquatable<ServiceConfigurations> {
         private readonly string _jsonString;
         public ServiceConfigurationsJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
     }
 
-    public class ServiceConfigurationsParametersJsonWrapper : ServiceConfigurationsParameters, IJsonWrapper {
+    public class ServiceConfigurationsParametersJsonWrapper : ServiceConfigurationsParameters, IJsonWrapper, System.IEquatable<ServiceConfigurationsParameters> {
         private readonly string _jsonString;
         public ServiceConfigurationsParametersJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -459,7 +459,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// ServiceDetails
     /// </summary>
-    public class ServiceDetailsJsonWrapper : ServiceDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ServiceDetailsJsonWrapper : ServiceDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ServiceDetails>
     {
         private readonly string _jsonString;
         /// <summary>

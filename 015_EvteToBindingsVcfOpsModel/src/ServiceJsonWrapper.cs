@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a Service when only its JSON text is available: ToJson returns that text
     /// unchanged, and every data property it overrides or hides throws.
     /// </summary>
-    public class ServiceJsonWrapper : Service, IJsonWrapper
+    public class ServiceJsonWrapper : Service, IJsonWrapper, IEquatable<Service>
     {
         private readonly string _jsonString;
 

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Services
     /// </summary>
-    public class ServicesJsonWrapper : Services, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ServicesJsonWrapper : Services, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Services>
     {
         private readonly string _jsonString;
 

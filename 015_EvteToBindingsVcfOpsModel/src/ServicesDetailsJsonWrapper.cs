@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 /// A wrapper class that acts as a place holder for server response when we get HTTP 200 with content type as Json
 /// This object stores the json string as a place-holder and returns it in ToJson operation 
 /// </summary>
-public class ServicesDetailsJsonWrapper : ServicesDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class ServicesDetailsJsonWrapper : ServicesDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ServicesDetails>
 {
   private readonly string _jsonString;
   public  ServicesDetailsJsonWrapper(string jsonString)

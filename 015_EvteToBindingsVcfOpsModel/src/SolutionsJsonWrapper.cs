@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds one raw JSON text for a Solutions value. Serialization, equality and hashing all work
     /// from that text, so none of the typed members are used.
     /// </summary>
-    public class SolutionsJsonWrapper : Solutions, IJsonWrapper
+    public class SolutionsJsonWrapper : Solutions, IJsonWrapper, IEquatable<Solutions>
     {
         /// <summary>
         /// Kept exactly as given to the constructor.

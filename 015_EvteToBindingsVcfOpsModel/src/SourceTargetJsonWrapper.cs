@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds the raw JSON text of a SourceTarget in place of typed fields. ToJson returns that text
     /// unchanged instead of reserializing.
     /// </summary>
-    public class SourceTargetJsonWrapper : SourceTarget, IJsonWrapper
+    public class SourceTargetJsonWrapper : SourceTarget, IJsonWrapper, IEquatable<SourceTarget>
     {
         /// <summary>
         /// Null is accepted by the constructor.

@@ -481,7 +481,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// A class represents the json wrapper of the model class SsoRealm.
     /// This is used by the SDK internally.
     /// </summary>
-    public class SsoRealmJsonWrapper : SsoRealm, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SsoRealmJsonWrapper : SsoRealm, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SsoRealm>
     {
 
         /// <summary>

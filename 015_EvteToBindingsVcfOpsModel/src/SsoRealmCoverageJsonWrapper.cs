@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a raw JSON string as an SsoRealmCoverage so it can be passed wherever that type is
     /// expected. The text is never parsed, and every typed property throws NotSupportedException.
     /// </summary>
-    public  class SsoRealmCoverageJsonWrapper : SsoRealmCoverage, IJsonWrapper
+    public  class SsoRealmCoverageJsonWrapper : SsoRealmCoverage, IJsonWrapper, IEquatable<SsoRealmCoverage>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a raw JSON string as an SsoRealmCreationRequest, so ToJson yields that text instead of
     /// serializing properties.
     /// </summary>
-    public  class SsoRealmCreationRequestJsonWrapper : SsoRealmCreationRequest, IJsonWrapper
+    public  class SsoRealmCreationRequestJsonWrapper : SsoRealmCreationRequest, IJsonWrapper, IEquatable<SsoRealmCreationRequest>
     {
         private readonly string _jsonString;
 

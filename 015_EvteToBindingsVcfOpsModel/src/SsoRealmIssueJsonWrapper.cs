@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wraps a raw JSON string as an SsoRealmIssue. The issue fields are never read from it.
     /// </summary>
-    public  class SsoRealmIssueJsonWrapper : SsoRealmIssue, IJsonWrapper
+    public  class SsoRealmIssueJsonWrapper : SsoRealmIssue, IJsonWrapper, IEquatable<SsoRealmIssue>
     {
         private readonly string _jsonString;
 

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds raw JSON text and hands it back unchanged instead of serializing fields.
     /// </summary>
-    public class StatKeyJsonWrapper : StatKey, IJsonWrapper
+    public class StatKeyJsonWrapper : StatKey, IJsonWrapper, IEquatable<StatKey>
     {
         private readonly string _jsonString = null;
 

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds raw JSON text and hands it back unchanged instead of serializing the list.
     /// </summary>
-    public class StatKeysJsonWrapper : StatKeys, IJsonWrapper
+    public class StatKeysJsonWrapper : StatKeys, IJsonWrapper, IEquatable<StatKeys>
     {
         private readonly string _jsonString = null;
 

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds raw JSON text and hands it back unchanged instead of serializing the list.
     /// </summary>
-    public class StatListJsonWrapper : StatList, IJsonWrapper
+    public class StatListJsonWrapper : StatList, IJsonWrapper, IEquatable<StatList>
     {
         private readonly string _jsonString = null;
 

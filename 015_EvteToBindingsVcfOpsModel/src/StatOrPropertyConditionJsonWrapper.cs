@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a condition whose JSON is already known: ToJson returns the stored text as is,
     /// and the typed properties cannot be used.
     /// </summary>
-    public class StatOrPropertyConditionJsonWrapper : StatOrPropertyCondition, IJsonWrapper
+    public class StatOrPropertyConditionJsonWrapper : StatOrPropertyCondition, IJsonWrapper, IEquatable<StatOrPropertyCondition>
     {
         private readonly string _jsonString;
 

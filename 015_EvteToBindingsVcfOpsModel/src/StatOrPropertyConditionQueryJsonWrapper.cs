@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a query as fixed JSON text; ToJson returns the text, and the typed properties are not
     /// available.
     /// </summary>
-    public class StatOrPropertyConditionQueryJsonWrapper : StatOrPropertyConditionQuery, IJsonWrapper
+    public class StatOrPropertyConditionQueryJsonWrapper : StatOrPropertyConditionQuery, IJsonWrapper, IEquatable<StatOrPropertyConditionQuery>
     {
         private readonly string _jsonString;
 

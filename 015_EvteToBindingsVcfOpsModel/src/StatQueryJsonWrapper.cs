@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Stat-query
     /// </summary>
-    public class StatQueryJsonWrapper : StatQuery, IJsonWrapper
+    public class StatQueryJsonWrapper : StatQuery, IJsonWrapper, IEquatable<StatQuery>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed or checked.

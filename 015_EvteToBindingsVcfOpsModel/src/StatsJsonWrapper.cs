@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is combination of the underlying series data such as Timestamps, StatValue list and Data value. It also has the metadata the represents the rollup type for the stat values and informating about threshold data. It will also hold the series of data for manual threshold data available. Certain UI specific information about the skip dates is also present in this structure. 
     /// </summary>
-    public class StatsJsonWrapper : Stats, IJsonWrapper
+    public class StatsJsonWrapper : Stats, IJsonWrapper, IEquatable<Stats>
     {   
         /// <summary>
         /// The raw JSON text is kept as given and returned unchanged by ToJson and GetJson; no
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override bool Equals(object input)
         {
             // Routes to the new Equals(Stats) below only because the call is made on this concrete
-            // type; calls through IEquatable<Stats> reach the base Stats.Equals.
+            // type.
             return this.Equals(input as Stats);
         }
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JSON wrapper for StatsOfResource
     /// </summary>
-    public class StatsOfResourceJsonWrapper : StatsOfResource, IJsonWrapper
+    public class StatsOfResourceJsonWrapper : StatsOfResource, IJsonWrapper, IEquatable<StatsOfResource>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JSON wrapper for StatsOfResources
     /// </summary>
-    public class StatsOfResourcesJsonWrapper : StatsOfResources, IJsonWrapper
+    public class StatsOfResourcesJsonWrapper : StatsOfResources, IJsonWrapper, IEquatable<StatsOfResources>
     {
         private readonly string _jsonString;
         /// <summary>

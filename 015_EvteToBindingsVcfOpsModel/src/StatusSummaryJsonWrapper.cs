@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JSON wrapper for StatusSummary
     /// </summary>
-    public class StatusSummaryJsonWrapper : StatusSummary, IJsonWrapper
+    public class StatusSummaryJsonWrapper : StatusSummary, IJsonWrapper, IEquatable<StatusSummary>
     {
         /// <summary>
         /// The raw JSON text held unchanged; the wrapper's identity, output and hash all come only

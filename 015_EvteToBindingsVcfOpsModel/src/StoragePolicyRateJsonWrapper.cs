@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// value of type StoragePolicyRate. This allows the consumer to deserialize the HTTP response
     /// later if desired, instead of immediately upon completion of HTTP operation.
     /// </summary>
-    public class StoragePolicyRateJsonWrapper : StoragePolicyRate, IJsonWrapper
+    public class StoragePolicyRateJsonWrapper : StoragePolicyRate, IJsonWrapper, IEquatable<StoragePolicyRate>
     {
         #region Fields
         private readonly string _jsonString;

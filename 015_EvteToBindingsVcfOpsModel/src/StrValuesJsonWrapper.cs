@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// value of type StrValues. This allows the consumer to deserialize the HTTP response
     /// later if desired, instead of immediately upon completion of HTTP operation.
     /// </summary>
-    public class StrValuesJsonWrapper : StrValues, IJsonWrapper
+    public class StrValuesJsonWrapper : StrValues, IJsonWrapper, IEquatable<StrValues>
     {
         #region Fields
         private readonly string _jsonString;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper object around the JSON payload.
     /// </summary>
-    public class StringPropertyConditionJsonWrapper : StringPropertyCondition, IJsonWrapper
+    public class StringPropertyConditionJsonWrapper : StringPropertyCondition, IJsonWrapper, IEquatable<StringPropertyCondition>
     {
         /// <summary>
         /// Held verbatim and never parsed or checked, so ToJson and GetJson return exactly what was

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper object around the JSON payload.
     /// </summary>
-    public class SubMeteringBillJsonWrapper : SubMeteringBill, IJsonWrapper
+    public class SubMeteringBillJsonWrapper : SubMeteringBill, IJsonWrapper, IEquatable<SubMeteringBill>
     {
         /// <summary>
         /// Held verbatim; the payload is never parsed, so its content need not match this type.

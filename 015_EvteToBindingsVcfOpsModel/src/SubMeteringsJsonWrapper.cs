@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper object around the JSON payload.
     /// </summary>
-    public class SubMeteringsJsonWrapper : SubMeterings, IJsonWrapper
+    public class SubMeteringsJsonWrapper : SubMeterings, IJsonWrapper, IEquatable<SubMeterings>
     {
         /// <summary>
         /// Stored as given and never parsed or checked; returned as-is by ToJson.

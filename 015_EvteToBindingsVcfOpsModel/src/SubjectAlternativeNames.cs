@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a raw JSON string in place of typed values. Every hidden property throws, and ToJson
     /// returns the string unchanged.
     /// </summary>
-    public class SubjectAlternativeNamesJsonWrapper : SubjectAlternativeNames, IJsonWrapper
+    public class SubjectAlternativeNamesJsonWrapper : SubjectAlternativeNames, IJsonWrapper, IEquatable<SubjectAlternativeNames>
     {
         private readonly string _jsonString;
 

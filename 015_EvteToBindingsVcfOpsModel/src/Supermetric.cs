@@ -391,7 +391,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a raw JSON string in place of typed values. Every hidden property throws, ToJson
     /// returns the string unchanged, and Validate reports nothing.
     /// </summary>
-    public class SupermetricJsonWrapper : Supermetric, IJsonWrapper
+    public class SupermetricJsonWrapper : Supermetric, IJsonWrapper, IEquatable<Supermetric>
     {
         private readonly string _jsonString;
 

@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// All properties of the former normal class
     /// </summary>
-    public class SupermetricsJsonWrapper : Supermetrics, IJsonWrapper {
+    public class SupermetricsJsonWrapper : Supermetrics, IJsonWrapper, IEquatable<Supermetrics> {
         /// <summary>
         /// This is the raw JSON supplied at construction. It is never parsed, so the inherited
         /// typed properties stay unset.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a symptom definition as raw JSON text. Serializing, comparing and hashing use only the
     /// stored string, and the property members throw NotSupportedException.
     /// </summary>
-    public class SymptomDefinitionJsonWrapper: SymptomDefinition, IJsonWrapper
+    public class SymptomDefinitionJsonWrapper: SymptomDefinition, IJsonWrapper, IEquatable<SymptomDefinition>
     {
         private readonly string _jsonString;
 

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries raw JSON text unchanged. The properties inherited from the base class are hidden,
     /// and any access throws.
     /// </summary>
-    public class SymptomDefinitionsJsonWrapper : SymptomDefinitions, IJsonWrapper
+    public class SymptomDefinitionsJsonWrapper : SymptomDefinitions, IJsonWrapper, IEquatable<SymptomDefinitions>
     {
         private readonly string _jsonString;
         public SymptomDefinitionsJsonWrapper(string jsonString)

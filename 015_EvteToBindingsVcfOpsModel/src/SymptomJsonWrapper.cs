@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// needed. Serializing, comparing and hashing all go through the stored string, and the symptom
     /// properties throw NotSupportedException when read or written.
     /// </summary>
-    public class SymptomJsonWrapper: Symptom, IJsonWrapper
+    public class SymptomJsonWrapper: Symptom, IJsonWrapper, IEquatable<Symptom>
     {
         /// <summary>
         /// The text as passed to the constructor. It is returned unchanged by ToJson and GetJson,

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This class is a wrapper for accepting the Json string.
     /// Users can choose to use the SymptomQuery class directly instead of this wrapper if prefer.
     /// </summary>
-    public class SymptomQueryJsonWrapper : SymptomQuery, IJsonWrapper
+    public class SymptomQueryJsonWrapper : SymptomQuery, IJsonWrapper, IEquatable<SymptomQuery>
     {
         /// <summary>
         /// Raw JSON text given to the constructor. ToJson and GetJson return it unchanged, and

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This object will not be used for any of the front end operations. Only used for Serialize and Deserialize operation of API request body and Response
     /// </summary>
 
-    public class SymptomSetJsonWrapper : SymptomSet, IJsonWrapper
+    public class SymptomSetJsonWrapper : SymptomSet, IJsonWrapper, IEquatable<SymptomSet>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is returned verbatim by ToJson and GetJson and

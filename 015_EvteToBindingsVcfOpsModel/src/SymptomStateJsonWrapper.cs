@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This object will not be used for any of the front end operations. Only used for Serialize and Deserialize operation of API request body and Response
     /// </summary>
 
-    public class SymptomStateJsonWrapper : SymptomState, IJsonWrapper
+    public class SymptomStateJsonWrapper : SymptomState, IJsonWrapper, IEquatable<SymptomState>
     {
         /// <summary>
         /// The raw JSON text returned as the body; equality and hashing are based on it.

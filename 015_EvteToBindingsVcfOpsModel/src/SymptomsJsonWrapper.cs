@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This object will not be used for any of the front end operations. Only used for Serialize and Deserialize operation of API request body and Response
     /// </summary>
 
-    public class SymptomsJsonWrapper : Symptoms, IJsonWrapper
+    public class SymptomsJsonWrapper : Symptoms, IJsonWrapper, IEquatable<Symptoms>
     {
         /// <summary>
         /// The raw JSON text; it drives ToJson, GetJson, equality and hashing.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper of SystemAuditObject.
     /// </summary>
-    public class SystemAuditObjectJsonWrapper : SystemAuditObject, IJsonWrapper
+    public class SystemAuditObjectJsonWrapper : SystemAuditObject, IJsonWrapper, IEquatable<SystemAuditObject>
     {
         /// <summary>
         /// Raw JSON text held as given; none of the inherited fields are filled from it.

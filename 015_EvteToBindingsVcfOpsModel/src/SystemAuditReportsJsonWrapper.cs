@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper of SystemAuditReports.
     /// </summary>
-    public class SystemAuditReportsJsonWrapper : SystemAuditReports, IJsonWrapper
+    public class SystemAuditReportsJsonWrapper : SystemAuditReports, IJsonWrapper, IEquatable<SystemAuditReports>
     {
         /// <summary>
         /// The JSON text kept exactly as passed in.

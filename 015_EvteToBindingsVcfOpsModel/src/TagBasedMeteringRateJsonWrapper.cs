@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A vROps internal representation of what a Tag based policy object is.  Metering is driven by the Tag based policy applied to the objects.
     // </summary>
-    public class TagBasedMeteringRateJsonWrapper : TagBasedMeteringRate, IJsonWrapper
+    public class TagBasedMeteringRateJsonWrapper : TagBasedMeteringRate, IJsonWrapper, IEquatable<TagBasedMeteringRate>
     {
         /// <summary>
         /// Internal Json string.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// vROps internal representation of what a rate object is
     // </summary>
-    public class TagBasedRateJsonWrapper : TagBasedRate, IJsonWrapper
+    public class TagBasedRateJsonWrapper : TagBasedRate, IJsonWrapper, IEquatable<TagBasedRate>
     {
         /// <summary>
         /// Internal Json string.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// vROps representation of what a tag grouping is.
     // </summary>
-    public class TagGroupJsonWrapper : TagGroup, IJsonWrapper
+    public class TagGroupJsonWrapper : TagGroup, IJsonWrapper, IEquatable<TagGroup>
     {
         /// <summary>
         /// Internal Json string.

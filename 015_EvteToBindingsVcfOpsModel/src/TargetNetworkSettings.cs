@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Note: Either Json String property or any individual property of TargetNetworkSettings is required to create the Request object.
     /// If both are populated, Json string is considered.
     /// </summary>
-    public class TargetNetworkSettingsJsonWrapper : TargetNetworkSettings, IJsonWrapper
+    public class TargetNetworkSettingsJsonWrapper : TargetNetworkSettings, IJsonWrapper, IEquatable<TargetNetworkSettings>
     {
         /// <summary>
         /// Returned as-is by ToJson and GetJson. The text is never parsed or checked here.

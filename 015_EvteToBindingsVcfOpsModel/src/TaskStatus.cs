@@ -451,7 +451,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Note: Either Json String property or any individual property of TaskStatus is required to create the Request object.
     /// If both are populated, Json string is considered.
     /// </summary>
-    public class TaskStatusJsonWrapper : TaskStatus, IJsonWrapper
+    public class TaskStatusJsonWrapper : TaskStatus, IJsonWrapper, IEquatable<TaskStatus>
     {
         /// <summary>
         /// Returned verbatim by ToJson and GetJson. It is never parsed or checked.

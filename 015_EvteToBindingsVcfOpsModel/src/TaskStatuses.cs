@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// TaskStatuses JSON wrapper
     /// </summary>
   
-    public class TaskStatusesJsonWrapper : TaskStatuses, IJsonWrapper  {
+    public class TaskStatusesJsonWrapper : TaskStatuses, IJsonWrapper, IEquatable<TaskStatuses> {
         readonly string _jsonString;
 
         public TaskStatusesJsonWrapper(string jsonString) {

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Template content required to persist reports JSON wrapper
     /// </summary>
   
-    public class TemplateContentConfigJsonWrapper : TemplateContentConfig, IJsonWrapper  {
+    public class TemplateContentConfigJsonWrapper : TemplateContentConfig, IJsonWrapper, IEquatable<TemplateContentConfig> {
         readonly string _jsonString;
 
         public TemplateContentConfigJsonWrapper(string jsonString) {

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This class is used to wrap Json string
     /// </summary>
-    public class TemplatePropertyJsonWrapper : TemplateProperty, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TemplatePropertyJsonWrapper : TemplateProperty, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TemplateProperty>
     {
         /// <summary>
         /// Json string provided in constructor

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class TokenExchangeRequestJsonWrapper : TokenExchangeRequest, IJsonWrapper
+    public class TokenExchangeRequestJsonWrapper : TokenExchangeRequest, IJsonWrapper, IEquatable<TokenExchangeRequest>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class TokenExchangeResponseJsonWrapper : TokenExchangeResponse, IJsonWrapper
+    public class TokenExchangeResponseJsonWrapper : TokenExchangeResponse, IJsonWrapper, IEquatable<TokenExchangeResponse>
     {
         private readonly string _jsonString;
 

@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json Wrapper Object for serialization
     /// </summary>
-    public class TraversalSpecInstanceJsonWrapper : TraversalSpecInstance, IJsonWrapper
+    public class TraversalSpecInstanceJsonWrapper : TraversalSpecInstance, IJsonWrapper, IEquatable<TraversalSpecInstance>
     {
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class TraversalSpecJsonWrapper : TraversalSpec, IJsonWrapper
+    public class TraversalSpecJsonWrapper : TraversalSpec, IJsonWrapper, IEquatable<TraversalSpec>
     {
         private readonly string _jsonString;
 

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json Wrapper Object for serialization
     /// </summary>
-    public class TraversalSpecsJsonWrapper : TraversalSpecs, IJsonWrapper
+    public class TraversalSpecsJsonWrapper : TraversalSpecs, IJsonWrapper, IEquatable<TraversalSpecs>
     {
 
         /// <summary>

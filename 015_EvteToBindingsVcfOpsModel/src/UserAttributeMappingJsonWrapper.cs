@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a UserAttributeMapping whose JSON text is already built, so it can go where
     /// that type is expected.
     /// </summary>
-    public class UserAttributeMappingJsonWrapper : UserAttributeMapping, IJsonWrapper
+    public class UserAttributeMappingJsonWrapper : UserAttributeMapping, IJsonWrapper, IEquatable<UserAttributeMapping>
     {
         private readonly string _jsonString;
 

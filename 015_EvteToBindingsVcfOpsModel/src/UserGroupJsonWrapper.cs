@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Stands in for a UserGroup whose JSON text is already built and is returned as-is by ToJson.
     /// </summary>
-    public class UserGroupJsonWrapper : UserGroup, IJsonWrapper
+    public class UserGroupJsonWrapper : UserGroup, IJsonWrapper, IEquatable<UserGroup>
     {
         private readonly string _jsonString;
 

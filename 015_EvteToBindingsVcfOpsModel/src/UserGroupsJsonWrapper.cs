@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This is wrapper object for Json Strings.
     /// It makes the serialize and deserialize operations fast.
     /// </summary>
-    public class UserGroupsJsonWrapper : UserGroups, IJsonWrapper {
+    public class UserGroupsJsonWrapper : UserGroups, IJsonWrapper, IEquatable<UserGroups> {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson and GetJson hand it back unchanged, so no
         /// serializer runs on this path.

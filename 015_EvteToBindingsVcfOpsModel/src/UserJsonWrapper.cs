@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// User wrapper of JSON string
     /// </summary>
-    public class UserJsonWrapper: User, IJsonWrapper {
+    public class UserJsonWrapper: User, IJsonWrapper, IEquatable<User> {
 
         /// <summary>
         /// The raw JSON text as supplied; it is never parsed or checked here.

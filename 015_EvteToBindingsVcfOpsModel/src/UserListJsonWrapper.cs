@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This is wrapper object for Json Strings.
     /// It makes the serialize and deserialize operations fast.
     /// </summary>
-    public class UserListJsonWrapper : UserList, IJsonWrapper {
+    public class UserListJsonWrapper : UserList, IJsonWrapper, IEquatable<UserList> {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson and GetJson return it unchanged without
         /// serializing.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// This is wrapper object for Json Strings.
     /// It makes the serialize and deserialize operations fast.
     /// </summary>
-    public class UserRoleJsonWrapper : UserRole, IJsonWrapper {
+    public class UserRoleJsonWrapper : UserRole, IJsonWrapper, IEquatable<UserRole> {
         /// <summary>
         /// Keeps the JSON text as given; ToJson and GetJson return it unchanged, skipping the
         /// serializer.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Represents list of user roles.
     /// </summary>
-    public class UserRolesJsonWrapper : UserRoles, IJsonWrapper {
+    public class UserRolesJsonWrapper : UserRoles, IJsonWrapper, IEquatable<UserRoles> {
 
         /// <summary>
         /// Holds the raw JSON exactly as passed in; the typed members of the base are never filled.

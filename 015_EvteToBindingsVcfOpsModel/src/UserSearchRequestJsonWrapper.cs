@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Represents searching user in external IDP.
     /// </summary>
-    public class UserSearchRequestJsonWrapper : UserSearchRequest, IJsonWrapper {
+    public class UserSearchRequestJsonWrapper : UserSearchRequest, IJsonWrapper, IEquatable<UserSearchRequest> {
 
         /// <summary>
         /// The only state this wrapper uses; the inherited fields stay unset.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a UserSearchResponse whose JSON text is already known, so the text is passed
     /// on as is and never rebuilt from properties.
     /// </summary>
-    public class UserSearchResponseJsonWrapper : UserSearchResponse, IJsonWrapper
+    public class UserSearchResponseJsonWrapper : UserSearchResponse, IJsonWrapper, IEquatable<UserSearchResponse>
     {
         private readonly string _jsonString;
         public UserSearchResponseJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Holds prebuilt JSON for a UserSearchResponses. ToJson returns that text as is.
     /// </summary>
-    public class UserSearchResponsesJsonWrapper : UserSearchResponses, IJsonWrapper
+    public class UserSearchResponsesJsonWrapper : UserSearchResponses, IJsonWrapper, IEquatable<UserSearchResponses>
     {
         private readonly string _jsonString;
         public UserSearchResponsesJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Carries a UsergroupSearchRequest as fixed JSON text. Domain and Name are never read from it.
     /// </summary>
-    public class UsergroupSearchRequestJsonWrapper : UsergroupSearchRequest, IJsonWrapper
+    public class UsergroupSearchRequestJsonWrapper : UsergroupSearchRequest, IJsonWrapper, IEquatable<UsergroupSearchRequest>
     {
         private readonly string _jsonString;
         public UsergroupSearchRequestJsonWrapper(string jsonString)

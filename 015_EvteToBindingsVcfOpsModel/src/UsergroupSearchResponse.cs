@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds raw JSON text in place of parsed fields. Every typed property throws, and ToJson
     /// returns the stored text unchanged.
     /// </summary>
-    public class UsergroupSearchResponseJsonWrapper : UsergroupSearchResponse, IJsonWrapper{
+    public class UsergroupSearchResponseJsonWrapper : UsergroupSearchResponse, IJsonWrapper, System.IEquatable<UsergroupSearchResponse>{
         private readonly string _jsonString;
         public UsergroupSearchResponseJsonWrapper(string jsonString){
             this._jsonString = jsonString;

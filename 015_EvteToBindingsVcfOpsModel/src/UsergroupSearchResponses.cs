@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Raw-JSON counterpart of UsergroupSearchResponses; the list property throws, and equality
     /// works on the stored text.
     /// </summary>
-    public class UsergroupSearchResponsesJsonWrapper : UsergroupSearchResponses, IJsonWrapper{
+    public class UsergroupSearchResponsesJsonWrapper : UsergroupSearchResponses, IJsonWrapper, System.IEquatable<UsergroupSearchResponses>{
         private readonly string _jsonString;
         public UsergroupSearchResponsesJsonWrapper(string jsonString){
             this._jsonString = jsonString;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// A wrapper of Json string, provides a view of it as a C# class 
     /// </summary>
-    public class UsernamePasswordJsonWrapper  : UsernamePassword, IJsonWrapper
+    public class UsernamePasswordJsonWrapper  : UsernamePassword, IJsonWrapper, IEquatable<UsernamePassword>
     {
 
         /// <summary>

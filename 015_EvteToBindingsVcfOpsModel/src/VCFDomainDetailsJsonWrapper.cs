@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class should be used when you need to deserialize generic JSON structure into the object.
     /// </summary>
-    public class VCFDomainDetailsJsonWrapper :  VCFDomainDetails, IJsonWrapper
+    public class VCFDomainDetailsJsonWrapper :  VCFDomainDetails, IJsonWrapper, IEquatable<VCFDomainDetails>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. It is never parsed, so its content is not checked

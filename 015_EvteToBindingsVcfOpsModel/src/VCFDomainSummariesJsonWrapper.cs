@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper class should be used when you need to deserialize generic JSON structure into the object.
     /// </summary>
-    public class VCFDomainSummariesJsonWrapper :  VCFDomainSummaries, IJsonWrapper
+    public class VCFDomainSummariesJsonWrapper :  VCFDomainSummaries, IJsonWrapper, IEquatable<VCFDomainSummaries>
     {
         /// <summary>
         /// Raw JSON text, kept unparsed and returned as it is.

@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Carries raw JSON verbatim in place of typed fields; equality, hashing and ToJson work only
     /// on the stored string.
     /// </summary>
-    public class VCFDomainSummaryJsonWrapper : VCFDomainSummary, IJsonWrapper {
+    public class VCFDomainSummaryJsonWrapper : VCFDomainSummary, IJsonWrapper, IEquatable<VCFDomainSummary> {
         private readonly string _jsonString;
 
         public VCFDomainSummaryJsonWrapper(string jsonString) {

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds raw JSON in place of typed fields; it never calls the base Validate.
     /// </summary>
-    public class VCFDomainVcenterJsonWrapper : VCFDomainVcenter, IJsonWrapper {
+    public class VCFDomainVcenterJsonWrapper : VCFDomainVcenter, IJsonWrapper, IEquatable<VCFDomainVcenter> {
         private readonly string _jsonString;
 
         public VCFDomainVcenterJsonWrapper(string jsonString) {

@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json string wrapper for parameter that does not modelled correctly in specification
     /// </summary>
-    public class VCFIntegrationJsonWrapper : VCFIntegration, IJsonWrapper
+    public class VCFIntegrationJsonWrapper : VCFIntegration, IJsonWrapper, IEquatable<VCFIntegration>
     {
         private readonly string _jsonString;
 

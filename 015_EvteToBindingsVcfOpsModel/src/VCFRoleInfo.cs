@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json string wrapper for parameter that does not modelled correctly in specification
     /// </summary>
-    public class VCFRoleInfoJsonWrapper : VCFRoleInfo, IJsonWrapper
+    public class VCFRoleInfoJsonWrapper : VCFRoleInfo, IJsonWrapper, IEquatable<VCFRoleInfo>
     {
         /// <summary>
         /// Holds raw JSON in place of the typed properties, for payloads that the typed model does

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// </summary>
     public class ValidationFailureJsonWrapper :
         ValidationFailure,
-        IJsonWrapper
+        IJsonWrapper, IEquatable<ValidationFailure>
     {
         private readonly string _jsonString;
 

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// </summary>
     public class ValidationResultJsonWrapper :
         ValidationResult,
-        IJsonWrapper
+        IJsonWrapper, IEquatable<ValidationResult>
     {
         private readonly string _jsonString;
 

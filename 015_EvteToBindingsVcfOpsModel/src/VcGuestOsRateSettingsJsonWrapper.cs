@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class for VcGuestOsRateSettings which represents a raw json string.
     /// </summary>
-    public partial class VcGuestOsRateSettingsJsonWrapper : VcGuestOsRateSettings , IJsonWrapper
+    public partial class VcGuestOsRateSettingsJsonWrapper : VcGuestOsRateSettings , IJsonWrapper, IEquatable<VcGuestOsRateSettings>
     {
         /// <summary>
         /// Holds the JSON text exactly as the caller passed it; serialization, equality and hashing

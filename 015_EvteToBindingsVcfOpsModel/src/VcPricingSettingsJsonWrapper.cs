@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class for VcPricingSettings which represents a raw json string.
     /// </summary>
-    public partial class VcPricingSettingsJsonWrapper : VcPricingSettings , IJsonWrapper
+    public partial class VcPricingSettingsJsonWrapper : VcPricingSettings , IJsonWrapper, IEquatable<VcPricingSettings>
     {
         /// <summary>
         /// Holds the caller's JSON text; this wrapper never builds or reads the pricing

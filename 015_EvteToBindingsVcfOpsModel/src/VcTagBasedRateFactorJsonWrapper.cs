@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class for VcTagBasedRateFactor which represents a raw json string.
     /// </summary>
-    public partial class VcTagBasedRateFactorJsonWrapper : VcTagBasedRateFactor , IJsonWrapper
+    public partial class VcTagBasedRateFactorJsonWrapper : VcTagBasedRateFactor , IJsonWrapper, IEquatable<VcTagBasedRateFactor>
     {
         /// <summary>
         /// The only state this wrapper uses; ChargeAppliesType and any base fields are never filled

@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This Json wrapper class does just that. It overrides the above properties but ouput json p roperty 
     /// is stored within itself.
     /// </summary>
-    public class VcenterIntegrationJsonWrapper : VcenterIntegration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterIntegrationJsonWrapper : VcenterIntegration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterIntegration>
     {
         /// <summary>
         /// Holds raw JSON that is returned as-is, in place of the model's fields.

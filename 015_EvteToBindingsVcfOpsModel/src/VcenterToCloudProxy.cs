@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This Json wrapper class does just that. It overrides the above properties but ouput json p roperty 
     /// is stored within itself.
     /// </summary>
-    public class VcenterToCloudProxyJsonWrapper : VcenterToCloudProxy, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterToCloudProxyJsonWrapper : VcenterToCloudProxy, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterToCloudProxy>
     {
         /// <summary>
         /// Raw JSON that stands in for the model's fields.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Since the type is very complex and isn't deserialized immediately, all the type checking operators like "Equals", "GetHashCode" 
     /// etc work on the underlying Json string rather than the properties of the type.
     /// </summary>
-    public class VcenterToCloudProxyQueryJsonWrapper : VcenterToCloudProxyQuery, IJsonWrapper
+    public class VcenterToCloudProxyQueryJsonWrapper : VcenterToCloudProxyQuery, IJsonWrapper, IEquatable<VcenterToCloudProxyQuery>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds a CA specification as JSON text that is already built. Both typed properties throw, so
     /// the wrapped text is the only content this object carries.
     /// </summary>
-    public class VcfCASpecificationJsonWrapper : VcfCASpecification , EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcfCASpecificationJsonWrapper : VcfCASpecification , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcfCASpecification> {
         private readonly string  _jsonString;
         public VcfCASpecificationJsonWrapper(string  jsonString) {
             this._jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// The wrapper for Json String of {@code VcfCertificate}.
     /// </summary>
-    public class VcfCertificateJsonWrapper : VcfCertificate, IJsonWrapper {
+    public class VcfCertificateJsonWrapper : VcfCertificate, IJsonWrapper, IEquatable<VcfCertificate> {
         
         /// <summary>
         /// This is the only state the wrapper holds. Every typed certificate field below throws, so

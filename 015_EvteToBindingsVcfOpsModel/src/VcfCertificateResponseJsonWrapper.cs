@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This class is used to wrap the Json strings directly without any json deserialization
     /// </summary>
-    public class VcfCertificateResponseJsonWrapper : VcfCertificateResponse, IJsonWrapper
+    public class VcfCertificateResponseJsonWrapper : VcfCertificateResponse, IJsonWrapper, IEquatable<VcfCertificateResponse>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; it is never parsed, and ToJson, GetJson,

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This class is used to wrap the Json strings directly without any json deserialization
     /// </summary>
-    public class VcfCertificateSearchRequestJsonWrapper : VcfCertificateSearchRequest, IJsonWrapper
+    public class VcfCertificateSearchRequestJsonWrapper : VcfCertificateSearchRequest, IJsonWrapper, IEquatable<VcfCertificateSearchRequest>
     {
         /// <summary>
         /// Holds the raw JSON text of a search request. It is never parsed.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper class that inherits VcfCertificatesResponse to wrap a json string.
     /// </summary>
-    public class VcfCertificatesResponseJsonWrapper : VcfCertificatesResponse, IJsonWrapper
+    public class VcfCertificatesResponseJsonWrapper : VcfCertificatesResponse, IJsonWrapper, System.IEquatable<VcfCertificatesResponse>
     {
         /// <summary>
         /// Held verbatim and never parsed; this string is the wrapper's whole state.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// JsonWrapper class that inherits VcfClusterSettings to wrap a json string.
     /// </summary>
-    public class VcfClusterSettingsJsonWrapper : VcfClusterSettings, IJsonWrapper
+    public class VcfClusterSettingsJsonWrapper : VcfClusterSettings, IJsonWrapper, System.IEquatable<VcfClusterSettings>
     {
         /// <summary>
         /// Raw JSON, kept unchanged and never parsed into the base fields.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a VcfComponentRole whose JSON text is already known; ToJson returns that text
     /// unchanged instead of serializing properties.
     /// </summary>
-    public class VcfComponentRoleJsonWrapper : VcfComponentRole, IJsonWrapper
+    public class VcfComponentRoleJsonWrapper : VcfComponentRole, IJsonWrapper, IEquatable<VcfComponentRole>
     {
         private readonly String _jsonString;
 

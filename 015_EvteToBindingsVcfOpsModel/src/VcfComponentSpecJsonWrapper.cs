@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a VcfComponentSpec with ready-made JSON; ToJson returns the stored text
     /// instead of the flagged properties.
     /// </summary>
-    public class VcfComponentSpecJsonWrapper : VcfComponentSpec, IJsonWrapper
+    public class VcfComponentSpecJsonWrapper : VcfComponentSpec, IJsonWrapper, IEquatable<VcfComponentSpec>
     {
         private readonly String _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a VcfConfigureCASpec with raw JSON text; only ToJson, GetJson, Equals,
     /// GetHashCode and Validate work.
     /// </summary>
-    public class VcfConfigureCASpecJsonWrapper : VcfConfigureCASpec, IJsonWrapper
+    public class VcfConfigureCASpecJsonWrapper : VcfConfigureCASpec, IJsonWrapper, IEquatable<VcfConfigureCASpec>
     {
         private readonly String _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for the model when only the raw JSON text is available: the text is kept verbatim
     /// and ToJson, GetJson, Equals and GetHashCode work on it instead of on typed fields.
     /// </summary>
-    public class VcfPasswordAccountResponseJsonWrapper : VcfPasswordAccountResponse, IJsonWrapper
+    public class VcfPasswordAccountResponseJsonWrapper : VcfPasswordAccountResponse, IJsonWrapper, IEquatable<VcfPasswordAccountResponse>
     {
         readonly string _jsonString;
 

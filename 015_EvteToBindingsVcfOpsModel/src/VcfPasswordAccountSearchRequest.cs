@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// A Json wrapper that represents a VcfPasswordAccountSearchRequest object.
     /// </summary>
-    public class VcfPasswordAccountSearchRequestJsonWrapper : VcfPasswordAccountSearchRequest, IJsonWrapper
+    public class VcfPasswordAccountSearchRequestJsonWrapper : VcfPasswordAccountSearchRequest, IJsonWrapper, IEquatable<VcfPasswordAccountSearchRequest>
     {
         private readonly string _jsonString;
 

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// A Json wrapper that represents a VcfPasswordAccountsResponse object.
     /// </summary>
-    public class VcfPasswordAccountsResponseJsonWrapper : VcfPasswordAccountsResponse, IJsonWrapper
+    public class VcfPasswordAccountsResponseJsonWrapper : VcfPasswordAccountsResponse, IJsonWrapper, IEquatable<VcfPasswordAccountsResponse>
     {
         private readonly string _jsonString;
 

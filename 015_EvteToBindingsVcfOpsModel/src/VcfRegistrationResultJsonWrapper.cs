@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a VcfRegistrationResult whose JSON is already held as raw text. ToJson,
     /// equality and hashing all work from that text rather than from typed fields.
     /// </summary>
-    public class VcfRegistrationResultJsonWrapper : VcfRegistrationResult, IJsonWrapper
+    public class VcfRegistrationResultJsonWrapper : VcfRegistrationResult, IJsonWrapper, IEquatable<VcfRegistrationResult>
     {
         /// <summary>
         /// Set once in the constructor and never changed.

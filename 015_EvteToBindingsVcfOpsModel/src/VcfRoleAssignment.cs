@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper to deserialize Json input.
     /// </summary>
-    public class VcfRoleAssignmentJsonWrapper : VcfRoleAssignment, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcfRoleAssignmentJsonWrapper : VcfRoleAssignment, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcfRoleAssignment>
     {
         /// <summary>
         /// Raw JSON held as given; ToJson, GetJson, equality and hashing all use it and not the

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Wrapper to deserialize Json input.
     /// </summary>
-    public class VcfRoleAssignmentsJsonWrapper : VcfRoleAssignments, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcfRoleAssignmentsJsonWrapper : VcfRoleAssignments, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcfRoleAssignments>
     {
         /// <summary>
         /// The wrapped JSON text is the only state this subclass reads.

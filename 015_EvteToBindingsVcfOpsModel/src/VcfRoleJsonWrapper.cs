@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps a VcfRole that is held as raw JSON text. Typed members are not available, and ToJson,
     /// equality and hashing all use the stored string.
     /// </summary>
-    public class VcfRoleJsonWrapper : VcfRole, IJsonWrapper
+    public class VcfRoleJsonWrapper : VcfRole, IJsonWrapper, IEquatable<VcfRole>
     {
         /// <summary>
         /// Assigned only in the constructor.

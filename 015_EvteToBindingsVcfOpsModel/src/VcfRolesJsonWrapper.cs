@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw JSON text as a VcfRoles so it can pass where the typed model is expected; the text
     /// is kept as given and never parsed.
     /// </summary>
-    public class VcfRolesJsonWrapper : VcfRoles, IJsonWrapper
+    public class VcfRolesJsonWrapper : VcfRoles, IJsonWrapper, IEquatable<VcfRoles>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Wraps raw JSON text as a VcfUpdatePasswordSpec; the text is sent as is, and the typed fields
     /// and their flags stay unused.
     /// </summary>
-    public class VcfUpdatePasswordSpecJsonWrapper : VcfUpdatePasswordSpec, IJsonWrapper
+    public class VcfUpdatePasswordSpecJsonWrapper : VcfUpdatePasswordSpec, IJsonWrapper, IEquatable<VcfUpdatePasswordSpec>
     {
         private readonly string _jsonString;
 

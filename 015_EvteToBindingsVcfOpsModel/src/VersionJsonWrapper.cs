@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
   /// Stands in for a Version whose JSON text is kept exactly as received, so ToJson returns it
   /// unchanged instead of rebuilding it from properties.
   /// </summary>
-  public class VersionJsonWrapper : Version, IJsonWrapper {
+  public class VersionJsonWrapper : Version, IJsonWrapper, IEquatable<Version> {
     private readonly String _jsonString;
     /// <summary>
     /// The base constructor leaves every inherited field unset, so the base members hold nothing

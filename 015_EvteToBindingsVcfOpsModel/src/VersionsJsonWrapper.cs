@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
   /// Stands in for a Versions object whose JSON text is kept as received and returned unchanged by
   /// ToJson.
   /// </summary>
-  public class VersionsJsonWrapper : Versions, IJsonWrapper {
+  public class VersionsJsonWrapper : Versions, IJsonWrapper, IEquatable<Versions> {
     private readonly String _jsonString;
     public VersionsJsonWrapper(String jsonString) : base() {
       this._jsonString = jsonString;

@@ -346,7 +346,7 @@ public class VidbGroup : IExtensionData, IEquatable<VidbGroup>, IValidatableObje
     /// <summary>
     /// VidbGroupJsonWrapper is byte representation of the instance of type VidbGroup.
     /// </summary>
-    public class VidbGroupJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.VidbGroup , IJsonWrapper{
+    public class VidbGroupJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.VidbGroup , IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.VidbGroup>{
     private readonly string _jsonString;
 
         public VidbGroupJsonWrapper(string jsonString){

@@ -273,7 +273,7 @@ public class VidbGroups : IExtensionData, IEquatable<VidbGroups>, IValidatableOb
     /// <summary>
     /// VidbGroupsJsonWrapper is byte representation of the instance of type VidbGroups.
     /// </summary>
-    public class VidbGroupsJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.VidbGroups , IJsonWrapper{
+    public class VidbGroupsJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.VidbGroups , IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.VidbGroups>{
     private readonly string _jsonString;
 
         public VidbGroupsJsonWrapper(string jsonString){

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
 /// Stands in for a Vidb when only its JSON text is at hand. The text is kept as given, and every
 /// typed property throws NotSupportedException, so callers must use ToJson or GetJson.
 /// </summary>
-public class VidbJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.Vidb , IJsonWrapper{
+public class VidbJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.Vidb , IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.Ops.Model.Vidb>{
 private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// VidbPrincipalQueryJsonWrapper
     /// </summary>
-    public class VidbPrincipalQueryJsonWrapper: VidbPrincipalQuery, IJsonWrapper
+    public class VidbPrincipalQueryJsonWrapper: VidbPrincipalQuery, IJsonWrapper, IEquatable<VidbPrincipalQuery>
     {
         /// <summary>
         /// Raw JSON kept verbatim and returned as the serialized form in place of the model's

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// VidbPrincipalSearchGroupingsJsonWrapper
     /// </summary>
-    public class VidbPrincipalSearchGroupingsJsonWrapper: VidbPrincipalSearchGroupings, IJsonWrapper
+    public class VidbPrincipalSearchGroupingsJsonWrapper: VidbPrincipalSearchGroupings, IJsonWrapper, IEquatable<VidbPrincipalSearchGroupings>
     {
         /// <summary>
         /// Raw JSON text that stands in for the AllOf and AnyOf values.

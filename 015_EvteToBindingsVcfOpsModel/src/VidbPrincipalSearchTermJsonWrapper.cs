@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// VidbPrincipalSearchTermJsonWrapper
     /// </summary>
-    public class VidbPrincipalSearchTermJsonWrapper : VidbPrincipalSearchTerm, IJsonWrapper
+    public class VidbPrincipalSearchTermJsonWrapper : VidbPrincipalSearchTerm, IJsonWrapper, IEquatable<VidbPrincipalSearchTerm>
     {
         // backing field for JSON
         private readonly string _jsonString;

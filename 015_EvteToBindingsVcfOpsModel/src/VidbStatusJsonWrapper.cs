@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// VidbStatusJsonWrapper
     /// </summary>
-    public class VidbStatusJsonWrapper : VidbStatus, IJsonWrapper
+    public class VidbStatusJsonWrapper : VidbStatus, IJsonWrapper, IEquatable<VidbStatus>
     {
         // backing field for JSON
         private readonly string _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a VidbUser whose JSON text is already known; the typed properties are hidden
     /// and only the raw string is used.
     /// </summary>
-    public class VidbUserJsonWrapper : VidbUser, IJsonWrapper
+    public class VidbUserJsonWrapper : VidbUser, IJsonWrapper, IEquatable<VidbUser>
     {
         /// <summary>
         /// Held as given; no parsing or checking is done, so a null or malformed string is kept as

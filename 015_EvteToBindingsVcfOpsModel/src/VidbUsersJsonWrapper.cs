@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a VidbUsers whose JSON text is already known; the typed members are hidden and
     /// only the raw string is used.
     /// </summary>
-    public class VidbUsersJsonWrapper : VidbUsers, IJsonWrapper
+    public class VidbUsersJsonWrapper : VidbUsers, IJsonWrapper, IEquatable<VidbUsers>
     {
         private readonly string _jsonString;
         public VidbUsersJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Stands in for a Vidbs whose JSON text is already known; only the raw string is used.
     /// </summary>
-    public class VidbsJsonWrapper : Vidbs, IJsonWrapper
+    public class VidbsJsonWrapper : Vidbs, IJsonWrapper, IEquatable<Vidbs>
     {
         private readonly string _jsonString;
         public VidbsJsonWrapper(string jsonString)

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds a JSON string verbatim and exposes it through ToJson; the typed members are not meant
     /// to be used.
     /// </summary>
-    public class VmMotionJsonWrapper : VmMotion, IJsonWrapper {
+    public class VmMotionJsonWrapper : VmMotion, IJsonWrapper, IEquatable<VmMotion> {
         readonly string _jsonString;
 
         /// <summary>

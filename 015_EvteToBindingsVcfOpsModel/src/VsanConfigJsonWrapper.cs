@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Wraps a JSON string verbatim; unlike VmMotionJsonWrapper, no property is overridden, and all
     /// of them are hidden with 'new'.
     /// </summary>
-    public class VsanConfigJsonWrapper : VsanConfig, IJsonWrapper {
+    public class VsanConfigJsonWrapper : VsanConfig, IJsonWrapper, IEquatable<VsanConfig> {
         readonly string _jsonString;
 
         public VsanConfigJsonWrapper(string jsonString) {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Defines  in the &lt;b&gt;VvfAccount&lt;/b&gt; object.
     /// </summary>
-   public class VvfAccountJsonWrapper : VvfAccount, IJsonWrapper
+   public class VvfAccountJsonWrapper : VvfAccount, IJsonWrapper, IEquatable<VvfAccount>
     {
 
         private readonly string _jsonString;

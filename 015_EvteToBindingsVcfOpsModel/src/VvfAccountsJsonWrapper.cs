@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Collection of accounts
     /// </summary>
-   public class VvfAccountsJsonWrapper : VvfAccounts, IJsonWrapper
+   public class VvfAccountsJsonWrapper : VvfAccounts, IJsonWrapper, IEquatable<VvfAccounts>
     {
 
         private readonly string _jsonString;

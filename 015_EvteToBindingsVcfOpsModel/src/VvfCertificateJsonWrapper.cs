@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Defines  in the &lt;b&gt;VvfCertificate&lt;/b&gt; object.
     /// </summary>
-   public class VvfCertificateJsonWrapper : VvfCertificate, IJsonWrapper
+   public class VvfCertificateJsonWrapper : VvfCertificate, IJsonWrapper, IEquatable<VvfCertificate>
     {
 
         private readonly string _jsonString;

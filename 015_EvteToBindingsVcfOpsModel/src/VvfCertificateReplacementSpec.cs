@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>
 	/// Model for VvfCertificateReplacementSpec
 	/// </summary>
-    public class VvfCertificateReplacementSpecJsonWrapper : VvfCertificateReplacementSpec, Vmrest.IJsonWrapper {
+    public class VvfCertificateReplacementSpecJsonWrapper : VvfCertificateReplacementSpec, Vmrest.IJsonWrapper, IEquatable<VvfCertificateReplacementSpec> {
         private readonly string _jsonString;
         public VvfCertificateReplacementSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;

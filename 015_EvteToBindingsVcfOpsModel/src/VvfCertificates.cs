@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>
 	/// Model for VvfCertificates
 	/// </summary>
-    public class VvfCertificatesJsonWrapper : VvfCertificates, Vmrest.IJsonWrapper {
+    public class VvfCertificatesJsonWrapper : VvfCertificates, Vmrest.IJsonWrapper, IEquatable<VvfCertificates> {
         private readonly string _jsonString;
         public VvfCertificatesJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>
 	/// Model for VvfChangePasswordSpec
 	/// </summary>
-    public class VvfChangePasswordSpecJsonWrapper : VvfChangePasswordSpec, Vmrest.IJsonWrapper {
+    public class VvfChangePasswordSpecJsonWrapper : VvfChangePasswordSpec, Vmrest.IJsonWrapper, IEquatable<VvfChangePasswordSpec> {
         private readonly string _jsonString;
         public VvfChangePasswordSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
-    public class VvfCsrJsonWrapper : VvfCsr, IJsonWrapper
+    public class VvfCsrJsonWrapper : VvfCsr, IJsonWrapper, IEquatable<VvfCsr>
     {
         private readonly string _jsonString;
 

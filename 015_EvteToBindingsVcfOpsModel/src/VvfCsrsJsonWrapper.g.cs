@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
-    public class VvfCsrsJsonWrapper : VvfCsrs, IJsonWrapper
+    public class VvfCsrsJsonWrapper : VvfCsrs, IJsonWrapper, IEquatable<VvfCsrs>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Model = EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public partial class VvfTaskStatusResponseJsonWrapper : VvfTaskStatusResponse, IJsonWrapper
+    public partial class VvfTaskStatusResponseJsonWrapper : VvfTaskStatusResponse, IJsonWrapper, IEquatable<VvfTaskStatusResponse>
     {
         /// <summary>
         /// Holds the JSON text exactly as given. It is never parsed, so every other member of the

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Model = EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public partial class WebhookTemplateJsonWrapper : WebhookTemplate, IJsonWrapper
+    public partial class WebhookTemplateJsonWrapper : WebhookTemplate, IJsonWrapper, IEquatable<WebhookTemplate>
     {
         /// <summary>
         /// The raw JSON text that stands in for every template property of this wrapper.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Model = EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public partial class WellKnownURLJsonWrapper : WellKnownURL, IJsonWrapper
+    public partial class WellKnownURLJsonWrapper : WellKnownURL, IJsonWrapper, IEquatable<WellKnownURL>
     {
         /// <summary>
         /// The raw JSON text, used verbatim for output, equality and hashing.

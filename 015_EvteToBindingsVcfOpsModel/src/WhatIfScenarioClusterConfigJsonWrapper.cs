@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds a JSON string as given and stands in for the model where a prepared payload must be
     /// passed through without re-serializing.
     /// </summary>
-    public class WhatIfScenarioClusterConfigJsonWrapper : WhatIfScenarioClusterConfig, IJsonWrapper {
+    public class WhatIfScenarioClusterConfigJsonWrapper : WhatIfScenarioClusterConfig, IJsonWrapper, IEquatable<WhatIfScenarioClusterConfig> {
         public WhatIfScenarioClusterConfigJsonWrapper(string jsonString) {
             _jsonString = jsonString;
         }

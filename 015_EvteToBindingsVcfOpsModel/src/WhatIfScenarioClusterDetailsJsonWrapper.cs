@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Wraps a prepared JSON string for this model and passes it through unchanged instead of
     /// building it from properties.
     /// </summary>
-    public class WhatIfScenarioClusterDetailsJsonWrapper : WhatIfScenarioClusterDetails, IJsonWrapper {
+    public class WhatIfScenarioClusterDetailsJsonWrapper : WhatIfScenarioClusterDetails, IJsonWrapper, IEquatable<WhatIfScenarioClusterDetails> {
         public WhatIfScenarioClusterDetailsJsonWrapper(string jsonString) {
             _jsonString = jsonString;
         }

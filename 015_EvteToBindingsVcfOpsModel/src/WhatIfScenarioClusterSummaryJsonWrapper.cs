@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Json wrapper for WhatIfScenarioClusterSummary;.
     /// This object is only used internally to wrap Json string. Non of the properties are used in any way.
     /// </summary>
-    public class WhatIfScenarioClusterSummaryJsonWrapper : WhatIfScenarioClusterSummary, IJsonWrapper
+    public class WhatIfScenarioClusterSummaryJsonWrapper : WhatIfScenarioClusterSummary, IJsonWrapper, IEquatable<WhatIfScenarioClusterSummary>
     {
         /// <summary>
         /// JSON representation of the WhatIfScenarioClusterSummary object;.

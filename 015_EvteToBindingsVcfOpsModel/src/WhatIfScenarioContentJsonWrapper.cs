@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Json wrapper for WhatIfScenarioContent;.
     /// This object is only used internally to wrap Json string. Non of the properties are used in any way.
     /// </summary>
-    public class WhatIfScenarioContentJsonWrapper : WhatIfScenarioContent, IJsonWrapper
+    public class WhatIfScenarioContentJsonWrapper : WhatIfScenarioContent, IJsonWrapper, IEquatable<WhatIfScenarioContent>
     {
         /// <summary>
         /// JSON representation of the WhatIfScenarioContent object;.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Carries raw JSON text in place of a populated model; the typed properties throw, and JSON
     /// output, equality and hashing all use the stored string.
     /// </summary>
-    public class WhatIfScenarioDetailedServerConfigJsonWrapper : WhatIfScenarioDetailedServerConfig, IJsonWrapper  {  
+    public class WhatIfScenarioDetailedServerConfigJsonWrapper : WhatIfScenarioDetailedServerConfig, IJsonWrapper, IEquatable<WhatIfScenarioDetailedServerConfig> {  
 
         private readonly string _jsonString;
 

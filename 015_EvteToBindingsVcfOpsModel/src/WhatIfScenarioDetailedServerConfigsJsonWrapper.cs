@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Wraps raw JSON text for a page of configurations; the typed properties throw through this
     /// type, and output and equality use the stored string.
     /// </summary>
-    public class WhatIfScenarioDetailedServerConfigsJsonWrapper : WhatIfScenarioDetailedServerConfigs, IJsonWrapper  {  
+    public class WhatIfScenarioDetailedServerConfigsJsonWrapper : WhatIfScenarioDetailedServerConfigs, IJsonWrapper, IEquatable<WhatIfScenarioDetailedServerConfigs> {  
 
         private readonly string _jsonString;
 

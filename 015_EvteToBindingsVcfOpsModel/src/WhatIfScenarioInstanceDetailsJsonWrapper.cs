@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Holds raw JSON text unchanged and answers ToJson from it instead of from the base class
     /// properties.
     /// </summary>
-    public class WhatIfScenarioInstanceDetailsJsonWrapper : WhatIfScenarioInstanceDetails, IJsonWrapper
+    public class WhatIfScenarioInstanceDetailsJsonWrapper : WhatIfScenarioInstanceDetails, IJsonWrapper, IEquatable<WhatIfScenarioInstanceDetails>
     {
 
         private readonly string _jsonString;

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// This subclass carries a finished JSON document as text and returns it verbatim, instead of
     /// building JSON from the members.
     /// </summary>
-    public class WhatIfScenarioJsonWrapper : WhatIfScenario, IJsonWrapper
+    public class WhatIfScenarioJsonWrapper : WhatIfScenario, IJsonWrapper, IEquatable<WhatIfScenario>
     {
         private readonly string _jsonString;
 

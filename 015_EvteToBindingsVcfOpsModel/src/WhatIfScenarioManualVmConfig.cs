@@ -563,7 +563,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Holds raw JSON text in place of typed values. Its serialisation, equality, hashing and
     /// validation all work on that text.
     /// </summary>
-    public class WhatIfScenarioManualVmConfigJsonWrapper : WhatIfScenarioManualVmConfig, IJsonWrapper {
+    public class WhatIfScenarioManualVmConfigJsonWrapper : WhatIfScenarioManualVmConfig, IJsonWrapper, System.IEquatable<WhatIfScenarioManualVmConfig> {
         private readonly string _jsonString;
 
         /// <summary>

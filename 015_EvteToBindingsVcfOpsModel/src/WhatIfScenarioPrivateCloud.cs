@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Carries a raw JSON string in place of typed values. ToJson, Equals and GetHashCode all work
     /// on that string.
     /// </summary>
-    public class WhatIfScenarioPrivateCloudJsonWrapper : WhatIfScenarioPrivateCloud, IJsonWrapper
+    public class WhatIfScenarioPrivateCloudJsonWrapper : WhatIfScenarioPrivateCloud, IJsonWrapper, IEquatable<WhatIfScenarioPrivateCloud>
     {
         /// <summary>
         /// To validate all properties of the instance

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// JSON-string wrapper for the details type. Its equality and hashing come from the stored
     /// text.
     /// </summary>
-    public class WhatIfScenarioPrivateCloudMigrationDetailsJsonWrapper : WhatIfScenarioPrivateCloudMigrationDetails, IJsonWrapper
+    public class WhatIfScenarioPrivateCloudMigrationDetailsJsonWrapper : WhatIfScenarioPrivateCloudMigrationDetails, IJsonWrapper, IEquatable<WhatIfScenarioPrivateCloudMigrationDetails>
     {
         /// <summary>
         /// To validate all properties of the instance

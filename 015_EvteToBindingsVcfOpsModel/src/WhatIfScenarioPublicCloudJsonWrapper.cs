@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// WhatIfScenarioPublicCloud
     /// </summary>
-    public class WhatIfScenarioPublicCloudJsonWrapper : WhatIfScenarioPublicCloud, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class WhatIfScenarioPublicCloudJsonWrapper : WhatIfScenarioPublicCloud, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<WhatIfScenarioPublicCloud>
     {
         /// <summary>
         /// Held as given, not parsed; whatever text was passed in is returned and compared as is.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// WhatIfScenarioPublicCloudMigrationDetails
     /// </summary>
-    public class WhatIfScenarioPublicCloudMigrationDetailsJsonWrapper : WhatIfScenarioPublicCloudMigrationDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class WhatIfScenarioPublicCloudMigrationDetailsJsonWrapper : WhatIfScenarioPublicCloudMigrationDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<WhatIfScenarioPublicCloudMigrationDetails>
     {
         /// <summary>
         /// Raw JSON kept as given; it is never parsed into PublicClouds.

@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for the model by holding raw JSON text. Serialization, equality and hashing all
     /// use that text, and the typed properties throw.
     /// </summary>
-    public class WhatIfScenarioRecommendedServerJsonWrapper : WhatIfScenarioRecommendedServer, IJsonWrapper
+    public class WhatIfScenarioRecommendedServerJsonWrapper : WhatIfScenarioRecommendedServer, IJsonWrapper, IEquatable<WhatIfScenarioRecommendedServer>
     {
         private readonly string _jsonString;
         public WhatIfScenarioRecommendedServerJsonWrapper(string jsonString)

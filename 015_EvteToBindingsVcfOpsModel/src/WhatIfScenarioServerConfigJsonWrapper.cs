@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// <summary>
 	/// This object is used only to wrap the Json String. 
 	/// </summary>
-	public class WhatIfScenarioServerConfigJsonWrapper : WhatIfScenarioServerConfig, IJsonWrapper
+	public class WhatIfScenarioServerConfigJsonWrapper : WhatIfScenarioServerConfig, IJsonWrapper, IEquatable<WhatIfScenarioServerConfig>
 	{
 		/// <summary>
 		/// Wrapped text is stored as given; it is never parsed or checked, so every other member

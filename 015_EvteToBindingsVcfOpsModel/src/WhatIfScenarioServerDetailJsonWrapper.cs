@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// <summary>
 	/// This object is used only to wrap the Json String. 
 	/// </summary>
-	public class WhatIfScenarioServerDetailJsonWrapper : WhatIfScenarioServerDetail, IJsonWrapper
+	public class WhatIfScenarioServerDetailJsonWrapper : WhatIfScenarioServerDetail, IJsonWrapper, IEquatable<WhatIfScenarioServerDetail>
 	{
 		/// <summary>
 		/// Same raw-text role as the config wrapper: the string is kept verbatim and drives ToJson,

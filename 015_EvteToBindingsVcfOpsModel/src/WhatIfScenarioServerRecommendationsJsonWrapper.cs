@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	/// <summary>
 	/// This object is used only to wrap the Json String. 
 	/// </summary>
-	public class WhatIfScenarioServerRecommendationsJsonWrapper : WhatIfScenarioServerRecommendations, IJsonWrapper
+	public class WhatIfScenarioServerRecommendationsJsonWrapper : WhatIfScenarioServerRecommendations, IJsonWrapper, IEquatable<WhatIfScenarioServerRecommendations>
 	{
 		/// <summary>
 		/// Raw JSON kept verbatim; ToJson, Equals and the hash all rely on it, and it is never

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Represent a Wrapper around the WhatIfScenarioVmConfig model to wrap a JSON string.
     /// Users of bindings can use this class to send request with JSON string body or retrieve JSON string as response.
     /// </summary>
-    public class WhatIfScenarioVmConfigJsonWrapper : WhatIfScenarioVmConfig, IJsonWrapper {
+    public class WhatIfScenarioVmConfigJsonWrapper : WhatIfScenarioVmConfig, IJsonWrapper, IEquatable<WhatIfScenarioVmConfig> {
         /// <summary>
         /// The wrapper holds this raw text in place of the typed fields. It is returned verbatim
         /// and is never parsed or validated here.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// Represent a Wrapper around the WhatIfScenarioVmStorageConfig model to wrap a JSON string.
     /// Users of bindings can use this class to send request with JSON string body or retrieve JSON string as response.
     /// </summary>
-    public class WhatIfScenarioVmStorageConfigJsonWrapper : WhatIfScenarioVmStorageConfig, IJsonWrapper {
+    public class WhatIfScenarioVmStorageConfigJsonWrapper : WhatIfScenarioVmStorageConfig, IJsonWrapper, IEquatable<WhatIfScenarioVmStorageConfig> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Holds raw JSON text and stands in for a parsed location wherever the base type is expected.
     /// </summary>
-    public class WhatIfScenarioWorkloadCapacityLocationJsonWrapper : WhatIfScenarioWorkloadCapacityLocation, IJsonWrapper
+    public class WhatIfScenarioWorkloadCapacityLocationJsonWrapper : WhatIfScenarioWorkloadCapacityLocation, IJsonWrapper, IEquatable<WhatIfScenarioWorkloadCapacityLocation>
     {
         private readonly string _jsonString;
 

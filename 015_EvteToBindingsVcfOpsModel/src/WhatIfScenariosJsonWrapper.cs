@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Carries raw JSON text in place of a parsed page of scenarios.
     /// </summary>
-    public class WhatIfScenariosJsonWrapper : WhatIfScenarios, IJsonWrapper
+    public class WhatIfScenariosJsonWrapper : WhatIfScenarios, IJsonWrapper, IEquatable<WhatIfScenarios>
     {
         private readonly string _jsonString;
 

@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper for WlpHistory
     /// </summary>
-    public class WlpHistoryJsonWrapper : WlpHistory, IJsonWrapper
+    public class WlpHistoryJsonWrapper : WlpHistory, IJsonWrapper, IEquatable<WlpHistory>
     {
         /// <summary>
         /// The wrapper carries the raw JSON text and ignores every typed property of the base

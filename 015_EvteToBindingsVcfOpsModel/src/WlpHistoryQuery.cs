@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// Json wrapper for WlpHistoryQuery
     /// </summary>
-    public class WlpHistoryQueryJsonWrapper : WlpHistoryQuery, IJsonWrapper
+    public class WlpHistoryQueryJsonWrapper : WlpHistoryQuery, IJsonWrapper, IEquatable<WlpHistoryQuery>
     {
         /// <summary>
         /// Holds the caller's JSON verbatim; the typed properties below are hidden and throw.

@@ -465,7 +465,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a WorkflowRequest whose JSON is already available. ToJson, Equals and
     /// GetHashCode all work on that string, and the typed properties throw when read.
     /// </summary>
-    public class WorkflowRequestJsonWrapper : WorkflowRequest, IJsonWrapper
+    public class WorkflowRequestJsonWrapper : WorkflowRequest, IJsonWrapper, IEquatable<WorkflowRequest>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Represents an WorkflowRequestErrorCauseJsonWrapper
     /// </summary>
 	
-	public class WorkflowRequestErrorCauseJsonWrapper : WorkflowRequestErrorCause, IJsonWrapper
+	public class WorkflowRequestErrorCauseJsonWrapper : WorkflowRequestErrorCause, IJsonWrapper, IEquatable<WorkflowRequestErrorCause>
 	{
         /// <summary>
         /// The wrapped text is kept verbatim and never parsed, so nothing checks that it is valid

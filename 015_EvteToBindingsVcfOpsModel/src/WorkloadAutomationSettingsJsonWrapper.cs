@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Represents an WorkloadAutomationSettingsJsonWrapper
     /// </summary>
 	
-	public class WorkloadAutomationSettingsJsonWrapper : WorkloadAutomationSettings, IJsonWrapper
+	public class WorkloadAutomationSettingsJsonWrapper : WorkloadAutomationSettings, IJsonWrapper, IEquatable<WorkloadAutomationSettings>
 	{
         /// <summary>
         /// The stored text replaces all typed state; the base class fields stay unset, and nothing

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Represents an WorkloadOptimizationAutomationStatusJsonWrapper
     /// </summary>
 	
-	public class WorkloadOptimizationAutomationStatusJsonWrapper : WorkloadOptimizationAutomationStatus, IJsonWrapper
+	public class WorkloadOptimizationAutomationStatusJsonWrapper : WorkloadOptimizationAutomationStatus, IJsonWrapper, IEquatable<WorkloadOptimizationAutomationStatus>
 	{
         /// <summary>
         /// The constructor accepts any text, so the wrapped value may not be valid JSON and may not

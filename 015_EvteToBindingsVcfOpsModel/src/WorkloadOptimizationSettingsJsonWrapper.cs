@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class to represent json string
     /// </summary>
-    public class WorkloadOptimizationSettingsJsonWrapper : WorkloadOptimizationSettings, IJsonWrapper
+    public class WorkloadOptimizationSettingsJsonWrapper : WorkloadOptimizationSettings, IJsonWrapper, IEquatable<WorkloadOptimizationSettings>
     {
         /// <summary>
         /// This holds the caller's raw text as given. It is never parsed or checked for valid JSON.

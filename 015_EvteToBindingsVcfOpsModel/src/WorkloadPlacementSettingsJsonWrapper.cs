@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// This is a wrapper class to represent json string
     /// </summary>
-    public class WorkloadPlacementSettingsJsonWrapper : WorkloadPlacementSettings, IJsonWrapper
+    public class WorkloadPlacementSettingsJsonWrapper : WorkloadPlacementSettings, IJsonWrapper, IEquatable<WorkloadPlacementSettings>
     {
         /// <summary>
         /// This holds the caller's raw text as given. It is never parsed or checked for valid JSON.

@@ -764,7 +764,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Stands in for a Collector whose JSON text is already known. ToJson returns that text
     /// unchanged, and reading any property throws.
     /// </summary>
-    public class CollectorJsonWrapper : Collector, IJsonWrapper
+    public class CollectorJsonWrapper : Collector, IJsonWrapper, IEquatable<Collector>
     {
         private readonly string _jsonString;
 

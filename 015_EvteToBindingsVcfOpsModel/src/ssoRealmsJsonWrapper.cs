@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// The model for the Sso Realms information.
     /// </summary>
-    public class SsoRealmsJsonWrapper : SsoRealms, IJsonWrapper
+    public class SsoRealmsJsonWrapper : SsoRealms, IJsonWrapper, IEquatable<SsoRealms>
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// The model class for stat content object list.
     /// </summary>
-    public class StatContentJsonWrapper : StatContent, IJsonWrapper
+    public class StatContentJsonWrapper : StatContent, IJsonWrapper, IEquatable<StatContent>
     {
 
         /// <summary>

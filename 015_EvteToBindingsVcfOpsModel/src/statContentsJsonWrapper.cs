@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// <summary>
     /// The model class for stat content object list.
     /// </summary>
-    public class StatContentsJsonWrapper : StatContents, IJsonWrapper
+    public class StatContentsJsonWrapper : StatContents, IJsonWrapper, IEquatable<StatContents>
     {
 
         /// <summary>
