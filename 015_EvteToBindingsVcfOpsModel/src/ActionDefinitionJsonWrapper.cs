@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
 
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             get
             {

@@ -22,12 +22,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// NOT USED.
         /// </summary>
-        public override AlertDefinitionImpact.ImpactTypeEnum ImpactType
+        public new AlertDefinitionImpact.ImpactTypeEnum ImpactType
         {
             get
             {
-                // This override makes the base Equals, GetHashCode and ToString throw if they are
-                // reached through this type, since they all read ImpactType.
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -24,10 +24,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Severity
         /// </summary>
         /// <exception cref="System.NotSupportedException"/>
-        public override AlertDefinitionState.SeverityEnum Severity
+        public new AlertDefinitionState.SeverityEnum Severity
         { 
-            // This overrides the virtual base property, so any base-class code that reads Severity
-            // throws. For that reason this class replaces Equals, GetHashCode and ToString.
+            // For that reason this class replaces Equals, GetHashCode and ToString.
             get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

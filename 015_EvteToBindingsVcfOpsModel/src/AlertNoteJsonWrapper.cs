@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Determines the note type
     /// </summary>
     /// <value>Determines the note type</value>
-    public override AlertNote.TypeEnum Type
+    public new AlertNote.TypeEnum Type
     {
       get
       { 

@@ -20,11 +20,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
 
-        public override Nullable<AlertPluginTypeProperty.DataTypeEnum> DataType
+        public new Nullable<AlertPluginTypeProperty.DataTypeEnum> DataType
         {
-            // Only the data type is declared as an override; every other property here is a new
-            // member that hides the base one, so code holding a base-typed reference reads the
-            // base fields instead and does not reach these throwing accessors.
+            // Every property here is a new member that hides the base one, so code holding a
+            // base-typed reference reads the base fields instead and does not reach these throwing
+            // accessors.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

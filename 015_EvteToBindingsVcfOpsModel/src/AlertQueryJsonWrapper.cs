@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway
         /// </summary>
-        public override AlertQuery.CompositeOperatorEnum? CompositeOperator
+        public new AlertQuery.CompositeOperatorEnum? CompositeOperator
         {
             // Both accessors throw, so any code that reads or writes a field of a wrapper fails at
             // once instead of seeing an empty value.
@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway
         /// </summary>
-        public override AlertQuery.GroupingConditionEnum? GroupingCondition
+        public new AlertQuery.GroupingConditionEnum? GroupingCondition
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

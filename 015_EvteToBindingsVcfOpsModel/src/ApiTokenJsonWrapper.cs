@@ -36,9 +36,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public new int? AccessTokenTtl
         {
-            // Every hidden or overridden property throws on read and on write, so code that treats
-            // this wrapper as an ApiToken and touches a field fails at once instead of seeing
-            // empty values.
+            // Every hidden property throws on read and on write through the wrapper type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -129,10 +127,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets principalStatus
         /// </summary>
-        public override PrincipalStatusEnum? PrincipalStatus
+        public new PrincipalStatusEnum? PrincipalStatus
         {
-            // This one is an override, so it throws even when called through an ApiToken
-            // reference, unlike the properties hidden with new.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -191,9 +187,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets tokenStatus
         /// </summary>
-        public override TokenStatusEnum? TokenStatus
+        public new TokenStatusEnum? TokenStatus
         {
-            // Override as well, so reads through the base type throw here too.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -202,9 +197,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets tokenType
         /// </summary>
-        public override TokenTypeEnum? TokenType
+        public new TokenTypeEnum? TokenType
         {
-            // Override as well, so any base-typed access to TokenType throws.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

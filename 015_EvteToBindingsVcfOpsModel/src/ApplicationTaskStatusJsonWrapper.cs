@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Task error message
         /// </summary>
         /// <value>Task error message</value>
-        public override System.String ErrorMessage {
+        public new System.String ErrorMessage {
             get {
                 // Reading any property throws, so code that treats this as an ordinary
                 // ApplicationTaskStatus fails on first property access.
@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Links
         /// </summary>
         /// <value>Links</value>
-        public override System.Collections.Generic.List<Link> Links {
+        public new System.Collections.Generic.List<Link> Links {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Resources
         /// </summary>
         /// <value>Resources</value>
-        public override System.Collections.Generic.List<System.String> Resources {
+        public new System.Collections.Generic.List<System.String> Resources {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// TargetIds
         /// </summary>
         /// <value>TargetIds</value>
-        public override System.Collections.Generic.List<System.String> TargetIds {
+        public new System.Collections.Generic.List<System.String> TargetIds {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Task id
         /// </summary>
         /// <value>Task id</value>
-        public override System.String TaskID {
+        public new System.String TaskID {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// Task Status
         /// </summary>
         /// <value>Task Status</value>
-        public override System.Collections.Generic.List<ApplicationTaskStatus> TaskStatuses {
+        public new System.Collections.Generic.List<ApplicationTaskStatus> TaskStatuses {
             get {
                 // Any read or write throws, so the wrapper cannot be used as a normal list holder.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

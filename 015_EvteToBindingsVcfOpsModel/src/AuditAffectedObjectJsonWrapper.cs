@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// the adapter kind that captured the project configuration 
         /// </summary>
         /// <value>the adapter kind that captured the project configuration </value>
-        public override string AdapterKind {
+        public new string AdapterKind {
             get {
                 // Reading throws, so code that uses the fields of an AuditAffectedObject breaks on
                 // the wrapper.
@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// The time at which the audit object configuration is captured last.
         /// </summary>
         /// <value>The time at which the audit object configuration is captured last.</value>
-        public override System.Nullable<long> CheckTime {
+        public new System.Nullable<long> CheckTime {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// the name of the object that was changed at the object adapter level
         /// </summary>
         /// <value>the name of the object that was changed at the object adapter level</value>
-        public override string Name {
+        public new string Name {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// The time at which the audit object configuration is changed.
         /// </summary>
         /// <value>The time at which the audit object configuration is changed.</value>
-        public override System.Nullable<long> OccurrenceTime {
+        public new System.Nullable<long> OccurrenceTime {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// the Id of the object affected by the configuration
         /// </summary>
         /// <value>the Id of the object affected by the configuration</value>
-        public override System.Nullable<System.Guid> ResourceId {
+        public new System.Nullable<System.Guid> ResourceId {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// the object type that is affected by the configuration change
         /// </summary>
         /// <value>the object type that is affected by the configuration change</value>
-        public override string ResourceKind {
+        public new string ResourceKind {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -408,10 +408,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Override not supported
         /// </summary>
-        public override ColorEnum Color
+        public new ColorEnum Color
         {
-            // Every member override throws, so any code that reads model properties must not be
-            // given a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
@@ -419,7 +417,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Override not supported
         /// </summary>
-        public override TypeEnum Type
+        public new TypeEnum Type
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

@@ -22,10 +22,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// Overrides the virtual base property, so any read or write of Stage, including through a
-        /// BootstrapObjectStatus reference, throws.
+        /// Gets or Sets Stage
         /// </summary>
-        public override BootstrapObjectStatus.StageEnum? Stage
+        public new BootstrapObjectStatus.StageEnum? Stage
         {
             get 
             {

@@ -21,10 +21,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Type of the Certificate Authority. Current applicable values [INTERNAL, CUSTOMER] .Type <see cref="CaTypeEnum"/>
         /// </summary>
-        public override CaTypeEnum CaType
+        public new CaTypeEnum CaType
         {
-            // This overrides the base property, so reading or writing CaType throws even when the
-            // object is typed as CertificateReplaceData.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

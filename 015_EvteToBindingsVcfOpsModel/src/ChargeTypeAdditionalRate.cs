@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// The output charge type.
         /// </summary>
-        public override ChargeTypeEnum ChargeType
+        public new ChargeTypeEnum ChargeType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// The inherited setters and getters are blocked: this type carries only text, so touching
         /// a typed field is a misuse.
         /// </summary>
-        public override ChargeTypePowerStateRate.ChargeOnPowerStateEnum ChargeOnPowerState {
+        public new ChargeTypePowerStateRate.ChargeOnPowerStateEnum ChargeOnPowerState {
              get {
                  // Because the base ToJson and ToString read these properties, anything that calls
                  // them on this instance throws as well.
@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                  throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override ChargeTypePowerStateRate.ChargeTypeEnum ChargeType {
+        public new ChargeTypePowerStateRate.ChargeTypeEnum ChargeType {
              get {
                  throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 

@@ -25,10 +25,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// This override makes sure that the json string is returned on calling
         /// toJson
         /// </summary>
-        public override ChargebackReportSchedule.ReportScheduleTypeEnum ReportScheduleType { 
-            // Being an override, this getter throws even when the wrapper is reached through a
-            // ChargebackReportSchedule reference. Any caller that reads the property
-            // polymorphically fails, so the wrapper must only be used through ToJson or GetJson.
+        public new ChargebackReportSchedule.ReportScheduleTypeEnum ReportScheduleType { 
+            // Any caller that reads the property polymorphically fails, so the wrapper must only be
+            // used through ToJson or GetJson.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -43,9 +42,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// This override makes sure that the json string is returned on calling
         /// toJson
         /// </summary>
-        public override ChargebackReportSchedule.WeekOfMonthEnum? WeekOfMonth { 
-            // As an override, this throws through a base-typed reference too, not only through the
-            // wrapper type.
+        public new ChargebackReportSchedule.WeekOfMonthEnum? WeekOfMonth { 
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

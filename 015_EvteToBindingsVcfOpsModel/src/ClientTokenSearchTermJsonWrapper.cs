@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     public class ClientTokenSearchTermJsonWrapper : ClientTokenSearchTerm, IJsonWrapper, IEquatable<ClientTokenSearchTerm> {
         private readonly string _jsonString;
 
-        public override ClientTokenSearchTerm.FieldEnum Field {
+        public new ClientTokenSearchTerm.FieldEnum Field {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             }
         }
 
-        public override ClientTokenSearchTerm.OperatorEnum Operator {
+        public new ClientTokenSearchTerm.OperatorEnum Operator {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

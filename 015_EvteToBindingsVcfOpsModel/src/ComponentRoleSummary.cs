@@ -444,7 +444,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       /// <summary>
       /// Gets or Sets ComponentType
       /// </summary>
-      public override System.Nullable<ComponentTypeEnum> ComponentType{ 
+      public new System.Nullable<ComponentTypeEnum> ComponentType{ 
         get {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
-        public override System.Nullable<TypeEnum> Type
+        public new System.Nullable<TypeEnum> Type
         {
             get
             {

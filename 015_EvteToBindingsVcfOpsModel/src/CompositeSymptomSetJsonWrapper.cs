@@ -17,10 +17,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overridden, not hidden, so every access throws, including through a CompositeSymptomSet
-        /// reference.
+        /// Gets or Sets Operator
         /// </summary>
-        public override CompositeOperator Operator 
+        public new CompositeOperator Operator 
         {
             get
             {

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets Scope
         /// </summary>
-        public override  ContentExport.ScopeEnum Scope
+        public new  ContentExport.ScopeEnum Scope
         {
             get
             {

@@ -358,7 +358,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets State
         /// </summary>
-        public override StateEnum? State
+        public new StateEnum? State
         {
             get
             {

@@ -290,7 +290,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <summary>
         /// Gets or Sets Operator
         /// </summary>
-        public override OperatorEnum Operator
+        public new OperatorEnum Operator
         {
             get
             {

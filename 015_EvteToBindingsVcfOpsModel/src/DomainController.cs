@@ -330,10 +330,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// Protocol is virtual, so this override throws even when the object is reached through a
-        /// DomainController reference.
+        /// Gets or Sets Protocol
         /// </summary>
-        public override ProtocolEnum Protocol {
+        public new ProtocolEnum Protocol {
                 get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -22,11 +22,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
 
 	/// <summary>
-	/// AccessTokenStatus is the only base property marked virtual-overridden here, so it throws
-	/// even when reached through an EmergencyClient reference. The other properties are hidden with
-	/// "new" and throw only when reached through the wrapper type.
+	/// The other properties are hidden with "new" and throw only when reached through the wrapper
+	/// type.
 	/// </summary>
-	public override AccessTokenStatusEnum? AccessTokenStatus
+	public new AccessTokenStatusEnum? AccessTokenStatus
 	{
 		get
             {

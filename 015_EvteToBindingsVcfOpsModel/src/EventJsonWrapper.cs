@@ -18,30 +18,29 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       private readonly String _jsonString;
 
       /// <summary>
-      /// These overridden virtual properties throw through any reference, including Event-typed
-      /// ones. So the inherited ToString throws when it reaches DiagnosticSubType.
+      /// So the inherited ToString throws when it reaches DiagnosticSubType.
       /// </summary>
-      public override DiagnosticSubTypeEnum? DiagnosticSubType {
+      public new DiagnosticSubTypeEnum? DiagnosticSubType {
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-      public override EventTypeEnum EventType {
+      public new EventTypeEnum EventType {
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-      public override HtTypeEnum? HtType {
+      public new HtTypeEnum? HtType {
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-      public override NotificationSubTypeEnum? NotificationSubType {
+      public new NotificationSubTypeEnum? NotificationSubType {
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-      public override SeverityEnum? Severity {
+      public new SeverityEnum? Severity {
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -22,11 +22,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The enum properties are virtual in the base, so this override throws even when reached
-        /// through a FederatedIdentityProvider reference. That includes base members that read
-        /// them.
+        /// That includes base members that read them.
         /// </summary>
-        public override FederatedIdentityProviderJsonWrapper.IdpProtocolEnum IdpProtocol
+        public new FederatedIdentityProviderJsonWrapper.IdpProtocolEnum IdpProtocol
         {
             get
             {
@@ -38,7 +36,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
 
-        public override FederatedIdentityProviderJsonWrapper.IdpTypeEnum IdpType
+        public new FederatedIdentityProviderJsonWrapper.IdpTypeEnum IdpType
         {
             get
             {
@@ -50,7 +48,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
 
-        public override FederatedIdentityProviderJsonWrapper.ProvisionTypeEnum ProvisionType
+        public new FederatedIdentityProviderJsonWrapper.ProvisionTypeEnum ProvisionType
         {
             get
             {

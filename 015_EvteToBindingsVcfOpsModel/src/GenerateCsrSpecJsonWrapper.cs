@@ -26,12 +26,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
         /// The key size of the CSR.
         /// </summary>
         /// <value>The key size of the CSR.</value>
-        public override KeySizeEnum KeySize
+        public new KeySizeEnum KeySize
         {
             get
             {
-                // KeySize is virtual, so this override also throws when the wrapper is accessed
-                // through a GenerateCsrSpec reference.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -33,11 +33,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets DataType
         /// </summary>
-        public override DataTypeEnum DataType
+        public new DataTypeEnum DataType
         {
-            // DataType is virtual in the base, so this override throws even when reached through a
-            // GlobalSettingsProperty reference, including base Equals, GetHashCode, ToString and
-            // serializing this object.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -113,8 +110,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>JSON string presentation of the object</returns>
         public override string ToJson()
         {
-            // The wrapped text is returned unchanged; the base serializer is bypassed and would
-            // throw on the DataType override.
+            // The wrapped text is returned unchanged; the base serializer is bypassed.
             return _jsonString;
         }
         /// <summary>

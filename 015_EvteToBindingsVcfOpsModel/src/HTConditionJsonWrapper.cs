@@ -16,22 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
 
-        public override T.OperatorEnum Operator
-        {
-            get
-            {
-                // Any code that reads fields such as GetHashCode, ToString or the base Equals will
-                // throw if it reaches these overrides through this instance.
-                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-
-            set
-            {
-                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-        }
-
-        public override T.ThresholdTypeEnum ThresholdType
+        public new T.OperatorEnum Operator
         {
             get
             {
@@ -44,7 +29,20 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
 
-        public override T.ValueTypeEnum ValueType
+        public new T.ThresholdTypeEnum ThresholdType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new T.ValueTypeEnum ValueType
         {
             get
             {

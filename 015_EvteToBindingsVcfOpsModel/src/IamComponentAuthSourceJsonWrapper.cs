@@ -19,18 +19,17 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     public class IamComponentAuthSourceJsonWrapper : IamComponentAuthSource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IamComponentAuthSource> {
         private readonly string _jsonString;
 
-        public override AuthSourceTypeEnum AuthSourceType
+        public new AuthSourceTypeEnum AuthSourceType
         {
             get {
-                // The overridden accessors throw in both directions. Code that reads the model's
-                // typed properties cannot use this wrapper.
+                // Code that reads the model's typed properties cannot use this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override ComponentTypeEnum? ComponentType
+        public new ComponentTypeEnum? ComponentType
         {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -39,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// object will inherit from the specified inherited
         /// object and will hence, have the schema's properties.
         /// </summary>
-        public override FilterFieldEnum? FilterField
+        public new FilterFieldEnum? FilterField
         {
             get
             {

@@ -23,10 +23,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// These enums are overridden, so a reference typed as the base class also throws when it
-        /// reaches them.
+        /// Gets or Sets TaskStatus
         /// </summary>
-        public override TaskStatusEnum? TaskStatus
+        public new TaskStatusEnum? TaskStatus
         {
             get
             {
@@ -39,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override TaskTypeEnum? TaskType
+        public new TaskTypeEnum? TaskType
         {
             get
             {

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override string DefaultDomain
+        public new string DefaultDomain
         {
             // Every inherited property throws, so code that reads the typed fields of a directory
             // must not receive this wrapper; only ToJson and GetJson carry the data.
@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override List<string> Domains
+        public new List<string> Domains
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override System.Guid? Id
+        public new System.Guid? Id
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override string Name
+        public new string Name
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

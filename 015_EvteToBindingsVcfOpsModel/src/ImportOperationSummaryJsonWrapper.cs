@@ -33,18 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override System.Collections.Generic.List<string> ErrorMessages
-        {
-            // Base members that read the typed properties, such as the base Equals, GetHashCode or
-            // ToString, will throw on this wrapper; the overrides here avoid that path.
-            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-        }
-
-        /// <summary>
-        /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
-        /// </summary>
-        public override int Failed
+        public new System.Collections.Generic.List<string> ErrorMessages
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -53,7 +42,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override int Imported
+        public new int Failed
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -62,7 +51,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override System.Collections.Generic.List<string> InfoMessages
+        public new int Imported
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -71,7 +60,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override int Skipped
+        public new System.Collections.Generic.List<string> InfoMessages
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -80,7 +69,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override int Total
+        public new int Skipped
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
+        /// </summary>
+        public new int Total
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

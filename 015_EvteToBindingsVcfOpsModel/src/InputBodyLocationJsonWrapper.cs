@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override System.Nullable<int> ColumnNumber
+        public new System.Nullable<int> ColumnNumber
         {
             // Reading the position through this wrapper throws, as do inherited Equals,
             // GetHashCode and ToString, which read these properties.
@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property is not avaialble on this object. This object only used to wrap the Json string for serialization usage.
         /// </summary>
-        public override System.Nullable<int> LineNumber
+        public new System.Nullable<int> LineNumber
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -14,12 +14,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 	{
 		private readonly string _jsonString;
 
-		public override IntegrationTypeEnum? IntegrationType
+		public new IntegrationTypeEnum? IntegrationType
 		{
 			get
 			{
-				// IntegrationType is virtual, so this override also throws when base-class code
-				// such as Equals or GetHashCode reads it through this instance.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 

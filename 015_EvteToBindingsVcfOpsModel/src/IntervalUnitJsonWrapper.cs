@@ -15,10 +15,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// The override makes base-class members that read IntervalType, such as Equals,
-		/// GetHashCode and ToString, throw on this instance.
+		/// Gets or Sets IntervalType
 		/// </summary>
-		public override IntervalTypeEnum IntervalType
+		public new IntervalTypeEnum IntervalType
 		{
 			get
 			{

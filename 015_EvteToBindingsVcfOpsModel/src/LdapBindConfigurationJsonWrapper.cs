@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
 
-        public override CommunicationModeEnum? CommunicationMode {
+        public new CommunicationModeEnum? CommunicationMode {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -18,10 +18,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// These two base properties are virtual, so the override also throws when they are reached
-        /// through an LdapDirectory reference.
+        /// Gets or Sets LastSyncStatus
         /// </summary>
-        public override LastSyncStatusEnum LastSyncStatus {
+        public new LastSyncStatusEnum LastSyncStatus {
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -32,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
 
-        public override SetupStatusEnum? SetupStatus {
+        public new SetupStatusEnum? SetupStatus {
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets SyncStatus
         /// </summary>
-        public override SyncStatusEnum? SyncStatus
+        public new SyncStatusEnum? SyncStatus
         {
             // Serialising a wrapper with JsonConvert reaches this getter and throws; use ToJson.
             get

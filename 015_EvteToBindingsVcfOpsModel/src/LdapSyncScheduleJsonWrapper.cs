@@ -22,13 +22,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Get or Sets DayOfTheWeek
         /// </summary>
-        public override LdapSyncSchedule.DayOfTheWeekEnum? DayOfTheWeek
+        public new LdapSyncSchedule.DayOfTheWeekEnum? DayOfTheWeek
         {
             get
             {
-                // All properties throw, because this instance only carries raw JSON text. Any code
-                // reading fields through a base-class reference hits this for the overridden
-                // virtual properties.
+                // All properties throw, because this instance only carries raw JSON text.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -40,10 +38,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Get or Sets Frequency
         /// </summary>
-        public override LdapSyncSchedule.FrequencyEnum Frequency
+        public new LdapSyncSchedule.FrequencyEnum Frequency
         {
-            // Frequency is overridden, so reads through an LdapSyncSchedule reference also throw
-            // here.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -29,11 +29,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         /// <summary>
-        /// Rel is virtual, so this override also throws when the wrapper is used through a Link
-        /// reference; the other members are hidden with new and throw only through a
-        /// LinkJsonWrapper reference.
+        /// The other members are hidden with new and throw only through a LinkJsonWrapper
+        /// reference.
         /// </summary>
-        public override RelEnum? Rel
+        public new RelEnum? Rel
         {
             get
             {

@@ -283,10 +283,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
         
         /// <summary>
-        /// Overridden, so this property throws even through a LogConfiguration reference, while
-        /// MaxLogSize and Settings use new and fall back to the base null values there.
+        /// Hidden with new like MaxLogSize and Settings, so a LogConfiguration reference falls back
+        /// to the base null value.
         /// </summary>
-        public override RootLoggerLevelEnum? RootLoggerLevel {
+        public new RootLoggerLevelEnum? RootLoggerLevel {
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

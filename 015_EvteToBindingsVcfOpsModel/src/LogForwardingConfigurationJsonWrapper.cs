@@ -24,11 +24,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This member overrides the base property, so even code holding a
-        /// LogForwardingConfiguration reference gets an exception when it reads or writes Protocol
-        /// on a wrapper.
+        /// Gets or Sets Protocol
         /// </summary>
-        public override LogForwardingConfiguration.ProtocolEnum Protocol
+        public new LogForwardingConfiguration.ProtocolEnum Protocol
         {
             // Anything that reads Protocol through the base class, including its ToString and JSON
             // serialization, throws on a wrapper.

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// <summary>
 		/// Type of comparison value passed in the filter is used to compare if the value of the log field has the right type
 		/// </summary>
-		public override Nullable<QueryFilterConditionOperatorType> QueryFilterConditionOperatorType {
+		public new Nullable<QueryFilterConditionOperatorType> QueryFilterConditionOperatorType {
 			// Every property getter and setter throws, so code that reads fields must first check
 			// for IJsonWrapper and use GetJson instead.
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

@@ -20,9 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// <summary>
 		/// The logical operator between each of the filters.
 		/// </summary>
-		public override Nullable<LogQueryFiltersOperator> LogQueryFiltersOperator {
-			// The operator is virtual in the base, so base Equals, GetHashCode and ToString would
-			// throw on a wrapper when reached through the base type.
+		public new Nullable<LogQueryFiltersOperator> LogQueryFiltersOperator {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 		}

@@ -23,9 +23,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 		/// <summary>
 		/// Sets log level for given logger name.
 		/// </summary>
-		public override LogSettings.LevelEnum Level {
-			// Level is virtual in the base, so even code holding a LogSettings reference to this
-			// wrapper hits this throw, including base Equals, GetHashCode and ToString.
+		public new LogSettings.LevelEnum Level {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 		}

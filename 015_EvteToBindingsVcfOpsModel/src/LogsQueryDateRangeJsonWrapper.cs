@@ -22,10 +22,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
           _jsonString = jsonString;
         }
         /// <summary>
-        /// FixedRange is overridden rather than hidden, so even access through a LogsQueryDateRange
-        /// reference throws.
+        /// Gets or Sets FixedRange
         /// </summary>
-        public override LogsQueryDateRangeValues? FixedRange
+        public new LogsQueryDateRangeValues? FixedRange
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

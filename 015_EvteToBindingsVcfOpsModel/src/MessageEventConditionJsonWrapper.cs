@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <value>Event type.</value>
         
-        public override EventTypeEnum EventType {
+        public new EventTypeEnum EventType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <value>Represents the operator used to to evaluate the message event.</value>
         
-        public override OperatorEnum Operator {
+        public new OperatorEnum Operator {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -101,8 +101,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // This override always calls the wrapper's own Equals, so the base comparison that
-            // would touch the throwing properties never runs.
+            // This override always calls the wrapper's own Equals, so the base comparison never
+            // runs.
             return this.Equals(input as MessageEventCondition);
         }
 

@@ -26,10 +26,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// have no meaning at the moment and should be thus be disabled to avoid further misuse.
         /// </summary>
         
-    public override HardThresholdEventTypeEnum HardThresholdEventType { 
-                   // Both accessors throw, so any base-class code that reads this virtual
-                   // property, such as ToString or the base Equals and GetHashCode, throws on a
-                   // wrapper.
+    public new HardThresholdEventTypeEnum HardThresholdEventType { 
                    get {
                     throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
                }

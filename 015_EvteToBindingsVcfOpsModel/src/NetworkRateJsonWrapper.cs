@@ -19,10 +19,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
          _jsonString = jsonString;
       }
       /// <summary>
-      /// Because this is an override, access through a NetworkRate reference also throws. That
-      /// includes the base ToString and base equality paths that read NetworkUsage.
+      /// That includes the base ToString and base equality paths that read NetworkUsage.
       /// </summary>
-      public override NetworkRate.NetworkUsageEnum NetworkUsage
+      public new NetworkRate.NetworkUsageEnum NetworkUsage
       {
          get
          {

@@ -26,10 +26,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         #endregion
 
         /// <summary>
-        /// This is the only property here marked override, so it throws even when reached through a
-        /// NotificationRule-typed reference.
+        /// Gets or Sets RuleType
         /// </summary>
-        public override NotificationRule.RuleTypeEnum? RuleType
+        public new NotificationRule.RuleTypeEnum? RuleType
         {
             get
             {

@@ -21,10 +21,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     /// Getter for TemplateType
     /// May take one of ALERT, ACTION, UNKNOWN value
     /// </summary>
-    public override System.Nullable<TemplateTypeEnum> TemplateType
+    public new System.Nullable<TemplateTypeEnum> TemplateType
     {
-      // This override is virtual, so base-class code reading TemplateType also throws on a
-      // wrapper.
       get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

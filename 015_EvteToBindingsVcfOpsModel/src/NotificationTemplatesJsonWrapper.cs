@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         ///<summary>  
         /// Link to this resource.
         ///</summary> 
-        public override List<Link> Links
+        public new List<Link> Links
         {
             get
             {
@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         ///<summary>  
         /// Notification Templates
         ///</summary> 
-        public override List<NotificationTemplate> _NotificationTemplates
+        public new List<NotificationTemplate> _NotificationTemplates
         {
             get
             {
@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         ///<summary>  
         /// The paging information.
         ///</summary> 
-        public override PageInfo PageInfo
+        public new PageInfo PageInfo
         {
             get
             {

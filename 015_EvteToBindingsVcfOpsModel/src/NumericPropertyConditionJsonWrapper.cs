@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         ///<summary>  
         /// minimum/maximum/warning/critical/immediate value
         ///</summary> 
-        public override double Value
+        public new double Value
         {
             get
             {

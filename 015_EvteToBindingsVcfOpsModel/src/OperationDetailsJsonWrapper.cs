@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             _jsonString = jsonString;
         }
         /// <value> Specified for Error code</value>
-        public override OperationDetails.ErrorCodeEnum? ErrorCode
+        public new OperationDetails.ErrorCodeEnum? ErrorCode
         {
             get
             {
@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
         /// <value> Specified for State of the operation</value>
-        public override OperationDetails.StateEnum State
+        public new OperationDetails.StateEnum State
         {
             get
             {
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
         /// <value> Specified for Type of the operation</value>
-        public override OperationDetails.TypeEnum? Type
+        public new OperationDetails.TypeEnum? Type
         {
             get
             {
@@ -199,8 +199,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
         /// <summary>
         /// Declared new, so a caller holding this as OperationDetails and calling
-        /// Equals(OperationDetails) gets the base field-by-field comparison, which throws on the
-        /// overridden ErrorCode getter.
+        /// Equals(OperationDetails) gets the base field-by-field comparison.
         /// </summary>
         public new bool Equals(OperationDetails input)
         {

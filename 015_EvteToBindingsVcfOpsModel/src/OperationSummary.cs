@@ -562,7 +562,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// throws not supported exception
         /// </summary>
-        public override OperationSummary.ContentTypeEnum ContentType
+        public new OperationSummary.ContentTypeEnum ContentType
         {
             // Every typed member throws, so a wrapper can only be used through ToJson, GetJson,
             // Equals and GetHashCode.
@@ -574,7 +574,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// throws not supported exception
         /// </summary>
-        public override OperationSummary.StateEnum State
+        public new OperationSummary.StateEnum State
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

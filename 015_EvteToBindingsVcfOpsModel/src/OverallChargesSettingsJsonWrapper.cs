@@ -17,10 +17,9 @@ EvteTo.Bindings.Vcf.Ops.Model
 	public class OverallChargesSettingsJsonWrapper : OverallChargesSettings, IJsonWrapper, IEquatable<OverallChargesSettings>
     {
 		/// <summary>
-		/// Overrides the base property so that reading or writing ChargePeriod on the wrapper
-		/// throws rather than returning a value unrelated to the wrapped JSON.
+		/// Gets or Sets ChargePeriod
 		/// </summary>
-		public override ChargePeriodEnum ChargePeriod
+		public new ChargePeriodEnum ChargePeriod
 		{
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -20,10 +20,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Indicates the edition of the entitlement
         /// </summary>
         /// <value>Indicates the edition of the entitlement</value>
-        public override ProductLicensing.ProductLicensingEditionEnum ProductLicensingEdition
+        public new ProductLicensing.ProductLicensingEditionEnum ProductLicensingEdition
         {
-            // Only this property is overridden to throw. The others still read the base fields,
-            // which keep their defaults because the JSON is never parsed.
+            // The others still read the base fields, which keep their defaults because the JSON is
+            // never parsed.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -15,10 +15,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overridden so any read or write of the inherited operator fails loudly instead of
-        /// returning a default that would not match the wrapped JSON.
+        /// Gets or Sets Operator
         /// </summary>
-        public override OperatorEnum Operator
+        public new OperatorEnum Operator
         {
             get
             {
@@ -30,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
 
-        public override ThresholdTypeEnum ThresholdType
+        public new ThresholdTypeEnum ThresholdType
         {
             get
             {

@@ -445,7 +445,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets CompareOperator
         /// </summary>
-        public override CompareOperatorEnum CompareOperator
+        public new CompareOperatorEnum CompareOperator
         {
             // Every property accessor throws, so code that reads fields from an instance of this
             // wrapper fails instead of seeing empty values.

@@ -305,10 +305,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
-            // Status is virtual, so this override throws even when reached through a
-            // ProvisionedComponent reference.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

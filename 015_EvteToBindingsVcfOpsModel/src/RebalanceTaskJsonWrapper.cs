@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// wrapper fails at run time rather than at compile time; only ToJson and GetJson give
         /// access to the data.
         /// </summary>
-        public override RebalanceTask.StateEnum? State { 
+        public new RebalanceTask.StateEnum? State { 
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

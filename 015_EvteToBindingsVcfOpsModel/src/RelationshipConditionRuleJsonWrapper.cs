@@ -43,10 +43,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// compareOperator
         /// </summary>
-        public override CompareOperatorEnum CompareOperator 
+        public new CompareOperatorEnum CompareOperator 
         {
-            // This is an override, unlike Name and TravesalSpecId, so it throws even when reached
-            // through a RelationshipConditionRule reference.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }
@@ -54,9 +52,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// relation
         /// </summary>
-        public override RelationEnum Relation 
+        public new RelationEnum Relation 
         {
-            // This is an override, so any base member that reads Relation throws on this wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }
@@ -87,8 +84,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>JSON string presentation of the object</returns>
         public override string ToJson()
         {
-            // Because this override returns the raw text, the base serializer never reads the
-            // throwing enum properties.
+            // Because this override returns the raw text, the base serializer never reads the enum
+            // properties.
             return _jsonString; 
         }
 

@@ -25,9 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Not used. This type is only used as Json wrapper.
         /// </summary>
-        public override Nullable<ReportScheduleTypeEnum> ReportScheduleType {
-            // Overridden to throw, so code that reads fields through the base type fails at once
-            // and never sees empty values.
+        public new Nullable<ReportScheduleTypeEnum> ReportScheduleType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -39,7 +37,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Not used. This type is only used as Json wrapper.
         /// </summary>
-        public override Nullable<WeekOfMonthEnum> WeekOfMonth {
+        public new Nullable<WeekOfMonthEnum> WeekOfMonth {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

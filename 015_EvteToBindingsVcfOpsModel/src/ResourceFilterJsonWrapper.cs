@@ -24,11 +24,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         [System.Diagnostics.CodeAnalysis.SuppressMessage(
             "Microsoft.Usage",
             "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        public override RelationshipEnum? Relationship
+        public new RelationshipEnum? Relationship
         {
-            // Only Relationship is an override; the other properties here hide the base ones with
-            // new members, so code holding the object as ResourceFilter reads the base fields
-            // instead of getting this exception.
+            // The properties here hide the base ones with new members, so code holding the object
+            // as ResourceFilter reads the base fields instead of getting this exception.
             get => throw new NotSupportedException(
                 "This object is only used to wrap Json string. Non" +
                 " of the properties are used in anyway");

@@ -23,11 +23,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
     
         /// <summary>
-        /// Unlike the hidden members below, DataType is an override, so it throws even when called
-        /// through a ResourceIdentifierType reference, including from the base Equals, GetHashCode
-        /// and ToString.
+        /// Gets or Sets DataType
         /// </summary>
-        public override DataTypeEnum? DataType {
+        public new DataTypeEnum? DataType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -28,12 +28,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This property cannot be used.
         /// </summary>
-        public override Resource.ResourceHealthEnum ResourceHealth 
+        public new Resource.ResourceHealthEnum ResourceHealth 
         {
             get 
             { 
-              // This property is virtual in the base, so the override throws even when the wrapper
-              // is reached through a Resource reference.
               throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set 

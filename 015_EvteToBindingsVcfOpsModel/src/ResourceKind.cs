@@ -571,11 +571,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The two enum properties are virtual in the base class, so these overrides throw even
-        /// when reached through a ResourceKind reference. A wrapper can therefore never be read or
-        /// filled as a typed model.
+        /// Gets or Sets ResourceKindSubType
         /// </summary>
-        public override ResourceKindSubTypeEnum? ResourceKindSubType
+        public new ResourceKindSubTypeEnum? ResourceKindSubType
         {
             get
             {
@@ -586,7 +584,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override ResourceKindTypeEnum? ResourceKindType
+        public new ResourceKindTypeEnum? ResourceKindType
         {
             get
             {

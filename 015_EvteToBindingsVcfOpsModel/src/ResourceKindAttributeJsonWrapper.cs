@@ -25,10 +25,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides the virtual property, so reading or writing DataType throws even through a
-        /// ResourceKindAttribute reference.
+        /// Gets or Sets DataType
         /// </summary>
-        public override DataTypeEnum DataType
+        public new DataTypeEnum DataType
         {
             // Base Equals, GetHashCode and ToString read this property, so calling them on this
             // type throws.
@@ -36,33 +35,33 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Throws through a base-type reference as well, because the property is an override.
+        /// Gets or Sets DataType2
         /// </summary>
-        public override DataType2Enum DataType2
+        public new DataType2Enum DataType2
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Throws through a base-type reference as well, because the property is an override.
+        /// Gets or Sets DtSubType
         /// </summary>
-        public override DtSubTypeEnum? DtSubType
+        public new DtSubTypeEnum? DtSubType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Throws through a base-type reference as well, because the property is an override.
+        /// Gets or Sets InstanceType
         /// </summary>
-        public override InstanceTypeEnum? InstanceType
+        public new InstanceTypeEnum? InstanceType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Throws through a base-type reference as well, because the property is an override.
+        /// Gets or Sets RollupType
         /// </summary>
-        public override RollupTypeEnum? RollupType
+        public new RollupTypeEnum? RollupType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -19,11 +19,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// CompareOperator is virtual, so this override throws even when called through a
-        /// ResourceNameConditionRule reference, including by the base Equals, GetHashCode and
-        /// ToString.
+        /// Gets or Sets CompareOperator
         /// </summary>
-        public override CompareOperatorEnum  CompareOperator { 
+        public new CompareOperatorEnum  CompareOperator { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
          }

@@ -21,11 +21,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         private readonly String _jsonString;
         /// <inheritdoc />
-        public override IncludeRelatedEnum? IncludeRelated
+        public new IncludeRelatedEnum? IncludeRelated
         {
-            // Only this property overrides a base member; the other members in this class are new
-            // declarations that hide the base ones, so code holding a ResourceQuery reference
-            // still reaches the base accessors for them.
+            // The other members in this class are new declarations that hide the base ones, so code
+            // holding a ResourceQuery reference still reaches the base accessors for them.
             get
             {
                 // Throwing instead of returning a default keeps callers from mistaking an empty

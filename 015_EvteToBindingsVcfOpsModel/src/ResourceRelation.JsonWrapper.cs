@@ -21,10 +21,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         private readonly String _jsonString;
         /// <inheritdoc />
-        public override RelationshipTypeEnum RelationshipType
+        public new RelationshipTypeEnum RelationshipType
         {
-            // This is the only overriding member here, so reads through a ResourceRelation
-            // reference also throw, including during base serialization.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties " +

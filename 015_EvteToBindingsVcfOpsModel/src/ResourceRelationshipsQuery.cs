@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <summary>
         /// Gets or sets RelationshipType, It is just a place holder, will throw unsupported operation exception if invoked
         /// </summary>
-        public override RelationshipTypeEnum RelationshipType
+        public new RelationshipTypeEnum RelationshipType
         {
             get
             {

@@ -16,10 +16,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// The override throws, so base code that reads Status, such as ToString or the base
-        /// Equals, also throws on a wrapper.
+        /// Gets or Sets Status
         /// </summary>
-        public override ResourceSaltStatus.StatusEnum Status
+        public new ResourceSaltStatus.StatusEnum Status
         {
 
             get

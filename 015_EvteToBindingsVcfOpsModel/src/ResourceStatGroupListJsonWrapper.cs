@@ -10,10 +10,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     public class ResourceStatGroupListJsonWrapper : ResourceStatGroupList, IJsonWrapper, IEquatable<ResourceStatGroupList> {
 
         /// <summary>
-        /// This overrides the virtual base property, so any access throws, even through a
-        /// base-typed reference.
+        /// Gets or Sets GroupBy
         /// </summary>
-        public override GroupByEnum? GroupBy {
+        public new GroupByEnum? GroupBy {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -25,10 +24,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
         /// <summary>
-        /// This also overrides the base property, so reading or assigning SortOrder on this type
-        /// always throws.
+        /// Gets or Sets SortOrder
         /// </summary>
-        public override SortOrderEnum? SortOrder {
+        public new SortOrderEnum? SortOrder {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -30,16 +30,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         #region Constructors
 
         /// <summary>
-        /// Overridden so a caller cannot read or set typed state by mistake; any access throws.
+        /// Throws so a caller cannot read or set typed state through the wrapper by mistake.
         /// </summary>
-        public override ResourceStateEnum? ResourceState 
+        public new ResourceStateEnum? ResourceState 
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             
         }
-        public override ResourceStatusEnum? ResourceStatus 
+        public new ResourceStatusEnum? ResourceStatus 
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             

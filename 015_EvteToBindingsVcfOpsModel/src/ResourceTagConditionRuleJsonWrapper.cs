@@ -28,12 +28,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Operator to use when comparing tags
         /// </summary>
-        public override CompareOperatorEnum CompareOperator
+        public new CompareOperatorEnum CompareOperator
         {
             get
             {
-                // Overrides the virtual base property, so even code holding a
-                // ResourceTagConditionRule reference gets this exception.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -31,11 +31,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Specifies the relationship type.
         /// </summary>
         /// <value>Specifies the relationship type.</value>
-        public override RelationshipTypeEnum RelationshipType 
+        public new RelationshipTypeEnum RelationshipType 
         { 
-            // The base property is virtual and overridden here, so it throws even through a
-            // ResourcesRelation reference, including from the base Equals, GetHashCode and
-            // ToString.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -119,9 +116,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Equality against any ResourcesRelation uses that object's ToJson. Comparing the
-            // other way, a plain ResourcesRelation checking this wrapper, reaches the overridden
-            // RelationshipType and throws.
+            // Equality against any ResourcesRelation uses that object's ToJson.
             return Equals(input as ResourcesRelation);
         }
 

@@ -40,9 +40,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         #pragma warning disable 1591
 
         /// <summary>
-        /// Override of the virtual property, so a read through a RoleScope reference also throws.
+        /// Gets or Sets ScopeType
         /// </summary>
-        public override ScopeTypeEnum ScopeType
+        public new ScopeTypeEnum ScopeType
         {
             get
             {

@@ -40,10 +40,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         #pragma warning disable 1591
 
         /// <summary>
-        /// Override of the virtual property, so a read through a RoleSyncComponent reference also
-        /// throws.
+        /// Gets or Sets EligibilityStatus
         /// </summary>
-        public override EligibilityStatusEnum? EligibilityStatus
+        public new EligibilityStatusEnum? EligibilityStatus
         {
             get
             {

@@ -21,10 +21,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// Overrides the virtual typed properties so that any attempt to read or write a field on
-        /// the wrapper throws, including serialization of this object as a SaltTaskDetails.
+        /// Gets or Sets TaskStatus
         /// </summary>
-        public override TaskStatusEnum TaskStatus
+        public new TaskStatusEnum TaskStatus
         {
             get
             {
@@ -37,7 +36,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override TaskTypeEnum TaskType
+        public new TaskTypeEnum TaskType
         {
             get
             {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Source of SAML metadata
         /// </summary>
         /// <value>Source of SAML metadata</value>
-        public override MetadataSourceTypeEnum MetadataSourceType {
+        public new MetadataSourceTypeEnum MetadataSourceType {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -19,10 +19,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This override takes effect even through a Schedule reference, so any read or write of
-        /// ScheduleType on this instance throws.
+        /// Gets or Sets ScheduleType
         /// </summary>
-        public override ScheduleTypeEnum ScheduleType
+        public new ScheduleTypeEnum ScheduleType
         {
             get
             {

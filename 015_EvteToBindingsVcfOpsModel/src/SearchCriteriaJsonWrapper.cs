@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets Key
         /// </summary>
-        public override SearchCriteria.KeyEnum Key
+        public new SearchCriteria.KeyEnum Key
         {
           get 
           {

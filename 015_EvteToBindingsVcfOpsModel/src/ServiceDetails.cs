@@ -463,10 +463,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// This member is an override, so reaching it through a ServiceDetails reference also
-        /// throws, and so do the base Equals, GetHashCode and ToString that call this getter.
+        /// Gets or Sets AddressType
         /// </summary>
-        public override AddressType? AddressType
+        public new AddressType? AddressType
         {
             get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

@@ -8,17 +8,16 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 
     /// <summary>
     /// Stands in for a Service when only its JSON text is available: ToJson returns that text
-    /// unchanged, and every data property it overrides or hides throws.
+    /// unchanged, and every data property it hides throws.
     /// </summary>
     public class ServiceJsonWrapper : Service, IJsonWrapper, IEquatable<Service>
     {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Health and Name are virtual in Service, so these overrides throw even when the wrapper
-        /// is reached through a Service reference.
+        /// Gets or Sets Health
         /// </summary>
-        public override Service.HealthEnum Health
+        public new Service.HealthEnum Health
         {
             get
             {
@@ -30,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             }
         }
 
-        public override Service.NameEnum Name
+        public new Service.NameEnum Name
         {
             get
             {

@@ -20,11 +20,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets Operator
         /// </summary>
-        public override OperatorEnum  Operator
+        public new OperatorEnum  Operator
         {
-            // Operator is overridden, so the throw also fires when the base class reads Operator
-            // through the virtual property, including during serialization or in base Equals and
-            // GetHashCode.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

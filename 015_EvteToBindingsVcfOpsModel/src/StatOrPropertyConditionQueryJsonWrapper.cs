@@ -20,10 +20,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets ConjunctionOperator
         /// </summary>
-        public override ConjunctionOperatorEnum? ConjunctionOperator
+        public new ConjunctionOperatorEnum? ConjunctionOperator
         {
-            // ConjunctionOperator is overridden, so any base-class code that reads it through the
-            // virtual property, serialization included, hits this throw.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -23,16 +23,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// IntervalType and RollUpType are virtual in the base class, so these overrides throw even
-        /// when reached through a StatQuery reference, including when base Equals or GetHashCode
-        /// reads them.
+        /// Gets or Sets IntervalType
         /// </summary>
-        public override IntervalType? IntervalType
+        public new IntervalType? IntervalType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override RollUpType? RollUpType
+        public new RollUpType? RollUpType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -24,10 +24,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// The STat Data values will be rollup to the resolution based on this property. The output value for every data resolution will be based on this value and the rollup type. The rollup type will denote the method to be used to determine the stat value for the resolution. For example, if the rollupt type is \&quot;SUM\&quot;, the value returned for every resolution will be the sum off all stat data points falling with in that resolution. Other values could be AVG, MIN, MAX and COUNT. If rollup time is NONE, the raw stat data points will be returned without any rolling up.
         /// </summary>
         /// <value>The STat Data values will be rollup to the resolution based on this property. The output value for every data resolution will be based on this value and the rollup type. The rollup type will denote the method to be used to determine the stat value for the resolution. For example, if the rollupt type is \&quot;SUM\&quot;, the value returned for every resolution will be the sum off all stat data points falling with in that resolution. Other values could be AVG, MIN, MAX and COUNT. If rollup time is NONE, the raw stat data points will be returned without any rolling up.</value>
-        public override Stats.RollUpTypeEnum? RollUpType
+        public new Stats.RollUpTypeEnum? RollUpType
         {
-            // RollUpType is virtual and overridden, so this throw applies even when the object is
-            // used through a Stats reference.
             get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

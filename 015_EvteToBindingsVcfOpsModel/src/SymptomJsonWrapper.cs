@@ -22,11 +22,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// This is the only member here that overrides a base member. Any code that reads
-        /// SymptomCriticality through a Symptom reference therefore throws when it reaches a
-        /// wrapper.
+        /// Gets or Sets SymptomCriticality
         /// </summary>
-        public override SymptomCriticalityEnum SymptomCriticality
+        public new SymptomCriticalityEnum SymptomCriticality
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Any read or write throws NotSupportedException. The wrapper holds its content only as
         /// the stored string, so code that needs the data must use ToJson.
         /// </summary>
-        public override CompositeOperatorEnum? CompositeOperator
+        public new CompositeOperatorEnum? CompositeOperator
         {
             get
             {

@@ -26,13 +26,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Overridden so the inherited property cannot be read or written; any access, including by
         /// a serializer walking the object, throws NotSupportedException.
         /// </summary>
-        public override System.Nullable<SymptomSet.AggregationEnum> Aggregation 
+        public new System.Nullable<SymptomSet.AggregationEnum> Aggregation 
         { 
              get  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
              set  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }
 
-        public override System.Nullable<SymptomSet.PopulationOperatorEnum> PopulationOperator 
+        public new System.Nullable<SymptomSet.PopulationOperatorEnum> PopulationOperator 
         { 
              get  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
              set  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
@@ -42,13 +42,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Relation is not nullable on the base, but it throws all the same; the wrapper carries no
         /// typed state at all.
         /// </summary>
-        public override SymptomSet.RelationEnum Relation 
+        public new SymptomSet.RelationEnum Relation 
         { 
              get  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
              set  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }
 
-        public override System.Nullable<SymptomSet.SymptomSetOperatorEnum> SymptomSetOperator 
+        public new System.Nullable<SymptomSet.SymptomSetOperatorEnum> SymptomSetOperator 
         { 
              get  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
              set  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 

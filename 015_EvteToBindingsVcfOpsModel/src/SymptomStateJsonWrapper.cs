@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Severity is the only virtual member here that can be overridden; it throws on both read
         /// and write.
         /// </summary>
-        public override SymptomState.SeverityEnum Severity 
+        public new SymptomState.SeverityEnum Severity 
         { 
              get  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
              set  { throw new System.NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 

@@ -23,12 +23,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides property defined in base class to prevent any usage.
+        /// Gets or Sets ChargeOnPowerState
         /// </summary>
-        public override TagBasedMeteringRate.ChargeOnPowerStateEnum? ChargeOnPowerState
+        public new TagBasedMeteringRate.ChargeOnPowerStateEnum? ChargeOnPowerState
         {
-            // Any read or write through the base type also throws here, since this override
-            // replaces the base property virtually.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -459,11 +459,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         readonly string _jsonString;
 
         /// <summary>
-        /// TaskState is virtual in the base class, so this override throws even when the object is
-        /// reached through a TaskStatus reference. The other properties below are hidden with "new"
-        /// and throw only when accessed as the wrapper type.
+        /// The other properties below are hidden with "new" and throw only when accessed as the
+        /// wrapper type.
         /// </summary>
-        public override System.Nullable<TaskStateEnum> TaskState
+        public new System.Nullable<TaskStateEnum> TaskState
         {
             get
             {

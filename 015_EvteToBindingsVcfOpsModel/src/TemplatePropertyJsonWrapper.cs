@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
-        public override TypeEnum Type
+        public new TypeEnum Type
         {
             // Every accessor throws NotSupportedException, so the only way to read this object is
             // through ToJson or GetJson.

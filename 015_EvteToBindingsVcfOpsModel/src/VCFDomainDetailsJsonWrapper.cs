@@ -19,11 +19,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// DomainState is virtual in the base, so this override throws even when the object is used
-        /// as a VCFDomainDetails. The other properties below use new and only throw when accessed
-        /// through the wrapper type.
+        /// The other properties below use new and only throw when accessed through the wrapper
+        /// type.
         /// </summary>
-        public override VCFDomainDetails.DomainStateEnum? DomainState
+        public new VCFDomainDetails.DomainStateEnum? DomainState
         {
             get
             {

@@ -26,15 +26,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         /// <value></value>
         /// <exception cref="System.NotSupportedException">Always thrown since this property should not be used and only used for framework support.</exception>
-        public override VcTagBasedRateFactor.ChargeAppliesTypeEnum ChargeAppliesType { 
+        public new VcTagBasedRateFactor.ChargeAppliesTypeEnum ChargeAppliesType { 
             // Declared as an override, unlike the hiding properties in the other wrappers, so even
             // a call through a VcTagBasedRateFactor reference throws.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
-            // The setter is overridden too, so assigning through a base reference throws instead
-            // of quietly setting the flag.
             set
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

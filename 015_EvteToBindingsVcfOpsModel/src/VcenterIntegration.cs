@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// return value of the property 'LogCollectionType'
         /// </summary>
-        public override LogCollectionTypeEnum? LogCollectionType
+        public new LogCollectionTypeEnum? LogCollectionType
         {
             // Overrides the virtual property. Any access throws, so the wrapper cannot be used as
             // a normal model.

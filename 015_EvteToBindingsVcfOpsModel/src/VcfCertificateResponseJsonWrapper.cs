@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString = null;
 
         ///<inheritdoc/>
-        public override VcfCertificateResponse.ApplianceEnum? Appliance
+        public new VcfCertificateResponse.ApplianceEnum? Appliance
         {
             // Every property throws on both get and set, so code that reads fields from a wrapper
             // fails at run time; read the text through GetJson or ToJson instead.

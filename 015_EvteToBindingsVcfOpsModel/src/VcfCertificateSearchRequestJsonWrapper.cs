@@ -21,21 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString = null;
 
         ///<inheritdoc/>
-        public override VcfCertificateSearchRequest.ApplianceEnum? Appliance
-        {
-            // Appliance, Category, Status and Type override the virtual base properties, so they
-            // throw even when the object is reached through a VcfCertificateSearchRequest
-            // reference.
-            get {
-                    throw new NotSupportedException("This object is only used to wrap Json string." +
-                    " Non of the properties are used in anyway"); }
-            set {
-                    throw new NotSupportedException("This object is only used to wrap Json string." +
-                    " Non of the properties are used in anyway"); }
-        }
-
-        ///<inheritdoc/>
-        public override VcfCertificateSearchRequest.CategoryEnum? Category
+        public new VcfCertificateSearchRequest.ApplianceEnum? Appliance
         {
             get {
                     throw new NotSupportedException("This object is only used to wrap Json string." +
@@ -46,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         ///<inheritdoc/>
-        public override VcfCertificateSearchRequest.StatusEnum? Status
+        public new VcfCertificateSearchRequest.CategoryEnum? Category
         {
             get {
                     throw new NotSupportedException("This object is only used to wrap Json string." +
@@ -57,7 +43,18 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         }
 
         ///<inheritdoc/>
-        public override VcfCertificateSearchRequest.TypeEnum? Type
+        public new VcfCertificateSearchRequest.StatusEnum? Status
+        {
+            get {
+                    throw new NotSupportedException("This object is only used to wrap Json string." +
+                    " Non of the properties are used in anyway"); }
+            set {
+                    throw new NotSupportedException("This object is only used to wrap Json string." +
+                    " Non of the properties are used in anyway"); }
+        }
+
+        ///<inheritdoc/>
+        public new VcfCertificateSearchRequest.TypeEnum? Type
         {
             get {
                     throw new NotSupportedException("This object is only used to wrap Json string." +

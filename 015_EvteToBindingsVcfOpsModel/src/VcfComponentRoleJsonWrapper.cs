@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Throws on get and set, so nothing should read or assign typed properties on a wrapper;
         /// only ToJson and GetJson are usable.
         /// </summary>
-        public override VcfComponentRole.ComponentTypeEnum ComponentType
+        public new VcfComponentRole.ComponentTypeEnum ComponentType
         {
             get
             {

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly String _jsonString;
 
-        public override VcfComponentSpec.VcfComponentTypeEnum? VcfComponentType
+        public new VcfComponentSpec.VcfComponentTypeEnum? VcfComponentType
         {
             get
             {

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly String _jsonString;
 
-        public override VcfConfigureCASpec.CertificateAuthorityTypeEnum? CertificateAuthorityType
+        public new VcfConfigureCASpec.CertificateAuthorityTypeEnum? CertificateAuthorityType
         {
             get
             {

@@ -18,10 +18,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         #region Properties
 
         /// <summary>
-        /// Overrides the virtual property, so reads and writes through a base-class reference also
-        /// throw here.
+        /// Gets or Sets Appliance
         /// </summary>
-        public override ApplianceEnum? Appliance
+        public new ApplianceEnum? Appliance
         {
             get
             {

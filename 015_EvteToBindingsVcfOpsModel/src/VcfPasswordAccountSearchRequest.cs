@@ -408,11 +408,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             _jsonString = jsonString;
         }
 
-        public override VcfPasswordAccountSearchRequest.ApplianceEnum? Appliance {
+        public new VcfPasswordAccountSearchRequest.ApplianceEnum? Appliance {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
         }
-        public override VcfPasswordAccountSearchRequest.StatusEnum? Status {
+        public new VcfPasswordAccountSearchRequest.StatusEnum? Status {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
         }

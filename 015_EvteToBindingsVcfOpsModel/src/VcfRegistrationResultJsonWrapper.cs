@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This object is only used to wrap json string. Non of the properties are used in anyway.
         /// </summary>
-        public override VcfRegistrationResult.StatusEnum? Status { 
+        public new VcfRegistrationResult.StatusEnum? Status { 
             // Reading the typed view throws. Callers must use ToJson or GetJson instead.
             get 
             {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// This object is only used to wrap json string. Non of the properties are used in anyway.
         /// </summary>
-        public override VcfRole.TypeEnum? Type { 
+        public new VcfRole.TypeEnum? Type { 
             get 
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

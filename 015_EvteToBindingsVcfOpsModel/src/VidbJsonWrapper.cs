@@ -17,10 +17,9 @@ public class VidbJsonWrapper : EvteTo.Bindings.Vcf.Ops.Model.Vidb , IJsonWrapper
 private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides the base property so that any read or write fails at once instead of returning
-        /// an empty default.
+        /// Gets or Sets DeploymentType
         /// </summary>
-        public override Vidb.DeploymentTypeEnum? DeploymentType { 
+        public new Vidb.DeploymentTypeEnum? DeploymentType { 
         get {
 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

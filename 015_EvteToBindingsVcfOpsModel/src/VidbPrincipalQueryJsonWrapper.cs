@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Define Filters <br/><br/>Allowed values: ["HAS_ROLE","HAS_NO_ROLE","UNKNOWN"]
         /// </summary>
         /// <value>Define Filters <br/><br/>Allowed values: ["HAS_ROLE","HAS_NO_ROLE","UNKNOWN"]</value>
-        public override Nullable<VidbPrincipalQuery.FiltersEnum> Filters
+        public new Nullable<VidbPrincipalQuery.FiltersEnum> Filters
         {
             get
             {

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// VidbPrincipalSearchTerm Operator
         /// </summary>
         /// <value>VidbPrincipalSearchTerm Operator</value>
-        public override OperatorEnum Operator
+        public new OperatorEnum Operator
         {
             // Reading any typed property of the wrapper throws, so callers must use ToJson or
             // GetJson to get at the wrapped payload.
@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// VidbPrincipalSearchTerm SearchableField
         /// </summary>
         /// <value>VidbPrincipalSearchTerm SearchableField</value>
-        public override SearchableFieldEnum SearchableField
+        public new SearchableFieldEnum SearchableField
         {
             get
             {

@@ -20,12 +20,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// VidbStatus EligibilityStatus
         /// </summary>
         /// <value>VidbStatus EligibilityStatus</value>
-        public override EligibilityStatusEnum? EligibilityStatus
+        public new EligibilityStatusEnum? EligibilityStatus
         {
             get
             {
-                // The override makes every read throw, and that includes reads made through
-                // base-class code such as Equals, GetHashCode and ToString.
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -20,10 +20,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         readonly string _jsonString;
 
         /// <summary>
-        /// State is virtual, so this override throws even when the object is reached through a
-        /// VmMotion reference.
+        /// Gets or Sets State
         /// </summary>
-        public override Nullable<VmMotion. StateEnum > State { 
+        public new Nullable<VmMotion. StateEnum > State { 
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

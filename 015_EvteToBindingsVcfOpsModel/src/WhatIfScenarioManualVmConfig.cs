@@ -567,10 +567,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The two enum properties are virtual in the base class, so these overrides throw even
-        /// when called through a base-class reference.
+        /// Gets or Sets VmInstanceOS
         /// </summary>
-        public override WhatIfScenarioVMInstanceOS? VmInstanceOS
+        public new WhatIfScenarioVMInstanceOS? VmInstanceOS
         {
             get
             {
@@ -583,7 +582,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             }
         }
 
-        public override WhatIfScenarioVMProvisioningType? VmProvisioningType
+        public new WhatIfScenarioVMProvisioningType? VmProvisioningType
         {
             get
             {

@@ -33,12 +33,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// 
         /// </summary>
         /// <value></value>
-        public override CostPlan? Plan
+        public new CostPlan? Plan
         {
             get
             {
-                // Plan is overridden, so even access through a base-class reference throws; base
-                // serialization and equality both read it and would throw too.
+                // Base serialization and equality both read it and would throw too.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <summary>
         /// Gets or Sets RaidLevel
         /// </summary>
-        public override RaidLevel RaidLevel {
+        public new RaidLevel RaidLevel {
           get {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }

@@ -469,11 +469,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Only Category is virtual, so only it throws when accessed through a WorkflowRequest
-        /// reference. The other properties are hidden with new, so they throw only through the
-        /// wrapper type, and through the base type they return the base fields.
+        /// The other properties are hidden with new, so they throw only through the wrapper type,
+        /// and through the base type they return the base fields.
         /// </summary>
-        public override CategoryEnum Category
+        public new CategoryEnum Category
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

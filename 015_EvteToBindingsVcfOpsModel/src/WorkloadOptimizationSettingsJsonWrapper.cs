@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets OptimizationType
         /// </summary>
-        public override OptimizationTypeEnum OptimizationType
+        public new OptimizationTypeEnum OptimizationType
         {
             get
             {

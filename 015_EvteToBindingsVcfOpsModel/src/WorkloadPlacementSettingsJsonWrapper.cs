@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <summary>
         /// Gets or Sets TaggingScope
         /// </summary>
-        public override TaggingScopeEnum? TaggingScope
+        public new TaggingScopeEnum? TaggingScope
         {
             get
             {

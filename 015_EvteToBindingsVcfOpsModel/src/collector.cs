@@ -769,15 +769,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// State and Type are virtual, so these overrides throw even when the object is used
-        /// through a Collector reference, including during serialization.
+        /// Gets or Sets State
         /// </summary>
-        public override StateEnum? State
+        public new StateEnum? State
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
