@@ -481,7 +481,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             StringBuilder sb = new StringBuilder();
             sb.Append("BaseDn: ").Append(BaseDn).Append(", ");
             sb.Append("BindDn: ").Append(BindDn).Append(", ");
-            sb.Append("BindDnPassword: ").Append(BindDnPassword).Append(", ");
+            sb.Append("BindDnPassword: ").Append(BindDnPassword == null ? null : "********").Append(", ");
             sb.Append("CommunicationMode: ").Append(CommunicationMode).Append(", ");
             sb.Append("DirectorySearchAttribute: ").Append(DirectorySearchAttribute).Append(", ");
             sb.Append("DnsLookupCertificateChain: ").Append(DnsLookupCertificateChain).Append(", ");

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public MicrosoftCertificateAuthoritySpec() { }
 
         /// <summary>
-        /// Secret is held as plain text and is printed in full by ToString.
+        /// Secret is held as plain text; ToString masks it.
         /// </summary>
         private string _Secret;
         private bool _flagSecret;
@@ -253,8 +253,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-          // The output includes Secret in clear, so a logged string exposes it.
-          sb.Append("Secret: " + Secret + ", ");
+          sb.Append("Secret: " + (Secret == null ? null : "********") + ", ");
           sb.Append("ServerUrl: " + ServerUrl + ", ");
           sb.Append("TemplateName: " + TemplateName + ", ");
           sb.Append("Username: " + Username);

@@ -267,9 +267,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
-            // Puts the client secret into the returned text as plain text, so anything that logs
-            // this string also logs the secret.
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("DiscoveryEndpoint: ").Append(DiscoveryEndpoint).Append(", ");
             sb.Append("InternalUserIdentifierAttribute: ").Append(InternalUserIdentifierAttribute).Append(", ");
             sb.Append("OpenIdUserIdentifierAttribute: ").Append(OpenIdUserIdentifierAttribute);

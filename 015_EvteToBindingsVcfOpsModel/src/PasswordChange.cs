@@ -182,9 +182,8 @@ EvteTo.Bindings.Vcf.Ops.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The password values are written in plain text into the string form.
-            sb.Append("CurrentPassword: ").Append(CurrentPassword).Append(", ");
-            sb.Append("NewPassword: ").Append(NewPassword);
+            sb.Append("CurrentPassword: ").Append(CurrentPassword == null ? null : "********").Append(", ");
+            sb.Append("NewPassword: ").Append(NewPassword == null ? null : "********");
             return sb.ToString();
         }
 

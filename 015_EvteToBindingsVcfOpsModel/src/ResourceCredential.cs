@@ -311,9 +311,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             var sb = new StringBuilder();
             // Nullable bools print as an empty string when null.
             sb.Append("AddRuntimeUser: ").Append(AddRuntimeUser).Append(", ");
-            // The password is written in plain text into this string, so anything that logs
-            // ToString records it.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("ResourceId: ").Append(ResourceId).Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();

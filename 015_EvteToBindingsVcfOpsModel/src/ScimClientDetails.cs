@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             var sb = new StringBuilder();
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("TokenTtl: ").Append(TokenTtl);
             return sb.ToString();
         }

@@ -633,7 +633,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             sb.Append("LastLoginTime: " + LastLoginTime + ", ");
             sb.Append("LastName: " + LastName + ", ");
             sb.Append("Links: " + Links + ", ");
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("RolePermissions: " + RolePermissions + ", ");
             sb.Append("RoleNames: " + RoleNames + ", ");
             sb.Append("Username: " + Username);

@@ -143,9 +143,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override System.String ToString() {
             StringBuilder sb = new StringBuilder();
             sb.Append("AuthSource: ").Append(AuthSource).Append(", ");
-            // The password appears verbatim in the string, so anything that logs ToString exposes
-            // it.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();
         }

@@ -203,10 +203,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // This string includes both passwords in plain text.
             var sb = new StringBuilder();
-            sb.Append("CurrentPassword: ").Append(CurrentPassword).Append(", ");
-            sb.Append("NewPassword: ").Append(NewPassword).Append(", ");
+            sb.Append("CurrentPassword: ").Append(CurrentPassword == null ? null : "********").Append(", ");
+            sb.Append("NewPassword: ").Append(NewPassword == null ? null : "********").Append(", ");
             sb.Append("UserName: ").Append(UserName);
             return sb.ToString();
         }

@@ -172,10 +172,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
 
         public override string ToString() {
             var sb = new StringBuilder();
-            // The result includes both passwords in plain text, so anything that logs this string
-            // logs them too.
-            sb.Append("CurrentPassword: " + CurrentPassword + ", ");
-            sb.Append("NewPassword: " + NewPassword + ", ");
+            sb.Append("CurrentPassword: " + (CurrentPassword == null ? null : "********") + ", ");
+            sb.Append("NewPassword: " + (NewPassword == null ? null : "********") + ", ");
             sb.Append("UserName: " + UserName);
             return sb.ToString();
         }
