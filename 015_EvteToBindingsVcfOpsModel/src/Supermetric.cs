@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // The check runs only for a Formula that was assigned. An unassigned required field is
             // not reported here. ".+" needs at least one character other than a newline somewhere
             // in the text, so "" fails and " " passes.
-            if (_flagFormula && !regexFormula.Match(this.Formula).Success)
+            if (_flagFormula && this.Formula != null && !regexFormula.Match(this.Formula).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Formula, must match a pattern of " + regexFormula, new [] { "Formula" });
             }
@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             Regex regexName = new Regex(@".+", RegexOptions.CultureInvariant);
             // Same rule as Formula: checked only once assigned, and an empty string gives a
             // ValidationResult.
-            if (_flagName && !regexName.Match(this.Name).Success)
+            if (_flagName && this.Name != null && !regexName.Match(this.Name).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, must match a pattern of " + regexName, new [] { "Name" });
             }

@@ -650,7 +650,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // ? + % = > ; / #. An empty username fails, because + needs at least one character.
             System.Text.RegularExpressions.Regex regexUsername = new System.Text.RegularExpressions.Regex("^[^\\s,<&\"'?+%=>;/#]+$", System.Text.RegularExpressions.RegexOptions.CultureInvariant);
             // Only checked once Username has been assigned, so a fresh instance yields no results.
-            if(this._flagUsername)
+            if(this._flagUsername && this.Username != null)
             {
                 if(!regexUsername.Match(this.Username).Success)
                 {
