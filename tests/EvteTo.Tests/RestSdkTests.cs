@@ -423,6 +423,15 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void OpsCredentialParamsPrintWithoutThePassword()
+        {
+            var result = _f.Run("Ops", "\"$(Initialize-VcfOpscredentialparams -Username admin -Password 'S3cret!')\"");
+
+            Ok(result);
+            Assert.Equal(new object[] { "Password: ********, Username: admin" }, result.Values);
+        }
+
+        [Fact]
         public void OpsConnectWithAWrongPasswordFails()
         {
             var result = _f.Run("Ops", "Connect-VcfOpsServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultOpsConnections.Count");
