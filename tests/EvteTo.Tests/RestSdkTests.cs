@@ -432,6 +432,15 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void OpsCsrSpecTakesANullOptionalField()
+        {
+            var result = _f.Run("Ops", "(Initialize-VcfOpsGenerateCsrSpec -CommonName 'ops.stand.in' -Organization 'Stand-in' -OrgUnit 'Ops' -KeySize KEY2048 -Email $null).CommonName");
+
+            Ok(result);
+            Assert.Equal(new object[] { "ops.stand.in" }, result.Values);
+        }
+
+        [Fact]
         public void OpsConnectWithAWrongPasswordFails()
         {
             var result = _f.Run("Ops", "Connect-VcfOpsServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultOpsConnections.Count");
