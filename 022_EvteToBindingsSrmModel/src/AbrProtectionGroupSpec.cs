@@ -139,7 +139,8 @@ namespace EvteTo.Bindings.Srm.Model
                 if (ReplicatedArrayPair != null)
                     hashCode = hashCode * 59 + ReplicatedArrayPair.GetHashCode();
                 if (Datastores != null)
-                    hashCode = hashCode * 59 + Datastores.GetHashCode();
+                    foreach (var item in Datastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -109,7 +109,8 @@ namespace EvteTo.Bindings.Srm.Model
                 // the result is 41.
                 int hashCode = 41;
                 if (Datastores != null)
-                    hashCode = hashCode * 59 + Datastores.GetHashCode();
+                    foreach (var item in Datastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -164,9 +164,11 @@ namespace EvteTo.Bindings.Srm.Model
                 if (Id != null)
                     hashCode = hashCode * 59 + Id.GetHashCode();
                 if (ReplicatedArrayPairs != null)
-                    hashCode = hashCode * 59 + ReplicatedArrayPairs.GetHashCode();
+                    foreach (var item in ReplicatedArrayPairs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (StorageArrays != null)
-                    hashCode = hashCode * 59 + StorageArrays.GetHashCode();
+                    foreach (var item in StorageArrays)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (StorageAdapter != null)
                     hashCode = hashCode * 59 + StorageAdapter.GetHashCode();
                 if (AdditionalProperties != null)

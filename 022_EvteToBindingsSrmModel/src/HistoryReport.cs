@@ -352,13 +352,13 @@ namespace EvteTo.Bindings.Srm.Model
                 hashCode = hashCode * 59 + this.ErrorCount.GetHashCode();
                 hashCode = hashCode * 59 + this.WarningCount.GetHashCode();
                 hashCode = hashCode * 59 + this.RunKey.GetHashCode();
-                // List hash codes are reference based, so two reports with equal list contents
-                // still hash differently even though Equals returns true.
                 if (this.ErrorsList != null)
-                    hashCode = hashCode * 59 + this.ErrorsList.GetHashCode();
+                    foreach (var item in this.ErrorsList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.WarningsList != null)
-                    hashCode = hashCode * 59 + this.WarningsList.GetHashCode();
+                    foreach (var item in this.WarningsList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // ExpandoObject hashes by reference, which matches the reference comparison used
                 // in Equals.

@@ -129,11 +129,11 @@ namespace EvteTo.Bindings.Srm.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and combines fields as hash * 59 + fieldHash. List contributes the
-                // List object's own hash code, not one built from its elements.
+                // Starts at 41 and combines fields as hash * 59 + fieldHash.
                 int hashCode = 41;
                 if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

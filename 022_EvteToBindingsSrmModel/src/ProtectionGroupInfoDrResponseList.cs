@@ -140,11 +140,10 @@ namespace EvteTo.Bindings.Srm.Model
             // Overflow is expected here.
             unchecked // Overflow is fine, just wrap
             {
-                // List.GetHashCode is reference-based, so two lists with the same contents usually
-                // hash differently even though Equals compares their items.
                 int hashCode = 41;
                 if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

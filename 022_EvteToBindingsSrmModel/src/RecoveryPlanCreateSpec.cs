@@ -195,12 +195,12 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 if (this.ProtectedVcGuid != null)
                     hashCode = (hashCode * 59) + this.ProtectedVcGuid.GetHashCode();
-                // This uses the list's reference hash, so two specs that are equal by
-                // SequenceEqual can still hash differently.
                 if (this.ProtectionGroups != null)
-                    hashCode = (hashCode * 59) + this.ProtectionGroups.GetHashCode();
+                    foreach (var item in this.ProtectionGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TestNetworkMappings != null)
-                    hashCode = (hashCode * 59) + this.TestNetworkMappings.GetHashCode();
+                    foreach (var item in this.TestNetworkMappings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -195,12 +195,14 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.ProtectedVcGuid != null)
                     hashCode = (hashCode * 59) + this.ProtectedVcGuid.GetHashCode();
                 if (this.ProtectionGroups != null)
-                    hashCode = (hashCode * 59) + this.ProtectionGroups.GetHashCode();
+                    foreach (var item in this.ProtectionGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TestNetworkMappings != null)
-                    hashCode = (hashCode * 59) + this.TestNetworkMappings.GetHashCode();
-                // This uses the list's reference hash, not one built from its contents.
+                    foreach (var item in this.TestNetworkMappings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.VmsToSuspend != null)
-                    hashCode = (hashCode * 59) + this.VmsToSuspend.GetHashCode();
+                    foreach (var item in this.VmsToSuspend)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -111,7 +111,8 @@ namespace EvteTo.Bindings.Srm.Model {
                 // Same 41 seed and 59 multiplier as RecoveryPlanInfo. Null members are skipped.
                 int hashCode = 41;
                 if (this.List != null) {
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Meta != null) {

@@ -118,12 +118,12 @@ namespace EvteTo.Bindings.Srm.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list's own GetHashCode is used here, not a hash built from its items.
             unchecked // Overflow is fine, just wrap
             {
                 var hashCode = 41;
                 if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -365,9 +365,11 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + this.Progress.GetHashCode();
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Warnings != null)
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ReferredObject != null)
                     hashCode = hashCode * 59 + this.ReferredObject.GetHashCode();
                 if (this.AdditionalProperties != null)

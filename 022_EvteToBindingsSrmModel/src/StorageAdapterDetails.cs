@@ -283,15 +283,15 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = (hashCode * 59) + this.InstallLocation.GetHashCode();
                 }
                     hashCode = (hashCode * 59) + this.StretchedStorageSupported.GetHashCode();
-                // List hashes come from the list object itself, not its contents, so instances
-                // that Equals reports as equal can still hash differently.
                 if (this.SupportedModels != null)
                 {
-                    hashCode = (hashCode * 59) + this.SupportedModels.GetHashCode();
+                    foreach (var item in this.SupportedModels)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SupportedSoftware != null)
                 {
-                    hashCode = (hashCode * 59) + this.SupportedSoftware.GetHashCode();
+                    foreach (var item in this.SupportedSoftware)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

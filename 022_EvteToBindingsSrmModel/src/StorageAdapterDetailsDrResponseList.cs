@@ -120,10 +120,9 @@ namespace EvteTo.Bindings.Srm.Model
             unchecked
             {
                 int hashCode = 41;
-                // Hashes the list reference, not its items, so two lists that SequenceEqual treats
-                // as equal can hash differently.
                 if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

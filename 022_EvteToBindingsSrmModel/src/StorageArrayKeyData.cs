@@ -125,10 +125,9 @@ namespace EvteTo.Bindings.Srm.Model
                 int hashCode = 41;
                 if (this.StorageArrayKey != null)
                     hashCode = hashCode * 59 + this.StorageArrayKey.GetHashCode();
-                // Uses the list's reference hash, which can break the hash contract with the
-                // order-based Equals above.
                 if (this.PeerStorageArrayKeys != null)
-                    hashCode = hashCode * 59 + this.PeerStorageArrayKeys.GetHashCode();
+                    foreach (var item in this.PeerStorageArrayKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

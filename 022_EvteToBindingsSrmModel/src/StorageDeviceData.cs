@@ -269,12 +269,12 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.Error != null)
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
                 hashCode = hashCode * 59 + this.Source.GetHashCode();
-                // Hashes the list references, so equal-content device records can still hash
-                // differently.
                 if (this.Datastores != null)
-                    hashCode = hashCode * 59 + this.Datastores.GetHashCode();
+                    foreach (var item in this.Datastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Rdms != null)
-                    hashCode = hashCode * 59 + this.Rdms.GetHashCode();
+                    foreach (var item in this.Rdms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtectionGroupId != null)
                     hashCode = hashCode * 59 + this.ProtectionGroupId.GetHashCode();
                 if (this.ProtectionGroupName != null)

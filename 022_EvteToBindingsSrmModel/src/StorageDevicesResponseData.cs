@@ -120,9 +120,11 @@ namespace EvteTo.Bindings.Srm.Model {
                 hashCode = (hashCode * 59) + this.DiscoveringDevices.GetHashCode();
                 // Null members are skipped rather than hashed, so they add nothing to the result.
                 if (this.StorageDevicesData != null)
-                    hashCode = (hashCode * 59) + this.StorageDevicesData.GetHashCode();
+                    foreach (var item in this.StorageDevicesData)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

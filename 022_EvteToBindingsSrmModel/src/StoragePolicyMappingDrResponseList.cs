@@ -113,12 +113,11 @@ namespace EvteTo.Bindings.Srm.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The list adds its reference hash, so two equal lists with distinct instances usually hash
-      // differently.
       unchecked {
         int hashCode = 41;
         if (this.List != null)
-          hashCode = (hashCode * 59) + this.List.GetHashCode();
+          foreach (var item in this.List)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (this.Meta != null)
           hashCode = (hashCode * 59) + this.Meta.GetHashCode();
         if (this.AdditionalProperties != null)

@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.Srm.Model
             unchecked
             {
                 int hashCode = 41;
-                // The list adds its own GetHashCode, not a hash of its elements. Two lists with
-                // equal contents therefore usually give different hashes.
                 if (this.List != null)
-                    hashCode = (hashCode * 59) + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = (hashCode * 59) + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -124,10 +124,9 @@ namespace EvteTo.Bindings.Srm.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // Hashes the List reference, so two lists with the same items usually give different
-            // hashes.
             if (this.List != null)
-                hashCode = hashCode * 59 + this.List.GetHashCode();
+                foreach (var item in this.List)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Meta != null)
                 hashCode = hashCode * 59 + this.Meta.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -268,7 +268,8 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.ProductionPath != null)
                     hashCode = hashCode * 59 + this.ProductionPath.GetHashCode();
                 if (this.ProductionDatastores != null)
-                    hashCode = hashCode * 59 + this.ProductionDatastores.GetHashCode();
+                    foreach (var item in this.ProductionDatastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RecoveryPath != null)
                     hashCode = hashCode * 59 + this.RecoveryPath.GetHashCode();
                 // A null bool? and false both hash 0 while comparing unequal; this costs a

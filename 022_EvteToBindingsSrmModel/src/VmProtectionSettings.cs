@@ -225,11 +225,12 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = (hashCode * 59) + this.VsanTargetCluster.GetHashCode();
                     if (this.Location != null)
                     hashCode = (hashCode * 59) + this.Location.GetHashCode();
-                    // Lists contribute List.GetHashCode, which does not combine element hashes.
                     if (this.Devices != null)
-                    hashCode = (hashCode * 59) + this.Devices.GetHashCode();
+                    foreach (var item in this.Devices)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.Networks != null)
-                    hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.Folder != null)
                     hashCode = (hashCode * 59) + this.Folder.GetHashCode();
                     if (this.ResourcePool != null)

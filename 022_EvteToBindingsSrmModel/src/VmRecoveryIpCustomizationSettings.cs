@@ -190,7 +190,8 @@ namespace EvteTo.Bindings.Srm.Model {
                 // A null list is skipped rather than adding 0, so it leaves the running value
                 // unchanged.
                 if (this.NicSettings != null)
-                    hashCode = (hashCode * 59) + this.NicSettings.GetHashCode();
+                    foreach (var item in this.NicSettings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

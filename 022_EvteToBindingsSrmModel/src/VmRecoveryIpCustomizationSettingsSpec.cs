@@ -162,7 +162,8 @@ namespace EvteTo.Bindings.Srm.Model {
                 hashCode = (hashCode * 59) + this.IpCustomizationType.GetHashCode();
                 // Null members are skipped rather than mixed in as 0.
                 if (this.NicSettings != null)
-                    hashCode = (hashCode * 59) + this.NicSettings.GetHashCode();
+                    foreach (var item in this.NicSettings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

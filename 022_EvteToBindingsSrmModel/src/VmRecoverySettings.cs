@@ -385,19 +385,23 @@ namespace EvteTo.Bindings.Srm.Model
                 // A null reference property is skipped instead of adding zero, so the hash does
                 // not depend on a null marker.
                 if (this.NicSettings != null)
-                    hashCode = (hashCode * 59) + this.NicSettings.GetHashCode();
+                    foreach (var item in this.NicSettings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Priority.GetHashCode();
                 hashCode = (hashCode * 59) + this.StartupAction.GetHashCode();
                 if (this.ShutdownActionSettings != null)
                     hashCode = (hashCode * 59) + this.ShutdownActionSettings.GetHashCode();
                 if (this.PrePowerOnSteps != null)
-                    hashCode = (hashCode * 59) + this.PrePowerOnSteps.GetHashCode();
+                    foreach (var item in this.PrePowerOnSteps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PostPowerOnSteps != null)
-                    hashCode = (hashCode * 59) + this.PostPowerOnSteps.GetHashCode();
+                    foreach (var item in this.PostPowerOnSteps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.StartupActionSettings != null)
                     hashCode = (hashCode * 59) + this.StartupActionSettings.GetHashCode();
                 if (this.DependentVms != null)
-                    hashCode = (hashCode * 59) + this.DependentVms.GetHashCode();
+                    foreach (var item in this.DependentVms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // The nullable values return 0 from GetHashCode when empty, so they are mixed in
                 // without a null check.
                 hashCode = (hashCode * 59) + this.ChangeVersion.GetHashCode();

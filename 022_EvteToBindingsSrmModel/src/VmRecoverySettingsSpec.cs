@@ -313,19 +313,23 @@ namespace EvteTo.Bindings.Srm.Model
                 hashCode = (hashCode * 59) + this.IpCustomizationType.GetHashCode();
                 // A null property is skipped rather than mixed in.
                 if (this.NicSettings != null)
-                    hashCode = (hashCode * 59) + this.NicSettings.GetHashCode();
+                    foreach (var item in this.NicSettings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Priority.GetHashCode();
                 hashCode = (hashCode * 59) + this.StartupAction.GetHashCode();
                 if (this.ShutdownActionSettings != null)
                     hashCode = (hashCode * 59) + this.ShutdownActionSettings.GetHashCode();
                 if (this.PrePowerOnSteps != null)
-                    hashCode = (hashCode * 59) + this.PrePowerOnSteps.GetHashCode();
+                    foreach (var item in this.PrePowerOnSteps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PostPowerOnSteps != null)
-                    hashCode = (hashCode * 59) + this.PostPowerOnSteps.GetHashCode();
+                    foreach (var item in this.PostPowerOnSteps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.StartupActionSettings != null)
                     hashCode = (hashCode * 59) + this.StartupActionSettings.GetHashCode();
                 if (this.DependentVms != null)
-                    hashCode = (hashCode * 59) + this.DependentVms.GetHashCode();
+                    foreach (var item in this.DependentVms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Reading the getter here may build and cache the dynamic view.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -105,9 +105,8 @@ namespace EvteTo.Bindings.Srm.Model
             int hashCode = 41;
             if (List != null)
             { 
-                // Uses the list's own GetHashCode, which depends on the instance, not its
-                // contents, so equal lists with different instances usually hash differently.
-                hashCode = hashCode * 59 + List.GetHashCode();
+                foreach (var item in List)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (Meta != null)
             { 

@@ -224,9 +224,8 @@ namespace EvteTo.Bindings.Srm.Model
             hashCode = hashCode * 59 + StartupAction.GetHashCode();
             if (DependentVms != null)
             { 
-                // Hashes the list instance, not its items, so this hash can differ for objects
-                // that Equals calls equal.
-                hashCode = hashCode * 59 + DependentVms.GetHashCode();
+                foreach (var item in DependentVms)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (PrePowerOnSteps != null)
             { 

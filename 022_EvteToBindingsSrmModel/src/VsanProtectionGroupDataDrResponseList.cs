@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Srm.Model
         {
             int hashCode = 41;
 
-            // The list contributes its own GetHashCode, not a hash of its items, so two separate
-            // lists with equal items can hash differently.
             if (this.List != null)
-                hashCode = (hashCode * 59) + this.List.GetHashCode();
+                foreach (var item in this.List)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.Meta != null)
                 hashCode = (hashCode * 59) + this.Meta.GetHashCode();
             if(this.AdditionalProperties != null)

@@ -617,7 +617,8 @@ namespace EvteTo.Bindings.Srm.Model
                 int hashCode = 41;
                 // List (property)
                 if (List != null)
-                    hashCode = hashCode * 59 + List.GetHashCode();
+                    foreach (var item in List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Meta (property)
                 if (Meta != null)
                     hashCode = hashCode * 59 + Meta.GetHashCode();
@@ -777,7 +778,8 @@ namespace EvteTo.Bindings.Srm.Model
                 int hashCode = 41;
                 // DependentVms (property)
                 if (DependentVms != null)
-                    hashCode = hashCode * 59 + DependentVms.GetHashCode();
+                    foreach (var item in DependentVms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Adds nothing when no undeclared members were received.
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
