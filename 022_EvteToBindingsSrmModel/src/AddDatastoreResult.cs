@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Srm.Model
                 ) &&
 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (ErrorMsg != null)
                     hashCode = hashCode * 59 + ErrorMsg.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

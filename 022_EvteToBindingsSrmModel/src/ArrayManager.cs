@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Srm.Model
                 ) &&
 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (StorageAdapter != null)
                     hashCode = hashCode * 59 + StorageAdapter.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

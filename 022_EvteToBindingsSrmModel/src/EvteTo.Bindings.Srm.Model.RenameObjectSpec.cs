@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
             // Two null names compare equal; after that, both AdditionalProperties must be the same
-            // reference, or both non-null and equal by ExpandoObject.Equals.
+            // reference, or both non-null with equal extension data.
             return 
                 (
                     this.Name == input.Name ||
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

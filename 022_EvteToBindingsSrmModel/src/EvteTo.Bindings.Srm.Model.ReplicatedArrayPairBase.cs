@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,10 +177,8 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + this.RemoteStorageArrayKey.GetHashCode();
                 if (this.RemoteStorageArrayName != null)
                     hashCode = hashCode * 59 + this.RemoteStorageArrayName.GetHashCode();
-                // The extension data enters the hash through ExpandoObject.GetHashCode, so the
-                // result depends on how that type defines hashing.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

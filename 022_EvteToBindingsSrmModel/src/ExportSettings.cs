@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Srm.Model {
             // Two null properties count as equal; a null on one side only makes the pair unequal.
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances with the same
-            // unknown JSON members are equal only if both have none (both null).
             return 
                 (
                     this.Schedule == input.Schedule ||
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     this.DatastorePath.Equals(input.DatastorePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 if (this.DatastorePath != null)
                     hashCode = (hashCode * 59) + this.DatastorePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.Srm.Model {
         public bool Equals(ExportSettingsDrResponseEntity input) {
             if (input == null)
                 return false;
-            // Shared fields are compared through the base rules, which include the base class's
-            // reference check on its AdditionalProperties.
+            // Shared fields are compared through the base rules.
             return base.Equals(input) && 
                 (
                     this.Meta == input.Meta ||
@@ -93,7 +92,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     this.Meta.Equals(input.Meta))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 if (this.Meta != null)
                     hashCode = (hashCode * 59) + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

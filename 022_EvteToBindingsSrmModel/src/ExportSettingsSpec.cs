@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.Srm.Model {
             // A null on both sides counts as a match; a null on one side only is a mismatch.
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so instances carrying unknown members
-            // equal only themselves.
             return 
                 (
                     this.Schedule == input.Schedule ||
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     this.DatastorePath.Equals(input.DatastorePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 if (this.DatastorePath != null)
                     hashCode = (hashCode * 59) + this.DatastorePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

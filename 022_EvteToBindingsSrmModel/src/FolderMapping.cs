@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     this.ReverseRecoveryObjectName.Equals(input.ReverseRecoveryObjectName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     hashCode = hashCode * 59 + this.ReverseRecoveryObjectName.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     this.Meta.Equals(input.Meta))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     this.MappingTargetObject.Equals(input.MappingTargetObject))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     hashCode = hashCode * 59 + this.MappingTargetObject.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

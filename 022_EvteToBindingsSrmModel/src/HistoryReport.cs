@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Srm.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -360,10 +360,8 @@ namespace EvteTo.Bindings.Srm.Model
                     foreach (var item in this.WarningsList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
-                // ExpandoObject hashes by reference, which matches the reference comparison used
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -99,9 +99,8 @@ namespace EvteTo.Bindings.Srm.Model {
             // input would be read from null.
             if (input == null)
                 return false;
-            // The base comparison has to pass before this class's own members are checked.
-            // AdditionalProperties is compared with ==, which on ExpandoObject is a reference
-            // comparison. Two null values count as equal.
+            // The base comparison has to pass before this class's own members are checked. Two null
+            // values count as equal.
             return base.Equals(input) &&
                 (
                     Meta == input.Meta ||
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,10 +124,8 @@ namespace EvteTo.Bindings.Srm.Model {
             // overflow in the default unchecked context.
             if (Meta != null)
                 hashCode = hashCode * 59 + Meta.GetHashCode();
-            // ExpandoObject does not override GetHashCode, so this value follows the instance
-            // identity and not its contents.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 return false;
             }
             // Each setting counts as equal when both sides are null or when the left one's Equals
-            // accepts the right. AdditionalProperties is compared by reference, and two nulls are
-            // equal.
+            // accepts the right.
             return (
                     IpV4 == input.IpV4 ||
                     (IpV4 != null &&
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     Wins.Equals(input.Wins))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,10 +158,8 @@ namespace EvteTo.Bindings.Srm.Model {
                 hashCode = hashCode * 59 + Dns.GetHashCode();
             if (Wins != null)
                 hashCode = hashCode * 59 + Wins.GetHashCode();
-            // ExpandoObject keeps the default reference-based hash, so this term depends on the
-            // instance rather than its contents.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

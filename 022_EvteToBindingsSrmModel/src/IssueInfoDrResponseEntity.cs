@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.Srm.Model {
             // This check is needed before Meta and the base members of input are read.
             if (input == null)
                 return false;
-            // The inherited members must match first, then Meta. This class's AdditionalProperties
-            // is compared by reference, and two nulls are equal.
+            // The inherited members must match first, then Meta.
             return base.Equals(input) &&
                 (
                     Meta == input.Meta ||
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,10 +118,8 @@ namespace EvteTo.Bindings.Srm.Model {
             int hashCode = base.GetHashCode();
             if (Meta != null)
                 hashCode = hashCode * 59 + Meta.GetHashCode();
-            // ExpandoObject keeps a reference hash, so this term follows the instance and not its
-            // contents.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Srm.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.IpMapping != null)
                     hashCode = hashCode * 59 + this.IpMapping.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
 
-            // Two null strings compare equal through "==". AdditionalProperties is compared by
-            // reference, so two specs with the same extra fields are equal only when both have
-            // none.
+            // Two null strings compare equal through "==".
             return 
                 (
                     this.MappingSourceObject == input.MappingSourceObject ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.MappingTargetObject.Equals(input.MappingTargetObject))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.MappingTargetObject != null)
                     hashCode = hashCode * 59 + this.MappingTargetObject.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

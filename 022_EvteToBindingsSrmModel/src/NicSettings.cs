@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
 
-            // The nested IpSettings are compared with their own Equals. AdditionalProperties is
-            // compared by reference only.
+            // The nested IpSettings are compared with their own Equals.
             return 
                 (
                     this.DeviceId == input.DeviceId ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.SecondaryIpSettings.Equals(input.SecondaryIpSettings))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.SecondaryIpSettings != null)
                     hashCode = hashCode * 59 + this.SecondaryIpSettings.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
 
             // A null date equals only another null date. The long? values compare by value.
-            // AdditionalProperties is compared by reference, so instances with extra fields are
-            // never equal unless they share one object.
             return 
                 (
                     this.Id == input.Id ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.DeactivationDate.Equals(input.DeactivationDate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.DeactivationDate != null)
                     hashCode = hashCode * 59 + this.DeactivationDate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -107,9 +107,8 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
 
-            // The nested ServerInfo values are compared with their own Equals. Local and remote
-            // are compared position by position, so a pairing with the sides swapped is not equal.
-            // AdditionalProperties is compared by reference.
+            // The nested ServerInfo values are compared with their own Equals. Local and remote are
+            // compared position by position, so a pairing with the sides swapped is not equal.
             return 
                 (
                     this.PairingId == input.PairingId ||
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.RemoteSrmServer.Equals(input.RemoteSrmServer))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.RemoteSrmServer != null)
                     hashCode = hashCode * 59 + this.RemoteSrmServer.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
 
             // List must hold equal elements in the same order; two null lists are equal, while one
-            // null and one empty list are not. AdditionalProperties is compared by reference, so
-            // it matches only when both are null or are the same object.
+            // null and one empty list are not.
             return 
                 (
                     this.List == input.List ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.Meta.Equals(input.Meta))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (this.Meta != null)
                 hashCode = hashCode * 59 + this.Meta.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

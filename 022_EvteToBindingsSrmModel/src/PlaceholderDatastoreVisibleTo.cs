@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
 
             // Strings compare ordinally and case-sensitively; two nulls match.
-            // AdditionalProperties matches only when both are null or are the same object, so two
-            // separately read instances with extra properties compare unequal.
             return 
                 (
                     this.Name == input.Name ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.Id.Equals(input.Id))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (this.Id != null)
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

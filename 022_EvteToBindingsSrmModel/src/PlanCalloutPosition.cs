@@ -353,9 +353,7 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
 
             // Index and position are value types, so each check reduces to a plain value
-            // comparison. AdditionalProperties is compared by reference and matches only when both
-            // are null or are the same object, so instances carrying unknown properties are equal
-            // only to themselves.
+            // comparison.
             return 
                 (
                     this.PositionSpecIndex == input.PositionSpecIndex ||
@@ -366,7 +364,7 @@ namespace EvteTo.Bindings.Srm.Model
                     (this.PositionSpecPosition.Equals(input.PositionSpecPosition))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -386,7 +384,7 @@ namespace EvteTo.Bindings.Srm.Model
                 hashCode = hashCode * 59 + this.PositionSpecPosition.GetHashCode();
             // Only AdditionalProperties can be null, so it alone is guarded.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -134,15 +134,14 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
 
-            // Priority is a value type and is compared by value; AdditionalProperties matches only
-            // when both are null or are the same object.
+            // Priority is a value type and is compared by value.
             return 
                 (
                     this.Priority == input.Priority ||
                     (this.Priority.Equals(input.Priority))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Srm.Model
                 hashCode = hashCode * 59 + this.Priority.GetHashCode();
             // Only AdditionalProperties can be null, so it alone is guarded.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

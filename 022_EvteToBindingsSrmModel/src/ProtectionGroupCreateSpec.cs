@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 return false;
 
             // Two specs are equal when every declared field matches (two nulls count as equal) and
-            // the AdditionalProperties values compare equal with ==.
+            // the extension data is equal.
             return 
                 (
                     this.Name == input.Name ||
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     (this.ProtectedVcGuid != null && (this.ProtectedVcGuid).Equals(input.ProtectedVcGuid))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 if (this.ProtectedVcGuid != null)
                     hashCode = (hashCode * 59) + this.ProtectedVcGuid.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

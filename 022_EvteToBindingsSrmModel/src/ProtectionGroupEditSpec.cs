@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     (this.VsanSpec != null && (this.VsanSpec).Equals(input.VsanSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 if (this.VsanSpec != null)
                     hashCode = (hashCode * 59) + this.VsanSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

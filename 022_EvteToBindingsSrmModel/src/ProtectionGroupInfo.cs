@@ -476,7 +476,7 @@ namespace EvteTo.Bindings.Srm.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -527,10 +527,8 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + this.DomainId.GetHashCode();
                 if (this.VsanProtectionGroupId != null)
                     hashCode = hashCode * 59 + this.VsanProtectionGroupId.GetHashCode();
-                // For ExpandoObject this is a reference-based hash, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

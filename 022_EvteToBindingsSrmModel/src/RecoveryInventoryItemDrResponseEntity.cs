@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
 
             // The inherited fields must match first. Meta then matches when both are null or
-            // Meta.Equals says so. AdditionalProperties is compared by reference, so two
-            // equal-looking expandos still count as different.
+            // Meta.Equals says so.
             return 
                 base.Equals(input) && 
                 (
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                );
         }
         /// <summary>
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.Meta != null)
                     hashCode = (hashCode * 59) + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Srm.Model
 
             // A string field matches when both are null or the strings are equal by ordinal
             // comparison. The list fields need both sides non-null with equal items in order, so
-            // null and empty differ. AdditionalProperties matches only by reference.
+            // null and empty differ.
             return 
                 (
                     this.Location == input.Location ||
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                );
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Srm.Model
                     foreach (var item in this.TestNetworkMappings)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -137,7 +137,6 @@ namespace EvteTo.Bindings.Srm.Model
 
             // The scalar fields match when both are null or the strings are equal. The lists match
             // by reference, or when both are non-null with equal items in the same order.
-            // AdditionalProperties matches by reference only.
             return 
                 (
                     this.Name == input.Name ||
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                );
         }
         /// <summary>
@@ -204,7 +203,7 @@ namespace EvteTo.Bindings.Srm.Model
                     foreach (var item in this.VmsToSuspend)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

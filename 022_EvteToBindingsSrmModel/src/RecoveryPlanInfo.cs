@@ -395,7 +395,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     (this.PlanRwrEnabled.Equals(input.PlanRwrEnabled))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -457,7 +457,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 hashCode = hashCode * 59 + this.IsRunning.GetHashCode();
                 hashCode = hashCode * 59 + this.PlanRwrEnabled.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

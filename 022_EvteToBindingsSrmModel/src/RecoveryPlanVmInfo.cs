@@ -320,7 +320,7 @@ namespace EvteTo.Bindings.Srm.Model
                         this.ProtectionGroup.Equals(input.ProtectionGroup))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.ProtectionGroup != null)
                     hashCode = hashCode * 59 + this.ProtectionGroup.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.ReferredObject.Equals(input.ReferredObject))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -373,7 +373,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.ReferredObject != null)
                     hashCode = hashCode * 59 + this.ReferredObject.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Srm.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = (hashCode * 59) + this.Forced.GetHashCode();
                 // A null extra-properties collection is skipped, so it leaves the hash unchanged.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Srm.Model
                 this.ReverseRecoveryObjectName.Equals(input.ReverseRecoveryObjectName))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -261,10 +261,8 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + this.ReverseRecoveryObject.GetHashCode();
                 if (this.ReverseRecoveryObjectName != null)
                     hashCode = hashCode * 59 + this.ReverseRecoveryObjectName.GetHashCode();
-                // Hashes the expando by reference, consistent with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

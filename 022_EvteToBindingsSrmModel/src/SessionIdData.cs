@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.SessionId.Equals(input.SessionId))
                 ) &&
 			    (
-				    this.AdditionalProperties == input.AdditionalProperties
+				    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			    );
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.SessionId != null)
                     hashCode = hashCode * 59 + this.SessionId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

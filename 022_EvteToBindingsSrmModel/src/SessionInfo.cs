@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.Username.Equals(input.Username))
                 ) &&
 			    (
-				    this.AdditionalProperties == input.AdditionalProperties
+				    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			    );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Srm.Model
                     (this.TimeoutSeconds.Equals(input.TimeoutSeconds))
                 ) &&
 			    (
-				    this.AdditionalProperties == input.AdditionalProperties
+				    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			    );
         }
 
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + this.SkipShutdownGuest.GetHashCode();
                     hashCode = hashCode * 59 + this.TimeoutSeconds.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Srm.Model
                     (DelayBeforePowerOnStepsAndDependentVmsSeconds != null &&
                     DelayBeforePowerOnStepsAndDependentVmsSeconds.Equals(input.DelayBeforePowerOnStepsAndDependentVmsSeconds))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = (hashCode * 59) + this.DelayBeforePowerOnStepsAndDependentVmsSeconds.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

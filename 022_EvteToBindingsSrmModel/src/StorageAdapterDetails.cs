@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Srm.Model
                     input.SupportedSoftware != null &&
                     SupportedSoftware.SequenceEqual(input.SupportedSoftware))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.Srm.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

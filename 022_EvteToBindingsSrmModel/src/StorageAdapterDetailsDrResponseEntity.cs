@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
             }
 
-            // The base field comparison runs first, then Meta, then this class's own extra members
-            // by reference.
+            // The base field comparison runs first, then Meta, then this class's own extra members.
             return base.Equals(input) 
                 &&
                 (
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.Srm.Model
                     (Meta != null &&
                     Meta.Equals(input.Meta))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Srm.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

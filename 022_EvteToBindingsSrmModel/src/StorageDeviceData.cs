@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Srm.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.Srm.Model
                 hashCode = hashCode * 59 + this.StretchedStorage.GetHashCode();
                 hashCode = hashCode * 59 + this.DynamicSitePreference.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

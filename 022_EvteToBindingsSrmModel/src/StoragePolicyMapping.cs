@@ -155,8 +155,7 @@ namespace EvteTo.Bindings.Srm.Model {
       if (input == null)
         return false;
       // Id and ReverseMappingType are value types, so their null checks always pass and equality
-      // rests on Equals alone. AdditionalProperties is compared by reference, so separately
-      // deserialized mappings with any unknown fields never compare equal.
+      // rests on Equals alone.
       return 
         (
           this.Id == input.Id ||
@@ -199,7 +198,7 @@ namespace EvteTo.Bindings.Srm.Model {
           this.ReverseRecoveryObjectName.Equals(input.ReverseRecoveryObjectName))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -230,7 +229,7 @@ namespace EvteTo.Bindings.Srm.Model {
         if (this.ReverseRecoveryObjectName != null)
           hashCode = (hashCode * 59) + this.ReverseRecoveryObjectName.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

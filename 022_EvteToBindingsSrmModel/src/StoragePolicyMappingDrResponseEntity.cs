@@ -81,8 +81,8 @@ namespace EvteTo.Bindings.Srm.Model {
     public bool Equals(StoragePolicyMappingDrResponseEntity input) {
       if (input == null)
         return false;
-      // Base equality runs first and already compares the base AdditionalProperties by reference.
-      // The hidden property here is a separate, second reference comparison.
+      // Base equality runs first and already compares the base AdditionalProperties. The hidden
+      // property here is a separate, second comparison.
       return base.Equals(input) && 
         (
           this.Meta == input.Meta ||
@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Srm.Model {
           this.Meta.Equals(input.Meta))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Srm.Model {
         if (this.Meta != null)
           hashCode = (hashCode * 59) + this.Meta.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

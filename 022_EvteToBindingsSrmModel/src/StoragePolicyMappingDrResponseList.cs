@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.Srm.Model {
     public bool Equals(StoragePolicyMappingDrResponseList input) {
       if (input == null)
         return false;
-      // Items are compared in order through the mappings' own Equals, so any item carrying unknown
-      // fields makes the lists unequal, because of the reference check on extension data.
+      // Items are compared in order through the mappings' own Equals.
       return 
         (
           this.List == input.List ||
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.Srm.Model {
           this.Meta.Equals(input.Meta))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Srm.Model {
         if (this.Meta != null)
           hashCode = (hashCode * 59) + this.Meta.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.MappingTargetObject.Equals(input.MappingTargetObject))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.MappingTargetObject != null)
                     hashCode = hashCode * 59 + this.MappingTargetObject.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.RemoteIpSettings.Equals(input.RemoteIpSettings))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.RemoteIpSettings != null)
                     hashCode = hashCode * 59 + this.RemoteIpSettings.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

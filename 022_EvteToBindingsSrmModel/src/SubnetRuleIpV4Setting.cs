@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.AlternateGateway.Equals(input.AlternateGateway))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.AlternateGateway != null)
                     hashCode = hashCode * 59 + this.AlternateGateway.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.PlaceholderDatastore.Equals(input.PlaceholderDatastore))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + this.DatastoreId.GetHashCode();
                 hashCode = hashCode * 59 + this.PlaceholderDatastore.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

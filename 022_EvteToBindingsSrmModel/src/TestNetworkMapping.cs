@@ -133,9 +133,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value, and two null strings count as equal. AdditionalProperties
-            // compares by reference, so the result is true only when both are null or both are the
-            // same instance.
+            // Strings compare by value, and two null strings count as equal.
             return 
                 (
                     this.TargetNetwork == input.TargetNetwork ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.TestNetworkName.Equals(input.TestNetworkName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.TestNetworkName != null)
                     hashCode = (hashCode * 59) + this.TestNetworkName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
 
             // Both network strings compare by ordinal value, and two nulls count as equal.
-            // AdditionalProperties compares by reference, so two separately deserialized specs
-            // with extra fields compare unequal.
             return 
                 (
                     this.TargetNetwork == input.TargetNetwork ||
@@ -125,7 +123,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.TestNetwork.Equals(input.TestNetwork))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Srm.Model
                 if (this.TestNetwork != null)
                     hashCode = (hashCode * 59) + this.TestNetwork.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

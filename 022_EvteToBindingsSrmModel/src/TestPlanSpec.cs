@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Srm.Model
                     (this.SyncData.Equals(input.SyncData))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Srm.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.SyncData.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

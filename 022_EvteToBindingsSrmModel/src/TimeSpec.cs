@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.Srm.Model
         {
             if (input == null)
                 return false;
-            // Two null hours or minutes compare equal through the == branch; AdditionalProperties
-            // is compared by reference, so two instances with the same unknown fields but separate
-            // objects are not equal.
+            // Two null hours or minutes compare equal through the == branch.
             return 
                 (
                     this.Hh == input.Hh ||
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Srm.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     ( this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -132,10 +130,8 @@ namespace EvteTo.Bindings.Srm.Model
             // Hashing a null uint? gives 0, so a null hour and an hour of 0 add the same amount.
             hashCode = hashCode * 59 + this.Hh.GetHashCode();
             hashCode = hashCode * 59 + this.Mm.GetHashCode();
-            // This hashes the reference of the ExpandoObject, which lines up with the reference
-            // comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.Srm.Model
         {
             if (input == null)
                 return false;
-            // Strings are compared by ordinal value, two null strings count as equal, and
-            // AdditionalProperties must be the same reference or both null.
+            // Strings are compared by ordinal value, and two null strings count as equal.
             return 
                 (
                     this.Id == input.Id ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Srm.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     ( this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (this.PromptText != null)
                 hashCode = hashCode * 59 + this.PromptText.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

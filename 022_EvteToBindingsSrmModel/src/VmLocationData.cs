@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Srm.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,10 +178,8 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + this.PlaceholderVmPath.GetHashCode();
                 if (this.PlaceholderVm != null)
                     hashCode = hashCode * 59 + this.PlaceholderVm.GetHashCode();
-                // Hashing the ExpandoObject uses its reference, which matches the reference-based
-                // equality above.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.SourceHasInventoryMapping.Equals(input.SourceHasInventoryMapping))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Srm.Model
                 // AdditionalProperties is evaluated here, which builds the cached ExpandoObject as
                 // a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Equal instances must keep equal hashes. Any field added to Equals belongs here
                 // as well.
                 return hashCode;

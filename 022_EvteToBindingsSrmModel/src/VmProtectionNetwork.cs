@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.TargetNetworkNsxBacked.Equals(input.TargetNetworkNsxBacked))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = (hashCode * 59) + this.TargetNetworkNsxBacked.GetHashCode();
                 // Reads this class's AdditionalProperties, not the hidden base one.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Must stay in step with Equals when fields are added.
                 return hashCode;
             }

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.ChangeVersion.Equals(input.ChangeVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = (hashCode * 59) + this.ChangeVersion.GetHashCode();
                 // Evaluating this builds the cached extension view.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Keep this in step with Equals when adding fields.
                 return hashCode;
             }

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Srm.Model {
                     foreach (var item in this.NicSettings)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Srm.Model {
                 if (this.Meta != null)
                     hashCode = (hashCode * 59) + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.AllowVmotionMigration.Equals(input.AllowVmotionMigration))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -410,7 +410,7 @@ namespace EvteTo.Bindings.Srm.Model
                 // The getter is read here and may build and cache the dynamic view as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

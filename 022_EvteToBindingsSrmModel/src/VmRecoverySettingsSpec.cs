@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.DependentVms.SequenceEqual(input.DependentVms)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Srm.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Reading the getter here may build and cache the dynamic view.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Srm.Model
                 return false;
 
             // Nullable fields match when both are null or hold the same value.
-            // AdditionalProperties is an ExpandoObject that is compared by reference, so two
-            // instances that each carry unmapped JSON compare equal only if it is the same object.
             return 
                 (
                     this.RecoverySettings == input.RecoverySettings ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Srm.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -158,9 +156,8 @@ namespace EvteTo.Bindings.Srm.Model
             hashCode = hashCode * 59 + this.ProtectionGroupSupportVmotion.GetHashCode();
             hashCode = hashCode * 59 + this.VmotionMigrationSupported.GetHashCode();
             // Reading AdditionalProperties builds and caches the ExpandoObject as a side effect.
-            // Its hash is by reference, so equal-looking instances can hash differently.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -208,9 +208,8 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
 
-            // String fields are compared ordinally. ReplicationStatus is a non-nullable enum, so
-            // it defaults to 0 when never set, a value outside the named members 1 to 17.
-            // AdditionalProperties is compared by reference.
+            // String fields are compared ordinally. ReplicationStatus is a non-nullable enum, so it
+            // defaults to 0 when never set, a value outside the named members 1 to 17.
             return 
                 (
                     this.Id == input.Id ||
@@ -237,7 +236,7 @@ namespace EvteTo.Bindings.Srm.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -258,9 +257,9 @@ namespace EvteTo.Bindings.Srm.Model
             hashCode = hashCode * 59 + this.InsideVapp.GetHashCode();
             // The enum hash is based on its underlying value, for example 7 for OK.
             hashCode = hashCode * 59 + this.ReplicationStatus.GetHashCode();
-            // Reading the property creates and caches the ExpandoObject. Its hash is by reference.
+            // Reading the property creates and caches the ExpandoObject.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -76,8 +76,6 @@ namespace EvteTo.Bindings.Srm.Model
             {
                 return false;
             }
-            // Compares AdditionalProperties by reference, so two entities deserialized from
-            // identical JSON with extra fields are not equal unless both have none.
             return base.Equals(input) && 
             (
                 Meta == input.Meta ||
@@ -85,7 +83,7 @@ namespace EvteTo.Bindings.Srm.Model
             )
             && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
         public override int GetHashCode()
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.Srm.Model
             }
             if (AdditionalProperties != null)
             { 
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
 
             return hashCode;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Srm.Model
             )
             && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
         public override int GetHashCode()
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Srm.Model
             }
             if (AdditionalProperties != null)
             { 
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
 
             return hashCode;

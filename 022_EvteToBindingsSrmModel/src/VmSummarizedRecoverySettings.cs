@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Srm.Model
             )
             && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
         public override int GetHashCode()
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Srm.Model
             hashCode = hashCode * 59 + AllowMigration.GetHashCode();
             if (AdditionalProperties != null)
             { 
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
 
             return hashCode;

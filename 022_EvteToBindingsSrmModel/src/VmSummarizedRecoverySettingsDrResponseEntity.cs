@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Srm.Model
             )
             && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
         public override int GetHashCode()
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Srm.Model
             }
             if (AdditionalProperties != null)
             { 
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
 
             return hashCode;

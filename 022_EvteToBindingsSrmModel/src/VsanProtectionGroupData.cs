@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Srm.Model
             if (input == null)
                 return false;
 
-            // Each string matches when both are null or both hold ordinal-equal text, so null
-            // never equals an empty string. Extra fields compare by reference: two instances with
-            // no extra fields both hold null and match.
+            // Each string matches when both are null or both hold ordinal-equal text, so null never
+            // equals an empty string.
             return 
                 (
                     this.Id == input.Id ||
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.SrmProtectionGroup.Equals(input.SrmProtectionGroup))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +191,7 @@ namespace EvteTo.Bindings.Srm.Model
                 hashCode = (hashCode * 59) + this.SrmProtectionGroup.GetHashCode();
             // Reading this property here builds and caches the ExpandoObject as a side effect.
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

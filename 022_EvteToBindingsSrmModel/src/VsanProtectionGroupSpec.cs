@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Srm.Model
                     this.VsanProtectionGroup.Equals(input.VsanProtectionGroup))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Srm.Model
             if (this.VsanProtectionGroup != null)
                 hashCode = (hashCode * 59) + this.VsanProtectionGroup.GetHashCode();
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

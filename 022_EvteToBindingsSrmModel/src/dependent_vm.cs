@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Srm.Model
                     ProtectionGroupName.Equals(input.ProtectionGroupName))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Srm.Model
                 // AdditionalProperties is null when the JSON carried no undeclared members, and
                 // then it adds nothing to the hash.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 // Any property that takes part in Equals must also take part here, or equal
                 // objects could land in different hash buckets.
                 return hashCode;
@@ -428,7 +428,7 @@ namespace EvteTo.Bindings.Srm.Model
                     Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -449,7 +449,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + Meta.GetHashCode();
                 // Reads the hidden property of this class, not the one in the base.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 // Meta and AdditionalProperties are mixed in after the base fields, in the same
                 // order Equals checks them.
                 return hashCode;
@@ -599,7 +599,7 @@ namespace EvteTo.Bindings.Srm.Model
                     Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -624,7 +624,7 @@ namespace EvteTo.Bindings.Srm.Model
                     hashCode = hashCode * 59 + Meta.GetHashCode();
                 // Adds nothing when there was no extra JSON.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 // Equal objects must produce this same value.
                 return hashCode;
             }
@@ -761,7 +761,7 @@ namespace EvteTo.Bindings.Srm.Model
                     DependentVms.SequenceEqual(input.DependentVms))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -782,7 +782,7 @@ namespace EvteTo.Bindings.Srm.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Adds nothing when no undeclared members were received.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 // Equal objects must produce this same value.
                 return hashCode;
             }
