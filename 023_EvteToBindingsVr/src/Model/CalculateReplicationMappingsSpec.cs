@@ -122,10 +122,12 @@ namespace EvteTo.Bindings.Vr.Model {
             int hashCode = 41;
             unchecked {
                 if (this.SourceDatastoreIds != null) {
-                    hashCode = (hashCode * 59) + this.SourceDatastoreIds.GetHashCode();
+                    foreach (var item in this.SourceDatastoreIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.TargetDatastoreIds != null) {
-                    hashCode = (hashCode * 59) + this.TargetDatastoreIds.GetHashCode();
+                    foreach (var item in this.TargetDatastoreIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

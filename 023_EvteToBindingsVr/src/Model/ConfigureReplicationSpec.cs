@@ -330,7 +330,8 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.EnhancedReplication != null)
                     hashCode = hashCode * 59 + this.EnhancedReplication.GetHashCode();
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TargetVcId != null)
                     hashCode = hashCode * 59 + this.TargetVcId.GetHashCode();
                 if (this.VmId != null)

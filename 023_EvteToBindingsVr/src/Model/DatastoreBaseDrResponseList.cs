@@ -138,11 +138,10 @@ namespace EvteTo.Bindings.Vr.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A list's hash uses List<T>.GetHashCode, which is reference based, so lists that
-                // are equal by sequence can hash differently.
                 int hashCode = 41;
                 if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -125,11 +125,10 @@ namespace EvteTo.Bindings.Vr.Model
             unchecked
             {
                 // Starts at 41 and multiplies by 59 per non-null field, wrapping on overflow.
-                // List.GetHashCode is the reference hash, so equal lists in different instances
-                // can hash differently.
                 int hashCode = 41;
                 if (List != null)
-                    hashCode = hashCode * 59 + List.GetHashCode();
+                    foreach (var item in List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Meta != null)
                     hashCode = hashCode * 59 + Meta.GetHashCode();
 

@@ -124,11 +124,11 @@ namespace EvteTo.Bindings.Vr.Model
         {
             unchecked
             {
-                // Seed 41, times 59 per non-null field, wrapping on overflow. List.GetHashCode is
-                // by reference, so lists with equal contents can hash differently.
+                // Seed 41, times 59 per non-null field, wrapping on overflow.
                 int hashCode = 41;
                 if (List != null)
-                    hashCode = hashCode * 59 + List.GetHashCode();
+                    foreach (var item in List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Meta != null)
                     hashCode = hashCode * 59 + Meta.GetHashCode();
 

@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.Vr.Model
             int hashCode = 41;
             if (Errors != null)
             {
-                // List hashing is by reference, so two lists with equal contents usually hash
-                // differently even though Equals can still call them equal.
-                hashCode = (hashCode * 59) + Errors.GetHashCode();
+                foreach (var item in Errors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -169,9 +169,8 @@ namespace EvteTo.Bindings.Vr.Model
             int hashCode = 41;
             if (Errors != null)
             {
-                // The list hashes by reference, so lists with the same contents can still give
-                // different hash codes.
-                hashCode = (hashCode * 59) + Errors.GetHashCode();
+                foreach (var item in Errors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A null ulong? hashes to 0 with no exception, so these three fields need no null
             // check. Each one still advances the hash, even when it is null.

@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.Vr.Model
                 // The seed is 41. Each non-null member then folds in as hash*59+memberHash; for
                 // example, a single member hashing to 7 gives 41*59+7 = 2426.
                 int hashCode = 41;
-                // List.GetHashCode is the reference hash of the List object, not a hash of its
-                // elements.
                 if (this.List != null)
-                    hashCode = (hashCode * 59) + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = (hashCode * 59) + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

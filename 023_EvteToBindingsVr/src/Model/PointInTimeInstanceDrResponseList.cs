@@ -120,11 +120,9 @@ namespace EvteTo.Bindings.Vr.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list is hashed by reference, not by its items. Two lists that Equals finds
-                // equal by sequence can therefore hash differently, so this type does not behave
-                // reliably as a dictionary key.
                 if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -288,7 +288,8 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.EnhancedReplication != null)
                     hashCode = hashCode * 59 + this.EnhancedReplication.GetHashCode();
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -495,7 +495,8 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.IsVmEncrypted != null)
                     hashCode = hashCode * 59 + this.IsVmEncrypted.GetHashCode();
                 if (this.ReplicationNotSupportedReasons != null)
-                    hashCode = hashCode * 59 + this.ReplicationNotSupportedReasons.GetHashCode();
+                    foreach (var item in this.ReplicationNotSupportedReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SupportsAutoReplicateNewDisks != null)
                     hashCode = hashCode * 59 + this.SupportsAutoReplicateNewDisks.GetHashCode();
                 if (this.SupportsPreserveReplicaDisksOnUnconfigure != null)
@@ -521,7 +522,8 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.DsClusterTargetSupported != null)
                     hashCode = hashCode * 59 + this.DsClusterTargetSupported.GetHashCode();
                 if (this.SiteLicenseInfo != null)
-                    hashCode = hashCode * 59 + this.SiteLicenseInfo.GetHashCode();
+                    foreach (var item in this.SiteLicenseInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VlrSupported != null)
                     hashCode = hashCode * 59 + this.VlrSupported.GetHashCode();
                 if (this.RoboReplicationSupported != null)

@@ -132,10 +132,9 @@ namespace EvteTo.Bindings.Vr.Model
         {
             // Same 41/59 scheme as ReplicationMapping. With all members null the result is 41.
             int hashCode = 41;
-            // Uses List<T>.GetHashCode, which is based on the list instance rather than its items,
-            // so two lists with equal items can hash differently.
             if (this.List != null)
-                hashCode = hashCode * 59 + this.List.GetHashCode();
+                foreach (var item in this.List)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Meta != null)
                 hashCode = hashCode * 59 + this.Meta.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Vr.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
-                // List<T> uses its reference hash, so two lists that are equal under Equals can
-                // still give different hash codes.
                 if (List != null)
-                    hash = hash * 59 + List.GetHashCode();
+                    foreach (var item in List)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Meta != null)
                     hash = hash * 59 + Meta.GetHashCode();
                 if (AdditionalProperties != null)

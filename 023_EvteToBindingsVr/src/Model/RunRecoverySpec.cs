@@ -195,10 +195,9 @@ namespace EvteTo.Bindings.Vr.Model
                     hashCode = (hashCode * 59) + this.FolderId.GetHashCode();
                 if (this.ComputeResourceId != null)
                     hashCode = (hashCode * 59) + this.ComputeResourceId.GetHashCode();
-                // List<T> does not override GetHashCode, so this term depends on the list instance
-                // rather than on its contents.
                 if (this.ExcludedDiskBackings != null)
-                    hashCode = (hashCode * 59) + this.ExcludedDiskBackings.GetHashCode();
+                    foreach (var item in this.ExcludedDiskBackings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PowerOn.GetHashCode();
                 hashCode = (hashCode * 59) + this.SyncData.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Vr.Model
                 // is 41*59+0 = 2419, because a null bool? hashes to 0.
                 int hashCode = 41;
                 if (this.ReplicationMappingsSpecs != null)
-                    hashCode = (hashCode * 59) + this.ReplicationMappingsSpecs.GetHashCode();
+                    foreach (var item in this.ReplicationMappingsSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // No null check is needed here, because Nullable<bool>.GetHashCode returns 0 for
                 // null.
                 hashCode = (hashCode * 59) + this.RunThroughputTest.GetHashCode();

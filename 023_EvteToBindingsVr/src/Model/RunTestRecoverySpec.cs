@@ -175,10 +175,9 @@ namespace EvteTo.Bindings.Vr.Model
                     hashCode = (hashCode * 59) + this.FolderId.GetHashCode();
                 if (this.ComputeResourceId != null)
                     hashCode = (hashCode * 59) + this.ComputeResourceId.GetHashCode();
-                // List<T> does not override GetHashCode, so this term follows the list instance,
-                // not its items.
                 if (this.ExcludedDiskBackings != null)
-                    hashCode = (hashCode * 59) + this.ExcludedDiskBackings.GetHashCode();
+                    foreach (var item in this.ExcludedDiskBackings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PowerOn.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -247,12 +247,12 @@ namespace EvteTo.Bindings.Vr.Model
                 // values start at 1, so an unset status hashes differently from every defined
                 // status.
                 hashCode = (hashCode * 59) + this.ServerStatus.GetHashCode();
-                // List<T> does not override GetHashCode, so the list terms follow the list
-                // instances, not their items.
                 if (this.Certificates != null)
-                    hashCode = (hashCode * 59) + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.CertificateWarnings != null)
-                    hashCode = (hashCode * 59) + this.CertificateWarnings.GetHashCode();
+                    foreach (var item in this.CertificateWarnings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 if (this.BuildNumber != null)

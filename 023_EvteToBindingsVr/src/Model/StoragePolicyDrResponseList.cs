@@ -119,12 +119,12 @@ namespace EvteTo.Bindings.Vr.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Unchecked lets the multiply-and-add wrap on overflow instead of throwing. The list
-      // contributes its reference hash, not a hash of its items.
+      // Unchecked lets the multiply-and-add wrap on overflow instead of throwing.
       unchecked {
         int hashCode = 41;
         if (this.List != null)
-          hashCode = (hashCode * 59) + this.List.GetHashCode();
+          foreach (var item in this.List)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (this.Meta != null)
           hashCode = (hashCode * 59) + this.Meta.GetHashCode();
         if (this.AdditionalProperties != null)

@@ -395,10 +395,9 @@
                 if (this.VmEncryptionKeyProviderType != null)
                     hashCode = hashCode * 59 + this.VmEncryptionKeyProviderType.GetHashCode();
                 
-                // The hash comes from the list reference, not its contents. Two lists with equal
-                // sequences that are Equal can still hash differently.
                 if (this.ReplicationNotSupportedReasons != null)
-                    hashCode = hashCode * 59 + this.ReplicationNotSupportedReasons.GetHashCode();
+                    foreach (var item in this.ReplicationNotSupportedReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.AutoReplicateNewDisksSupported.GetHashCode();
                 

@@ -112,7 +112,8 @@ namespace EvteTo.Bindings.Vr.Model
                 int hashCode = 41;
                 if (this.List != null)
                 {
-                    hashCode = (hashCode * 59) + this.List.GetHashCode();
+                    foreach (var item in this.List)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Meta != null)
                 {

@@ -130,11 +130,9 @@ namespace EvteTo.Bindings.Vr.Model
             int hashCode = 41;
             if (this.VmDisk != null)
                 hashCode = hashCode * 59 + this.VmDisk.GetHashCode();
-            // This uses the reference hash of the list, not a hash of its contents. Lists with the
-            // same content can therefore hash differently, even though SequenceEqual treats them
-            // as equal.
             if (this.FoundSeeds != null)
-                hashCode = hashCode * 59 + this.FoundSeeds.GetHashCode();
+                foreach (var item in this.FoundSeeds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

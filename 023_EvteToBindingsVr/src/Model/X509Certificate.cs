@@ -412,27 +412,33 @@ namespace EvteTo.Bindings.Vr.Model
                 }
                 if (this.IssuerUniqueId != null)
                 {
-                    hashCode = (hashCode * 59) + this.IssuerUniqueId.GetHashCode();
+                    foreach (var item in this.IssuerUniqueId)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SubjectUniqueId != null)
                 {
-                    hashCode = (hashCode * 59) + this.SubjectUniqueId.GetHashCode();
+                    foreach (var item in this.SubjectUniqueId)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.KeyUsage != null)
                 {
-                    hashCode = (hashCode * 59) + this.KeyUsage.GetHashCode();
+                    foreach (var item in this.KeyUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.IssuerAlternativeNames != null)
                 {
-                    hashCode = (hashCode * 59) + this.IssuerAlternativeNames.GetHashCode();
+                    foreach (var item in this.IssuerAlternativeNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SubjectAlternativeNames != null)
                 {
-                    hashCode = (hashCode * 59) + this.SubjectAlternativeNames.GetHashCode();
+                    foreach (var item in this.SubjectAlternativeNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ExtendedKeyUsage != null)
                 {
-                    hashCode = (hashCode * 59) + this.ExtendedKeyUsage.GetHashCode();
+                    foreach (var item in this.ExtendedKeyUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {
