@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vr.Model {
                 this.TargetDatastoreIds.SequenceEqual(input.TargetDatastoreIds))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Vr.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vr.Model {
                     this.TargetHostCount.Equals(input.TargetHostCount))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Vr.Model {
                     hashCode = (hashCode * 59) + this.TargetHostCount.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

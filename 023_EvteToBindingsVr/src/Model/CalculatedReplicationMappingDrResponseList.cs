@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vr.Model {
                 this.Meta.Equals(input.Meta))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vr.Model {
                     hashCode = (hashCode * 59) + this.Meta.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

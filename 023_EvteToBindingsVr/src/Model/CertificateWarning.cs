@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vr.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this.__additionalProperties, input.__additionalProperties)
                 );
         }
 
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.Certificate != null)
                     hashCode = hashCode * 59 + this.Certificate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this.__additionalProperties);
                 return hashCode;
             }
         }

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Vr.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this.__additionalProperties, input.__additionalProperties)
                 );
         }
 
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 hashCode = hashCode * 59 + this.RpoViolation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this.__additionalProperties);
                 return hashCode;
             }
         }

@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vr.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this.__additionalProperties, input.__additionalProperties)
                 );
         }
 
@@ -337,7 +337,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.VmId != null)
                     hashCode = hashCode * 59 + this.VmId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this.__additionalProperties);
                 return hashCode;
             }
         }

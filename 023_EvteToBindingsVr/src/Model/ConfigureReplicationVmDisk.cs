@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Vr.Model {
                     this.DestinationDiskFormat == input.DestinationDiskFormat ||
                     (this.DestinationDiskFormat.Equals(input.DestinationDiskFormat))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Vr.Model {
                     hashCode = hashCode * 59 + this.DestinationDatastoreId.GetHashCode();
                 hashCode = hashCode * 59 + this.DestinationDiskFormat.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Vr.Model {
                     this.Count == input.Count ||
                     (this.Count.Equals(input.Count))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vr.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -93,15 +93,13 @@ namespace EvteTo.Bindings.Vr.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two objects read from identical
-            // JSON with extra fields are not equal, since each builds its own ExpandoObject.
             return base.Equals(input) &&
                 (
                     Meta == input.Meta ||
                     (Meta != null && Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = hashCode * 59 + Meta.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
             return hashCode;
         }

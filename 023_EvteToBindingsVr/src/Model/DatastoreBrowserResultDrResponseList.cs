@@ -98,8 +98,7 @@ namespace EvteTo.Bindings.Vr.Model
                 return false;
 
             // Lists match when both are null or hold equal items in the same order, by each item's
-            // Equals. AdditionalProperties only match by reference, so two objects with extra
-            // fields from separate reads are never equal.
+            // Equals.
             return 
                 (
                     List == input.List ||
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.Vr.Model
                     (Meta != null && Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Vr.Model
                     hashCode = hashCode * 59 + Meta.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

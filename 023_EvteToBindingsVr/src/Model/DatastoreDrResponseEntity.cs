@@ -92,15 +92,13 @@ namespace EvteTo.Bindings.Vr.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so separately read objects with extra
-            // fields are never equal.
             return base.Equals(input) &&
                 (
                     Meta == input.Meta ||
                     (Meta != null && Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = hashCode * 59 + Meta.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
             return hashCode;
         }

@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.Vr.Model
                 return false;
 
             // Lists match when both are null or have equal items in the same order.
-            // AdditionalProperties match only by reference, so two objects with extra fields from
-            // separate reads never compare equal.
             return 
                 (
                     List == input.List ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.Vr.Model
                     (Meta != null && Meta.Equals(input.Meta))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Vr.Model
                     hashCode = hashCode * 59 + Meta.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.Vr.Model
             {
                 return false;
             }
-            // The Href strings are compared ordinally and are case sensitive; the extension data
-            // is compared by reference only.
+            // The Href strings are compared ordinally and are case sensitive.
             return 
                 (
                     this.Href == input.Href ||
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.Vr.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.Vr.Model
                     hashCode = hashCode * 59 + this.Href.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

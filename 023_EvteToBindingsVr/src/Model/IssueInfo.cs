@@ -190,8 +190,7 @@ namespace EvteTo.Bindings.Vr.Model {
                 return false;
             }
             // Each member matches when both sides are null or equal by value. For the nullable
-            // Timestamp, Status and IssueType, == already covers both cases. AdditionalProperties
-            // is compared by reference.
+            // Timestamp, Status and IssueType, == already covers both cases.
             return (
                     Entity == input.Entity ||
                     (Entity != null &&
@@ -223,7 +222,7 @@ namespace EvteTo.Bindings.Vr.Model {
                     IssueType.Equals(input.IssueType))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -246,10 +245,8 @@ namespace EvteTo.Bindings.Vr.Model {
             hashCode = hashCode * 59 + Timestamp.GetHashCode();
             hashCode = hashCode * 59 + Status.GetHashCode();
             hashCode = hashCode * 59 + IssueType.GetHashCode();
-            // ExpandoObject has only a reference hash, so this term changes with the instance and
-            // not with its contents.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

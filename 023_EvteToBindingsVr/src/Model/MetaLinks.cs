@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.Vr.Model
                 return false;
             }
             // A link pair matches when both are null, when they are the same reference, or when
-            // HrefDrData.Equals says so. AdditionalProperties is compared by reference, so two
-            // instances that each read unknown fields never compare equal.
+            // HrefDrData.Equals says so.
             return 
                 (
                     this.Next == input.Next ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.Previous.Equals(input.Previous))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,11 +167,9 @@ namespace EvteTo.Bindings.Vr.Model
             {
                 hashCode = (hashCode * 59) + Previous.GetHashCode();
             }
-            // This hashes the cached object by reference, in line with the reference test in
-            // Equals.
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Vr.Model
                 return false;
             }
             // Errors match when both lists are null or the same reference, or when they hold equal
-            // items in the same order. A null list never equals an empty one. AdditionalProperties
-            // matches only by reference.
+            // items in the same order. A null list never equals an empty one.
             return 
                 (
                     this.Errors == input.Errors ||
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.Errors.SequenceEqual(input.Errors)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Vr.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

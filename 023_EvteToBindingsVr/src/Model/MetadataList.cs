@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vr.Model
             }
             // Errors compare item by item in order, and a null list never equals an empty one.
             // Total, Offset and Limit are equal only when both are null or both hold the same
-            // number. Links uses MetaLinks.Equals. AdditionalProperties matches only by reference.
+            // number. Links uses MetaLinks.Equals.
             return 
                 (
                     this.Errors == input.Errors ||
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.Links.Equals(input.Links))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vr.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.Vr.Model
                 return false;
             }
             // PairingId matches when both are null or both hold the same Guid. Each server matches
-            // by reference or through ServerInfo.Equals. AdditionalProperties matches only by
-            // reference, so instances carrying unknown fields compare unequal to each other.
+            // by reference or through ServerInfo.Equals.
             return 
                 (
                     this.PairingId == input.PairingId ||
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.RemoteVrms.Equals(input.RemoteVrms))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,9 +192,7 @@ namespace EvteTo.Bindings.Vr.Model
             }
             if (AdditionalProperties != null)
             {
-                // This hashes the cached object by reference, matching the reference test in
-                // Equals.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -75,8 +75,7 @@ namespace EvteTo.Bindings.Vr.Model
                     // With no unknown fields this stays null and is retried on every read.
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
                 }
-                // Each read after the first returns the same cached instance, so Equals compares
-                // these by reference.
+                // Each read after the first returns the same cached instance.
                 return _jsonExtensionExpandoObject;
             }
         }
@@ -189,7 +188,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.Promoted.Equals(input.Promoted))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,9 +219,8 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = hashCode * 59 + this.QuiescedType.GetHashCode();
 
                 hashCode = hashCode * 59 + this.Promoted.GetHashCode();
-                // Hashed by reference, matching the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Vr.Model
             if (input == null)
                 return false;
 
-            // Base fields are compared first, then Meta, then unknown fields by reference.
+            // Base fields are compared first, then Meta, then unknown fields.
             return base.Equals(input) && 
                 (
                     this.Meta == input.Meta ||
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.Meta.Equals(input.Meta))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

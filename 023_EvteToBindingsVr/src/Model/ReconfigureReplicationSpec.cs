@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.Disks.SequenceEqual(input.Disks))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Vr.Model
                     foreach (var item in this.Disks)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.ReplicaDiskUsage.Equals(input.ReplicaDiskUsage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Vr.Model
                 // int.MaxValue still affects the hash.
                 hashCode = hashCode * 59 + this.ReplicaDiskUsage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vr.Model
 				(this.Meta != null && this.Meta.Equals(input.Meta))
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vr.Model
 			
 			if (this.AdditionalProperties != null)
 			{ 
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 
 			return hashCode;

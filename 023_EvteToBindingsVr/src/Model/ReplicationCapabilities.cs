@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.ThroughputTestSupported.Equals(input.ThroughputTestSupported))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -535,7 +535,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.ThroughputTestSupported != null)
                     hashCode = hashCode * 59 + this.ThroughputTestSupported.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The result depends on the order in which members are mixed in. Reordering these
                 // lines changes every hash value, though it does not change equality.
                 return hashCode;

@@ -657,7 +657,7 @@ namespace EvteTo.Bindings.Vr.Model {
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -748,7 +748,7 @@ namespace EvteTo.Bindings.Vr.Model {
                 // AdditionalProperties is read through its getter, so hashing can trigger the
                 // one-time conversion of the extension data.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 // Objects that are equal under Equals produce the same value here, because both
                 // methods walk the same fields.

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.FailReason.Equals(input.FailReason))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -271,10 +271,8 @@ namespace EvteTo.Bindings.Vr.Model
                     hashCode = hashCode * 59 + this.ThroughputUnits.GetHashCode();
                 if (this.FailReason != null)
                     hashCode = hashCode * 59 + this.FailReason.GetHashCode();
-                // ExpandoObject uses reference hashing, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

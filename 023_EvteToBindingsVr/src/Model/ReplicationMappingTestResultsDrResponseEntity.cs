@@ -92,8 +92,7 @@ namespace EvteTo.Bindings.Vr.Model
             if (input == null)
                 return false;
 
-            // Base fields are compared first, then Meta, then this class's extension data by
-            // reference.
+            // Base fields are compared first, then Meta, then this class's extension data.
             return base.Equals(input) && 
                 (
                     this.Meta == input.Meta ||
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.Meta.Equals(input.Meta))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

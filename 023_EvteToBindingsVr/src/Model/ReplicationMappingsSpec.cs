@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.TargetObjectId.Equals(input.TargetObjectId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,10 +125,8 @@ namespace EvteTo.Bindings.Vr.Model
                     hashCode = hashCode * 59 + this.SourceObjectId.GetHashCode();
                 if (this.TargetObjectId != null)
                     hashCode = hashCode * 59 + this.TargetObjectId.GetHashCode();
-                // Reference hash of the ExpandoObject, in step with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

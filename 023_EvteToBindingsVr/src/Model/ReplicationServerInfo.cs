@@ -160,8 +160,7 @@ namespace EvteTo.Bindings.Vr.Model
             if (input == null)
                 return false;
 
-            // Each property matches when both sides are null or when the values are equal. The
-            // extension data is compared by reference.
+            // Each property matches when both sides are null or when the values are equal.
             return 
                 (
                     Id == input.Id ||
@@ -203,7 +202,7 @@ namespace EvteTo.Bindings.Vr.Model
                     Fault == input.Fault ||
                     (Fault != null && Fault.Equals(input.Fault))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         ///<summary>
@@ -238,10 +237,8 @@ namespace EvteTo.Bindings.Vr.Model
                     hash = hash * 59 + Name.GetHashCode();
                 if (Fault != null)
                     hash = hash * 59 + Fault.GetHashCode();
-                // ExpandoObject does not override GetHashCode, so this term depends on the
-                // instance.
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hash;
             }
         }

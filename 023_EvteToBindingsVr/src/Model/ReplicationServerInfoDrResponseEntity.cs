@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vr.Model
                     Meta == input.Meta ||
                     (Meta != null && Meta.Equals(input.Meta))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         ///<summary>
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (Meta != null)
                     hash = hash * 59 + Meta.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hash;
             }
         }

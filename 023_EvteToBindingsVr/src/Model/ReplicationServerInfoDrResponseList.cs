@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vr.Model
                     Meta == input.Meta ||
                     (Meta != null && Meta.Equals(input.Meta))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         ///<summary>
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (Meta != null)
                     hash = hash * 59 + Meta.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hash;
             }
         }

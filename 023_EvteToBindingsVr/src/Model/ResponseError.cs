@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.Vr.Model
             if (input == null)
                 return false;
 
-            // ErrorCode and Message are compared as ordinal strings, and OpId is compared by
-            // value. Extension data counts as equal only when both sides are null or share the
-            // same instance.
+            // ErrorCode and Message are compared as ordinal strings, and OpId is compared by value.
             return 
                 (
                     ErrorCode == input.ErrorCode ||
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Vr.Model
                     OpId == input.OpId ||
                     (OpId != null && OpId.Equals(input.OpId))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         ///<summary>
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Vr.Model
                 // An absent OpId hashes to 0, but it is still folded in with the multiplier 59.
                 hash = hash * 59 + OpId.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hash;
             }
         }

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vr.Model
                     (this.SyncData.Equals(input.SyncData))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = (hashCode * 59) + this.PowerOn.GetHashCode();
                 hashCode = (hashCode * 59) + this.SyncData.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

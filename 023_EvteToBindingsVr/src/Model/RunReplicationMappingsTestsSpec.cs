@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.RunThroughputTest.Equals(input.RunThroughputTest))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vr.Model
                 // null.
                 hashCode = (hashCode * 59) + this.RunThroughputTest.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

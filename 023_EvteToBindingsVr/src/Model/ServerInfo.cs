@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.BuildNumber.Equals(input.BuildNumber))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Vr.Model
                 if (this.BuildNumber != null)
                     hashCode = (hashCode * 59) + this.BuildNumber.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vr.Model
                     (this.SessionId != null &&
                     this.SessionId.Equals(input.SessionId))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vr.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

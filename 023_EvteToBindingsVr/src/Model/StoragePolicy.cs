@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Vr.Model
                     (this.VmEncryptionSupported != null &&
                     this.VmEncryptionSupported.Equals(input.VmEncryptionSupported))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = (hashCode * 59) + this.VmEncryptionSupported.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vr.Model
                     (this.NotCompliantDetailedMessage != null &&
                     this.NotCompliantDetailedMessage.Equals(input.NotCompliantDetailedMessage))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vr.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -93,10 +93,8 @@ namespace EvteTo.Bindings.Vr.Model {
     public bool Equals(StoragePolicyDrResponseList input) {
       if (input == null)
         return false;
-      // List is compared element by element with SequenceEqual, so order matters and two lists
-      // with the same items in a different order are unequal. AdditionalProperties is compared by
-      // reference, so two instances each holding their own captured extension data are never equal
-      // unless both are null.
+      // List is compared element by element with SequenceEqual, so order matters and two lists with
+      // the same items in a different order are unequal.
       return 
         (
           this.List == input.List ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Vr.Model {
           this.Meta.Equals(input.Meta))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Vr.Model {
         if (this.Meta != null)
           hashCode = (hashCode * 59) + this.Meta.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

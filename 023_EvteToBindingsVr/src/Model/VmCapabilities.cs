@@ -355,7 +355,7 @@
                     (
                       this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     );
           }
 
@@ -408,10 +408,8 @@
                 hashCode = hashCode * 59 + this.DsClusterAsTargetSupported.GetHashCode();
                 
                 hashCode = hashCode * 59 + this.ReconfigureVmDisksSupported.GetHashCode();
-                // Same reference-based hash for the expando object, so it agrees only with Equals'
-                // reference check.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -83,8 +83,7 @@
               if (input == null)
                   return false;
 
-              // Compares the inherited fields first, then Meta, then this type's extra members, by
-              // reference.
+              // Compares the inherited fields first, then Meta, then this type's extra members.
               return base.Equals(input) && 
                     (
                       this.Meta == input.Meta ||
@@ -94,7 +93,7 @@
                     (
                       this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     );
           }
 
@@ -111,7 +110,7 @@
                 if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Vr.Model
                     this.SupportedForReplication.Equals(input.SupportedForReplication))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = (hashCode * 59) + this.SupportedForReplication.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

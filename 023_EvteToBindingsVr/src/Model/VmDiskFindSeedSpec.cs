@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Vr.Model
                 && ( this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -151,10 +151,8 @@ namespace EvteTo.Bindings.Vr.Model
             if (this.DestinationPath != null)
                 hashCode = hashCode * 59 + this.DestinationPath.GetHashCode();
             hashCode = hashCode * 59 + this.UseWildcard.GetHashCode();
-            // This is the reference-based hash of the ExpandoObject. It fits the reference
-            // comparison used for this member in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

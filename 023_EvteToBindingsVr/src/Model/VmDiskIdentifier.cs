@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vr.Model
                 && ( this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Vr.Model
                 hashCode = hashCode * 59 + this.VmId.GetHashCode();
             hashCode = hashCode * 59 + this.DeviceKey.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vr.Model
                 && ( this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Vr.Model
             if (this.Meta != null)
                 hashCode = hashCode * 59 + this.Meta.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.Vr.Model
                 this.ExtendedKeyUsage.SequenceEqual(input.ExtendedKeyUsage))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -442,7 +442,7 @@ namespace EvteTo.Bindings.Vr.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }
