@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vr.Model
             sb.Append("Thumbprint: " + this.Thumbprint + ", ");
             sb.Append("Certificate: " + this.Certificate + ", ");
             sb.Append("Username: " + this.Username + ", ");
-            sb.Append("Password: " + this.Password);
+            sb.Append("Password: " + (this.Password == null ? null : "********"));
             return sb.ToString();
         }
         /// <summary>
