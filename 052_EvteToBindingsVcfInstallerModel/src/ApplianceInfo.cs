@@ -254,18 +254,18 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.DnsServers != null)
                 {
-                    // List hashes are reference-based, so two lists that are SequenceEqual can
-                    // give different codes; equal objects with separate list instances may not
-                    // hash alike.
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NtpServers != null)
                 {
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.IpAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -455,7 +455,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 if (this.DownloadStatus != null)
                     hashCode = hashCode * 59 + this.DownloadStatus.GetHashCode();
                 if (this.Components != null)
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ApplicabilityStatus != null)
                     hashCode = hashCode * 59 + this.ApplicabilityStatus.GetHashCode();
                     hashCode = hashCode * 59 + this.ApplicabilityOrder.GetHashCode();

@@ -281,7 +281,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.Url != null)
                     hashCode = (hashCode * 59) + this.Url.GetHashCode();
                 if (this.TrustedCertificates != null)
-                    hashCode = (hashCode * 59) + this.TrustedCertificates.GetHashCode();
+                    foreach (var item in this.TrustedCertificates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

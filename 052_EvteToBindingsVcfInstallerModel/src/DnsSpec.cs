@@ -153,10 +153,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 int hashCode = 41;
                 if (this.Subdomain != null)
                     hashCode = hashCode * 59 + this.Subdomain.GetHashCode();
-                // Lists hash by reference, so two DnsSpec with equal name-server contents can be
-                // Equal yet hash differently.
                 if (this.Nameservers != null)
-                    hashCode = hashCode * 59 + this.Nameservers.GetHashCode();
+                    foreach (var item in this.Nameservers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -293,24 +293,27 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses the list and ExpandoObject instances' own GetHashCode, which is
-                // reference based, so equal specs holding separate list instances usually get
-                // different hashes.
+                // The hash uses the ExpandoObject instance's own GetHashCode, which is reference
+                // based, so equal specs usually get different hashes.
                 int hashCode = 41;
                 if (this.DvsName != null)
                     hashCode = (hashCode * 59) + this.DvsName.GetHashCode();
                 if (this.Networks != null)
-                    hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null uint? hashes to 0, so no null check is needed for Mtu.
                 hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
                 if (this.NsxtSwitchConfig != null)
                     hashCode = (hashCode * 59) + this.NsxtSwitchConfig.GetHashCode();
                 if (this.VmnicsToUplinks != null)
-                    hashCode = (hashCode * 59) + this.VmnicsToUplinks.GetHashCode();
+                    foreach (var item in this.VmnicsToUplinks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxTeamings != null)
-                    hashCode = (hashCode * 59) + this.NsxTeamings.GetHashCode();
+                    foreach (var item in this.NsxTeamings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.LagSpecs != null)
-                    hashCode = (hashCode * 59) + this.LagSpecs.GetHashCode();
+                    foreach (var item in this.LagSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

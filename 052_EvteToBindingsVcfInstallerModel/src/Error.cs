@@ -400,23 +400,27 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
                 if (this.ErrorType != null)
                     hashCode = hashCode * 59 + this.ErrorType.GetHashCode();
-                // The list, dictionary and ExpandoObject hashes are reference hashes. Instances
+                // The dictionary and ExpandoObject hashes are reference hashes. Instances
                 // that Equals calls equal can still hash differently, so do not rely on them as
                 // dictionary or set keys.
                 if (this.Arguments != null)
-                    hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Context != null)
                     hashCode = hashCode * 59 + this.Context.GetHashCode();
                 if (this.Notifications != null)
-                    hashCode = hashCode * 59 + this.Notifications.GetHashCode();
+                    foreach (var item in this.Notifications)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.RemediationMessage != null)
                     hashCode = hashCode * 59 + this.RemediationMessage.GetHashCode();
                 if (this.Causes != null)
-                    hashCode = hashCode * 59 + this.Causes.GetHashCode();
+                    foreach (var item in this.Causes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NestedErrors != null)
-                    hashCode = hashCode * 59 + this.NestedErrors.GetHashCode();
+                    foreach (var item in this.NestedErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ReferenceToken != null)
                     hashCode = hashCode * 59 + this.ReferenceToken.GetHashCode();
                 if (this.Label != null)

@@ -133,10 +133,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                  int hashCode = 41;
                  if (this.ProductType != null)
                      hashCode = (hashCode * 59) + this.ProductType.GetHashCode();
-                 // Uses the list reference's hash, not its contents, so lists equal by
-                 // SequenceEqual can hash differently.
                  if (this.Versions != null)
-                     hashCode = (hashCode * 59) + this.Versions.GetHashCode();
+                     foreach (var item in this.Versions)
+                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  if (this.AdditionalProperties != null)
                      hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                  return hashCode;

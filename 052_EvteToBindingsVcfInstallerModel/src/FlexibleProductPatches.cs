@@ -169,10 +169,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                  int hashCode = 41;
                  if (this.Version != null)
                      hashCode = (hashCode * 59) + this.Version.GetHashCode();
-                 // Reference hash of the list, so value-equal lists usually hash differently;
-                 // these hashes do not match Equals for lists.
                  if (this.Patches != null)
-                     hashCode = (hashCode * 59) + this.Patches.GetHashCode();
+                     foreach (var item in this.Patches)
+                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  if (this.VCenterMetadata != null)
                      hashCode = (hashCode * 59) + this.VCenterMetadata.GetHashCode();
                  if (this.AdditionalProperties != null)

@@ -217,10 +217,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.Arguments != null)
                 {
-                    // The hash uses the list object itself, not its elements. Two separate lists
-                    // with the same items can give different hashes even though Equals treats them
-                    // as equal.
-                    hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Message != null)
                 {

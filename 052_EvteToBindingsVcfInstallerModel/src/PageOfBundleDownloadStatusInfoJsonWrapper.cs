@@ -295,12 +295,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             unchecked // Overflow is fine, just wrap
             {
                 // 41 and 59 are the seed and the multiplier. Null members are skipped, so an
-                // instance with nothing set hashes to 41. With only Elements set to a list whose
+                // instance with nothing set hashes to 41. With only Elements set to one item whose
                 // hash is h, the result is 41 * 59 + h = 2419 + h. Wrapping on overflow is allowed
                 // by unchecked.
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
@@ -637,7 +638,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 // hash.
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -172,10 +172,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Each non-null part adds one step of hash * 59 + partHash. For example, with only
-                // Elements set to a list whose hash is 7, the result is 41 * 59 + 7 = 2426.
+                // Elements set to one item whose hash is 7, the result is 41 * 59 + 7 = 2426.
                 int hashCode = 41;
                     if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                     if (this.AdditionalProperties != null)

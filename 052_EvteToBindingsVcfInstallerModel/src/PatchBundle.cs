@@ -198,8 +198,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public override int GetHashCode()
         {
             // Seeded with 41 and multiplied by 59 per non-null member, wrapping on overflow.
-            // BundleElements contributes its list reference hash, so item-equal lists can hash
-            // differently.
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
@@ -213,7 +211,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (BundleElements != null)
                 {
-                    hashCode = (hashCode * 59) + BundleElements.GetHashCode();
+                    foreach (var item in BundleElements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (CumulativeFromVcfVersion != null)
                 {

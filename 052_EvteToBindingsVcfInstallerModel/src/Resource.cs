@@ -258,7 +258,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Sans != null)
-                    hashCode = hashCode * 59 + this.Sans.GetHashCode();
+                    foreach (var item in this.Sans)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

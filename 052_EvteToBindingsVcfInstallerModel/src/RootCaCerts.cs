@@ -133,13 +133,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The chain adds its reference hash, not a hash of its items, so two equal chains in
-            // distinct lists can give different hash codes.
             int hashCode = 41;
             if (this.Alias != null)
                 hashCode = hashCode * 59 + this.Alias.GetHashCode();
             if (this.CertChain != null)
-                hashCode = hashCode * 59 + this.CertChain.GetHashCode();
+                foreach (var item in this.CertChain)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

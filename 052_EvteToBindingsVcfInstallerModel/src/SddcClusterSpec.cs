@@ -258,8 +258,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59, with null members skipped. The list contributes its own
-            // GetHashCode result, not a hash of its items.
+            // Seed 41 and multiplier 59, with null members skipped.
             unchecked // Overflow is fine, just wrap
             {
                 // For example, with only ClusterName set and hashing to 10, the result is 41*59+10
@@ -283,7 +282,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
                 if (this.ResourcePoolSpecs != null)
                 {
-                    hashCode = (hashCode * 59) + this.ResourcePoolSpecs.GetHashCode();
+                    foreach (var item in this.ResourcePoolSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

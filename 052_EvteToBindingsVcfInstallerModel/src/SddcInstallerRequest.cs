@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Subdomain != null)
                     hashCode = hashCode * 59 + this.Subdomain.GetHashCode();
                 if (this.AdditionalProperties != null)

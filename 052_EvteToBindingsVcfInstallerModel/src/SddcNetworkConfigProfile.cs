@@ -217,9 +217,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.DvsSpecs != null)
                 {
-                    // List and dictionary hashes are reference based, so two profiles equal by
-                    // content usually hash differently.
-                    hashCode = (hashCode * 59) + this.DvsSpecs.GetHashCode();
+                    // The dictionary hash is reference based, so two profiles equal by content
+                    // usually hash differently.
+                    foreach (var item in this.DvsSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DvsNameToPortgroupSpecs != null)
                 {

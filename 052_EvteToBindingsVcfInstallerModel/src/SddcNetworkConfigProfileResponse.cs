@@ -142,18 +142,19 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 as in the other models; overflow wraps. Hashes for the
-            // lists are reference based, so equal content can give different hashes.
+            // Seed 41 and multiplier 59 as in the other models; overflow wraps.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.CommonPhysicalNics != null)
                 {
-                    hashCode = (hashCode * 59) + this.CommonPhysicalNics.GetHashCode();
+                    foreach (var item in this.CommonPhysicalNics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Profiles != null)
                 {
-                    hashCode = (hashCode * 59) + this.Profiles.GetHashCode();
+                    foreach (var item in this.Profiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

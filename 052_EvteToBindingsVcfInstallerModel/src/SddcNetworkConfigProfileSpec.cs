@@ -224,8 +224,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         }
 
         /// <summary>
-        /// Lists and the expando add their reference-based hash, so two Equals-equal instances with
-        /// distinct but equal lists can hash differently.
+        /// The expando adds its reference-based hash, so two Equals-equal instances can hash
+        /// differently.
         /// </summary>
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
@@ -236,13 +236,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 // StorageType (enum) hash code
                 hashCode = hashCode * 59 + StorageType.GetHashCode();
                 if (this.HostSpecs != null)
-                    hashCode = hashCode * 59 + this.HostSpecs.GetHashCode();
+                    foreach (var item in this.HostSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Subdomain != null)
                     hashCode = hashCode * 59 + this.Subdomain.GetHashCode();
                 if (this.NsxConfigType != null)
                     hashCode = hashCode * 59 + this.NsxConfigType.GetHashCode();
                 if (this.AdditionalPortGroups != null)
-                    hashCode = hashCode * 59 + this.AdditionalPortGroups.GetHashCode();
+                    foreach (var item in this.AdditionalPortGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

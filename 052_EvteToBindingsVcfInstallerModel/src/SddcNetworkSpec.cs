@@ -550,13 +550,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + Gateway.GetHashCode();
                 if (SubnetMask != null)
                     hashCode = hashCode * 59 + SubnetMask.GetHashCode();
-                // List hash codes come from List<T>.GetHashCode, which is reference-based. Two
-                // lists that SequenceEqual treats as equal can therefore give different hash
-                // codes.
                 if (IncludeIpAddress != null)
-                    hashCode = hashCode * 59 + IncludeIpAddress.GetHashCode();
+                    foreach (var item in IncludeIpAddress)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (IncludeIpAddressRanges != null)
-                    hashCode = hashCode * 59 + IncludeIpAddressRanges.GetHashCode();
+                    foreach (var item in IncludeIpAddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // VlanId and Mtu are always folded in. Nullable<uint>.GetHashCode returns 0 for
                 // null, so a null Mtu still multiplies the running hash by 59.
                 hashCode = hashCode * 59 + VlanId.GetHashCode();
@@ -564,9 +563,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (TeamingPolicy != null)
                     hashCode = hashCode * 59 + TeamingPolicy.GetHashCode();
                 if (ActiveUplinks != null)
-                    hashCode = hashCode * 59 + ActiveUplinks.GetHashCode();
+                    foreach (var item in ActiveUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (StandbyUplinks != null)
-                    hashCode = hashCode * 59 + StandbyUplinks.GetHashCode();
+                    foreach (var item in StandbyUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (PortGroupKey != null)
                     hashCode = hashCode * 59 + PortGroupKey.GetHashCode();
                 if (IpAddressVersion != null)

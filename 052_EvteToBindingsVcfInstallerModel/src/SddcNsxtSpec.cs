@@ -350,8 +350,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 			// unchecked context.
 			int hashCode = 41;
 			if (this.NsxtManagers != null) {
-				// This uses the list's own GetHashCode, not a hash over its elements.
-				hashCode = (hashCode * 59) + this.NsxtManagers.GetHashCode();
+				foreach (var item in this.NsxtManagers)
+					hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 			}
 			if (this.NsxtManagerSize != null) {
 				hashCode = (hashCode * 59) + this.NsxtManagerSize.GetHashCode();

@@ -1050,9 +1050,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.WorkflowType != null)
                     hashCode = (hashCode * 59) + this.WorkflowType.GetHashCode();
 
-                // For lists this is the list object's own hash, not one built from the elements.
                 if (this.HostSpecs != null)
-                    hashCode = (hashCode * 59) + this.HostSpecs.GetHashCode();
+                    foreach (var item in this.HostSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
@@ -1064,19 +1064,22 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = (hashCode * 59) + this.ClusterSpec.GetHashCode();
 
                 if (this.DvsSpecs != null)
-                    hashCode = (hashCode * 59) + this.DvsSpecs.GetHashCode();
+                    foreach (var item in this.DvsSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.NsxtSpec != null)
                     hashCode = (hashCode * 59) + this.NsxtSpec.GetHashCode();
 
                 if (this.NetworkSpecs != null)
-                    hashCode = (hashCode * 59) + this.NetworkSpecs.GetHashCode();
+                    foreach (var item in this.NetworkSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.DnsSpec != null)
                     hashCode = (hashCode * 59) + this.DnsSpec.GetHashCode();
 
                 if (this.NtpServers != null)
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.SddcManagerSpec != null)
                     hashCode = (hashCode * 59) + this.SddcManagerSpec.GetHashCode();

@@ -188,10 +188,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             int hash = 41;
             if (this.EsxiCertsMode != null)
                 hash = hash * 59 + this.EsxiCertsMode.GetHashCode();
-            // List hash is per instance, so lists equal by SequenceEqual can still hash
-            // differently.
             if (this.RootCaCerts != null)
-                hash = hash * 59 + this.RootCaCerts.GetHashCode();
+                foreach (var item in this.RootCaCerts)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hash = hash * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -197,11 +197,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 hash = hash * 59 + this.Name.GetHashCode();
             if (this.Description != null)
                 hash = hash * 59 + this.Description.GetHashCode();
-            // List hashes come from the list instance, not its contents.
             if (this.SkuSpecificPatchBundles != null)
-                hash = hash * 59 + this.SkuSpecificPatchBundles.GetHashCode();
+                foreach (var item in this.SkuSpecificPatchBundles)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Bom != null)
-                hash = hash * 59 + this.Bom.GetHashCode();
+                foreach (var item in this.Bom)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hash = hash * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -132,16 +132,16 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public override int GetHashCode()
         {
-            // Uses list references, not contents, so instances that are Equals-equal can hash
-            // differently.
             int hashCode = 41;
             if (Successful != null)
             {
-                hashCode = hashCode * 59 + Successful.GetHashCode();
+                foreach (var item in Successful)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (Failed != null)
             {
-                hashCode = hashCode * 59 + Failed.GetHashCode();
+                foreach (var item in Failed)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

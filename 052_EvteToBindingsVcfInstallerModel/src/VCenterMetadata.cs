@@ -167,13 +167,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 int hashCode = 41;
                 if (this.QuickPatchTarget != null)
                 {
-                    // List and ExpandoObject hash by reference, so two instances that are Equal by
-                    // content can still give different hashes.
-                    hashCode = (hashCode * 59) + this.QuickPatchTarget.GetHashCode();    
+                    // ExpandoObject hashes by reference, so two instances that are Equal by content
+                    // can still give different hashes.
+                    foreach (var item in this.QuickPatchTarget)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.WorkloadManagementImpact != null)
                 {
-                    hashCode = (hashCode * 59) + this.WorkloadManagementImpact.GetHashCode();    
+                    foreach (var item in this.WorkloadManagementImpact)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

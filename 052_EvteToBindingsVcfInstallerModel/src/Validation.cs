@@ -231,9 +231,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.ValidationChecks != null)
                 {
-                    // The list and dictionary hash by reference, so instances that are Equal by
-                    // content may hash differently.
-                    hashCode = (hashCode * 59) + this.ValidationChecks.GetHashCode();    
+                    // The dictionary hashes by reference, so instances that are Equal by content
+                    // may hash differently.
+                    foreach (var item in this.ValidationChecks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this._AdditionalProperties != null)
                 {

@@ -121,7 +121,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.Remediations != null)
-                    hashCode = hashCode * 59 + this.Remediations.GetHashCode();
+                    foreach (var item in this.Remediations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ImpactMessage != null)
                     hashCode = hashCode * 59 + this.ImpactMessage.GetHashCode();
                 if (this.AdditionalProperties != null)

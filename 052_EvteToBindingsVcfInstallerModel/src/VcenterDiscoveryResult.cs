@@ -209,8 +209,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // unchecked lets the repeated *59 wrap on overflow instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, and each non-null field folds in as hash*59+fieldHash. The lists
-                // contribute their List<T>.GetHashCode, which is reference-based.
+                // Seed 41, and each non-null field folds in as hash*59+fieldHash.
                 int hashCode = 41;
 
                 if (VcenterVersion != null)
@@ -220,9 +219,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (NsxInfo != null)
                     hashCode = hashCode * 59 + NsxInfo.GetHashCode();
                 if (FoundVmAddresses != null)
-                    hashCode = hashCode * 59 + FoundVmAddresses.GetHashCode();
+                    foreach (var item in FoundVmAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (MissingVmAddresses != null)
-                    hashCode = hashCode * 59 + MissingVmAddresses.GetHashCode();
+                    foreach (var item in MissingVmAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -297,7 +297,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
                 if (this.VcfOpsNodesToVerify != null)
-                    hashCode = hashCode * 59 + this.VcfOpsNodesToVerify.GetHashCode();
+                    foreach (var item in this.VcfOpsNodesToVerify)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -269,11 +269,12 @@ public bool ShouldSerializeMilestones() {
              hashCode = hashCode * 59 + this.LocalizableNamePack.GetHashCode();
          if (this.CreationTimestamp != null)
              hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
-         // The lists contribute List<T>.GetHashCode, not a hash built from their elements.
          if (this.SddcSubTasks != null)
-             hashCode = hashCode * 59 + this.SddcSubTasks.GetHashCode();
+             foreach (var item in this.SddcSubTasks)
+                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
          if (this.Milestones != null)
-             hashCode = hashCode * 59 + this.Milestones.GetHashCode();
+             foreach (var item in this.Milestones)
+                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
          if (this.AdditionalProperties != null)
              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
          return hashCode;
