@@ -96,9 +96,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Nulls compare equal to each other. AdditionalProperties is an ExpandoObject, whose
-            // Equals is reference equality, so two instances parsed separately with the same extra
-            // fields are unequal unless both have none.
+            // Nulls compare equal to each other.
             return 
                 (
                     this.Version == input.Version ||
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -129,9 +127,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // Uses the ExpandoObject's reference hash, which matches the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

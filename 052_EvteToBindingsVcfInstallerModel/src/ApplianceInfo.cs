@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // Strings compare by value. Lists compare element by element in order, so the same
             // servers in a different order are unequal. IpAddresses elements use IpAddress.Equals.
-            // A null list equals only a null list. AdditionalProperties compares by reference.
+            // A null list equals only a null list.
             return 
                 (
                     this.Role == input.Role ||
@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -412,7 +412,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     this.IsPartiallyUpgraded.Equals(input.IsPartiallyUpgraded))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -462,7 +462,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     hashCode = hashCode * 59 + this.ApplicabilityOrder.GetHashCode();
                     hashCode = hashCode * 59 + this.IsPartiallyUpgraded.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

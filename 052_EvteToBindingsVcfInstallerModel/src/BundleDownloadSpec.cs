@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.CancelNow.Equals(input.CancelNow))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + this.DownloadNow.GetHashCode();
                     hashCode = hashCode * 59 + this.CancelNow.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

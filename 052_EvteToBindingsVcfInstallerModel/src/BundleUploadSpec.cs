@@ -227,7 +227,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
                     this.SignatureFilePath.Equals(input.SignatureFilePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -257,9 +257,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject keeps the default reference hash, which matches the reference
-                    // check in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

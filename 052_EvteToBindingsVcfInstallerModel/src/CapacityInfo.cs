@@ -332,7 +332,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
                         this.Context.SequenceEqual(input.Context)
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -372,7 +372,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -336,7 +336,7 @@ public class ComponentVmRequirement : EvteTo.Binding.OpenApi.Model.IExtensionDat
             (this.ComponentType != null &&
             this.ComponentType.Equals(input.ComponentType))
 ) && (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -361,9 +361,8 @@ public class ComponentVmRequirement : EvteTo.Binding.OpenApi.Model.IExtensionDat
                 hashCode = hashCode * 59 + this.Component.GetHashCode();
             if (this.ComponentType != null)
                 hashCode = hashCode * 59 + this.ComponentType.GetHashCode();
-            // Uses the reference hash of the cached object, matching the reference equality above.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (Artifacts != null &&
                      Artifacts.Equals(input.Artifacts))
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -138,9 +138,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by identity, so equal extra data from two instances
-                    // gives different hashes.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     Bundles == input.Bundles ||
                     (Bundles != null && input.Bundles != null && global::System.Linq.Enumerable.SequenceEqual(Bundles, input.Bundles))
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Patches.SequenceEqual(input.Patches)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.Patches != null)
                     hashCode = hashCode * 59 + this.Patches.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     TrustedCertificates.SequenceEqual(input.TrustedCertificates)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     foreach (var item in this.TrustedCertificates)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.DepotConfiguration != null && this.DepotConfiguration.Equals(input.DepotConfiguration))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.DepotConfiguration != null)
                     hashCode = (hashCode * 59) + this.DepotConfiguration.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

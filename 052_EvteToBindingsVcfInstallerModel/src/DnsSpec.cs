@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Nameservers.SequenceEqual(input.Nameservers))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     foreach (var item in this.Nameservers)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

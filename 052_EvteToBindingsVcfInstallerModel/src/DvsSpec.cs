@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.LagSpecs != null && input.LagSpecs != null && this.LagSpecs.SequenceEqual(input.LagSpecs))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -293,8 +293,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses the ExpandoObject instance's own GetHashCode, which is reference
-                // based, so equal specs usually get different hashes.
                 int hashCode = 41;
                 if (this.DvsName != null)
                     hashCode = (hashCode * 59) + this.DvsName.GetHashCode();
@@ -316,7 +314,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

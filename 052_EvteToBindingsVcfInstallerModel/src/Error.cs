@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.RemediationUrl.Equals(input.RemediationUrl))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -400,9 +400,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
                 if (this.ErrorType != null)
                     hashCode = hashCode * 59 + this.ErrorType.GetHashCode();
-                // The dictionary and ExpandoObject hashes are reference hashes. Instances
-                // that Equals calls equal can still hash differently, so do not rely on them as
-                // dictionary or set keys.
+                // The dictionary hash is a reference hash. Instances that Equals calls equal can
+                // still hash differently, so do not rely on them as dictionary or set keys.
                 if (this.Arguments != null)
                     foreach (var item in this.Arguments)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
@@ -428,7 +427,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.RemediationUrl != null)
                     hashCode = hashCode * 59 + this.RemediationUrl.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

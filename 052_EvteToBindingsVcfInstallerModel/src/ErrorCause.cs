@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Type and Message compare by value. AdditionalProperties compares by reference, so
-            // two causes carrying extension data never match unless they share one instance.
+            // Type and Message compare by value.
             return
                 (
                     this.Type == input.Type ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Message.Equals(input.Message))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,10 +145,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
-                // The ExpandoObject hash is per instance, so equal causes with extension data can
-                // hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Null-tolerant comparison of each field; the additional properties compare by
-            // reference, since ExpandoObject does not override Equals, so two instances with
-            // unknown fields are equal only when they share the same ExpandoObject.
+            // Null-tolerant comparison of each field.
             return 
                 (
                     this.DatastoreName == input.DatastoreName ||
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.DatastoreName != null)
                     hashCode = hashCode * 59 + this.DatastoreName.GetHashCode();
                  if (this.AdditionalProperties != null)
-                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

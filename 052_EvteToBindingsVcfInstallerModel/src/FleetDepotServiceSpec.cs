@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Version and Size compare as strings with nulls equal to each other;
-            // AdditionalProperties compares by reference because ExpandoObject keeps the default
-            // Equals.
+            // Version and Size compare as strings with nulls equal to each other.
             return 
                 (
                     this.Version == input.Version ||
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.Size != null)
                     hashCode = hashCode * 59 + this.Size.GetHashCode();
                  if (this.AdditionalProperties != null)
-                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

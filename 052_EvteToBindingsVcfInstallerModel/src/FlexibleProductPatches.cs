@@ -133,9 +133,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Patches compare in order through each FlexibleProductPatch.Equals, whose reference
-            // check on AdditionalProperties makes items with extra fields unequal unless they are
-            // the same object. VCenterMetadata relies on its own Equals.
+            // Patches compare in order through each FlexibleProductPatch.Equals. VCenterMetadata
+            // relies on its own Equals.
             return 
                 (
                     this.Version == input.Version ||
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.VCenterMetadata.Equals(input.VCenterMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                  if (this.VCenterMetadata != null)
                      hashCode = (hashCode * 59) + this.VCenterMetadata.GetHashCode();
                  if (this.AdditionalProperties != null)
-                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                  return hashCode;
              }
         }

@@ -153,8 +153,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with the same extra members are unequal unless both have none (both null).
             return
                 (
                     this.ApplianceFqdn == input.ApplianceFqdn ||
@@ -165,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.Type != null && this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -187,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so equality is only reliable when
-            // neither side carries extra members.
             return
                 (
                     this._IpAddress == input._IpAddress ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.IpAddressVersion != null && this.IpAddressVersion.Equals(input.IpAddressVersion))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.LacpTimeoutMode.Equals(input.LacpTimeoutMode))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -303,10 +303,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 hashCode = (hashCode * 59) + this.LacpTimeoutMode.GetHashCode();
             }
-            // Uses the ExpandoObject reference hash, matching the reference comparison in Equals.
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

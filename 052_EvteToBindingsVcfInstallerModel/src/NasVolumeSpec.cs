@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.EnableBindToVmknic.Equals(input.EnableBindToVmknic)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 hashCode = hashCode * 59 + this.EnableBindToVmknic.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Hostname compares by value and AdditionalProperties by reference, so copies with
-            // extra fields are unequal.
+            // Hostname compares by value.
             return
                 (
                     this.Hostname == input.Hostname ||
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Hostname.Equals(input.Hostname))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.Hostname != null)
                     hashCode = (hashCode * 59) + this.Hostname.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             if (input == null)
                 return false;
             // Elements match when both refer to the same list, including both null, or when they
-            // hold equal items in the same order, compared through each Bundle's Equals. Extension
-            // fields are compared by reference.
+            // hold equal items in the same order, compared through each Bundle's Equals.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -263,8 +263,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     
             // Elements are equal when both are null or are the same list, or when both are
             // non-null with equal items in the same order, using each item's Equals. PageMetadata
-            // uses its own Equals. AdditionalProperties is compared by reference, so it is equal
-            // only when both are null or both are the same object.
+            // uses its own Equals.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -282,7 +281,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     )
                 ) &&  
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -305,7 +304,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -603,8 +602,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
     
-            // Elements are compared in order, item by item. AdditionalProperties is compared by
-            // reference only.
+            // Elements are compared in order, item by item.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -622,7 +620,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     )
                 ) &&  
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -643,7 +641,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -164,8 +164,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Strings are compared ordinally and case-sensitively. Bundle elements must match in
-            // order. Additional properties are compared by reference, so instances each holding
-            // their own unknown fields never match.
+            // order.
             return
                 (
                     BundleId == input.BundleId ||
@@ -187,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     CumulativeFromVcfVersion == input.CumulativeFromVcfVersion ||
                     (CumulativeFromVcfVersion != null &&
                     CumulativeFromVcfVersion.Equals(input.CumulativeFromVcfVersion))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
 
@@ -221,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

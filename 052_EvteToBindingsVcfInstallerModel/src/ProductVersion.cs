@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                      LifecycleManagedBy.Equals(input.LifecycleManagedBy))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties || AdditionalProperties == input.AdditionalProperties
+                    AdditionalProperties == input.AdditionalProperties || JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (LifecycleManagedBy != null)
                     hashCode = hashCode * 59 + LifecycleManagedBy.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

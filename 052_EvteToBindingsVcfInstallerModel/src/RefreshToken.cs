@@ -117,8 +117,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             if (input == null)
                 return false;
 
-            // AdditionalProperties compares by reference, so separately deserialized tokens with
-            // extra fields never compare equal.
             return 
                 (
                     this.Id == input.Id ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -369,7 +369,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     MinInstallerVersion.Equals(input.MinInstallerVersion))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -446,7 +446,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

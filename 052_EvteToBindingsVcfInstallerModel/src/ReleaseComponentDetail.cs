@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     Components.SequenceEqual(input.Components))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

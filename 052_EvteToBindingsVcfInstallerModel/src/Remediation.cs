@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 return false;
 
             // Message and Link compare ordinally and case-sensitively, and two nulls count as
-            // equal. AdditionalProperties compares by reference. It is true only when both are
-            // null or both are the same instance.
+            // equal.
             return 
                 (
                     this.Message == input.Message ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     this.Link.Equals(input.Link))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 if (this.Link != null)
                     hashCode = hashCode * 59 + this.Link.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Sans.SequenceEqual(input.Sans)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     foreach (var item in this.Sans)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 return false;
 
             // Strings and the chain compare by value, with order counting in the chain.
-            // AdditionalProperties compares by reference, so two instances that each carry unknown
-            // fields are never equal unless they share the same object.
             return 
                 (
                     this.Alias == input.Alias ||
@@ -125,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     this.CertChain != null &&
                     input.CertChain != null &&
                     this.CertChain.SequenceEqual(input.CertChain)
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 foreach (var item in this.CertChain)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

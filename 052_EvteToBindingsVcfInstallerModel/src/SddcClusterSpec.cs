@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // The strings compare by ordinal equality with null equal to null. The lists match
             // when both are null or their items are equal in the same order, using
-            // ResourcePoolSpec equality. The extension views match only by reference.
+            // ResourcePoolSpec equality.
             return
                 (
                     this.DatacenterName == input.DatacenterName ||
@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.ResourcePoolSpecs.SequenceEqual(input.ResourcePoolSpecs)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

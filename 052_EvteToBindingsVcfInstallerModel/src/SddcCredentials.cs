@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			    )
 				&& 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 	    }
 	
@@ -155,9 +155,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			}
 			if (this.AdditionalProperties != null)
 		    {
-			    // The expando object hashes by reference, so the same extra members in two
-			    // instances give different hashes.
-			    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+			    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			    )
 				&& 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 	    }
 	
@@ -219,9 +219,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			}
 			if (this.AdditionalProperties != null)
 		    {
-			    // Expando objects hash by reference, so identical extra members still give
-			    // different hashes between instances.
-			    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+			    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

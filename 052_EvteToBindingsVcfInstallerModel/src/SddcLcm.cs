@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <param name="input">Instance of SddcLcm to be compared</param>
     /// <returns>Boolean</returns>
     public bool Equals(SddcLcm input) {
-      // The properties are compared by value, with two nulls counting as equal, but
-      // AdditionalProperties is compared by reference, so two separately deserialized instances
-      // with extra fields differ.
+      // The properties are compared by value, with two nulls counting as equal.
       if (input == null)
         return false;
       return 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
           this.DeploymentType.Equals(input.DeploymentType))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         )
       ;
     }
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         if (this.DeploymentType != null)
           hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

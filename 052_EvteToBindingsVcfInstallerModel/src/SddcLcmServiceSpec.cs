@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     public bool Equals(SddcLcmServiceSpec input) {
       if (input == null)
         return false;
-      // Value comparison for Version and Size, with reference comparison for AdditionalProperties;
-      // the assignment flags are not compared, so an unset and an explicitly null property count
-      // as equal.
+      // Value comparison for Version and Size; the assignment flags are not compared, so an
+      // unset and an explicitly null property count as equal.
       return 
         (
           this.Version == input.Version ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
           this.Size.Equals(input.Size))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         )
       ;
     }
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         if (this.Size != null)
           hashCode = hashCode * 59 + this.Size.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     public bool Equals(SddcManager input) {
       if (input == null)
         return false;
-      // Strings are compared by value, with two nulls counting as equal; AdditionalProperties is
-      // compared by reference.
+      // Strings are compared by value, with two nulls counting as equal.
       return 
         (
           this.Fqdn == input.Fqdn ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
           this.VcfInstanceName.Equals(input.VcfInstanceName))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         )
       ;
     }
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         if (this.VcfInstanceName != null)
           hashCode = hashCode * 59 + this.VcfInstanceName.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

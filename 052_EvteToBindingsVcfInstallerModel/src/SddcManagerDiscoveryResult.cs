@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 this.VcfManagementComponents.Equals(input.VcfManagementComponents))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.VcfManagementComponents != null)
                     hashCode = (hashCode * 59) + this.VcfManagementComponents.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

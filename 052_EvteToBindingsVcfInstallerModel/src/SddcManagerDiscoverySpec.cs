@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 this.SslThumbprint.Equals(input.SslThumbprint))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.SslThumbprint != null)
                     hashCode = (hashCode * 59) + this.SslThumbprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

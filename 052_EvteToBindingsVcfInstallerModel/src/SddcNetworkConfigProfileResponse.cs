@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Lists compare item by item in order. Profiles uses SddcNetworkConfigProfile.Equals
-            // for each item, including its reference comparison of additional properties.
+            // for each item.
             return 
                 (
                     this.CommonPhysicalNics == input.CommonPhysicalNics ||
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

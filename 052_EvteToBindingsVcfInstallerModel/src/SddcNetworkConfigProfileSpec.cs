@@ -194,9 +194,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         public bool Equals(SddcNetworkConfigProfileSpec input) {
             if (input == null) return false;
 
-            // Lists are compared element by element, but AdditionalProperties is compared by
-            // reference, so two instances with extension data are equal only if they share the
-            // same expando.
+            // Lists are compared element by element.
             return 
                 (
                     this.StorageType == input.StorageType ||
@@ -219,13 +217,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     (this.AdditionalPortGroups != null && input.AdditionalPortGroups != null && AdditionalPortGroups.SequenceEqual(input.AdditionalPortGroups))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         /// <summary>
-        /// The expando adds its reference-based hash, so two Equals-equal instances can hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
@@ -246,7 +243,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     foreach (var item in this.AdditionalPortGroups)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -526,7 +526,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     IpAddressAssignmentMode.Equals(input.IpAddressAssignmentMode))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -575,7 +575,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (IpAddressAssignmentMode != null)
                     hashCode = hashCode * 59 + IpAddressAssignmentMode.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

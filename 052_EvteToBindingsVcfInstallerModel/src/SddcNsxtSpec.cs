@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 					this.SslThumbprint.Equals(input.SslThumbprint))
 				) && 
 				( 
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 			}
 			// Reading this property can build and cache the ExpandoObject as a side effect.
 			if (this.AdditionalProperties != null) {
-				hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+				hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

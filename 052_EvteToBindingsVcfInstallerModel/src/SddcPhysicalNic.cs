@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -240,11 +240,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 hashCode = (hashCode * 59) + this.SpeedMb.GetHashCode();
                 hashCode = (hashCode * 59) + this.IsSmartNic.GetHashCode();
                 hashCode = (hashCode * 59) + this.SmartNic.GetHashCode();
-                // This uses the ExpandoObject instance hash, so it stays consistent with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

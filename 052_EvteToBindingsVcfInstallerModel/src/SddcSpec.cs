@@ -1030,7 +1030,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.VcfInstanceName.Equals(input.VcfInstanceName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1144,7 +1144,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = (hashCode * 59) + this.VcfInstanceName.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

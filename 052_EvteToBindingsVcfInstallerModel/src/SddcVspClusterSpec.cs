@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
           this.SslThumbprint.Equals(input.SslThumbprint))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -398,10 +398,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         hashCode = (hashCode * 59) + this.UseExistingDeployment.GetHashCode();
         if (this.SslThumbprint != null)
           hashCode = (hashCode * 59) + this.SslThumbprint.GetHashCode();
-        // The hash depends on the same reference identity of AdditionalProperties that Equals
-        // uses. Reading the property may also build the ExpandoObject as a side effect.
+        // Reading AdditionalProperties may build the ExpandoObject as a side effect.
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Properties are compared by value, but the extra members only by reference, so two
-            // separately deserialized instances with any extra data are never equal.
+            // Properties are compared by value.
             return
                 (
                     this.Id == input.Id ||
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.VcfInstanceName.Equals(input.VcfInstanceName))
                 ) &&
                 (
-                    ReferenceEquals(AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -203,9 +202,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // Uses the ExpandoObject's reference hash, matching the reference comparison
-                    // in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

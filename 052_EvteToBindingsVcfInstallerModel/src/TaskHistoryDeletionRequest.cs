@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Lists match when both are null, the same instance, or hold equal strings in the same
-            // order. Additional properties compare by reference only, so two separately
-            // deserialized objects with any extra members are never equal.
+            // order.
             return
                 (
                     TaskIds == input.TaskIds ||
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     TaskIds.SequenceEqual(input.TaskIds)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Each list matches when both are null, the same instance, or equal in order; Failed
-            // items compare through their own Equals. Extra members compare by reference only.
+            // items compare through their own Equals.
             return
                 (
                     Successful == input.Successful ||
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     Failed.SequenceEqual(input.Failed)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.StandByUplinks.SequenceEqual(input.StandByUplinks)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     foreach (var item in this.StandByUplinks)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

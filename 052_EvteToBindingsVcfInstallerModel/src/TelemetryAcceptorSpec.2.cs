@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 )
                     && (global::System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -175,11 +175,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     hashCode = hashCode * 59 + this.Size.GetHashCode();
                 }
-                // Uses the reference hash of the cached ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

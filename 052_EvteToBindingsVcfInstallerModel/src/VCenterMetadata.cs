@@ -131,8 +131,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Lists compare by element order, so ["a","b"] and ["b","a"] are not equal.
-            // AdditionalProperties is an ExpandoObject, and Equals on it only matches when both
-            // sides hold the same instance.
             return 
             (
                 this.QuickPatchTarget == input.QuickPatchTarget ||
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
     
@@ -167,8 +165,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 int hashCode = 41;
                 if (this.QuickPatchTarget != null)
                 {
-                    // ExpandoObject hashes by reference, so two instances that are Equal by content
-                    // can still give different hashes.
                     foreach (var item in this.QuickPatchTarget)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
@@ -179,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.ImpactMessage != null && this.ImpactMessage.Equals(input.ImpactMessage))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (this.ImpactMessage != null)
                     hashCode = hashCode * 59 + this.ImpactMessage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     input.MissingVmAddresses != null &&
                     MissingVmAddresses.SequenceEqual(input.MissingVmAddresses))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 
         }
 
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     foreach (var item in MissingVmAddresses)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Page.Equals(other.Page)
                 ) && 
                 (
-                    this.AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -286,11 +286,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             hash = hash * 59 + this.Page.GetHashCode();
 
-            // AdditionalProperties is an ExpandoObject, which hashes by reference. Equals likewise
-            // compares it by reference, so two separately deserialized instances that carry extra
-            // members are not equal.
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Address != null && this.Address.Equals(other.Address)
                 ) && 
                 (
-                    this.AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -169,9 +169,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (this.Address != null)
                 hash = hash * 59 + this.Address.GetHashCode();
 
-            // Reference-based hash, matching the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -165,10 +165,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + this.DeploymentStatus.GetHashCode();
                 if (this.DeploymentType != null)
                     hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
-                // Reference-based hash for the same reason as in Equals; it also forces the lazy
-                // conversion of the extension data.
+                // Reading AdditionalProperties forces the lazy conversion of the extension data.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

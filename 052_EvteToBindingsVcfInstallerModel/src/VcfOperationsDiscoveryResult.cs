@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     ManagedUnits.SequenceEqual(input.ManagedUnits))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -403,7 +403,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     foreach (var item in ManagedUnits)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

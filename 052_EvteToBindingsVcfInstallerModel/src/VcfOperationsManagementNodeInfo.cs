@@ -157,9 +157,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Lists are compared item by item with SequenceEqual, but the additional properties
-            // are compared by reference, so two separately deserialized instances with unknown
-            // fields are never equal.
+            // Lists are compared item by item with SequenceEqual.
             return 
                 (
                     Name == input.Name ||
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.CertificateThumbprints.SequenceEqual(input.CertificateThumbprints))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     foreach (var item in CertificateThumbprints)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

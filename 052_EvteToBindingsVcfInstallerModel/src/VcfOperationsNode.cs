@@ -180,9 +180,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // String fields are compared ordinally with case respected, and the additional
-            // properties by reference, so deserialized instances with extra fields never compare
-            // equal.
+            // String fields are compared ordinally with case respected.
             return 
                 (
                     Hostname == input.Hostname ||
@@ -205,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     SslThumbprint.Equals(input.SslThumbprint))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -230,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (SslThumbprint != null)
                     hash = hash * 59 + SslThumbprint.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

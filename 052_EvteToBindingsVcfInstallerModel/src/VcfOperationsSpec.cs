@@ -394,9 +394,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Nodes are compared element by element with SequenceEqual, so order matters. The
-            // other properties are compared by value, except AdditionalProperties, which is
-            // compared by reference. Two separately deserialized specs are therefore equal only if
-            // both have no extension data, so that both sides are null.
+            // other properties are compared by value.
             return
                 (
                     Nodes == input.Nodes ||
@@ -430,7 +428,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     Version.Equals(input.Version))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -474,7 +472,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

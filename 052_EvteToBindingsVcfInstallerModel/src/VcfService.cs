@@ -303,8 +303,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // The four string properties are compared with ordinal, case-sensitive matching.
-            // AdditionalProperties is compared by reference, so instances that carry any extension
-            // data equal only themselves.
             return
                 (
                     Id == input.Id ||
@@ -327,7 +325,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     Status.Equals(input.Status))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -360,9 +358,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // This adds the hash of the cached object's reference, which matches the
-                    // reference comparison in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

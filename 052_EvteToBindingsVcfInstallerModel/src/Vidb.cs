@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 (
                     this.DeploymentType == input.DeploymentType ||
                     (this.DeploymentType != null && this.DeploymentType.Equals(input.DeploymentType))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 if (this.DeploymentType != null)
                     hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     this.FcSpec.SequenceEqual(input.FcSpec)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
     }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

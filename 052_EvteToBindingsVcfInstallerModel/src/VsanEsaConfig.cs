@@ -151,8 +151,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
 
             // Nullable bools compare by value: null equals null, and true does not equal null.
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects that both have extra fields are unequal.
             return 
                 (
                     this.Enabled == input.Enabled ||
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.SkipHclAutoDiskClaim.HasValue && this.SkipHclAutoDiskClaim.Equals(input.SkipHclAutoDiskClaim))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                     hashCode = (hashCode * 59) + this.SkipHclAutoDiskClaim.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

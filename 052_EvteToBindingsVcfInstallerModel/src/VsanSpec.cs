@@ -232,9 +232,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Nested configs are compared through their Equals overrides. AdditionalProperties is
-            // compared by reference, so specs that carry extra JSON fields are equal only when
-            // they share the same object.
+            // Nested configs are compared through their Equals overrides.
             return 
                 (
                     this.DatastoreName == input.DatastoreName ||
@@ -260,7 +258,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.FailuresToTolerate.HasValue && this.FailuresToTolerate.Equals(input.FailuresToTolerate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -284,7 +282,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = (hashCode * 59) + this.EncryptionConfig.GetHashCode();
                     hashCode = (hashCode * 59) + this.FailuresToTolerate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // A pair of nulls counts as equal for each string. AdditionalProperties is compared by
-            // reference, so two instances with separately built expando views are unequal unless
-            // both are null.
+            // A pair of nulls counts as equal for each string.
             return 
                 (
                     this.Fqdn == input.Fqdn ||
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,10 +164,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + this.DeploymentStatus.GetHashCode();
                 if (this.DeploymentType != null)
                     hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
-                // Uses the expando's reference hash, which agrees with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
