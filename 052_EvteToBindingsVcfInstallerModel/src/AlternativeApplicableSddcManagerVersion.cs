@@ -222,10 +222,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case, so a plain instance matches only when its indented
-            // ToJson output is that same text; two wrappers of the same data with different
-            // whitespace or key order are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, so a plain instance matches only when its indented ToJson output
+            // is that same text; two wrappers of the same data with different whitespace or key
+            // order are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -234,8 +234,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so wrappers that are equal but differ
-            // in case can hash differently. A null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

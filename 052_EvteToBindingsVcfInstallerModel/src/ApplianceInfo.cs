@@ -372,9 +372,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case, so formatting or key order differences make equal
-            // data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, so formatting or key order differences make equal data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -383,8 +382,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently. A null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -200,10 +200,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
 
 
-            // Compares against the other object's ToJson text while ignoring case. An ordinary
-            // BundleComponent is compared through its serialized form. Content that matches but
-            // differs in indentation or member order therefore counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson text. An ordinary BundleComponent is
+            // compared through its serialized form. Content that matches but differs in
+            // indentation or member order therefore counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

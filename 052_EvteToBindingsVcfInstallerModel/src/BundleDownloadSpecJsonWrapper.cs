@@ -117,10 +117,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
 
 
-            // Equality works on text, ignoring case. A plain BundleDownloadSpec is compared
-            // through its indented serialized output, so it matches only text formatted the same
-            // way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality works on text. A plain BundleDownloadSpec is compared through its
+            // indented serialized output, so it matches only text formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -243,10 +243,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         {
             if (input == null)
                 return false;
-            // The texts must match in full, ignoring letter case but not whitespace or member
-            // order. For example, "{\"id\":\"A\"}" equals "{\"ID\":\"a\"}", but not "{
-            // \"id\":\"A\" }".
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // The texts must match in full, including letter case, whitespace and member order.
+            // For example, "{\"id\":\"A\"}" equals neither "{\"ID\":\"a\"}" nor "{ \"id\":\"A\" }".
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>

@@ -64,16 +64,14 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON ignoring case, so a typed
-            // instance equals a wrapper only when its indented output matches character for
-            // character apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's JSON, so a typed instance equals a
+            // wrapper only when its indented output matches character for character.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         } 
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and a null wrapped string
-            // throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -86,15 +86,14 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
             if (input == null) {
                 return false;
             }
-            // This is ordinal comparison with case ignored, so it equals a typed spec only when
-            // that spec's indented ToJson output matches the wrapped text apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is ordinal comparison, so it equals a typed spec only when that spec's indented
+            // ToJson output matches the wrapped text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         } 
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so two wrappers that are equal ignoring case can still
-            // hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -87,17 +87,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model{
             {
                 return false;
             }
-            // Compares against the other object's JSON text ignoring case, so two specs differing
-            // only in letter case of a value or key count as equal, while different whitespace or
-            // key order counts as unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON text, so different whitespace or key order
+            // counts as unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers equal under the
-            // case-insensitive compare above can still hash differently. A null JSON string throws
-            // here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

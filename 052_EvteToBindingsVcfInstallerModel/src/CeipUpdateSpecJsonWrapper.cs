@@ -73,15 +73,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model{
             {
                 return false;
             }
-            // Case-insensitive ordinal text comparison: differing key order or whitespace makes
-            // otherwise identical JSON unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison: differing key order or whitespace makes otherwise
+            // identical JSON unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Case-sensitive hash while equality ignores case, so equal objects may not share a
-            // hash code. Throws if the text is null.
+            // Throws if the text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -129,13 +129,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Compares against the other object's JSON text ignoring case, so two texts that
-            // differ only in letter case, such as "cpuCores" and "CPUCORES", count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Uses the case-sensitive string hash, so two wrappers that are equal ignoring case can
-        /// still hash differently; a null text throws here.
+        /// A null text throws here.
         /// </summary>
         public override int GetHashCode()
         {

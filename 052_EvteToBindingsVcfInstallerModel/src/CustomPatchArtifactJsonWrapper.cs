@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return Equals(input as CustomPatchArtifact);
         }
         /// <summary>
-        /// Compares this text, ignoring case, with the other artifact's JSON output, so the outcome
-        /// depends on that object's ToJson format and indentation.
+        /// Compares this text with the other artifact's JSON output, so the outcome depends on
+        /// that object's ToJson format and indentation.
         /// </summary>
         public bool Equals(CustomPatchArtifact input)
         {
@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

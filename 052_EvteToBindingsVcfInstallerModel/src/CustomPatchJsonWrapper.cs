@@ -67,13 +67,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Equal when the other patch's JSON, whether raw or serialized by the base class,
-            // matches this text ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matches this text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so it can differ between two wrappers that are equal ignoring
-            // case.
             return _jsonString.GetHashCode();
         }
         public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Get hash code from the payload

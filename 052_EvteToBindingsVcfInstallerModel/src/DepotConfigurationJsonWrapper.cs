@@ -115,9 +115,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text, ignoring case, against the other object's ToJson. Typed objects
-            // serialize indented, so the same data with different whitespace compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text against the other object's ToJson. Typed objects serialize
+            // indented, so the same data with different whitespace compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

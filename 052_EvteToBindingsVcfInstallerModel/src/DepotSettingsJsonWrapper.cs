@@ -93,9 +93,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Ignores case and compares against the other object's ToJson. Indented output from a
-            // typed DepotSettings only matches text with the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson. Indented output from a typed
+            // DepotSettings only matches text with the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

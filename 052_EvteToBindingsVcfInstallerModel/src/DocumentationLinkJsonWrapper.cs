@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         // Case is ignored, so "{\"Url\":1}" and "{\"url\":1}" compare equal, while any whitespace
         // difference makes them unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -86,8 +86,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        // This hash is case-sensitive while Equals ignores case, so two equal wrappers may hash
-        // differently. A null string throws here.
+        // A null string throws here.
         return _jsonString.GetHashCode();
       }
 

@@ -309,20 +309,17 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case. A plain
-        /// model serializes with indentation, so it matches only if the wrapped text has the same
-        /// layout and property order. Two wrappers compare their raw strings directly.
+        /// Compares the wrapped text with the other object's ToJson output. A plain model
+        /// serializes with indentation, so it matches only if the wrapped text has the same layout
+        /// and property order. Two wrappers compare their raw strings directly.
         /// </summary>
         public bool Equals(DomainFutureRelease input)
         {
             if (input == null)
                 return false;
 
-            // The comparison ignores case while GetHashCode is case-sensitive, so two texts
-            // differing only in letter case are equal yet can hash differently. Keep this in mind
-            // before using wrappers as dictionary keys.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

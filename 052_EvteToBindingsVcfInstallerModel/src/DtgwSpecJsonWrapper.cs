@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
 
         /// <summary>
-        /// Ignores case when compared with the other object's ToJson. A plain DtgwSpec matches only
-        /// if the text has its exact indentation and property order. GetHashCode is case-sensitive,
-        /// so texts that compare equal can still hash differently.
+        /// Compared with the other object's ToJson. A plain DtgwSpec matches only if the text has
+        /// its exact indentation and property order.
         /// </summary>
         public bool Equals(DtgwSpec input)
         {
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
 
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -196,11 +196,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON ignoring case. Any difference in
-            // whitespace, key order or indentation makes them unequal, even when the JSON means
-            // the same. A plain DvsSpec is serialized with indented formatting for this
-            // comparison.
-            return string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0? true : false;
+            // Compares the raw text with the other object's JSON. Any difference in whitespace,
+            // key order or indentation makes them unequal, even when the JSON means the same. A
+            // plain DvsSpec is serialized with indented formatting for this comparison.
+            return string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal) == 0? true : false;
         }
 
         /// <summary>
@@ -209,8 +208,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string, while Equals ignores case; two wrappers that differ only in
-            // letter case are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

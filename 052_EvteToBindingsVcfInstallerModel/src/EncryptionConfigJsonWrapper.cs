@@ -94,9 +94,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case against the other object's ToJson output, so any
-            // difference in formatting or key order makes them unequal.
-            return string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0? true : false;
+            // Text comparison against the other object's ToJson output, so any difference in
+            // formatting or key order makes them unequal.
+            return string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal) == 0? true : false;
         }
 
         /// <summary>
@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals, so objects that are equal
-            // may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

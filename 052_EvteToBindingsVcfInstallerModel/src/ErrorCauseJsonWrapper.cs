@@ -66,15 +66,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
             
-            // Case-insensitive text match against the other object's ToJson. Whitespace and member
-            // order must agree.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match against the other object's ToJson. Whitespace and member order must
+            // agree.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Case-sensitive hash, which is not consistent with the case-insensitive Equals. Null
-            // text throws here.
+            // Null text throws here.
             return _jsonString.GetHashCode();
         }
         

@@ -195,15 +195,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
             
-            // Compares this text with the other object's ToJson, ignoring case. A plain Error is
-            // therefore serialized, without its read-only members, and must match character for
-            // character apart from case. Whitespace and member order count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other object's ToJson. A plain Error is therefore
+            // serialized, without its read-only members, and must match character for character.
+            // Whitespace and member order count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Throws if the wrapper was built with null text. This hash is case-sensitive while Equals
-        /// ignores case, so texts differing only in case are equal but may hash differently.
+        /// Throws if the wrapper was built with null text.
         /// </summary>
         public override int GetHashCode()
         {

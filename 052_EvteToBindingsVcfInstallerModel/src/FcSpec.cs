@@ -239,10 +239,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
             
-            // Equality is an ordinal, case-insensitive comparison of the stored text against the
-            // other object's JSON, so spacing and key order matter, and a plain FcSpec compares by
-            // its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal comparison of the stored text against the other object's
+            // JSON, so spacing and key order matter, and a plain FcSpec compares by its indented
+            // serialized form.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
 
            }
 
@@ -252,9 +252,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal yet can hash differently. A null JSON string throws
-            // here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -79,10 +79,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text against the other object's ToJson ignoring case, so whitespace
-            // or property-order differences make them unequal while letter-case differences do
-            // not.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson, so whitespace or
+            // property-order differences make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +90,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two strings that Equals treats as equal but that differ in
-            // case can still hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -74,9 +74,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Ordinal case-insensitive text comparison with the other object's ToJson; formatting
-            // or field order differences count as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison with the other object's ToJson; formatting or field order
+            // differences count as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

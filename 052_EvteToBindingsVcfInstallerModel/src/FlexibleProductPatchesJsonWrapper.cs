@@ -113,9 +113,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
                 
-            // Compares the raw text with the other object's JSON, ignoring case. A typed instance
-            // renders indented JSON, so it matches only if the text is laid out the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON. A typed instance renders
+            // indented JSON, so it matches only if the text is laid out the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
                 
-            // Ignores case when comparing against the other object's JSON. A typed IPv6Pool
-            // renders indented JSON with only its assigned fields, so compact wrapped text will
-            // not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON. A typed IPv6Pool renders indented JSON
+            // with only its assigned fields, so compact wrapped text will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

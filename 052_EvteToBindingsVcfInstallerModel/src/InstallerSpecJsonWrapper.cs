@@ -72,9 +72,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text case-insensitively with the other object's ToJson output,
-            // so whitespace or member order differences make otherwise equal JSON unequal.
-            return String.Compare(this._jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output, so whitespace or
+            // member order differences make otherwise equal JSON unequal.
+            return String.Compare(this._jsonString,input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals: two wrappers that differ
-            // only in letter case compare equal but can hash differently. A null string throws
-            // here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

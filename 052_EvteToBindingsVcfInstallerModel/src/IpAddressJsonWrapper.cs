@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison against the other side's ToJson; the JSON
-            // is not parsed, so layout differences count as inequality.
-            return String.Compare(this._jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other side's ToJson; the JSON is not parsed, so
+            // layout differences count as inequality.
+            return String.Compare(this._jsonString,input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so equal wrappers may land in
-            // different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

@@ -86,9 +86,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // The comparison ignores case but not formatting, so the same content with different
-            // whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is of text, so the same content with different whitespace or key order
+            // counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two wrappers that differ
-            // only in case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

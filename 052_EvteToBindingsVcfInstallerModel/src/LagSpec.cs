@@ -516,10 +516,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Compares raw JSON text ignoring case, so formatting or member order differences make
-            // two equivalent objects unequal. Against a plain LagSpec, its indented ToJson output
-            // is what gets compared.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw JSON text, so formatting or member order differences make two
+            // equivalent objects unequal. Against a plain LagSpec, its indented ToJson output is
+            // what gets compared.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -528,8 +528,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive equality, so objects differing only
-            // in case can be equal yet hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

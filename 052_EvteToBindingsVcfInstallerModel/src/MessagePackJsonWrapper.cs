@@ -60,15 +60,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text, ignoring case, against whatever the other object serializes to,
-            // so a field-built MessagePack matches only if its output text lines up.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text against whatever the other object serializes to, so a
+            // field-built MessagePack matches only if its output text lines up.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two strings that Equals treats as equal but that differ in
-            // case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -63,15 +63,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Matches any NasVolumeSpec whose serialized text equals the stored string, ignoring
-            // case, so whitespace and property order must agree as well.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches any NasVolumeSpec whose serialized text equals the stored string, so
+            // whitespace and property order must agree as well.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, so case-only differences that Equals ignores still change the
-            // hash.
             return _jsonString.GetHashCode();
         }
 

@@ -46,14 +46,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive text comparison against the other object's
-            // serialized form, so differences in whitespace or property order make it false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal text comparison against the other object's serialized form,
+            // so differences in whitespace or property order make it false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash of the exact text; case-only differences that Equals accepts still alter it.
             return _jsonString.GetHashCode();
         }
 

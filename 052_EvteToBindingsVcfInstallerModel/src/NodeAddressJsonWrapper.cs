@@ -84,16 +84,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Compares raw text against the other object's JSON ignoring case, so whitespace or
-            // member order differences make objects unequal, while values differing only in letter
-            // case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other object's JSON, so whitespace or member order
+            // differences make objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses case-sensitive hashing while Equals ignores case, so equal wrappers
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

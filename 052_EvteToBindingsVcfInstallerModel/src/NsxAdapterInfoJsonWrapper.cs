@@ -107,15 +107,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison: formatting or member order differences break
-            // equality, while letter-case differences in values are ignored.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison: formatting or member order differences break equality.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null, and being case-sensitive it can differ
-            // for wrappers that Equals reports as equal.
+            // Throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -65,15 +65,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Text compared ignoring case; whitespace or ordering differences from the other
-            // object's ToJson output make it unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text compared; whitespace or ordering differences from the other object's
+            // ToJson output make it unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null jsonString throws
-            // here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

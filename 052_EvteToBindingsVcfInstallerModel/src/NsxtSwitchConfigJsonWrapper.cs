@@ -61,16 +61,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // This compares text, not structure, ignoring case, against the other side's ToJson
-            // output. Whitespace or member order differences therefore make two equivalent
-            // documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares text, not structure, against the other side's ToJson output.
+            // Whitespace or member order differences therefore make two equivalent documents
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() 
         {
-            // A null JSON string throws here. The hash is case-sensitive while Equals ignores
-            // case, so two equal values can hash differently.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

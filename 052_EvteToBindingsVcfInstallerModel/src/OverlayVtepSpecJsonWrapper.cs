@@ -49,9 +49,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // This is a case-insensitive text comparison against the other side's serialized form,
-            // so formatting differences count as inequality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is a text comparison against the other side's serialized form, so formatting
+            // differences count as inequality.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() 

@@ -51,17 +51,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text, ignoring case, with the other object's JSON. A plain
-            // PageMetadata gives indented output without the counts, so it seldom matches a
-            // wrapper, and equality may not hold both ways.
-            return string.Compare(this._jsonString, input.ToJson(),global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON. A plain PageMetadata
+            // gives indented output without the counts, so it seldom matches a wrapper, and
+            // equality may not hold both ways.
+            return string.Compare(this._jsonString, input.ToJson(),global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string. The hash is case-sensitive
-            // while Equals ignores case, so strings that differ only in case compare equal but may
-            // hash differently.
+            // Throws when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
     
             // This wrapped object is created using jsonString of another instance. Hence do only json string comparision
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
     
         /// <summary>
@@ -122,8 +122,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public override int GetHashCode()
         {
             // The hash comes from the raw text, so a wrapper built with a null string throws here.
-            // Equals compares ignoring case but this hash does not, so texts differing only in
-            // case can be equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
     
@@ -447,7 +445,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public override bool Equals(object input)
         {
             // The same rules as the bundle-status wrapper apply: a null argument gives false, and
-            // otherwise the raw text is compared against the argument's ToJson, ignoring case.
+            // otherwise the raw text is compared against the argument's ToJson.
             return this.Equals(input as global::EvteTo.Bindings.Vcf.Installer.Model.PageOfDomainFutureRelease);
         }
     
@@ -465,7 +463,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
     
             // This wrapped object is created using jsonString of another instance. Hence do only json string comparision
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
     
         /// <summary>
@@ -474,8 +472,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text, so a null string throws here, and texts differing
-            // only in case hash differently although Equals treats them as equal.
+            // The hash comes from the raw text, so a null string throws here.
             return this._jsonString.GetHashCode();
         }
     
@@ -796,7 +793,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
     
             // This wrapped object is created using jsonString of another instance. Hence do only json string comparision
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
     
         /// <summary>
@@ -805,7 +802,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. The hash is case-sensitive.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
     

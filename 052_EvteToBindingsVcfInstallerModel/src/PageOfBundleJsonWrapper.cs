@@ -46,14 +46,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Text comparison that ignores case against the other object's ToJson. Differences in
-            // whitespace or property order make pages that are otherwise alike compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(),global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other object's ToJson. Differences in whitespace or
+            // property order make pages that are otherwise alike compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(),global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws on a null string. The hash is case-sensitive, unlike Equals.
+            // Throws on a null string.
             return this._jsonString.GetHashCode();
         }
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

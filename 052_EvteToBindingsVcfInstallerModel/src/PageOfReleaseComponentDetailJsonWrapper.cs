@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Compares raw JSON text ignoring case, so equal data with different whitespace or key
-            // order is unequal, while values that differ only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw JSON text, so equal data with different whitespace or key order is
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Raw text compared ignoring case, so equal data with different whitespace or key
-            // order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Raw text compared, so equal data with different whitespace or key order is
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

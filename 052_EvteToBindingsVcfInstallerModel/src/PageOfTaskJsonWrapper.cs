@@ -83,8 +83,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
             // The other side's ToJson is virtual: for another wrapper it is that wrapper's raw
             // text, and for a plain PageOfTask it is that object's serialized JSON. The comparison
-            // is ordinal and ignores letter case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // is ordinal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Hash code of Json string

@@ -81,8 +81,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Another wrapper supplies its raw text and a plain page supplies its indented
-            // serialization. The comparison is ordinal and ignores letter case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialization. The comparison is ordinal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Hash code of Json string

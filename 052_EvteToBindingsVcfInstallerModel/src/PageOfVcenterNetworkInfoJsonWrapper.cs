@@ -97,10 +97,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so whitespace or key order differences make two
-            // equal documents unequal. For a plain model input, its indented serialized form is
-            // what gets compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so whitespace or key order differences make two equal
+            // documents unequal. For a plain model input, its indented serialized form is what
+            // gets compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -95,9 +95,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Raw text compared ignoring case, so formatting or key order differences make equal
-            // documents unequal; a plain model input is compared by its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Raw text compared, so formatting or key order differences make equal documents
+            // unequal; a plain model input is compared by its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

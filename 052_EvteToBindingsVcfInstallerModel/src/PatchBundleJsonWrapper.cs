@@ -64,9 +64,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public bool Equals(PatchBundle input)
         {
             if (input == null) return false;
-            // Equality ignores case in the JSON text, while GetHashCode below is case-sensitive.
-            // Two wrappers that differ only in case compare equal but may hash differently.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()

@@ -74,14 +74,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null) return false;
             // Compares against input.ToJson(). For a plain ProductReleaseComponent that call
             // produces indented serializer output, so it matches only if this wrapper's text has
-            // the same form, ignoring case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // the same form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, while the comparison above ignores case. It throws when
-            // the wrapped text is null.
+            // This throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -206,10 +206,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 return false;
             }
 
-            // Compares the raw text with the other side's ToJson ignoring case, so JSON that
-            // differs only in whitespace or key order counts as different, while values differing
-            // only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson, so JSON that differs only in
+            // whitespace or key order counts as different.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -219,8 +218,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the string with its case, so two wrappers that Equals calls equal because
-            // they differ only in case can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -210,9 +210,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 return false;
             }
 
-            // Compares against the other side's ToJson ignoring case; for a plain model that is
-            // indented Newtonsoft output, so compact text never matches it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson; for a plain model that is indented
+            // Newtonsoft output, so compact text never matches it.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -222,8 +222,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not, so equal wrappers can land in different
-            // hash buckets.
             return _jsonString.GetHashCode();
         }
 

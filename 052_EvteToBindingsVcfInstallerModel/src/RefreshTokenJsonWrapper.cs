@@ -42,8 +42,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         /// <summary>
         /// Equality against a plain RefreshToken compares JSON text, so a wrapper and a parsed
-        /// token are equal only when the parsed token serializes to the same characters, letter
-        /// case aside.
+        /// token are equal only when the parsed token serializes to the same characters.
         /// </summary>
         public override bool Equals(object input)
         {
@@ -57,16 +56,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // The comparison ignores letter case but not whitespace or property order, so the same
-            // data formatted differently compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison does not ignore whitespace or property order, so the same data
+            // formatted differently compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
 
         /// <summary>
-        /// A null JSON string makes this throw. Two strings differing only in case are equal but
-        /// may hash differently.
+        /// A null JSON string makes this throw.
         /// </summary>
         public override int GetHashCode()
         {

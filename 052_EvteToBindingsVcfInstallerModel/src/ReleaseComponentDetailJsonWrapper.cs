@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             // This compares the text, not the JSON it holds. Case is ignored across keys and
             // values, but whitespace or key order differences make it false. Example: {"a":"X"}
             // equals {"A":"x"}, yet {"a": "X"} does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -124,8 +124,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
 
         /// <summary>
-        /// A wrapper equals any Release whose ToJson text matches this string, letter case aside.
-        /// That is a different rule from Release's field by field comparison.
+        /// A wrapper equals any Release whose ToJson text matches this string. That is a different
+        /// rule from Release's field by field comparison.
         /// </summary>
         public override bool Equals(object input)
         {
@@ -141,14 +141,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // input.ToJson is virtual, so another wrapper answers with its raw text, while a
             // parsed Release answers with its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
 
         /// <summary>
-        /// Throws when the wrapper was built with null; strings equal except for case may hash
-        /// differently.
+        /// Throws when the wrapper was built with null.
         /// </summary>
         public override int GetHashCode()
         {

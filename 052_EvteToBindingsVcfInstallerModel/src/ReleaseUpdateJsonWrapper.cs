@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             // Compares this text with input.ToJson(). For a plain ReleaseUpdate that is its
             // indented serialization, which holds only its unmatched members. Case is ignored
             // everywhere, but whitespace and key order differences make the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -85,9 +85,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             if (input == null) {
                 return false;
             }
-            // A plain text comparison that ignores case. Example: {"message":"A"} equals
-            // {"MESSAGE":"a"}, but added spaces or reordered keys make it false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain text comparison. Example: {"message":"A"} does not equal {"MESSAGE":"a"},
+            // and added spaces or reordered keys make it false too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -424,10 +424,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Matching is case-insensitive ordinal text comparison against input.ToJson(). A plain
-            // Resource is therefore compared through its indented serialization, so the same data
-            // laid out with different whitespace or property order counts as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matching is ordinal text comparison against input.ToJson(). A plain Resource is
+            // therefore compared through its indented serialization, so the same data laid out
+            // with different whitespace or property order counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

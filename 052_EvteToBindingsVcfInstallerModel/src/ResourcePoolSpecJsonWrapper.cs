@@ -201,10 +201,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 return false;
 
             // Equality is text based: the other side's ToJson output must match this string,
-            // ignoring case only. Whitespace, property order or indentation differences make two
-            // equivalent bodies unequal; for example a compact string never equals the indented
-            // output of a plain ResourcePoolSpec.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // exactly. Whitespace, property order or indentation differences make two equivalent
+            // bodies unequal; for example a compact string never equals the indented output of a
+            // plain ResourcePoolSpec.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -212,8 +212,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the exact text while Equals ignores case, so two wrappers differing only in
-            // letter case compare equal yet can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 
             // Compares the stored text with the other's ToJson output ignoring only case, so
             // formatting or property order differences make equivalent content unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,8 +88,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash beside case-insensitive Equals: wrappers differing only in case
-            // are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             if (input == null)
                 return false;
 
-            // Text equality ignoring case only; different formatting of the same content compares
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text equality only; different formatting of the same content compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,8 +87,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash beside case-insensitive Equals, so case-only differences may
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

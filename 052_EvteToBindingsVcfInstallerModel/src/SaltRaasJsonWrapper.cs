@@ -86,10 +86,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's JSON text, ignoring case. This is
-            // text comparison, so two JSON texts that differ only in whitespace or member order
-            // are unequal.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares the stored text with the other object's JSON text. This is text
+            // comparison, so two JSON texts that differ only in whitespace or member order are
+            // unequal.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -88,9 +88,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Equality is case-insensitive text equality between the stored string and the other
-            // object's JSON. Formatting differences make two texts unequal.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Equality is text equality between the stored string and the other object's JSON.
+            // Formatting differences make two texts unequal.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

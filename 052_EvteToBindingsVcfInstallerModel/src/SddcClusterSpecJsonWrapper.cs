@@ -107,10 +107,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			    return false;
 		    }
 
-            // The comparison ignores case over the whole text, so two strings differing only in
-            // letter case, including inside values, count as equal while whitespace or key order
-            // differences do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is over the whole text, so whitespace or key order differences make two
+            // specs unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	    }
 	
 	    /// <summary>
@@ -119,8 +118,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	    /// <returns>Hash code</returns>
 	    public override int GetHashCode()
 	    {
-		    // This hash is case-sensitive while Equals ignores case, so two instances that compare
-		    // equal can hash differently; a null wrapped string throws here.
+		    // A null wrapped string throws here.
 		    return _jsonString.GetHashCode();
 	    }
 

@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			    return false;
 		    }
 
-            // The case-insensitive comparison also folds case inside the username and password
-            // values, so credentials that differ only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	    }
 	
 	    /// <summary>
@@ -96,8 +94,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	    /// <returns>Hash code</returns>
 	    public override int GetHashCode()
 	    {
-		    // Case-sensitive hash against a case-insensitive Equals, so equal instances may hash
-		    // differently; throws when the wrapped string is null.
+		    // Throws when the wrapped string is null.
 		    return _jsonString.GetHashCode();
 	    }
 

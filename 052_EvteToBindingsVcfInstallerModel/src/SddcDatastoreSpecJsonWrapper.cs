@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // Case is ignored across the whole text, including datastore names, while differences
             // in whitespace or key order make the texts unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	    }
 	
 	    /// <summary>
@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	    /// <returns>Hash code</returns>
 	    public override int GetHashCode()
 	    {
-		    // This hash is case-sensitive although Equals ignores case, so equal instances may
-		    // hash differently; a null wrapped string throws.
+		    // A null wrapped string throws.
 		    return _jsonString.GetHashCode();
 	    }
 

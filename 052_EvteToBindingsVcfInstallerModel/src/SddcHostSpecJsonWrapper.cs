@@ -75,14 +75,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         }
 
         /// <summary>
-        /// Matches any SddcHostSpec whose ToJson text equals the wrapped string, ignoring case; a
-        /// plain instance is serialized indented for this, so whitespace must also match.
+        /// Matches any SddcHostSpec whose ToJson text equals the wrapped string; a plain instance
+        /// is serialized indented for this, so whitespace must also match.
         /// </summary>
         public new bool Equals(SddcHostSpec input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

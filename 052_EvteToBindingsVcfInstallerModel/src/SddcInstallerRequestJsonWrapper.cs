@@ -54,14 +54,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         }
 
         /// <summary>
-        /// Text comparison ignoring case against input.ToJson(); a plain request serializes
-        /// indented, so it matches only when the wrapped string has the same layout.
+        /// Text comparison against input.ToJson(); a plain request serializes indented, so it
+        /// matches only when the wrapped string has the same layout.
         /// </summary>
         public new bool Equals(SddcInstallerRequest input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

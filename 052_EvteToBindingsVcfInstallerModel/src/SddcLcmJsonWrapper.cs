@@ -74,12 +74,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <param name="input">Instance of SddcLcm to be compared</param>
     /// <returns>Boolean</returns>
     public new bool Equals(SddcLcm input) {
-      // Compares this JSON text with the other side's ToJson output, ignoring case; a populated
-      // SddcLcm serializes indented, so matching it requires identical formatting.
+      // Compares this JSON text with the other side's ToJson output; a populated SddcLcm
+      // serializes indented, so matching it requires identical formatting.
       if (input == null)
         return false;
       return 
-        string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
       ;
     }
   
@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Throws if the wrapper was built with a null string; the hash is case-sensitive while
-      // Equals is not, so equal wrappers can differ in hash.
+      // Throws if the wrapper was built with a null string.
       return _jsonString.GetHashCode();
     }
 

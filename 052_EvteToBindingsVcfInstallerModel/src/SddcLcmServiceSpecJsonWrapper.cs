@@ -66,10 +66,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     public new bool Equals(SddcLcmServiceSpec input) {
       if (input == null)
         return false;
-      // Case-insensitive text comparison against the other object's ToJson; formatting or
-      // key-order differences make equal content compare unequal.
+      // Text comparison against the other object's ToJson; formatting or key-order
+      // differences make equal content compare unequal.
       return 
-        string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
       ;
     }
   
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Throws on a null string and is case-sensitive, unlike Equals.
+      // Throws on a null string.
       return _jsonString.GetHashCode();
     }
 

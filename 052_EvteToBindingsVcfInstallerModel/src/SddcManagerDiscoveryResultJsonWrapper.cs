@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             // Comparing against input.ToJson() means a plain base instance is compared by its
             // indented serialization, which seldom matches the raw text exactly.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so instances equal by Equals
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -94,10 +94,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // The comparison is of whole JSON text, ignoring case, so the same data with different
-            // whitespace or key order is unequal, while values differing only in letter case are
-            // equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is of whole JSON text, so the same data with different whitespace or
+            // key order is unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +105,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances that are
-            // equal by Equals can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         public new bool Equals(SddcManagerSpec input) {
             if (input == null)
                 return false;
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

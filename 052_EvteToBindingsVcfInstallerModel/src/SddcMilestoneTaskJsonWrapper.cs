@@ -163,10 +163,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Compares text ignoring case, so JSON differing only in letter case or key values
-            // counts as equal, while differing whitespace or key order does not. When both strings
-            // are null the result is true.
-            return string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so differing whitespace or key order makes JSON unequal. When both
+            // strings are null the result is true.
+            return string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
 
@@ -177,8 +176,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public override int GetHashCode()
         {
 
-            // This hash is case sensitive while Equals ignores case, so two wrappers that are
-            // equal by Equals can hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

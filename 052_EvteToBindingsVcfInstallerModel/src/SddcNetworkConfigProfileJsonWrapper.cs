@@ -139,9 +139,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Ignores case only; whitespace, formatting or member order differences make the
-            // result unequal.
-            return string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, formatting or member order differences make the result unequal.
+            return string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public override int GetHashCode()
         {
 
-            // The hash is case sensitive, unlike Equals, and a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

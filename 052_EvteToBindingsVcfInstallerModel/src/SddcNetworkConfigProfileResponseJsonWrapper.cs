@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison of the whole text; two null strings compare as
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of the whole text; two null strings compare as equal.
+            return string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
 
@@ -116,8 +115,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public override int GetHashCode()
         {
 
-            // Case sensitive, so it can disagree with Equals on strings that differ only in case;
-            // a null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -76,14 +76,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         public bool Equals(SddcNetworkConfigProfileSpec input) {
             if (input == null) return false;
 
-            // The comparison is text-based and case-insensitive, so equal data formatted
-            // differently, such as indented versus compact, is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is text-based, so equal data formatted differently, such as indented
+            // versus compact, is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -284,11 +284,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the wrapped string with the other object's ToJson text, ignoring
-            // case by ordinal comparison. A plain SddcNetworkSpec is therefore equal only if its
-            // indented serializer output matches this string exactly, apart from case, including
-            // whitespace.
-            return String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the wrapped string with the other object's ToJson text ordinally. A
+            // plain SddcNetworkSpec is therefore equal only if its indented serializer output matches
+            // this string exactly, including whitespace.
+            return String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -297,8 +296,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The string's hash is case-sensitive, but Equals ignores case. Two wrappers whose
-            // strings differ only in case are equal yet can return different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -207,16 +207,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Ordinal and case-insensitive: texts that differ only in letter case, such as "true"
-            // and "TRUE", count as equal, but any whitespace or key-order difference makes them
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal: any whitespace or key-order difference makes two texts unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hashes the exact string with its case, while Equals ignores case, so two equal wrappers
-        /// whose texts differ only in case can hash differently.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

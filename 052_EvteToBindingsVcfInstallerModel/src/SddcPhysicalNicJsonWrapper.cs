@@ -87,12 +87,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // Compared ordinally with case ignored, against the other object's ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes with case, unlike Equals, so two equal wrappers whose texts differ only in case
-        /// can hash differently; a null text throws here.
+        /// A null text throws here.
         /// </summary>
         public override int GetHashCode()
         {

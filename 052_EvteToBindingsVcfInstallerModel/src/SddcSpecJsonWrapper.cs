@@ -481,8 +481,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         /// <summary>
         /// Compares JSON text, not parsed content, so two specs with the same data but different
-        /// spacing or key order are unequal. The comparison ignores case, so values that differ
-        /// only in letter case count as equal.
+        /// spacing or key order are unequal.
         /// </summary>
         public bool Equals(SddcSpec input)
         {
@@ -491,14 +490,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
             // input.ToJson() on a typed SddcSpec serializes that object, so a wrapper and a typed
-            // spec are equal only when their texts match character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // spec are equal only when their texts match character for character.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Throws NullReferenceException when the wrapper was built with a null string. The hash is
-        /// case sensitive while Equals ignores case, so two wrappers that are equal but differ in
-        /// case can hash differently.
+        /// Throws NullReferenceException when the wrapper was built with a null string.
         /// </summary>
         public override int GetHashCode()
         {

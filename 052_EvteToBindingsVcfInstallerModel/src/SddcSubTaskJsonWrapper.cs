@@ -92,13 +92,13 @@ public class SddcSubTaskJsonWrapper : SddcSubTask, IJsonWrapper {
       return this.Equals(input as SddcSubTask); 
    }
    /// <summary>
-   /// Compares the stored text with the other object's ToJson output, ignoring case. Against a
-   /// wrapper that is the other stored text. Against a plain SddcSubTask it is that object's own
-   /// serialized output, so whitespace and property order count.
+   /// Compares the stored text with the other object's ToJson output. Against a wrapper that
+   /// is the other stored text. Against a plain SddcSubTask it is that object's own serialized
+   /// output, so whitespace and property order count.
    /// </summary>
    public new bool Equals(SddcSubTask input) {
       if (input == null) {return false;} 
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
    }
    public override int GetHashCode() {
       return this._jsonString.GetHashCode();

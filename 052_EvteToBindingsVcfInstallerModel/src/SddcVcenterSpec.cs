@@ -729,13 +729,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public new bool Equals(SddcVcenterSpec input) {
-            // Two objects match when the stored string equals the other side's ToJson output,
-            // ignoring case. For a plain SddcVcenterSpec that output is its indented
-            // serialization, so a match requires the same text and layout.
+            // Two objects match when the stored string equals the other side's ToJson output.
+            // For a plain SddcVcenterSpec that output is its indented serialization, so a
+            // match requires the same text and layout.
             if (input == null) {
                 return false;
             }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Compares text, not values. Differences in whitespace, property order or formatting
             // make two equal specs unequal, while case differences anywhere, including in values,
             // are ignored. This is not symmetric with the base Equals, which compares fields.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -181,8 +181,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two wrappers that differ only
-            // in case compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -333,10 +333,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (other == null)
                 return false;
-            // Case-insensitive text comparison, so JSON differing only in letter case or
-            // whitespace layout behaves differently: the case counts as equal, the layout does
-            // not.
-            return string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, so JSON differing in whitespace layout counts as unequal.
+            return string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -345,8 +343,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses case-sensitive hashing, so two wrappers equal under the case-insensitive Equals
-            // can return different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -379,9 +379,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (other == null)
                 return false;
-            // Compares raw text case-insensitively against the other object's ToJson, so
-            // formatting differences make equal data unequal.
-            return string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other object's ToJson, so formatting
+            // differences make equal data unequal.
+            return string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -335,9 +335,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (other == null)
                 return false;
-            // Ordinal case-insensitive match against other.ToJson(); for a plain
+            // Ordinal match against other.ToJson(); for a plain
             // SkuSpecificPatchBundles that is its serialized unknown fields only.
-            return string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -346,8 +346,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, while Equals ignores case, so equal wrappers can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -68,14 +68,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and formatting is not normalised, so the same data
-            // serialized with different whitespace does not compare equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison does not normalise formatting, so the same data serialized with different
+            // whitespace does not compare equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This uses a case-sensitive hash while Equals ignores case, so two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

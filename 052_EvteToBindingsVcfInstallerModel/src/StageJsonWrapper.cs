@@ -98,18 +98,17 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 
         /// <summary>
         /// A plain Stage is compared by its indented serialized JSON, so it matches only if the
-        /// wrapped text has the same layout, ignoring case.
+        /// wrapped text has the same layout.
         /// </summary>
         public new bool Equals(Stage input) {
             if (input == null) {
                 return false;
             }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case. The constructor accepts null and
-        /// this line then throws.
+        /// The constructor accepts null and this line then throws.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

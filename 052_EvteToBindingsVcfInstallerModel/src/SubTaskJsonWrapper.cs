@@ -156,9 +156,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so whitespace or key order differences make two
-            // otherwise equal documents unequal, while "True" and "true" match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so whitespace or key order differences make two otherwise
+            // equal documents unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -167,8 +167,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>hashcode of the json string</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two instances equal by Equals
-            // can give different hashes in a dictionary or set.
             return _jsonString.GetHashCode();
         }
 

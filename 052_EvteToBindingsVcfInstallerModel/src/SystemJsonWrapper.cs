@@ -94,9 +94,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Case-insensitive text comparison; formatting differences such as indentation make
-            // equal content compare unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; formatting differences such as indentation make equal content
+            // compare unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>hashcode of the json string</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so instances that Equals treats as equal through case alone can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

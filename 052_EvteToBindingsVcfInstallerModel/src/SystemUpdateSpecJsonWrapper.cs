@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Case-insensitive text match against the other object's ToJson; for a plain spec that
-            // is indented output, so compact text will not match it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match against the other object's ToJson; for a plain spec that is indented
+            // output, so compact text will not match it.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,7 +90,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>hashcode of the json string</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, which can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

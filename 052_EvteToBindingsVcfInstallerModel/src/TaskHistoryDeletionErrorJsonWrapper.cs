@@ -62,16 +62,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Compares against the other object's JSON ignoring case, so two wrappers whose text
-            // differs only in letter case or spacing behave differently: case is ignored,
-            // whitespace is not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON, so two wrappers whose text differs in
+            // spacing are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively while Equals ignores case, so equal objects can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

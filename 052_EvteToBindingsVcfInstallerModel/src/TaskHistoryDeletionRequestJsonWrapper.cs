@@ -50,15 +50,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Matches another request when its serialized JSON equals this text ignoring case; a
-            // parsed request serializes indented, so its layout must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches another request when its serialized JSON equals this text; a parsed
+            // request serializes indented, so its layout must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal objects can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -56,15 +56,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Equal when the other result's JSON matches this text ignoring case; whitespace and
-            // member order must match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other result's JSON matches this text; whitespace and member order
+            // must match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal objects may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -55,9 +55,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
             
-            // Compares the wrapped text with the other side's serialized JSON, ignoring case and
-            // including whitespace, so formatting alone can make equal content unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other side's serialized JSON, including whitespace,
+            // so formatting alone can make equal content unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

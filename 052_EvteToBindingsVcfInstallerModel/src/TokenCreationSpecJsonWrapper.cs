@@ -62,15 +62,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
             
-            // Case-insensitive text comparison against the other side's JSON output. Credential
-            // values that differ only in letter case still compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other side's JSON output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so objects that
-            // compare equal can hash differently. Throws if the JSON is null.
+            // Throws if the JSON is null.
             return _jsonString.GetHashCode();
         }
 

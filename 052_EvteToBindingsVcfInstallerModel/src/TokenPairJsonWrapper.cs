@@ -54,15 +54,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
             
-            // Ignores case but is sensitive to whitespace and member order against the other
-            // side's indented JSON.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Sensitive to whitespace and member order against the other side's indented JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for wrappers that Equals treats as equal. Throws
-            // when the JSON is null.
+            // Throws when the JSON is null.
             return _jsonString.GetHashCode();
         }
 

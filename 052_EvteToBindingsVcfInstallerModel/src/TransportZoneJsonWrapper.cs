@@ -88,10 +88,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // The stored text is compared with input.ToJson() ignoring case, so differences in
-            // whitespace or property order make two values unequal. Comparing with a plain
-            // TransportZone compares against its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared with input.ToJson(), so differences in whitespace or
+            // property order make two values unequal. Comparing with a plain TransportZone
+            // compares against its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive while Equals ignores case, so two wrappers that compare equal can
-            // hash differently.
+            // This throws NullReferenceException when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -86,9 +86,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // The raw text is compared with input.ToJson() ignoring case, so formatting or key
-            // order that differs makes two values unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw text is compared with input.ToJson(), so formatting or key order that
+            // differs makes two values unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the text is null. The hash is case-sensitive while Equals ignores
-            // case, so two equal wrappers can produce different hashes.
+            // This throws when the text is null.
             return this._jsonString.GetHashCode();
         }
 

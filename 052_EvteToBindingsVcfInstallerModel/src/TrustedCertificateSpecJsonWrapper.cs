@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="input">Instance to be compared</param>
         /// <returns>true if equal</returns>
         /// <remarks>
-        /// This function compares two instances of the Json strings ignoring case.
+        /// This function compares two instances of the Json strings.
         /// So, even if objects are same but the order of the properties are not same, then
         /// two objects will be treated as different.
         /// </remarks>
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="input">Instance to be compared</param>
         /// <returns>true if equal</returns>
         /// <remarks>
-        /// This function compares two instances of the Json strings ignoring case.
+        /// This function compares two instances of the Json strings.
         /// So, even if objects are same but the order of the properties are not same, then
         /// two objects will be treated as different.
         /// </remarks>
@@ -98,8 +98,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Compare two strings ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compare two strings.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers whose JSON
-            // differs only in case compare equal yet can hash differently.
             return this._jsonString.GetHashCode();
         }
 

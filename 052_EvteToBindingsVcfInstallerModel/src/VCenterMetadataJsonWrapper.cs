@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="input">Instance to be compared</param>
         /// <returns>true if equal</returns>
         /// <remarks>
-        /// This function compares two instances of the Json strings ignoring case.
+        /// This function compares two instances of the Json strings.
         /// So, even if objects are same but the order of the properties are not same, then
         /// two objects will be treated as different.
         /// </remarks>
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="input">Instance to be compared</param>
         /// <returns>true if equal</returns>
         /// <remarks>
-        /// This function compares two instances of the Json strings ignoring case.
+        /// This function compares two instances of the Json strings.
         /// So, even if objects are same but the order of the properties are not same, then
         /// two objects will be treated as different.
         /// </remarks>
@@ -100,8 +100,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Compare two strings ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compare two strings.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,7 +110,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

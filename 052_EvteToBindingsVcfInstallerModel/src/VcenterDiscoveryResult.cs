@@ -382,9 +382,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison that ignores case, against the other object's ToJson. For a plain
-            // model that text omits both address lists.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison, against the other object's ToJson. For a plain model that text
+            // omits both address lists.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

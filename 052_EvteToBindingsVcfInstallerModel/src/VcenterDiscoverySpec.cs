@@ -491,10 +491,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal compare of the raw text against the other
-            // object's ToJson, so key order or whitespace differences make two equivalent objects
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal compare of the raw text against the other object's ToJson,
+            // so key order or whitespace differences make two equivalent objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -503,8 +502,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two texts differing only in case
-            // can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -319,9 +319,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's ToJson, which for a
-            // plain VcenterInfo omits every declared field.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other object's ToJson, which for a plain
+            // VcenterInfo omits every declared field.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -330,8 +330,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals; a null wrapped string
-            // throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

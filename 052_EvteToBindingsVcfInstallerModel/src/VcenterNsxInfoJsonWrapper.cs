@@ -46,14 +46,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Compares text, not structure: the same data with different whitespace or key order
-            // is unequal, while a difference only in letter case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not structure: the same data with different whitespace or key order is
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash alongside a case-insensitive Equals, so two equal wrappers may hash
-        /// differently; a null JSON string throws here.
+        /// A null JSON string throws here.
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 

@@ -62,14 +62,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Text comparison ignoring case: an equal base instance must produce exactly the same
-            // indented string, and reordered or reformatted JSON is unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison: an equal base instance must produce exactly the same indented
+            // string, and reordered or reformatted JSON is unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes case-sensitively though Equals ignores case, and throws when the wrapper was
-        /// built from null.
+        /// Throws when the wrapper was built from null.
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 

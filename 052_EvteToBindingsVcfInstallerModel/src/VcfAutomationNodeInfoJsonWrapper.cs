@@ -60,14 +60,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Ordinal text comparison ignoring case against the other object's JSON; whitespace
-            // and member order count, so only exact text matches are equal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's JSON; whitespace and member
+            // order count, so only exact text matches are equal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash alongside a case-insensitive Equals; building the wrapper from null
-        /// makes this throw.
+        /// Building the wrapper from null makes this throw.
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 

@@ -68,13 +68,13 @@ public class VcfManagementComponentsInfrastructureSpecJsonWrapper : VcfManagemen
     /// <param name="input">Instance of VcfManagementComponentsInfrastructureSpec to be compared</param>
     /// <returns>Boolean</returns>
     public bool Equals(VcfManagementComponentsInfrastructureSpec input) {
-        // Equality is ordinal and ignores case over the whole JSON text, so the same data with
-        // different whitespace, key order or indentation compares unequal.
+        // Equality is ordinal over the whole JSON text, so the same data with different
+        // whitespace, key order or indentation compares unequal.
         if (input == null)
             return false;
 
         // since the object only has JSON string, do string comparison
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

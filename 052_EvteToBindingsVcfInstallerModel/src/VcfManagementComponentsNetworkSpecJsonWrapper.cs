@@ -100,7 +100,7 @@ public class VcfManagementComponentsNetworkSpecJsonWrapper : VcfManagementCompon
             return false;
 
         // since the object only has JSON string, do string comparison
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

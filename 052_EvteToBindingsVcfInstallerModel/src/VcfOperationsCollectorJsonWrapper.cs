@@ -120,9 +120,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			if (input == null)
 				return false;
 
-			// Ordinal, case-insensitive text comparison against the other object's ToJson.
-			// Whitespace and property order affect the result.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Ordinal text comparison against the other object's ToJson. Whitespace and
+			// property order affect the result.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

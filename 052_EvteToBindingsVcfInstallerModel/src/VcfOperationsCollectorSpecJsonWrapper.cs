@@ -170,11 +170,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Equality compares JSON text, ignoring case, against whatever the other instance's
-            // ToJson produces. Two payloads that differ only in whitespace or key order are
-            // therefore not equal. Values that differ only in letter case, such as "Small" and
-            // "small", are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares JSON text against whatever the other instance's ToJson produces. Two
+            // payloads that differ only in whitespace or key order are therefore not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -182,8 +180,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // The hash comes from the raw text and is case-sensitive. Two wrappers that Equals
-            // treats as equal because they differ only in case can still get different hash codes.
             // This throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }

@@ -228,10 +228,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Comparison is textual and case-insensitive against the other side's ToJson. A plain
-            // result is compared through its indented serialization, so it usually differs from
-            // compact wrapped text even when the data is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is textual, against the other side's ToJson. A plain result is
+            // compared through its indented serialization, so it usually differs from compact
+            // wrapped text even when the data is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the raw text. It can differ for two wrappers that Equals
-            // treats as equal, and it throws if the wrapped string is null.
+            // This throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -112,11 +112,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
     
-            // The comparison ignores case across the whole text, keys and values alike, including
-            // the password. A plain spec serializes with indentation, so it equals a wrapper only
-            // if the wrapped text has that same layout. The reverse call, spec.Equals(wrapper),
-            // uses field comparison instead, so equality is not symmetric.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain spec serializes with indentation, so it equals a wrapper only if the wrapped
+            // text has that same layout. The reverse call, spec.Equals(wrapper), uses field comparison
+            // instead, so equality is not symmetric.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -125,8 +124,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case. Texts that differ only in case are
-            // equal but may hash differently.
             return _jsonString.GetHashCode();
         }
     

@@ -101,10 +101,10 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
         if (input == null)
             return false;
 
-        // The comparison ignores case over the whole text. A deserialized base instance serializes
-        // to just its unknown fields, so it seldom matches a wrapper's full text. The reverse
-        // call, base.Equals(wrapper), uses field comparison, so equality is not symmetric.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A deserialized base instance serializes to just its unknown fields, so it seldom matches
+        // a wrapper's full text. The reverse call, base.Equals(wrapper), uses field comparison, so
+        // equality is not symmetric.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -113,8 +113,6 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
     /// <returns>Hashcode</returns>
     public override int GetHashCode()
     {
-        // Case-sensitive hash under a case-insensitive Equals. Texts that differ only in case are
-        // equal but may hash differently.
         return _jsonString.GetHashCode();
     }
 

@@ -135,10 +135,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 			if (input == null)
 				return false;
 
-			// Compares the raw text against the other object's ToJson, ordinally and ignoring
-			// case. Two logically equal objects with different whitespace or property order
-			// therefore compare unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the raw text against the other object's ToJson, ordinally. Two
+			// logically equal objects with different whitespace or property order therefore
+			// compare unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // The texts are compared ordinally with case ignored, so two payloads that differ only
-            // in letter case count as equal; a plain model's indented output only matches a
+            // The texts are compared ordinally; a plain model's indented output only matches a
             // wrapper whose string has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
  
         /// <summary>
@@ -112,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and a null string throws here,
-            // so a wrapper should always be built from a non-null string.
+            // A null string throws here, so a wrapper should always be built from a non-null string.
             return _jsonString.GetHashCode();
         }
 

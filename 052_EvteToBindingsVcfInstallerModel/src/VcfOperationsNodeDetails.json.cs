@@ -55,15 +55,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public bool Equals(VcfOperationsNodeDetails input)
         {
             if (input == null) return false;
-            // Compared as text ignoring case, so identical content with different whitespace or
-            // member order is unequal, and a case-only difference still matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Compared as text, so identical content with different whitespace or member order is
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()
         {            
-            // Hash follows the exact text while equality ignores case, so two equal wrappers
-            // differing in case can hash differently. Throws when the wrapped text is null.
+            // Throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -59,14 +59,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public bool Equals(VcfOperationsNodeInfo input)
         {
             if (input == null) return false;
-            // Compares text ignoring case against the other object's JSON; for a plain model that
-            // is its indented serialized form, so only text formatted the same way matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Compares text against the other object's JSON; for a plain model that is its
+            // indented serialized form, so only text formatted the same way matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()
         {            
-            // Case-sensitive hash while equality ignores case; throws on null text.
+            // Throws on null text.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -108,9 +108,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so payloads that differ only in case,
-            // including in password text, count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
  
         /// <summary>
@@ -119,8 +118,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw, and because the hash is case-sensitive it can
-            // differ for two wrappers that Equals counts as equal.
+            // A null JSON string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -158,10 +158,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // Equality compares whole JSON texts, ignoring case but not whitespace or key order.
-            // For example, a typed object serialized with indentation will not match a compact
-            // wrapped string with the same data.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares whole JSON texts, including whitespace and key order. For example, a
+            // typed object serialized with indentation will not match a compact wrapped string with the
+            // same data.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /**
@@ -169,8 +169,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          */
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null. It is also case-sensitive while Equals
-            // ignores case, so two wrappers that are equal can still produce different hash codes.
+            // This throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

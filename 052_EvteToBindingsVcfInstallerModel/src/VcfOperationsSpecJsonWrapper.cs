@@ -237,11 +237,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             }
 
-            // The comparison ignores case for the whole text, including the password value, so two
-            // specs that differ only in password letter case compare equal. Compared with a typed
-            // spec, the texts must match exactly, including the indentation produced by its
-            // ToJson.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared with a typed spec, the texts must match exactly, including the indentation
+            // produced by its ToJson.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /**
@@ -249,8 +247,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          */
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null. It is also case-sensitive while Equals
-            // is not, so equal objects may produce different hash codes.
+            // This throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

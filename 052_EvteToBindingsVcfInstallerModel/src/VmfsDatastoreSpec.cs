@@ -258,10 +258,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     return false;
                 }
 
-                // Equality is a case-insensitive ordinal comparison of the stored text against the
-                // other object's ToJson output. A plain VmfsDatastoreSpec is compared through its
-                // indented serialization.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // Equality is an ordinal comparison of the stored text against the other object's
+                // ToJson output. A plain VmfsDatastoreSpec is compared through its indented
+                // serialization.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()

@@ -329,10 +329,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     return false;
                 }
 
-                // Equality is a case-insensitive ordinal comparison against the other object's
-                // ToJson text. For an ordinary VmnicToUplink, that text is its indented
-                // serialization.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // Equality is an ordinal comparison against the other object's ToJson text.
+                // For an ordinary VmnicToUplink, that text is its indented serialization.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()

@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's indented ToJson output, ignoring case.
-            // Formatting differences therefore make the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's indented ToJson output. Formatting
+            // differences therefore make the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so objects that compare equal can
-            // have different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -108,15 +108,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text match: formatting, whitespace and member order all
-            // matter, while letter case in keys and values does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match: formatting, whitespace and member order all matter.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null string here throws, and the case-sensitive hash can differ for two wrappers
-            // that Equals treats as equal by ignoring case.
+            // A null string here throws.
             return _jsonString.GetHashCode();
         }
 

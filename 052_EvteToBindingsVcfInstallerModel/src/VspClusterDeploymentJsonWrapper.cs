@@ -85,15 +85,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (input == null)
                 return false;
-            // Compares text, not content, ignoring case: the same JSON with different spacing or
-            // member order counts as unequal, and values that differ only in case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not content: the same JSON with different spacing or member order counts
+            // as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws on a null string, and its hash is case-sensitive while Equals ignores case,
-            // so equal objects may hash differently.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

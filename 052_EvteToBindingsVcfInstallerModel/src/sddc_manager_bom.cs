@@ -391,12 +391,12 @@ public class SddcTaskJsonWrapper : SddcTask, IJsonWrapper {
       return this.Equals(input as SddcTask); 
    }
    /// <summary>
-   /// Ignores case when it compares the text against input.ToJson(). For a plain SddcTask that is
-   /// its indented Newtonsoft output, so formatting differences make the two unequal.
+   /// Compares the text against input.ToJson(). For a plain SddcTask that is its indented
+   /// Newtonsoft output, so formatting differences make the two unequal.
    /// </summary>
    public new bool Equals(SddcTask input) {
       if (input == null) {return false;} 
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
    }
    /// <summary>
    /// The hash comes from the raw text, so two wrappers around the same text hash alike.
