@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     {
         /// <summary>
         /// This holds the JSON exactly as given; it is never parsed or checked. It may be null, in
-        /// which case ToJson returns null and GetHashCode throws.
+        /// which case ToJson returns null.
         /// </summary>
         private readonly string _jsonString;
 
@@ -248,12 +248,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
-        /// <summary>
-        /// This hashes the raw string and throws if the wrapper was built with null.
-        /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model{
         
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -80,8 +80,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model{
         
         public override int GetHashCode()
         {
-            // Throws if the text is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

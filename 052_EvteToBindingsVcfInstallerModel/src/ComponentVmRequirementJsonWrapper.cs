@@ -132,12 +132,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Compares against the other object's JSON text.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
-        /// <summary>
-        /// A null text throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Yields no results, so the wrapped JSON is never checked against the model's rules.

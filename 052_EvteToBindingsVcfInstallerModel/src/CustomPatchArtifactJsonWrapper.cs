@@ -51,8 +51,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
         public override int GetHashCode()
         {
-            // Hash of the exact text; a null text throws here.
-            return _jsonString.GetHashCode();
+            // Hash of the exact text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {

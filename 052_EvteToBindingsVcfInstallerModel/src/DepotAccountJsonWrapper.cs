@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// Get hash code from the payload
         /// </summary>
         public override int GetHashCode () {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// validate the wrapped class. Not done for this one

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 		public override int GetHashCode()
 		{
 			// Based only on the wrapped text.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

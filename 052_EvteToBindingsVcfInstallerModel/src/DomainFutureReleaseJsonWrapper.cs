@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         
         /// <summary>
         /// The text is stored without parsing or checks, so null or malformed JSON is accepted
-        /// here. A null string makes GetHashCode throw, and ToJson then returns null.
+        /// here. A null string makes ToJson return null.
         /// </summary>
         public DomainFutureReleaseJsonWrapper(string jsonString)
         {
@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="jsonString">Json string of the DvsSpec</param>
         public DvsSpecJsonWrapper(string jsonString)
         {
-           // The string is stored as given, with no parsing or check. A null is accepted here but
-           // makes GetHashCode throw.
+           // The string is stored as given, with no parsing or check.
            _jsonString = jsonString;
         }
         
@@ -208,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="jsonString">Json string of the EncryptionConfig</param>
         public EncryptionConfigJsonWrapper(string jsonString)
         {
-           // Stored as given without parsing; a null string makes GetHashCode throw.
+           // Stored as given without parsing.
            _jsonString = jsonString;
         }
         
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -73,8 +73,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         
         public override int GetHashCode()
         {
-            // Null text throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

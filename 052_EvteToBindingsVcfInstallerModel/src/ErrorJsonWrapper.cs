@@ -201,12 +201,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
-        /// <summary>
-        /// Throws if the wrapper was built with null text.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -85,8 +85,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Depends on the exact text; throws when the wrapper was built with null.
-            return this._jsonString.GetHashCode();
+            // Depends on the exact text.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

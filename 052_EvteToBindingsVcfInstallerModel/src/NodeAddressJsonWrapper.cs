@@ -22,9 +22,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode will then throw.
-        /// </summary>
         public NodeAddressJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -91,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

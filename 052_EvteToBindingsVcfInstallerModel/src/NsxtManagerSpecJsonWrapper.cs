@@ -72,8 +72,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public override int GetHashCode()
         {
-            // A null jsonString throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

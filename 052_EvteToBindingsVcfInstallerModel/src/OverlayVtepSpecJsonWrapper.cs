@@ -56,8 +56,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         
         public override int GetHashCode() 
         {
-            // This is case-sensitive and throws when the text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -53,8 +53,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public override int GetHashCode()
         {
-            // Throws on a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {

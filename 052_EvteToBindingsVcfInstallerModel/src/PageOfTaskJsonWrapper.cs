@@ -92,8 +92,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // The hash is taken over the raw string, so a null wrapped string makes this throw.
-            return this._jsonString.GetHashCode();
+            // The hash is taken over the raw string.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Empty validator. As Json string is also wrapped in object, Validate() will be invoked when checking model validity.

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public override int GetHashCode()
         {
             // Best is to use the json string hash code here
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

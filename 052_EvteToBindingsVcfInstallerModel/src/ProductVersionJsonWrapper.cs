@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         public ProductVersionJsonWrapper(string jsonString)
         {
             // The string is stored as given with no parsing or check; a null here makes
-            // GetHashCode throw and ToJson return null.
+            // ToJson return null.
             _jsonString = jsonString; 
         }
         
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <param name="jsonString">Json string</param>
         public ProxyConfigurationJsonWrapper(string jsonString)
         {
-            // Stored without a check; a null string later makes GetHashCode throw.
+            // Stored without a check.
             _jsonString = jsonString; 
         }
         
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

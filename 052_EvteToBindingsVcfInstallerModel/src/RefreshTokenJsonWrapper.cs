@@ -63,12 +63,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
 
 
-        /// <summary>
-        /// A null JSON string makes this throw.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         {
             // String hashes on .NET Core change between process runs, so this value must not be
             // stored or sent. It needs a non-null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -146,12 +146,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
 
 
-        /// <summary>
-        /// Throws when the wrapper was built with null.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         {
             // String hashes are randomized per process on .NET Core, so this value must not be
             // persisted. It needs a non-null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         {
             // String hashes change between process runs on .NET Core, so this value is not stable
             // enough to store. It needs a non-null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

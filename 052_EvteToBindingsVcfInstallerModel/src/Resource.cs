@@ -438,9 +438,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash depends only on the wrapped text, so a wrapper built with null text
-                // throws when hashed.
-                return this._jsonString.GetHashCode();
+                // The hash depends only on the wrapped text.
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         }
 
         /// <summary>
-        /// No check is made here; a null string makes GetHashCode throw and makes ToJson return
-        /// null.
+        /// No check is made here; a null string makes ToJson return null.
         /// </summary>
         public ResourcePoolSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -212,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Null is not rejected here; GetHashCode then throws and ToJson returns null.
+        /// Null is not rejected here; ToJson then returns null.
         /// </summary>
         public RootCaCertsJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

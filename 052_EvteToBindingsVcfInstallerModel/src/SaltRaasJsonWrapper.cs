@@ -98,9 +98,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored text only. A null string given to the constructor
-            // makes this throw.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text only.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

@@ -99,8 +99,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Based only on the stored string. A null string throws here.
-            return _jsonString.GetHashCode();
+            // Based only on the stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Throws if the wrapper was built with a null string.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

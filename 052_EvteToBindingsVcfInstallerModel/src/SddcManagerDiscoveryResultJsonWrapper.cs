@@ -24,8 +24,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <param name="jsonString">The Json string</param>
         public SddcManagerDiscoveryResultJsonWrapper(string jsonString) {
-           // A null string is accepted here, but GetHashCode will then throw a
-           // NullReferenceException.
            this._jsonString = jsonString;
         }
 
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing or checks. A null string makes
-        /// GetHashCode throw a NullReferenceException.
+        /// The string is stored as given, with no parsing or checks.
         /// </summary>
         public SddcNetworkSpecJsonWrapper(string jsonString)
         {
@@ -296,7 +295,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given; a null here makes GetHashCode throw, and ToJson and GetJson
-        /// return null.
+        /// The text is stored as given; a null here makes ToJson and GetJson return null.
         /// </summary>
         public SddcNsxtSpecJsonWrapper(string jsonString)
         {
@@ -213,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #region Overrides of SddcNsxtSpec

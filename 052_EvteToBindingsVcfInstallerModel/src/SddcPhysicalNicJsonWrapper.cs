@@ -90,12 +90,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// A null text throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #region Overrides of SddcPhysicalNic

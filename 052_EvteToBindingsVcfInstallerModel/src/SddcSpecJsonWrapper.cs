@@ -494,12 +494,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Throws NullReferenceException when the wrapper was built with a null string.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -101,7 +101,7 @@ public class SddcSubTaskJsonWrapper : SddcSubTask, IJsonWrapper {
       return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
    }
    public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
    }  
    /// <summary>
    /// Wrapped text is never validated, so this always yields no results.

@@ -743,9 +743,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash uses the stored string with its case preserved, and a null string makes it
-            // throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -107,11 +107,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// The constructor accepts null and this line then throws.
-        /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

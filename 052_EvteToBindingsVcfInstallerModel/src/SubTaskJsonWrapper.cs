@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public SubTaskJsonWrapper(string jsonString)
         {
             // The string is kept exactly as given and never parsed, so ToJson, GetJson, Equals and
-            // GetHashCode all work on this text; a null here makes GetHashCode throw.
+            // GetHashCode all work on this text.
             _jsonString = jsonString;
         }
         ///<value>Gets or Sets Name</value>
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>hashcode of the json string</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

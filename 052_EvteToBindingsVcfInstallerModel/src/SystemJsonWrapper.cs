@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="jsonString">Json string to be wrapped</param>
         public SystemJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string makes GetHashCode throw.
+            // Stored as given.
             _jsonString = jsonString;
         }
         ///<value>Gets or Sets Id</value>
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>hashcode of the json string</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

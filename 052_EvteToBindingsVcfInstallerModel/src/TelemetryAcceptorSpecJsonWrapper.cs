@@ -62,8 +62,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null JSON.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="jsonString">Wrapped json string</param>
         public TrustedCertificateSpecJsonWrapper(string jsonString)
         {
-            // No check is made here, so a null string is stored as is and GetHashCode will then
-            // throw on it.
+            // No check is made here, so a null string is stored as is.
             _jsonString = jsonString;
         }
 
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

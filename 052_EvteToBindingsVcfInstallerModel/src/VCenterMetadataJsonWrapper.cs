@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="jsonString">Wrapped json string</param>
         public VCenterMetadataJsonWrapper(string jsonString)
         {
-            // A null string is kept as is, so GetHashCode would then throw.
+            // A null string is kept as is.
             _jsonString = jsonString;
         }
     
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -390,8 +390,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Hashes the raw text, so a null string passed to the constructor makes this throw.
-            return _jsonString.GetHashCode();
+            // Hashes the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #pragma warning disable 1591

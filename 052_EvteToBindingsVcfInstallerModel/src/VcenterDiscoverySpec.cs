@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     public class VcenterDiscoverySpecJsonWrapper : VcenterDiscoverySpec, IJsonWrapper
     {
         /// <summary>
-        /// Stored as given; a null string makes GetHashCode throw.
+        /// Stored as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -502,7 +502,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

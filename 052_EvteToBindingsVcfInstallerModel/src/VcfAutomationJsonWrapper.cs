@@ -67,10 +67,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Throws when the wrapper was built from null.
-        /// </summary>
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
         public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {

@@ -83,7 +83,7 @@ public class VcfManagementComponentsInfrastructureSpecJsonWrapper : VcfManagemen
     /// <returns>Hash code</returns>
     override public int GetHashCode() {
         // since the object only has JSON string, do nothing but return the hashcode of the JSON string
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

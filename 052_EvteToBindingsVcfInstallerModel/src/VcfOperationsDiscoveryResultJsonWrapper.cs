@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // This throws if the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

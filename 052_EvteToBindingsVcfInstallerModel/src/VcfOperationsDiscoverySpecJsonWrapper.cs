@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <param name="jsonString">JSON string to wrap </param>
         public VcfOperationsDiscoverySpecJsonWrapper(string jsonString)
         {
-            // Stored as given with no parsing. A null string makes GetHashCode throw.
+            // Stored as given with no parsing.
             _jsonString = jsonString;
         }
     
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         // Avoid validation on JsonWrapper

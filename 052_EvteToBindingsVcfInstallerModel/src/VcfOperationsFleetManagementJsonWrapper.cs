@@ -26,7 +26,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
     /// <param name="jsonString">JSON string to wrap </param>
     public VcfOperationsFleetManagementJsonWrapper(string jsonString)
     {
-        // Stored as given with no parsing. A null string makes GetHashCode throw.
+        // Stored as given with no parsing.
         _jsonString = jsonString;
     }
     
@@ -113,7 +113,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
     /// <returns>Hashcode</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     // Avoid validation on JsonWrapper

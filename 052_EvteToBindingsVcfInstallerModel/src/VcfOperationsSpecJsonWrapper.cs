@@ -247,8 +247,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          */
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /**

@@ -266,8 +266,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 
             public override int GetHashCode()
             {
-                // This hash is case-sensitive and throws if the wrapper was built with null.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             public override IEnumerable<IValidationResult> Validate()

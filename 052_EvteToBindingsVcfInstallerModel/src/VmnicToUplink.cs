@@ -336,8 +336,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 
             public override int GetHashCode()
             {
-                // This hash is case-sensitive and throws when the wrapper was built with null.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public VpcSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null string makes GetHashCode throw, and ToJson and
-            // GetJson then return null.
+            // The string is stored as given. A null string makes ToJson and GetJson return null.
             _jsonString = jsonString;
         }
 
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

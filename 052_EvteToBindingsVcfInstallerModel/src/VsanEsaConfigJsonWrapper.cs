@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         public VsanEsaConfigJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null string makes GetHashCode throw.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -402,7 +402,7 @@ public class SddcTaskJsonWrapper : SddcTask, IJsonWrapper {
    /// The hash comes from the raw text, so two wrappers around the same text hash alike.
    /// </summary>
    public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
    }  
    public override IEnumerable<IValidationResult> Validate() {
       yield break;
