@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries raw JSON text in place of parsed fields, so it can be passed wherever the base type
     /// is expected while serializing to exactly the given text.
     /// </summary>
-    public class AlternativeApplicableSddcManagerVersionJsonWrapper : AlternativeApplicableSddcManagerVersion, IJsonWrapper
+    public class AlternativeApplicableSddcManagerVersionJsonWrapper : AlternativeApplicableSddcManagerVersion, IJsonWrapper, IEquatable<AlternativeApplicableSddcManagerVersion>
     {
         readonly string _jsonString;
         public AlternativeApplicableSddcManagerVersionJsonWrapper(string jsonString)

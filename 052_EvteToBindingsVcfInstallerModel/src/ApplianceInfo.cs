@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries raw JSON text in place of parsed fields; the hidden properties throw when read or
     /// assigned through this type.
     /// </summary>
-    public class ApplianceInfoJsonWrapper : ApplianceInfo, IJsonWrapper
+    public class ApplianceInfoJsonWrapper : ApplianceInfo, IJsonWrapper, IEquatable<ApplianceInfo>
     {
         readonly string _jsonString;
         public ApplianceInfoJsonWrapper(string jsonString)

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// wrapper's only state is that string. The base model's fields stay unset and are never read
     /// by the members below.
     /// </summary>
-    public class BundleComponentJsonWrapper: BundleComponent, IJsonWrapper
+    public class BundleComponentJsonWrapper: BundleComponent, IJsonWrapper, IEquatable<BundleComponent>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// JSON-text counterpart of BundleDownloadSpec. It is used where a prepared request body must
     /// be sent exactly as written, rather than rebuilt from properties.
     /// </summary>
-    public class BundleDownloadSpecJsonWrapper: BundleDownloadSpec, IJsonWrapper
+    public class BundleDownloadSpecJsonWrapper: BundleDownloadSpec, IJsonWrapper, IEquatable<BundleDownloadSpec>
     {
         private readonly string _jsonString;
 

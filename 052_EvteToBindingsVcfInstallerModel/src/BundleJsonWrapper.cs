@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// This type carries a raw JSON string in place of parsed fields. ToJson, Equals and
     /// GetHashCode all work from that string, and the Bundle data fields are never populated.
     /// </summary>
-    public class BundleJsonWrapper : Bundle, IJsonWrapper
+    public class BundleJsonWrapper : Bundle, IJsonWrapper, IEquatable<Bundle>
     {
         /// <summary>
         /// This holds the JSON exactly as given; it is never parsed or checked. It may be null, in

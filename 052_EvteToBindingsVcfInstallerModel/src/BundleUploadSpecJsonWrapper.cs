@@ -12,7 +12,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// Object representation of bundleUploadSpec which is wrapper for Json String
     /// </summary>
-    public class BundleUploadSpecJsonWrapper: BundleUploadSpec, IJsonWrapper
+    public class BundleUploadSpecJsonWrapper: BundleUploadSpec, IJsonWrapper, IEquatable<BundleUploadSpec>
     {
         /// <summary>
         /// The wrapped JSON is held verbatim and is never parsed or checked.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model{
     /// <summary>
     /// This class is used to wrap Json string. None of the properties is used to serialize or deserialzie.
     /// </summary>
-    public class CeipUpdateSpecJsonWrapper : CeipUpdateSpec, IJsonWrapper
+    public class CeipUpdateSpecJsonWrapper : CeipUpdateSpec, IJsonWrapper, IEquatable<CeipUpdateSpec>
     {
         /// <summary>
         /// All serialization, equality and hashing of this wrapper use this raw text alone.

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Holds a raw JSON text in place of a parsed requirement; only ToJson, GetJson, Equals and
     /// GetHashCode use it, and every shadowed property throws.
     /// </summary>
-    public class ComponentVmRequirementJsonWrapper : ComponentVmRequirement, IJsonWrapper
+    public class ComponentVmRequirementJsonWrapper : ComponentVmRequirement, IJsonWrapper, global::System.IEquatable<ComponentVmRequirement>
     {
         private readonly string _jsonString;
         /// <summary>

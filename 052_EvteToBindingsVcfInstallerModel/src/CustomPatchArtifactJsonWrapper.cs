@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Carries raw artifact JSON; only its text takes part in serialization and equality.
     /// </summary>
-    public class CustomPatchArtifactJsonWrapper : CustomPatchArtifact, IJsonWrapper
+    public class CustomPatchArtifactJsonWrapper : CustomPatchArtifact, IJsonWrapper, global::System.IEquatable<CustomPatchArtifact>
     {
         private readonly string _jsonString;
         public CustomPatchArtifactJsonWrapper(string jsonString)

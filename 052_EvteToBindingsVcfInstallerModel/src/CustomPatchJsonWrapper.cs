@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Passes a raw patch JSON through unchanged in place of a parsed CustomPatch.
     /// </summary>
-    public class CustomPatchJsonWrapper : CustomPatch, IJsonWrapper
+    public class CustomPatchJsonWrapper : CustomPatch, IJsonWrapper, global::System.IEquatable<CustomPatch>
     {
         private readonly string _jsonString;
         public CustomPatchJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// Wraps calls-friendly Json string into an OpenAPI data object 
     /// Use this object only for method calls where a data object is expected; do not use it to parse the data out of it.  
     /// </summary>
-    public class DataMetricJsonWrapper : DataMetric, IJsonWrapper {
+    public class DataMetricJsonWrapper : DataMetric, IJsonWrapper, IEquatable<DataMetric> {
         readonly string _jsonString;
         public override UnitEnum? Unit { 
             get { throw new NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway");} 

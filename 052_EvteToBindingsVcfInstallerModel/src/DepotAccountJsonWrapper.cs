@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// Wraps calls-friendly Json string into an OpenAPI data object 
     /// Use this object only for method calls where a data object is expected; do not use it to parse the data out of it.  
     /// </summary>
-    public class DepotAccountJsonWrapper : DepotAccount, IJsonWrapper {
+    public class DepotAccountJsonWrapper : DepotAccount, IJsonWrapper, IEquatable<DepotAccount> {
         readonly string _jsonString;
         public DepotAccountJsonWrapper (string jsonString) {
             _jsonString = jsonString;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     ///<summary>
     /// Depot configuration
     ///</summary>
-	public class DepotConfigurationJsonWrapper  : DepotConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class DepotConfigurationJsonWrapper  : DepotConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<DepotConfiguration>
 	{
         private readonly string _jsonString;
 		public DepotConfigurationJsonWrapper(string jsonString)

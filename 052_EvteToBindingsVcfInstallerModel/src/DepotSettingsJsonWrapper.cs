@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     ///<summary>
     /// depot settings with account details and connectivity configuration
     ///</summary>
-    public class DepotSettingsJsonWrapper : DepotSettings, IJsonWrapper
+    public class DepotSettingsJsonWrapper : DepotSettings, IJsonWrapper, global::System.IEquatable<DepotSettings>
     {
         private readonly string _jsonString;
 

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             __extensionData = extensionData;
         }
     }
-    public class DnsSpecJsonWrapper: DnsSpec, IJsonWrapper
+    public class DnsSpecJsonWrapper: DnsSpec, IJsonWrapper, IEquatable<DnsSpec>
     {
         private readonly string _jsonString = null;
         public DnsSpecJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
    /// Stands in for a DocumentationLink whose JSON is already known, so the raw text is passed
    /// through unchanged instead of being rebuilt from fields.
    /// </summary>
-   public class DocumentationLinkJsonWrapper : DocumentationLink, IJsonWrapper
+   public class DocumentationLinkJsonWrapper : DocumentationLink, IJsonWrapper, IEquatable<DocumentationLink>
       { 
 
       /// <summary>

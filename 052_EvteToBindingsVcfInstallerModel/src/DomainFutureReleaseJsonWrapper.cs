@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class represents a Json String wrapped in a type that corresponds to a schema in the SDK
     /// </summary>
-    public class DomainFutureReleaseJsonWrapper : DomainFutureRelease, IJsonWrapper
+    public class DomainFutureReleaseJsonWrapper : DomainFutureRelease, IJsonWrapper, IEquatable<DomainFutureRelease>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all read this

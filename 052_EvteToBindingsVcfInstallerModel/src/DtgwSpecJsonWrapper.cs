@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class represents a Json String wrapped in a type that corresponds to a schema in the SDK
     /// </summary>
-    public class DtgwSpecJsonWrapper : DtgwSpec, IJsonWrapper
+    public class DtgwSpecJsonWrapper : DtgwSpec, IJsonWrapper, IEquatable<DtgwSpec>
     {
         /// <summary>
         /// Holds the raw JSON; the DtgwSpec fields stay unset, so their set flags are false and

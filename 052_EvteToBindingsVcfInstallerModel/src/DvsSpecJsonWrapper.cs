@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a DvsSpec when the caller already has its JSON. Serialization, equality and
     /// hashing all use the stored string, and every typed property throws.
     /// </summary>
-    public class DvsSpecJsonWrapper : DvsSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class DvsSpecJsonWrapper : DvsSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<DvsSpec>
     {
         private readonly string _jsonString;
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries raw EncryptionConfig JSON unchanged. The typed property throws, and equality and
     /// hashing use the stored string.
     /// </summary>
-    public class EncryptionConfigJsonWrapper : EncryptionConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EncryptionConfigJsonWrapper : EncryptionConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EncryptionConfig>
     {
         private readonly string _jsonString;
 

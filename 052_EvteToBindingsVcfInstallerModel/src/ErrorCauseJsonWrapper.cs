@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
    /// <summary>
    /// Holds a cause as raw JSON text. Typed members throw, and equality goes by text.
    /// </summary>
-   public class ErrorCauseJsonWrapper : ErrorCause, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+   public class ErrorCauseJsonWrapper : ErrorCause, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ErrorCause>
     {
         private readonly String _jsonString;
         

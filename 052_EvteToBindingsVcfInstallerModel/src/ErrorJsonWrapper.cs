@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for an Error by holding raw JSON text. Typed access is blocked, and equality and
     /// hashing go by the text.
     /// </summary>
-    public class ErrorJsonWrapper : Error, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ErrorJsonWrapper : Error, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Error>
     {
         private readonly String _jsonString;
         

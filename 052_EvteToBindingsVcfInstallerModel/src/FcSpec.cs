@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries raw JSON text in place of a built object, so the JSON is passed through unchanged
     /// rather than rebuilt from properties.
     /// </summary>
-    public class FcSpecJsonWrapper : FcSpec, IJsonWrapper
+    public class FcSpecJsonWrapper : FcSpec, IJsonWrapper, IEquatable<FcSpec>
     {
         readonly string _jsonString;
 

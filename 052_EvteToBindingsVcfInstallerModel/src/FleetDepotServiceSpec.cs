@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wraps already serialized JSON so it can stand in for the model without being parsed.
     /// </summary>
-    public class FleetDepotServiceSpecJsonWrapper : FleetDepotServiceSpec, IJsonWrapper
+    public class FleetDepotServiceSpecJsonWrapper : FleetDepotServiceSpec, IJsonWrapper, IEquatable<FleetDepotServiceSpec>
     {
         readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper over FleetLcmServiceSpec to just wrap the json string in an object. 
     /// </summary>
-    public class FleetLcmServiceSpecJsonWrapper : FleetLcmServiceSpec, IJsonWrapper
+    public class FleetLcmServiceSpecJsonWrapper : FleetLcmServiceSpec, IJsonWrapper, global::System.IEquatable<FleetLcmServiceSpec>
     {
         /// <summary>
         /// Held verbatim; ToJson returns it unchanged and it is the sole basis for Equals and

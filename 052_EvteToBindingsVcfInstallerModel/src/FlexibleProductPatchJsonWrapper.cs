@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper over FlexibleProductPatch to just wrap the json string in an object. 
     /// </summary>
-    public class FlexibleProductPatchJsonWrapper : FlexibleProductPatch, IJsonWrapper
+    public class FlexibleProductPatchJsonWrapper : FlexibleProductPatch, IJsonWrapper, global::System.IEquatable<FlexibleProductPatch>
     {
         /// <summary>
         /// Raw JSON kept verbatim and returned by ToJson and GetJson.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for FlexibleProductPatches when the payload is already JSON text. Only ToJson,
     /// GetJson, Equals and GetHashCode are meaningful here.
     /// </summary>
-    public class FlexibleProductPatchesJsonWrapper : FlexibleProductPatches , IJsonWrapper
+    public class FlexibleProductPatchesJsonWrapper : FlexibleProductPatches , IJsonWrapper, IEquatable<FlexibleProductPatches>
     {
         /// <summary>
         /// Kept exactly as given and never parsed, so the text is not checked as valid JSON.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for IPv4Pool when the pool is already JSON text. The four hidden properties throw,
     /// and comparison and hashing work on the raw text only.
     /// </summary>
-    public class IPv4PoolJsonWrapper : IPv4Pool , IJsonWrapper
+    public class IPv4PoolJsonWrapper : IPv4Pool , IJsonWrapper, IEquatable<IPv4Pool>
     {
         /// <summary>
         /// Stored as given and never parsed or checked as JSON.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for IPv6Pool when the pool is already JSON text. The four hidden properties throw,
     /// and comparison and hashing work on the raw text only.
     /// </summary>
-    public class IPv6PoolJsonWrapper : IPv6Pool , IJsonWrapper
+    public class IPv6PoolJsonWrapper : IPv6Pool , IJsonWrapper, IEquatable<IPv6Pool>
     {
         /// <summary>
         /// Stored as given and never parsed or checked as JSON.

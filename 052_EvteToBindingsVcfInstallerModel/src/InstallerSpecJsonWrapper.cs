@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for an InstallerSpec built from a raw JSON string, so the string is sent as is
     /// instead of being rebuilt from properties.
     /// </summary>
-    public class InstallerSpecJsonWrapper : InstallerSpec, IJsonWrapper
+    public class InstallerSpecJsonWrapper : InstallerSpec, IJsonWrapper, IEquatable<InstallerSpec>
     {
         public InstallerSpecJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Wraps a raw JSON string as an IpAddress so it can be passed wherever an IpAddress is
     /// expected.
     /// </summary>
-    public class IpAddressJsonWrapper : IpAddress, IJsonWrapper
+    public class IpAddressJsonWrapper : IpAddress, IJsonWrapper, IEquatable<IpAddress>
     {
         public IpAddressJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

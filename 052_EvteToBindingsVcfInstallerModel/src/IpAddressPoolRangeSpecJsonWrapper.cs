@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for an IpAddressPoolRangeSpec whose JSON text is already known; the text is handed
     /// back as is and the base fields stay unset.
     /// </summary>
-    public  class IpAddressPoolRangeSpecJsonWrapper : IpAddressPoolRangeSpec, IJsonWrapper
+    public  class IpAddressPoolRangeSpecJsonWrapper : IpAddressPoolRangeSpec, IJsonWrapper, IEquatable<IpAddressPoolRangeSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for an IpAddressPoolSpec whose JSON text is already known; the text is handed back
     /// as is and the base fields stay unset.
     /// </summary>
-    public  class IpAddressPoolSpecJsonWrapper : IpAddressPoolSpec, IJsonWrapper
+    public  class IpAddressPoolSpecJsonWrapper : IpAddressPoolSpec, IJsonWrapper, IEquatable<IpAddressPoolSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     ///  An adapter class which wraps the Json string.
     /// </summary>
-    public class IpAddressPoolSubnetSpecJsonWrapper : IpAddressPoolSubnetSpec, IJsonWrapper
+    public class IpAddressPoolSubnetSpecJsonWrapper : IpAddressPoolSubnetSpec, IJsonWrapper, IEquatable<IpAddressPoolSubnetSpec>
     {
 
         /// <summary>

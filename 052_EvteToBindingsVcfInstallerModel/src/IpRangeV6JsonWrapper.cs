@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     ///  An adapter class which wraps the Json string.
     /// </summary>
-    public class IpRangeV6JsonWrapper : IpRangeV6, IJsonWrapper
+    public class IpRangeV6JsonWrapper : IpRangeV6, IJsonWrapper, IEquatable<IpRangeV6>
     {
 
         /// <summary>

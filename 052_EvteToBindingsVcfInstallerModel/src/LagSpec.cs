@@ -405,7 +405,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries a raw JSON string in place of typed fields. ToJson returns that string unchanged,
     /// and equality and hashing work on the text.
     /// </summary>
-    public class LagSpecJsonWrapper : LagSpec, IJsonWrapper
+    public class LagSpecJsonWrapper : LagSpec, IJsonWrapper, IEquatable<LagSpec>
     {
         private readonly string _jsonString;
 

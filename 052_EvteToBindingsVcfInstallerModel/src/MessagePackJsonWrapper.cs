@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a MessagePack whose JSON text is already known, so it can be passed wherever
     /// the model is expected without being rebuilt.
     /// </summary>
-    public class MessagePackJsonWrapper : MessagePack, IJsonWrapper
+    public class MessagePackJsonWrapper : MessagePack, IJsonWrapper, IEquatable<MessagePack>
     {
         private readonly string _jsonString;
 

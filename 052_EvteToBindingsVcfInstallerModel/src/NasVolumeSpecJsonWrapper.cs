@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a NasVolumeSpec whose JSON text is already known, so it can travel inside an
     /// NfsDatastoreSpec or be sent on its own.
     /// </summary>
-    public class NasVolumeSpecJsonWrapper : NasVolumeSpec, IJsonWrapper
+    public class NasVolumeSpecJsonWrapper : NasVolumeSpec, IJsonWrapper, IEquatable<NasVolumeSpec>
     {
         private readonly string _jsonString;
 

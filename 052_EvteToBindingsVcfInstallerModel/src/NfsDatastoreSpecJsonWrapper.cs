@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Stands in for an NfsDatastoreSpec whose JSON text is already known.
     /// </summary>
-    public class NfsDatastoreSpecJsonWrapper : NfsDatastoreSpec, IJsonWrapper
+    public class NfsDatastoreSpecJsonWrapper : NfsDatastoreSpec, IJsonWrapper, IEquatable<NfsDatastoreSpec>
     {
         private readonly string _jsonString;
 

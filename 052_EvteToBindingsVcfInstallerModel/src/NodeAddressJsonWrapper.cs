@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class acts as wrapper for json string and is used for serialization/de-serializtion of NodeAddress
     /// </summary>
-    public class NodeAddressJsonWrapper : NodeAddress, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NodeAddressJsonWrapper : NodeAddress, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NodeAddress>
     {
         /// <summary>
         /// Raw JSON kept exactly as given; it is never parsed or checked.

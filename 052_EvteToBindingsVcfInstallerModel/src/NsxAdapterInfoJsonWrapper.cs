@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class acts as wrapper for json string and is used for serialization/de-serializtion of NsxAdapterInfo
     /// </summary>
-    public class NsxAdapterInfoJsonWrapper : NsxAdapterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxAdapterInfoJsonWrapper : NsxAdapterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxAdapterInfo>
     {
         /// <summary>
         /// Raw JSON text returned unchanged; it is never parsed.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class acts as wrapper for json string and is used for serialization/de-serializtion of NsxtManagerSpec
     /// </summary>
-    public class NsxtManagerSpecJsonWrapper : NsxtManagerSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxtManagerSpecJsonWrapper : NsxtManagerSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxtManagerSpec>
     {
         /// <summary>
         /// Original JSON text, kept and returned as is.

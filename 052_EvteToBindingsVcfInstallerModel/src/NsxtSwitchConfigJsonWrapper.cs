@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// This type carries raw JSON text in place of typed fields. The hidden properties throw only
     /// when called through this type; through a base reference they read the unused base fields.
     /// </summary>
-    public class NsxtSwitchConfigJsonWrapper : NsxtSwitchConfig, IJsonWrapper
+    public class NsxtSwitchConfigJsonWrapper : NsxtSwitchConfig, IJsonWrapper, IEquatable<NsxtSwitchConfig>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// This type holds raw JSON text. Its hidden property throws only when accessed through this
     /// type, and ToJson returns the text unchanged.
     /// </summary>
-    public class OverlayVtepSpecJsonWrapper : OverlayVtepSpec, IJsonWrapper
+    public class OverlayVtepSpecJsonWrapper : OverlayVtepSpec, IJsonWrapper, IEquatable<OverlayVtepSpec>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Holds a raw JSON string in place of parsed fields. Serializing and comparing use the text,
     /// and the typed page properties throw.
     /// </summary>
-    public class PageMetadataJsonWrapper : PageMetadata, IJsonWrapper
+    public class PageMetadataJsonWrapper : PageMetadata, IJsonWrapper, IEquatable<PageMetadata>
     {
         private readonly string _jsonString;
 

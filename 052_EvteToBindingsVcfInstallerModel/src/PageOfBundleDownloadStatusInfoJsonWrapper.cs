@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// PageOfBundleDownloadStatusInfoJsonWrapper
     /// </summary>
-    public class PageOfBundleDownloadStatusInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.PageOfBundleDownloadStatusInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PageOfBundleDownloadStatusInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.PageOfBundleDownloadStatusInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.PageOfBundleDownloadStatusInfo>
     {
         /// <summary>
         /// Json string wrapped by instance of this class
@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         private object __extensionData;
         private bool _extensionDataSet;
     }
-    public class PageOfDomainFutureReleaseJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.PageOfDomainFutureRelease, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PageOfDomainFutureReleaseJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.PageOfDomainFutureRelease, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.PageOfDomainFutureRelease>
     {
         /// <summary>
         /// Json string wrapped by instance of this class
@@ -703,7 +703,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         private object __extensionData;
         private bool _extensionDataSet;
     }
-    public class PageOfReleaseJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.PageOfRelease, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PageOfReleaseJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.PageOfRelease, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.PageOfRelease>
     {
         /// <summary>
         /// Json string wrapped by instance of this class

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Wraps raw page JSON. Serializing and comparing use the stored text, and the typed members
     /// throw.
     /// </summary>
-    public class PageOfBundleJsonWrapper : PageOfBundle, IJsonWrapper
+    public class PageOfBundleJsonWrapper : PageOfBundle, IJsonWrapper, IEquatable<PageOfBundle>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries a raw JSON response string unchanged instead of parsed fields; the typed properties
     /// are hidden and throw when used through this type.
     /// </summary>
-    public class PageOfReleaseComponentDetailJsonWrapper : PageOfReleaseComponentDetail, IJsonWrapper
+    public class PageOfReleaseComponentDetailJsonWrapper : PageOfReleaseComponentDetail, IJsonWrapper, IEquatable<PageOfReleaseComponentDetail>
     {
         /// <summary>
         /// The Json string.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries a raw JSON response string unchanged; the typed properties are hidden and throw when
     /// used through this type.
     /// </summary>
-    public class PageOfSddcTaskJsonWrapper : PageOfSddcTask, IJsonWrapper
+    public class PageOfSddcTaskJsonWrapper : PageOfSddcTask, IJsonWrapper, IEquatable<PageOfSddcTask>
     {
         /// <summary>
         /// The Json string.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class is used to wrap Json
     /// </summary>
-    public class PageOfTaskJsonWrapper : PageOfTask, IJsonWrapper
+    public class PageOfTaskJsonWrapper : PageOfTask, IJsonWrapper, IEquatable<PageOfTask>
     {
         private readonly string _jsonString;
     

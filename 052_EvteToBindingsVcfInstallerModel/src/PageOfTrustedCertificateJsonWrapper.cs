@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class is used to wrap Json
     /// </summary>
-    public class PageOfTrustedCertificateJsonWrapper : PageOfTrustedCertificate, IJsonWrapper
+    public class PageOfTrustedCertificateJsonWrapper : PageOfTrustedCertificate, IJsonWrapper, IEquatable<PageOfTrustedCertificate>
     {
         private readonly string _jsonString;
     

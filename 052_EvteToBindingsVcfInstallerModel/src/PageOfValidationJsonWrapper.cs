@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This class is used to wrap Json
     /// </summary>
-    public class PageOfValidationJsonWrapper : PageOfValidation, IJsonWrapper
+    public class PageOfValidationJsonWrapper : PageOfValidation, IJsonWrapper, IEquatable<PageOfValidation>
     {
         private readonly string _jsonString;
     

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Json string wrapper for requests of type PageOfVcenterNetworkInfo
     /// </summary>
-    public class PageOfVcenterNetworkInfoJsonWrapper : PageOfVcenterNetworkInfo, IJsonWrapper
+    public class PageOfVcenterNetworkInfoJsonWrapper : PageOfVcenterNetworkInfo, IJsonWrapper, IEquatable<PageOfVcenterNetworkInfo>
     {
         /// <summary>
         /// Held as given and returned unchanged; nothing here parses or checks it.

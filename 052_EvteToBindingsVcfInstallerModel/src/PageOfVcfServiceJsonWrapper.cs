@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Json string wrapper for requests of type PageOfVcfService
     /// </summary>
-    public class PageOfVcfServiceJsonWrapper : PageOfVcfService, IJsonWrapper
+    public class PageOfVcfServiceJsonWrapper : PageOfVcfService, IJsonWrapper, IEquatable<PageOfVcfService>
     {
         /// <summary>
         /// Held as given and returned unchanged; nothing here parses or checks it.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a PatchBundle by holding raw JSON text. Every property access throws, so
     /// callers may use only ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class PatchBundleJsonWrapper : PatchBundle, IJsonWrapper
+    public class PatchBundleJsonWrapper : PatchBundle, IJsonWrapper, IEquatable<PatchBundle>
     {
         private readonly string _jsonString;
 

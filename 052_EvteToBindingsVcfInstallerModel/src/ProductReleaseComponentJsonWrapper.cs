@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a ProductReleaseComponent by holding raw JSON text. ToJson returns that text
     /// unchanged, and every property access throws.
     /// </summary>
-    public class ProductReleaseComponentJsonWrapper : ProductReleaseComponent, IJsonWrapper
+    public class ProductReleaseComponentJsonWrapper : ProductReleaseComponent, IJsonWrapper, IEquatable<ProductReleaseComponent>
     {
         private readonly string _jsonString;
 

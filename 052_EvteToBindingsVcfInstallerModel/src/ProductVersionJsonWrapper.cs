@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// Wrapper class around Json to support Json patch, so only specified fields to be updated.
     /// </summary>
-    public class ProductVersionJsonWrapper : ProductVersion, IJsonWrapper
+    public class ProductVersionJsonWrapper : ProductVersion, IJsonWrapper, IEquatable<ProductVersion>
     {
         /// <summary>
         /// Holds the exact request body; ToJson returns it unchanged, so the JSON is sent as given

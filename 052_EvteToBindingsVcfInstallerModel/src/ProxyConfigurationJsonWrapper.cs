@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// Wrapper class around Json to support Json patch, so only specified fields to be updated.
     /// </summary>
-    public class ProxyConfigurationJsonWrapper : ProxyConfiguration, IJsonWrapper
+    public class ProxyConfigurationJsonWrapper : ProxyConfiguration, IJsonWrapper, IEquatable<ProxyConfiguration>
     {
         /// <summary>
         /// Holds the exact JSON body that replaces this model on the wire.

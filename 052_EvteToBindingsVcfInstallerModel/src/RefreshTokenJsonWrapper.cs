@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a RefreshToken when only its JSON text is available; the string passed in is
     /// the whole content, and no token fields are parsed from it.
     /// </summary>
-    public class RefreshTokenJsonWrapper : RefreshToken, IJsonWrapper
+    public class RefreshTokenJsonWrapper : RefreshToken, IJsonWrapper, IEquatable<RefreshToken>
     {
         public RefreshTokenJsonWrapper(string jsonString)
         {

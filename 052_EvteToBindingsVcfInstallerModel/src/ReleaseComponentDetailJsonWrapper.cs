@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// Json Wrapper (Do not use)
     /// </summary>
-    public class ReleaseComponentDetailJsonWrapper : ReleaseComponentDetail, IJsonWrapper {
+    public class ReleaseComponentDetailJsonWrapper : ReleaseComponentDetail, IJsonWrapper, IEquatable<ReleaseComponentDetail> {
 
         /// <summary>
         /// Holds the JSON text exactly as given. ToJson, GetJson, equality and hashing all read

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a Release when only its JSON text is available; the string given here is all
     /// it holds.
     /// </summary>
-    public class ReleaseJsonWrapper : Release, IJsonWrapper
+    public class ReleaseJsonWrapper : Release, IJsonWrapper, IEquatable<Release>
     {
         public ReleaseJsonWrapper(string jsonString)
         {

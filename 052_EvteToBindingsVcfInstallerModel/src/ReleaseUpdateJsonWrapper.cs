@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// Json Wrapper (Do not use)
     /// </summary>
-    public class ReleaseUpdateJsonWrapper : ReleaseUpdate, IJsonWrapper {
+    public class ReleaseUpdateJsonWrapper : ReleaseUpdate, IJsonWrapper, IEquatable<ReleaseUpdate> {
 
         /// <summary>
         /// Holds the JSON text as given. The base part, built by the parameterless constructor,

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// Json Wrapper (Do not use)
     /// </summary>
-    public class RemediationJsonWrapper : Remediation, IJsonWrapper {
+    public class RemediationJsonWrapper : Remediation, IJsonWrapper, IEquatable<Remediation> {
 
         /// <summary>
         /// Holds the JSON text as given. ToJson, GetJson, Equals and GetHashCode read only this.

@@ -311,7 +311,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper class for Resource.
     /// </summary>
-    public class ResourceJsonWrapper : Resource, IJsonWrapper
+    public class ResourceJsonWrapper : Resource, IJsonWrapper, IEquatable<Resource>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ResourceJsonWrapper" /> class.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 	/// <summary>
 	/// Wrapper class around the JSON string for inheriting class. Useful for Netorwk layer to serialize the request with the JSON string.  
 	/// </summary>
-    public class ResourcePoolSpecJsonWrapper : ResourcePoolSpec, IJsonWrapper {
+    public class ResourcePoolSpecJsonWrapper : ResourcePoolSpec, IJsonWrapper, IEquatable<ResourcePoolSpec> {
         /// <summary>
         /// The wrapped text is held as given and never parsed or checked, so an invalid or null
         /// string is only noticed by whoever reads it later.

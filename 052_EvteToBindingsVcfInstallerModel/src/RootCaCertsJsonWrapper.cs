@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 	/// <summary>
 	/// Wrapper class around the JSON string for inheriting class. Useful for Netorwk layer to serialize the request with the JSON string.  
 	/// </summary>
-    public class RootCaCertsJsonWrapper : RootCaCerts, IJsonWrapper {
+    public class RootCaCertsJsonWrapper : RootCaCerts, IJsonWrapper, IEquatable<RootCaCerts> {
         private readonly string _jsonString;
 
         /// <summary>

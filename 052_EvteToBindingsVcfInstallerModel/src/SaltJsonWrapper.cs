@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 	/// <summary>
 	/// Wrapper class around the JSON string for inheriting class. Useful for Netorwk layer to serialize the request with the JSON string.  
 	/// </summary>
-    public class SaltJsonWrapper : Salt, IJsonWrapper {
+    public class SaltJsonWrapper : Salt, IJsonWrapper, IEquatable<Salt> {
         /// <summary>
         /// Stored as given with no parsing or check.
         /// </summary>

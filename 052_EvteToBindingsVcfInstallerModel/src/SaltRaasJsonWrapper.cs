@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// This class is only used for wrapping JSON strings. This is typically used in incomplete sdks or in
     /// sdks in which strict type safety is not necessary.
     /// </summary>
-    public class SaltRaasJsonWrapper : SaltRaas, IJsonWrapper
+    public class SaltRaasJsonWrapper : SaltRaas, IJsonWrapper, IEquatable<SaltRaas>
     {
         /// <summary>
         /// The exact text the wrapper returns as its JSON. It is never parsed or checked.

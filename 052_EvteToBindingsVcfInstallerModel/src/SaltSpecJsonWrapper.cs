@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// This class is only used for wrapping JSON strings. This is typically used in incomplete sdks or in
     /// sdks in which strict type safety is not necessary.
     /// </summary>
-    public class SaltSpecJsonWrapper : SaltSpec, IJsonWrapper
+    public class SaltSpecJsonWrapper : SaltSpec, IJsonWrapper, IEquatable<SaltSpec>
     {
         /// <summary>
         /// Raw JSON text that stands in for the whole object.

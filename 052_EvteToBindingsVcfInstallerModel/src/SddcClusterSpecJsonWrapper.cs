@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This is a JSON wrapper around the SddcClusterSpec.
     /// </summary>
-    public class SddcClusterSpecJsonWrapper : SddcClusterSpec, IJsonWrapper
+    public class SddcClusterSpecJsonWrapper : SddcClusterSpec, IJsonWrapper, IEquatable<SddcClusterSpec>
     {
 	    // Contains the Json string
 	    private readonly string _jsonString;

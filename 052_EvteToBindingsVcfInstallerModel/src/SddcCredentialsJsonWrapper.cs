@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This is a JSON wrapper around the SddcCredentials.
     /// </summary>
-    public class SddcCredentialsJsonWrapper : SddcCredentials, IJsonWrapper
+    public class SddcCredentialsJsonWrapper : SddcCredentials, IJsonWrapper, IEquatable<SddcCredentials>
     {
 	    // Contains the Json string
 	    private readonly string _jsonString;

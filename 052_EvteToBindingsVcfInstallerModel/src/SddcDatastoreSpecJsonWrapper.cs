@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This is a JSON wrapper around the SddcDatastoreSpec.
     /// </summary>
-    public class SddcDatastoreSpecJsonWrapper : SddcDatastoreSpec, IJsonWrapper
+    public class SddcDatastoreSpecJsonWrapper : SddcDatastoreSpec, IJsonWrapper, IEquatable<SddcDatastoreSpec>
     {
 	    // Contains the Json string
 	    private readonly string _jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// Carries a raw JSON host entry unchanged; ToJson returns the given text as is instead of
     /// serializing properties.
     /// </summary>
-    public class SddcHostSpecJsonWrapper : SddcHostSpec, IJsonWrapper {
+    public class SddcHostSpecJsonWrapper : SddcHostSpec, IJsonWrapper, IEquatable<SddcHostSpec> {
         private readonly string _jsonString;
 
         public SddcHostSpecJsonWrapper(string jsonString) {

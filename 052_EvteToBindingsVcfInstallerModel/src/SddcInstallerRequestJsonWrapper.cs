@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// Carries a whole request as raw JSON, so a caller can pass a prepared body through unchanged.
     /// </summary>
-    public class SddcInstallerRequestJsonWrapper : SddcInstallerRequest, IJsonWrapper {
+    public class SddcInstallerRequestJsonWrapper : SddcInstallerRequest, IJsonWrapper, IEquatable<SddcInstallerRequest> {
         private readonly string _jsonString;
 
         public SddcInstallerRequestJsonWrapper(string jsonString) {

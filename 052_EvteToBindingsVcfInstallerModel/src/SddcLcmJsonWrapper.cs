@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
   /// <summary>
   /// Carries a raw JSON string in place of a populated model; the base properties stay unset.
   /// </summary>
-  public class SddcLcmJsonWrapper : SddcLcm, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class SddcLcmJsonWrapper : SddcLcm, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SddcLcm>
   {
     private readonly string _jsonString;
     public SddcLcmJsonWrapper(string jsonString) :

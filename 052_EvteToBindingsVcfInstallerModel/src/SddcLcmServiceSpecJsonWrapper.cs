@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
   /// <summary>
   /// Stands in for an SddcLcmServiceSpec whose JSON is already prepared as text.
   /// </summary>
-  public class SddcLcmServiceSpecJsonWrapper : SddcLcmServiceSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class SddcLcmServiceSpecJsonWrapper : SddcLcmServiceSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SddcLcmServiceSpec>
   {
     private readonly string _jsonString;
     public SddcLcmServiceSpecJsonWrapper(string jsonString) :

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This is a wrapper class to wrap raw Json string into the SDK object
     /// </summary>
-	public class SddcManagerDiscoverySpecJsonWrapper: SddcManagerDiscoverySpec, IJsonWrapper 
+	public class SddcManagerDiscoverySpecJsonWrapper: SddcManagerDiscoverySpec, IJsonWrapper, IEquatable<SddcManagerDiscoverySpec> 
     {
         /// <summary>
         /// The raw text is kept as given and never parsed, so it may hold credentials in whatever

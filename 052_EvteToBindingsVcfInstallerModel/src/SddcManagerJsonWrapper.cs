@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// This is a wrapper class to wrap raw Json string into the SDK object
     /// </summary>
-	public class SddcManagerJsonWrapper: SddcManager, IJsonWrapper 
+	public class SddcManagerJsonWrapper: SddcManager, IJsonWrapper, IEquatable<SddcManager> 
     {
         /// <summary>
         /// The raw text is kept as given and never parsed, so malformed JSON is only noticed by

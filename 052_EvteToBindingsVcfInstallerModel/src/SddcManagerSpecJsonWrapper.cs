@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// SDDC Manager specification.
     /// </summary>
-    public class SddcManagerSpecJsonWrapper : SddcManagerSpec, IJsonWrapper {
+    public class SddcManagerSpecJsonWrapper : SddcManagerSpec, IJsonWrapper, global::System.IEquatable<SddcManagerSpec> {
 
         private readonly string _jsonString;
 

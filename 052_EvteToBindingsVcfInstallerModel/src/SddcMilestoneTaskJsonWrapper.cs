@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper Class to support Json String inputs for SddcMilestoneTask
     /// </summary>
-    public class SddcMilestoneTaskJsonWrapper : SddcMilestoneTask, IJsonWrapper
+    public class SddcMilestoneTaskJsonWrapper : SddcMilestoneTask, IJsonWrapper, global::System.IEquatable<SddcMilestoneTask>
     {
 
         /// <summary>

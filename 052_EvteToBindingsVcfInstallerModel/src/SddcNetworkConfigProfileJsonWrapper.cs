@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper Class to support Json String inputs for SddcNetworkConfigProfile
     /// </summary>
-    public class SddcNetworkConfigProfileJsonWrapper : SddcNetworkConfigProfile, IJsonWrapper
+    public class SddcNetworkConfigProfileJsonWrapper : SddcNetworkConfigProfile, IJsonWrapper, global::System.IEquatable<SddcNetworkConfigProfile>
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper Class to support Json String inputs for SddcNetworkConfigProfileResponse
     /// </summary>
-    public class SddcNetworkConfigProfileResponseJsonWrapper : SddcNetworkConfigProfileResponse, IJsonWrapper
+    public class SddcNetworkConfigProfileResponseJsonWrapper : SddcNetworkConfigProfileResponse, IJsonWrapper, global::System.IEquatable<SddcNetworkConfigProfileResponse>
     {
 
         /// <summary>

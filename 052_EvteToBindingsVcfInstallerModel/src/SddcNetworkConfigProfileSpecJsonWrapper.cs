@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 	/// Carries a raw JSON string in place of a typed object; its typed properties are not meant to
 	/// be used.
 	/// </summary>
-	public class SddcNetworkConfigProfileSpecJsonWrapper : SddcNetworkConfigProfileSpec, IJsonWrapper {
+	public class SddcNetworkConfigProfileSpecJsonWrapper : SddcNetworkConfigProfileSpec, IJsonWrapper, global::System.IEquatable<SddcNetworkConfigProfileSpec> {
 		
 		private readonly string _jsonString;
 		

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// SDDC network configuration.
     /// </summary>
-    public class SddcNetworkSpecJsonWrapper : SddcNetworkSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SddcNetworkSpecJsonWrapper : SddcNetworkSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SddcNetworkSpec>
     { 
         /// <summary>
         /// This string is both the serialized form of the wrapper and the basis for its equality

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Wraps raw JSON text for an SddcNsxtSpec; the text is carried as given and never parsed, so
     /// every typed property hides the base one and throws.
     /// </summary>
-    public class SddcNsxtSpecJsonWrapper : SddcNsxtSpec, IJsonWrapper
+    public class SddcNsxtSpecJsonWrapper : SddcNsxtSpec, IJsonWrapper, global::System.IEquatable<SddcNsxtSpec>
     {
         /// <summary>
         /// Never reassigned after construction; ToJson, GetJson, Equals and GetHashCode all read

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Wraps raw JSON text for an SddcPhysicalNic; every typed property hides the base one and
     /// throws.
     /// </summary>
-    public class SddcPhysicalNicJsonWrapper : SddcPhysicalNic, IJsonWrapper
+    public class SddcPhysicalNicJsonWrapper : SddcPhysicalNic, IJsonWrapper, global::System.IEquatable<SddcPhysicalNic>
     {
         private readonly string _jsonString;
 

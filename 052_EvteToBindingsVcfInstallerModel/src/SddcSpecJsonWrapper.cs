@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// typed property throws, so code that reads or fills the spec field by field must use SddcSpec
     /// itself, not this wrapper.
     /// </summary>
-    public class SddcSpecJsonWrapper : SddcSpec, IJsonWrapper
+    public class SddcSpecJsonWrapper : SddcSpec, IJsonWrapper, IEquatable<SddcSpec>
     {
         /// <summary>
         /// Each property below throws on get and on set, so any serializer or reflection walk over

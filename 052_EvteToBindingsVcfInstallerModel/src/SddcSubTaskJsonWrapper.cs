@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 /// Stands in for a SddcSubTask whose JSON is already held as text, so it can be passed wherever a
 /// SddcSubTask is expected and its text is sent without being re-serialized.
 /// </summary>
-public class SddcSubTaskJsonWrapper : SddcSubTask, IJsonWrapper {
+public class SddcSubTaskJsonWrapper : SddcSubTask, IJsonWrapper, IEquatable<SddcSubTask> {
    private readonly string _jsonString;
    /// <summary>
    /// The text is stored as given and never parsed, so it is not checked here to be valid JSON.

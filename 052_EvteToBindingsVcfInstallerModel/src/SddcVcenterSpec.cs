@@ -554,7 +554,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// A wrapper class with all the properties of a Json object. This class allows the consumers to pass in a json string as an input parameter
     /// </summary>
-    public class SddcVcenterSpecJsonWrapper : SddcVcenterSpec, IJsonWrapper {
+    public class SddcVcenterSpecJsonWrapper : SddcVcenterSpec, IJsonWrapper, IEquatable<SddcVcenterSpec> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// to use with the EvteTo.Binding.OpenApi.Serialization.SerializationHelper
     /// JsonConverter
     /// </summary>
-    public class SddcVspClusterSpecJsonWrapper : SddcVspClusterSpec, IJsonWrapper
+    public class SddcVspClusterSpecJsonWrapper : SddcVspClusterSpec, IJsonWrapper, IEquatable<SddcVspClusterSpec>
     {
         /// <summary>
         /// The exact input text, returned unchanged by ToJson. The base class fields all stay

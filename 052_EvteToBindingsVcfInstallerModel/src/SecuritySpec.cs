@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// A container class that carries the Json as a string. This class is used to implement Lazy&lt;T&gt; behavior by other classes
     /// </summary>
-    public class SecuritySpecJsonWrapper : SecuritySpec, IJsonWrapper
+    public class SecuritySpecJsonWrapper : SecuritySpec, IJsonWrapper, IEquatable<SecuritySpec>
     {
         /// <summary>
         /// Serves as both the JSON output and the sole basis for equality and hashing.

@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// A container class that carries the Json as a string. This class is used to implement Lazy&lt;T&gt; behavior by other classes
     /// </summary>
-    public class SkuBomDetailsJsonWrapper : SkuBomDetails, IJsonWrapper
+    public class SkuBomDetailsJsonWrapper : SkuBomDetails, IJsonWrapper, IEquatable<SkuBomDetails>
     {
         /// <summary>
         /// The raw JSON given to the constructor; it is never checked or parsed.

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// A container class that carries the Json as a string. This class is used to implement Lazy&lt;T&gt; behavior by other classes
     /// </summary>
-    public class SkuSpecificPatchBundlesJsonWrapper : SkuSpecificPatchBundles, IJsonWrapper
+    public class SkuSpecificPatchBundlesJsonWrapper : SkuSpecificPatchBundles, IJsonWrapper, IEquatable<SkuSpecificPatchBundles>
     {
         /// <summary>
         /// The text used for ToJson, GetJson, Equals and GetHashCode.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// SkuSpecificPatchBundlesJsonWrapper is wrapper for SkuSpecificPatchBundles to wrap Json string.
     /// </summary>
-    public class SkuSpecificPatchBundlesJsonWrapper : SkuSpecificPatchBundles, IJsonWrapper {
+    public class SkuSpecificPatchBundlesJsonWrapper : SkuSpecificPatchBundles, IJsonWrapper, IEquatable<SkuSpecificPatchBundles> {
         /// <summary>
         /// The raw JSON is the whole state of this wrapper, and ToJson, equality and hashing all
         /// read it.

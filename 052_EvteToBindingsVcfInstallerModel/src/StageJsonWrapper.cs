@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
     /// StageJsonWrapper is wrapper for Stage to wrap Json string.
     /// </summary>
-    public class StageJsonWrapper : Stage, IJsonWrapper {
+    public class StageJsonWrapper : Stage, IJsonWrapper, IEquatable<Stage> {
         /// <summary>
         /// The raw JSON is the whole state of this wrapper, and ToJson, equality and hashing all
         /// read it.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper object for SubTask
     /// </summary>
-    public class SubTaskJsonWrapper : SubTask, IJsonWrapper
+    public class SubTaskJsonWrapper : SubTask, IJsonWrapper, IEquatable<SubTask>
     {
         /// <summary>
         /// Wrapped Json string

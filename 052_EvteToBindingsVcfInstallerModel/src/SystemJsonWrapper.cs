@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper object for System
     /// </summary>
-    public class SystemJsonWrapper : System, IJsonWrapper
+    public class SystemJsonWrapper : System, IJsonWrapper, IEquatable<System>
     {
         /// <summary>
         /// Wrapped Json string

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper object for SystemUpdateSpec
     /// </summary>
-    public class SystemUpdateSpecJsonWrapper : SystemUpdateSpec, IJsonWrapper
+    public class SystemUpdateSpecJsonWrapper : SystemUpdateSpec, IJsonWrapper, IEquatable<SystemUpdateSpec>
     {
         /// <summary>
         /// Wrapped Json string

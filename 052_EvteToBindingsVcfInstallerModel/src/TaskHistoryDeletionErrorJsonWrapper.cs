@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a TaskHistoryDeletionError by carrying raw JSON text; every modeled property
     /// is hidden and throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class TaskHistoryDeletionErrorJsonWrapper : TaskHistoryDeletionError, IJsonWrapper
+    public class TaskHistoryDeletionErrorJsonWrapper : TaskHistoryDeletionError, IJsonWrapper, IEquatable<TaskHistoryDeletionError>
     {
         private readonly string _jsonString;
 

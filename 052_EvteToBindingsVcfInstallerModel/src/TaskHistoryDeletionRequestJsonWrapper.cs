@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a TaskHistoryDeletionRequest by carrying raw JSON text; the TaskIds property
     /// is hidden and throws, so use ToJson or GetJson.
     /// </summary>
-    public class TaskHistoryDeletionRequestJsonWrapper : TaskHistoryDeletionRequest, IJsonWrapper
+    public class TaskHistoryDeletionRequestJsonWrapper : TaskHistoryDeletionRequest, IJsonWrapper, IEquatable<TaskHistoryDeletionRequest>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a TaskHistoryDeletionResult by carrying raw JSON text; Successful and Failed
     /// are hidden and throw, so use ToJson or GetJson.
     /// </summary>
-    public class TaskHistoryDeletionResultJsonWrapper : TaskHistoryDeletionResult, IJsonWrapper
+    public class TaskHistoryDeletionResultJsonWrapper : TaskHistoryDeletionResult, IJsonWrapper, IEquatable<TaskHistoryDeletionResult>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    public class TeamingSpecJsonWrapper : TeamingSpec, IJsonWrapper
+    public class TeamingSpecJsonWrapper : TeamingSpec, IJsonWrapper, IEquatable<TeamingSpec>
     {
 
         private readonly string _jsonString;

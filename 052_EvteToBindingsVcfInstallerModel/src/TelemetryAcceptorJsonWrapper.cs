@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    public class TelemetryAcceptorJsonWrapper : TelemetryAcceptor, IJsonWrapper
+    public class TelemetryAcceptorJsonWrapper : TelemetryAcceptor, IJsonWrapper, IEquatable<TelemetryAcceptor>
     {
 
         private readonly string _jsonString;

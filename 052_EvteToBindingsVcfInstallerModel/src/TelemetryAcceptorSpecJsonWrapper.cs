@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a TelemetryAcceptorSpec whose JSON text is already known. The text is passed
     /// through as given and never parsed or checked.
     /// </summary>
-    public class TelemetryAcceptorSpecJsonWrapper : TelemetryAcceptorSpec, IJsonWrapper
+    public class TelemetryAcceptorSpecJsonWrapper : TelemetryAcceptorSpec, IJsonWrapper, IEquatable<TelemetryAcceptorSpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries ready-made token request JSON unchanged. ToJson returns the stored text, so none of
     /// the base-class property rules apply.
     /// </summary>
-    public class TokenCreationSpecJsonWrapper : TokenCreationSpec, IJsonWrapper
+    public class TokenCreationSpecJsonWrapper : TokenCreationSpec, IJsonWrapper, IEquatable<TokenCreationSpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries a token pair's JSON text unchanged. The typed properties are never filled, and the
     /// text is not validated.
     /// </summary>
-    public class TokenPairJsonWrapper : TokenPair, IJsonWrapper
+    public class TokenPairJsonWrapper : TokenPair, IJsonWrapper, IEquatable<TokenPair>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// JsonWrapper for the TransportZone. The only reason this is required is so that the generated code which does ApiClient ().DeserializeByContentType<TransportZone>() will work.
     /// </summary>
-    public class TransportZoneJsonWrapper : TransportZone, IJsonWrapper
+    public class TransportZoneJsonWrapper : TransportZone, IJsonWrapper, IEquatable<TransportZone>
     {
         /// <summary>
         /// JSON text that is kept exactly as given. It is never parsed or checked, and it may be

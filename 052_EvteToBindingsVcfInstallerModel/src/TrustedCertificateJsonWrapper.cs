@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// JsonWrapper for the TrustedCertificate. The only reason this is required is so that the generated code which does ApiClient ().DeserializeByContentType<TrustedCertificate>() will work.
     /// </summary>
-    public class TrustedCertificateJsonWrapper : TrustedCertificate, IJsonWrapper
+    public class TrustedCertificateJsonWrapper : TrustedCertificate, IJsonWrapper, IEquatable<TrustedCertificate>
     {
         /// <summary>
         /// JSON text held exactly as supplied, with no parsing or validation.

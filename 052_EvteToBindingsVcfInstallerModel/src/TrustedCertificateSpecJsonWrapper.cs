@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// TrustedCertificate
     /// </summary>
-    public class TrustedCertificateSpecJsonWrapper : TrustedCertificateSpec, IJsonWrapper
+    public class TrustedCertificateSpecJsonWrapper : TrustedCertificateSpec, IJsonWrapper, IEquatable<TrustedCertificateSpec>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

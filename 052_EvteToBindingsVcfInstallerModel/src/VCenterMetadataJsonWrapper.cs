@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a VCenterMetadata whose content exists only as a JSON string. Only ToJson,
     /// GetJson, Equals and GetHashCode are meaningful on it.
     /// </summary>
-    public class VCenterMetadataJsonWrapper : VCenterMetadata, IJsonWrapper
+    public class VCenterMetadataJsonWrapper : VCenterMetadata, IJsonWrapper, IEquatable<VCenterMetadata>
     {
         /// <summary>
         /// This is the only state the wrapper uses. The base lists and extension data are never

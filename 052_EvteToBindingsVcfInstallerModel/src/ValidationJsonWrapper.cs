@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Wraps raw Validation JSON. Since the base class never serializes its typed fields, this is a
     /// way to send the full text as given.
     /// </summary>
-    public class ValidationJsonWrapper : Validation, IJsonWrapper
+    public class ValidationJsonWrapper : Validation, IJsonWrapper, IEquatable<Validation>
     {
         private readonly string _jsonString;
 

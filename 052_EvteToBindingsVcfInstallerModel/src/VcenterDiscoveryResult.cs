@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// This class only exposes function <code>ToJson()</code> for retrieving the
     /// underlying JSON string. All other properties will throw <see cref="NotSupportedException"/>.
     /// </summary>
-    public class VcenterDiscoveryResultJsonWrapper : VcenterDiscoveryResult, IJsonWrapper {
+    public class VcenterDiscoveryResultJsonWrapper : VcenterDiscoveryResult, IJsonWrapper, IEquatable<VcenterDiscoveryResult> {
         /// <summary>
         /// The raw JSON is stored untouched and never parsed.
         /// </summary>

@@ -389,7 +389,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper to represent the Json string
     /// </summary>
-    public class VcenterDiscoverySpecJsonWrapper : VcenterDiscoverySpec, IJsonWrapper
+    public class VcenterDiscoverySpecJsonWrapper : VcenterDiscoverySpec, IJsonWrapper, global::System.IEquatable<VcenterDiscoverySpec>
     {
         /// <summary>
         /// Stored as given.

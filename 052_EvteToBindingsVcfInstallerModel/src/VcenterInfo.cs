@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper to represent the Json string
     /// </summary>
-    public class VcenterInfoJsonWrapper : VcenterInfo, IJsonWrapper
+    public class VcenterInfoJsonWrapper : VcenterInfo, IJsonWrapper, global::System.IEquatable<VcenterInfo>
     {
         private readonly string _jsonString;
 

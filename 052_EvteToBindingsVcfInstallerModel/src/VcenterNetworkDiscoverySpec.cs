@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     ///  Wrapper to wrap the Json string for use in the Json will be used for future requests.
     /// </summary>
-    public class VcenterNetworkDiscoverySpecJsonWrapper : VcenterNetworkDiscoverySpec, IJsonWrapper
+    public class VcenterNetworkDiscoverySpecJsonWrapper : VcenterNetworkDiscoverySpec, IJsonWrapper, IEquatable<VcenterNetworkDiscoverySpec>
     {
         /// <summary>
         /// The Json string

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Class used as a wapper around json string
     /// </summary>
-    public class VcenterNsxInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcenterNsxInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNsxInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcenterNsxInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.VcenterNsxInfo>
     {
         /// <summary>
         /// Holds the JSON text exactly as passed in; ToJson, GetJson, Equals and GetHashCode all

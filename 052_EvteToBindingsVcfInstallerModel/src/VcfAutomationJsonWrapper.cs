@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Class used as a wapper around json string
     /// </summary>
-    public class VcfAutomationJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcfAutomation, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcfAutomationJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcfAutomation, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.VcfAutomation>
     {
         /// <summary>
         /// The raw JSON text that every override below uses instead of the base fields.

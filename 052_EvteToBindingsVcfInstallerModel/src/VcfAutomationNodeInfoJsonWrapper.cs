@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Class used as a wapper around json string
     /// </summary>
-    public class VcfAutomationNodeInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationNodeInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcfAutomationNodeInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationNodeInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationNodeInfo>
     {
         /// <summary>
         /// Raw JSON held in place of parsed fields; it is never validated or parsed.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 /// Stands in for a spec by carrying raw JSON text as given; it never parses it, so the inherited
 /// fields stay unset.
 /// </summary>
-public class VcfManagementComponentsInfrastructureSpecJsonWrapper : VcfManagementComponentsInfrastructureSpec, IJsonWrapper {
+public class VcfManagementComponentsInfrastructureSpecJsonWrapper : VcfManagementComponentsInfrastructureSpec, IJsonWrapper, IEquatable<VcfManagementComponentsInfrastructureSpec> {
 
     private readonly string _jsonString;
 

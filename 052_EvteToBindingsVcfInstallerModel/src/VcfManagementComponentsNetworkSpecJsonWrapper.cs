@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 /// Wraps raw JSON text for a network spec; the stored text is what gets serialized, and the typed
 /// properties are unusable.
 /// </summary>
-public class VcfManagementComponentsNetworkSpecJsonWrapper : VcfManagementComponentsNetworkSpec, IJsonWrapper {
+public class VcfManagementComponentsNetworkSpecJsonWrapper : VcfManagementComponentsNetworkSpec, IJsonWrapper, IEquatable<VcfManagementComponentsNetworkSpec> {
 
     private readonly string _jsonString;
 

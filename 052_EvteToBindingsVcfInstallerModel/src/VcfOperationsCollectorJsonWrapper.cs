@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	/// It is used to avoid complex object creation and parsing in case the JSON is
 	/// ready by user and provided as string to the methods
 	/// </summary>
-	public class VcfOperationsCollectorJsonWrapper : VcfOperationsCollector, IJsonWrapper
+	public class VcfOperationsCollectorJsonWrapper : VcfOperationsCollector, IJsonWrapper, IEquatable<VcfOperationsCollector>
 	{
 		/// <summary>
 		/// Holds the caller's collector JSON verbatim. No field of the base class is ever

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
    // <summary>
     /// Model class for VcfOperationsCollectorSpec
     /// </summary>
-    public class VcfOperationsCollectorSpecJsonWrapper : VcfOperationsCollectorSpec, IJsonWrapper {
+    public class VcfOperationsCollectorSpecJsonWrapper : VcfOperationsCollectorSpec, IJsonWrapper, IEquatable<VcfOperationsCollectorSpec> {
         /// <summary>
         /// Holds the JSON text exactly as passed to the constructor. It is never parsed or
         /// re-serialized, so the payload goes out unchanged. Null is not rejected here, but

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
    // <summary>
     /// Model class for VcfOperationsDiscoveryResult
     /// </summary>
-    public class VcfOperationsDiscoveryResultJsonWrapper : VcfOperationsDiscoveryResult, IJsonWrapper {
+    public class VcfOperationsDiscoveryResultJsonWrapper : VcfOperationsDiscoveryResult, IJsonWrapper, IEquatable<VcfOperationsDiscoveryResult> {
         /// <summary>
         /// Holds the discovery result exactly as received, unparsed. ToJson, Equals and GetHashCode
         /// all work from this text alone.

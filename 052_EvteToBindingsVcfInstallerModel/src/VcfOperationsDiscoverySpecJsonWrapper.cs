@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wrapper class to represent Json string as VcfOperationsDiscoverySpec
     /// </summary>
-    public class VcfOperationsDiscoverySpecJsonWrapper: global::EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsDiscoverySpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcfOperationsDiscoverySpecJsonWrapper: global::EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsDiscoverySpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsDiscoverySpec>
     {
         // Holds the JSON string
         private readonly string _jsonString;

@@ -13,7 +13,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
 /// <summary>
 /// Wrapper class to represent Json string as VcfOperationsFleetManagement
 /// </summary>
-    public class VcfOperationsFleetManagementJsonWrapper: global::EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsFleetManagement, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcfOperationsFleetManagementJsonWrapper: global::EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsFleetManagement, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<global::EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsFleetManagement>
     {
     /// <summary>
     /// Holds the JSON string

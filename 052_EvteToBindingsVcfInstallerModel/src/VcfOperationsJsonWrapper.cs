@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	/// It is used to avoid complex object creation and parsing in case the JSON is
 	/// ready by user and provided as string to the methods
 	/// </summary>
-	public class VcfOperationsJsonWrapper : VcfOperations, IJsonWrapper
+	public class VcfOperationsJsonWrapper : VcfOperations, IJsonWrapper, IEquatable<VcfOperations>
 	{
 		/// <summary>
 		/// Holds the caller's JSON text exactly as given. ToJson, GetJson, Equals and GetHashCode

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Json Wrapper object for VcfOperationsLogs.
     /// </summary>
     /// <seealso cref="EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsLogs" />
-    public class VcfOperationsLogsJsonWrapper : VcfOperationsLogs, IJsonWrapper
+    public class VcfOperationsLogsJsonWrapper : VcfOperationsLogs, IJsonWrapper, IEquatable<VcfOperationsLogs>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given and is never parsed, so ToJson, equality and

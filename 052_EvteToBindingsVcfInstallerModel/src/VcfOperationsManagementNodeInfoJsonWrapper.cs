@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Json Wrapper object for VcfOperationsManagementNodeInfo.
     /// </summary>
     /// <seealso cref="EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsManagementNodeInfo" />
-    public class VcfOperationsManagementNodeInfoJsonWrapper : VcfOperationsManagementNodeInfo, IJsonWrapper
+    public class VcfOperationsManagementNodeInfoJsonWrapper : VcfOperationsManagementNodeInfo, IJsonWrapper, IEquatable<VcfOperationsManagementNodeInfo>
     {
         /// <summary>
         /// The raw JSON is kept unparsed, and all comparison and output go through this string.

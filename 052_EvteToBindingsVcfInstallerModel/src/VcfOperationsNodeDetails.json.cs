@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries raw JSON text unchanged; serializing returns the text as given rather than
     /// rebuilding it from properties.
     /// </summary>
-    public class VcfOperationsNodeDetailsJsonWrapper : VcfOperationsNodeDetails, IJsonWrapper
+    public class VcfOperationsNodeDetailsJsonWrapper : VcfOperationsNodeDetails, IJsonWrapper, IEquatable<VcfOperationsNodeDetails>
     {
         private readonly string  _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// <summary>
     /// Wraps raw JSON text for sending as given; the typed properties are not used.
     /// </summary>
-    public class VcfOperationsNodeInfoJsonWrapper : VcfOperationsNodeInfo, IJsonWrapper
+    public class VcfOperationsNodeInfoJsonWrapper : VcfOperationsNodeInfo, IJsonWrapper, IEquatable<VcfOperationsNodeInfo>
     {
         private readonly string  _jsonString;
 

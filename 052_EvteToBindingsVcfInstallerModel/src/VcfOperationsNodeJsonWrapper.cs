@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Json Wrapper object for VcfOperationsNode.
     /// </summary>
     /// <seealso cref="EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsNode" />
-    public class VcfOperationsNodeJsonWrapper : VcfOperationsNode, IJsonWrapper
+    public class VcfOperationsNodeJsonWrapper : VcfOperationsNode, IJsonWrapper, IEquatable<VcfOperationsNode>
     {
         /// <summary>
         /// The raw JSON is kept unparsed, and output, equality and hashing all use this text.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
      * The content of the object will be represented in Json string.
      * </summary>
      */
-    public class VcfOperationsProductInfoJsonWrapper : VcfOperationsProductInfo, IJsonWrapper
+    public class VcfOperationsProductInfoJsonWrapper : VcfOperationsProductInfo, IJsonWrapper, global::System.IEquatable<VcfOperationsProductInfo>
     {
         /**
          * <summary>

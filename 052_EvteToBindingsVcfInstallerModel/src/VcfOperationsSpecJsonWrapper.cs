@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
      * The content of the object will be represented in Json string.
      * </summary>
      */
-    public class VcfOperationsSpecJsonWrapper : VcfOperationsSpec, IJsonWrapper
+    public class VcfOperationsSpecJsonWrapper : VcfOperationsSpec, IJsonWrapper, IEquatable<VcfOperationsSpec>
     {
         /**
          * <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// Wrapper which is not spec compliant
     /// </summary>
 
-    public class VcfServiceJsonWrapper : VcfService, IJsonWrapper {
+    public class VcfServiceJsonWrapper : VcfService, IJsonWrapper, global::System.IEquatable<VcfService> {
         private readonly string _jsonString;
         public VcfServiceJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// Wrapper which is not spec compliant
     /// </summary>
 
-    public class VidbJsonWrapper : Vidb, IJsonWrapper {
+    public class VidbJsonWrapper : Vidb, IJsonWrapper, global::System.IEquatable<Vidb> {
         private readonly string _jsonString;
         public VidbJsonWrapper(string jsonString) {
             _jsonString = jsonString;

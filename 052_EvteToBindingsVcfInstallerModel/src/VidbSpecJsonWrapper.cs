@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// Wrapper which is not spec compliant
     /// </summary>
 
-    public class VidbSpecJsonWrapper : VidbSpec, IJsonWrapper {
+    public class VidbSpecJsonWrapper : VidbSpec, IJsonWrapper, global::System.IEquatable<VidbSpec> {
         private readonly string _jsonString;
         public VidbSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <summary>
         /// Json Wrapper class used to bypass serialization of this json property
         /// </summary>
-        public class VmnicToUplinkJsonWrapper : VmnicToUplink, JsonWrapper
+        public class VmnicToUplinkJsonWrapper : VmnicToUplink, JsonWrapper, IEquatable<VmnicToUplink>
         {
             /// <summary>
             /// This holds the JSON text exactly as supplied. It is never parsed here.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Holds a prebuilt JSON string in place of typed fields, so the text is passed through exactly
     /// as given. The hiding properties below throw on any access.
     /// </summary>
-    public class VpcSpecJsonWrapper : VpcSpec, IJsonWrapper
+    public class VpcSpecJsonWrapper : VpcSpec, IJsonWrapper, IEquatable<VpcSpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries raw JSON text for the disk options. It can be assigned to VsanSpec.EsaConfig, and
     /// ToJson then returns the text unchanged.
     /// </summary>
-    public class VsanEsaConfigJsonWrapper : VsanEsaConfig, IJsonWrapper
+    public class VsanEsaConfigJsonWrapper : VsanEsaConfig, IJsonWrapper, IEquatable<VsanEsaConfig>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Carries a vSAN spec as ready JSON text; ToJson, GetJson, Equals and GetHashCode all use this
     /// text and not the typed members.
     /// </summary>
-    public class VsanSpecJsonWrapper : VsanSpec, IJsonWrapper
+    public class VsanSpecJsonWrapper : VsanSpec, IJsonWrapper, IEquatable<VsanSpec>
     {
         private readonly string _jsonString;
 

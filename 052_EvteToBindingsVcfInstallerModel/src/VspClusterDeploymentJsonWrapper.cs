@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Stands in for a deployment whose JSON text is already known; the text is passed on as is
     /// instead of being built from typed fields.
     /// </summary>
-    public class VspClusterDeploymentJsonWrapper : VspClusterDeployment, IJsonWrapper
+    public class VspClusterDeploymentJsonWrapper : VspClusterDeployment, IJsonWrapper, IEquatable<VspClusterDeployment>
     {
         private readonly string _jsonString;
 

@@ -328,7 +328,7 @@ public bool ShouldSerializeMilestones() {
 /// <summary>
 /// SddcTaskJsonWrapper
 /// </summary>
-public class SddcTaskJsonWrapper : SddcTask, IJsonWrapper {
+public class SddcTaskJsonWrapper : SddcTask, IJsonWrapper, IEquatable<SddcTask> {
    /// <summary>
    /// Holds the JSON text that ToJson and GetJson return verbatim. Every typed property is hidden
    /// and throws when reached through this type.
