@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// </summary>
     public class DataMetricJsonWrapper : DataMetric, IJsonWrapper, IEquatable<DataMetric> {
         readonly string _jsonString;
-        public override UnitEnum? Unit { 
+        public new UnitEnum? Unit { 
             get { throw new NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway");} 
             set { throw new NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

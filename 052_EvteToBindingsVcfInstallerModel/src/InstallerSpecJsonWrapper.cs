@@ -28,11 +28,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// Type is virtual, so this override throws even when reached through an InstallerSpec
-        /// reference.
-        /// </summary>
-        public override TypeEnum? 
+        public new TypeEnum? 
         Type {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -103,11 +103,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// Proxy configuration details.
         /// </summary>
         /// <value>Proxy configuration details.</value>
-        public override TransferProtocolEnum? TransferProtocol
+        public new TransferProtocolEnum? TransferProtocol
         {
-            // TransferProtocol is virtual in the base, so it is overridden here and throws even
-            // when reached through a ProxyConfiguration reference; the other properties use new
-            // and still expose the base values in that case.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -19,11 +19,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides of the base properties throw on both get and set, so any code path that reads
-        /// or writes a field instead of calling ToJson fails at once rather than sending stale
-        /// values.
+        /// These properties throw on both get and set, so any code path that reads or writes a
+        /// field through the wrapper instead of calling ToJson fails at once rather than sending
+        /// stale values.
         /// </summary>
-        public override Nullable<ResourcePoolSpec.TypeEnum> Type {
+        public new Nullable<ResourcePoolSpec.TypeEnum> Type {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             }
         }
 
-        public override Nullable<ResourcePoolSpec.CpuSharesLevelEnum> CpuSharesLevel {
+        public new Nullable<ResourcePoolSpec.CpuSharesLevelEnum> CpuSharesLevel {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             }
         }
 
-        public override Nullable<ResourcePoolSpec.MemorySharesLevelEnum> MemorySharesLevel {
+        public new Nullable<ResourcePoolSpec.MemorySharesLevelEnum> MemorySharesLevel {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

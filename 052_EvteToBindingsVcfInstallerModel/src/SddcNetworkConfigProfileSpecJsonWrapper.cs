@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 		
 		private readonly string _jsonString;
 		
-		/// <summary>
-		/// This override throws, so base members that read StorageType, such as Equals, GetHashCode
-		/// and ToString, throw when called on the base path.
-		/// </summary>
-		public override SddcNetworkConfigProfileSpec.StorageTypeEnum StorageType {
+		public new SddcNetworkConfigProfileSpec.StorageTypeEnum StorageType {
 			get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}
