@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Prints the password in clear text, and prints no extension data.
+            // Prints no extension data.
             var sb = new StringBuilder();
             sb.Append("IsConfigured: ").Append(IsConfigured).Append(", ");
             sb.Append("IsEnabled: ").Append(IsEnabled).Append(", ");
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             sb.Append("Port: ").Append(Port).Append(", ");
             sb.Append("TransferProtocol: ").Append(TransferProtocol).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("IsAuthenticated: ").Append(IsAuthenticated);
             return sb.ToString();
         }

@@ -168,8 +168,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 		{
 			var sb = new StringBuilder();
 			sb.Append("Username: ").Append(Username).Append(", ");
-			// The password is written out in plain text here.
-			sb.Append("Password: ").Append(Password);
+			sb.Append("Password: ").Append(Password == null ? null : "********");
 			return sb.ToString();
 		}
 				

@@ -227,9 +227,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             StringBuilder sb = new StringBuilder();
             sb.Append("Address: ").Append(Address).Append(", ");
             sb.Append("AdminUsername: ").Append(AdminUsername).Append(", ");
-            // The password is written out in clear text, so the result of ToString goes wherever
-            // it is logged.
-            sb.Append("AdminPassword: ").Append(AdminPassword).Append(", ");
+            sb.Append("AdminPassword: ").Append(AdminPassword == null ? null : "********").Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint);
             return sb.ToString();
         }

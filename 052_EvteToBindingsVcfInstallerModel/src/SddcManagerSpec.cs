@@ -348,10 +348,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
             var sb = new global::System.Text.StringBuilder();
-            sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
+            sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
-            sb.Append("SshPassword: ").Append(SshPassword).Append(", ");
-            sb.Append("LocalUserPassword: ").Append(LocalUserPassword).Append(", ");
+            sb.Append("SshPassword: ").Append(SshPassword == null ? null : "********").Append(", ");
+            sb.Append("LocalUserPassword: ").Append(LocalUserPassword == null ? null : "********").Append(", ");
             sb.Append("Version: ").Append(Version).Append(", ");
             sb.Append("UseExistingDeployment: ").Append(UseExistingDeployment).Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint);

@@ -404,9 +404,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 			sb.Append("NsxtManagers: " + this.NsxtManagers + ", ");
 			sb.Append("NsxtManagerSize: " + this.NsxtManagerSize + ", ");
 			sb.Append("VipFqdn: " + this.VipFqdn + ", ");
-			sb.Append("RootNsxtManagerPassword: " + this.RootNsxtManagerPassword + ", ");
-			sb.Append("NsxtAdminPassword: " + this.NsxtAdminPassword + ", ");
-			sb.Append("NsxtAuditPassword: " + this.NsxtAuditPassword + ", ");
+			sb.Append("RootNsxtManagerPassword: " + (this.RootNsxtManagerPassword == null ? null : "********") + ", ");
+			sb.Append("NsxtAdminPassword: " + (this.NsxtAdminPassword == null ? null : "********") + ", ");
+			sb.Append("NsxtAuditPassword: " + (this.NsxtAuditPassword == null ? null : "********") + ", ");
 			sb.Append("TransportVlanId: " + this.TransportVlanId + ", ");
 			sb.Append("IpAddressPoolSpec: " + this.IpAddressPoolSpec + ", ");
 			sb.Append("VpcSpec: " + this.VpcSpec + ", ");

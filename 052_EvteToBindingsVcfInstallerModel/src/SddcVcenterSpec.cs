@@ -481,12 +481,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // the label and an unset flag as an empty string.
             StringBuilder sb = new StringBuilder();
             sb.Append("VcenterHostname: " + VcenterHostname + ", ");
-            sb.Append("RootVcenterPassword: " + RootVcenterPassword + ", ");
+            sb.Append("RootVcenterPassword: " + (RootVcenterPassword == null ? null : "********") + ", ");
             sb.Append("VmSize: " + VmSize + ", ");
             sb.Append("StorageSize: " + StorageSize + ", ");
             sb.Append("SsoDomain: " + SsoDomain + ", ");
             sb.Append("AdminUserSsoUsername: " + AdminUserSsoUsername + ", ");
-            sb.Append("AdminUserSsoPassword: " + AdminUserSsoPassword + ", ");
+            sb.Append("AdminUserSsoPassword: " + (AdminUserSsoPassword == null ? null : "********") + ", ");
             sb.Append("Version: " + Version + ", ");
             sb.Append("UseExistingDeployment: " + UseExistingDeployment.ToString() + ", ");
             sb.Append("SslThumbprint: " + SslThumbprint);

@@ -413,8 +413,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
       // Extension data is left out of the text form.
       var sb = new StringBuilder();
       sb.Append("PlatformFqdn: ").Append(PlatformFqdn).Append(", ");
-      // The password is included in plain text in the output.
-      sb.Append("SystemUserPassword: ").Append(SystemUserPassword).Append(", ");
+      sb.Append("SystemUserPassword: ").Append(SystemUserPassword == null ? null : "********").Append(", ");
       sb.Append("Ipv4Pool: ").Append(Ipv4Pool).Append(", ");
       sb.Append("Ipv6Pool: ").Append(Ipv6Pool).Append(", ");
       sb.Append("Size: ").Append(Size).Append(", ");

@@ -253,9 +253,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             var sb = new StringBuilder();
             
-            // The output includes the password, API key and ID token exactly as they are held.
+            // The output includes the API key and ID token exactly as they are held.
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("ApiKey: ").Append(ApiKey).Append(", ");
             sb.Append("IdToken: ").Append(IdToken);
             return sb.ToString();

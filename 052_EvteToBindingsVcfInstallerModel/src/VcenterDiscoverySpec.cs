@@ -315,8 +315,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             var sb = new StringBuilder();
             sb.Append("Address: ").Append(Address).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password is written as plain text into this string.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint).Append(", ");
             sb.Append("VcfOpsNodesToVerify: ").Append(VcfOpsNodesToVerify);
 
