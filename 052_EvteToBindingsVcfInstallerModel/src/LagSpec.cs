@@ -349,9 +349,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // LacpMode (string) pattern
             Regex regexLacpMode = new Regex(@"(ACTIVE|PASSIVE)", RegexOptions.CultureInvariant);
             // The pattern is unanchored, so any value containing ACTIVE or PASSIVE anywhere
-            // matches, for example "XACTIVEX". Regex.Match throws ArgumentNullException if the
-            // flag is set but the value is null.
-            if (_flagLacpMode && !regexLacpMode.Match(this.LacpMode).Success)
+            // matches, for example "XACTIVEX".
+            if (_flagLacpMode && this.LacpMode != null && !regexLacpMode.Match(this.LacpMode).Success)
             {
                 yield return new ValidationResult("Invalid value for LacpMode, must match a pattern of " + regexLacpMode, new[] { "LacpMode" });
             }
@@ -360,8 +359,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // LoadBalancingMode (string) pattern
             Regex regexLoadBalancingMode = new Regex(@"(SOURCE_MAC|DESTINATION_MAC|SOURCE_AND_DESTINATION_MAC|DESTINATION_IP_AND_VLAN|SOURCE_IP_AND_VLAN|SOURCE_AND_DESTINATION_IP_AND_VLAN|DESTINATION_TCP_UDP_PORT|SOURCE_TCP_UDP_PORT|SOURCE_AND_DESTINATION_TCP_UDP_PORT|DESTINATION_IP_AND_TCP_UDP_PORT|SOURCE_IP_AND_TCP_UDP_PORT|SOURCE_AND_DESTINATION_IP_AND_TCP_UDP_PORT|DESTINATION_IP_AND_TCP_UDP_PORT_AND_VLAN|SOURCE_IP_AND_TCP_UDP_PORT_AND_VLAN|SOURCE_AND_DESTINATION_IP_AND_TCP_UDP_PORT_AND_VLAN|DESTINATION_IP|SOURCE_IP|SOURCE_AND_DESTINATION_IP|VLAN|SOURCE_PORT_ID)", RegexOptions.CultureInvariant);
             // Unanchored like the LacpMode check, so a value containing any listed token as a
-            // substring passes. A set null value throws here.
-            if (_flagLoadBalancingMode && !regexLoadBalancingMode.Match(this.LoadBalancingMode).Success)
+            // substring passes.
+            if (_flagLoadBalancingMode && this.LoadBalancingMode != null && !regexLoadBalancingMode.Match(this.LoadBalancingMode).Success)
             {
                 yield return new ValidationResult("Invalid value for LoadBalancingMode, must match a pattern of " + regexLoadBalancingMode, new[] { "LoadBalancingMode" });
             }
@@ -370,7 +369,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // LacpTimeoutMode (string) pattern
             Regex regexLacpTimeoutMode = new Regex(@"(SLOW|FAST)", RegexOptions.CultureInvariant);
             // Same unanchored matching and null behaviour as the LacpMode check.
-            if (_flagLacpTimeoutMode && !regexLacpTimeoutMode.Match(this.LacpTimeoutMode).Success)
+            if (_flagLacpTimeoutMode && this.LacpTimeoutMode != null && !regexLacpTimeoutMode.Match(this.LacpTimeoutMode).Success)
             {
                 yield return new ValidationResult("Invalid value for LacpTimeoutMode, must match a pattern of " + regexLacpTimeoutMode, new[] { "LacpTimeoutMode" });
             }

@@ -272,9 +272,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 			// The pattern has no anchors, so any string containing one of the three names passes,
 			// for example "XNSX_SEPARATIONY".
 			Regex regexNsxConfigType = new Regex("(NSX_SEPARATION|NO_NSX_SEPARATION|NSX_SEPARATION_VTEP_LESS)", RegexOptions.CultureInvariant);
-			// Setting NsxConfigType to null sets the flag, and Regex.Match then throws on the null
-			// input rather than yielding a result.
-			if (this._flagNsxConfigType && !(regexNsxConfigType.Match(this.NsxConfigType).Success)) {
+			if (this._flagNsxConfigType && this.NsxConfigType != null && !(regexNsxConfigType.Match(this.NsxConfigType).Success)) {
 				yield return new ValidationResult("Invalid value for NsxConfigType, must match a pattern of " + regexNsxConfigType, new [] { "NsxConfigType" });
 			}
 		}

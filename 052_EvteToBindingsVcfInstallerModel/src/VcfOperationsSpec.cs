@@ -532,9 +532,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             Regex regexApplianceSize = new Regex(@"(xsmall|small|medium|large|xlarge)", RegexOptions.CultureInvariant);
             if(_flagApplianceSize)
             {
-                // Regex.Match throws ArgumentNullException when ApplianceSize was explicitly set
-                // to null, because the flag is true but the value is null.
-                if (!regexApplianceSize.Match(ApplianceSize).Success)
+                if (ApplianceSize != null && !regexApplianceSize.Match(ApplianceSize).Success)
                 {
                     yield return new ValidationResult("Invalid value for ApplianceSize, must match a pattern of " + regexApplianceSize, new [] { "ApplianceSize" });
                 }
