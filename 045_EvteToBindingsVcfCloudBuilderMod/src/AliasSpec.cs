@@ -187,7 +187,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
       {
         int hashCode = 41;
         if (this.Aliases != null)
-          hashCode = hashCode * 59 + this.Aliases.GetHashCode();
+          foreach (var item in this.Aliases)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         // No null check is needed: a null bool? hashes to 0.
         hashCode = hashCode * 59 + this.ForceUpdate.GetHashCode();
         if (AdditionalProperties != null)

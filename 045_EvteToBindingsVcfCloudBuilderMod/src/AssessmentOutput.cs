@@ -311,13 +311,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.PhysicalPresentedData != null)
                     result = result * 59 + this.PhysicalPresentedData.GetHashCode();
                 if (this.PresentedArtifactsMap != null)
-                    result = result * 59 + this.PresentedArtifactsMap.GetHashCode();
+                    foreach (var item in this.PresentedArtifactsMap)
+                        result = result * 59 + item.GetHashCode();
                 if (this.ValidationResult != null)
                     result = result * 59 + this.ValidationResult.GetHashCode();
                 // Status is folded in even when null, because a null Nullable<T> hashes to 0.
                 result = result * 59 + this.Status.GetHashCode();
                 if (this.InputValidationErrors != null)
-                    result = result * 59 + this.InputValidationErrors.GetHashCode();
+                    foreach (var item in this.InputValidationErrors)
+                        result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DiscoveryProgress != null)
                     result = result * 59 + this.DiscoveryProgress.GetHashCode();
                 if (this.RelatedAssessmentId != null)

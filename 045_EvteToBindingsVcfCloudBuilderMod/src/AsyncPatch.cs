@@ -186,11 +186,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.ProductVersion != null)
                     hashCode = hashCode * 59 + this.ProductVersion.GetHashCode();
                 if (this.SupportedSkuTypes != null)
-                    hashCode = hashCode * 59 + this.SupportedSkuTypes.GetHashCode();
+                    foreach (var item in this.SupportedSkuTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InputSpecUrl != null)
                     hashCode = hashCode * 59 + this.InputSpecUrl.GetHashCode();
                 if (this.SddcHotPatchInfo != null)
-                    hashCode = hashCode * 59 + this.SddcHotPatchInfo.GetHashCode();
+                    foreach (var item in this.SddcHotPatchInfo)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.EdgeClusterId != null)
                     hashCode = hashCode * 59 + this.EdgeClusterId.GetHashCode();
                 if (this.Avns != null)
-                    hashCode = hashCode * 59 + this.Avns.GetHashCode();
+                    foreach (var item in this.Avns)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -247,10 +247,9 @@ private bool _extensionDataSet = false;
                 if (this.ReleaseTimestamp != null)
                     hashCode = hashCode * 59 + this.ReleaseTimestamp.GetHashCode();
                 
-                // Uses the list's reference hash, so lists with equal contents from separate reads
-                // usually hash differently.
                 if (QuickPatchCompatibleVersions != null)
-                    hashCode = hashCode * 59 + QuickPatchCompatibleVersions.GetHashCode();
+                    foreach (var item in QuickPatchCompatibleVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (AdditionalProperties != null) 
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -159,15 +159,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists add their reference hash, not a content hash, so two instances equal under
-            // SequenceEqual can still hash differently.
             int hashCode = 41;
             if (this.RecalledBundleIds != null)
-                hashCode = (hashCode * 59) + this.RecalledBundleIds.GetHashCode();
+                foreach (var item in this.RecalledBundleIds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.ReplacementBundleStatus != null)
                 hashCode = (hashCode * 59) + this.ReplacementBundleStatus.GetHashCode();
             if (this.ReplacementBundleIds != null)
-                hashCode = (hashCode * 59) + this.ReplacementBundleIds.GetHashCode();
+                foreach (var item in this.ReplacementBundleIds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -176,10 +176,9 @@ using System.Dynamic;
                   int hashCode = 41;
                   if (this.CaType != null)
                     hashCode = hashCode * 59 + this.CaType.GetHashCode();
-                  // This uses the list's own GetHashCode, which is based on reference and not on
-                  // the elements it holds.
                   if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                   return hashCode;

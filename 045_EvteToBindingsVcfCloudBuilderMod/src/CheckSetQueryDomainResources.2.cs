@@ -157,15 +157,16 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Example: with DomainId and Resources set, the hash is (41 * 59 + hash(DomainId)) *
-            // 59 + hash of the list reference.
+            // Example: with DomainId and Resources set, the hash folds in hash(DomainId) and then
+            // each list item in turn.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.DomainId != null)
                     hashCode = hashCode * 59 + this.DomainId.GetHashCode();
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

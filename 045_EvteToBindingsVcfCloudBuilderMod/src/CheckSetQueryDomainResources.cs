@@ -167,9 +167,9 @@ using System.Dynamic;
                   int hashCode = 41;
                   if (this.DomainId != null)
                     hashCode = hashCode * 59 + this.DomainId.GetHashCode();
-                  // The list contributes its reference-based hash, not a hash of its elements.
                   if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                   return hashCode;

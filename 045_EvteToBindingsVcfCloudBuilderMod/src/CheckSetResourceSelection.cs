@@ -253,7 +253,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
                 if (this.CheckSets != null)
-                    hashCode = hashCode * 59 + this.CheckSets.GetHashCode();
+                    foreach (var item in this.CheckSets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

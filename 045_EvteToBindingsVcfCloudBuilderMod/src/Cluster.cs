@@ -590,17 +590,18 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + PrimaryDatastoreName.GetHashCode();
                 if (PrimaryDatastoreType != null)
                     hashCode = hashCode * 59 + PrimaryDatastoreType.GetHashCode();
-                // List members add List.GetHashCode(), which is the reference hash of the list
-                // object, not a hash of its elements.
                 if (Hosts != null)
-                    hashCode = hashCode * 59 + Hosts.GetHashCode();
+                    foreach (var item in Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + IsStretched.GetHashCode();
                 hashCode = hashCode * 59 + IsDefault.GetHashCode();
                 hashCode = hashCode * 59 + FailuresToTolerate.GetHashCode();
                 if (VdsSpecs != null)
-                    hashCode = hashCode * 59 + VdsSpecs.GetHashCode();
+                    foreach (var item in VdsSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Tags != null)
-                    hashCode = hashCode * 59 + Tags.GetHashCode();
+                    foreach (var item in Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + IsImageBased.GetHashCode();
                 if (Capacity != null)
                     hashCode = hashCode * 59 + Capacity.GetHashCode();

@@ -116,14 +116,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Null members are skipped rather than mixed in as zero; Arguments and
-				// AdditionalProperties add reference hashes, so equal content from separate
-				// instances usually hashes differently.
+				// Null members are skipped rather than mixed in as zero; AdditionalProperties adds a reference
+				// hash, so equal content from separate instances usually hashes differently.
 				int hashCode = 41;
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
 				if (this.Arguments != null)
-					hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+					foreach (var item in this.Arguments)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
 				if (this.AdditionalProperties != null)

@@ -112,9 +112,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             int hashCode = 41;
             if (IpAddressPoolsSpec != null)
-                hashCode = hashCode * 59 + IpAddressPoolsSpec.GetHashCode();
+                foreach (var item in IpAddressPoolsSpec)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (UplinkProfiles != null)
-                hashCode = hashCode * 59 + UplinkProfiles.GetHashCode();
+                foreach (var item in UplinkProfiles)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

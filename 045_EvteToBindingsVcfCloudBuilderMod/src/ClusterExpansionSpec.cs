@@ -421,11 +421,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 // Reference-type properties are skipped when null, so they do not advance the
                 // multiplier.
                 if (this.HostSpecs != null)
-                    hashCode = hashCode * 59 + this.HostSpecs.GetHashCode();
+                    foreach (var item in this.HostSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NetworkSpec != null)
                     hashCode = hashCode * 59 + this.NetworkSpec.GetHashCode();
                 if (this.VsanNetworkSpecs != null)
-                    hashCode = hashCode * 59 + this.VsanNetworkSpecs.GetHashCode();
+                    foreach (var item in this.VsanNetworkSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WitnessSpec != null)
                     hashCode = hashCode * 59 + this.WitnessSpec.GetHashCode();
                 // Nullable<bool>.GetHashCode returns 0 when there is no value, so these lines need

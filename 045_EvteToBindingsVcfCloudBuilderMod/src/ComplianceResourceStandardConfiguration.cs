@@ -200,9 +200,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 				}
 				if (this.StandardConfigurationDetails != null)
 				{
-				 	// List and ExpandoObject hash by reference, so two instances that are Equal by
-				 	// sequence can still hash differently.
-				 	hashCode = (hashCode * 59) + this.StandardConfigurationDetails.GetHashCode();
+				 	// ExpandoObject hashes by reference, so two instances that are Equal by sequence can still
+				 	// hash differently.
+				 	foreach (var item in this.StandardConfigurationDetails)
+				 		hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null)
 				{

@@ -171,9 +171,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.ClusterSpecs != null)
                 {
-                    // Uses the list reference's hash rather than its contents, so equal objects
-                    // holding different but equal lists can hash differently.
-                    hashCode = (hashCode * 59) + this.ClusterSpecs.GetHashCode();
+                    foreach (var item in this.ClusterSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 hashCode = (hashCode * 59) + this.SkipFailedHosts.GetHashCode();

@@ -135,9 +135,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.ReconciliationForResources != null)
                 {
-                    // Hashes the list reference, not its elements, so equal instances can produce
-                    // different hash codes.
-                    hashCode = (hashCode * 59) + this.ReconciliationForResources.GetHashCode();
+                    foreach (var item in this.ReconciliationForResources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -180,9 +180,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (Status != null)
                 hashCode = hashCode * 59 + Status.GetHashCode();
             if (SubTasks != null)
-                hashCode = hashCode * 59 + SubTasks.GetHashCode();
+                foreach (var item in SubTasks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (Errors != null)
-                hashCode = hashCode * 59 + Errors.GetHashCode();
+                foreach (var item in Errors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (IsAutoRotate != null)
                 hashCode = hashCode * 59 + IsAutoRotate.GetHashCode();
             if (AdditionalProperties != null)

@@ -142,7 +142,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.CsrGenerationSpec != null)
                     hashCode = hashCode * 59 + this.CsrGenerationSpec.GetHashCode();
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -171,11 +171,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (VsanDatastoreSpec != null)
                 hashCode = hashCode * 59 + VsanDatastoreSpec.GetHashCode();
             if (NfsDatastoreSpecs != null)
-                hashCode = hashCode * 59 + NfsDatastoreSpecs.GetHashCode();
+                foreach (var item in NfsDatastoreSpecs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (VmfsDatastoreSpec != null)
                 hashCode = hashCode * 59 + VmfsDatastoreSpec.GetHashCode();
             if (VvolDatastoreSpecs != null)
-                hashCode = hashCode * 59 + VvolDatastoreSpecs.GetHashCode();
+                foreach (var item in VvolDatastoreSpecs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (VsanRemoteDatastoreClusterSpec != null)
                 hashCode = hashCode * 59 + VsanRemoteDatastoreClusterSpec.GetHashCode();
             if (AdditionalProperties != null)

@@ -263,7 +263,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = (hashCode * 59) + this.SecondaryNameserver.GetHashCode();
                 }
                 if (this.Nameservers != null) {
-                    hashCode = (hashCode * 59) + this.Nameservers.GetHashCode();
+                    foreach (var item in this.Nameservers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

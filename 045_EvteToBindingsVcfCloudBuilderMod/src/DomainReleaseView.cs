@@ -243,10 +243,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.TargetVxRailVersion.GetHashCode();
                 if (this.TargetSddcManagerVersion != null)
                     hashCode = hashCode * 59 + this.TargetSddcManagerVersion.GetHashCode();
-                // List<T> does not override GetHashCode, so two lists with equal elements give
-                // different hashes even though Equals treats them as equal.
                 if (this.Patches != null)
-                    hashCode = hashCode * 59 + this.Patches.GetHashCode();
+                    foreach (var item in this.Patches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable bool with no value hashes to 0, so null is folded in without a check.
                 hashCode = hashCode * 59 + this.IsCustomizedBom.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -162,10 +162,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = (hashCode * 59) + DomainName.GetHashCode();
                 }
                 if (ClusterNames != null) {
-                    // Uses the list's reference hash, not its contents, and the ExpandoObject's as
-                    // well. Equal objects whose lists are separate instances can therefore hash
-                    // differently.
-                    hashCode = (hashCode * 59) + ClusterNames.GetHashCode();
+                    // Uses the ExpandoObject's reference hash.
+                    foreach (var item in ClusterNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -303,14 +303,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.DvsName != null)
                     hashCode = hashCode * 59 + this.DvsName.GetHashCode();
-                // List hash codes are per instance, so lists equal by SequenceEqual usually hash
-                // differently and equal objects can land in different hash buckets.
                 if (this.Vmnics != null)
-                    hashCode = hashCode * 59 + this.Vmnics.GetHashCode();
+                    foreach (var item in this.Vmnics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NiocSpecs != null)
-                    hashCode = hashCode * 59 + this.NiocSpecs.GetHashCode();
+                    foreach (var item in this.NiocSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Mtu and IsUsedByNsxt are hashed even when null, since a null nullable hashes
                     // to 0.
                     hashCode = hashCode * 59 + this.Mtu.GetHashCode();
@@ -318,9 +319,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.NsxtSwitchConfig != null)
                     hashCode = hashCode * 59 + this.NsxtSwitchConfig.GetHashCode();
                 if (this.VmnicsToUplinks != null)
-                    hashCode = hashCode * 59 + this.VmnicsToUplinks.GetHashCode();
+                    foreach (var item in this.VmnicsToUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxTeamings != null)
-                    hashCode = hashCode * 59 + this.NsxTeamings.GetHashCode();
+                    foreach (var item in this.NsxTeamings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -395,14 +395,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     // No null check is needed here. A nullable bool with no value hashes to 0 and
                     // still advances the hash by the factor 59.
                     hashCode = hashCode * 59 + this.SkipTepRoutabilityCheck.GetHashCode();
-                // The lists contribute their reference hash, not their contents. Lists with equal
-                // items but different instances give different hashes.
                 if (this.EdgeNodeSpecs != null)
-                    hashCode = hashCode * 59 + this.EdgeNodeSpecs.GetHashCode();
+                    foreach (var item in this.EdgeNodeSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NewIpAddressPoolSpecs != null)
-                    hashCode = hashCode * 59 + this.NewIpAddressPoolSpecs.GetHashCode();
+                    foreach (var item in this.NewIpAddressPoolSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalTier1Names != null)
-                    hashCode = hashCode * 59 + this.AdditionalTier1Names.GetHashCode();
+                    foreach (var item in this.AdditionalTier1Names)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Tier1Unhosted.GetHashCode();
                 // Reading AdditionalProperties here can trigger its lazy conversion and caching.
                 if (this.AdditionalProperties != null)

@@ -126,10 +126,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the dictionary's reference hash, not its contents, so two instances that
-                // Equals accepts can still have different hash codes.
                 if (this.Packages != null)
-                    hashCode = hashCode * 59 + this.Packages.GetHashCode();
+                    foreach (var item in this.Packages)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

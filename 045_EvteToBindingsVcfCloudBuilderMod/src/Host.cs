@@ -853,7 +853,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.IsPrimary.GetHashCode();
                     hashCode = hashCode * 59 + this.IsVsanEsaEligible.GetHashCode();
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Cpu != null)
                     hashCode = hashCode * 59 + this.Cpu.GetHashCode();
                 if (this.Memory != null)
@@ -861,11 +862,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Storage != null)
                     hashCode = hashCode * 59 + this.Storage.GetHashCode();
                 if (this.PhysicalNics != null)
-                    hashCode = hashCode * 59 + this.PhysicalNics.GetHashCode();
+                    foreach (var item in this.PhysicalNics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostNetworks != null)
-                    hashCode = hashCode * 59 + this.HostNetworks.GetHashCode();
+                    foreach (var item in this.HostNetworks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
                 if (this.Networkpool != null)
@@ -882,7 +886,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.SoftwareInfo != null)
                     hashCode = hashCode * 59 + this.SoftwareInfo.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConfigurationStatus != null)
                     hashCode = hashCode * 59 + this.ConfigurationStatus.GetHashCode();
                 if (this.DatastoreType != null)

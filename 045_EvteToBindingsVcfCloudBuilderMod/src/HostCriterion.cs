@@ -199,9 +199,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.SubCriteria != null)
-                    hashCode = hashCode * 59 + this.SubCriteria.GetHashCode();
+                    foreach (var item in this.SubCriteria)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Arguments != null)
-                    hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -191,7 +191,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         if (this.Result != null)
           hashCode = hashCode * 59 + this.Result.GetHashCode();
         if (this.HostPrechecks != null)
-          hashCode = hashCode * 59 + this.HostPrechecks.GetHashCode();
+          foreach (var item in this.HostPrechecks)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

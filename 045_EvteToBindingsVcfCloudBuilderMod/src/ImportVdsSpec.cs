@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 int hashCode = 41;
                 
-                // The list hashes by reference, so equal lists with different instances usually
-                // hash differently.
                 if (this.ListOfVdsDetails != null)
-                    hashCode = hashCode * 59 + this.ListOfVdsDetails.GetHashCode();
+                    foreach (var item in this.ListOfVdsDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -194,10 +194,9 @@ public bool ShouldSerializeGateway() {
                         unchecked // Overflow is fine, just wrap
                         {
                                 int hashCode = 41;
-                                // Hashes the list itself rather than its items, so two lists that
-                                // compare equal by sequence may still give different hash codes.
                                 if (this.IpAddressPoolRanges != null)
-                                    hashCode = hashCode * 59 + this.IpAddressPoolRanges.GetHashCode();
+                                    foreach (var item in this.IpAddressPoolRanges)
+                                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                 if (this.Cidr != null)
                                     hashCode = hashCode * 59 + this.Cidr.GetHashCode();
                                 if (this.Gateway != null)

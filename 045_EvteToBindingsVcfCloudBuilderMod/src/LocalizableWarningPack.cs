@@ -279,10 +279,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.VipComponent.GetHashCode();
             if (this.DefaultMessage != null)
                 hashCode = hashCode * 59 + this.DefaultMessage.GetHashCode();
-            // List<string> uses its reference hash, so packs that are equal by SequenceEqual can
-            // still hash differently.
             if (this.Arguments != null)
-                hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                foreach (var item in this.Arguments)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ReferenceToken != null)
                 hashCode = hashCode * 59 + this.ReferenceToken.GetHashCode();
             if (this.AdditionalProperties != null)

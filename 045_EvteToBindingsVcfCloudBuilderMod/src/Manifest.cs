@@ -322,17 +322,21 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = (hashCode * 59) + this.CreationTime.GetHashCode();
                 if (this.PublishedDate != null)
                     hashCode = (hashCode * 59) + this.PublishedDate.GetHashCode();
-                // Collections add the hash of the collection object itself, not of its elements.
                 if (this.Releases != null)
-                    hashCode = (hashCode * 59) + this.Releases.GetHashCode();
+                    foreach (var item in this.Releases)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RecalledBundles != null)
-                    hashCode = (hashCode * 59) + this.RecalledBundles.GetHashCode();
+                    foreach (var item in this.RecalledBundles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SddcManagerReleases != null)
-                    hashCode = (hashCode * 59) + this.SddcManagerReleases.GetHashCode();
+                    foreach (var item in this.SddcManagerReleases)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AsyncPatches != null)
-                    hashCode = (hashCode * 59) + this.AsyncPatches.GetHashCode();
+                    foreach (var item in this.AsyncPatches)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.VvsMappings != null)
-                    hashCode = (hashCode * 59) + this.VvsMappings.GetHashCode();
+                    foreach (var item in this.VvsMappings)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -216,7 +216,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             {
                 int hashCode = 41;
                 if (this.ServerName != null)
-                    hashCode = hashCode * 59 + this.ServerName.GetHashCode();
+                    foreach (var item in this.ServerName)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Path != null)
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
 

@@ -389,11 +389,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.Gateway != null)
                     hashCode = hashCode * 59 + this.Gateway.GetHashCode();
                 if (this.IpPools != null)
-                    hashCode = hashCode * 59 + this.IpPools.GetHashCode();
+                    foreach (var item in this.IpPools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FreeIps != null)
-                    hashCode = hashCode * 59 + this.FreeIps.GetHashCode();
+                    foreach (var item in this.FreeIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UsedIps != null)
-                    hashCode = hashCode * 59 + this.UsedIps.GetHashCode();
+                    foreach (var item in this.UsedIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                 {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

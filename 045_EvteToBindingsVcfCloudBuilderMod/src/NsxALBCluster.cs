@@ -336,12 +336,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = (hashCode * 59) + Id.GetHashCode();
                 if (ClusterName != null)
                     hashCode = (hashCode * 59) + ClusterName.GetHashCode();
-                // List.GetHashCode is based on the list instance, not its contents. Two lists with
-                // equal elements in separate instances therefore hash differently.
                 if (this.Domains != null)
-                    hashCode = (hashCode * 59) + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (NsxClusters != null)
-                        hashCode = (hashCode * 59) + NsxClusters.GetHashCode();
+                        foreach (var item in NsxClusters)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (ClusterFqdn != null)
                         hashCode = (hashCode * 59) + ClusterFqdn.GetHashCode();
                     if (ClusterIpAddress != null)

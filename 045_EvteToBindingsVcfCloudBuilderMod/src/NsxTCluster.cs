@@ -304,12 +304,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = (hashCode * 59) + this.VipFqdn.GetHashCode();
                 if (this.Vip != null)
                     hashCode = (hashCode * 59) + this.Vip.GetHashCode();
-                // List and ExpandoObject hash by reference, so the hash can differ for objects
-                // that Equals treats as equal.
+                // ExpandoObject hashes by reference, so the hash can differ for objects that Equals
+                // treats as equal.
                 if (this.Domains != null)
-                    hashCode = (hashCode * 59) + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Nodes != null)
-                    hashCode = (hashCode * 59) + this.Nodes.GetHashCode();
+                    foreach (var item in this.Nodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 

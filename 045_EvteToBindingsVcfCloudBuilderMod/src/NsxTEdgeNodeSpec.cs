@@ -528,10 +528,9 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
                 hashCode = (hashCode * 59) + this.ClusterId.GetHashCode();
             }
             hashCode = (hashCode * 59) + this.InterRackCluster.GetHashCode();
-            // List<T> does not override GetHashCode, so this uses the list's reference identity,
-            // not its contents.
             if (this.UplinkNetwork != null) {
-                hashCode = (hashCode * 59) + this.UplinkNetwork.GetHashCode();
+                foreach (var item in this.UplinkNetwork)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.FirstNsxVdsUplink != null) {
                 hashCode = (hashCode * 59) + this.FirstNsxVdsUplink.GetHashCode();

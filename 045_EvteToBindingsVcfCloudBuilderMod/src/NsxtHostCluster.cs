@@ -480,13 +480,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 hashCode = hashCode * 59 + this.PrimaryCluster.GetHashCode();
                 hashCode = hashCode * 59 + this.VLcmEnabled.GetHashCode();
-                // List<T> does not override GetHashCode, so this hash depends on the list instance
-                // rather than its contents. Two objects that are equal by value can still hash
-                // differently.
                 if (this.ConfiguredHardwareSupportManagers != null)
-                    hashCode = hashCode * 59 + this.ConfiguredHardwareSupportManagers.GetHashCode();
+                    foreach (var item in this.ConfiguredHardwareSupportManagers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AvailableHardwareSupportManagers != null)
-                    hashCode = hashCode * 59 + this.AvailableHardwareSupportManagers.GetHashCode();
+                    foreach (var item in this.AvailableHardwareSupportManagers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxtComponentId != null)
                     hashCode = hashCode * 59 + this.NsxtComponentId.GetHashCode();
 

@@ -188,9 +188,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             int hashCode = 41;
             if (NsxtHostClusters != null)
-                hashCode = hashCode * 59 + NsxtHostClusters.GetHashCode();
+                foreach (var item in NsxtHostClusters)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (NsxtEdgeClusters != null)
-                hashCode = hashCode * 59 + NsxtEdgeClusters.GetHashCode();
+                foreach (var item in NsxtEdgeClusters)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (NsxtManagerCluster != null)
                 hashCode = hashCode * 59 + NsxtManagerCluster.GetHashCode();
             if (NsxtUpgradeCoordinator != null)

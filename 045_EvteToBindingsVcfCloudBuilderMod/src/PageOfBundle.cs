@@ -139,7 +139,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             if (this.Elements != null)
             {
-                result = (result * 59) + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    result = (result * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageMetadata != null)
             {

@@ -151,13 +151,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Mixes fields with primes 41 and 59; the list and expando hash by reference, so equal
-            // element lists in different list objects give different hashes.
+            // Mixes fields with primes 41 and 59; the expando hashes by reference.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

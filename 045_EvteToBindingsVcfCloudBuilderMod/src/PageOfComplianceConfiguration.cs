@@ -169,15 +169,16 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash uses the list's and ExpandoObject's reference hashes, so instances equal by
-        // content can still hash differently.
+        // The hash uses the ExpandoObject's reference hash, so instances equal by content can still
+        // hash differently.
         unchecked // Overflow is fine, just wrap
         {
             // Start value 41, multiplied by 59 per non-null member; with only PageMetadata set the
             // result is 41 * 59 + its hash.
             int hashCode = 41;
                 if (this.Elements != null)
-                hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                 hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -182,12 +182,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             // The seed is 41 and each present part multiplies the total by 59 and adds its hash.
             // For example, with only PageMetadata set the result is 41 * 59 + h = 2419 + h. The
-            // list and ExpandoObject hashes are reference based, so equal lists still give
-            // different codes.
+            // ExpandoObject hash is reference based.
             int hashCode = 41;
             if (this.Elements != null)
             {
-                hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageMetadata != null)
             {

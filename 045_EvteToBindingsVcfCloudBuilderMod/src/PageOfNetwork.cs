@@ -176,11 +176,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // Example: with only PageMetadata set to a value hashing to 7, the result is 41*59+7 =
-            // 2426. List and Expando hashes are per instance, so equal pages can hash differently.
+            // 2426. Expando hashes are per instance, so equal pages can hash differently.
             int hashCode = 41;
 
             if (this.Elements != null)
-                hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
                 
             

@@ -184,11 +184,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Null fields leave the hash unchanged; the list contributes its reference hash,
-                // not one built from its items.
+                // Null fields leave the hash unchanged.
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (AdditionalProperties != null)

@@ -129,11 +129,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
             unchecked // Overflow is fine, just wrap
             {
                 // Each non-null part folds in as hash * 59 + partHash. For example, with Elements
-                // null and a PageMetadata hash of 7, the result is 41 * 59 + 7 = 2426. Elements
-                // and AdditionalProperties contribute their reference-based hashes.
+                // null and a PageMetadata hash of 7, the result is 41 * 59 + 7 = 2426.
+                // AdditionalProperties contributes its reference-based hash.
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -159,12 +159,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public override int GetHashCode()
         {
             // Starts at 41 and folds each non-null member as hash * 59 + member hash in unchecked
-            // int arithmetic. The list and ExpandoObject hashes are per instance, so equal pages
-            // can still hash differently.
+            // int arithmetic. The ExpandoObject hash is per instance, so equal pages can still hash
+            // differently.
             int hashCode = 41;
             
             if (this.Elements != null)
-                hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             if (this.PageMetadata != null)
                 hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();

@@ -161,10 +161,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = (hashCode * 59) + this.BundleId.GetHashCode();
             if (this.BundleType != null)
                 hashCode = (hashCode * 59) + this.BundleType.GetHashCode();
-            // Hashes the list reference, not its content, so two instances equal through
-            // SequenceEqual can still give different hash codes.
             if (this.BundleElements != null)
-                hashCode = (hashCode * 59) + this.BundleElements.GetHashCode();
+                foreach (var item in this.BundleElements)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.CumulativeFromVcfVersion != null)
                 hashCode = (hashCode * 59) + this.CumulativeFromVcfVersion.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -178,7 +178,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             {
                 int hashCode = 41;
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BundleId != null)
                     hashCode = hashCode * 59 + this.BundleId.GetHashCode();
                 if (this.Mode != null)

@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (this.PublishedTime != null)
                 hashCode = (hashCode * 59) + this.PublishedTime.GetHashCode();
             if (this.Patches != null)
-                hashCode = (hashCode * 59) + this.Patches.GetHashCode();
+                foreach (var item in this.Patches)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -285,10 +285,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = (hashCode * 59) + this.ResourceId.GetHashCode();
                 if (this.ResourceType != null)
                     hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
-                // List.GetHashCode is reference-based, so equal lists held by different instances
-                // usually give different hashes.
                 if (this.Credentials != null)
-                    hashCode = (hashCode * 59) + this.Credentials.GetHashCode();
+                    foreach (var item in this.Credentials)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

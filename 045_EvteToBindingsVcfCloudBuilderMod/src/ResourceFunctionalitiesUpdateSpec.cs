@@ -243,10 +243,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.OperationName.GetHashCode();
             if (this.OperationId != null)
                 hashCode = hashCode * 59 + this.OperationId.GetHashCode();
-            // List.GetHashCode is reference based, so specs whose lists are equal element by
-            // element can still hash differently while Equals is true.
             if (this.ResourceFunctionalities != null)
-                hashCode = hashCode * 59 + this.ResourceFunctionalities.GetHashCode();
+                foreach (var item in this.ResourceFunctionalities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -517,11 +517,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.WarningType.GetHashCode();
                 hashCode = hashCode * 59 + this.Severity.GetHashCode();
                 hashCode = hashCode * 59 + this.OccurredAtTimestamp.GetHashCode();
-                // Context, the nested objects and AdditionalProperties contribute reference-based
-                // hashes, matching the reference-sensitive parts of Equals only where those types
-                // use reference hashing.
+                // The nested objects and AdditionalProperties contribute reference-based hashes,
+                // matching the reference-sensitive parts of Equals only where those types use
+                // reference hashing.
                 if (this.Context != null)
-                    hashCode = hashCode * 59 + this.Context.GetHashCode();
+                    foreach (var item in this.Context)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.LocalizableWarningPack != null)
                     hashCode = hashCode * 59 + this.LocalizableWarningPack.GetHashCode();
                 if (this.AssociatedTask != null)

@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// The hash uses the list reference rather than its items, so two instances that Equals
-        /// calls equal can still hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
@@ -102,7 +101,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 int hashCode = 41;
                 if (Personalities != null)
-                    hashCode = hashCode * 59 + Personalities.GetHashCode();
+                    foreach (var item in Personalities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -345,15 +345,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.ClusterImageEnabled.GetHashCode();
                 if (this.ResourcePoolSpecs != null)
                 {
-                    // Hashes by list reference, not by contents, so lists that Equals finds equal
-                    // can still hash differently and break use as a dictionary key.
-                    hashCode = hashCode * 59 + this.ResourcePoolSpecs.GetHashCode();
+                    foreach (var item in this.ResourcePoolSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = hashCode * 59 + this.HostFailuresToTolerate.GetHashCode();
                 if (this.VmFolders != null)
                 {
-                    // Uses the reference hash, the same problem as ResourcePoolSpecs.
-                    hashCode = hashCode * 59 + this.VmFolders.GetHashCode();
+                    foreach (var item in this.VmFolders)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -661,16 +661,18 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.Gateway.GetHashCode();
             if (this.SubnetMask != null)
                 hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
-            // List<T> does not override GetHashCode, so this adds the list object's identity, not
-            // its contents.
             if (this.ExcludeIpaddresses != null)
-                hashCode = hashCode * 59 + this.ExcludeIpaddresses.GetHashCode();
+                foreach (var item in this.ExcludeIpaddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ExcludeIpAddressRanges != null)
-                hashCode = hashCode * 59 + this.ExcludeIpAddressRanges.GetHashCode();
+                foreach (var item in this.ExcludeIpAddressRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IncludeIpAddress != null)
-                hashCode = hashCode * 59 + this.IncludeIpAddress.GetHashCode();
+                foreach (var item in this.IncludeIpAddress)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IncludeIpAddressRanges != null)
-                hashCode = hashCode * 59 + this.IncludeIpAddressRanges.GetHashCode();
+                foreach (var item in this.IncludeIpAddressRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.VlanId != null)
                 hashCode = hashCode * 59 + this.VlanId.GetHashCode();
             if (this.Mtu != null)
@@ -678,9 +680,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (this.TeamingPolicy != null)
                 hashCode = hashCode * 59 + this.TeamingPolicy.GetHashCode();
             if (this.ActiveUplinks != null)
-                hashCode = hashCode * 59 + this.ActiveUplinks.GetHashCode();
+                foreach (var item in this.ActiveUplinks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.StandbyUplinks != null)
-                hashCode = hashCode * 59 + this.StandbyUplinks.GetHashCode();
+                foreach (var item in this.StandbyUplinks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PortGroupKey != null)
                 hashCode = hashCode * 59 + this.PortGroupKey.GetHashCode();
             if (this.AdditionalProperties != null)

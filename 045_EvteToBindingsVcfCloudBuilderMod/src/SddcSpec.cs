@@ -1073,10 +1073,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.WorkflowType != null)
                     hashCode = hashCode * 59 + this.WorkflowType.GetHashCode();
                     
-                // List members contribute List<T>.GetHashCode(), which is based on the list
-                // instance and not on its contents.
                 if (this.HostSpecs != null)
-                    hashCode = hashCode * 59 + this.HostSpecs.GetHashCode();
+                    foreach (var item in this.HostSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.VcenterSpec != null)
                     hashCode = hashCode * 59 + this.VcenterSpec.GetHashCode();
@@ -1085,7 +1084,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.ClusterSpec.GetHashCode();
                     
                 if (this.DvsSpecs != null)
-                    hashCode = hashCode * 59 + this.DvsSpecs.GetHashCode();
+                    foreach (var item in this.DvsSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.VsanSpec != null)
                     hashCode = hashCode * 59 + this.VsanSpec.GetHashCode();
@@ -1094,19 +1094,22 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.NsxtSpec.GetHashCode();
                     
                 if (this.NetworkSpecs != null)
-                    hashCode = hashCode * 59 + this.NetworkSpecs.GetHashCode();
+                    foreach (var item in this.NetworkSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.DnsSpec != null)
                     hashCode = hashCode * 59 + this.DnsSpec.GetHashCode();
                     
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.SddcManagerSpec != null)
                     hashCode = hashCode * 59 + this.SddcManagerSpec.GetHashCode();
                     
                 if (this.PscSpecs != null)
-                    hashCode = hashCode * 59 + this.PscSpecs.GetHashCode();
+                    foreach (var item in this.PscSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.VxManagerSpec != null)
                     hashCode = hashCode * 59 + this.VxManagerSpec.GetHashCode();
@@ -1115,7 +1118,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.ManagementPoolName.GetHashCode();
                     
                 if (this.ExcludedComponents != null)
-                    hashCode = hashCode * 59 + this.ExcludedComponents.GetHashCode();
+                    foreach (var item in this.ExcludedComponents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.DvSwitchVersion != null)
                     hashCode = hashCode * 59 + this.DvSwitchVersion.GetHashCode();

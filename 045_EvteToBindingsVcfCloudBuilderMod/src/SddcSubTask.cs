@@ -547,11 +547,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 {
                     hashCode = (hashCode * 59) + this.UpdateTimestamp.GetHashCode();
                 }
-                // Uses the list's reference hash, while Equals compares items, so two equal
-                // instances with different list objects usually hash differently.
                 if (this.Errors != null)
                 {
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.MilestoneTask != null)
                 {

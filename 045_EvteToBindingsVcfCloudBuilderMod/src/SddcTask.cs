@@ -264,7 +264,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.CreationTimestamp != null)
                     hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
                 if (this.SddcSubTasks != null)
-                    hashCode = hashCode * 59 + this.SddcSubTasks.GetHashCode();
+                    foreach (var item in this.SddcSubTasks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -164,8 +164,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = hashCode * 59 + this.EsxiCertsMode.GetHashCode();
                 }
                 if (this.RootCaCerts != null) {
-                    // The list contributes its reference hash, not a hash of its elements.
-                    hashCode = hashCode * 59 + this.RootCaCerts.GetHashCode();
+                    foreach (var item in this.RootCaCerts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -221,9 +221,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = (hashCode * 59) + this.AddOn.GetHashCode();
                 }
                 if (this.Components != null) {
-                    // The dictionary's own hash is reference based, so two equal instances with
-                    // distinct dictionaries can hash differently.
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.HardwareSupport != null) {
                     hashCode = (hashCode * 59) + this.HardwareSupport.GetHashCode();

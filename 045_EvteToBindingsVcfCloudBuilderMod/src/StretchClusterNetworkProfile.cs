@@ -135,7 +135,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (Description != null)
                 hashCode = hashCode * 59 + Description.GetHashCode();
             if (NsxtHostSwitchConfigs != null)
-                hashCode = hashCode * 59 + NsxtHostSwitchConfigs.GetHashCode();
+                foreach (var item in NsxtHostSwitchConfigs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

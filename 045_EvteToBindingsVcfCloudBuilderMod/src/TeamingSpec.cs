@@ -219,12 +219,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Suitable nullity checks etc, of course :)
                 if (this.Policy != null)
                     hash = hash * 59 + this.Policy.GetHashCode();
-                // List and ExpandoObject hash by reference, so instances that Equals treats as
-                // equal through SequenceEqual can still hash differently.
+                // ExpandoObject hashes by reference, so instances that Equals treats as equal can
+                // still hash differently.
                 if (this.ActiveUplinks != null)
-                    hash = hash * 59 + this.ActiveUplinks.GetHashCode();
+                    foreach (var item in this.ActiveUplinks)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StandByUplinks != null)
-                    hash = hash * 59 + this.StandByUplinks.GetHashCode();
+                    foreach (var item in this.StandByUplinks)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

@@ -199,7 +199,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // Suitable nullity checks etc, of course :)
             
                 if (this.VersionAliasesForBundleComponentTypes != null)
-                    hashCode = hashCode * 59 + this.VersionAliasesForBundleComponentTypes.GetHashCode();
+                    foreach (var item in this.VersionAliasesForBundleComponentTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     // No null check is needed: a null bool? hashes to 0, which still changes the
                     // running value.

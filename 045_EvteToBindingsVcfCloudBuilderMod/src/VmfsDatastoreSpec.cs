@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 int hashCode = 41;
                 if (this.FcSpec != null)
                 {
-                    hashCode = hashCode * 59 + this.FcSpec.GetHashCode();
+                    foreach (var item in this.FcSpec)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

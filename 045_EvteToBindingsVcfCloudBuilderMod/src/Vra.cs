@@ -275,10 +275,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
 
             
-            // This uses the List instance's hash, not its elements, so two lists with equal
-            // contents usually hash differently.
             if (this.Nodes != null)
-                hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                foreach (var item in this.Nodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             
             if (this.AdditionalProperties != null)

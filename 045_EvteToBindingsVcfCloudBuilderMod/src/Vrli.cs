@@ -255,10 +255,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                   hashCode = hashCode * 59 + this.LoadBalancerIpAddress.GetHashCode();
               if (this.Status != null)
                   hashCode = hashCode * 59 + this.Status.GetHashCode();
-              // The List hash is by reference, so two Vrli objects with equal node lists usually
-              // hash differently.
               if (this.Nodes != null)
-                  hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                  foreach (var item in this.Nodes)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
               if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
               return hashCode;

@@ -251,9 +251,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
-                // This hashes the List reference, while Equals compares Nodes element by element.
                 if (this.Nodes != null)
-                    hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                    foreach (var item in this.Nodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LoadBalancerFqdn != null)
                     hashCode = hashCode * 59 + this.LoadBalancerFqdn.GetHashCode();
                 if (this.LoadBalancerIp != null)

@@ -150,10 +150,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.State != null)
                     hashCode = hashCode * 59 + this.State.GetHashCode();
-                // List hashing is reference based, so two lists with the same contents usually
-                // hash differently even though Equals treats them as equal.
                 if (this.Operations != null)
-                    hashCode = hashCode * 59 + this.Operations.GetHashCode();
+                    foreach (var item in this.Operations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

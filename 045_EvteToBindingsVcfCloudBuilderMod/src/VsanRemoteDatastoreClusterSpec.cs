@@ -129,7 +129,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       {
         int hashCode = 41;
         if (this.VsanRemoteDatastoreSpec != null)
-          hashCode = hashCode * 59 + this.VsanRemoteDatastoreSpec.GetHashCode();
+          foreach (var item in this.VsanRemoteDatastoreSpec)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

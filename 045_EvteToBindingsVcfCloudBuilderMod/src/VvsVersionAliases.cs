@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.Aliases != null)
-                    hashCode = hashCode * 59 + this.Aliases.GetHashCode();
+                    foreach (var item in this.Aliases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

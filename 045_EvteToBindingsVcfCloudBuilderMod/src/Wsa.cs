@@ -172,8 +172,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Nodes contributes the list's reference hash rather than a hash of its contents, so
-            // two instances that are equal under Equals can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -188,7 +186,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Nodes != null)
-                    hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                    foreach (var item in this.Nodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -94,10 +94,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash uses the list reference rather than its items, so equal lists in
-                // different instances can produce different hashes.
                 if (Files != null)
-                    hashCode = hashCode * 59 + Files.GetHashCode();
+                    foreach (var item in Files)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;
