@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         this.ForceUpdate.Equals(input.ForceUpdate))
       ) && 
       (
-        AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
       );
     }
     
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         // No null check is needed: a null bool? hashes to 0.
         hashCode = hashCode * 59 + this.ForceUpdate.GetHashCode();
         if (AdditionalProperties != null)
-          hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
         return hashCode;
       }
     }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.Version != null &&
                     this.Version.Equals(input.Version))
                 ) && 
-                ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties);
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

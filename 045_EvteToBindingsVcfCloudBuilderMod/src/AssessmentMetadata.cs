@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.UpgradeId == input.UpgradeId ||
                     (this.UpgradeId != null && this.UpgradeId.Equals(input.UpgradeId))
                 )
-                && ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ;
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.UpgradeId != null)
                     result = result * 59 + this.UpgradeId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.CompletionTimestamp == input.CompletionTimestamp ||
                     (this.CompletionTimestamp != null && this.CompletionTimestamp.Equals(input.CompletionTimestamp))
                 )
-                && ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ;
         }
 
@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.CompletionTimestamp != null)
                     result = result * 59 + this.CompletionTimestamp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 this.SddcHotPatchInfo != null &&
                     input.SddcHotPatchInfo != null &&
                 this.SddcHotPatchInfo.SequenceEqual(input.SddcHotPatchInfo)
-            ) && (AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     foreach (var item in this.SddcHotPatchInfo)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -437,7 +437,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.RouterName.Equals(input.RouterName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -473,10 +473,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = hashCode * 59 + this.DomainName.GetHashCode();
                 if (this.RouterName != null)
                     hashCode = hashCode * 59 + this.RouterName.GetHashCode();
-                // The hash uses ExpandoObject's reference hash. This matches the reference
-                // comparison in Equals, so instances that compare equal also hash the same.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

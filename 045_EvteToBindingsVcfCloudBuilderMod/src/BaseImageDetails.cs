@@ -192,8 +192,7 @@ private bool _extensionDataSet = false;
                 return false;
             
             // The list matches only when both are null, or both are non-null with equal elements
-            // in the same order. A null list differs from an empty one. The extension data is
-            // compared by reference.
+            // in the same order. A null list differs from an empty one.
             return 
                 (
                     this.DisplayName == input.DisplayName ||
@@ -224,7 +223,7 @@ private bool _extensionDataSet = false;
                 
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -252,7 +251,7 @@ private bool _extensionDataSet = false;
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

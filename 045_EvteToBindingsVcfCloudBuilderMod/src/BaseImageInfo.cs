@@ -119,14 +119,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         ///If input is null then return false else if this and input Version properties are
         ///same instances or have equal string and this and input Details properties are same
         ///instances or are equal and this and input AdditionalProperties properties
-        ///are same instances then return true else return false.
+        ///carry equal extension data then return true else return false.
         /// </summary>
         /// <returns>Boolean</returns>
         public bool Equals(BaseImageInfo input)
         {
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with extra fields are unequal even when the fields match. Without extra
-            // fields both sides are null and compare equal.
+            // Without extra fields both sides are null and compare equal.
             return
                     (input != null)
                     &&
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                            (this.Details != null && this.Details.Equals(input.Details))
                          )
                         )
-                    && (this.AdditionalProperties == input.AdditionalProperties));
+                    && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Reading AdditionalProperties here may build the cached ExpandoObject as a side
                 // effect.
                 if (AdditionalProperties != null)
-                   hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -365,8 +365,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Two instances match only when every declared property matches and both carry the
-            // same AdditionalProperties reference.
+            // Two instances match only when every declared property matches.
             return
                 (
                     Id == input.Id ||
@@ -440,7 +439,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (IsPartiallyUpgraded.Equals(input.IsPartiallyUpgraded))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -482,7 +481,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + ApplicabilityOrder.GetHashCode();
                     hashCode = hashCode * 59 + IsPartiallyUpgraded.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

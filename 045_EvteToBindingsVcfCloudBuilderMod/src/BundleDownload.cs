@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.DownloadError.Equals(input.DownloadError))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -281,10 +281,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                 if (this.DownloadError != null)
                     hashCode = hashCode * 59 + this.DownloadError.GetHashCode();
-                // The ExpandoObject hash is by reference, so two equal-looking instances built
-                // from separate JSON can hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.ReplacementBundleIds.SequenceEqual(input.ReplacementBundleIds)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 foreach (var item in this.ReplacementBundleIds)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

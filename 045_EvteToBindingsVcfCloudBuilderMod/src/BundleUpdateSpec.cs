@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.CompatibilitySetsFilePath.Equals(input.CompatibilitySetsFilePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (this.CompatibilitySetsFilePath != null)
                 hashCode = (hashCode * 59) + this.CompatibilitySetsFilePath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.PartnerExtensionSpec.Equals(input.PartnerExtensionSpec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.PartnerExtensionSpec != null)
                     hashCode = hashCode * 59 + this.PartnerExtensionSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

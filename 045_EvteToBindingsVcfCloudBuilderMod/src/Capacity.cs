@@ -165,7 +165,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             // Each part matches when both sides are null or when its Equals holds.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     this.Cpu == input.Cpu ||
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Storage.Equals(input.Storage))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -206,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Storage != null)
                     hashCode = hashCode * 59 + this.Storage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

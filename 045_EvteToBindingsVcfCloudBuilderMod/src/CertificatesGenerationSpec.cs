@@ -144,9 +144,7 @@ using System.Dynamic;
 
                     // Strings compare ordinally and two nulls count as equal. Lists are equal when
                     // they are the same reference or hold equal elements in the same order, so a
-                    // null list and an empty list differ. AdditionalProperties compare by
-                    // reference, so they match only when both are null or both are the same
-                    // instance.
+                    // null list and an empty list differ.
                     return 
                         (
                             this.CaType == input.CaType ||
@@ -160,7 +158,7 @@ using System.Dynamic;
                             this.Resources.SequenceEqual(input.Resources)
                         ) && 
                         (
-                            this.AdditionalProperties == input.AdditionalProperties
+                            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                         );
                 }
 
@@ -180,7 +178,7 @@ using System.Dynamic;
                     foreach (var item in this.Resources)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                   return hashCode;
                 }
 

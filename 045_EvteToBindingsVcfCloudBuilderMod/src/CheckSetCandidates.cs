@@ -163,8 +163,6 @@ using System.Dynamic;
                         return false;
 
                     // The three strings compare ordinally and two nulls count as equal.
-                    // AdditionalProperties compare by reference, so they match only when both are
-                    // null or both are the same instance.
                     return 
                         (
                             this.CheckSetId == input.CheckSetId ||
@@ -182,7 +180,7 @@ using System.Dynamic;
                             this.CheckSetType.Equals(input.CheckSetType))
                         ) && 
                         (
-                            this.AdditionalProperties == input.AdditionalProperties
+                            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                         );
                 }
 
@@ -201,10 +199,8 @@ using System.Dynamic;
                     hashCode = hashCode * 59 + this.CheckSetName.GetHashCode();
                   if (this.CheckSetType != null)
                     hashCode = hashCode * 59 + this.CheckSetType.GetHashCode();
-                    // AdditionalProperties contributes its reference-based hash from
-                    // ExpandoObject.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                   return hashCode;
                 }
 

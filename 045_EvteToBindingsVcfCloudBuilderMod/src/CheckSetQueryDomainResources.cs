@@ -138,7 +138,7 @@ using System.Dynamic;
 
                     // DomainId compares ordinally and two nulls count as equal. Resources match
                     // when they are the same reference or hold equal elements in the same order,
-                    // so null and an empty list differ. AdditionalProperties compare by reference.
+                    // so null and an empty list differ.
                     return 
                         (
                             this.DomainId == input.DomainId ||
@@ -152,7 +152,7 @@ using System.Dynamic;
                             this.Resources.SequenceEqual(input.Resources)
                         ) && 
                         (
-                            this.AdditionalProperties == input.AdditionalProperties
+                            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                         );
                 }
 
@@ -171,7 +171,7 @@ using System.Dynamic;
                     foreach (var item in this.Resources)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                   return hashCode;
                 }
 

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 input.CheckSets != null &&
                 this.CheckSets.SequenceEqual(input.CheckSets)
                 ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     foreach (var item in this.CheckSets)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 this.Source.Equals(input.Source))
           ) && 
           (
-            AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
           );
       }
   
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             // Source is nullable, so a null value hashes to 0 instead of throwing.
             hashCode = hashCode * 59 + this.Source.GetHashCode();
             if (AdditionalProperties != null)
-              hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
     }

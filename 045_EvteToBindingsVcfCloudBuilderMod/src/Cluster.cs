@@ -532,13 +532,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                                                                             {
                                                                                 if (VsanClusterMode == input.VsanClusterMode || (VsanClusterMode != null && VsanClusterMode.Equals(input.VsanClusterMode)))
                                                                                 {
-                                                                                    // Uses ExpandoObject reference equality. Two
-                                                                                    // instances match here only if both have no
-                                                                                    // extension data (both null) or share the same
-                                                                                    // cached object. Separately deserialized instances
-                                                                                    // with identical extra members therefore compare as
-                                                                                    // unequal.
-                                                                                    return (AdditionalProperties == input.AdditionalProperties);
+                                                                                    return (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
                                                                                 }
                                                                             }
                                                                         }
@@ -614,7 +608,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 					this.Description.Equals(input.Description))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 
 		}
@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Null members are skipped rather than mixed in as zero; AdditionalProperties adds a reference
-				// hash, so equal content from separate instances usually hashes differently.
+				// Null members are skipped rather than mixed in as zero.
 				int hashCode = 41;
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             return (IpAddressPoolsSpec == input.IpAddressPoolsSpec || (IpAddressPoolsSpec != null && input.IpAddressPoolsSpec != null && IpAddressPoolsSpec.SequenceEqual(input.IpAddressPoolsSpec))) &&
                 (UplinkProfiles == input.UplinkProfiles || (UplinkProfiles != null && input.UplinkProfiles != null && UplinkProfiles.SequenceEqual(input.UplinkProfiles))) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 foreach (var item in UplinkProfiles)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -403,7 +403,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.SkipThumbprintValidation.Equals(input.SkipThumbprintValidation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -440,7 +440,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 // AdditionalProperties is read through its getter, which may build and cache the
                 // ExpandoObject as a side effect of hashing.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 // Reading this may build and cache the ExpandoObject view.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.PrepareForStretch.Equals(input.PrepareForStretch))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // AdditionalProperties is included here. Two instances that differ only in
                 // unmatched JSON therefore usually hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

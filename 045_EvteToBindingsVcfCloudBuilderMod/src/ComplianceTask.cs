@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.ComplianceAuditId.Equals(input.ComplianceAuditId))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,10 +191,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.ComplianceAuditId != null)
                     hashCode = hashCode * 59 + this.ComplianceAuditId.GetHashCode();
-                // The ExpandoObject hash is per instance, consistent with the reference comparison
-                // in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -150,8 +150,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Strings use null-safe ordinal equality. The extra fields use reference equality, so
-            // instances that each carry extras compare unequal.
+            // Strings use null-safe ordinal equality.
             return
                 (
                     this.Vendor == input.Vendor ||
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.DisplayVersion.Equals(input.DisplayVersion))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.DisplayVersion != null)
                     hashCode = hashCode * 59 + this.DisplayVersion.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

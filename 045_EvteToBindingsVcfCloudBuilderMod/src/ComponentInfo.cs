@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Details is compared through ComponentDetails.Equals, so a non-null Details that
-            // carries extra fields makes two otherwise identical infos unequal.
             return
                 (
                     this.Version == input.Version ||
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Details.Equals(input.Details))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Details != null)
                     hashCode = hashCode * 59 + this.Details.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

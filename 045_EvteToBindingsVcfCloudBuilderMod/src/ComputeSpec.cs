@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.SkipFailedHosts != null &&
                     this.SkipFailedHosts.Equals(input.SkipFailedHosts))
                 )
-                && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = (hashCode * 59) + this.SkipFailedHosts.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.Applicability.GetHashCode();
                 // Hashes by reference like the Equals clause above, so the two stay consistent.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            return AdditionalProperties == input.AdditionalProperties;
+            return JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             int hashCode = 41;
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (SubTasks == input.SubTasks || (SubTasks != null && input.SubTasks != null && SubTasks.SequenceEqual(input.SubTasks))) &&
                 (Errors == input.Errors || (Errors != null && input.Errors != null && Errors.SequenceEqual(input.Errors))) &&
                 Equals(IsAutoRotate, input.IsAutoRotate) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (IsAutoRotate != null)
                 hashCode = hashCode * 59 + IsAutoRotate.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -169,8 +169,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
             // Strings and the policy are compared by value, and elements in order with
-            // SequenceEqual, but the extra properties are compared by reference, so two separately
-            // deserialized instances that carry unknown fields compare unequal.
+            // SequenceEqual.
             return
                 (
                 OperationType == input.OperationType ||
@@ -191,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                 AdditionalProperties == input.AdditionalProperties ||
                 (AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -221,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -133,8 +133,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // All three fields are compared by value, but the extra properties by reference, so
-            // instances holding unknown fields equal only themselves.
+            // All three fields are compared by value.
             return
                 (
                 CsrEncodedContent == input.CsrEncodedContent ||
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                 AdditionalProperties == input.AdditionalProperties ||
                 (AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -182,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -301,10 +301,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = hashCode * 59 + this.KeySize.GetHashCode();
                 if (this.KeyAlgorithm != null)
                     hashCode = hashCode * 59 + this.KeyAlgorithm.GetHashCode();
-                // ExpandoObject uses reference hashing, so two instances with the same unknown
-                // fields usually hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
             return Equals(Id, input.Id) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (Id != null)
                 hashCode = hashCode * 59 + Id.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 // Also reference-based; AdditionalProperties is built lazily on first access, so
                 // reading it here creates the cached object.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

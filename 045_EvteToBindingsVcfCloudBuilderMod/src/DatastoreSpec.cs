@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 Equals(VmfsDatastoreSpec, input.VmfsDatastoreSpec) &&
                 (VvolDatastoreSpecs == input.VvolDatastoreSpecs || (VvolDatastoreSpecs != null && input.VvolDatastoreSpecs != null && VvolDatastoreSpecs.SequenceEqual(input.VvolDatastoreSpecs))) &&
                 Equals(VsanRemoteDatastoreClusterSpec, input.VsanRemoteDatastoreClusterSpec) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (VsanRemoteDatastoreClusterSpec != null)
                 hashCode = hashCode * 59 + VsanRemoteDatastoreClusterSpec.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
                     this.DomainId.Equals(input.DomainId))
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
          }
 
@@ -194,10 +194,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
                 if (this.DomainId != null)
                     hashCode = (hashCode * 59) + this.DomainId.GetHashCode();
 
-                // This uses the expando's reference hash, which matches the reference test in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

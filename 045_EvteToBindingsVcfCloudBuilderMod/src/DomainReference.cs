@@ -140,8 +140,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
         
         /// <summary>
-        /// Strings compare ordinally, and null equals only null. AdditionalProperties is compared
-        /// with ==.
+        /// Strings compare ordinally, and null equals only null.
         /// </summary>
         public bool Equals(DomainReference input)
         {
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.Type != null && this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -179,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // A nullable bool with no value hashes to 0, so null is folded in without a check.
                 hashCode = hashCode * 59 + this.IsCustomizedBom.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Tier1Unhosted.Equals(input.Tier1Unhosted))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -407,7 +407,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.Tier1Unhosted.GetHashCode();
                 // Reading AdditionalProperties here can trigger its lazy conversion and caching.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

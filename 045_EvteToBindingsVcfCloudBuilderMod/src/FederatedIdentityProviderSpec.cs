@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -224,10 +224,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 
                 // No null check is needed here: GetHashCode on an empty long? returns 0.
                 hashCode = hashCode * 59 + this.SyncClientTokenTTL.GetHashCode();
-                // The hash code of the cached ExpandoObject depends on its identity, which matches
-                // the reference-based equality above.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 // Example with Enabled = true and no extension data: 41 * 59 + 1 = 2420.
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

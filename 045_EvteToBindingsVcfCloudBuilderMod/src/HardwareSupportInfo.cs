@@ -100,8 +100,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // SequenceEqual compares key/value pairs in enumeration order, so dictionaries with
             // the same entries added in a different order may compare unequal. Values are compared
-            // with HardwareSupportPackageInfo.Equals. AdditionalProperties is compared by
-            // reference only.
+            // with HardwareSupportPackageInfo.Equals.
             return 
                 (
                     this.Packages == input.Packages ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                      input.AdditionalProperties != null) &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                         hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

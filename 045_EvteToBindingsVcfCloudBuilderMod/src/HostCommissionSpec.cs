@@ -471,7 +471,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.SslThumbprint.Equals(input.SslThumbprint))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // Expando equality may be expensive, so just do a identity check
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Reading this property may build the cached ExpandoObject as a side effect. Its
                 // hash is based on reference identity, which matches the identity check in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

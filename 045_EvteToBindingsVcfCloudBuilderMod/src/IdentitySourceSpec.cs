@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Ldap.Equals(input.Ldap))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Ldap != null)
                     hashCode = hashCode * 59 + this.Ldap.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

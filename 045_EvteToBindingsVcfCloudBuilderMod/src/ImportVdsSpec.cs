@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.ListOfVdsDetails.SequenceEqual(input.ListOfVdsDetails)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     foreach (var item in this.ListOfVdsDetails)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

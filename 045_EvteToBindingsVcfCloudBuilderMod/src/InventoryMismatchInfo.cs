@@ -167,8 +167,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       if (input == null)
         return false;
 
-      // The list is compared by items in order, but AdditionalProperties uses ExpandoObject
-      // reference equality, so two instances with equal extra JSON members are never equal.
+      // The list is compared by items in order.
       return 
         (
           this.Type == input.Type ||
@@ -187,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
           (
             this.AdditionalProperties != null && 
             input.AdditionalProperties != null && 
-            this.AdditionalProperties.Equals(input.AdditionalProperties)
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           ) 
         );
     }
@@ -205,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         foreach (var item in this.InventoryObjects)
           hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

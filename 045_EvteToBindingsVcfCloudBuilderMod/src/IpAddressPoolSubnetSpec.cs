@@ -179,7 +179,7 @@ public bool ShouldSerializeGateway() {
                                 this.AdditionalProperties == input.AdditionalProperties ||
                                 (this.AdditionalProperties != null &&
                                 input.AdditionalProperties != null &&
-                                this.AdditionalProperties == input.AdditionalProperties));
+                                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
                 }
 
                 /// <summary>
@@ -202,7 +202,7 @@ public bool ShouldSerializeGateway() {
                                 if (this.Gateway != null)
                                     hashCode = hashCode * 59 + this.Gateway.GetHashCode();
                                 if (this.AdditionalProperties != null)
-                                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                         return hashCode;
                         }
                 }

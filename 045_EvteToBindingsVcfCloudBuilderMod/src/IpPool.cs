@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 					(this.End != null &&
 					this.End.Equals(input.End))
 				) && 
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+					hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hash;
 			}

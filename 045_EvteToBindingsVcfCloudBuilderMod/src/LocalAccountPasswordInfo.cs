@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.NewPassword.Equals(input.NewPassword))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.NewPassword != null)
                     hashCode = hashCode * 59 + this.NewPassword.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -265,7 +265,7 @@ public bool Equals(LocalOsUserAccount input) {
 			this.WarnDaysBeforePasswordExpiration.Equals(input.WarnDaysBeforePasswordExpiration))
 		) && 
 		(
-			this.AdditionalProperties == input.AdditionalProperties
+			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 		);
 }
 
@@ -296,10 +296,8 @@ public override int GetHashCode() {
 		hashCode = hashCode * 59 + this.MaxDaysBetweenPasswordChange.GetHashCode();
 		hashCode = hashCode * 59 + this.MinDaysBetweenPasswordChange.GetHashCode();
 		hashCode = hashCode * 59 + this.WarnDaysBeforePasswordExpiration.GetHashCode();
-		// The ExpandoObject hash is by reference, which matches the reference comparison in
-		// Equals.
 		if (this.AdditionalProperties != null)
-			hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+			hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 		return hashCode;
 	}
 }

@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                      this.CreationTimestamp.Equals(input.CreationTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -343,10 +343,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.Role.GetHashCode();
             if (this.CreationTimestamp != null)
                 hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
-            // The reference hash of the ExpandoObject keeps the hash consistent with the reference
-            // comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

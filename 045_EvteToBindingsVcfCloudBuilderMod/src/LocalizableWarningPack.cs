@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                      this.ReferenceToken.Equals(input.ReferenceToken))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (this.ReferenceToken != null)
                 hashCode = hashCode * 59 + this.ReferenceToken.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -616,7 +616,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                         this.LifecycleLogs.Equals(input.LifecycleLogs))
                     ) &&
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -647,7 +647,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Guarded because AdditionalProperties is null when the server sent no unknown
                 // fields.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

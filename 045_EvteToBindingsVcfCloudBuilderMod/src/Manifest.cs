@@ -245,8 +245,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
             // Strings compare by value and lists and dictionaries compare element by element in
-            // order. The same items in a different order are not equal. AdditionalProperties
-            // compares by reference.
+            // order. The same items in a different order are not equal.
             return 
                 (
                     this.Version == input.Version ||
@@ -297,7 +296,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.VvsMappings.SequenceEqual(input.VvsMappings)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -338,7 +337,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     foreach (var item in this.VvsMappings)
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

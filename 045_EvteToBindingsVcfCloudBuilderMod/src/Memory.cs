@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
             // Two nulls compare equal through ==. The Equals branch also makes NaN equal NaN,
-            // which == alone would reject. AdditionalProperties compares by reference.
+            // which == alone would reject.
             return 
                 (
                     this.TotalCapacityMB == input.TotalCapacityMB ||
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.UsedCapacityMB.Equals(input.UsedCapacityMB))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = (hashCode * 59) + this.TotalCapacityMB.GetHashCode();
                 hashCode = (hashCode * 59) + this.UsedCapacityMB.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

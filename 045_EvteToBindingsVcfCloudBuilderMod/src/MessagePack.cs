@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.Bundle != null && this.Bundle.Equals(input.Bundle))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

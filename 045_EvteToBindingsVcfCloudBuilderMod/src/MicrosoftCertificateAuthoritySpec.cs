@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.TemplateName != null && this.TemplateName.Equals(input.TemplateName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

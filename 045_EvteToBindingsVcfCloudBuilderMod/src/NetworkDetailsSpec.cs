@@ -190,9 +190,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Strings are compared ordinally and by case. AdditionalProperties is compared by
-            // reference, so two objects built separately are equal only if both have no extra JSON
-            // members.
+            // Strings are compared ordinally and by case.
             return
                 (
                     this.IpAddress == input.IpAddress ||
@@ -215,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.SubnetMask.Equals(input.SubnetMask))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -241,7 +239,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.SubnetMask != null)
                     hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

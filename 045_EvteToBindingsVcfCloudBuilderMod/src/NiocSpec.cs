@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Extra properties are compared by reference only, so two separate instances with the
-            // same unknown fields count as unequal unless both have none.
             return
                 ( 
                     this.TrafficType == input.TrafficType ||
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.Value.Equals(input.Value))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.Value != null)
                     hashCode = (hashCode * 59) + this.Value.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     if (DeploymentStatus != null)
                         hashCode = (hashCode * 59) + DeploymentStatus.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

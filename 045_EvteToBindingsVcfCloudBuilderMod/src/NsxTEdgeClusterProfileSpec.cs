@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.StandbyRelocationThreshold.Equals(input.StandbyRelocationThreshold))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -287,10 +287,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
                 hashCode = (hashCode * 59) + this.StandbyRelocationThreshold.GetHashCode();
 
-                // Reference hash of the expando object, so equal contents need not give equal
-                // hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

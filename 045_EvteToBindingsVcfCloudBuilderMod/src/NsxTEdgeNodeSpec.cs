@@ -482,7 +482,7 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
     }
 
@@ -539,7 +539,7 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
                 hashCode = (hashCode * 59) + this.SecondNsxVdsUplink.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

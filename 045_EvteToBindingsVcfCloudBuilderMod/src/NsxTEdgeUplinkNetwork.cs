@@ -198,8 +198,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         /// <summary>
         /// Compares field values, treating two nulls as equal. BgpPeers are compared in order, so
-        /// the same peers in a different order are unequal. AdditionalProperties are compared by
-        /// reference, so two separately deserialized objects with extra members are never equal.
+        /// the same peers in a different order are unequal.
         /// </summary>
         public bool Equals(NsxTEdgeUplinkNetwork input)
         {
@@ -239,7 +238,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.BgpPeers.SequenceEqual(input.BgpPeers)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -262,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     foreach (var item in this.BgpPeers)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

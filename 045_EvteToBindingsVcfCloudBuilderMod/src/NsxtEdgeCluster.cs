@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                         this.Version.Equals(input.Version))
                     ) && 
                     (
-                            this.AdditionalProperties == input.AdditionalProperties
+                            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Reading AdditionalProperties here can trigger its lazy conversion; its hash is
                 // per instance, matching the reference comparison in Equals.
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
         #endregion

@@ -448,7 +448,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.NsxtComponentId.Equals(input.NsxtComponentId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -491,7 +491,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 
                 // Reading this property also builds and caches the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.Version.Equals(input.Version))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 hashCode = (hashCode * 59) + this.Version.GetHashCode();
             // Uses the object's reference hash, consistent with the reference equality in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

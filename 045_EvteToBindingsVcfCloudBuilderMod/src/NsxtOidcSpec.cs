@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     (this.OidcType.Equals(input.OidcType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -150,10 +150,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = hashCode * 59 + this.EntityInventoryId.GetHashCode();
                 // OidcType is always hashed, even when unset, because it is never null.
                 hashCode = hashCode * 59 + this.OidcType.GetHashCode();
-                // Extension data is hashed by reference, which is consistent with the reference
-                // comparison in Equals.
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 Equals(NsxtUpgradeCoordinator, input.NsxtUpgradeCoordinator) &&
                 Equals(BundleId, input.BundleId) &&
                 Equals(DomainId, input.DomainId) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (DomainId != null)
                 hashCode = hashCode * 59 + DomainId.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.EnabledOn.Equals(input.EnabledOn))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

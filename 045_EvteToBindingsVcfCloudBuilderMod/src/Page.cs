@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
 			// Elements are compared item by item in order, through each element's Equals. A null
 			// list equals only another null list, and an empty list equals only another empty
-			// list. AdditionalProperties is compared by reference.
+			// list.
 			return
 				(
 					Elements == input.Elements ||
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 					this.PageMetadata.Equals(input.PageMetadata))
 				) &&
 				(
-					AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 				if (this.PageMetadata != null)
 					hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
 				if (AdditionalProperties != null)
-					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 				return hashCode;
 			}
 		}

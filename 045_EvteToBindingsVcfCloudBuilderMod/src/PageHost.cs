@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                     this.PageMetadata == input.PageMetadata ||
                     (this.PageMetadata != null && this.PageMetadata.Equals(input.PageMetadata))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

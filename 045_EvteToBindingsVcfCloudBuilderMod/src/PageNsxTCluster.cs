@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             return (Elements == input.Elements || (Elements != null && input.Elements != null && Elements.SequenceEqual(input.Elements))) &&
                 Equals(PageMetadata, input.PageMetadata) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (PageMetadata != null)
                 hashCode = hashCode * 59 + PageMetadata.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

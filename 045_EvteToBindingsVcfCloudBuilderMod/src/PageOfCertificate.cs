@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 this.PageMetadata.Equals(input.PageMetadata))
             )  && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
             if (this.AdditionalProperties != null)
             {
-                result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                result = (result * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return result;

@@ -125,9 +125,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Elements compare item by item, PageMetadata by its own Equals, and
-            // AdditionalProperties by reference, so equal extra members held in separate objects
-            // make the pages unequal.
+            // Elements compare item by item, PageMetadata by its own Equals.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Mixes fields with primes 41 and 59; the expando hashes by reference.
+            // Mixes fields with primes 41 and 59.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

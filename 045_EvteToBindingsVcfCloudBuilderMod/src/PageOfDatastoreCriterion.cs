@@ -153,8 +153,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
             // Elements is compared item by item in order, and two null lists count as equal.
-            // AdditionalProperties is compared by reference, so two instances that each built
-            // their own cache differ even with identical extra fields.
             return
                 (
                     this.Elements == input.Elements ||
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                     ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,8 +179,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // The seed is 41 and each present part multiplies the total by 59 and adds its hash.
-            // For example, with only PageMetadata set the result is 41 * 59 + h = 2419 + h. The
-            // ExpandoObject hash is reference based.
+            // For example, with only PageMetadata set the result is 41 * 59 + h = 2419 + h.
             int hashCode = 41;
             if (this.Elements != null)
             {
@@ -195,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

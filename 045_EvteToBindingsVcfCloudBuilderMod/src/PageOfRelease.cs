@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
     
-            // Elements are compared in order, item by item. AdditionalProperties is compared by
-            // reference only.
+            // Elements are compared in order, item by item.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     )
                 ) &&  
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Elements compare item by item in order; AdditionalProperties compares by reference,
-            // so it matches only when both are null or the same instance.
+            // Elements compare item by item in order.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

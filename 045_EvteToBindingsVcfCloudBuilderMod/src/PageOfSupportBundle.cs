@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
             // A null Elements list equals only another null list. Otherwise the SupportBundle
-            // items are compared pairwise with their own Equals, in order. AdditionalProperties is
-            // compared with the == operator on the instances.
+            // items are compared pairwise with their own Equals, in order.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

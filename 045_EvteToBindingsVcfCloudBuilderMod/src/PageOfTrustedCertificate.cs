@@ -100,8 +100,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
 
         /// <summary>
         /// Elements match when both are null, or item by item in order. PageMetadata uses its own
-        /// Equals. AdditionalProperties is compared by reference, so it matches only when both
-        /// sides are null or hold the same object.
+        /// Equals.
         /// </summary>
         public bool Equals(PageOfTrustedCertificate input)
         {
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) &&
                 (   //This AdditonalPorperties is used for JSON (de)serialization of any object
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );                
         }
 
@@ -130,7 +129,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
             {
                 // Each non-null part folds in as hash * 59 + partHash. For example, with Elements
                 // null and a PageMetadata hash of 7, the result is 41 * 59 + 7 = 2426.
-                // AdditionalProperties contributes its reference-based hash.
                 int hashCode = 41;
                 if (this.Elements != null)
                     foreach (var item in this.Elements)
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -158,8 +158,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public override int GetHashCode()
         {
             // Starts at 41 and folds each non-null member as hash * 59 + member hash in unchecked
-            // int arithmetic. The ExpandoObject hash is per instance, so equal pages can still hash
-            // differently.
+            // int arithmetic.
             int hashCode = 41;
             
             if (this.Elements != null)
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (this.PageMetadata != null)
                 hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Null-safe field comparison; the extra properties are compared by reference, so two
-            // instances with separate ExpandoObjects are unequal even with the same content.
+            // Null-safe field comparison.
             return 
                 (
                     this.ProductVersion == input.ProductVersion ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Artifacts.Equals(input.Artifacts))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (this.Artifacts != null)
                 hashCode = (hashCode * 59) + this.Artifacts.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

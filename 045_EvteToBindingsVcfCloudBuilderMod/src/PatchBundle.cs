@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             // BundleElements is compared element by element in order, so the same items in another
-            // order count as unequal; the extra properties are compared by reference only.
+            // order count as unequal.
             return 
                 (
                     this.BundleId == input.BundleId ||
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.CumulativeFromVcfVersion.Equals(input.CumulativeFromVcfVersion))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (this.CumulativeFromVcfVersion != null)
                 hashCode = (hashCode * 59) + this.CumulativeFromVcfVersion.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

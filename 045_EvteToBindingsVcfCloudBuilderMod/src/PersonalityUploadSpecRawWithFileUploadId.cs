@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
            (this.FileUploadId != null &&
             this.FileUploadId.Equals(input.FileUploadId))
         ) && 
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <inheritdoc/>
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

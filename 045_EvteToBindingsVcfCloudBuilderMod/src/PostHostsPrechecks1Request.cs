@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.SpecFile.Equals(input.SpecFile))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.SpecFile != null)
                     hashCode = hashCode * 59 + this.SpecFile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

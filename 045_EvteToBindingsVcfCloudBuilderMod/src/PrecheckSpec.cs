@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.Mode.Equals(input.Mode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.Mode != null)
                     hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.AdditionalMetadata.Equals(input.AdditionalMetadata))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.AdditionalMetadata != null)
                     hashCode = hashCode * 59 + this.AdditionalMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

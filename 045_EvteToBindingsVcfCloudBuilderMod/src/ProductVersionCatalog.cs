@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     Patches.SequenceEqual(input.Patches)
                 )  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 foreach (var item in this.Patches)
                     hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

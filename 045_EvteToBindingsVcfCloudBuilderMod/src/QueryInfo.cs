@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                         this.Processing.Equals(input.Processing))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -258,10 +258,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.Failure.GetHashCode();
                 hashCode = hashCode * 59 + this.Completed.GetHashCode();
                 hashCode = hashCode * 59 + this.Processing.GetHashCode();
-                // This follows the same reference rule as Equals, so equal instances without
-                // extension data produce equal hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The set flag is ignored, so an explicit null Id equals an unset one; the extension
-            // data is compared by reference.
+            // The set flag is ignored, so an explicit null Id equals an unset one.
             return 
                 (
                     this.Id == input.Id ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                         this.Id.Equals(input.Id))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.DomainType.Equals(input.DomainType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // mixed in.
                 hashCode = (hashCode * 59) + this.DomainType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

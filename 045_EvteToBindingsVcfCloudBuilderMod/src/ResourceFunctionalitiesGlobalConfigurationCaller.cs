@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.IsAllowed.Equals(input.IsAllowed))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             // IsAllowed always takes part in the hash; a null value contributes 0.
             hashCode = hashCode * 59 + this.IsAllowed.GetHashCode();
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -213,9 +213,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Strings compare ordinally and null equals null. Extra fields use
-            // ExpandoObject.Equals, which is reference equality, so two specs that each carry
-            // unknown fields are unequal unless they share that object.
+            // Strings compare ordinally and null equals null.
             return
                 (
                     this.ServiceId == input.ServiceId ||
@@ -245,7 +243,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -271,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     (HostId != null  && HostId.Equals(input.HostId))
                 )  && 
                 (
-                   AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 }
 
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

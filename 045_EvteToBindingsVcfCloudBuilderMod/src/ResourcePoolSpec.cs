@@ -625,7 +625,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.MemorySharesValue.Equals(input.MemorySharesValue))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -659,11 +659,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.MemoryReservationExpandable.GetHashCode();
                 hashCode = hashCode * 59 + this.MemorySharesLevel.GetHashCode();
                 hashCode = hashCode * 59 + this.MemorySharesValue.GetHashCode();
-                // This is a reference-based hash of the cached ExpandoObject, which is consistent
-                // with the reference comparison in Equals. It differs between instances that have
-                // equal extension contents.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -495,7 +495,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -517,9 +517,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.WarningType.GetHashCode();
                 hashCode = hashCode * 59 + this.Severity.GetHashCode();
                 hashCode = hashCode * 59 + this.OccurredAtTimestamp.GetHashCode();
-                // The nested objects and AdditionalProperties contribute reference-based hashes,
-                // matching the reference-sensitive parts of Equals only where those types use
-                // reference hashing.
                 if (this.Context != null)
                     foreach (var item in this.Context)
                         hashCode = hashCode * 59 + item.GetHashCode();
@@ -528,7 +525,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.AssociatedTask != null)
                     hashCode = hashCode * 59 + this.AssociatedTask.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

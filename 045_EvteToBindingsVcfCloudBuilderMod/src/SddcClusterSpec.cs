@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     input.VmFolders != null &&
                     this.VmFolders.SequenceEqual(input.VmFolders)
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

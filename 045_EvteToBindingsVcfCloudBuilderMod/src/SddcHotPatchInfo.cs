@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Strings are compared by value, but AdditionalProperties only by reference, so two
-            // instances read from the same JSON with unknown fields are not equal, while two
-            // without unknown fields can be.
+            // Strings are compared by value.
             return 
                 (
                     this.Version == input.Version ||
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.SddcHotPatchMinTargetVcfVersion.Equals(input.SddcHotPatchMinTargetVcfVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.SddcHotPatchMinTargetVcfVersion != null)
                     hashCode = hashCode * 59 + this.SddcHotPatchMinTargetVcfVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

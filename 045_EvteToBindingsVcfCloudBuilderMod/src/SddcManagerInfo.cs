@@ -174,8 +174,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (input == null)
                     return false;
 
-                // Two nulls match, and a null never matches a value. AdditionalProperties is
-                // compared by reference only.
+                // Two nulls match, and a null never matches a value.
                 return
                     (
                         Id == input.Id ||
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                         this.IpAddress.Equals(input.IpAddress)
                     ) &&
                     (
-                        AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -223,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                         hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
                     // Reading AdditionalProperties may build and cache the expando.
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     // The order Id, Fqdn, Version, IpAddress fixes the hash values that result.
                     return hashCode;
                 }

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.CumulativeFromVcfVersion != null &&
                      this.CumulativeFromVcfVersion.Equals(input.CumulativeFromVcfVersion))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -265,10 +265,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.CumulativeFromVcfVersion != null)
                     hashCode = hashCode * 59 + this.CumulativeFromVcfVersion.GetHashCode();
 
-                // Uses the reference hash of the ExpandoObject, matching the reference compare in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -556,8 +556,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 
             // Strings use ordinal equality. Lists are equal when both are null, are the same
             // object, or contain the same elements in the same order; an empty list never equals
-            // null. AdditionalProperties is an ExpandoObject, which does not override Equals, so
-            // that clause holds only when both are null or are the same object.
+            // null.
             return 
                 (
                     this.NetworkType == input.NetworkType ||
@@ -638,7 +637,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -688,7 +687,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (this.PortGroupKey != null)
                 hashCode = hashCode * 59 + this.PortGroupKey.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -1046,7 +1046,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.DeployWithoutLicenseKeys.Equals(input.DeployWithoutLicenseKeys))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1149,7 +1149,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Reading AdditionalProperties here can create the cached ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -490,7 +490,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 (this.MilestoneTask != null && this.MilestoneTask.Equals(input.MilestoneTask))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -560,7 +560,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.CheckSetId.Equals(input.CheckSetId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     hashCode = hashCode * 59 + this.CheckSetId.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

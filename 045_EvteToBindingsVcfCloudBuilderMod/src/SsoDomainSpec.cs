@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             return Equals(SsoDomainPassword, input.SsoDomainPassword) &&
                 Equals(SsoDomainName, input.SsoDomainName) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (SsoDomainName != null)
                 hashCode = hashCode * 59 + SsoDomainName.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

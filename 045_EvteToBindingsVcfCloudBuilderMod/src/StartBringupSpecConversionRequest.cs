@@ -101,15 +101,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // SpecFile compares by value, but AdditionalProperties compares by reference, so two
-            // requests that both carry extra fields are equal only if they share the same
-            // ExpandoObject.
+            // SpecFile compares by value.
             return 
                 (
                     this.SpecFile == input.SpecFile ||
                     (this.SpecFile != null &&
                     this.SpecFile.Equals(input.SpecFile))
-                )&& AdditionalProperties == input.AdditionalProperties;
+                )&& JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             int hashCode = 41;
             if (this.SpecFile != null)
                 hashCode = (hashCode * 59) + this.SpecFile.GetHashCode();
-            if (AdditionalProperties != null) hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+            if (AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

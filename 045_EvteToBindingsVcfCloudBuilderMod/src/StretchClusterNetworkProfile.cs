@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             return Equals(Name, input.Name) &&
                 Equals(Description, input.Description) &&
                 (NsxtHostSwitchConfigs == input.NsxtHostSwitchConfigs || (NsxtHostSwitchConfigs != null && input.NsxtHostSwitchConfigs != null && NsxtHostSwitchConfigs.SequenceEqual(input.NsxtHostSwitchConfigs))) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 foreach (var item in NsxtHostSwitchConfigs)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

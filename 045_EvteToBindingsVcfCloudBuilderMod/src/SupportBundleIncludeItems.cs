@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances whose unknown fields
-            // come from separate deserializations are unequal even with identical content.
             return 
             (
                 this.SummaryReport == input.SummaryReport ||
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.HealthCheck.Equals(input.HealthCheck))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -168,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Skipping null extra fields keeps instances without unknown JSON consistent with
                 // Equals, which treats two nulls as equal.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

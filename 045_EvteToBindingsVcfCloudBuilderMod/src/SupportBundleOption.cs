@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Nested objects are compared with their own Equals; AdditionalProperties is compared
-            // only by reference.
+            // Nested objects are compared with their own Equals.
             return 
             (
                 this.Config == input.Config ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Include.Equals(input.Include))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     if (this.Include != null)
                     hashCode = hashCode * 59 + this.Include.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

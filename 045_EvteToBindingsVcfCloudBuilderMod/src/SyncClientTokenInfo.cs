@@ -134,9 +134,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             if (ScimUrl != input.ScimUrl)
                 return false;
-            // Compares the expando objects by reference, so deserialized instances carrying extra
-            // keys are never equal to each other.
-            if (AdditionalProperties != input.AdditionalProperties)
+            if (!JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 return false;
             return true;
         }
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     }
                     if (AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                     }
                 return hashCode;
             }

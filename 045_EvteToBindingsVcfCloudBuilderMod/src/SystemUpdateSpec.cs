@@ -140,15 +140,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The limit is compared by value, but extra members only by reference, so instances
-            // carrying extra data never equal copies.
+            // The limit is compared by value.
             return
                 (
                 this.MaxAllowedDomainsInSubscription == input.MaxAllowedDomainsInSubscription ||
                 (this.MaxAllowedDomainsInSubscription.Equals(input.MaxAllowedDomainsInSubscription))
                 ) &&
                 (
-                    ReferenceEquals(AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = (hashCode * 59) + this.MaxAllowedDomainsInSubscription.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 Equals(Name, input.Name) &&
                 Equals(CategoryId, input.CategoryId) &&
                 Equals(CategoryName, input.CategoryName) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (CategoryName != null)
                 hashCode = hashCode * 59 + CategoryName.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

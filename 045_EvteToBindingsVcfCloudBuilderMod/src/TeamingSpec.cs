@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.StandByUplinks.SequenceEqual(input.StandByUplinks)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -219,8 +219,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Suitable nullity checks etc, of course :)
                 if (this.Policy != null)
                     hash = hash * 59 + this.Policy.GetHashCode();
-                // ExpandoObject hashes by reference, so instances that Equals treats as equal can
-                // still hash differently.
                 if (this.ActiveUplinks != null)
                     foreach (var item in this.ActiveUplinks)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
@@ -228,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     foreach (var item in this.StandByUplinks)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.CompatibilityMatrixContent.Equals(input.CompatibilityMatrixContent))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.CompatibilityMatrixContent != null)
                     hashCode = hashCode * 59 + this.CompatibilityMatrixContent.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -120,9 +120,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public bool Equals(VasaProviderUpdateSpec input) {
             if (input == null) return false;
             // Set flags are not compared, so an unset property and one set to null count as equal.
-            // Strings compare ordinally and case-sensitively. AdditionalProperties is compared by
-            // reference: two instances that each hold unknown fields are equal only if they share
-            // one ExpandoObject.
+            // Strings compare ordinally and case-sensitively.
             return 
                 (
                     this.Name == input.Name ||
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.Url != null)
                     hashCode = hashCode * 59 + this.Url.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

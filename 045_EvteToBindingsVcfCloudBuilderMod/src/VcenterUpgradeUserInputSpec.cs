@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.TemporaryNetwork == input.TemporaryNetwork || 
                     ((this.TemporaryNetwork != null && this.TemporaryNetwork.Equals(input.TemporaryNetwork)))) &&
                     ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -235,11 +235,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     {
                         hashCode = (hashCode * 59) + this.TemporaryNetwork.GetHashCode();
                     }
-                    // The ExpandoObject hash is reference-based, which matches the reference
-                    // comparison in Equals.
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
             return hashCode;
         }

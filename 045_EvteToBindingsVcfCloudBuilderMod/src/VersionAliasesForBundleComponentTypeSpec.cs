@@ -29,9 +29,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             
-            // Lists compare item by item in order, using the item type's value equality. Unknown
-            // fields compare by reference, so instances with unknown fields are equal only when
-            // they share the same object.
+            // Lists compare item by item in order, using the item type's value equality.
             return 
 (
                 this.VersionAliasesForBundleComponentTypes == input.VersionAliasesForBundleComponentTypes ||
@@ -50,7 +48,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 this.TargetVcfVersion.Equals(input.TargetVcfVersion))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -208,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.TargetVcfVersion != null)
                     hashCode = hashCode * 59 + this.TargetVcfVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             
-            // String fields compare ordinally; null equals only null. Unknown fields compare by
-            // reference, not by content.
+            // String fields compare ordinally; null equals only null.
             return 
 (
                 this.ProductType == input.ProductType ||
@@ -48,7 +47,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 this.MaxVersion.Equals(input.MaxVersion))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -204,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.MaxVersion != null)
                     hashCode = hashCode * 59 + this.MaxVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 Equals(VdsName, input.VdsName) &&
                 Equals(MoveToNvds, input.MoveToNvds) &&
                 Equals(Uplink, input.Uplink) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (Uplink != null)
                 hashCode = hashCode * 59 + Uplink.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

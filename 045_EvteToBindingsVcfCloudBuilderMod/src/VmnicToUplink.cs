@@ -145,9 +145,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Strings are compared ordinally, and two nulls count as equal. AdditionalProperties
-            // is compared by reference, so this term holds only when both are null or both refer
-            // to the same ExpandoObject.
+            // Strings are compared ordinally, and two nulls count as equal.
             return 
                 (
                     this.Id == input.Id ||
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Uplink.Equals(input.Uplink))
                 )&& 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,10 +182,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.Uplink.GetHashCode();
 
             
-            // ExpandoObject does not override GetHashCode, so this term depends on the instance,
-            // which matches the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     (this.Nodes.SequenceEqual(input.Nodes))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -243,8 +243,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
               return false;
 
           // Each member matches when both sides are null or hold equal values.
-          // AdditionalProperties is compared with ExpandoObject.Equals, which is reference
-          // equality, so two separately built copies differ even if their contents match.
           return 
               (
                   this.Id == input.Id ||
@@ -269,7 +267,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
               (
                 this.AdditionalProperties  == input.AdditionalProperties ||
                  this.AdditionalProperties  != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -294,7 +292,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
               if (this.IpAddress != null)
                   hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
               if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               return hashCode;
           }
       }

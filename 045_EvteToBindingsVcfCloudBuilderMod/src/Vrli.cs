@@ -193,8 +193,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
               return false;
 
           // Nodes are compared item by item with SequenceEqual, which relies on
-          // VrealizeProductNode.Equals, so order matters and nodes with extension data compare
-          // unequal.
+          // VrealizeProductNode.Equals, so order matters.
           return 
               (
                   this.Id == input.Id ||
@@ -230,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
               (
                 this.AdditionalProperties  == input.AdditionalProperties ||
                  this.AdditionalProperties  != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -259,7 +258,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                   foreach (var item in this.Nodes)
                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
               if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               return hashCode;
           }
       }

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.NsxtStandaloneTier1Ip.Equals(input.NsxtStandaloneTier1Ip))
                 ) && 
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.NsxtStandaloneTier1Ip != null)
                     hashCode = hashCode * 59 + this.NsxtStandaloneTier1Ip.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

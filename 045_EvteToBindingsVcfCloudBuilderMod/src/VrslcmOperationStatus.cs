@@ -145,8 +145,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             // Each string matches when both are null or their ordinal values agree.
-            // AdditionalProperties is compared by reference, so two objects read from the same
-            // JSON with extra keys are not equal.
             return 
                 (
                     this.Name == input.Name ||
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Message.Equals(input.Message))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,10 +192,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
-                // The ExpandoObject hash is reference based, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

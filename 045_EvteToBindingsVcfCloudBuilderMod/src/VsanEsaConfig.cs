@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     (this.Enabled != null && this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

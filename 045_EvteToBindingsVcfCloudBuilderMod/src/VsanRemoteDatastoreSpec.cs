@@ -105,16 +105,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
             
-            // Because AdditionalProperties is compared by reference, two separately deserialized
-            // objects that both carry extra fields compare unequal even when their content
-            // matches. They compare equal only when both have no extra fields.
             return 
                 (
                     this.DatastoreUuid == input.DatastoreUuid ||
                     (this.DatastoreUuid != null && this.DatastoreUuid.Equals(input.DatastoreUuid))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 // Calling this getter may build the ExpandoObject as a side effect. Its hash is
                 // reference-based, so it changes from one instance to the next.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hash;
             }

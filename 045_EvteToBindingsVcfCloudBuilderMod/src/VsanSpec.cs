@@ -197,8 +197,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 return false;
             
             // Strings are compared by value with ordinal rules. Nullable equality treats two nulls
-            // as equal. EsaConfig relies on its own Equals implementation. AdditionalProperties is
-            // compared by reference, so extra fields from different objects never match.
+            // as equal. EsaConfig relies on its own Equals implementation.
             return 
                 (
                     this.LicenseFile == input.LicenseFile ||
@@ -221,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     (this.EsaConfig != null && this.EsaConfig.Equals(input.EsaConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -246,7 +245,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 // Reading this property can create the cached ExpandoObject. Its reference-based
                 // hash makes the result differ between instances.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hash;
             }

@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.SslThumbprint.Equals(input.SslThumbprint))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,7 +129,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             }
             // Nodes compare element by element in order through VrealizeProductNode.Equals. A null
             // list equals only another null list, and an empty list is not equal to null.
-            // AdditionalProperties compares by reference.
             return 
                 (
                     this.Id == input.Id ||
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     this.Nodes.SequenceEqual(input.Nodes)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     foreach (var item in this.Nodes)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (File != null)
                     hashCode = hashCode * 59 + File.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }
