@@ -89,15 +89,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     {
       if (input == null)
         return false;
-      // Equality is a case-insensitive text match against the other side's JSON, so the same data
-      // with different spacing or key order compares unequal.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Equality is a text match against the other side's JSON, so the same data with different
+      // spacing or key order compares unequal.
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     
     override public int GetHashCode()
     {
-      // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal may
-      // still hash differently.
       return _jsonString.GetHashCode();
     }
     

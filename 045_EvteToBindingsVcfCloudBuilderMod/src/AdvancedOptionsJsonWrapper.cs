@@ -60,14 +60,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     {
       if (input == null)
         return false;
-      // Compares the stored text with the other object's JSON ignoring case; formatting
-      // differences make it unequal.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the stored text with the other object's JSON; formatting differences
+      // make it unequal.
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     
     override public int GetHashCode()
     {
-      // Case-sensitive hash, so equal wrappers differing only in case can hash apart.
       return _jsonString.GetHashCode();
     }
     

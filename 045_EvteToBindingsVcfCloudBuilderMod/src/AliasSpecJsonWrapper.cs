@@ -59,14 +59,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     {
       if (input == null)
         return false;
-      // Text match ignoring case against input.ToJson(); reordered keys or other indentation make
-      // it unequal.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Text match against input.ToJson(); reordered keys or other indentation make it unequal.
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     
     override public int GetHashCode()
     {
-      // Case-sensitive, unlike Equals, so equal objects may not share a hash.
       return _jsonString.GetHashCode();
     }
     

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // The other side's ToJson is used, so a plain instance is compared through its
             // indented serialization. Whitespace and property order must match; only letter case
             // is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

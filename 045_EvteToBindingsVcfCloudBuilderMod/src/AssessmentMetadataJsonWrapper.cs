@@ -59,10 +59,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON while ignoring letter case.
-            // An ordinary instance with the same content matches only if its indented
-            // serialization has the same text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's JSON. An ordinary instance with
+            // the same content matches only if its indented serialization has the same text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

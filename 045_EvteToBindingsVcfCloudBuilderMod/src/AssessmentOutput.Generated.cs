@@ -183,8 +183,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// The comparison ignores case across the whole text, so values differing only in letter
-        /// case count as equal, while any whitespace difference makes them unequal.
         /// </summary>
         public bool Equals(AssessmentOutput input)
         {
@@ -194,12 +192,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
             // input.ToJson() of a typed instance produces indented output, so a compact string
             // never equals a typed object holding the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashing is case sensitive while Equals is not, so two wrappers can be equal yet hash
-        /// differently; a null wrapped string throws here.
+        /// A null wrapped string throws here.
         /// </summary>
         public override int GetHashCode()
         {

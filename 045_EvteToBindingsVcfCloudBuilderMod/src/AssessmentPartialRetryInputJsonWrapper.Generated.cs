@@ -88,8 +88,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Equal when the texts match ignoring case; a typed argument is serialized with
-        /// indentation first, so compact text does not match it.
+        /// Equal when the texts match; a typed argument is serialized with indentation
+        /// first, so compact text does not match it.
         /// </summary>
         public bool Equals(AssessmentPartialRetryInput input)
         {
@@ -97,12 +97,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Uses case-sensitive string hashing, which can disagree with the case-insensitive Equals,
-        /// and throws when the wrapped string is null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// A case-insensitive comparison of the full text, so ids or names differing only in case
-        /// count as equal here, whereas AssessmentResource.Equals treats them as different.
         /// </summary>
         public bool Equals(AssessmentResource input)
         {
@@ -141,12 +139,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
             // Typed arguments serialize as indented JSON, so a matching compact string still
             // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case sensitive, unlike Equals, so equal wrappers whose texts differ in case
-        /// can land in different hash buckets.
         /// </summary>
         public override int GetHashCode()
         {

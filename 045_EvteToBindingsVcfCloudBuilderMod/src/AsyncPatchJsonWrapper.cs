@@ -82,11 +82,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // The text comparison ignores case and is sensitive to whitespace. A base instance
-            // compares through its indented ToJson, so differently formatted but identical JSON
-            // counts as unequal.
+            // The text comparison is sensitive to whitespace. A base instance compares through
+            // its indented ToJson, so differently formatted but identical JSON counts as
+            // unequal.
             return String.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, while Equals ignores case. Strings differing only in case are
-            // equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -95,11 +95,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Comparison ignores case but not whitespace. Against a base instance, only the
-            // flagged properties and extension members appear in its indented ToJson, so the text
-            // must match that exactly.
+            // Comparison does not ignore whitespace. Against a base instance, only the flagged
+            // properties and extension members appear in its indented ToJson, so the text must
+            // match that exactly.
             return String.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, while Equals ignores case, so case-only variants are equal
-            // but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -744,10 +744,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is text-based and case-insensitive. Whitespace or key order
-            // differences make two equivalent objects unequal. Against a plain Avn, input.ToJson()
-            // is its indented serialization, so a match requires identical layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is text-based. Whitespace or key order differences make two
+            // equivalent objects unequal. Against a plain Avn, input.ToJson() is its indented
+            // serialization, so a match requires identical layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -755,9 +755,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case. Strings that differ only in
-            // letter case can compare equal yet hash differently. This also throws if the wrapper
-            // was built with null.
+            // This also throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

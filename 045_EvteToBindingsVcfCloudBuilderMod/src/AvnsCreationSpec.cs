@@ -266,9 +266,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is case-insensitive and text-based. An equivalent spec with different
-            // whitespace, key order or indentation compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is text-based. An equivalent spec with different whitespace, key
+            // order or indentation compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -276,8 +276,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently. A wrapper built with null throws here.
+            // A wrapper built with null throws here.
             return _jsonString.GetHashCode();
         }
 

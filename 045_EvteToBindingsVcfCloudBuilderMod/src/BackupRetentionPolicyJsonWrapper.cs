@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
             if (input == null)
                 return false;
 
-            // Compares JSON text and ignores case, so whitespace or member order differences make
-            // it unequal. A plain policy compares through its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;         
+            // Compares JSON text, so whitespace or member order differences make it unequal. A
+            // plain policy compares through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;         
         }
 
         /// <summary>
@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals. Strings that differ only
-            // in case can be equal but hash differently.
             return _jsonString.GetHashCode();
         }
 

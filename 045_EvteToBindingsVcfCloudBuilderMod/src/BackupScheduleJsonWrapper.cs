@@ -139,16 +139,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 return false;
             }
             
-            // The comparison is textual, ordinal and ignores case, so whitespace, indentation and
-            // key order all count. A plain model's ToJson gives indented output, so it matches
-            // only if the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is textual, ordinal, so whitespace, indentation and key order all
+            // count. A plain model's ToJson gives indented output, so it matches only if the
+            // wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // This hashes the same text that Equals compares. Equals ignores case but this hash
-            // does not, so strings that differ only in case compare equal yet may hash
-            // differently.
+            // This hashes the same text that Equals compares.
             return _jsonString.GetHashCode();
         }
         

@@ -51,14 +51,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 return false;
             }
             
-            // The comparison is ordinal and ignores case over the whole text, so formatting
-            // differences make two otherwise equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal over the whole text, so formatting differences make
+            // two otherwise equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // This hashes the same text that Equals compares. The hash keeps case, though Equals
-            // ignores it.
+            // This hashes the same text that Equals compares.
             return _jsonString.GetHashCode();
         }
         

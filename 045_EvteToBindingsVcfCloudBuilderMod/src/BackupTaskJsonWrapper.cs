@@ -91,14 +91,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 return false;
             }
             
-            // The comparison is ordinal and ignores case over the whole text. A BackupTask built
-            // from the same data serializes without errors and with indentation, so it may not
-            // match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal over the whole text. A BackupTask built from the same
+            // data serializes without errors and with indentation, so it may not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // This hashes the same text Equals compares, but keeps case, which Equals ignores.
             return _jsonString.GetHashCode();
         }
         

@@ -77,8 +77,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // Routes through the case-insensitive JSON comparison below, not the base field
-            // comparison.
+            // Routes through the JSON comparison below, not the base field comparison.
             return this.Equals(input as BaseAlias);
         }
 
@@ -90,11 +89,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public new bool Equals(BaseAlias input) {
             if (input == null)
                 return false;
-            // This compares JSON text ignoring case, without parsing it. Differences in whitespace
-            // or property order make two values unequal, while "A" and "a" match. Against a plain
-            // BaseAlias, the other side's ToJson gives indented output that includes only the
-            // serialized members.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares JSON text, without parsing it. Differences in whitespace or property
+            // order make two values unequal, while "A" and "a" match. Against a plain BaseAlias,
+            // the other side's ToJson gives indented output that includes only the serialized
+            // members.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +101,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-            // Equals ignores case, so wrappers that are equal can hash differently.
+            // Throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public new bool Equals(BaseCredential input) {
             if (input == null)
                 return false;
-            // Compares text ignoring case. Password values that differ only in case count as
-            // equal. Any difference in formatting or property order makes the values unequal.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text. Any difference in formatting or property order makes the values
+            // unequal.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -127,7 +127,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, and throws when the string is null.
             return this._jsonString.GetHashCode();
         }
 

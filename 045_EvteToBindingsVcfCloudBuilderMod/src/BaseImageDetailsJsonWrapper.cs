@@ -139,8 +139,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Returns true if BaseImageDetailsJsonWrapper instances are equal.
         ///
-        ///If input is null then return false else if comparison of the wrapped json string
-        ///with the JSON of input (case is ignored) returns 0 then return true else return false.
+        ///If input is null then return false else if comparison of the wrapped json string with
+        ///the JSON of input returns 0 then return true else return false.
         /// <returns>true or false</returns>
         /// </summary>
         public bool Equals(BaseImageDetails input)
@@ -150,10 +150,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Comparison is by text against the other side's ToJson, ignoring case. Two models
-            // with equal values but different whitespace or field order compare unequal, and
-            // values differing only in letter case compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is by text against the other side's ToJson.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Uses the same case-insensitive comparer as Equals so equal wrappers hash alike. A
+            // Uses a case-insensitive comparer, so wrappers that Equals calls equal hash alike. A
             // null wrapped string makes this throw.
             return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }

@@ -89,8 +89,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Returns true if BaseImageInfoJsonWrapper instances are equal.
         ///
-        ///If input is null then return false else if comparison of the wrapped json string
-        ///with the JSON of input (case is ignored) returns 0 then return true else return false.
+        ///If input is null then return false else if comparison of the wrapped json string with
+        ///the JSON of input returns 0 then return true else return false.
         /// <returns>true or false</returns>
         /// </summary>
         public bool Equals(BaseImageInfo input)
@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Text comparison ignoring case against the other side's ToJson. Values that match but
-            // are formatted differently compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other side's ToJson. Values that match but are formatted
+            // differently compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Matches the case-insensitive comparison in Equals. A null wrapped string makes this
-            // throw.
+            // Case-insensitive, so wrappers that Equals calls equal hash alike. A null wrapped
+            // string makes this throw.
             return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 

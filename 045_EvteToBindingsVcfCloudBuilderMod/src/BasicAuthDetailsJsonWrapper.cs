@@ -87,8 +87,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Returns true if BasicAuthDetailsJsonWrapper instances are equal.
         ///
-        ///If input is null then return false else if comparison of the wrapped json string
-        ///with the JSON of input (case is ignored) returns 0 then return true else return false.
+        ///If input is null then return false else if comparison of the wrapped json string with
+        ///the JSON of input returns 0 then return true else return false.
         /// <returns>true or false</returns>
         /// </summary>
         public bool Equals(BasicAuthDetails input)
@@ -98,9 +98,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Text comparison ignoring case; JSON with equal values but different spacing or order
-            // is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; JSON with equal values but different spacing or order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,7 +108,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Same case-insensitive comparer as Equals. A null wrapped string makes this throw.
+            // Case-insensitive, so wrappers that Equals calls equal hash alike. A null wrapped
+            // string makes this throw.
             return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 

@@ -83,15 +83,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // This compares JSON text ignoring case, so equal data with different whitespace or
-            // key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares JSON text, so equal data with different whitespace or key order
+            // compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, while Equals ignores case, so two wrappers that are equal may
-            // still get different hash codes.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

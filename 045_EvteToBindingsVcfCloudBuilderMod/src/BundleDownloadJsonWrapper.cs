@@ -127,10 +127,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
     
-            // The wrapped text is compared with the other side's JSON ignoring case, so two
-            // strings differing only in letter case or in whitespace give different results only
-            // for the whitespace.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

@@ -93,9 +93,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
     
-            // Only the JSON text is compared, ignoring case; two objects that mean the same thing
-            // but are formatted differently are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Only the JSON text is compared; two objects that mean the same thing but are
+            // formatted differently are unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -104,8 +104,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two objects that Equals treats as equal
-            // through case-insensitivity may get different hash codes.
             return this._jsonString.GetHashCode();
         }
     

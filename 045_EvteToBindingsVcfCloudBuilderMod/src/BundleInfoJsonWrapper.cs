@@ -92,10 +92,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null){
                 return false;
             }
-            // Compares the wrapped text with input.ToJson() ignoring case, so JSON that differs
-            // only in letter case counts as equal; for a plain BundleInfo the other side is its
-            // serialized output.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain BundleInfo the other side is its serialized output.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

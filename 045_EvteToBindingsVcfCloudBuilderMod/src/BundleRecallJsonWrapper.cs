@@ -91,9 +91,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null){
                 return false;
             }
-            // Case-insensitive comparison of the raw text; equality depends on exact formatting,
-            // so the same data with different whitespace or key order counts as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison of the raw text; equality depends on exact formatting, so the same data
+            // with different whitespace or key order counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the text case-sensitively while Equals ignores case, so equal wrappers
-            // differing in case can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -70,10 +70,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Wrapper equality compares JSON text, ignoring case, against the other side's
-            // ToJson(). A plain BundleUpdateSpec is compared by its serialized form, so formatting
-            // differences make two specs unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Wrapper equality compares JSON text, against the other side's ToJson(). A plain
+            // BundleUpdateSpec is compared by its serialized form, so formatting differences make
+            // two specs unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

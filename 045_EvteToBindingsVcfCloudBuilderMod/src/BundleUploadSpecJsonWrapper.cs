@@ -72,10 +72,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The text comparison ignores case and takes the other side's ToJson(). Against a
-            // plain BundleUploadSpec, any difference in indentation or key order makes the result
+            // The text comparison takes the other side's ToJson(). Against a plain
+            // BundleUploadSpec, any difference in indentation or key order makes the result
             // false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

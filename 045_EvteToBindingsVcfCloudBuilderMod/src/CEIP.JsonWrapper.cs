@@ -77,10 +77,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is text-based and ignores case, so JSON that differs only in whitespace or
-            // member order is not equal. It also compares against input.ToJson(), which for a
-            // plain Ceip is indented serialized output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is text-based, so JSON that differs only in whitespace or member order is
+            // not equal. It also compares against input.ToJson(), which for a plain Ceip is
+            // indented serialized output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The text is compared ignoring case against the other side's ToJson(). Spacing or key
-            // order differences from a serialized Capacity make it unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared against the other side's ToJson(). Spacing or key order
+            // differences from a serialized Capacity make it unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -139,10 +139,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // This is a textual comparison that ignores letter case. Equal data with different
-            // spacing or key order counts as unequal. Against a plain CertificateAuthority, it
-            // uses that object's serialized output, which holds only its extension data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is a textual comparison. Equal data with different spacing or key order counts
+            // as unequal. Against a plain CertificateAuthority, it uses that object's serialized
+            // output, which holds only its extension data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -151,8 +151,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so text that differs only in
-            // letter case is equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

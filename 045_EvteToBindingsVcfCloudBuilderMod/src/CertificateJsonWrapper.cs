@@ -244,10 +244,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares text, not structure: the same data with different spacing or key order
-            // compares unequal, while values differing only in letter case compare equal. Against
-            // a plain Certificate this uses that object's own serialized JSON.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain Certificate this uses that object's own serialized JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -256,8 +254,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can still hash apart, for example text that differs only in letter case.
             return _jsonString.GetHashCode();
         }
 

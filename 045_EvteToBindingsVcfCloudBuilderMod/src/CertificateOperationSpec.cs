@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public new bool Equals(CertificateOperationSpec input) {
             if (input == null) return false;
             // handling '_jsonString' for JsonCrossCheck scenario
-            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {

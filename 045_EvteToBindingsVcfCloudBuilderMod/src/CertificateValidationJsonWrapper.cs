@@ -94,10 +94,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against whatever the other object's
-            // ToJson returns. For a plain model that means indented serializer output, so
-            // differences in whitespace make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against whatever the other object's ToJson returns.
+            // For a plain model that means indented serializer output, so differences in
+            // whitespace make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances that compare
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -86,9 +86,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal match against the other object's ToJson. A plain task
-            // serializes with indentation, so whitespace differences cause a mismatch.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against the other object's ToJson. A plain task serializes with
+            // indentation, so whitespace differences cause a mismatch.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

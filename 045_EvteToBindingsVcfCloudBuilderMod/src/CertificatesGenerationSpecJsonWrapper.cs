@@ -100,10 +100,10 @@ using System.Dynamic;
                     if (input == null)
                         return false;
 
-                    // The comparison is ordinal and ignores case, and it runs against the other
-                    // side's ToJson. When the other side is a plain spec, its indented Newtonsoft
-                    // output must match this text character for character, whitespace included.
-                    return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                    // The comparison is ordinal, and it runs against the other side's ToJson.
+                    // When the other side is a plain spec, its indented Newtonsoft output must
+                    // match this text character for character, whitespace included.
+                    return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                 }
 
                 /// <summary>
@@ -112,8 +112,6 @@ using System.Dynamic;
                 /// <returns>Hash code</returns>
                 public override int GetHashCode()
                 {
-                    // The hash comes only from the wrapped text and is case-sensitive, while
-                    // Equals ignores case.
                     return _jsonString.GetHashCode();
                 }
 

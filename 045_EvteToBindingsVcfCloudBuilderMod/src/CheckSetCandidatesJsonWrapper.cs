@@ -122,10 +122,10 @@ using System.Dynamic;
                     if (input == null)
                         return false;
 
-                    // The texts compare ordinally and ignore case, against the other side's
-                    // ToJson. A plain CheckSetCandidates gives indented Newtonsoft output, so
-                    // whitespace and member order must match exactly.
-                    return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                    // The texts compare ordinally, against the other side's ToJson. A plain
+                    // CheckSetCandidates gives indented Newtonsoft output, so whitespace and
+                    // member order must match exactly.
+                    return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                 }
 
                 /// <summary>
@@ -134,8 +134,6 @@ using System.Dynamic;
                 /// <returns>Hash code</returns>
                 public override int GetHashCode()
                 {
-                    // The hash uses only the wrapped text and is case-sensitive, while Equals
-                    // ignores case.
                     return _jsonString.GetHashCode();
                 }
 

@@ -57,9 +57,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal, case-insensitive text comparison, so formatting or key order
-            // differences break equality even when the JSON content matches.
-            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal, text comparison, so formatting or key order differences
+            // break equality even when the JSON content matches.
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -68,8 +68,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while equality ignores case; throws if the wrapper was built
-            // with null.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         

@@ -57,9 +57,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equality is case-insensitive text matching against the other side's ToJson, so
-            // whitespace or property order differences make two equivalent JSON texts unequal.
-            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is ordinal text matching against the other side's ToJson, so whitespace
+            // or property order differences make two equivalent JSON texts unequal.
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -68,8 +68,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and a null _jsonString throws
-            // here.
             return _jsonString.GetHashCode();
         }
         

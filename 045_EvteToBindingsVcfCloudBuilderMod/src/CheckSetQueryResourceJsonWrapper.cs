@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         /// <summary>
         /// A wrapper can equal a plain CheckSetQueryResource whose indented ToJson matches the
-        /// text, ignoring case.
+        /// text.
         /// </summary>
         public override bool Equals(object input)
         {
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // Whitespace, indentation and key order count, so the wrapped text must be formatted
             // like Json.NET indented output to match a plain instance.
-            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,8 +74,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so objects equal only by case may hash
-            // differently; a null text throws.
+            // A null text throws.
             return _jsonString.GetHashCode();
         }
         

@@ -37,14 +37,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input is null){
                 return false;
             }
-            // Compares the raw text with the other object's ToJson using case-insensitive ordinal
-            // comparison. Any difference in whitespace or member order makes the two unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson using ordinal comparison. Any
+            // difference in whitespace or member order makes the two unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, while Equals ignores case. Two wrappers that differ only in
-            // case are equal but can hash differently. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -34,13 +34,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input is null){
                 return false;
             }
-            // Equality is case-insensitive text comparison against the other object's ToJson.
+            // Equality is ordinal text comparison against the other object's ToJson.
             // Formatting differences count as inequality.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, unlike Equals. Throws when the wrapper was built with null.
+            // Throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -424,10 +424,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
       public bool Equals(Classification input) {
             if (input == null)
                 return false;
-            // Compares this wrapper's raw text with the other object's ToJson output, ignoring
-            // case. A plain Classification therefore matches only if its indented output has the
-            // same text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's raw text with the other object's ToJson output. A plain
+            // Classification therefore matches only if its indented output has the same text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
     /// <summary>

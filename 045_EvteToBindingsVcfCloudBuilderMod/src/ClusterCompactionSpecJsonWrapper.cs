@@ -125,10 +125,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case across the whole JSON text, so values that differ only
-            // in case compare equal. Any difference in whitespace or property order makes them
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in whitespace or property order makes them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +137,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             unchecked
             {
-                // Hashing is case-sensitive while Equals is not, so two wrappers that compare
-                // equal can still produce different hash codes.
                 return this._jsonString.GetHashCode();
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             // Comparing against a plain ClusterCreationSpec serializes it indented first, so the
             // wrapped text must use the same formatting to compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

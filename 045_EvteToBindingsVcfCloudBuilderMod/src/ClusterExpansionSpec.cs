@@ -679,10 +679,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 return false;
             }
             // The wrapped text is compared with the other object's JSON text using an ordinal,
-            // case-insensitive comparison. Whitespace, key order and formatting therefore all
-            // count. An indented base-class serialization equals the wrapper only if the wrapped
-            // text matches it character for character, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // comparison. Whitespace, key order and formatting therefore all count.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -232,9 +232,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
 
             // input.ToJson() dispatches virtually. Another wrapper yields its raw text; a plain
-            // Cluster yields its indented serialization. The comparison is ordinal and ignores
-            // case, so differences in whitespace or formatting make the texts unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Cluster yields its indented serialization. The comparison is ordinal, so
+            // differences in whitespace or formatting make the texts unequal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -243,8 +243,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, while Equals ignores case. Throws
-            // NullReferenceException when the wrapper was built with a null string.
+            // Throws NullReferenceException when the wrapper was built with a null
+            // string.
             return this._jsonString.GetHashCode();
         }
 

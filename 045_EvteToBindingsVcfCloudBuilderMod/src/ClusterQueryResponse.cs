@@ -311,9 +311,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison. Whitespace or member order counts as
-            // a difference.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a text comparison. Whitespace or member order counts as a difference.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -322,8 +321,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, so texts that differ only in case may
-            // hash apart.
             return this._jsonString.GetHashCode();
         }
 

@@ -43,10 +43,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 
 		public bool Equals(ClusterReference input) {
 			if (input == null) return false;
-			// Compares the stored text with the other side's JSON ignoring case, so two JSON
-			// strings that differ only in letter case or key order are judged by raw text, not
-			// structure.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {

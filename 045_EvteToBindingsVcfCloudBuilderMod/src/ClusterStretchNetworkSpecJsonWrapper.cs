@@ -63,7 +63,7 @@ public class ClusterStretchNetworkSpecJsonWrapper : ClusterStretchNetworkSpec, I
         {
             return false;
         }
-        return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
     }
 

@@ -141,7 +141,7 @@ public class ClusterStretchSpecJsonWrapper : ClusterStretchSpec, IJsonWrapper
         {
             return false;
         }
-        return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
     }
 

@@ -503,10 +503,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Ordinal, case-insensitive text comparison. When the other side is a plain instance,
-            // its ToJson gives indented output, so matching also depends on whitespace and key
-            // order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal, text comparison. When the other side is a plain instance, its ToJson gives
+            // indented output, so matching also depends on whitespace and key order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -115,9 +115,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Compares the JSON text ordinally, ignoring case. The other side's ToJson is virtual,
-            // so a plain instance gives its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the JSON text ordinally. The other side's ToJson is virtual, so a plain
+            // instance gives its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so JSON that differs only in case
-            // is equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -252,9 +252,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Compares the raw text, ignoring case, with the other object's ToJson. A plain
-        /// ComplianceAuditItem's ToJson holds only its extension data, so it rarely matches a full
-        /// item's text. Formatting differences also make equivalent documents unequal.
+        /// Compares the raw text, with the other object's ToJson. A plain ComplianceAuditItem's
+        /// ToJson holds only its extension data, so it rarely matches a full item's text.
+        /// Formatting differences also make equivalent documents unequal.
         /// </summary>
         public new bool Equals(ComplianceAuditItem input)
         {
@@ -263,9 +263,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Equality ignores case but the hash does not, so two wrappers that are equal here may
-            // still hash apart in a hashed collection.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -274,10 +274,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Equality is a whole-text comparison that ignores case, against whatever the other
-        /// object's ToJson produces. A normal ComplianceAudit serializes its own way, so it matches
-        /// only if its output has the same text apart from case. Whitespace or property order
-        /// differences make two equivalent documents unequal.
+        /// Equality is a whole-text comparison, against whatever the other object's ToJson
+        /// produces. Whitespace or property order differences make two equivalent documents
+        /// unequal.
         /// </summary>
         public new bool Equals(ComplianceAudit input)
         {
@@ -286,14 +285,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // The ordinal ignore-case comparison differs from the case-sensitive hash in
-            // GetHashCode: two wrappers whose text differs only in letter case are equal here but
-            // may hash differently, which matters when they are used as dictionary keys.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw text case-sensitively, and throws if the wrapper was built with null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -113,11 +113,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON using an ordinal,
-            // case-insensitive comparison. Text that differs only in whitespace or property order
-            // therefore counts as unequal, while text differing only in letter case counts as
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON using an ordinal, comparison.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, which is case-sensitive, whereas Equals
-            // ignores case.
             return _jsonString.GetHashCode();
         }
 

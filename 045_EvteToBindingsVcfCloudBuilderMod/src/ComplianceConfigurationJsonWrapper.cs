@@ -114,9 +114,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // An ordinal, case-insensitive text comparison against the other object's JSON.
-            // Differences in formatting or key order make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // An ordinal, text comparison against the other object's JSON. Differences in
+            // formatting or key order make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the exact stored text. This throws if the wrapper was
-            // constructed with null.
+            // This throws if the wrapper was constructed with null.
             return _jsonString.GetHashCode();
         }
 

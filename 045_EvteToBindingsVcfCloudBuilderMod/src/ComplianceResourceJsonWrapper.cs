@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 			{
 				return false;
 			}
-			// Compares the raw text ignoring case, so two JSON strings that differ only in
-			// whitespace or key order are not equal.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the raw text, so two JSON strings that differ only in whitespace or
+			// key order are not equal.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashes with case, while Equals ignores case, so texts differing only in case can
-			// compare equal yet hash differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -86,8 +86,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		/// <returns>JSON string presentation of the object</returns>
 		public override String ToJson()
 		{
-			// Returns the stored text, not a fresh serialization, so a wrapper compares equal to a
-			// model whose serialized form matches this text ignoring case.
+			// Returns the stored text, not a fresh serialization, so a wrapper compares equal to a model
+			// whose serialized form matches this text.
 			return _jsonString;
 		}
 
@@ -121,8 +121,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 			{
 				return false;
 			}
-			// Plain text comparison ignoring case; whitespace and key order count.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Plain text comparison; whitespace and key order count.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -131,8 +131,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashes with case, while Equals ignores case, so equal instances can hash
-			// differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -98,8 +98,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 			{
 				return false;
 			}
-			// Plain text comparison ignoring case; whitespace and key order count.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Plain text comparison; whitespace and key order count.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashes with case, while Equals ignores case, so equal instances can hash
-			// differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -115,10 +115,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against the other object's ToJson. A
-            // plain model supplies its serialized output, and a wrapper supplies its raw string.
-            // Text that differs only in whitespace does not match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against the other object's ToJson. A plain model
+            // supplies its serialized output, and a wrapper supplies its raw string. Text that
+            // differs only in whitespace does not match.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>

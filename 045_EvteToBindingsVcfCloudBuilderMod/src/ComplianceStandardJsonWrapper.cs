@@ -64,10 +64,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The raw string is compared case-insensitively with the other object's ToJson. For a
-            // plain ComplianceStandard that is its serialized output, and for another wrapper it
-            // is that wrapper's raw string.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw string is compared with the other object's ToJson. For a plain
+            // ComplianceStandard that is its serialized output, and for another wrapper it is
+            // that wrapper's raw string.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>

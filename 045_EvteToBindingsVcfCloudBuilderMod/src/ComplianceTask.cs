@@ -341,11 +341,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison against the other object's ToJson.
-            // Whitespace differences count, so a wrapped compact string never equals a plain
-            // ComplianceTask's indented output. Values differing only in letter case compare
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's ToJson. Whitespace
+            // differences count, so a wrapped compact string never equals a plain
+            // ComplianceTask's indented output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -354,8 +353,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive while Equals ignores case, so equal wrappers can hash differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -84,15 +84,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Equality is a case-insensitive text comparison against the other object's JSON, so
-            // the same content with different whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a text comparison against the other object's JSON, so the same content
+            // with different whitespace or key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively, so two wrappers that Equals treats as equal but that differ
-            // only in letter case can get different hash codes.
             return _jsonString.GetHashCode();
         }
 

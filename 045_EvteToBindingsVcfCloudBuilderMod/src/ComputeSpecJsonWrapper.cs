@@ -82,15 +82,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Text comparison, ignoring letter case: formatting differences make wrappers unequal
-            // even when their JSON content is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison: formatting differences make wrappers unequal even when their JSON
+            // content is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so equal objects can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -64,12 +64,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // Raw text compared without regard to letter case; differences in whitespace or key
             // order still make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, inconsistent with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -451,10 +451,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
                 
-            // Compares raw text, ignoring case, against the other side's ToJson. Against a plain
+            // Compares raw text, against the other side's ToJson. Against a plain
             // ConfigDriftSpec that means its indented serialized form, so the whitespace and
             // property order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -463,8 +463,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two payloads that differ only in
-            // letter case can compare equal yet hash differently. A null payload throws here.
+            // A null payload throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 
             // Compares text without regard to case, so payloads with different formatting count as
             // unequal even when they hold the same values.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing takes case into account, unlike Equals. A null payload throws.
+            // A null payload throws.
             return _jsonString.GetHashCode();
         }
 

@@ -110,11 +110,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         {
             if (input == null)
                 return false;
-            // Compares the held text with the other object's JSON, ignoring case. A typed CpuCore
-            // serializes with indentation and never emits its read-only values, so it rarely
-            // matches a wrapper.
+            // Compares the held text with the other object's JSON. A typed CpuCore serializes
+            // with indentation and never emits its read-only values, so it rarely matches a
+            // wrapper.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so texts differing
-            // only in case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

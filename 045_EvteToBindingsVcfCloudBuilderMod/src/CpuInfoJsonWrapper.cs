@@ -123,10 +123,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison of the held text with the other object's JSON. A typed
-            // CpuInfo serializes indented, so formatting differences alone make the two unequal.
+            // Comparison of the held text with the other object's JSON. A typed CpuInfo
+            // serializes indented, so formatting differences alone make the two unequal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -135,8 +135,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so texts differing
-            // only in case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

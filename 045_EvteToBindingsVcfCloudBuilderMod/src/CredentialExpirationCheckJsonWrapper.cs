@@ -105,16 +105,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null) {
                 return false;
             }
-			// Equality is a case-insensitive ordinal match against the other object's JSON, so two
-			// payloads differing only in letter case or whitespace compare as equal or unequal by
-			// text, not by content.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so this throws on a null
-            // payload and may give different hashes for objects that compare equal.
             return _jsonString.GetHashCode();
         }
 

@@ -170,10 +170,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null) { return false; }
 
-            // Matching is a case-insensitive ordinal text comparison, so JSON that differs only in
-            // whitespace or key order is treated as different, and a plain Credential is compared
-            // through its indented serializer output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matching is a ordinal text comparison, so JSON that differs only in whitespace or
+            // key order is treated as different, and a plain Credential is compared through its
+            // indented serializer output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -183,8 +183,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // This throws NullReferenceException when the wrapper was built with a null string.
-            // Because it is case-sensitive while Equals ignores case, two wrappers that are equal
-            // can still have different hashes.
             return _jsonString.GetHashCode();
         }
 

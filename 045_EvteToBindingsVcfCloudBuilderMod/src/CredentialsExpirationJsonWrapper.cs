@@ -85,14 +85,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null) {
                 return false;
             }
-			// Case-insensitive text comparison against the other object's JSON; formatting
-			// differences make otherwise matching payloads unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison against the other object's JSON; formatting differences make
+			// otherwise matching payloads unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the raw string, which throws when the payload is null.
             return _jsonString.GetHashCode();
         }
 

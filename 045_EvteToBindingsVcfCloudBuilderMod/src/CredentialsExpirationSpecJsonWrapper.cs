@@ -68,9 +68,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null) {
                 return false;
             }
-			// Case-insensitive text match with the other spec's JSON, which for a typed spec is
-			// the indented output of its assigned fields.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text match with the other spec's JSON, which for a typed spec is the indented
+			// output of its assigned fields.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -165,9 +165,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Equality compares JSON text case-insensitively, so two wrappers with the same data
-            // but different whitespace or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares JSON text, so two wrappers with the same data but different
+            // whitespace or key order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -175,8 +175,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

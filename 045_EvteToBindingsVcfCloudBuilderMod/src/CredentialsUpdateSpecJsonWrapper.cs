@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison; the other side is serialized with ToJson, so a
-            // typed spec equals a wrapper only if the texts match exactly apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +110,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals, and it throws if the
-            // wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

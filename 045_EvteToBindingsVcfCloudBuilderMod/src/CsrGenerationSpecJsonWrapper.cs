@@ -124,11 +124,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the raw text against the other side's JSON, ignoring case. Whitespace
-            // differences make two equal payloads compare unequal, and case differences in values
-            // are ignored. A wrapper compared with a typed model matches only if the stored text
-            // is the same as that model's indented output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's JSON. Whitespace differences make two
+            // equal payloads compare unequal. A wrapper compared with a typed model matches only if
+            // the stored text is the same as that model's indented output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,8 +137,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes the exact string, including case. So two wrappers that Equals treats as
-                // equal can still hash differently when only their case differs.
                 return _jsonString.GetHashCode();
             }
         }

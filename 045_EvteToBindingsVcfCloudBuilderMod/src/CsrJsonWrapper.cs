@@ -102,9 +102,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The text is compared ignoring case against the other side's ToJson output, so
-            // differences in formatting or key order make wrappers unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared against the other side's ToJson output, so differences
+            // in formatting or key order make wrappers unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,7 +112,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals is not, and it throws if the stored text is null.
             return _jsonString.GetHashCode();
         }
 

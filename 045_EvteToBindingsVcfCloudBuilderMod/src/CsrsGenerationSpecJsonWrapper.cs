@@ -74,8 +74,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case, so formatting differences make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so formatting differences make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Case-sensitive hashing, while Equals ignores case. Equal wrappers can therefore
-                // hash differently.
+                // Equal wrappers can therefore hash differently.
                 return _jsonString.GetHashCode();
             }
         }

@@ -253,14 +253,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson output; formatting
-            // differences break equality.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other side's ToJson output; formatting differences
+            // break equality.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals above.
             return _jsonString.GetHashCode();
         }
 

@@ -78,9 +78,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. A plain instance is compared through its
-            // indented serialized form, so formatting differences make the two unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal. A plain instance is compared through its indented
+            // serialized form, so formatting differences make the two unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -86,9 +86,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. A plain response is compared through its
-            // indented serialization, so whitespace and member order must match.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal. A plain response is compared through its indented
+            // serialization, so whitespace and member order must match.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

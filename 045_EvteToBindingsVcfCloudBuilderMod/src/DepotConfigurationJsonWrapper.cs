@@ -89,10 +89,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The comparison is textual and ignores case. Indentation or member order in the
-            // wrapped string must match ToJson output, which is indented, for a wrapper to equal a
-            // plain model.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is textual. Indentation or member order in the wrapped string must
+            // match ToJson output, which is indented, for a wrapper to equal a plain model.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +100,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal here may still hash differently.
             return _jsonString.GetHashCode();
         }
 

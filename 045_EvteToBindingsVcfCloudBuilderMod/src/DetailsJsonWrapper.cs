@@ -57,16 +57,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal compare of the wrapped text against the other
-            // object's ToJson output, so formatting or key order differences make two equal
-            // payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal compare of the wrapped text against the other object's ToJson
+            // output, so formatting or key order differences make two equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, and throws if the wrapped string
-            // is null.
             return _jsonString.GetHashCode();
         }
 

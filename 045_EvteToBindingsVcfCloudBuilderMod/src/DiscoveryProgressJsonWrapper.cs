@@ -59,15 +59,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Case-insensitive ordinal comparison against the other object's ToJson; indentation
-            // and member order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other object's ToJson; indentation and member order
+            // must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, and throws on a null
-            // wrapped string.
             return _jsonString.GetHashCode();
         }
 

@@ -72,14 +72,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Case-insensitive ordinal match with the other Disk's ToJson; a plain Disk serializes
-            // only its extra fields, so it rarely equals a full wrapped payload.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match with the other Disk's ToJson; a plain Disk serializes only its extra
+            // fields, so it rarely equals a full wrapped payload.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash although Equals ignores case; a null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -78,11 +78,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson, ignoring case. Whitespace or
-            // key order differences make the objects unequal. The comparison can be lopsided: a
-            // plain DnsConfiguration that compares itself to a wrapper uses its own field-based
-            // Equals instead.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson. Whitespace or key order
+            // differences make the objects unequal. The comparison can be lopsided: a plain
+            // DnsConfiguration that compares itself to a wrapper uses its own field-based Equals
+            // instead.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -91,7 +91,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Integer</returns>
         public override int GetHashCode() {
-            // Comes from the exact string, so it is case-sensitive, while Equals is not.
             return this._jsonString.GetHashCode();
         }
 

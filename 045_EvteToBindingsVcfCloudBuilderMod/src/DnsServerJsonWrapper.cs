@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
             // Any DnsServer qualifies, so a wrapper can equal a plain instance that serializes to
-            // the same text, ignoring case.
+            // the same text.
             return this.Equals(input as DnsServer);
         }
 
@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison that ignores case. Differences in whitespace, indentation or
-            // property order make the result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison. Differences in whitespace, indentation or property order
+            // make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Integer</returns>
         public override int GetHashCode() {
-            // Case-sensitive. Two wrappers that differ only in letter case compare equal under
-            // Equals but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

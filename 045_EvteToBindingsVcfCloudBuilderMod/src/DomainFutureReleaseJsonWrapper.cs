@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         /// <summary>
         /// A plain DomainFutureRelease can equal a wrapper when its serialized JSON matches the
-        /// wrapped text, ignoring case.
+        /// wrapped text.
         /// </summary>
         public override bool Equals(object input) {
             return this.Equals(input as DomainFutureRelease);
@@ -219,16 +219,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public bool Equals(DomainFutureRelease input) {
             if (input == null)
                 return false;
-            // The match is ordinal and ignores case, but spacing and key order still count, so
-            // equivalent JSON written differently compares unequal. This wrapper is compared to
-            // input.ToJson(), which is the wrapped text when input is another wrapper.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is ordinal, but spacing and key order still count, so equivalent JSON
+            // written differently compares unequal. This wrapper is compared to input.ToJson(),
+            // which is the wrapped text when input is another wrapper.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Equals ignores case but the hash does not, so two wrappers that differ only in
-            // letter case are equal yet can hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -302,14 +302,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public bool Equals(DomainInfo input) {
             if (input == null)
                 return false;
-            // Ordinal comparison that ignores case; a different layout of the same JSON does not
-            // match.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison; a different layout of the same JSON does not match.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not; a null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

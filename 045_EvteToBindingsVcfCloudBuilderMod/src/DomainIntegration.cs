@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             // A plain DomainIntegration is compared through its own ToJson, which leaves out
             // DomainId.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -293,15 +293,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is on the text, ignoring case only. Two records with the same data
-            // but different whitespace, key order or indentation are unequal, and values that
-            // differ only in letter case are treated as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on the text only.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This hash is case-sensitive, while Equals ignores case. Two wrappers that are Equal yet
-        /// differ in case can get different hashes, so hashed collections may not match them.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

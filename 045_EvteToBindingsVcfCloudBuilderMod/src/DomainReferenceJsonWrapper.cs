@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
         
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output, ignoring case. A typed
+        /// Compares the stored text with the other object's ToJson output. A typed
         /// DomainReference yields indented Json.NET output, so it matches only text in that same
         /// layout.
         /// </summary>
@@ -84,12 +84,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Throws when the wrapper was constructed with null. The default string hash is
-        /// case-sensitive while Equals ignores case.
+        /// Throws when the wrapper was constructed with null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -90,19 +90,18 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
         
         /// <summary>
-        /// Compares text ordinally and ignores case, so whitespace or member order differences make
-        /// two equivalent JSON documents unequal.
+        /// Compares text ordinally, so whitespace or member order differences make two equivalent
+        /// JSON documents unequal.
         /// </summary>
         public bool Equals(DomainRelease input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Throws NullReferenceException when the wrapped string is null. Two strings that differ
-        /// only in case are Equal here but usually hash differently.
+        /// Throws NullReferenceException when the wrapped string is null.
         /// </summary>
         public override int GetHashCode()
         {

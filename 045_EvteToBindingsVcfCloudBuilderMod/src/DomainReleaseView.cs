@@ -376,15 +376,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Compares JSON text ignoring case, so it matches only when the other object's JSON is
-        /// character for character the same apart from case; differences in whitespace or member
-        /// order make it unequal.
+        /// Differences in whitespace or member order make it unequal.
         /// </summary>
         public new bool Equals(DomainReleaseView input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

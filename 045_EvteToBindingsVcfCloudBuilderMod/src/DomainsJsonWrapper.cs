@@ -55,15 +55,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares case-insensitively against the other object's JSON text, so whitespace or
-            // member-order differences make objects unequal. The comparison is not symmetric with
+            // Compares against the other object's JSON text, so whitespace or member-order
+            // differences make objects unequal. The comparison is not symmetric with
             // Domains.Equals.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws NullReferenceException if the wrapper was built with null. The hash is
-            // case-sensitive even though Equals ignores case.
+            // Throws NullReferenceException if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

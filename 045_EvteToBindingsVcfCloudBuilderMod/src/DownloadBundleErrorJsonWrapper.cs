@@ -77,11 +77,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             }
             // The other object's ToJson omits its typed fields because its ShouldSerialize methods
             // return false. A typed instance is compared only through its extension data.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws if constructed with null. Case-sensitive, while Equals ignores case.
+            // Throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -79,15 +79,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // The match is ordinal and ignores case, so differences only in letter case, including
-            // inside values, count as equal; whitespace or key order differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make it unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

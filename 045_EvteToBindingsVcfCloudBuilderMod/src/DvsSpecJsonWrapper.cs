@@ -202,15 +202,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Ordinal and case-insensitive; the other side is serialized indented, so compact
-            // wrapped text will not match a plain DvsSpec with the same values.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal; the other side is serialized indented, so compact wrapped text will
+            // not match a plain DvsSpec with the same values.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string; it is
-            // also case-sensitive while Equals is not.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -392,8 +392,8 @@ public List<string> InternalTransitSubnets
 
         // Compares the stored text with whatever ToJson returns for the other side. For a plain
         // spec that is freshly serialized JSON, so a match needs the same property order and
-        // layout. Letter case is ignored ordinally: a value of "Abc" equals "abc".
-        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // layout.
+        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -402,7 +402,6 @@ public List<string> InternalTransitSubnets
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash comes from the raw text with case respected.
         return this._jsonString.GetHashCode();
     }
 

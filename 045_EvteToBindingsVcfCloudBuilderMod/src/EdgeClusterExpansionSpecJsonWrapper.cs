@@ -182,9 +182,8 @@ public bool? Tier1Unhosted
             return false;
         }
 
-        // The other side's ToJson builds indented JSON that contains only the properties it set. A
-        // match needs identical text apart from letter case.
-        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // The other side's ToJson builds indented JSON that contains only the properties it set.
+        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -193,7 +192,6 @@ public bool? Tier1Unhosted
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Hashes the raw text with case respected.
         return this._jsonString.GetHashCode();
     }
 

@@ -87,15 +87,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares the raw text ignoring case, so two JSON bodies that differ only in
-            // whitespace or key order are not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, so two JSON bodies that differ only in whitespace or
+            // key order are not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently.
             return this._jsonString.GetHashCode();
         }
 

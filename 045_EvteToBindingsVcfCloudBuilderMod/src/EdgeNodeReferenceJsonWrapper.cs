@@ -65,8 +65,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Is true when the other object's serialized JSON matches this text ignoring case.
-        /// Formatting differences still make the two unequal.
+        /// Is true when the other object's serialized JSON matches this text. Formatting
+        /// differences still make the two unequal.
         /// </summary>
         public new bool Equals(EdgeNodeReference input)
         {
@@ -74,13 +74,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers may
-            // land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         /// <summary>
         /// Uses the other object's ToJson output, so a typed spec matches only if its indented
-        /// serialization equals this text, ignoring case.
+        /// serialization equals this text.
         /// </summary>
         public new bool Equals(EdgeTepIpAddressPoolSpec input)
         {
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

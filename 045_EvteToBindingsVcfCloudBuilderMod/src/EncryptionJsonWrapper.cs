@@ -71,15 +71,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
 
         /// <summary>
-        /// Type specific comparison method that checks input wrapped string against this instance. Ignores case. 
+        /// Type specific comparison method that checks input wrapped string against this instance.
         /// </summary>
         /// <param name="input">Encryption instance to be checked for equality</param>
         /// <returns>true if object passed is equal to the current instance.</returns>
         public bool Equals(Encryption input) {
             // Compares against the other side's ToJson, so a plain Encryption equals this wrapper
-            // only when its serialized text matches ignoring case. The relation is not symmetric:
-            // the base Equals does not look at the wrapped string.
-            return input == null ? false : (string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0);                
+            // only when its serialized text matches. The relation is not symmetric: the base
+            // Equals does not look at the wrapped string.
+            return input == null ? false : (string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0);                
         }
 
         /// <summary>
@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code of the instance. Not the hashcode of wrapped object.</returns>
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash although Equals ignores case, so two wrappers
-            // that differ only in case compare equal yet can hash differently. A null captured
-            // string throws here.
+            // A null captured string throws here.
             return this._jsonString.GetHashCode();
         }
 

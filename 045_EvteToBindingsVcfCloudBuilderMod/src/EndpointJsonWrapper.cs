@@ -83,15 +83,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
 
         /// <summary>
-        /// Type specific comparison method that checks input wrapped string against this instance. Ignores case. 
+        /// Type specific comparison method that checks input wrapped string against this instance.
         /// </summary>
         /// <param name="input">Endpoint instance to be checked for equality</param>
         /// <returns>true if object passed is equal to the current instance.</returns>
         public bool Equals(Endpoint input) {
-            // Matches when the other side's ToJson text equals the captured string ignoring case.
-            // A plain Endpoint serializes without type and url, so it rarely matches a captured
-            // payload. The relation is not symmetric.
-            return input == null ? false : (string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0);                
+            // Matches when the other side's ToJson text equals the captured string. A plain
+            // Endpoint serializes without type and url, so it rarely matches a captured payload.
+            // The relation is not symmetric.
+            return input == null ? false : (string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0);                
         }
 
         /// <summary>
@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code of the instance. Not the hashcode of wrapped object.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash beside case-insensitive equality; equal wrappers can hash
-            // differently. A null captured string throws.
+            // A null captured string throws.
             return this._jsonString.GetHashCode();
         }
 

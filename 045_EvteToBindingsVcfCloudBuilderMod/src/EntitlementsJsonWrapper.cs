@@ -69,15 +69,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
 
         /// <summary>
-        /// Type specific comparison method that checks input wrapped string against this instance. Ignores case. 
+        /// Type specific comparison method that checks input wrapped string against this instance.
         /// </summary>
         /// <param name="input">Entitlements instance to be checked for equality</param>
         /// <returns>true if object passed is equal to the current instance.</returns>
         public bool Equals(Entitlements input) {
-            // Compares the serialized text ignoring case; a plain instance whose flag was never
-            // set serializes without the field, so it differs from a payload that has it. Not
+            // Compares the serialized text; a plain instance whose flag was never set
+            // serializes without the field, so it differs from a payload that has it. Not
             // symmetric with the base Equals.
-            return input == null ? false : (string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0);                
+            return input == null ? false : (string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0);                
         }
 
         /// <summary>
@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code of the instance. Not the hashcode of wrapped object.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, unlike the case-insensitive Equals; throws if the captured
-            // string is null.
+            // Throws if the captured string is null.
             return this._jsonString.GetHashCode();
         }
 

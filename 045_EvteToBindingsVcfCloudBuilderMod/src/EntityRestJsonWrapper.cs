@@ -165,11 +165,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Comparison is on text, case-insensitive, with no JSON normalization. Whitespace or
-            // member-order differences make the result unequal, and the base class's indented
-            // output rarely matches a compact string. EntityRest.Equals on the other side compares
-            // fields, so equality is not symmetric.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on text, with no JSON normalization. Whitespace or member-order
+            // differences make the result unequal, and the base class's indented output rarely
+            // matches a compact string. EntityRest.Equals on the other side compares fields, so
+            // equality is not symmetric.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -178,8 +178,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive, unlike Equals. Strings that differ only in case compare
-            // equal but hash differently. A null _jsonString throws here.
+            // A null _jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

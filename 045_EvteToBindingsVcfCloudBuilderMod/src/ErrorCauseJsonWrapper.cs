@@ -48,8 +48,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Equality is a case-insensitive comparison of the wrapped text against the other object's
-        /// ToJson output.
+        /// Equality is a comparison of the wrapped text against the other object's ToJson output.
         /// </summary>
         public new bool Equals(ErrorCause input)
         {
@@ -58,11 +57,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash of the raw string; throws when the wrapper holds null.
+        /// Throws when the wrapper holds null.
         /// </summary>
         public override int GetHashCode()
         {

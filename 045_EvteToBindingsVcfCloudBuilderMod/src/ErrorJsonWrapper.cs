@@ -92,8 +92,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other side's ToJson output, ignoring case. A wrapper
-        /// and a plain Error match only if the raw text equals that Error's indented serialization.
+        /// Compares the wrapped text with the other side's ToJson output. A wrapper and a plain
+        /// Error match only if the raw text equals that Error's indented serialization.
         /// </summary>
         public new bool Equals(Error input)
         {
@@ -104,12 +104,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // A null wrapped string compares less than any non-null string, so two wrappers over
             // null compare equal here.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw string case-sensitively, while Equals ignores case, so texts differing
-        /// only in case can be equal yet hash differently. A null wrapped string throws here.
+        /// A null wrapped string throws here.
         /// </summary>
         public override int GetHashCode()
         {

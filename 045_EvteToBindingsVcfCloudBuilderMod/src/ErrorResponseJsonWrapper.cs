@@ -155,15 +155,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so two bodies that differ only in whitespace, key
-            // order or indentation are unequal. A plain ErrorResponse compared this way must
-            // produce exactly this text from its own ToJson.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so two bodies that differ only in whitespace, key order or
+            // indentation are unequal. A plain ErrorResponse compared this way must produce
+            // exactly this text from its own ToJson.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Hashing is case sensitive while Equals ignores case, so two wrappers that are equal may
-        /// still hash differently.
         /// </summary>
         public override int GetHashCode()
         {

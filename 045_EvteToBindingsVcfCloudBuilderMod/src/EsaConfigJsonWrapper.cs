@@ -68,13 +68,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Text match ignoring case: an EsaConfig that serializes to the same structure with
-            // different spacing or key order does not match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match: an EsaConfig that serializes to the same structure with different
+            // spacing or key order does not match.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Case sensitive hash paired with a case insensitive Equals.
         /// </summary>
         public override int GetHashCode()
         {

@@ -87,12 +87,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Case sensitive hash, so values that Equals treats as equal can land in different hash
-        /// buckets.
         /// </summary>
         public override int GetHashCode()
         {

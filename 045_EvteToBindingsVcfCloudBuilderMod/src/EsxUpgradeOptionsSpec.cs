@@ -652,10 +652,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Comparison is on text, ignoring case. The other side is rendered with its own
-            // ToJson, which is indented output for a plain spec. Two bodies that differ only in
-            // whitespace or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Comparison is on text. The other side is rendered with its own ToJson, which is
+            // indented output for a plain spec. Two bodies that differ only in whitespace or
+            // key order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>

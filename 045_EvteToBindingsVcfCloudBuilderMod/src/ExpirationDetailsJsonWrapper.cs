@@ -132,10 +132,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Equality is ordinal and ignores case on the whole text, so JSON that differs only in
-            // spacing, key order or letter case of values counts as unequal or equal accordingly;
-            // for example "{\"a\":1}" and "{ \"a\": 1 }" are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is ordinal on the whole text, so JSON that differs in spacing, key order or
+            // letter case counts as unequal; for example "{\"a\":1}" and "{ \"a\": 1 }" are
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
 
@@ -144,8 +144,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns> Hash code. </returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal but differ in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
         

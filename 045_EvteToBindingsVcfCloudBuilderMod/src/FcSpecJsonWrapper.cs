@@ -86,9 +86,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Equality is ordinal and ignores case on the whole text, so text that differs only in
-            // spacing from a plain FcSpec's indented ToJson output counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is ordinal on the whole text, so text that differs only in spacing from a
+            // plain FcSpec's indented ToJson output counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
 
@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns> Hash code. </returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, and it throws if the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
         

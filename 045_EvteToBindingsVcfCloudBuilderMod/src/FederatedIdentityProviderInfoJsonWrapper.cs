@@ -165,10 +165,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Equality is ordinal and ignores case on the whole text, so a plain model equals the
-            // wrapper only if the wrapped text matches its indented output character for
-            // character, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
 
@@ -177,8 +174,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns> Hash code. </returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal but differ in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
         

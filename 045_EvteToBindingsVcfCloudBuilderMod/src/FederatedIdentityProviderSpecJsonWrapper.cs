@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             // The texts are compared without regard to case and without normalizing whitespace. A
             // typed model serializes indented, so it only equals a wrapper whose text has the same
             // layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,8 +140,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals is not, so two wrappers differing only in
-            // letter case compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -47,14 +47,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Comparison is against the other object's ToJson, ignoring case. For a plain
+            // Comparison is against the other object's ToJson. For a plain
             // FlexibleProductPatches that output is indented and leaves out Version and Patches,
             // so it seldom matches a raw string.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // This hash is case-sensitive even though equality ignores case.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() { yield break; }

@@ -50,13 +50,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The match is on text, ignoring case, against the other object's own ToJson output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is on text, against the other object's own ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // apart.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() { yield break; }

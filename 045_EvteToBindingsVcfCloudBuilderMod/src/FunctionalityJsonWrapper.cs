@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so differences in whitespace, formatting or member
-            // order make objects unequal. Because a plain Functionality uses the base Equals,
-            // a.Equals(b) and b.Equals(a) can disagree.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so differences in whitespace, formatting or member order make
+            // objects unequal. Because a plain Functionality uses the base Equals, a.Equals(b)
+            // and b.Equals(a) can disagree.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case: two wrappers differing only in
-            // letter case are equal but may hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Text comparison that ignores case. A plain HardwareSupportInfo serializes to "{}" or
-            // extension data only, so it is equal only to a wrapper holding that same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison. A plain HardwareSupportInfo serializes to "{}" or extension data
+            // only, so it is equal only to a wrapper holding that same text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -89,7 +89,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not, so equal wrappers can hash differently.
             // A null string throws NullReferenceException.
             return _jsonString.GetHashCode();
         }

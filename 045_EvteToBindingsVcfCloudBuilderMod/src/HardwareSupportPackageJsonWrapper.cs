@@ -55,9 +55,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw texts with ordinal rules, ignoring case. Whitespace and key order
-            // still count, so two equivalent JSON documents laid out differently are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Compares the raw texts with ordinal rules. Whitespace and key order still count,
+            // so two equivalent JSON documents laid out differently are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>

@@ -104,10 +104,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares text, not structure, ignoring case: whitespace or key order differences
-            // make two equal documents unequal, while values differing only in case count as
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), S.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), S.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +113,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that are equal can
-            // have different hash codes; throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

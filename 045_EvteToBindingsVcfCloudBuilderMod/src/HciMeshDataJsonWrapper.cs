@@ -144,14 +144,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON differing only in whitespace or key order
-            // is unequal, while JSON differing only in letter case is equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This hash is case-sensitive while Equals ignores case, so two wrappers equal by Equals
-        /// can still hash differently; a null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

@@ -64,15 +64,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares against the other object's ToJson ignoring case; against a typed instance
-            // this means the indented serializer output must match the stored text character for
-            // character.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson; against a typed instance this means
+            // the indented serializer output must match the stored text character for character.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash with a case-insensitive Equals, so equal wrappers may hash
-        /// differently; a null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

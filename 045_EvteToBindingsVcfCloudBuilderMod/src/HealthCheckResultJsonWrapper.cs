@@ -117,14 +117,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares text, not values, ignoring case: the same data with different whitespace or
-            // key order is unequal, while "true" and "TRUE" compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not values: the same data with different whitespace or key order is
+            // unequal, while "true" and "TRUE" compare equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This hash is case sensitive while Equals ignores case, so two equal wrappers that differ
-        /// only in case may hash differently.
         /// </summary>
         public override int GetHashCode()
         {

@@ -90,16 +90,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Text comparison that ignores case: compared with a plain HealthCheckSpec, that
-            // object's indented ToJson output must match this text character for character apart
-            // from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash with case-insensitive Equals: strings equal under Equals can
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -73,14 +73,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compared as text ignoring case; the same task with different whitespace or key order
-            // is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared as text; the same task with different whitespace or key order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -240,10 +240,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive text comparison against the other object's ToJson
-            // output. A plain HealthChecks produces indented serialized JSON, so it matches only
-            // if the wrapped string has the same layout and field order.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Equality is a text comparison against the other object's ToJson output. A plain
+            // HealthChecks produces indented serialized JSON, so it matches only if the wrapped
+            // string has the same layout and field order.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

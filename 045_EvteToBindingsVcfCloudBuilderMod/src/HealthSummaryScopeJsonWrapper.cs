@@ -93,10 +93,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     {
       if (input == null)
         return false;
-      // This compares the raw text with the other object's JSON, ignoring case. Whitespace and key
-      // order count, so a wrapper is unlikely to equal a plain model, whose ToJson output is
-      // indented.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // This compares the raw text with the other object's JSON. Whitespace and key order count,
+      // so a wrapper is unlikely to equal a plain model, whose ToJson output is indented.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -104,8 +103,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// </summary>
     public override int GetHashCode()
     {
-      // This throws when the wrapped string is null. It hashes with case, while Equals ignores
-      // case, so two strings that differ only in case compare equal but may hash differently.
+      // This throws when the wrapped string is null.
       return this._jsonString.GetHashCode();
     }
 

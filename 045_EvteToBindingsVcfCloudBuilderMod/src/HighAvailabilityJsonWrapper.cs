@@ -69,9 +69,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     {
       if (input == null)
         return false;
-      // The result is true only if the other object's JSON text matches the wrapped string,
-      // ignoring case. That other JSON may come from the base ToJson, which is indented.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // The result is true only if the other object's JSON text matches the wrapped string.
+      // That other JSON may come from the base ToJson, which is indented.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -79,8 +79,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// </summary>
     public override int GetHashCode()
     {
-      // This throws when the string is null. Strings that differ only in case can be equal here
-      // but still hash differently.
+      // This throws when the string is null.
       return this._jsonString.GetHashCode();
     }
 

@@ -79,10 +79,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equality compares the wrapped text with the other object's ToJson output, ignoring
-            // case, so two wrappers of the same text are equal and a plain History instance
-            // matches only if it serializes to exactly the same characters.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the wrapped text with the other object's ToJson output, so two
+            // wrappers of the same text are equal and a plain History instance matches only if
+            // it serializes to exactly the same characters.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.
@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // The hash uses the raw string while equality ignores case, so two instances that
-            // differ only in letter case compare equal but may land in different hash buckets. A
-            // null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

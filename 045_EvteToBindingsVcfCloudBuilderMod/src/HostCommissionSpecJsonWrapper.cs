@@ -179,8 +179,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Compares with the other object's ToJson output, ignoring case. Matching a typed spec
-        /// needs the same indented formatting and the same set of assigned fields.
+        /// Compares with the other object's ToJson output. Matching a typed spec needs the same
+        /// indented formatting and the same set of assigned fields.
         /// </summary>
         public bool Equals(HostCommissionSpec input)
         {
@@ -188,12 +188,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Throws when the text is null. Two values that are equal apart from letter case can still
-        /// get different hash codes.
+        /// Throws when the text is null.
         /// </summary>
         public override int GetHashCode()
         {

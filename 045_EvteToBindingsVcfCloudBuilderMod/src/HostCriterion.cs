@@ -369,7 +369,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // Compares the JSON text without regard to case against the other object's ToJson
             // output, so whitespace or member order differences make instances unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -378,8 +378,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // The hash uses exact case while Equals ignores case, so two instances that are equal
-            // can still produce different hashes.
             return _jsonString.GetHashCode();
         }
 

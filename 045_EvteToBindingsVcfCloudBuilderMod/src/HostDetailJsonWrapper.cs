@@ -74,10 +74,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public bool Equals(HostDetail input) {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's ToJson output while ignoring case. A
-            // plain model serializes with indentation, so it matches only if this string has the
-            // same whitespace and property order.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson output. A plain model
+            // serializes with indentation, so it matches only if this string has the same
+            // whitespace and property order.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +85,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Integer representing the hash code of current instance.</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -414,9 +414,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Compares this text with whatever the other object's ToJson produces. A typed Host
-        /// serializes itself, so a wrapper can equal a typed instance if the text matches apart
-        /// from letter case.
+        /// Compares this text with whatever the other object's ToJson produces.
         /// </summary>
         public bool Equals(Host input)
         {
@@ -424,15 +422,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so {"a":1} equals {"A":1}. Whitespace
-            // and key order still count: differently indented but otherwise identical JSON is
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, so {"a":1} equals {"A":1}. Whitespace and key order
+            // still count: differently indented but otherwise identical JSON is unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Throws when the wrapped text is null. The hash is case-sensitive while Equals is not, so
-        /// two wrappers that differ only in letter case are equal yet may hash differently.
+        /// Throws when the wrapped text is null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -57,9 +57,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public bool Equals(HostNetworkConfiguration input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text match with the other side's ToJson, so
-            // differences in whitespace or property order make the result unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a text match with the other side's ToJson, so differences in
+            // whitespace or property order make the result unequal.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -67,7 +67,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Integer representing the hash code of current instance.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash that can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

@@ -67,9 +67,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public bool Equals(HostNetwork input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other side's ToJson; a plain
-            // HostNetwork produces indented output, so whitespace has to match as well.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other side's ToJson; a plain HostNetwork
+            // produces indented output, so whitespace has to match as well.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,7 +77,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Integer representing the hash code of current instance.</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive even though Equals is not.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

@@ -79,15 +79,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive comparison of JSON text. Equivalent JSON with
-            // different spacing or key order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a comparison of JSON text. Equivalent JSON with different
+            // spacing or key order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash even though Equals ignores case, so equal wrappers may
-            // hash differently. A null JSON string throws.
+            // A null JSON string throws.
             return this._jsonString.GetHashCode();
         }
 

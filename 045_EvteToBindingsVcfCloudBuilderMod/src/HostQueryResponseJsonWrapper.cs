@@ -63,16 +63,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Equality is ordinal and ignores case, comparing the stored text with the other
-            // side's ToJson output, so a difference in whitespace or formatting makes two objects
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is ordinal, comparing the stored text with the other side's ToJson output,
+            // so a difference in whitespace or formatting makes two objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two objects that are equal may still
-            // hash differently; a null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -81,16 +81,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares the text against the other object's serialized form, ordinal and ignoring
-            // case, so two instances with the same content but different formatting compare
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text against the other object's serialized form, ordinal, so two
+            // instances with the same content but different formatting compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so equal objects may not share
-            // a hash code; a null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

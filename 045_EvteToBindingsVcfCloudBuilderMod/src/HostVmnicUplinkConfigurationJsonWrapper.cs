@@ -67,14 +67,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares JSON text ignoring case, so different whitespace or key order makes equal
-            // data unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, so different whitespace or key order makes equal data unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not, and a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -48,14 +48,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Text comparison ignoring case; whitespace or key order differences make equal data
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; whitespace or key order differences make equal data unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not; a null wrapped string throws.
+            // A null wrapped string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
       // when they represent the same json value.
       //
 
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) ==
           0;
     }
 
@@ -377,7 +377,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The hash comes from the exact stored text, so it depends on whitespace and letter case.
       return _jsonString.GetHashCode();
     }
 

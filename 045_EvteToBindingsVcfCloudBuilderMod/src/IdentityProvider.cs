@@ -653,7 +653,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
       // when they represent the same json value.
       //
 
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) ==
           0;
     }
 
@@ -662,7 +662,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The hash is taken from the exact stored text, so it depends on letter case and whitespace.
       return _jsonString.GetHashCode();
     }
 

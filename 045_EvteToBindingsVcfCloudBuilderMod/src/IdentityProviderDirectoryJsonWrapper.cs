@@ -106,10 +106,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // The comparison is against input.ToJson() and ignores case, so the other object's
-            // serialized text must match this text exactly apart from letter case, whitespace
-            // included.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -117,8 +114,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         ///<returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw NullReferenceException. Equality ignores case
-            // but this hash does not, so two wrappers that compare equal can hash differently.
+            // A null wrapped string makes this throw NullReferenceException.
             return this._jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Equality holds when input.ToJson() matches the wrapped text, ignoring case only; any
-            // difference in whitespace or member order makes them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality holds when input.ToJson() matches the wrapped text only; any difference in
+            // whitespace or member order makes them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         ///<returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null. Because Equals ignores case but this
-            // hash does not, equal wrappers can give different hash codes.
+            // This throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

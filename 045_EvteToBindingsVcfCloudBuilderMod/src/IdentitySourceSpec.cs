@@ -264,9 +264,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case, so matching
-            // formatting is needed as well as matching values.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON, so matching formatting is
+            // needed as well as matching values.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -275,7 +275,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case and throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

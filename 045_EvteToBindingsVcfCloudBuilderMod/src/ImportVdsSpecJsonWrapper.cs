@@ -61,15 +61,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       if (input == null)
         return false;
 
-      // Compares the raw text with the other object's JSON ignoring case, so differences in
-      // whitespace, indentation or key order make two logically equal specs unequal.
-      return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the raw text with the other object's JSON, so differences in whitespace,
+      // indentation or key order make two logically equal specs unequal.
+      return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Hashes the case-sensitive text while Equals ignores case, so two equal wrappers differing
-      // only in letter case can hash differently. A null jsonString throws here.
+      // A null jsonString throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -71,15 +71,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       if (input == null)
         return false;
 
-      // Compares the text ignoring case against the other object's JSON. A plain
-      // InventoryMismatchInfo serializes indented and without Type, so a match depends on the
-      // wrapped text having that exact form.
-      return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the text against the other object's JSON. A plain InventoryMismatchInfo
+      // serializes indented and without Type, so a match depends on the wrapped text having
+      // that exact form.
+      return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Case-sensitive hash, while Equals ignores case, so equal objects may hash differently.
       // This throws if it was constructed with null.
       return _jsonString.GetHashCode();
     }

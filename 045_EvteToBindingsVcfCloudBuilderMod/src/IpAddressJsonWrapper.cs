@@ -72,15 +72,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       if (input == null)
         return false;
 
-      // The comparison ignores case, so for example "IPV4" and "ipv4" inside the text are treated
-      // as equal, but any difference in whitespace or member order is not.
-      return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // The comparison is ordinal, so any difference in letter case, whitespace or member order
+      // makes the texts unequal.
+      return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Hashes the case-sensitive text, so instances that Equals treats as equal may still hash
-      // differently. This throws if it was built with null.
+      // This throws if it was built with null.
       return _jsonString.GetHashCode();
     }
 

@@ -333,9 +333,9 @@ public bool ShouldSerializeGateway() {
         return false;
       }
 
-      // Compares the raw text against the other object's JSON, ignoring case, so whitespace or a
-      // different key order makes two equivalent payloads unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the raw text against the other object's JSON, so whitespace or a different key
+      // order makes two equivalent payloads unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()

@@ -74,15 +74,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares the raw text with the other side's ToJson, ordinal and case-insensitive.
-            // Whitespace and property order still count, so an indented serialization of equal
-            // values can differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson, ordinal. Whitespace and
+            // property order still count, so an indented serialization of equal values can
+            // differ.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the default, case-sensitive string hash of the wrapped text.
             return _jsonString.GetHashCode();
         }
 

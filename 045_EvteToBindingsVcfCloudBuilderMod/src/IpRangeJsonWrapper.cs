@@ -60,14 +60,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Ordinal case-insensitive comparison of the raw text with input.ToJson(). Whitespace
-            // and property order must also match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of the raw text with input.ToJson(). Whitespace and property
+            // order must also match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the stored text.
             return _jsonString.GetHashCode();
         }
 

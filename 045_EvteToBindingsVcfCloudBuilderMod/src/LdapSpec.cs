@@ -500,10 +500,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and is made against the other side's ToJson. A plain
-            // LdapSpec serializes indented and with only its assigned fields, so texts formatted
+            // The comparison is made against the other side's ToJson. A plain LdapSpec
+            // serializes indented and with only its assigned fields, so texts formatted
             // differently compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -512,8 +512,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends only on the wrapped text and is case-sensitive. A null text throws
-            // here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -88,10 +88,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON, ignoring case. For example,
-            // {"a":"X"} equals {"A":"x"}. A plain LicenseKeyValidity is compared through its own
-            // ToJson output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON. For example, {"a":"X"}
+            // equals {"A":"x"}. A plain LicenseKeyValidity is compared through its own ToJson
+            // output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

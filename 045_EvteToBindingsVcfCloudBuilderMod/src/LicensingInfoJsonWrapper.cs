@@ -193,10 +193,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case against the other object's ToJson. A normal
-            // LicensingInfo contributes its indented serialization, so spacing differences make
-            // the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other object's ToJson. A normal LicensingInfo
+            // contributes its indented serialization, so spacing differences make the two
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

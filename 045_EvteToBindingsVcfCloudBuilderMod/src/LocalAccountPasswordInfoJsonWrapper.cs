@@ -57,10 +57,8 @@ public bool Equals(LocalAccountPasswordInfo input) {
 	// A null input is never equal, even when the wrapped string is itself null.
 	if (input == null)
 		return false;
-	// Comparison is textual and ignores case, not structural: the same JSON with different spacing
-	// or key order is unequal, while values differing only in letter case compare equal. Against a
-	// plain model, its indented ToJson output is what gets compared.
-	return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+	// Against a plain model, its indented ToJson output is what gets compared.
+	return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 /// <summary>
 /// Returns the HashCode for this instance

@@ -84,10 +84,7 @@ public bool Equals(LocalOsUserAccount input) {
 	// Null compares unequal before ToJson is called on it.
 	if (input == null)
 		return false;
-	// Equality is a case-insensitive text compare of the whole JSON, so formatting and key order
-	// matter and letter case does not. GetHashCode uses a case-sensitive string hash, so two
-	// wrappers can be equal here yet hash differently.
-	return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+	return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 /// <summary>
 /// Returns the HashCode for this instance

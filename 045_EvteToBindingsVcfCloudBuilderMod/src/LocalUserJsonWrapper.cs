@@ -91,17 +91,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Comparison is against the other object's JSON text with ordinal, case-insensitive
-            // matching, so differences in whitespace or formatting make the objects unequal even
-            // when the data matches.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is against the other object's JSON text with ordinal, matching, so
+            // differences in whitespace or formatting make the objects unequal even when the
+            // data matches.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-            // Equals ignores case, so texts differing only in case are equal but can hash
-            // differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -80,15 +80,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Text comparison, case-insensitive and ordinal, against the other object's JSON, so
-            // any formatting difference makes the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, ordinal, against the other object's JSON, so any formatting
+            // difference makes the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws for a null wrapped string. This hash is case-sensitive while Equals ignores
-            // case, so equal texts that differ only in case may hash differently.
+            // Throws for a null wrapped string.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

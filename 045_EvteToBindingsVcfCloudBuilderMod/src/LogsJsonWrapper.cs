@@ -270,17 +270,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null){
                 return false; 
             }
-            // Compares the raw text with the other object's ToJson output, ignoring case. For a
-            // plain Logs, that output is indented, so whitespace and member order must match
-            // exactly. For example, "{\"vcLogs\":true}" does not equal a Logs whose ToJson gives
-            // the indented form of the same member.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson output. For a plain Logs,
+            // that output is indented, so whitespace and member order must match exactly. For
+            // example, "{\"vcLogs\":true}" does not equal a Logs whose ToJson gives the indented
+            // form of the same member.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact text, while Equals ignores case. Two wrappers
-            // differing only in case are equal, but they can hash differently.
             return this._jsonString.GetHashCode();
         }
         #region Validation

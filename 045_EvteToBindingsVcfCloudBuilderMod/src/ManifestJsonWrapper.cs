@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
 
             // Since we don't have model behind the json string, these 2 objects are equal as long as the string representation are same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -166,8 +166,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is of the exact text and is case sensitive. It throws if the wrapped
-            // string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

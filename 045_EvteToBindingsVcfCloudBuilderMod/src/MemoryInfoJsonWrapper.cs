@@ -74,10 +74,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's ToJson output, ignoring case.
-            // Layout still counts, so compact JSON against indented output is unequal even when
-            // the values match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output. Layout still
+            // counts, so compact JSON against indented output is unequal even when the values
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

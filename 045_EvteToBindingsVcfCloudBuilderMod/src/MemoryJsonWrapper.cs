@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
 
             // Since we don't have model behind the json string, these 2 objects are equal as long as the string representation are same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,7 +98,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive and throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

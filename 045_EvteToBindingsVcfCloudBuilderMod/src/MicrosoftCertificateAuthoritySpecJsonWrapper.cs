@@ -124,18 +124,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // The comparison is textual and ignores case, so JSON that differs only in whitespace
-            // or key order counts as unequal, while values that differ only in letter case count
-            // as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently. A null wrapped string makes this call throw.
+            // A null wrapped string makes this call throw.
             return _jsonString.GetHashCode();
         }
         /// <summary>

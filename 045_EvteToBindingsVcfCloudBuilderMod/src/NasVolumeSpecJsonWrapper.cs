@@ -122,17 +122,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 return false;
 
             // A plain NasVolumeSpec is serialized with indentation for this comparison, so it
-            // matches only text formatted the same way. Case is ignored, so values that differ
-            // only in case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matches only text formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so it breaks the
-            // equal-objects-equal-hashes rule for text that differs only in case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

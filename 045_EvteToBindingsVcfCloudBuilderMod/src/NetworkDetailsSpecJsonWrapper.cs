@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// The comparison ignores case and is done on text, so the other object's indented ToJson
-        /// output must match character for character, apart from case.
         /// </summary>
         public bool Equals(NetworkDetailsSpec input)
         {
@@ -92,12 +90,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is not, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

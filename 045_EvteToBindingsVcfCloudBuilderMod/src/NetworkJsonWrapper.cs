@@ -169,16 +169,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares the JSON text itself, ignoring case, and not the parsed content. Two bodies
-            // that differ only in whitespace or key order count as different, while "Mgmt" and
-            // "mgmt" count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the JSON text itself, and not the parsed content. Two bodies that differ
+            // only in whitespace or key order count as different, while "Mgmt" and "mgmt" count as
+            // equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, case included, whereas Equals ignores case. Two wrappers that
-            // are equal can therefore hash differently.
+            // Two wrappers that are equal can therefore hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -82,15 +82,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Equality is decided by text alone, ignoring case, so the same data with different
-            // whitespace or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is decided by text alone, so the same data with different whitespace or
+            // key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that compare equal can
-            // still give different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -70,15 +70,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares text ignoring case against the other object's ToJson, so equal data with
-            // different formatting compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's ToJson, so equal data with different
+            // formatting compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so objects that compare equal may
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

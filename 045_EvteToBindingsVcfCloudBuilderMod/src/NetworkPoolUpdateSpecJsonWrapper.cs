@@ -58,15 +58,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Text comparison ignoring case; the same data formatted differently does not compare
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; the same data formatted differently does not compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case while Equals ignores it, so equal objects can give different hash
-            // codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -59,15 +59,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares the other side's JSON text with this text ignoring case and without
-            // normalizing it, so differences in whitespace or member order make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the other side's JSON text with this text and without normalizing it, so
+            // differences in whitespace or member order make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case while Equals ignores case, so equal wrappers can give different
-            // hashes; a null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -70,15 +70,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The other side's JSON is compared with this text ignoring case and without
-            // normalizing it, so differences in whitespace or member order make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's JSON is compared with this text and without normalizing it, so
+            // differences in whitespace or member order make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that compare equal can
-            // give different hashes. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

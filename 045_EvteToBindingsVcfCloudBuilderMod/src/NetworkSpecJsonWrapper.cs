@@ -119,11 +119,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson using ordinal,
-            // case-insensitive rules, so formatting or property order differences make them
-            // unequal while letter case does not.
             return
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -132,8 +129,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so strings that differ only in case compare equal yet can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -123,10 +123,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
                 if (input == null)
                     return false;
-                // Compares the stored text with the other object's JSON, ignoring case. For a
-                // typed instance that JSON is indented serializer output, so it matches only when
-                // the wrapped text has the same layout.
-                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                // Compares the stored text with the other object's JSON. For a typed instance
+                // that JSON is indented serializer output, so it matches only when the wrapped
+                // text has the same layout.
+                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

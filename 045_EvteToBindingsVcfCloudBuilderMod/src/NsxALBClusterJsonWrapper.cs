@@ -229,10 +229,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
                 if (input == null)
                     return false;
-                // Ignores case in the comparison. For a typed instance, input.ToJson() holds only
-                // preserved unknown fields, so a wrapper matches it only when the two texts agree
-                // exactly apart from case.
-                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -241,8 +238,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper holds null text. Texts that differ
-            // only in case are equal but may hash differently.
+            // Throws NullReferenceException when the wrapper holds null text.
             return this._jsonString.GetHashCode();
         }
 

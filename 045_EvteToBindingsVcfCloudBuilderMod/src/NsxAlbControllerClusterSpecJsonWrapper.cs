@@ -91,10 +91,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
       if (input == null)
         return false;
 
-      // Compares raw text with ordinal case-insensitive matching, so whitespace or key order
-      // differences make two specs unequal. When the input is a plain spec, its ToJson output
-      // carries only extension data.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares raw text with ordinal matching, so whitespace or key order differences make
+      // two specs unequal. When the input is a plain spec, its ToJson output carries only
+      // extension data.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -102,8 +102,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Hashes the text case-sensitively, while Equals ignores case. Two wrappers whose texts
-      // differ only in case compare equal but may hash differently.
       return _jsonString.GetHashCode();
     }
 

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 
       // Whitespace or key order differences make two nodes unequal, even though letter case is
       // ignored.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -69,7 +69,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Case-sensitive, unlike Equals, and it throws when the wrapped text is null.
       return _jsonString.GetHashCode();
     }
 

@@ -196,11 +196,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
             
-            // Compares the raw text against the other object's JSON with ordinal, case-insensitive
-            // matching. Two texts that differ only in whitespace or key order count as unequal.
-            // When the other object is a plain NsxTCluster, its ToJson output is what gets
-            // compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's JSON with ordinal, matching. Two
+            // texts that differ only in whitespace or key order count as unequal. When the other
+            // object is a plain NsxTCluster, its ToJson output is what gets compared.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -210,9 +209,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. For example, "{\"a\":1}" and
-            // "{\"A\":1}" compare equal but can hash differently, so the wrapper should not be
-            // used as a hash key where case may vary.
             return _jsonString.GetHashCode();
         } 
     

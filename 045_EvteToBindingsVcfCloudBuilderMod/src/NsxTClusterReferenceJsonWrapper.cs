@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
             
-            // Compares text using ordinal, case-insensitive matching. Whitespace and key order
-            // still matter. A base instance is compared through its own serialized form, which
-            // leaves out Id, VipFqdn and Vip.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text using ordinal, matching. Whitespace and key order still matter. A
+            // base instance is compared through its own serialized form, which leaves out Id,
+            // VipFqdn and Vip.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two equal objects can give
-            // different hashes.
             return _jsonString.GetHashCode();
         } 
     

@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
            {
               return false;
            }
-           // Compares text, not structure: the same data with different whitespace or key order is
-           // unequal, while values differing only in letter case compare equal. Against a typed
-           // NsxTClusterSpec, its indented serializer output must match this text exactly.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)
+           // Against a typed NsxTClusterSpec, its indented serializer output must match this text
+           // exactly.
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)
               == 0;
         }
 
@@ -152,8 +151,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Hash is case-sensitive while Equals ignores case, so two wrappers equal by Equals can
-           // hash differently; keep this in mind before using them as dictionary keys.
+           // Keep this in mind before using them as dictionary keys.
            return _jsonString.GetHashCode();
         }
 

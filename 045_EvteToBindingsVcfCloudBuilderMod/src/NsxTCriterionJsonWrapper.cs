@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
            {
               return false;
            }
-           // Text comparison ignoring case; whitespace or key order differences make otherwise
-           // identical data unequal.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)
+           // Text comparison; whitespace or key order differences make otherwise identical
+           // data unequal.
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)
               == 0;
         }
 
@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-           // differently.
            return _jsonString.GetHashCode();
         }
 

@@ -217,9 +217,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Two specs are equal when the wrapped text matches the other object's ToJson output,
-        /// ignoring case. A field-by-field equal spec whose serialized formatting differs compares
-        /// unequal.
+        /// Two specs are equal when the wrapped text matches the other object's ToJson output. A
+        /// field-by-field equal spec whose serialized formatting differs compares unequal.
         /// </summary>
         public bool Equals(NsxTEdgeNodeSpec input)
         {
@@ -228,12 +227,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the text case-sensitively, while Equals ignores case. Two wrappers whose texts
-        /// differ only in case compare equal but can hash differently.
         /// </summary>
         public override int GetHashCode()
         {

@@ -111,8 +111,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Equal when the wrapped text matches the other object's ToJson output, ignoring case. Any
-        /// difference in formatting or property order makes the two unequal.
+        /// Equal when the wrapped text matches the other object's ToJson output. Any difference in
+        /// formatting or property order makes the two unequal.
         /// </summary>
         public new bool Equals(NsxTEdgeUplinkNetwork input)
         {
@@ -121,12 +121,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashing is case-sensitive, while Equals ignores case, so two wrappers that differ only
-        /// in letter case may not land in the same hash bucket.
         /// </summary>
         public override int GetHashCode()
         {

@@ -107,18 +107,16 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Matches when the other object's JSON text equals the wrapped text ignoring case, so
-            // whitespace or member order differences make them unequal.
+            // Matches when the other object's JSON text equals the wrapped text, so whitespace or
+            // member order differences make them unequal.
             return string.Compare(
                 _jsonString,
                 input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so texts differing only in case
-            // compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -72,17 +72,17 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Text match ignoring case against the other object's ToJson output; JSON that differs
-            // only in layout is unequal.
+            // Text match against the other object's ToJson output; JSON that differs only in
+            // layout is unequal.
             return string.Compare(
                 _jsonString,
                 input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; a null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -154,11 +154,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The comparison is on raw text and ignores case. Whitespace, member order or
-            // indentation differences make otherwise equal JSON unequal, and case-only changes in
-            // values such as passwords still compare equal. Because the base class compares fields
-            // instead, a.Equals(b) and b.Equals(a) can disagree.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on raw text. Because the base class compares fields instead,
+            // a.Equals(b) and b.Equals(a) can disagree.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -167,8 +165,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null. The hash is case-sensitive while Equals
-            // is not, so two wrappers that are equal may still hash differently.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -89,10 +89,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so formatting differences break equality while
-            // case-only value differences do not. The base Equals compares fields instead, so the
-            // result can depend on which side the call is made from.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The base Equals compares fields instead, so the result can depend on which side the
+            // call is made from.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +100,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws for a null JSON string. The hash is case-sensitive while Equals is not, so
-            // equal wrappers can hash differently.
+            // Throws for a null JSON string.
             return _jsonString.GetHashCode();
         }
 

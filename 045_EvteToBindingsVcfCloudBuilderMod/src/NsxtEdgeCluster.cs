@@ -433,10 +433,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares against the other object's JSON ignoring case, so two texts that differ
-            // only in letter case, including inside values, count as equal; a wrapper and a plain
-            // instance are equal only if their texts match that way.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper and a plain instance are equal only if their texts match that way.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -444,8 +442,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case: "A" and "a" compare equal but can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

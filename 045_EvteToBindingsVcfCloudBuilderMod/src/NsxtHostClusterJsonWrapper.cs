@@ -142,10 +142,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
          {
             if (input == null)
                 return false;
-            // The comparison ignores case for the whole text, keys and values alike. It does not
-            // ignore whitespace: an indented base ToJson output equals only a wrapper text that
-            // has exactly the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison does not ignore whitespace: an indented base ToJson output equals only
+            // a wrapper text that has exactly the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
          /// <summary>
@@ -154,8 +153,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
          /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-            // Takes case into account, unlike Equals, so two wrappers that are equal but differ
-            // only in letter case can produce different hash codes.
             return _jsonString.GetHashCode();
          }
 

@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // Compares text without regard to case, against the input's own ToJson output. A plain
             // base instance serializes with indentation, so formatting differences make the result
             // false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -324,9 +324,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-            // This hash is case-sensitive while Equals ignores case, so JSON text that differs
-            // only in letter case can be equal yet hash differently. Throws NullReferenceException
-            // when the wrapper holds null.
+            // Throws NullReferenceException when the wrapper holds null.
             return _jsonString.GetHashCode();
          }
 

@@ -141,12 +141,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(NsxtIpAddressPoolStaticSubnet input) {
-            // Compares the raw text against the other object's ToJson ignoring case, so equality
-            // depends on formatting: the same data with different spacing or field order is
-            // unequal, while values that differ only in letter case compare equal.
             return input == null ? false :
                 String.Compare(this._jsonString, input.ToJson(),
-                                StringComparison.OrdinalIgnoreCase) == 0;
+                                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,9 +151,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the raw text case-sensitively while Equals ignores case, so two equal
-            // wrappers whose text differs only in case can hash differently. A null JSON string
-            // throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

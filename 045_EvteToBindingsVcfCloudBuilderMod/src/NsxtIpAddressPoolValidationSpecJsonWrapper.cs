@@ -133,12 +133,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(NsxtIpAddressPoolValidationSpec input) {
-            // Compares the text case-insensitively against input.ToJson. When input is a plain
-            // spec, its indented serialization must match this text exactly apart from case, so
-            // equivalent JSON with other spacing is unequal.
+            // Compares the text against input.ToJson.
             return input == null ? false :
                 String.Compare(this._jsonString, input.ToJson(),
-                                StringComparison.OrdinalIgnoreCase) == 0;
+                                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -146,8 +144,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals is not, so equal wrappers can hash
-            // differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -182,11 +182,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(NsxtManagerCluster input) {
-            // Compares text ignoring case, so Id or Name values that differ only in case count as
-            // equal, while the same data in different formatting does not.
             return input == null ? false :
                 String.Compare(this._jsonString, input.ToJson(),
-                                StringComparison.OrdinalIgnoreCase) == 0;
+                                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -194,8 +192,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, unlike Equals, so two equal wrappers may hash
-            // differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -75,10 +75,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other side's ToJson output ordinal and
-            // case-insensitively, so whitespace and key order count while letter case does not; a
-            // populated instance matches only if its indented output is the same text.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A populated instance matches only if its indented output is the same text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +84,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, so two wrappers that differ only in case are equal yet
-            // can hash differently. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal match against the other side's JSON text; formatting and
-            // key order must agree exactly.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against the other side's JSON text; formatting and key order must
+            // agree exactly.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here, and the hash is case-sensitive while Equals
-            // ignores case.
             return this._jsonString.GetHashCode();
         }
 

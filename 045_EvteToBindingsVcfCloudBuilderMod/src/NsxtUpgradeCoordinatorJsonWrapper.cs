@@ -122,10 +122,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive ordinal match of the whole text, so JSON differing
-            // only in whitespace or key order is unequal, while text differing only in letter case
-            // counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -133,8 +130,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently in a dictionary or set.
             return _jsonString.GetHashCode();
         }
 

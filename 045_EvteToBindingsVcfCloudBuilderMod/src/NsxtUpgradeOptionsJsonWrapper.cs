@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 return false;
             }
             // Compares against the other object's ToJson, which for a plain NsxtUpgradeOptions is
-            // indented serializer output, so it matches only text laid out the same way; letter
-            // case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // indented serializer output, so it matches only text laid out the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -113,8 +112,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

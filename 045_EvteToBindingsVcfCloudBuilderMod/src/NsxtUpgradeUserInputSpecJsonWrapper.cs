@@ -103,9 +103,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equality is text equality, ignoring case, against the other object's ToJson output.
-            // The same data with different indentation, key order or spacing compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is text equality, against the other object's ToJson output. The same data
+            // with different indentation, key order or spacing compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Equals ignores case but this hash does not, so two wrappers that differ only in case
-            // are equal yet may hash differently. Avoid using them as dictionary or set keys.
+            // Avoid using them as dictionary or set keys.
             return _jsonString.GetHashCode();
         }
 

@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // This compares raw text ignoring case against the other side's ToJson. For a plain
+            // This compares raw text against the other side's ToJson. For a plain
             // NtpConfiguration that is indented output, so compact JSON never matches it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -82,8 +82,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal objects can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

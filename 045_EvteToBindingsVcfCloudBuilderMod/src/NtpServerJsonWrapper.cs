@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive text match. For example, "{\"ipAddress\":\"a\"}" equals
+            // This is a text match. For example, "{\"ipAddress\":\"a\"}" equals
             // "{\"IPADDRESS\":\"A\"}" here, but not the same data with other whitespace.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -82,8 +82,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so it is not consistent with the case-insensitive
-            // Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -121,10 +121,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public new bool Equals(OidcInfo input) {
             if (input == null)
                 return false;
-            // The comparison ignores case and whitespace is not normalized, so the same data with
-            // different formatting compares unequal. It is also not symmetric, because the base
-            // Equals on the other object compares fields instead of text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison whitespace is not normalized, so the same data with different
+            // formatting compares unequal. It is also not symmetric, because the base Equals on
+            // the other object compares fields instead of text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that Equals
-            // reports as equal can give different hashes.
             return this._jsonString.GetHashCode();
         }
 

@@ -74,9 +74,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public new bool Equals(OidcSpec input) {
             if (input == null)
                 return false;
-            // The comparison ignores case and is not symmetric with OidcSpec.Equals, which
-            // compares fields instead of text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is not symmetric with OidcSpec.Equals, which compares fields
+            // instead of text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, and a null string makes this
-            // throw.
             return this._jsonString.GetHashCode();
         }
 

@@ -94,10 +94,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal case-insensitive text comparison against the other object's ToJson. Two
-            // equal specs differing only in whitespace or property order compare unequal. A plain
-            // spec serializes indented, so the stored text must match that layout to be equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's ToJson. Two equal specs
+            // differing only in whitespace or property order compare unequal. A plain spec
+            // serializes indented, so the stored text must match that layout to be equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary> Gets the hash code</summary>

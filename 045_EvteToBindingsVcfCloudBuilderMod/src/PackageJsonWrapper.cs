@@ -56,9 +56,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal match of raw text. Formatting or property order differences
-            // make equal packages unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match of raw text. Formatting or property order differences make equal
+            // packages unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary> Gets the hash code</summary>

@@ -338,10 +338,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 			if (input == null)
 				return false;
 
-			// Compares the wrapped text with the other object's ToJson output, ignoring case. A
-			// plain Page never serializes Elements, so its JSON leaves elements out even when the
-			// wrapped text includes them.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the wrapped text with the other object's ToJson output. A plain Page never
+			// serializes Elements, so its JSON leaves elements out even when the wrapped text
+			// includes them.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		///<summary>

@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // The stored text is compared with the other side's ToJson, using ordinal comparison
-            // that ignores case. For a parsed page that is indented output without Elements, so
+            // The stored text is compared with the other side's ToJson, using ordinal
+            // comparison. For a parsed page that is indented output without Elements, so
             // differences in whitespace or field order make the two unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

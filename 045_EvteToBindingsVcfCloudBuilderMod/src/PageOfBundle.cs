@@ -250,8 +250,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other side's ToJson, ignoring case. Two wrappers
-        /// compare by raw text, so whitespace and member order matter.
+        /// Compares the stored text with the other side's ToJson. Two wrappers compare by raw
+        /// text, so whitespace and member order matter.
         /// </summary>
         public bool Equals(PageOfBundle input)
         {
@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

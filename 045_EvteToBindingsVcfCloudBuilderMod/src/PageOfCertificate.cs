@@ -248,8 +248,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Case-insensitive comparison of the raw text with input.ToJson(). Formatting differences
-        /// make otherwise equal JSON unequal.
+        /// Comparison of the raw text with input.ToJson(). Formatting differences make otherwise
+        /// equal JSON unequal.
         /// </summary>
         public bool Equals(PageOfCertificate input)
         {
@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

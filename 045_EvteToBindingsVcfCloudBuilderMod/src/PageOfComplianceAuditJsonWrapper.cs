@@ -87,8 +87,8 @@ public class PageOfComplianceAuditJsonWrapper : PageOfComplianceAudit, IJsonWrap
             return false;
         }
 
-        // compare the two strings, ignoring case
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compare the two strings
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()

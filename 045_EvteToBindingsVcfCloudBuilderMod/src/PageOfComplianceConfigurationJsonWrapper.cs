@@ -85,8 +85,8 @@ public class PageOfComplianceConfigurationJsonWrapper : PageOfComplianceConfigur
             return false;
         }
 
-        // compare the two strings, ignoring case
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compare the two strings
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()

@@ -78,16 +78,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 {
                     return false;
                 }
-                // Compares text ignoring case, so JSON that differs only in letter case, even
-                // inside values, counts as equal. Against a plain page the other side's ToJson is
-                // used, which never carries elements.
-                return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                // Against a plain page the other side's ToJson is used, which never carries
+                // elements.
+                return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
     
             public override int GetHashCode()
             {
-                // Hashes with ordinary case-sensitive string hashing, while Equals ignores case,
-                // so two equal wrappers can hash differently.
                 return this._jsonString.GetHashCode();
             }
 

@@ -68,17 +68,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's serialized form ignoring case, so two
-            // pages differing only in letter case count as equal.
-            if (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+            if (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0)
                 return true;
             return false;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, and throws if the wrapper was
-            // built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -69,18 +69,16 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's ToJson output ignoring case, so a
-            // plain PageOfCredentialsTask matches only if its indented serialization has the same
-            // text.
-            if (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+            // Compares the stored text with the other side's ToJson output, so a plain
+            // PageOfCredentialsTask matches only if its indented serialization has the same text.
+            if (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0)
                 return true;
             return false;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; throws if the wrapper holds a null
-            // string.
+            // Throws if the wrapper holds a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -69,15 +69,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other side's serialized form.
-            if (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+            // Text comparison against the other side's serialized form.
+            if (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0)
                 return true;
             return false;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; throws on a null string.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

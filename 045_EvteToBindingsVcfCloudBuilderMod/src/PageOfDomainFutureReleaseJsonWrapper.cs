@@ -80,10 +80,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares against the other object's ToJson text with the case ignored, so two pages
-            // differing only in letter case or whitespace layout count as unequal on layout but
-            // equal on case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +88,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null text; equal-ignoring-case strings can
-            // still hash differently here.
+            // Throws when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

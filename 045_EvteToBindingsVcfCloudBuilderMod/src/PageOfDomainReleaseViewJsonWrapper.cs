@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares against the other object's ToJson text with the case ignored, so whitespace
-            // or member order differences make two pages unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson text, so whitespace or member order
+            // differences make two pages unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +90,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null text; equal-ignoring-case strings can
-            // still hash differently here.
+            // Throws when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so the same page with different whitespace or
-            // property order is unequal, while values differing only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +93,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash under a case-insensitive Equals: two wrappers that differ only
-            // in case are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -83,10 +83,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Ordinal case-insensitive text match against the other side's ToJson: a plain page
-            // yields indented text from its own fields, so it rarely equals a wrapper built from
-            // compact JSON.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match against the other side's ToJson: a plain page yields indented
+            // text from its own fields, so it rarely equals a wrapper built from compact JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash under a case-insensitive Equals, so equal wrappers that differ
-            // in letter case may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Ordinal case-insensitive text match; whitespace or key order differences make
-            // otherwise identical pages unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match; whitespace or key order differences make otherwise
+            // identical pages unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash under a case-insensitive Equals, so equal wrappers that differ
-            // in letter case may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -96,9 +96,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equality compares raw JSON text ignoring case, so two pages with the same data but
-            // different whitespace or property order are not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares raw JSON text, so two pages with the same data but different
+            // whitespace or property order are not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently in a dictionary. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -66,15 +66,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             {
                 return false;
             }
-            // Compares the raw text against the other side's serialized JSON ignoring case, so
-            // differences in whitespace or key order make two equal pages unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's serialized JSON, so differences
+            // in whitespace or key order make two equal pages unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two texts that differ only
-            // in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -71,9 +71,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
     
         /// <summary>
-        /// Compares incoming input to the wrapped Json string.
-        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
-        /// returns false.
+        /// Compares incoming input to the wrapped Json string. If the input's Json is the same as the wrapped string,
+        /// than this method returns true, otherwise returns false.
         /// </summary>
         /// <param name="input">Object to compare</param>
         /// <returns></returns>
@@ -83,9 +82,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
     
         /// <summary>
-        /// Compares incoming input to the wrapped Json string.
-        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
-        /// returns false.
+        /// Compares incoming input to the wrapped Json string. If the input's Json is the same as the wrapped string,
+        /// than this method returns true, otherwise returns false.
         /// </summary>
         /// <param name="input">Object to compare</param>
         /// <returns></returns>
@@ -93,9 +91,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text, not content: the same data with different whitespace or key order
-            // compares unequal, while values differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -103,8 +99,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

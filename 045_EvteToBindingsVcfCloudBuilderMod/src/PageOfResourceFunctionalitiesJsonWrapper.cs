@@ -71,9 +71,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
     
         /// <summary>
-        /// Compares incoming input to the wrapped Json string.
-        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
-        /// returns false.
+        /// Compares incoming input to the wrapped Json string. If the input's Json is the same as the wrapped string,
+        /// than this method returns true, otherwise returns false.
         /// </summary>
         /// <param name="input">Object to compare</param>
         /// <returns></returns>
@@ -83,9 +82,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
     
         /// <summary>
-        /// Compares incoming input to the wrapped Json string.
-        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
-        /// returns false.
+        /// Compares incoming input to the wrapped Json string. If the input's Json is the same as the wrapped string,
+        /// than this method returns true, otherwise returns false.
         /// </summary>
         /// <param name="input">Object to compare</param>
         /// <returns></returns>
@@ -93,9 +91,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Text comparison: a reordering or whitespace change makes inputs unequal, while
-            // differences in letter case alone do not.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -103,8 +99,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals; equal wrappers that differ
-            // only in case hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -70,9 +70,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
     
         /// <summary>
-        /// Compares incoming input to the wrapped Json string.
-        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
-        /// returns false.
+        /// Compares incoming input to the wrapped Json string. If the input's Json is the same as the wrapped string,
+        /// than this method returns true, otherwise returns false.
         /// </summary>
         /// <param name="input">Object to compare</param>
         /// <returns></returns>
@@ -82,9 +81,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
     
         /// <summary>
-        /// Compares incoming input to the wrapped Json string.
-        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
-        /// returns false.
+        /// Compares incoming input to the wrapped Json string. If the input's Json is the same as the wrapped string,
+        /// than this method returns true, otherwise returns false.
         /// </summary>
         /// <param name="input">Object to compare</param>
         /// <returns></returns>
@@ -92,9 +90,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison that ignores case; key order and whitespace changes still make
-            // inputs unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison; key order and whitespace changes still make inputs unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -102,7 +99,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, unlike Equals, so case-only differences break hash consistency.
             return _jsonString.GetHashCode();
         }
 

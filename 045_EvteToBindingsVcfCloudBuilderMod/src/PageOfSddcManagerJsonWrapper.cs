@@ -73,10 +73,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                return false;
             }
 
-            // The stored text is compared, ignoring case, with the other page's ToJson. For a
-            // plain page that is indented serializer output, so formatting differences in the
-            // stored text affect the result.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared, with the other page's ToJson. For a plain page
+            // that is indented serializer output, so formatting differences in the stored
+            // text affect the result.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -41,14 +41,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override bool Equals(object input) => Equals(input as PageOfTagsForResource);
         
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson ignoring case, so two pages
-        /// whose JSON differs only in letter case count as equal.
         /// </summary>
-        public bool Equals(PageOfTagsForResource input) => input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(PageOfTagsForResource input) => input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// Hashes the text case-sensitively, so two wrappers that Equals treats as equal can still
-        /// give different hash codes.
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

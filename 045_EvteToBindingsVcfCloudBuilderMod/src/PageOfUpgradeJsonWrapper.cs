@@ -82,9 +82,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so differences in spacing or property order make
-            // two wrappers with the same data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so differences in spacing or property order make two wrappers
+            // with the same data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         { 
-            // Throws NullReferenceException when the wrapper was built with null. This hash is
-            // case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

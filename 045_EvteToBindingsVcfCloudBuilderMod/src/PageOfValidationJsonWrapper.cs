@@ -62,14 +62,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null) {
                 return false;
             }
-            // Case is ignored in the comparison, so two pages whose JSON differs only in letter
-            // case count as equal, even inside string values.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash comes from the exact text, so two instances that Equals calls equal because
-            // they differ only in case may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -62,14 +62,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null) {
                 return false;
             }
-            // Case is ignored here, and the other side's ToJson output is indented, so a compact
-            // wrapped string will not equal a parsed instance with the same content.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson output is indented, so a compact wrapped string will not
+            // equal a parsed instance with the same content.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is taken from the exact text, so instances that differ only in case compare
-            // equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -62,14 +62,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null) {
                 return false;
             }
-            // Case is ignored, and ToJson on a parsed PageOfVcenter returns indented text, so it
-            // matches only wrapped text formatted the same way.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // ToJson on a parsed PageOfVcenter returns indented text, so it matches only wrapped
+            // text formatted the same way.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash comes from the exact text, so two instances that differ only in case
-            // compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON differing only in whitespace or key order
-            // is unequal, while values differing only in letter case are equal. A plain
-            // PageOfVrslcm is compared through its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain PageOfVrslcm is compared through its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +94,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash while Equals ignores case, so two equal wrappers can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON differing only in whitespace or key order
-            // is unequal, while values differing only in letter case are equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash while Equals ignores case, so two equal wrappers can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// True if the input is equal to the string representation of same json, ignoring case
+        /// True if the input is equal to the string representation of same json
         /// </summary>
         /// <param name="input"></param>
         /// <returns> True of the input is equal to the string representation of same json, false otherwise</returns>
@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// True if the input is equal to the string representation of same json, ignoring case
+        /// True if the input is equal to the string representation of same json
         /// </summary>
         /// <param name="input"></param>
         /// <returns> True of the input is equal to the string representation of same json, false otherwise</returns>
@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares text, not structure: the same JSON with different spacing or key order
-            // counts as unequal, while values differing only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +93,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals, and a null string throws here
-            // although Equals with a null string does not.
             return _jsonString.GetHashCode();
         }
 

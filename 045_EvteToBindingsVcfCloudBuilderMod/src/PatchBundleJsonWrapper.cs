@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// True if the input is equal to the string representation of same json, ignoring case
+        /// True if the input is equal to the string representation of same json
         /// </summary>
         /// <param name="input"></param>
         /// <returns> True of the input is equal to the string representation of same json, false otherwise</returns>
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// True if the input is equal to the string representation of same json, ignoring case
+        /// True if the input is equal to the string representation of same json
         /// </summary>
         /// <param name="input"></param>
         /// <returns> True of the input is equal to the string representation of same json, false otherwise</returns>
@@ -97,9 +97,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Textual, case-insensitive match with the other object's JSON; the same content with
-            // other spacing or key order counts as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Textual, match with the other object's JSON; the same content with other spacing or
+            // key order counts as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the string; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

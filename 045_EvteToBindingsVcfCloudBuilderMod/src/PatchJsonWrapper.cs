@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// True if the input is equal to the string representation of same json, ignoring case
+        /// True if the input is equal to the string representation of same json
         /// </summary>
         /// <param name="input"></param>
         /// <returns> True of the input is equal to the string representation of same json, false otherwise</returns>
@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// True if the input is equal to the string representation of same json, ignoring case
+        /// True if the input is equal to the string representation of same json
         /// </summary>
         /// <param name="input"></param>
         /// <returns> True of the input is equal to the string representation of same json, false otherwise</returns>
@@ -82,10 +82,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Ordinal compare ignoring case against the other object's ToJson; for a plain Patch
-            // that is indented output, so compact text differing only in whitespace does not
-            // match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal compare against the other object's ToJson; for a plain Patch that is
+            // indented output, so compact text differing only in whitespace does not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,7 +93,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive and throws on a null string, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Boolean</returns>
         public bool Equals(PersonalitySpec input) {
             if (input == null) return false;
-            // Compares against the other object's ToJson output ignoring case, so two texts that
-            // differ only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +89,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two objects that are equal
-            // may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -119,9 +119,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Boolean</returns>
         public bool Equals(PersonalityUploadSpec input) {
             if (input == null) return false;
-            // The other side's ToJson can be the base class's indented serialization, so a wrapper
-            // matches a plain object only when the texts agree apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +127,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so objects that compare equal
-            // can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -103,9 +103,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     {
     if (input == null)
         return false;
-        // Compares raw text ignoring letter case. A plain model is serialized indented first, so
-        // differing whitespace or member order makes the two unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares raw text. A plain model is serialized indented first, so differing whitespace
+        // or member order makes the two unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc/>

@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     {
     if (input == null)
         return false;
-        // Case-insensitive text match. A plain model is compared by its indented serialization, so
-        // differences in spacing or member order make it unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Text match. A plain model is compared by its indented serialization, so differences in
+        // spacing or member order make it unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc/>

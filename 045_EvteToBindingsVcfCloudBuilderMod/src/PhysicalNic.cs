@@ -442,14 +442,14 @@ public new string DeviceName {
         /// <returns>Boolean</returns>
         public bool Equals(PhysicalNic input)
         {
-            // Compares the wrapped text, ordinal and ignoring case, with input.ToJson(). For a
-            // plain PhysicalNic that is its indented serialisation, so the texts match only when
-            // the wrapped JSON has the same layout. A null input is unequal.
+            // Compares the wrapped text, ordinal, with input.ToJson(). For a plain PhysicalNic
+            // that is its indented serialisation, so the texts match only when the wrapped JSON
+            // has the same layout. A null input is unequal.
             if (input == null)
                 return false;
 
             // Compare JSON strings
-            if (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0) {
+            if (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0) {
                 return true;
             }
             return false;

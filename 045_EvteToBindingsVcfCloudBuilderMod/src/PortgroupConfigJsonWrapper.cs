@@ -193,9 +193,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Case is ignored across the whole text, including values; JSON that differs only in
-            // whitespace or member order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs in letter case, whitespace or member order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -203,8 +202,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so two wrappers that differ only in letter case are
-            // equal yet may hash differently; throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -91,17 +91,17 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson, ordinally and ignoring case. A
-        /// plain PortgroupSpec serializes indented, so its JSON matches a compact string for the
-        /// same data only if the whitespace is identical. A null stored string never equals a
-        /// non-null one.
+        /// Compares the stored text with the other object's ToJson, ordinally. A plain
+        /// PortgroupSpec serializes indented, so its JSON matches a compact string for the same
+        /// data only if the whitespace is identical. A null stored string never equals a non-null
+        /// one.
         /// </summary>
         public bool Equals(PortgroupSpec input)
         {
             if (input == null) {
                 return false;
             }
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -49,15 +49,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Equal when the other object's ToJson matches the stored text, ordinally and ignoring
-        /// case. Whitespace and member order must be identical.
+        /// Equal when the other object's ToJson matches the stored text, ordinally. Whitespace
+        /// and member order must be identical.
         /// </summary>
         public bool Equals(PostHostsPrechecks1Request input)
         {
             if (input == null) {
                 return false;
             }
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -67,16 +67,16 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson, ordinally and ignoring case. A
-        /// regular PrecheckSpec produces indented JSON, so it matches only text with that exact
-        /// layout and member order.
+        /// Compares the stored text with the other object's ToJson, ordinally. A regular
+        /// PrecheckSpec produces indented JSON, so it matches only text with that exact layout and
+        /// member order.
         /// </summary>
         public bool Equals(PrecheckSpec input)
         {
             if (input == null) {
                 return false;
             }
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

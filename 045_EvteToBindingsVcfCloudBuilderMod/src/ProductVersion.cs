@@ -338,9 +338,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive ordinal text equality against input.ToJson(). For
-            // a plain ProductVersion, that is usually just its extension data as indented JSON.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // The comparison is ordinal ordinal text equality against input.ToJson(). For a plain
+            // ProductVersion, that is usually just its extension data as indented JSON.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -304,9 +304,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison. Different whitespace or key order gives
-            // false even when the JSON means the same thing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal, text comparison. Different whitespace or key order gives false even when
+            // the JSON means the same thing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -315,8 +315,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Case-sensitive, while Equals ignores case. Strings that differ only in case are equal
-           // here but can hash differently. A null string throws.
+           // A null string throws.
            return _jsonString.GetHashCode();
         }
 

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             // Compare string representation of JSON. This is okay because, it is used only for communication with Server.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

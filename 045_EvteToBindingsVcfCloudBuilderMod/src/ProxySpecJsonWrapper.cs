@@ -153,13 +153,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProxySpec input)
         {
-            // Text is compared ordinally ignoring case, so two JSON strings that differ in
-            // whitespace or key order are not equal even when they carry the same data.
+            // Text is compared ordinally, so two JSON strings that differ in whitespace or
+            // key order are not equal even when they carry the same data.
             if (input == null)
                 return false;
 
             // Compare string representation of JSON. This is okay because, it is used only for communication with Server.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

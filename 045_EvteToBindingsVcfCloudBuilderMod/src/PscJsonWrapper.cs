@@ -161,9 +161,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compared as text, ignoring case, against the other side's JSON. Two payloads with
-            // the same content but different spacing or key order are not equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared as text, against the other side's JSON. Two payloads with the same
+            // content but different spacing or key order are not equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 

@@ -317,9 +317,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Case-insensitive text comparison with the other side's ToJson. For a plain PscSpec
-            // that is indented output, so compact JSON with the same content does not match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison with the other side's ToJson. For a plain PscSpec that is indented
+            // output, so compact JSON with the same content does not match.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 

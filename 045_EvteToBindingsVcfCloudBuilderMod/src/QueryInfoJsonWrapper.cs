@@ -111,10 +111,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // This compares against the other object's ToJson output while ignoring case, so two
-            // wrappers match on text alone, and a plain QueryInfo matches only if its indented
-            // serialization is identical to the stored string.
-            return 0 == string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase);
+            // This compares against the other object's ToJson output, so two wrappers match on
+            // text alone, and a plain QueryInfo matches only if its indented serialization is
+            // identical to the stored string.
+            return 0 == string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

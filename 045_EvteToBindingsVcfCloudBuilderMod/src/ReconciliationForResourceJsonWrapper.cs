@@ -66,9 +66,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Equality compares text while ignoring case, so JSON that differs only in whitespace
-            // or key order does not match.
-            return 0 == string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase);
+            // Equality compares text, so JSON that differs only in whitespace or key order does
+            // not match.
+            return 0 == string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -113,10 +113,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's JSON ignoring case, so formatting,
-            // key order or case differences change the result; a null wrapped string equals only
-            // JSON that is null.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's JSON, so formatting, key order or
+            // case differences change the result; a null wrapped string equals only JSON that is
+            // null.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

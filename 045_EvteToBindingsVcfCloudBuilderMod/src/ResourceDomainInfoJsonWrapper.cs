@@ -104,9 +104,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's JSON ignoring case, so formatting,
-            // key order or case differences change the result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's JSON, so formatting, key order or
+            // case differences change the result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

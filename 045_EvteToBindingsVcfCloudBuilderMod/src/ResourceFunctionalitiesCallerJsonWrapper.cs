@@ -115,10 +115,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model  {
             if (input == null)
                 return false;
 
-            // Compares with OrdinalIgnoreCase against the other object's ToJson. For a plain
+            // Compares with Ordinal against the other object's ToJson. For a plain
             // ResourceFunctionalitiesCaller, that is its indented serialization, so the two match
-            // only when their texts agree, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // only when their texts agree.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,7 +126,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model  {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the exact stored text, so it is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

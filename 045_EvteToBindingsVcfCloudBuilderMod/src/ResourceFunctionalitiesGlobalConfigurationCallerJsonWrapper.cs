@@ -119,9 +119,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // The match is ordinal and ignores case: "True" equals "true", but extra whitespace or
-            // a different key order still makes the two unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is ordinal: "True" equals "true", but extra whitespace or a different key
+            // order still makes the two unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +129,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Returns the hash code for the object.</returns>
         public override int GetHashCode() {
-            // The string hash is case-sensitive while Equals ignores case, so hash-based
-            // collections may treat equal wrappers as distinct.
             return _jsonString.GetHashCode();
         }
 

@@ -104,10 +104,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so JSON that differs only in the case of
-            // letters, inside string values too, counts as equal. Whitespace and member order
-            // still count.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal. Whitespace and member order count.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +113,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Returns the hash code for the object.</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, but Equals ignores case, so two wrappers can be equal
-            // and still hash differently.
             return _jsonString.GetHashCode();
         }
 

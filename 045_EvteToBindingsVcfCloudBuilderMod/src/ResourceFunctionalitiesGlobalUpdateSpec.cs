@@ -407,16 +407,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text, ignoring case, against the other object's JSON, so differences in
-            // whitespace or member order make the result unequal. For a plain spec the other side
-            // is its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, against the other object's JSON, so differences in whitespace or
+            // member order make the result unequal. For a plain spec the other side is its
+            // indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers may hash
-            // differently. Throws when built with null text.
+            // Throws when built with null text.
             return _jsonString.GetHashCode();
         }
 

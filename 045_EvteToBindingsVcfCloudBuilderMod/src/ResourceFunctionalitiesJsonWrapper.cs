@@ -101,10 +101,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model  {
             if (input == null)
                 return false;
 
-            // Compares with OrdinalIgnoreCase against the other object's ToJson. For a plain
+            // Compares with Ordinal against the other object's ToJson. For a plain
             // ResourceFunctionalities, that is its indented serialization, so the two match only
-            // when their texts agree character by character, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // when their texts agree character by character.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,7 +112,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model  {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the exact stored text, so it is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

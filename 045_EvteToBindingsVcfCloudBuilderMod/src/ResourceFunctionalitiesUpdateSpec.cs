@@ -381,9 +381,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison against input.ToJson(); JSON that means
-            // the same but is laid out differently compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal, text comparison against input.ToJson(); JSON that means the same but is
+            // laid out differently compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -257,15 +257,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// The comparison is ordinal and ignores case, against the other object's ToJson output. A
-        /// plain ResourceInfo serializes indented, so it matches only if the wrapped string has the
-        /// same layout.
+        /// The comparison is ordinal, against the other object's ToJson output. A plain
+        /// ResourceInfo serializes indented, so it matches only if the wrapped string has the same
+        /// layout.
         /// </summary>
         public new bool Equals(ResourceInfo input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

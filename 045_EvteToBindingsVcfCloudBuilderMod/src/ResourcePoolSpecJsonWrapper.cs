@@ -203,13 +203,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Boolean</returns>
         public bool Equals(ResourcePoolSpec input)
         {
-            // For a non-wrapper input, the other side is produced by input.ToJson(), so equality
-            // depends on that output matching this raw text exactly, apart from letter case.
             if (input == null)
                 return false;
 
             // This object is nothing more than a wrapper of json object.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

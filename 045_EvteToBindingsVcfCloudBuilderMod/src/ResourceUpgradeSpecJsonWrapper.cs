@@ -166,13 +166,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public bool Equals(ResourceUpgradeSpec input)
         {
             // The base type's ToJson output is indented, so a typed instance matches this wrapper
-            // only if the raw text has the same layout. The comparison ignores only differences in
-            // letter case.
+            // only if the raw text has the same layout.
             if (input == null)
                 return false;
 
             // This object is nothing more than a wrapper of json object.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

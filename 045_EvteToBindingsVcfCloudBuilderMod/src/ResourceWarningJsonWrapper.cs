@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // Compares whole JSON text without case sensitivity, so equivalent JSON that differs
             // in whitespace or member order is unequal. Against a plain ResourceWarning it
             // compares with that object's indented serialized output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -273,8 +273,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, whereas Equals ignores case: two wrappers differing only
-            // in letter case are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -111,9 +111,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Ignores case across the whole text, including string values, so "OK" and "ok"
-            // compare equal. Differences in whitespace or key order still make two texts unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in letter case, whitespace or key order make two texts unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
          
         /// <summary>
@@ -122,9 +121,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash, while Equals ignores case. Two wrappers that compare
-            // equal can therefore hash differently, which matters for dictionaries and sets. This
-            // line throws if the wrapper was built with null.
+            // Two wrappers that compare equal can therefore hash differently, which matters for
+            // dictionaries and sets. This line throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares ignoring case with ordinal rules. For a plain spec, the text compared is
-            // that spec's indented serializer output, so whitespace differences make the two
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with ordinal rules. For a plain spec, the text compared is that spec's
+            // indented serializer output, so whitespace differences make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
          
         /// <summary>
@@ -89,9 +88,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so texts that differ only in
-            // case can compare equal yet produce different hashes. Throws if constructed with
-            // null.
+            // Throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

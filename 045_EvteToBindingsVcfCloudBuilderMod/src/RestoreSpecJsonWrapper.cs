@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Ignores case for the whole text, including the backup file name and any encryption
-            // values, so texts differing only in case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
          
         /// <summary>
@@ -98,8 +96,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, which does not agree with the case-insensitive Equals above. Throws
-            // if constructed with null.
+            // Throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -94,11 +94,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The whole text compares ignoring case, so two strings that differ only in letter
-            // case are equal. Any difference in spacing or member order makes them unequal. A
-            // plain base instance returns its indented serialization here, and with every property
-            // hidden from output that is usually just "{}".
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in spacing or member order makes them unequal. A plain base instance
+            // returns its indented serialization here, and with every property hidden from output
+            // that is usually just "{}".
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -107,8 +106,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here. This hash is case-sensitive while Equals ignores case, so
-            // two wrappers can be equal yet hash differently.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
     

@@ -92,15 +92,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
               return false;
 
-            // Compares raw text, ignoring case, against the other side's serialized form, so JSON
-            // that is the same but differs in whitespace or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, against the other side's serialized form, so JSON that is the
+            // same but differs in whitespace or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

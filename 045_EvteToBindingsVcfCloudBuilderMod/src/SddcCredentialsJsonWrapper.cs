@@ -54,14 +54,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
               return false;
 
-            // Compares text ignoring case, so a password that differs only in case still counts as
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws if the wrapper was built from null.
             return _jsonString.GetHashCode();
         }
 

@@ -89,15 +89,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares texts ordinal and case-insensitive against the other object's JSON, so a
-            // difference only in letter case, for example in a string value, still counts as
-            // equal, while a difference in whitespace or key order does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case, so two wrappers that compare equal
-        /// can still hash differently.
         /// </summary>
         public override int GetHashCode()
           => _jsonString.GetHashCode();

@@ -55,13 +55,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison against the other object's JSON; layout or key
-            // order differences still make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other object's JSON; layout or key order
+            // differences still make objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash, so objects equal by Equals may hash differently.
         /// </summary>
         public override int GetHashCode()
           => _jsonString.GetHashCode();

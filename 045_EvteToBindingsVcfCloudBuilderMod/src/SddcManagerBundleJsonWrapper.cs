@@ -191,10 +191,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so JSON differing only in letter case
-            // compares equal. A plain model's indented output matches only if the wrapped text has
-            // the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's indented output matches only if the wrapped text has the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -203,8 +202,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text and is case-sensitive, unlike the comparison in
-            // Equals.
             return _jsonString.GetHashCode();
         }
 

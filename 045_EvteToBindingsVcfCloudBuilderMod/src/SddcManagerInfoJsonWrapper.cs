@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares raw text, ignoring case, with the other side's ToJson output; a plain model
-            // serializes indented, so the same data in compact form compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, with the other side's ToJson output; a plain model serializes
+            // indented, so the same data in compact form compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text with case intact, so two wrappers that are Equal under the
-            // case-insensitive compare can still hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -82,12 +82,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Letter case is ignored in the comparison; whitespace and key order are not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Letter case, whitespace and key order count in the comparison.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash while Equals ignores case, so equal objects can hash differently.
         /// </summary>
         public override int GetHashCode()
           => _jsonString.GetHashCode();

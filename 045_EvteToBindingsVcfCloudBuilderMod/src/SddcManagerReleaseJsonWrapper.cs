@@ -133,9 +133,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares raw text, ignoring case; a plain model serializes indented with only its
-            // extension data, so it rarely matches a wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text; a plain model serializes indented with only its extension
+            // data, so it rarely matches a wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -145,8 +145,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case intact, while Equals ignores case, so equal wrappers may hash
-            // apart; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

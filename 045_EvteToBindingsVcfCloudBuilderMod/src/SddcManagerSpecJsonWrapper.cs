@@ -50,19 +50,18 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson ignoring case, so text that
-        /// differs only in whitespace or key order counts as unequal.
+        /// Compares the stored text with the other object's ToJson, so text that differs only
+        /// in whitespace or key order counts as unequal.
         /// </summary>
         public new bool Equals(SddcManagerSpec input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashing is case sensitive while Equals ignores case, so two equal wrappers can hash
-        /// differently; a null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Matches when the other object's ToJson equals the stored text ignoring case; a typed
+        /// Matches when the other object's ToJson equals the stored text; a typed
         /// SddcManagerUpgradable emits indented JSON without read-only fields, so it seldom matches
         /// raw text.
         /// </summary>
@@ -68,12 +68,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case sensitive while Equals is not, so equal objects can hash apart; a null
-        /// wrapped string throws here and in ToJson callers.
+        /// A null wrapped string throws here and in ToJson callers.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

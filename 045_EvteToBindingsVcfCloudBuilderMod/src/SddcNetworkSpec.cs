@@ -1075,10 +1075,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                  return false;
-            // Compares texts ordinally, ignoring case. When the other object is a plain
-            // SddcNetworkSpec, its ToJson is the indented Newtonsoft.Json output, so a match needs
-            // identical whitespace and key order as well.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares texts ordinally. When the other object is a plain SddcNetworkSpec, its
+            // ToJson is the indented Newtonsoft.Json output, so a match needs identical whitespace
+            // and key order as well.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -1087,7 +1087,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so it is case-sensitive, unlike the comparison in Equals.
             return _jsonString.GetHashCode();
         }
 

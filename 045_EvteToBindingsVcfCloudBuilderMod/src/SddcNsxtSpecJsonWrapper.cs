@@ -144,10 +144,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equality is decided by whole-text comparison that ignores case, so differences in
-            // whitespace or key order make two equal documents unequal. Against a plain
-            // SddcNsxtSpec, the other side's indented ToJson output is what gets compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is decided by whole-text comparison, so differences in whitespace or key
+            // order make two equal documents unequal. Against a plain SddcNsxtSpec, the other
+            // side's indented ToJson output is what gets compared.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -156,8 +156,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes with case taken into account, while Equals ignores case. Two instances
-            // can therefore be Equals-equal but have different hash codes.
+            // Two instances can therefore be Equals-equal but have different hash codes.
             return _jsonString.GetHashCode();
         }
 

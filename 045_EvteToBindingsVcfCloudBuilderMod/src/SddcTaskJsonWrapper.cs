@@ -136,10 +136,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Compares this text with the other object's JSON, ordinal and ignoring case. Against
-            // a plain SddcTask that means its indented serialized form, so text that differs only
-            // in whitespace or member order does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other object's JSON, ordinal. Against a plain SddcTask
+            // that means its indented serialized form, so text that differs only in whitespace or
+            // member order does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -147,8 +147,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the exact text, including case. Equals ignores case, so two instances that
-            // compare equal can still hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Returns true if the wrapped JSON string equals the JSON of the given SddcVcenterSpec, ignoring case.
+        /// Returns true if the wrapped JSON string equals the JSON of the given SddcVcenterSpec.
         /// </summary>
         /// <param name="input">Instance of SddcVcenterSpec to be compared</param>
         /// <returns>Boolean</returns>
@@ -67,10 +67,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Comparison is textual and case-insensitive, so whitespace or field order differences
-            // make two equivalent specs unequal, while values differing only in case compare
-            // equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,8 +75,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that Equals
-            // accepts can still hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Returns true if the wrapped JSON string equals the JSON of the given SecuritySpec, ignoring case.
+        /// Returns true if the wrapped JSON string equals the JSON of the given SecuritySpec.
         /// </summary>
         /// <param name="input">Instance of SecuritySpec to be compared</param>
         /// <returns>Boolean</returns>
@@ -62,9 +62,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Comparison is textual and case-insensitive, so a spec serialized with different
-            // indentation or field order compares unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is textual, so a spec serialized with different indentation or field
+            // order compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -72,8 +72,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Returns true if the wrapped JSON string equals the JSON of the given SelectedCheckSetCandidate, ignoring case.
+        /// Returns true if the wrapped JSON string equals the JSON of the given SelectedCheckSetCandidate.
         /// </summary>
         /// <param name="input">Instance of SelectedCheckSetCandidate to be compared</param>
         /// <returns>Boolean</returns>
@@ -59,9 +59,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Textual, case-insensitive comparison, so whitespace or field order differences make
-            // equivalent candidates unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Textual, comparison, so whitespace or field order differences make equivalent
+            // candidates unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -69,8 +69,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -73,10 +73,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Compares text ignoring case against the other object's ToJson, so a plain
-            // SmartNicInfo is compared through its serialized form, which leaves out VendorName
-            // and DpuId.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's ToJson, so a plain SmartNicInfo is
+            // compared through its serialized form, which leaves out VendorName and DpuId.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -72,9 +72,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Comparison ignores case but not whitespace or key order; a plain SoftwareComponent
-            // is compared through its ToJson output, which leaves out Id and Type.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison does not ignore whitespace or key order; a plain SoftwareComponent is
+            // compared through its ToJson output, which leaves out Id and Type.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

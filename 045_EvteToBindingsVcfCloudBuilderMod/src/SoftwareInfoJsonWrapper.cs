@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         if (input == null) {
             return false;
         }
-        // Case-insensitive ordinal text match against the other object's JSON, so whitespace or
-        // member order differences make two equal documents unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==0;
+        // Ordinal text match against the other object's JSON, so whitespace or member order
+        // differences make two equal documents unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) ==0;
     }
 
     /// <summary>

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         if (input == null) {
             return false;
         }
-        // Equality is a case-insensitive ordinal text comparison with the other object's JSON, so
-        // formatting or member order differences break it.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==0;
+        // Equality is a ordinal text comparison with the other object's JSON, so formatting or
+        // member order differences break it.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) ==0;
     }
 
     /// <summary>

@@ -91,15 +91,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Ordinal and case-insensitive: "A" and "a" anywhere in the text match, but whitespace
-            // or key order differences make two equivalent documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal: whitespace or key order differences make two equivalent documents unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that are equal may
-            // still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

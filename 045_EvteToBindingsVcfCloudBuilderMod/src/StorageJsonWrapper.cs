@@ -64,13 +64,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
             // Compares against the other object's ToJson. For a typed Storage that output leaves
             // out capacity and disks, so only extension data can match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers equal under the case-insensitive Equals may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

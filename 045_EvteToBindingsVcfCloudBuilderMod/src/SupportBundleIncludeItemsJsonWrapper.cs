@@ -60,15 +60,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Case is ignored, so text differing only in letter case, including in string values,
-            // counts as equal; the argument is turned into indented JSON first.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The argument is turned into indented JSON first.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

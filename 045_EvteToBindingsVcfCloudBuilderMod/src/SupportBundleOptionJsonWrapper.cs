@@ -59,15 +59,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // Compares the stored text with the argument's indented JSON, ignoring case, so
-            // whitespace or property-order differences make the result false.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the argument's indented JSON, so whitespace or
+            // property-order differences make the result false.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and a wrapper made with null throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

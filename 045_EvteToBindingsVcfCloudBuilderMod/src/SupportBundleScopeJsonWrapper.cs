@@ -76,15 +76,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             { 
                 return false; 
             }
-            // Compares JSON text ordinal and case-insensitive, so two texts with the same values
-            // but different spacing or key order are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text ordinal, so two texts with the same values but different
+            // spacing or key order are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive text while Equals ignores case, so two equal wrappers can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

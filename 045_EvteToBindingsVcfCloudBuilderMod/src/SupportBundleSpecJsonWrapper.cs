@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             { 
                 return false; 
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -100,13 +100,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // The base ToJson leaves out every token field, so a plain instance serializes to
             // little more than its extra keys, and a wrapper holding a full token text will not
             // equal it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so equal wrappers differing only
-            // in letter case get different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -117,16 +117,14 @@ public bool Equals(Tag input)
         return false;
     }
 
-    // Case is ignored but whitespace and property order are not, so the same object formatted
-    // differently compares unequal.
-    return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    // Case, whitespace and property order count, so the same object formatted differently compares
+    // unequal.
+    return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 
 public override int GetHashCode()
 {
-    // This is a case-sensitive hash, so two wrappers that Equals treats as equal can still hash
-    // differently when their text differs only in case.
     return this._jsonString.GetHashCode();
 }
 

@@ -90,10 +90,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's JSON ignoring case, so wrappers
-            // differing only in letter case are equal, and a plain model equals a wrapper only
-            // when its indented serialisation matches this text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +99,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash Code</returns>
         
         public override int GetHashCode() {
-            // Hashing is case-sensitive while equality ignores case, so two equal wrappers can
-            // hash differently; a null text throws here.
+            // A null text throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Equality is case-insensitive text comparison against the other side's JSON, so key
-            // order and whitespace must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is ordinal text comparison against the other side's JSON, so key order
+            // and whitespace must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,7 +99,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, unlike Equals, and throws when the text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -370,10 +370,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public bool Equals(TeamingSpec input) {
             if (input == null)
                 return false;
-            // Compares ordinal and ignoring case against the other object's ToJson, so values
-            // differing only in case, such as policy names, count as equal, and different
-            // whitespace or member order counts as different.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -104,15 +104,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             }
 
             // Compares against the other object's ToJson, so an ordinary Upgradable matches only
-            // if its serialized text equals this text ignoring case, including whitespace and
-            // property order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // if its serialized text equals this text, including whitespace and property order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-           // Hash is case-sensitive while Equals ignores case, so two wrappers that differ only in
-           // letter case are equal but may hash differently.
            return _jsonString.GetHashCode();
         }
 

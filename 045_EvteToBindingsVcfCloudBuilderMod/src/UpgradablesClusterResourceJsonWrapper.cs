@@ -108,15 +108,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            // Textual comparison against the other's ToJson ignoring case, so formatting or member
-            // order differences make objects unequal even when the data matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Textual comparison against the other's ToJson, so formatting or member order
+            // differences make objects unequal even when the data matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-           // Case-sensitive hash while Equals ignores case, so equal wrappers can land in
-           // different hash buckets.
            return _jsonString.GetHashCode();
         }
 

@@ -115,14 +115,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case, so whitespace, indentation or property order
-            // differences make two equivalent payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, so whitespace, indentation or property order differences
+            // make two equivalent payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the exact string, while Equals ignores case; two wrappers differing only in case
-        /// are equal but may hash differently. A null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode()
         {

@@ -163,16 +163,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson; a typed
-            // UpgradeSpec is serialized indented, so it only matches a wrapper holding identically
-            // formatted text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other side's ToJson; a typed UpgradeSpec is serialized
+            // indented, so it only matches a wrapper holding identically formatted text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact string although Equals ignores case, so equal instances may hash
-            // differently; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
     /// <summary>

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 				return false;
 			}
 			// We just compare json string as we don't care much about other objects when this class is being used.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		/// <summary>
 		/// Gets the hash code

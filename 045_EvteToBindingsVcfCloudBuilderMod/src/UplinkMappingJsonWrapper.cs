@@ -105,14 +105,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		/// <returns>Boolean</returns>
 		public bool Equals(UplinkMapping input)
 		{
-			// The comparison ignores case across the whole string, so values that differ only in
-			// letter case also count as equal.
 			if (input == null)
 			{
 				return false;
 			}
 			// We just compare json string as we don't care much about other objects when this class is being used.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		/// <summary>
 		/// Gets the hash code

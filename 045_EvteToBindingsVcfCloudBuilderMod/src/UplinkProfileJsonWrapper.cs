@@ -142,14 +142,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		/// <returns>Boolean</returns>
 		public bool Equals(UplinkProfile input)
 		{
-			// The other side is serialized with indentation by its own ToJson. The comparison
-			// ignores case but counts every whitespace difference.
+			// The other side is serialized with indentation by its own ToJson. The comparison counts every
+			// whitespace difference.
 			if (input == null)
 			{
 				return false;
 			}
 			// We just compare json string as we don't care much about other objects when this class is being used.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		/// <summary>
 		/// Gets the hash code

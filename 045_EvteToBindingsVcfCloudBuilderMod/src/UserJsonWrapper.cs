@@ -160,16 +160,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public bool Equals(User input)
         {
             if (input == null) return false;
-            // Compares JSON text, not fields, and ignores case under an ordinal comparison.
-            // Differences in whitespace, property order or indentation therefore make two
-            // equivalent objects unequal.
-            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, not fields under an ordinal comparison. Differences in
+            // whitespace, property order or indentation therefore make two equivalent
+            // objects unequal.
+            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             return res;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text with the default string hash, which is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

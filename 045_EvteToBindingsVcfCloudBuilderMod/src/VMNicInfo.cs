@@ -261,8 +261,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 // Seed 41, multiplier 59. A nullable with no value hashes to 0, so an instance
                 // with every field null gives 41 * 59^4 = 496811801.
                 int hashCode = 41;
-                    // Name is skipped when null rather than mixed in as 0, so it does not multiply
-                    // the hash in that case.
                     if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                     hashCode = hashCode * 59 + this.LinkSpeedMB.GetHashCode();
@@ -450,16 +448,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public bool Equals(VMNicInfo input)
         {
             if (input == null) return false;
-            // Compares against the other object's JSON text using an ordinal comparison that
-            // ignores case. A plain VMNicInfo is rendered indented, so it matches only if the
-            // wrapped text has identical layout.
-            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON text using an ordinal comparison. A
+            // plain VMNicInfo is rendered indented, so it matches only if the wrapped text
+            // has identical layout.
+            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             return res;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text with the default string hash, which is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

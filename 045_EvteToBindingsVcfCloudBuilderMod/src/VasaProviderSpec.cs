@@ -329,15 +329,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's ToJson output, which for
-            // a plain spec is indented Newtonsoft output, so formatting differences make them
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other object's ToJson output, which for a plain spec is
+            // indented Newtonsoft output, so formatting differences make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string, and can disagree with the case-insensitive Equals.
+            // Throws on a null wrapped string, and can disagree with the Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -97,10 +97,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public bool Equals(VasaUser input) {
             if (input == null)
                 return false;
-            // Text comparison that ignores case only, so whitespace and property order must match.
-            // A plain user's ToJson is indented and never contains an id, so wrapped text that
-            // includes an id never equals one.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, so whitespace and property order must match. A plain user's ToJson
+            // is indented and never contains an id, so wrapped text that includes an id never
+            // equals one.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -84,9 +84,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public bool Equals(VasaUserUpdateSpec input) {
             if (input == null)
                 return false;
-            // Text comparison that ignores case only, so whitespace and property order must match.
-            // A plain spec's ToJson output is indented, so a compact string never equals it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, so whitespace and property order must match. A plain spec's ToJson
+            // output is indented, so a compact string never equals it.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -93,10 +93,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equality compares raw text ignoring case, so two JSON strings that mean the same but
-            // differ in whitespace or key order are unequal, while strings differing only in
-            // letter case, values included, are equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +101,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so "A" and "a" are equal yet usually
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // The other side is rendered with its own ToJson, so against a plain Vcenter this
             // compares against indented Newtonsoft output, and any difference in whitespace or key
             // order makes them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null; it is also
-            // case-sensitive, unlike Equals.
+            // Throws NullReferenceException when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

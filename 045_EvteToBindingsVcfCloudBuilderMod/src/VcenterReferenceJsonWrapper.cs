@@ -41,15 +41,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive text comparison against the other object's
-            // ToJson output. The same data formatted with different whitespace or key order
-            // compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal, text comparison against the other object's ToJson output.
+            // The same data formatted with different whitespace or key order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers
-            // differing only in letter case can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -47,15 +47,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // Compared against the other side's ToJson text, ignoring case. A plain VcenterSpec
-            // serializes indented, so it matches only if the wrapped text has identical
-            // formatting.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared against the other side's ToJson text. A plain VcenterSpec serializes
+            // indented, so it matches only if the wrapped text has identical formatting.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals is not, so two equal objects may hash
-            // differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

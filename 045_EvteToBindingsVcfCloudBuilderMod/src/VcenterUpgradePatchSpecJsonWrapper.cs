@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
         
          /// <summary>
-        /// Check if the json string (case-insensitive) is equal to the input json string
+        /// Check if the json string is equal to the input json string
         /// </summary>
         /// <param name="input">Json string to compare</param>
         /// <returns>Boolean</returns>
@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
         
         /// <summary>
-        /// Check if the json string (case-insensitive) is equal to the input json string
+        /// Check if the json string is equal to the input json string
         /// </summary>
         /// <param name="input">Json string to compare</param>
         /// <returns>Boolean</returns>
@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case over the whole text, so payloads that
-            // differ only in letter case inside string values still compare equal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;  
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;  
         }
         
         /// <summary>
@@ -97,8 +95,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal by Equals can hash differently, for example in a dictionary.
             return _jsonString.GetHashCode();
         }
         

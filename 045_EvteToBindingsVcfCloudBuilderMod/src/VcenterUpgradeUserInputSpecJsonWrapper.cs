@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
         
          /// <summary>
-        /// Check if the json string (case-insensitive) is equal to the input json string
+        /// Check if the json string is equal to the input json string
         /// </summary>
         /// <param name="input">Json string to compare</param>
         /// <returns>Boolean</returns>
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
         
         /// <summary>
-        /// Check if the json string (case-insensitive) is equal to the input json string
+        /// Check if the json string is equal to the input json string
         /// </summary>
         /// <param name="input">Json string to compare</param>
         /// <returns>Boolean</returns>
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             }
             // The typed side is serialized with indentation, so a compact wrapped string does not
             // equal a typed object carrying the same data.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;  
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;  
         }
         
         /// <summary>
@@ -124,8 +124,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A case-sensitive hash paired with case-insensitive Equals breaks the rule that equal
-            // objects have equal hashes when the texts differ only in case.
             return _jsonString.GetHashCode();
         }
         

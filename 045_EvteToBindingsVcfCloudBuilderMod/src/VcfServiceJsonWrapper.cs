@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
         
          /// <summary>
-        /// Check if the json string (case-insensitive) is equal to the input json string
+        /// Check if the json string is equal to the input json string
         /// </summary>
         /// <param name="input">Json string to compare</param>
         /// <returns>Boolean</returns>
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
         
         /// <summary>
-        /// Check if the json string (case-insensitive) is equal to the input json string
+        /// Check if the json string is equal to the input json string
         /// </summary>
         /// <param name="input">Json string to compare</param>
         /// <returns>Boolean</returns>
@@ -107,9 +107,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Ignores case and compares the whole text; typed instances produce indented JSON, so
-            // whitespace differences alone make the result unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;  
+            // Compares the whole text; typed instances produce indented JSON, so whitespace
+            // differences alone make the result unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;  
         }
         
         /// <summary>
@@ -117,7 +117,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, and a null string throws here.
             return _jsonString.GetHashCode();
         }
         

@@ -165,10 +165,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The match is on exact JSON text, ignoring only letter case, so the same data with
-            // other spacing or key order compares unequal. A typed model's indented output matches
-            // only indented wrapped text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is on exact JSON text, so the same data with other spacing or key order
+            // compares unequal. A typed model's indented output matches only indented wrapped
+            // text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -177,8 +177,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two wrappers that differ only
-            // in case are equal but can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text match against the other side's JSON, so two forms of the same
-            // data that differ in whitespace or key order are not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match against the other side's JSON, so two forms of the same data that differ
+            // in whitespace or key order are not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive and throws on null, unlike the case-insensitive Equals above.
+            // Throws on null.
             return this._jsonString.GetHashCode();
         }
 

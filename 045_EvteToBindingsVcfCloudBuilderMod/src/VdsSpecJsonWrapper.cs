@@ -112,10 +112,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other side's JSON, ignoring case, so only
-            // matching JSON text counts as equal. A plain VdsSpec with the same values but
-            // different whitespace or key order is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other side's JSON, so only matching JSON
+            // text counts as equal. A plain VdsSpec with the same values but different
+            // whitespace or key order is not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that are equal
-            // can still hash differently. A null JSON text throws here.
+            // A null JSON text throws here.
             return this._jsonString.GetHashCode();
         }
 

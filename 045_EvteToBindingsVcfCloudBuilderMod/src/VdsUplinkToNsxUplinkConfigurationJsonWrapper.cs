@@ -67,9 +67,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Equal only when the other side's JSON text matches, ignoring case; the same values
-            // with other formatting are not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other side's JSON text matches; the same values with other
+            // formatting are not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,8 +78,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so wrappers that are equal may hash differently. Null
-            // text throws.
+            // Null text throws.
             return this._jsonString.GetHashCode();
         }
 

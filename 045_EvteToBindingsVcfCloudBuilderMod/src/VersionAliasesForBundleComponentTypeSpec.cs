@@ -301,8 +301,8 @@ public void SetExtensionData(object extensionData)
         }
 
         /// <summary>
-        /// The input's properties are never inspected; only its ToJson output is compared to the
-        /// stored string, ignoring case.
+        /// The input's properties are never inspected; Only its ToJson output is compared to the
+        /// stored string.
         /// </summary>
         public bool Equals(VersionAliasesForBundleComponentTypeSpec input)
         {
@@ -311,7 +311,7 @@ public void SetExtensionData(object extensionData)
 
             // We don't care about the input and its VersionAliasesForBundleComponentTypes, ForceUpdate & TargetVcfVersion as most likely there aren't any and the complexity is high, so we simply
             // ignore the input object for comparison and use wrapped JSON string objects only.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -320,8 +320,6 @@ public void SetExtensionData(object extensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so values that differ only
-            // by case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

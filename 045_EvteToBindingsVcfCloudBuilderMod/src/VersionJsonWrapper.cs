@@ -70,10 +70,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Matches only when the other side's JSON text is the same, ignoring case. A plain
-            // Version's JSON never holds its version fields, so it matches only wrapped text that
-            // also leaves them out.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches only when the other side's JSON text is the same. A plain Version's JSON
+            // never holds its version fields, so it matches only wrapped text that also leaves
+            // them out.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case; throws if the text is null.
+            // Throws if the text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -258,15 +258,14 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                     return false;
                 }
 
-                // Equality is a case-insensitive ordinal comparison of the stored text against the
-                // other object's ToJson output. A plain VmfsDatastoreSpec is compared through its
-                // indented serialization.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // Equality is a ordinal comparison of the stored text against the other object's
+                // ToJson output. A plain VmfsDatastoreSpec is compared through its indented
+                // serialization.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // This hash is case-sensitive and throws if the wrapper was built with null.
                 return _jsonString.GetHashCode();
             }
 

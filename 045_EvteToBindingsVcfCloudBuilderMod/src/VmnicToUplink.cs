@@ -326,9 +326,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // This is an ordinal text comparison that ignores case. Whitespace, member order and
-            // indentation must match, so equivalent JSON written differently compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal text comparison. Whitespace, member order and indentation must
+            // match, so equivalent JSON written differently compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

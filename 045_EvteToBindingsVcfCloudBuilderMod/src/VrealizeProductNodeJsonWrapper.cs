@@ -112,10 +112,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // The comparison is against the other side's ToJson output, ignoring case. A plain
-            // node serializes with indentation, so it matches only when the wrapped text has the
-            // same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other side's ToJson output. A plain node serializes
+            // with indentation, so it matches only when the wrapped text has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -130,9 +130,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // The comparison is against the other side's ToJson output, ignoring case. A plain
-            // Vrli serializes only its extension data, so it rarely matches wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other side's ToJson output. A plain Vrli
+            // serializes only its extension data, so it rarely matches wrapped text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -141,8 +141,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for wrappers that Equals reports as equal, since
-            // Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

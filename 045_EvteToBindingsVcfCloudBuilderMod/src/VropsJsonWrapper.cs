@@ -178,9 +178,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             // The other side's ToJson is compared, so a plain Vrops is matched against its own
-            // indented serialization. The comparison ignores case, so payloads that differ only in
-            // letter case are equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -189,8 +188,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case, so two equal wrappers can
-            // have different hashes. A null payload throws here.
+            // A null payload throws here.
             return _jsonString.GetHashCode();
         }
 

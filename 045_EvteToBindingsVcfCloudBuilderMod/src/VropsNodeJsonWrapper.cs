@@ -188,10 +188,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // Matching ignores case and compares against input.ToJson(). If input is itself a
-            // wrapper, its raw payload is used. If input is a plain VropsNode, its serialized
-            // output is used.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matching compares against input.ToJson(). If input is itself a wrapper, its raw
+            // payload is used. If input is a plain VropsNode, its serialized output is used.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -200,8 +199,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so equal instances may hash
-            // apart. A null payload throws.
+            // A null payload throws.
             return _jsonString.GetHashCode();
         }
 

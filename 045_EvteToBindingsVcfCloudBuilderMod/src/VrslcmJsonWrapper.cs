@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case: two wrappers with the same JSON but different spacing
-            // or key order are unequal, and a plain Vrslcm matches only if its indented serialized
-            // form equals this text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison: two wrappers with the same JSON but different spacing or key order
+            // are unequal, and a plain Vrslcm matches only if its indented serialized form equals
+            // this text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, and the other side is its ToJson output. For a plain
-            // model that output is indented Newtonsoft text, so any difference in whitespace makes
-            // them unequal.
-            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // The other side is its ToJson output. For a plain model that output is indented
+            // Newtonsoft text, so any difference in whitespace makes them unequal.
+            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
         /// <summary>
         /// Gets the hash code
@@ -145,8 +144,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null. The hash depends on case while Equals
-            // ignores it, so two objects that are equal can hash differently.
+            // Throws when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

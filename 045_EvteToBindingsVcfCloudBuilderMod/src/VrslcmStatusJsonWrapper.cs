@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override bool Equals(object input)
         {
             // This can match a plain VrslcmStatus whose indented serialized text equals this
-            // string, ignoring case.
+            // string.
             return this.Equals(input as VrslcmStatus);
         }
 
@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The match ignores case and is sensitive to whitespace, so a compact and an indented
-            // form of the same JSON are not equal.
-            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // The match is sensitive to whitespace, so a compact and an indented form of the same
+            // JSON are not equal.
+            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
         /// <summary>
         /// Gets the hash code
@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when it was built with null. The hash depends on case,
-            // unlike Equals.
+            // Throws NullReferenceException when it was built with null.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -117,10 +117,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 			if (input == null) {
 				return false;
 			}
-			// Compares text case-insensitively, so JSON differing only in letter case, such as
-			// "True" and "true", counts as equal, while whitespace or member order differences do
-			// not.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +125,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapped string is null; the hash is
-            // case-sensitive even though Equals ignores case.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

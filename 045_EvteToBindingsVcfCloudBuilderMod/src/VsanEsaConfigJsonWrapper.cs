@@ -68,9 +68,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 			if (input == null) {
 				return false;
 			}
-			// Ordinal, case-insensitive text comparison of the wrapped string against the other
-			// side's ToJson output.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// Ordinal, text comparison of the wrapped string against the other side's ToJson
+			// output.
+			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when constructed with null; this hash is case-sensitive while Equals is not.
+            // Throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -111,10 +111,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       if (input == null)
         return false;
 
-      // Comparison is ordinal and ignores case, but is textual: the same content with different
-      // whitespace, property order or indentation is unequal. A typed instance serializes
-      // indented, so it matches only text laid out the same way.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Comparison is ordinal, but is textual: the same content with different whitespace,
+      // property order or indentation is unequal. A typed instance serializes indented, so it
+      // matches only text laid out the same way.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Case-sensitive hash while Equals ignores case, so two instances that are equal may still
-        // hash differently in dictionaries and sets.
         return _jsonString.GetHashCode();
     }
     /// <summary>

@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       if (input == null)
         return false;
 
-      // Textual, case-insensitive match: equivalent JSON with other spacing or member order is
-      // unequal to a typed instance's indented output.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Textual, match: equivalent JSON with other spacing or member order is unequal to a
+      // typed instance's indented output.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -87,7 +87,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Hash is case-sensitive while Equals is not, so equal instances can hash apart.
         return _jsonString.GetHashCode();
     }
     /// <summary>

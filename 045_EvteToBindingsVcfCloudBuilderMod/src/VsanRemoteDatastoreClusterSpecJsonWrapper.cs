@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
       if (input == null)
         return false;
 
-      // Equality is a case-insensitive text match with the other side's ToJson, so formatting or
-      // member order differences make equivalent specs unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Equality is a text match with the other side's ToJson, so formatting or member order
+      // differences make equivalent specs unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Case-sensitive hash against case-insensitive Equals; equal instances may land in
-        // different hash buckets.
         return _jsonString.GetHashCode();
     }
     /// <summary>

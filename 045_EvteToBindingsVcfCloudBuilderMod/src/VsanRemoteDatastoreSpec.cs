@@ -246,11 +246,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is done on the raw text, so formatting or key order
-            // differences make instances unequal. When the input is a plain spec, its indented
-            // serialization must match character for character apart from case.
+            // The comparison is done on the raw text, so formatting or key order differences make
+            // instances unequal.
             return 
-                string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -258,8 +257,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapper was built with null. It is also case-sensitive while
-            // Equals is not, so values that are equal apart from case can hash differently.
+            // This throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -402,11 +402,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
 
-            // The comparison is on text and ignores case. Whitespace or member order differences
-            // make otherwise matching specs unequal, and a plain VsanSpec only matches if its
-            // indented output is identical apart from case.
+            // The comparison is on text.
             return 
-                string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -414,8 +412,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapped JSON is null. Because it is case-sensitive, it can
-            // disagree with the case-insensitive Equals.
+            // This throws when the wrapped JSON is null.
             return _jsonString.GetHashCode();
         }
 

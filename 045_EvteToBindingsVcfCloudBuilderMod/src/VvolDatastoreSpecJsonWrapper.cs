@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// 
     /// Only these methods are useful in this class:
     /// ToJson / GetJson - To return back the Json string that this object is initialized with
-    /// Equals - To compare this object with another one. It compares both Json strings ignoring case
+    /// Equals - To compare this object with another one. It compares both Json strings
     /// None of the properties are useful in this class
     /// 
     /// </summary>
@@ -84,13 +84,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // The other side is rendered with its own ToJson, so a plain model is compared through
             // its serialized text; differences in whitespace or property order make them unequal
             // even when the data match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that are equal may
-            // still hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

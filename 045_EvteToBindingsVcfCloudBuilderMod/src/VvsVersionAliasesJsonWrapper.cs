@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// 
     /// Only these methods are useful in this class:
     /// ToJson / GetJson - To return back the Json string that this object is initialized with
-    /// Equals - To compare this object with another one. It compares both Json strings ignoring case
+    /// Equals - To compare this object with another one. It compares both Json strings
     /// None of the properties are useful in this class
     /// 
     /// </summary>
@@ -82,12 +82,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // A plain VvsVersionAliases serializes without Version and Aliases, so it can only
             // match a wrapper whose text is that reduced JSON.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals is case-insensitive; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

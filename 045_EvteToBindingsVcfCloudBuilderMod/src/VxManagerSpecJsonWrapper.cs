@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// 
     /// Only these methods are useful in this class:
     /// ToJson / GetJson - To return back the Json string that this object is initialized with
-    /// Equals - To compare this object with another one. It compares both Json strings ignoring case
+    /// Equals - To compare this object with another one. It compares both Json strings
     /// None of the properties are useful in this class
     /// 
     /// </summary>
@@ -120,14 +120,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 return false;
 
             // A plain VxManagerSpec is serialized indented with only its assigned members, so it
-            // matches only wrapped text laid out identically, ignoring case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matches only wrapped text laid out identically.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals is not, so equal wrappers can hash apart; throws when
-            // the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

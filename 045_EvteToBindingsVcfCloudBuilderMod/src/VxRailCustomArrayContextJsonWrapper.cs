@@ -67,11 +67,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public bool Equals(VxRailCustomArrayContext input) {
             if (input == null)
                 return false;
-            // Equality compares the stored text with the other instance's ToJson, ignoring case.
-            // Differences in whitespace or key order therefore make two equivalent objects
-            // unequal, while values differing only in letter case compare equal.
+            // Equality compares the stored text with the other instance's ToJson.
             return
-                string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
             ;
         }
 
@@ -80,8 +78,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null stored string throws here. The hash is case-sensitive while Equals ignores
-            // case, so two instances that compare equal can still hash differently.
+            // A null stored string throws here.
             return _jsonString.GetHashCode();
         }
 

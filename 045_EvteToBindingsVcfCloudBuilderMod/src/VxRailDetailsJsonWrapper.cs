@@ -108,10 +108,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null)
                 return false;
             // Compares against the other side's ToJson. For a plain VxRailDetails that is indented
-            // Json.NET output, so it matches only if the wrapped text has exactly that layout,
-            // ignoring case.
+            // Json.NET output, so it matches only if the wrapped text has exactly that layout.
             return
-                string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
             ;
         }
 
@@ -120,8 +119,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null stored string throws here. The hash is case-sensitive while Equals ignores
-            // case, so equal instances may hash differently.
+            // A null stored string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -91,11 +91,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive comparison of the whole text, so differences in whitespace
-            // or member order make two otherwise equal objects unequal. Equality is one-sided: the
-            // base WitnessSpec.Equals called on a wrapper compares properties and does not use
-            // this text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal, comparison of the whole text, so differences in whitespace or member order
+            // make two otherwise equal objects unequal. Equality is one-sided: the base
+            // WitnessSpec.Equals called on a wrapper compares properties and does not use this
+            // text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that differ only in
-            // case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

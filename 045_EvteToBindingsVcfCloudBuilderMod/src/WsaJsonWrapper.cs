@@ -126,10 +126,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive comparison of the full text, so formatting differences
-            // make objects unequal. The base Wsa.Equals called on a wrapper compares properties
-            // and ignores this text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal, comparison of the full text, so formatting differences make objects
+            // unequal. The base Wsa.Equals called on a wrapper compares properties and ignores
+            // this text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-            // Hash of the exact stored text; case-sensitive even though Equals ignores case.
+            // Hash of the exact stored text.
             return this._jsonString.GetHashCode();
         }
 

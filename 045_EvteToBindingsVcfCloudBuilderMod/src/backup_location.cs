@@ -530,11 +530,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is purely textual, ordinal and case-insensitive. A plain
-            // BackupLocation is compared through its indented serializer output, so whitespace and
-            // key order must match exactly. For example, "{\"port\":22}" equals "{\"PORT\":22}"
-            // but not "{ \"port\": 22 }".
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is purely textual, ordinal. A plain BackupLocation is compared through
+            // its indented serializer output, so whitespace and key order must match exactly. For
+            // example, "{\"port\":22}" equals neither "{\"PORT\":22}" nor "{ \"port\": 22 }".
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -542,7 +541,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes only from the exact string and is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

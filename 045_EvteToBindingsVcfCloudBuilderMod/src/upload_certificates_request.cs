@@ -177,15 +177,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Equality compares the raw string with the other object's JSON, ignoring case. Formatting
-        /// differences, such as whitespace or property order, make otherwise equal objects unequal.
+        /// Equality compares the raw string with the other object's JSON. Formatting differences,
+        /// such as whitespace or property order, make otherwise equal objects unequal.
         /// </summary>
         public new bool Equals(UploadCertificatesRequest input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -181,15 +181,15 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// The raw string is compared with the other object's JSON, ignoring case, so the result
-        /// depends on exact formatting.
+        /// The raw string is compared with the other object's JSON, so the result depends on
+        /// exact formatting.
         /// </summary>
         public new bool Equals(UploadPersonalityFilesRequest input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
