@@ -248,8 +248,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     public class ALBControllerNodeFormFactorJsonWrapper : ALBControllerNodeFormFactor, IJsonWrapper
     {
         /// <summary>
-        /// The text is kept verbatim and never parsed. A null string is accepted here, and
-        /// GetHashCode will then throw.
+        /// The text is kept verbatim and never parsed. A null string is accepted here.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -358,7 +357,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

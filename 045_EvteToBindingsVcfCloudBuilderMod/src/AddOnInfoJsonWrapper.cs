@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     
     override public int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     
     public override IEnumerable<IValidationResult> Validate()

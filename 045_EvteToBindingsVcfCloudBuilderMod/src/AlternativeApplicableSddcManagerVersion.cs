@@ -227,9 +227,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
 
-            // The other side's ToJson is used, so a plain instance is compared through its
-            // indented serialization. Whitespace and property order must match; only letter case
-            // is ignored.
+            // The other side's ToJson is used, so a plain instance is compared through its indented
+            // serialization. Whitespace, property order and letter case must match.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
@@ -239,8 +238,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-                // Hashes the raw string. A null string passed to the constructor makes this throw.
-                return _jsonString.GetHashCode();
+                // Hashes the raw string.
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public AsyncPatchJsonWrapper(string jsonString)
         {
-            // The string is stored without parsing, so it may be null or invalid JSON. GetHashCode
-            // then throws on null.
+            // The string is stored without parsing, so it may be null or invalid JSON.
             this._jsonString = jsonString;
         }
 
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         ///<inheritdoc />

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public AuthenticatedResourceJsonWrapper(string jsonString)
         {
-            // The string is stored without validation. A null string makes GetHashCode throw.
+            // The string is stored without validation.
             this._jsonString = jsonString;
         }
 
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         ///<inheritdoc />

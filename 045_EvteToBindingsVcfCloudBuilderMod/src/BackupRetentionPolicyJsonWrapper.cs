@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
         /// </summary>
         /// <param name="jsonString">The json string which gets wrapped</param>                           
         public BackupRetentionPolicyJsonWrapper(string jsonString){
-            // The string is not parsed or checked here. A null string makes GetHashCode throw.
+            // The string is not parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

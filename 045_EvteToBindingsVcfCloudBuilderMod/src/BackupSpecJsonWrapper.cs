@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         
         public override int GetHashCode() {
             // This hashes the same text that Equals compares.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

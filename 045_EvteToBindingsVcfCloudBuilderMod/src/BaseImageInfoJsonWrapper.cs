@@ -111,9 +111,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-insensitive, so wrappers that Equals calls equal hash alike. A null wrapped
-            // string makes this throw.
-            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
+            // Case-insensitive, so wrappers that Equals calls equal hash alike.
+            return this._jsonString == null ? 0 : StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         /// <summary>

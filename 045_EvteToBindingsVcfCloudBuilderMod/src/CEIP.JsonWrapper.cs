@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     public class CeipJsonWrapper : Ceip, IJsonWrapper {
         /// <summary>
-        /// Held as given; a null string makes GetHashCode throw.
+        /// Held as given.
         /// </summary>
         private readonly string _jsonString;
         
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         ///</summary>
         public CertificateAuthorityJsonWrapper(string jsonString) : base()
         {
-            // A null string is accepted here; in that case ToJson returns null and GetHashCode
-            // throws.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

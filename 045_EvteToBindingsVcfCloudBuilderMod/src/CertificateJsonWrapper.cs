@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         ///</summary>
         public CertificateJsonWrapper(string jsonString) : base()
         {
-            // No null check is made here; a null string makes GetHashCode throw, and ToJson and
-            // GetJson then return null.
+            // No null check is made here.
             _jsonString = jsonString;
         }
 
@@ -254,7 +253,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

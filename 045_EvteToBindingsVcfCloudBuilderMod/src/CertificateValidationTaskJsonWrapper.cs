@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null, and it is case-sensitive even though
-            // Equals is not.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -43,8 +43,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         public override int GetHashCode() {
-            // Throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,7 +28,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <param name="jsonString">Json string to be wrapped.</param>
         public ClusterCompactionSpecJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode will then throw.
             this._jsonString = jsonString;
         }
         #endregion
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             unchecked
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

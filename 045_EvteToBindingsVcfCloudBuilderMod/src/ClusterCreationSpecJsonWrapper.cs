@@ -135,9 +135,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             unchecked
             {
-                // Throws NullReferenceException if the wrapper was built with null. Being
-                // case-sensitive, it can also differ for wrappers that Equals treats as equal.
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

@@ -690,7 +690,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public override int GetHashCode() {
             // The hash comes from the raw string as stored, so it depends on the exact casing and
             // formatting of the wrapped JSON.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ public class ClusterStretchNetworkSpecJsonWrapper : ClusterStretchNetworkSpec, I
 
     public override int GetHashCode()
     {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

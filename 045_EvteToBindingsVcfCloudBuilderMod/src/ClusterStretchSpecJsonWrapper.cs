@@ -147,7 +147,7 @@ public class ClusterStretchSpecJsonWrapper : ClusterStretchSpec, IJsonWrapper
 
     public override int GetHashCode()
     {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     public class CompatibilityMatrixMetadataJsonWrapper : CompatibilityMatrixMetadata, IJsonWrapper
     {
         /// <summary>
-        /// Stored as given; a null here makes GetHashCode throw.
+        /// Stored as given.
         /// </summary>
         readonly string _jsonString;
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -267,12 +267,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Throws when the wrapper holds null, since the text is hashed directly.
         /// </summary>
         public override int GetHashCode()
         {
             // ReSharper disable once NonReadonlyMemberInGetHashCode
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

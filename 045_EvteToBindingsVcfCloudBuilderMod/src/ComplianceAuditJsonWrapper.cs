@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // ReSharper disable once NonReadonlyMemberInGetHashCode
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

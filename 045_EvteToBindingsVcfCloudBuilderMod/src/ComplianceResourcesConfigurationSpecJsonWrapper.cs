@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// No check is made on the string; a null string makes GetHashCode throw.
+		/// No check is made on the string.
 		/// </summary>
 		public ComplianceResourcesConfigurationSpecJsonWrapper(string jsonString)
 		{
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -73,8 +73,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc/>

@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         public CpuInfoJsonWrapper(string jsonString)
         {
-            // A null jsonString is stored as given; GetHashCode would then throw a
-            // NullReferenceException.
+            // A null jsonString is stored as given.
             _jsonString = jsonString;
         }
 
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public CredentialsTaskJsonWrapper(string jsonString)
         {
-            // A null string is stored as given, so GetHashCode would throw on such an instance.
             _jsonString = jsonString;
         }
 
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -86,8 +86,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, without parsing or a null check. A null here makes
-        /// GetHashCode throw.
+        /// The text is stored as given, without parsing or a null check.
         /// </summary>
         public CsrGenerationSpecJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The stored text is not checked. Null makes GetHashCode throw.
+        /// The stored text is not checked.
         /// </summary>
         public CsrsGenerationSpecJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Equal wrappers can therefore hash differently.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

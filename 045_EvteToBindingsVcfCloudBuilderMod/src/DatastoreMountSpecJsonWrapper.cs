@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // The hash depends only on the raw text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     public class DepotConfigurationJsonWrapper : DepotConfiguration, IJsonWrapper
     {
         /// <summary>
-        /// Stored as given and never checked; a null string makes GetHashCode throw.
+        /// Stored as given and never checked.
         /// </summary>
         private readonly String _jsonString;
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or null check. A null string is accepted
-        /// here but later makes GetHashCode throw and Equals compare against null.
+        /// The text is stored as given, with no parsing or null check.
         /// </summary>
         public DomainJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -300,7 +299,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <summary>
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -88,11 +88,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
         
         /// <summary>
-        /// Throws when the wrapper was constructed with null.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override IEnumerable<IValidationResult> Validate()

@@ -101,11 +101,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
         
         /// <summary>
-        /// Throws NullReferenceException when the wrapped string is null.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override IEnumerable<IValidationResult> Validate()

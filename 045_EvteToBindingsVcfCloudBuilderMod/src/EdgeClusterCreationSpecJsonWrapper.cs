@@ -402,7 +402,7 @@ public List<string> InternalTransitSubnets
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <returns>Validation Result</returns>

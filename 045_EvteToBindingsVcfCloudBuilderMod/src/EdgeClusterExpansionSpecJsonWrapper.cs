@@ -192,7 +192,7 @@ public bool? Tier1Unhosted
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <returns>Validation Result</returns>

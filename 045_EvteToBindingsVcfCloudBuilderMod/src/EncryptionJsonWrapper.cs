@@ -87,8 +87,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code of the instance. Not the hashcode of wrapped object.</returns>
         public override int GetHashCode() {
-            // A null captured string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

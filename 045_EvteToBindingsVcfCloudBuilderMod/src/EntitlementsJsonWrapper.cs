@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code of the instance. Not the hashcode of wrapped object.</returns>
         public override int GetHashCode() {
-            // Throws if the captured string is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

@@ -664,9 +664,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the stored string. The wrapper must be constructed with a non-null string, or
-            // this throws NullReferenceException.
-            return _jsonString.GetHashCode();
+            // Hashes the stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
          /// </summary>
          /// <param name="jsonString"> Json representation of the ExpirationDetails object. </param>
         public ExpirationDetailsJsonWrapper(string jsonString) {
-            // A null string is stored as given, so GetHashCode on that instance then throws a
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns> Hash code. </returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

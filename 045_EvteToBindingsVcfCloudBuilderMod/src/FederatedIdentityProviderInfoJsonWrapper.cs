@@ -27,8 +27,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
          /// </summary>
          /// <param name="jsonString"> Json representation of the FederatedIdentityProviderInfo object. </param>
         public FederatedIdentityProviderInfoJsonWrapper(string jsonString) {
-            // A null string is stored as given, so GetHashCode on that instance then throws a
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -174,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns> Hash code. </returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

@@ -28,7 +28,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Initializes a new instance of the <see cref="FederatedIdentityProviderSpecJsonWrapper" /> class.
         /// </summary>
         public FederatedIdentityProviderSpecJsonWrapper(string jsonString) {
-            // A null string is accepted here, but it would make GetHashCode throw.
             _jsonString = jsonString;
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -58,8 +58,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         public override int GetHashCode() {
-            // Throws if the wrapper was created with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -61,11 +61,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// Throws if the wrapper was built with a null string. Equals would also treat an input
-        /// whose ToJson returns null as equal to a null-wrapped instance.
+        /// Equals would also treat an input whose ToJson returns null as equal to a
+        /// null-wrapped instance.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

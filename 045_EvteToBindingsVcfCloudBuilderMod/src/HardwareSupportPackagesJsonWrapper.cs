@@ -60,8 +60,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         public override int GetHashCode() {
-            // Throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

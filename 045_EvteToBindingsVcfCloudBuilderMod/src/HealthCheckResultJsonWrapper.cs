@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     public  class HealthCheckResultJsonWrapper : HealthCheckResult, IJsonWrapper  
     {
         /// <summary>
-        /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read
-        /// it, so it must not be null or GetHashCode throws.
+        /// Holds the JSON text exactly as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

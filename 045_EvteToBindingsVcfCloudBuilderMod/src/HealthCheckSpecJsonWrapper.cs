@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     public  class HealthCheckSpecJsonWrapper : HealthCheckSpec, IJsonWrapper  
     {
         /// <summary>
-        /// Raw JSON text that backs every read; it must not be null or GetHashCode throws.
+        /// Raw JSON text that backs every read.
         /// </summary>
         private readonly string _jsonString;
 
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             // The hash comes from the raw string alone, so two wrappers holding identical text get
             // the same hash.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

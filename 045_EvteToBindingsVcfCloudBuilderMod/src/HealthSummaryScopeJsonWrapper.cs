@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// </summary>
     public override int GetHashCode()
     {
-      // This throws when the wrapped string is null.
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -86,8 +86,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 
         public override int GetHashCode()
         {
-            // A null JSON string throws.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -54,8 +54,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 
         /// <inheritdoc />
         public override int GetHashCode() {
-            // A null wrapped string throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         ///<returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw NullReferenceException.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

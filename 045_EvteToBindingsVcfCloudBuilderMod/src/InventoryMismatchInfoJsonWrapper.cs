@@ -79,8 +79,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
     public override int GetHashCode()
     {
-      // This throws if it was constructed with null.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -340,7 +340,7 @@ public bool ShouldSerializeGateway() {
 
     public override int GetHashCode()
     {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // Hashes the stored text only.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -20,8 +20,7 @@ private readonly string _jsonString;
 /// </summary>
 /// <param name="jsonString">JsonString to wrap </param>
 public LocalAccountPasswordInfoJsonWrapper (string jsonString){
-// The string is stored as given, with no parsing or null check; a null here makes ToJson return
-// null and GetHashCode throw.
+// The string is stored as given, with no parsing or null check.
 _jsonString = jsonString;
 }
 /// <summary>
@@ -64,7 +63,7 @@ public bool Equals(LocalAccountPasswordInfo input) {
 /// Returns the HashCode for this instance
 /// </summary>
 /// <returns>Hash code</returns>
-public override int GetHashCode() => _jsonString.GetHashCode();
+public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 /// <summary>
 /// Json wrapper object don&#x27;t have properties and hence there are no validations
 /// </summary>

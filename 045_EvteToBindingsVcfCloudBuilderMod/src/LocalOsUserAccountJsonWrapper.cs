@@ -90,7 +90,7 @@ public bool Equals(LocalOsUserAccount input) {
 /// Returns the HashCode for this instance
 /// </summary>
 /// <returns>Hash code</returns>
-public override int GetHashCode() => _jsonString.GetHashCode();
+public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 /// <summary>
 /// Json wrapper object don&#x27;t have properties and hence there are no validations
 /// </summary>

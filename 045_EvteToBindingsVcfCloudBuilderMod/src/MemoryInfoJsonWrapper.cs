@@ -85,8 +85,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text. This throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            // Hashes the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
 		public NasVolumeSpecJsonWrapper(string jsonString)
         {
-            // Stored as given; null is not rejected here but makes GetHashCode throw later.
+            // Stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// This is just a place holder for derived classes

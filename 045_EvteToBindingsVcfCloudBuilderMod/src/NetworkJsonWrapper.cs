@@ -137,8 +137,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
         public NetworkJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or checking. A null string is
-            // accepted here, but GetHashCode will then throw.
+            // The string is stored as given, with no parsing or checking.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -177,8 +176,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            // Two wrappers that are equal can therefore hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     private readonly string _jsonString;
 
     public NsxAlbControllerClusterSpecJsonWrapper(string jsonString) {
-      // The text is stored without parsing or a null check. A null value makes GetHashCode throw.
+      // The text is stored without parsing or a null check.
       _jsonString = jsonString;
     }
 
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -65,8 +65,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public NsxTClusterJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no null or format check. A null here makes
-            // GetHashCode throw and ToJson return null.
+            // The string is stored as given, with no null or format check.
             _jsonString = jsonString;
         }
 
@@ -209,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         } 
     
         /// <summary>

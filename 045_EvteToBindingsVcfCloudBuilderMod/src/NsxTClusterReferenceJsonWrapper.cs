@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public NsxTClusterReferenceJsonWrapper(string jsonString)
         {
-            // No null check is done here. With a null string, GetHashCode throws and ToJson
-            // returns null.
+            // No null check is done here.
             _jsonString = jsonString;
         }
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         } 
     
         /// <summary>

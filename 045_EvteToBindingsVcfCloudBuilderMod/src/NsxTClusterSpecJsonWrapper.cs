@@ -26,7 +26,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
        /// <param name="jsonString">String</param>
        public NsxTClusterSpecJsonWrapper(string jsonString)
        {
-          // A null string is accepted here, but GetHashCode then throws and ToJson returns null.
           _jsonString = jsonString;
        }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
            // Keep this in mind before using them as dictionary keys.
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

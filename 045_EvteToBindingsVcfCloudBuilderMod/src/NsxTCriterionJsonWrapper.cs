@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
        /// <param name="jsonString">String</param>
        public NsxTCriterionJsonWrapper(string jsonString)
        {
-          // Null is accepted; GetHashCode would then throw.
+          // Null is accepted.
           _jsonString = jsonString;
        }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

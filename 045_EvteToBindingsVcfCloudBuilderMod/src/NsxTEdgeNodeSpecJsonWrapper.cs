@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing or checking. A null argument makes GetHashCode throw
-        /// and ToJson return null.
+        /// The text is stored without parsing or checking.
         /// </summary>
         public NsxTEdgeNodeSpecJsonWrapper(string jsonString)
         {
@@ -234,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

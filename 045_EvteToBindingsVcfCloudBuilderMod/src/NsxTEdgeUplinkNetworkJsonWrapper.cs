@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without checking. A null argument makes GetHashCode throw.
+        /// The text is stored without checking.
         /// </summary>
         public NsxTEdgeUplinkNetworkJsonWrapper(string jsonString)
         {
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing, so malformed JSON is accepted here; a null string
-        /// makes GetHashCode throw.
+        /// The text is stored without parsing, so malformed JSON is accepted here.
         /// </summary>
         public NsxTManagerJsonWrapper(string jsonString)
         {
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
          public NsxtHostClusterJsonWrapper(string jsonString)
          {
-             // Not checked here. A null string makes GetHashCode throw, and ToJson then returns
-             // null.
+             // Not checked here.
              _jsonString = jsonString;
          }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
          /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
 
          /// <summary>

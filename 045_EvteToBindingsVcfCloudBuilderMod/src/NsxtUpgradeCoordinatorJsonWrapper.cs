@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     public class NsxtUpgradeCoordinatorJsonWrapper : NsxtUpgradeCoordinator, IJsonWrapper {
         /// <summary>
-        /// Set once in the constructor and never changed; a null here makes GetHashCode throw and
-        /// ToJson return null.
+        /// Set once in the constructor and never changed; a null here makes ToJson return null.
         /// </summary>
         private readonly string _jsonString;
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

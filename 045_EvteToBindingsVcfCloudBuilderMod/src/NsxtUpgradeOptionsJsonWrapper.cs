@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// </summary>
     public class NsxtUpgradeOptionsJsonWrapper : NsxtUpgradeOptions, IJsonWrapper {
         /// <summary>
-        /// Set once in the constructor; a null value makes GetHashCode throw.
+        /// Set once in the constructor.
         /// </summary>
         private readonly string _jsonString;
 
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

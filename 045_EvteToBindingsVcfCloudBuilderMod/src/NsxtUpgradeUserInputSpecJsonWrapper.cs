@@ -20,8 +20,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws and Equals compares null
-        /// against the other side's JSON.
         /// </summary>
         public NsxtUpgradeUserInputSpecJsonWrapper(string jsonString)
         {
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // Avoid using them as dictionary or set keys.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly String _jsonString;
         
         /// <summary>
-        /// The text is kept unchanged and is not parsed or checked; a null value is accepted here
-        /// but makes GetHashCode throw.
+        /// The text is kept unchanged and is not parsed or checked.
         /// </summary>
         public OidcInfoJsonWrapper(String jsonString)
         {
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

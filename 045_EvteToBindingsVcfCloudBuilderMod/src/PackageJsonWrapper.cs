@@ -64,8 +64,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <summary> Gets the hash code</summary>
         /// <returns> Hash code </returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when constructed with a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary> Validating the Package instance</summary>

@@ -350,8 +350,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		///<returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when the wrapped text is null.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		///<summary>

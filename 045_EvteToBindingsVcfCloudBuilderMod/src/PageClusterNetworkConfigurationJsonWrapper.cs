@@ -53,8 +53,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public PageClusterNetworkConfigurationJsonWrapper(string jsonString)
         {
-            // The string is stored exactly as given, with no null check. A null string makes
-            // GetHashCode throw a NullReferenceException.
+            // The string is stored exactly as given, with no null check.
             this._jsonString = jsonString;
         }
 
@@ -114,8 +113,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the raw string alone. A null string throws here.
-            return this._jsonString.GetHashCode();
+            // The hash is taken from the raw string alone.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -52,8 +52,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public PageDatastoreJsonWrapper(string jsonString)
         {
-            // The string is kept as given, with no null check. A null string makes GetHashCode
-            // throw a NullReferenceException.
+            // The string is kept as given, with no null check.
             this._jsonString = jsonString;
         }
 
@@ -111,8 +110,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw string alone. A null string throws here.
-            return this._jsonString.GetHashCode();
+            // The hash comes from the raw string alone.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

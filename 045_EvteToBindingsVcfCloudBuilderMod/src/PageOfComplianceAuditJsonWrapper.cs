@@ -93,8 +93,7 @@ public class PageOfComplianceAuditJsonWrapper : PageOfComplianceAudit, IJsonWrap
 
     public override int GetHashCode()
     {
-        // A null json string passed to the constructor makes this throw NullReferenceException.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 

@@ -91,8 +91,7 @@ public class PageOfComplianceConfigurationJsonWrapper : PageOfComplianceConfigur
 
     public override int GetHashCode()
     {
-        // A null json string passed to the constructor makes this throw NullReferenceException.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 

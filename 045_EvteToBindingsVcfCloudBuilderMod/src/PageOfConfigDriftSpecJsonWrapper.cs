@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly string _jsonString = null;
 
         /// <summary>
-        /// The string is stored as given and never parsed; a null string makes GetHashCode throw.
+        /// The string is stored as given and never parsed.
         /// </summary>
         public PageOfConfigDriftSpecJsonWrapper(string jsonString)
         {
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     
             public override int GetHashCode()
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
 
         /// <summary>

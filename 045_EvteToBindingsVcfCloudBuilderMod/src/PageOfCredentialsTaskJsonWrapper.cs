@@ -78,8 +78,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper holds a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
     
         public PageOfReleaseJsonWrapper(string jsonString) {
-            // The string is stored as given, including null; GetHashCode then throws on null,
-            // while ToJson and GetJson return null.
+            // The string is stored as given, including null.
             _jsonString = jsonString;
         }
     
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
     
         public PageOfResourceFunctionalitiesJsonWrapper(string jsonString) {
-            // Null is stored as given; GetHashCode then throws, while ToJson and GetJson return
-            // null.
+            // Null is stored as given.
             _jsonString = jsonString;
         }
     
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
     
         public PageOfResourceWarningJsonWrapper(string jsonString) {
-            // Null is accepted; GetHashCode then throws, while ToJson and GetJson return null.
+            // Null is accepted.
             _jsonString = jsonString;
         }
     
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // The hash comes from the stored text alone.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             // The hash comes from the stored text alone, so it does not depend on the hidden
             // properties.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

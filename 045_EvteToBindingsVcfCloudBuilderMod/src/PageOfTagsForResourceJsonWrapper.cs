@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         /// <summary>
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Yields nothing because the wrapper holds no parsed values to check.

@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		/// <param name="jsonString">Json string</param>
         public PageOfVrslcmJsonWrapper(string jsonString)
 		{
-			// The string is kept as given and never parsed, so malformed JSON is accepted here; a
-			// null string makes GetHashCode throw.
+			// The string is kept as given and never parsed, so malformed JSON is accepted here.
 			this._jsonString = jsonString;
 		}
 
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

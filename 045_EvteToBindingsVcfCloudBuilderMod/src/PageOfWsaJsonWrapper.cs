@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 		/// <param name="jsonString">Json string</param>
         public PageOfWsaJsonWrapper(string jsonString)
 		{
-			// The string is kept as given and never parsed; a null string makes GetHashCode throw.
+			// The string is kept as given and never parsed.
 			this._jsonString = jsonString;
 		}
 
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given and never parsed; a null here later makes GetHashCode throw.
+        /// The text is stored as given and never parsed.
         /// </summary>
         public PersonalityJsonWrapper(string jsonString)
         {
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

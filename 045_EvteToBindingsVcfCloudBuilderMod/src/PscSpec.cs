@@ -329,8 +329,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the raw text; a null string throws here.
-            return _jsonString.GetHashCode();
+            // Hash of the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made; a null string makes GetHashCode throw and makes ToJson return null.
+        /// No check is made.
         /// </summary>
         public ResourceFunctionalitiesGlobalConfigurationCallerJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Returns the hash code for the object.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

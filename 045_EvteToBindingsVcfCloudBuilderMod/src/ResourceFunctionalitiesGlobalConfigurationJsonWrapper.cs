@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing or check. A null here makes GetHashCode
-        /// throw.
+        /// The string is stored as given, with no parsing or check.
         /// </summary>
         public ResourceFunctionalitiesGlobalConfigurationJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Returns the hash code for the object.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

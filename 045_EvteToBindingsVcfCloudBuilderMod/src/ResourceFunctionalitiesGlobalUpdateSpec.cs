@@ -415,8 +415,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            // Throws when built with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

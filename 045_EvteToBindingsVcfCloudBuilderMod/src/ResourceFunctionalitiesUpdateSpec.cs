@@ -388,8 +388,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

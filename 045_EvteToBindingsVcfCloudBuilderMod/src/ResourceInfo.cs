@@ -269,10 +269,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         /// <summary>
-        /// The wrapped string must not be null here, or hashing throws.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

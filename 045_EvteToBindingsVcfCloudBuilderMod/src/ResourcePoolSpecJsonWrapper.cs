@@ -53,8 +53,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <param name="jsonString">String with json.</param>
         public ResourcePoolSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given, without parsing. A null string makes GetHashCode
-            // throw NullReferenceException.
+            // The string is stored as given, without parsing.
             _jsonString = jsonString;
         }
 
@@ -217,7 +216,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // This object is nothing more than a wrapper of json object.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <param name="jsonString">String with json.</param>
         public ResourceUpgradeSpecJsonWrapper(string jsonString)
         {
-            // The text is not parsed or checked here. A null value passes through, but GetHashCode
-            // will then throw.
+            // The text is not parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -181,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // This object is nothing more than a wrapper of json object.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

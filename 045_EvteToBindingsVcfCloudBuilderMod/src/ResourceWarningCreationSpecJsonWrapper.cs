@@ -75,8 +75,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public ResourceWarningCreationSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null here makes GetHashCode throw and ToJson return
-            // null.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -218,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

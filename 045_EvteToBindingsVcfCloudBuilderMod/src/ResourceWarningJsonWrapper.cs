@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     {
         /// <summary>
         /// Returned as-is by ToJson and GetJson; it is never parsed, so the wrapper neither checks
-        /// nor reformats it, and a null string makes GetHashCode throw.
+        /// nor reformats it.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

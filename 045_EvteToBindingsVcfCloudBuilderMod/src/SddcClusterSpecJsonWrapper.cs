@@ -12,8 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     public class SddcClusterSpecJsonWrapper : SddcClusterSpec, IJsonWrapper
     {
         /// <summary>
-        /// Held without any parsing or checking, so malformed JSON is passed on unchanged; a null
-        /// here makes GetHashCode throw.
+        /// Held without any parsing or checking, so malformed JSON is passed on unchanged.
         /// </summary>
         private readonly string _jsonString;
 
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

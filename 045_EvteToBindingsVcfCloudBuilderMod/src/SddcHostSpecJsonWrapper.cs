@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// </summary>
         public override int GetHashCode()
-          => _jsonString.GetHashCode();
+          => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Nothing is checked because the wrapped text is never parsed.

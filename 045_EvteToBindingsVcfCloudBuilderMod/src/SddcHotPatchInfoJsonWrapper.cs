@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// </summary>
         public override int GetHashCode()
-          => _jsonString.GetHashCode();
+          => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// </summary>
         public override int GetHashCode()
-          => _jsonString.GetHashCode();
+          => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Yields nothing because the text is never parsed.

@@ -804,8 +804,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public SddcNetworkSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as is. A null string makes GetHashCode throw
-            // NullReferenceException and makes ToJson return null.
+            // The string is stored as is.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -1087,7 +1086,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
         public SddcNsxtSpecJsonWrapper(string jsonString)
         {
-            // The text is stored without any check. A null value makes GetHashCode throw.
+            // The text is stored without any check.
             _jsonString = jsonString;
         }
 
@@ -156,8 +156,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two instances can therefore be Equals-equal but have different hash codes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

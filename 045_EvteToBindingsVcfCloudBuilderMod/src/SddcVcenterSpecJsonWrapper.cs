@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         private readonly string _jsonString;
 
         public SddcVcenterSpecJsonWrapper(string jsonString) {
-            // The string is kept as given; a null here makes ToJson return null and GetHashCode
-            // throw.
+            // The string is kept as given.
             this._jsonString = jsonString;
         }
 
@@ -75,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ private readonly string _jsonString;
 /// </summary>
 /// <param name="jsonString">a string containing valid json representation of an object of Tag class.</param>
 public TagJsonWrapper(string jsonString) {
-    // Stored as given; a null string makes GetHashCode throw, while Equals compares it as a null
-    // string.
+    // Stored as given.
     _jsonString = jsonString;
 }
 
@@ -125,7 +124,7 @@ public bool Equals(Tag input)
 
 public override int GetHashCode()
 {
-    return this._jsonString.GetHashCode();
+    return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 }
 
 /// <summary>

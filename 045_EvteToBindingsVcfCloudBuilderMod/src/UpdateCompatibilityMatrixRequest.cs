@@ -197,7 +197,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// A null string makes GetHashCode throw later.
         /// </summary>
         public UpdateCompatibilityMatrixRequestJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -247,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

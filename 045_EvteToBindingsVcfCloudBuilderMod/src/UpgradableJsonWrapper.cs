@@ -24,8 +24,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public UpgradableJsonWrapper(string jsonString)
         {
-            // No null check here, so a null string is stored as is and GetHashCode will then throw
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

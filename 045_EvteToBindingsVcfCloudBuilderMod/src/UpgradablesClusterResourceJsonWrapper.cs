@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public UpgradablesClusterResourceJsonWrapper(string jsonString)
         {
-            // Stored without checks; a null string makes GetHashCode throw and makes ToJson return
-            // null.
+            // Stored without checks.
             _jsonString = jsonString;
         }
 
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		/// <param name="jsonString">Json string which you intend to use</param>
 		public UpgradeStatusJsonWrapper(String jsonString)
 		{
-			// A null string is stored as is; ToJson and GetJson then return null and GetHashCode
-			// throws.
+			// A null string is stored as is.
 			_jsonString = jsonString;
 		}
 		/// <summary>
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		public override int GetHashCode()
 		{
 			// Simple hashing, as this class will be always used as JSON
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		/// <summary>
 		/// Validation for the json

@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 	public class UplinkProfileJsonWrapper : UplinkProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     	{
 		/// <summary>
-		/// A null string is stored as is; ToJson and GetJson then return null and GetHashCode
-		/// throws.
+		/// A null string is stored as is; ToJson and GetJson then return null.
 		/// </summary>
 		private readonly string _jsonString;
 		/// <summary>
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		public override int GetHashCode()
 		{
 			// Simple hashing, as this class will be always used as JSON
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		/// <summary>
 		/// Validation for the json

@@ -53,8 +53,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         }
 
         public override int GetHashCode() {
-            // A null wrapped string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <param name="jsonString">JSON String</param>
         /// <example> new VcenterUpgradeUserInputSpecJsonWrapper("{\"key\": \"value\"}")</example>
         public VcenterUpgradeUserInputSpecJsonWrapper(string jsonString) {
-            // Stored without parsing; a null value makes GetHashCode throw later on.
+            // Stored without parsing.
             _jsonString = jsonString;
         }
         
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -36,7 +36,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode would then throw.
         /// </summary>
         public VrealizeProductNodeJsonWrapper(string jsonString)
         {
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

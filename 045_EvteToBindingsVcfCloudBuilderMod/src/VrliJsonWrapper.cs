@@ -91,7 +91,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
           }
       
         /// <summary>
-        /// The text is not checked, and a null value makes GetHashCode throw.
         /// </summary>
         public VrliJsonWrapper(string jsonString)
         {
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

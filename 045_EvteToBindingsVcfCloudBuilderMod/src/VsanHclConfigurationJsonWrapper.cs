@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
     public VsanHclConfigurationJsonWrapper(string jsonString)
     {
-      // A null string is stored as given; GetHashCode then throws NullReferenceException and
-      // Equals on Object sees a null left side.
+      // A null string is stored as given.
       _jsonString = jsonString;
     }
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <summary>
     /// To validate all properties of the instance

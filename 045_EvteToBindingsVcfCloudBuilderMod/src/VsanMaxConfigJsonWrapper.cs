@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
     public VsanMaxConfigJsonWrapper(string jsonString)
     {
-      // A null string is kept as is; GetHashCode then throws.
+      // A null string is kept as is.
       _jsonString = jsonString;
     }
 
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <summary>
     /// To validate all properties of the instance

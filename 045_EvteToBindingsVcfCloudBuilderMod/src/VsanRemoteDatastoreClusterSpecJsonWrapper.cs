@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
     public VsanRemoteDatastoreClusterSpecJsonWrapper(string jsonString)
     {
-      // A null string is accepted; GetHashCode then throws.
+      // A null string is accepted.
       _jsonString = jsonString;
     }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <summary>
     /// To validate all properties of the instance

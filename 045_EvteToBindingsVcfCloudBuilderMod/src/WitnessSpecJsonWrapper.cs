@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 
         private readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given, with no parsing or validation. A null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given, with no parsing or validation.
         /// </summary>
         public WitnessSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 
         private readonly string _jsonString;
         /// <summary>
-        /// Stored without parsing or validation. A null string makes GetHashCode throw.
+        /// Stored without parsing or validation.
         /// </summary>
         public WsaJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
             // Hash of the exact stored text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
