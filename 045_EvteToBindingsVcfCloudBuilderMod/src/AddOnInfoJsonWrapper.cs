@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
   /// Stands in for an AddOnInfo whose JSON is already known; ToJson hands back the stored text
   /// unchanged, so the typed members are never read.
   /// </summary>
-  public class AddOnInfoJsonWrapper : AddOnInfo, IJsonWrapper {
+  public class AddOnInfoJsonWrapper : AddOnInfo, IJsonWrapper, IEquatable<AddOnInfo> {
     
     private readonly string _jsonString;
     

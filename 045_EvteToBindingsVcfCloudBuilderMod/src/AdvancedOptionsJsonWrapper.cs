@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
   /// <summary>
   /// Carries raw AdvancedOptions JSON; ToJson returns it verbatim.
   /// </summary>
-  public class AdvancedOptionsJsonWrapper : AdvancedOptions, IJsonWrapper {
+  public class AdvancedOptionsJsonWrapper : AdvancedOptions, IJsonWrapper, IEquatable<AdvancedOptions> {
     
     private readonly string _jsonString;
     

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
   /// <summary>
   /// Holds AliasSpec JSON text; ToJson and GetJson both return it unchanged.
   /// </summary>
-  public class AliasSpecJsonWrapper : AliasSpec, IJsonWrapper {
+  public class AliasSpecJsonWrapper : AliasSpec, IJsonWrapper, IEquatable<AliasSpec> {
     
     private readonly string _jsonString;
     

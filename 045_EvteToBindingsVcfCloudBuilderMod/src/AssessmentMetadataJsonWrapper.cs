@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for AssessmentMetadata when the payload is already JSON text. The text is handed
     /// back unchanged instead of being rebuilt from properties.
     /// </summary>
-    public class AssessmentMetadataJsonWrapper : AssessmentMetadata, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class AssessmentMetadataJsonWrapper : AssessmentMetadata, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AssessmentMetadata> {
         private readonly string _jsonString;
 
         public AssessmentMetadataJsonWrapper(string jsonString) {

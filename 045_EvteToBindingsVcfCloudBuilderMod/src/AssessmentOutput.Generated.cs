@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wrapper on AssessmentOutput based on Json string. This enables user to pass a string
     /// in place of POCO object when any operation expects an AssessmentOutput.
     /// </summary>
-    public class AssessmentOutputJsonWrapper : AssessmentOutput, IJsonWrapper
+    public class AssessmentOutputJsonWrapper : AssessmentOutput, IJsonWrapper, IEquatable<AssessmentOutput>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed, so malformed JSON is only

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wrapper on AssessmentPartialRetryInput based on Json string. This enables user to pass a string
     /// in place of POCO object when any operation expects an AssessmentPartialRetryInput.
     /// </summary>
-    public class AssessmentPartialRetryInputJsonWrapper : AssessmentPartialRetryInput, IJsonWrapper
+    public class AssessmentPartialRetryInputJsonWrapper : AssessmentPartialRetryInput, IJsonWrapper, IEquatable<AssessmentPartialRetryInput>
     {
         /// <summary>
         /// The retry input body is carried as raw text; the error ids and options inside it are

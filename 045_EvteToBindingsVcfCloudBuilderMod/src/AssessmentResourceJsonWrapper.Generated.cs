@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wrapper on AssessmentResource based on Json string. This enables user to pass a string
     /// in place of POCO object when any operation expects an AssessmentResource.
     /// </summary>
-    public class AssessmentResourceJsonWrapper : AssessmentResource, IJsonWrapper
+    public class AssessmentResourceJsonWrapper : AssessmentResource, IJsonWrapper, IEquatable<AssessmentResource>
     {
         /// <summary>
         /// The resource is held as raw text; none of the typed fields are filled in from it.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an AsyncPatch by carrying raw JSON text as it is. The hidden properties throw,
     /// and ToJson, equality and hashing all work from the stored string.
     /// </summary>
-    public class AsyncPatchJsonWrapper : AsyncPatch, IJsonWrapper
+    public class AsyncPatchJsonWrapper : AsyncPatch, IJsonWrapper, IEquatable<AsyncPatch>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an AuthenticatedResource by carrying raw JSON text as it is. The hidden
     /// properties throw, and ToJson, equality and hashing all use the stored string.
     /// </summary>
-    public class AuthenticatedResourceJsonWrapper : AuthenticatedResource, IJsonWrapper
+    public class AuthenticatedResourceJsonWrapper : AuthenticatedResource, IJsonWrapper, IEquatable<AuthenticatedResource>
     {
         private readonly string _jsonString;
 

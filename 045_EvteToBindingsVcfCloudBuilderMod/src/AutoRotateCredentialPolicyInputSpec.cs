@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON wrapper for AutoRotateCredentialPolicyInputSpec
     /// </summary>
-    public class AutoRotateCredentialPolicyInputSpecJsonWrapper : AutoRotateCredentialPolicyInputSpec, IJsonWrapper
+    public class AutoRotateCredentialPolicyInputSpecJsonWrapper : AutoRotateCredentialPolicyInputSpec, IJsonWrapper, IEquatable<AutoRotateCredentialPolicyInputSpec>
     {
         /// <summary>
         /// Held verbatim and never parsed, so the flags and the properties of the base type stay

@@ -553,7 +553,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// A json string that represents an object of type Avn
     /// </summary>
-    public class AvnJsonWrapper : Avn, IJsonWrapper {
+    public class AvnJsonWrapper : Avn, IJsonWrapper, IEquatable<Avn> {
         /// <summary>
         /// The raw JSON text is kept verbatim and is what gets sent. The inherited fields stay
         /// unassigned, so their values and flags are never used for output.

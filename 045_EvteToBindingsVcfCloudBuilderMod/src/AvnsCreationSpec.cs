@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// A json string that represents an object of type AvnsCreationSpec
     /// </summary>
-    public class AvnsCreationSpecJsonWrapper : AvnsCreationSpec, IJsonWrapper {
+    public class AvnsCreationSpecJsonWrapper : AvnsCreationSpec, IJsonWrapper, IEquatable<AvnsCreationSpec> {
         /// <summary>
         /// This holds the raw JSON text that stands in for the whole spec, including its Avns. None
         /// of the inherited fields are used for output.

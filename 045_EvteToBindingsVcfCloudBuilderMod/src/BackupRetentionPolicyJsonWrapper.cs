@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
     /// <summary>
     /// Wrapper around json for <see cref="BackupRetentionPolicy" />
     /// </summary>
-    public class BackupRetentionPolicyJsonWrapper : BackupRetentionPolicy, IJsonWrapper
+    public class BackupRetentionPolicyJsonWrapper : BackupRetentionPolicy, IJsonWrapper, IEquatable<BackupRetentionPolicy>
     {
       /// <summary>
       /// Kept verbatim and returned as-is. The base class fields stay unset, so nothing is

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Class that defines the json wrapper for the model BackupSchedule
     /// </summary>
-    public class BackupScheduleJsonWrapper : BackupSchedule, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class BackupScheduleJsonWrapper : BackupSchedule, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BackupSchedule> {
         /// <summary>
         /// All the properties of this object are irrelevant. 
         /// </summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Class that defines the json wrapper for the model BackupSpec
     /// </summary>
-    public class BackupSpecJsonWrapper : BackupSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class BackupSpecJsonWrapper : BackupSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BackupSpec> {
         /// <summary>
         /// All the properties of this object are irrelevant. 
         /// </summary>

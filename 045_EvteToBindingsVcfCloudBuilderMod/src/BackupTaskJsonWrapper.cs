@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Class that defines the json wrapper for the model BackupTask
     /// </summary>
-    public class BackupTaskJsonWrapper : BackupTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class BackupTaskJsonWrapper : BackupTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BackupTask> {
         /// <summary>
         /// All the properties of this object are irrelevant. 
         /// </summary>

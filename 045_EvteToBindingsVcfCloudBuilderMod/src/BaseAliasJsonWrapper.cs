@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// IJsonWrapper implementation for allowing other SDK to wrap Json string under BaseAlias Model object
     /// </summary>
-    public class BaseAliasJsonWrapper : BaseAlias, IJsonWrapper {
+    public class BaseAliasJsonWrapper : BaseAlias, IJsonWrapper, IEquatable<BaseAlias> {
        
         /// <summary>
         /// Held unchanged and returned as is by ToJson and GetJson; it is never parsed here.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// IJsonWrapper implementation for allowing other SDK to wrap Json string under BaseCredential Model object
     /// </summary>
-    public class BaseCredentialJsonWrapper : BaseCredential, IJsonWrapper {
+    public class BaseCredentialJsonWrapper : BaseCredential, IJsonWrapper, IEquatable<BaseCredential> {
        
         /// <summary>
         /// Raw JSON returned unchanged by ToJson and GetJson.

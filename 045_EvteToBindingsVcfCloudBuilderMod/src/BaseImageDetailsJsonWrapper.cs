@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a raw JSON string in place of a BaseImageDetails model. The text is stored as given
     /// and never parsed, so ToJson, equality and hashing all work on that text alone.
     /// </summary>
-    public class BaseImageDetailsJsonWrapper:BaseImageDetails, IJsonWrapper
+    public class BaseImageDetailsJsonWrapper:BaseImageDetails, IJsonWrapper, IEquatable<BaseImageDetails>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
-    public class BaseImageInfoJsonWrapper:BaseImageInfo, IJsonWrapper
+    public class BaseImageInfoJsonWrapper:BaseImageInfo, IJsonWrapper, IEquatable<BaseImageInfo>
     {
         private readonly string _jsonString;
 

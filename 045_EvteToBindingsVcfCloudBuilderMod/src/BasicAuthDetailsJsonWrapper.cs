@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wraps raw JSON text in place of a BasicAuthDetails model; the text is never parsed.
     /// </summary>
-    public class BasicAuthDetailsJsonWrapper:BasicAuthDetails, IJsonWrapper
+    public class BasicAuthDetailsJsonWrapper:BasicAuthDetails, IJsonWrapper, IEquatable<BasicAuthDetails>
     {
         private readonly string _jsonString;
 

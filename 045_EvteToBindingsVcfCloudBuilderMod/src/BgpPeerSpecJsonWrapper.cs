@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This class carries a raw JSON string in place of a populated model, so it can be passed
     /// wherever a BgpPeerSpec is expected.
     /// </summary>
-    public class BgpPeerSpecJsonWrapper : BgpPeerSpec, IJsonWrapper
+    public class BgpPeerSpecJsonWrapper : BgpPeerSpec, IJsonWrapper, IEquatable<BgpPeerSpec>
     {
         private readonly string _jsonString;
 

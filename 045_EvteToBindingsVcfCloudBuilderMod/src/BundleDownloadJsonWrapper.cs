@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper class which contains the input DTO as a json string.
     /// </summary>
-    public class BundleDownloadJsonWrapper : BundleDownload, IJsonWrapper
+    public class BundleDownloadJsonWrapper : BundleDownload, IJsonWrapper, IEquatable<BundleDownload>
     {
         /// <summary>
         /// string to hold the json value.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper class which contains the input DTO as a json string.
     /// </summary>
-    public class BundleDownloadSpecJsonWrapper : BundleDownloadSpec, IJsonWrapper
+    public class BundleDownloadSpecJsonWrapper : BundleDownloadSpec, IJsonWrapper, IEquatable<BundleDownloadSpec>
     {
         /// <summary>
         /// string to hold the json value.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Json Object Wrapper.
     /// </summary>
-    public class BundleInfoJsonWrapper : BundleInfo , IJsonWrapper
+    public class BundleInfoJsonWrapper : BundleInfo , IJsonWrapper, IEquatable<BundleInfo>
     {
         /// <summary>
         /// Instantiates the instance of <see cref="BundleInfo" /> JSON wrapper.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Json Object Wrapper.
     /// </summary>
-    public class BundleRecallJsonWrapper : BundleRecall , IJsonWrapper
+    public class BundleRecallJsonWrapper : BundleRecall , IJsonWrapper, IEquatable<BundleRecall>
     {
         /// <summary>
         /// Instantiates the instance of <see cref="BundleRecall" /> JSON wrapper.

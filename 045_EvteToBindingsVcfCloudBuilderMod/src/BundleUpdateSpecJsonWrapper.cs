@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Used to wrap Json string
     /// </summary>
-    public class BundleUpdateSpecJsonWrapper : BundleUpdateSpec, IJsonWrapper
+    public class BundleUpdateSpecJsonWrapper : BundleUpdateSpec, IJsonWrapper, IEquatable<BundleUpdateSpec>
     {
         /// <summary>
         /// Raw JSON held for sending unchanged. It is never parsed or checked here, and it is the

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Used to wrap Json string
     /// </summary>
-    public class BundleUploadSpecJsonWrapper : BundleUploadSpec, IJsonWrapper
+    public class BundleUploadSpecJsonWrapper : BundleUploadSpec, IJsonWrapper, IEquatable<BundleUploadSpec>
     {
         /// <summary>
         /// Raw JSON sent as is, in place of a serialized BundleUploadSpec.

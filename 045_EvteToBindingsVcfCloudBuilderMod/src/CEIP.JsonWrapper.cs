@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Ceip Json Wrapper
     /// </summary>
-    public class CeipJsonWrapper : Ceip, IJsonWrapper {
+    public class CeipJsonWrapper : Ceip, IJsonWrapper, IEquatable<Ceip> {
         /// <summary>
         /// Held as given.
         /// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Used to wrap Json string
     /// </summary>
-    public class CapacityJsonWrapper : Capacity, IJsonWrapper
+    public class CapacityJsonWrapper : Capacity, IJsonWrapper, IEquatable<Capacity>
     {
         /// <summary>
         /// The JSON text is kept verbatim and never parsed.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     ///<summary>
     ///To be used for returning Json string against CertificateAuthority									    
     ///</summary>
-    public class CertificateAuthorityJsonWrapper : CertificateAuthority, IJsonWrapper
+    public class CertificateAuthorityJsonWrapper : CertificateAuthority, IJsonWrapper, IEquatable<CertificateAuthority>
     {
         /// <summary>
         /// The raw JSON for a certificate authority, stored without parsing; it is the only state

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     ///<summary>
     ///To be used for returning Json string against Certificate									    
     ///</summary>
-    public class CertificateJsonWrapper : Certificate, IJsonWrapper
+    public class CertificateJsonWrapper : Certificate, IJsonWrapper, IEquatable<Certificate>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; it is never parsed, so ToJson, Equals and

@@ -8,7 +8,7 @@ using EvteTo.Binding;
 
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
-    public partial class CertificateValidationJsonWrapper: CertificateValidation, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public partial class CertificateValidationJsonWrapper: CertificateValidation, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<CertificateValidation> {
         /// <summary>
         /// Holds raw JSON for a CertificateValidation without parsing it. Every other piece of
         /// behaviour reads from this string.

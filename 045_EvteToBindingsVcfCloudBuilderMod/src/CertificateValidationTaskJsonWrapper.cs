@@ -8,7 +8,7 @@ using EvteTo.Binding;
 
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
-    public partial class CertificateValidationTaskJsonWrapper: CertificateValidationTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public partial class CertificateValidationTaskJsonWrapper: CertificateValidationTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<CertificateValidationTask> {
         /// <summary>
         /// Holds raw JSON standing in for a CertificateValidationTask, which is never parsed.
         /// </summary>

@@ -12,7 +12,7 @@ using System.Dynamic;
       /// <summary>
           /// CertificatesGenerationSpecJsonWrapper
           /// </summary>
-          public class CertificatesGenerationSpecJsonWrapper : CertificatesGenerationSpec, IJsonWrapper   {
+          public class CertificatesGenerationSpecJsonWrapper : CertificatesGenerationSpec, IJsonWrapper, IEquatable<CertificatesGenerationSpec>   {
 
         /// <summary>
         /// The wrapped text is stored exactly as given and is never parsed, checked or normalized.

@@ -12,7 +12,7 @@ using System.Dynamic;
       /// <summary>
           /// CheckSetCandidatesJsonWrapper
           /// </summary>
-          public class CheckSetCandidatesJsonWrapper : CheckSetCandidates, IJsonWrapper   {
+          public class CheckSetCandidatesJsonWrapper : CheckSetCandidates, IJsonWrapper, IEquatable<CheckSetCandidates>   {
 
         /// <summary>
         /// The text is kept exactly as passed in and is not parsed or checked.

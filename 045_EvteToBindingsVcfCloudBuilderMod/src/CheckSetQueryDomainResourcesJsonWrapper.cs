@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     // This class is used to wrap and serialize json string into CheckSetQueryDomainResources object.
     // This class wont have any properties accessible by user.
-    public class CheckSetQueryDomainResourcesJsonWrapper : CheckSetQueryDomainResources, IJsonWrapper
+    public class CheckSetQueryDomainResourcesJsonWrapper : CheckSetQueryDomainResources, IJsonWrapper, IEquatable<CheckSetQueryDomainResources>
     {
         private readonly string _jsonString;
 

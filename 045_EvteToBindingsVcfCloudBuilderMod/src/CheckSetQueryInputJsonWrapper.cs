@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     // This class is used to wrap and serialize json string into CheckSetQueryInput object.
     // This class wont have any properties accessible by user.
-    public class CheckSetQueryInputJsonWrapper : CheckSetQueryInput, IJsonWrapper
+    public class CheckSetQueryInputJsonWrapper : CheckSetQueryInput, IJsonWrapper, IEquatable<CheckSetQueryInput>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     // This class is used to wrap and serialize json string into CheckSetQueryResource object.
     // This class wont have any properties accessible by user.
-    public class CheckSetQueryResourceJsonWrapper : CheckSetQueryResource, IJsonWrapper
+    public class CheckSetQueryResourceJsonWrapper : CheckSetQueryResource, IJsonWrapper, IEquatable<CheckSetQueryResource>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a CheckSetQueryResourceResult when only the raw JSON text is held. No typed
     /// members are parsed from it.
     /// </summary>
-    public class CheckSetQueryResourceResultJsonWrapper : CheckSetQueryResourceResult, IJsonWrapper {
+    public class CheckSetQueryResourceResultJsonWrapper : CheckSetQueryResourceResult, IJsonWrapper, IEquatable<CheckSetQueryResourceResult> {
         private readonly string _jsonString;
 
         public CheckSetQueryResourceResultJsonWrapper(string jsonString) {

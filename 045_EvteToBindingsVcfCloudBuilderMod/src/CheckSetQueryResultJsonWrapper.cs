@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Holds a CheckSetQueryResult as raw JSON text only. ToJson returns that text unchanged.
     /// </summary>
-    public class CheckSetQueryResultJsonWrapper : CheckSetQueryResult, IJsonWrapper {
+    public class CheckSetQueryResultJsonWrapper : CheckSetQueryResult, IJsonWrapper, IEquatable<CheckSetQueryResult> {
         private readonly string _jsonString;
 
         public CheckSetQueryResultJsonWrapper(string jsonString) {

@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON-string wrapper for CheckSetResourceSelection class
     /// </summary>
-    public class CheckSetResourceSelectionJsonWrapper : CheckSetResourceSelection, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CheckSetResourceSelectionJsonWrapper : CheckSetResourceSelection, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CheckSetResourceSelection>
     {
         private readonly string _jsonString;
 

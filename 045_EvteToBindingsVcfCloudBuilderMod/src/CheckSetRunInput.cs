@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON-string wrapper for CheckSetRunInput class
     /// </summary>
-    public class CheckSetRunInputJsonWrapper : CheckSetRunInput, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CheckSetRunInputJsonWrapper : CheckSetRunInput, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CheckSetRunInput>
     {
         private readonly string _jsonString;
 

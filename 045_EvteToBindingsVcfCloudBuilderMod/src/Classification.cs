@@ -334,7 +334,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
       /// This class represents json string as an object. This is a helper class for documentation of Json object. 
     /// </summary>
-    public class ClassificationJsonWrapper: Classification , io.IJsonWrapper {
+    public class ClassificationJsonWrapper: Classification , io.IJsonWrapper, IEquatable<Classification> {
   
       /// <summary>
       /// Raw json string.

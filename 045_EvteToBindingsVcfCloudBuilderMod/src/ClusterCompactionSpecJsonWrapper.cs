@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ClusterCompactionSpecJsonWrapper which holds validated Json string
     /// </summary>
-    public class ClusterCompactionSpecJsonWrapper : ClusterCompactionSpec, IJsonWrapper
+    public class ClusterCompactionSpecJsonWrapper : ClusterCompactionSpec, IJsonWrapper, IEquatable<ClusterCompactionSpec>
     {
         #region Private Fields
         /// <summary>

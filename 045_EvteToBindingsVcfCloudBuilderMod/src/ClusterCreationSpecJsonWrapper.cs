@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ClusterCreationSpecJsonWrapper which holds validated Json string
     /// </summary>
-    public class ClusterCreationSpecJsonWrapper : ClusterCreationSpec, IJsonWrapper
+    public class ClusterCreationSpecJsonWrapper : ClusterCreationSpec, IJsonWrapper, IEquatable<ClusterCreationSpec>
     {
         #region Private Fields
         /// <summary>

@@ -503,7 +503,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// To wrap the actual Json String. When serialized, it directly returns the Json string insted of the object itself. Thus avoids
     /// changing the case of the keys in the Json string.
     /// </summary>
-    public class ClusterExpansionSpecJsonWrapper : ClusterExpansionSpec, IJsonWrapper {
+    public class ClusterExpansionSpecJsonWrapper : ClusterExpansionSpec, IJsonWrapper, IEquatable<ClusterExpansionSpec> {
 
         /// <summary>
         /// Held verbatim and returned unchanged by ToJson and GetJson, so the keys keep their

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw JSON text in place of a populated Cluster. Serializing and comparing it use the
     /// text as-is. All the typed properties throw.
     /// </summary>
-    public class ClusterJsonWrapper : Cluster, IJsonWrapper
+    public class ClusterJsonWrapper : Cluster, IJsonWrapper, IEquatable<Cluster>
     {
         /// <summary>
         /// Kept exactly as given. It is never parsed or checked, and it may be null.

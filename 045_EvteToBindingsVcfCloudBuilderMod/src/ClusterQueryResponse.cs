@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object which wraps the json string as <see cref="EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterQueryResponse" />
     /// </summary>
-    public class ClusterQueryResponseJsonWrapper : ClusterQueryResponse, IJsonWrapper
+    public class ClusterQueryResponseJsonWrapper : ClusterQueryResponse, IJsonWrapper, IEquatable<ClusterQueryResponse>
     {
 
         /// <summary>

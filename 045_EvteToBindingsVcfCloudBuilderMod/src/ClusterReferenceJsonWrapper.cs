@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 	/// Stands in for a ClusterReference whose JSON is held verbatim; ToJson returns the stored text
 	/// as given, so it is never re-serialized.
 	/// </summary>
-	public class ClusterReferenceJsonWrapper : ClusterReference, IJsonWrapper {
+	public class ClusterReferenceJsonWrapper : ClusterReference, IJsonWrapper, IEquatable<ClusterReference> {
 		private readonly string _jsonString;
 
 		public ClusterReferenceJsonWrapper(string jsonString) {

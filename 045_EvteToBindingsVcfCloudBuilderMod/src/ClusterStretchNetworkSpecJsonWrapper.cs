@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-public class ClusterStretchNetworkSpecJsonWrapper : ClusterStretchNetworkSpec, IJsonWrapper
+public class ClusterStretchNetworkSpecJsonWrapper : ClusterStretchNetworkSpec, IJsonWrapper, IEquatable<ClusterStretchNetworkSpec>
 {
     private readonly string _jsonString;
 

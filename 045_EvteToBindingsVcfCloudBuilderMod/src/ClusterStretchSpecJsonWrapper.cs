@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-public class ClusterStretchSpecJsonWrapper : ClusterStretchSpec, IJsonWrapper
+public class ClusterStretchSpecJsonWrapper : ClusterStretchSpec, IJsonWrapper, IEquatable<ClusterStretchSpec>
 {
     private readonly string _jsonString;
 

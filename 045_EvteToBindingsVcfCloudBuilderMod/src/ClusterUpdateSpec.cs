@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of populated fields. Serialization and equality use that
     /// string instead of the base members.
     /// </summary>
-    public class ClusterUpdateSpecJsonWrapper : ClusterUpdateSpec, IJsonWrapper {
+    public class ClusterUpdateSpecJsonWrapper : ClusterUpdateSpec, IJsonWrapper, IEquatable<ClusterUpdateSpec> {
         private readonly string _jsonString;
 
         public ClusterUpdateSpecJsonWrapper(string jsonString) {

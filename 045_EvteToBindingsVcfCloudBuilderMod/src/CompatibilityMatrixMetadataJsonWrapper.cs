@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for CompatibilityMatrixMetadata when only the raw JSON text is kept; the typed
     /// fields are never filled.
     /// </summary>
-    public class CompatibilityMatrixMetadataJsonWrapper : CompatibilityMatrixMetadata, IJsonWrapper
+    public class CompatibilityMatrixMetadataJsonWrapper : CompatibilityMatrixMetadata, IJsonWrapper, IEquatable<CompatibilityMatrixMetadata>
     {
         /// <summary>
         /// Stored as given.

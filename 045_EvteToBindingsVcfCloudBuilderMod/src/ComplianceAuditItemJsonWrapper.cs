@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper on the object to parse JSON string.
     /// </summary>
-    public class ComplianceAuditItemJsonWrapper : ComplianceAuditItem, IJsonWrapper
+    public class ComplianceAuditItemJsonWrapper : ComplianceAuditItem, IJsonWrapper, IEquatable<ComplianceAuditItem>
     {
         /// <summary>
         /// Raw JSON text for a single audit item, held as given and never parsed.

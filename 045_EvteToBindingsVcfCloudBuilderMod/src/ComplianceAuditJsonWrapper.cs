@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper on the object to parse JSON string.
     /// </summary>
-    public class ComplianceAuditJsonWrapper : ComplianceAudit, IJsonWrapper
+    public class ComplianceAuditJsonWrapper : ComplianceAudit, IJsonWrapper, IEquatable<ComplianceAudit>
     {
         /// <summary>
         /// Raw JSON text supplied at construction; it is the only state this wrapper reads, and

@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// A wrapper type that can hold a JSON string, and is accepted as input
     /// type for any API operation parameter that takes a ComplianceAuditSpec instance
     /// </summary>
-    public class ComplianceAuditSpecJsonWrapper : ComplianceAuditSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ComplianceAuditSpecJsonWrapper : ComplianceAuditSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<ComplianceAuditSpec>
     {
         /// <summary>
         /// A private member to hold the JSON payload.

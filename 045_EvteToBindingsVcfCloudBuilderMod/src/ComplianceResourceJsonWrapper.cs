@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Json wrapper for ComplianceResource.
 	/// </summary>
-	public class ComplianceResourceJsonWrapper : ComplianceResource, IJsonWrapper {
+	public class ComplianceResourceJsonWrapper : ComplianceResource, IJsonWrapper, IEquatable<ComplianceResource> {
 		/// <summary>
 		/// Holds the JSON text exactly as given; it is returned unchanged by both ToJson and
 		/// GetJson and is the only state this wrapper uses.

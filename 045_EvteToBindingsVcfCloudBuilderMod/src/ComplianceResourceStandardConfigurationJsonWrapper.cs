@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Json wrapper for ComplianceResourceStandardConfiguration.
 	/// </summary>
-	public class ComplianceResourceStandardConfigurationJsonWrapper : ComplianceResourceStandardConfiguration, IJsonWrapper {
+	public class ComplianceResourceStandardConfigurationJsonWrapper : ComplianceResourceStandardConfiguration, IJsonWrapper, IEquatable<ComplianceResourceStandardConfiguration> {
 		/// <summary>
 		/// Holds the JSON text exactly as given; it is the only state this wrapper uses.
 		/// </summary>

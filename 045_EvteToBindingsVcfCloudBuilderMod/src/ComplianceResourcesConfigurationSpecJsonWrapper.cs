@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Json wrapper for ComplianceResourcesConfigurationSpec.
 	/// </summary>
-	public class ComplianceResourcesConfigurationSpecJsonWrapper : ComplianceResourcesConfigurationSpec, IJsonWrapper {
+	public class ComplianceResourcesConfigurationSpecJsonWrapper : ComplianceResourcesConfigurationSpec, IJsonWrapper, IEquatable<ComplianceResourcesConfigurationSpec> {
 		/// <summary>
 		/// Holds the JSON text exactly as given; it is the only state this wrapper uses.
 		/// </summary>

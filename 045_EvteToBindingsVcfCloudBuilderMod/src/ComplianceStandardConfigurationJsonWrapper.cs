@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This type holds a raw JSON string. None of the base values are populated, and ToJson returns
     /// the string as given.
     /// </summary>
-    public class ComplianceStandardConfigurationJsonWrapper: ComplianceStandardConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ComplianceStandardConfigurationJsonWrapper: ComplianceStandardConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<ComplianceStandardConfiguration>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This type holds a raw JSON string in place of parsed values. The base properties are never
     /// populated, and ToJson returns the string exactly as given.
     /// </summary>
-    public class ComplianceStandardJsonWrapper: ComplianceStandard, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ComplianceStandardJsonWrapper: ComplianceStandard, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<ComplianceStandard>
     {
         private readonly string _jsonString;
 

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ComplianceTask as string
     /// </summary>
-    public class ComplianceTaskJsonWrapper : ComplianceTask, IJsonWrapper
+    public class ComplianceTaskJsonWrapper : ComplianceTask, IJsonWrapper, IEquatable<ComplianceTask>
     {
         private readonly string _jsonString;
 

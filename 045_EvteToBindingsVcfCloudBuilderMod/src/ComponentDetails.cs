@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ComponentDetails as string
     /// </summary>
-    public class ComponentDetailsJsonWrapper : ComponentDetails, IJsonWrapper
+    public class ComponentDetailsJsonWrapper : ComponentDetails, IJsonWrapper, IEquatable<ComponentDetails>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper to use JSON string in place of DTO.
     /// </summary>
-    public class ComponentInfoJsonWrapper : ComponentInfo, IJsonWrapper
+    public class ComponentInfoJsonWrapper : ComponentInfo, IJsonWrapper, IEquatable<ComponentInfo>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; it is never parsed, so malformed or null text

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper to use JSON string in place of DTO.
     /// </summary>
-    public class ComputeSpecJsonWrapper : ComputeSpec, IJsonWrapper
+    public class ComputeSpecJsonWrapper : ComputeSpec, IJsonWrapper, IEquatable<ComputeSpec>
     {
         private readonly string _jsonString;
 

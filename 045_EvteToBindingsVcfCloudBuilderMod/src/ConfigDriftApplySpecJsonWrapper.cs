@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper to use JSON string in place of DTO.
     /// </summary>
-    public class ConfigDriftApplySpecJsonWrapper : ConfigDriftApplySpec, IJsonWrapper
+    public class ConfigDriftApplySpecJsonWrapper : ConfigDriftApplySpec, IJsonWrapper, IEquatable<ConfigDriftApplySpec>
     {
         private readonly string _jsonString;
 

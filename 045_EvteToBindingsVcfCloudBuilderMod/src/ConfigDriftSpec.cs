@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON wrapper for ConfigDriftSpec.  This is used internally lib bindings, and not intended for external use.
     /// </summary>
-    public class ConfigDriftSpecJsonWrapper : ConfigDriftSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ConfigDriftSpecJsonWrapper : ConfigDriftSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ConfigDriftSpec>
     {
          /// <summary>
          /// Held as given and never parsed; all JSON output and comparison for the wrapper come

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON wrapper for Cpu.  This is used internally lib bindings, and not intended for external use.
     /// </summary>
-    public class CpuJsonWrapper : Cpu, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CpuJsonWrapper : Cpu, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Cpu>
     {
          /// <summary>
          /// The wrapped payload; it is never parsed, so the properties below have no values.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Holds raw JSON text in place of typed values. ToJson, Equals and GetHashCode work on that
     /// text, and the hiding properties below throw NotSupportedException on any access.
     /// </summary>
-    public class CpuInfoJsonWrapper : CpuInfo, IJsonWrapper {
+    public class CpuInfoJsonWrapper : CpuInfo, IJsonWrapper, IEquatable<CpuInfo> {
 
         /// <summary>
         /// Json string that wrapper holds

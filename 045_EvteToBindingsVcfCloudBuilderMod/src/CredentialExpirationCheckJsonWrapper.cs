@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a CredentialExpirationCheck whose body is a JSON string held as is;
     /// serialization returns that string unchanged rather than building it from properties.
     /// </summary>
-    public class CredentialExpirationCheckJsonWrapper : CredentialExpirationCheck, IJsonWrapper
+    public class CredentialExpirationCheckJsonWrapper : CredentialExpirationCheck, IJsonWrapper, IEquatable<CredentialExpirationCheck>
     {
         private readonly string _jsonString;
 		

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// credential            
     /// </summary>
-    public class CredentialJsonWrapper : Credential, IJsonWrapper
+    public class CredentialJsonWrapper : Credential, IJsonWrapper, IEquatable<Credential>
     {
         /// <summary>
         /// Pre-serialized Json string.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a CredentialsExpiration whose body is a raw JSON string returned unchanged by
     /// ToJson and GetJson.
     /// </summary>
-    public class CredentialsExpirationJsonWrapper : CredentialsExpiration, IJsonWrapper
+    public class CredentialsExpirationJsonWrapper : CredentialsExpiration, IJsonWrapper, IEquatable<CredentialsExpiration>
     {
         private readonly string _jsonString;
 		

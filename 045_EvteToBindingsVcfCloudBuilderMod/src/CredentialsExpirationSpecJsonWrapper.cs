@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Carries a CredentialsExpirationSpec as a prepared JSON string sent as is.
     /// </summary>
-    public class CredentialsExpirationSpecJsonWrapper : CredentialsExpirationSpec, IJsonWrapper
+    public class CredentialsExpirationSpecJsonWrapper : CredentialsExpirationSpec, IJsonWrapper, IEquatable<CredentialsExpirationSpec>
     {
         private readonly string _jsonString;
 		

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON wrapper for CredentialsTask.
     /// </summary>
-    public class CredentialsTaskJsonWrapper : CredentialsTask, IJsonWrapper
+    public class CredentialsTaskJsonWrapper : CredentialsTask, IJsonWrapper, IEquatable<CredentialsTask>
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper keeps; every typed property inherited

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON wrapper for CredentialsUpdateSpec.
     /// </summary>
-    public class CredentialsUpdateSpecJsonWrapper : CredentialsUpdateSpec, IJsonWrapper
+    public class CredentialsUpdateSpecJsonWrapper : CredentialsUpdateSpec, IJsonWrapper, IEquatable<CredentialsUpdateSpec>
     {
         /// <summary>
         /// Holds the raw JSON text in place of the typed CredentialsUpdateSpec fields, which are

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries prebuilt JSON text in place of typed fields. Every hidden property throws if called
     /// through this type.
     /// </summary>
-    public class CsrGenerationSpecJsonWrapper : CsrGenerationSpec, IJsonWrapper {
+    public class CsrGenerationSpecJsonWrapper : CsrGenerationSpec, IJsonWrapper, IEquatable<CsrGenerationSpec> {
           /// <summary>
           /// The base virtual property is hidden, not overridden. Access through a
           /// CsrGenerationSpec reference still reaches the base backing field.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON wrapper for Csr.
     /// </summary>
-    public class CsrJsonWrapper : Csr, IJsonWrapper
+    public class CsrJsonWrapper : Csr, IJsonWrapper, IEquatable<Csr>
     {
         /// <summary>
         /// Raw JSON text that stands in for every Csr field; the typed members below all throw.

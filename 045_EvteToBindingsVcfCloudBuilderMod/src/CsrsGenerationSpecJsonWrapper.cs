@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// JSON text wrapper for CsrsGenerationSpec. The hidden properties throw if called through this
     /// type.
     /// </summary>
-    public class CsrsGenerationSpecJsonWrapper : CsrsGenerationSpec, IJsonWrapper {
+    public class CsrsGenerationSpecJsonWrapper : CsrsGenerationSpec, IJsonWrapper, IEquatable<CsrsGenerationSpec> {
           /// <summary>
           /// Hidden with new, so the base properties are still reachable through a base-typed
           /// reference.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// DatastoreMountSpecJsonWrapper class. This is used to receive Json string in API invocation.
     /// </summary>
-    public class DatastoreMountSpecJsonWrapper : DatastoreMountSpec, IJsonWrapper
+    public class DatastoreMountSpecJsonWrapper : DatastoreMountSpec, IJsonWrapper, IEquatable<DatastoreMountSpec>
     {
         /// <summary>
         /// The raw text is kept exactly as given and is never parsed.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// DatastoreQueryResponseJsonWrapper class. This is used to receive Json string in API invocation.
     /// </summary>
-    public class DatastoreQueryResponseJsonWrapper : DatastoreQueryResponse, IJsonWrapper
+    public class DatastoreQueryResponseJsonWrapper : DatastoreQueryResponse, IJsonWrapper, IEquatable<DatastoreQueryResponse>
     {
         /// <summary>
         /// The response text is stored as received and is never parsed into the inherited members.

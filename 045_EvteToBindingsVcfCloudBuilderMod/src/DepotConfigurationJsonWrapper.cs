@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper that wraps the Json string into the type that's expected by SDK operations that performs serialization
     /// </summary>
-    public class DepotConfigurationJsonWrapper : DepotConfiguration, IJsonWrapper
+    public class DepotConfigurationJsonWrapper : DepotConfiguration, IJsonWrapper, IEquatable<DepotConfiguration>
     {
         /// <summary>
         /// Stored as given and never checked.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a raw JSON string so it travels as a Details without being parsed; ToJson and GetJson
     /// return the text unchanged.
     /// </summary>
-    public class DetailsJsonWrapper : Details, IJsonWrapper
+    public class DetailsJsonWrapper : Details, IJsonWrapper, IEquatable<Details>
     {
         private readonly string _jsonString;
 

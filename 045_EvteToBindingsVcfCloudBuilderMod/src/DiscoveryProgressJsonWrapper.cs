@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps raw DiscoveryProgress JSON so it passes through unchanged; ToJson returns the stored
     /// text.
     /// </summary>
-    public class DiscoveryProgressJsonWrapper : DiscoveryProgress, IJsonWrapper
+    public class DiscoveryProgressJsonWrapper : DiscoveryProgress, IJsonWrapper, IEquatable<DiscoveryProgress>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw Disk JSON unchanged, so a payload can be forwarded as a Disk without being
     /// parsed.
     /// </summary>
-    public class DiskJsonWrapper : Disk, IJsonWrapper
+    public class DiskJsonWrapper : Disk, IJsonWrapper, IEquatable<Disk>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// To hold the unknown JSON data using defined class model
     /// </summary>
-    public class DnsConfigurationJsonWrapper : DnsConfiguration, IJsonWrapper {
+    public class DnsConfigurationJsonWrapper : DnsConfiguration, IJsonWrapper, IEquatable<DnsConfiguration> {
 
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// To hold the unknown JSON data using defined class model
     /// </summary>
-    public class DnsServerJsonWrapper : DnsServer, IJsonWrapper {
+    public class DnsServerJsonWrapper : DnsServer, IJsonWrapper, IEquatable<DnsServer> {
 
         
         /// <summary>

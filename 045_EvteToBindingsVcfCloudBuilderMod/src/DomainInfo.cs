@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Json wrapper class for operations with json in their content types. 
     /// This class should only be used when producer method expects json input. This class shouldn't be used if method expects object of this class.
     /// </summary>
-    public class DomainInfoJsonWrapper : DomainInfo, IJsonWrapper 
+    public class DomainInfoJsonWrapper : DomainInfo, IJsonWrapper, IEquatable<DomainInfo> 
     {
 
         private readonly string _jsonString;

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// code that walks the properties, such as a reflection-based serializer, will fail on this
     /// type.
     /// </summary>
-    public class DomainJsonWrapper: EvtetoVcfCloudbuilderModelDomain, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class DomainJsonWrapper: EvtetoVcfCloudbuilderModelDomain, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvtetoVcfCloudbuilderModelDomain> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a raw JSON string in place of a typed DomainReference. ToJson, equality and hashing
     /// all work on the stored text.
     /// </summary>
-    public class DomainReferenceJsonWrapper : DomainReference, IJsonWrapper
+    public class DomainReferenceJsonWrapper : DomainReference, IJsonWrapper, IEquatable<DomainReference>
     {
         private readonly string _jsonString;
 

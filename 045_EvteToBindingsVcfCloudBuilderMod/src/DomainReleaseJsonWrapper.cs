@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw JSON in place of a typed DomainRelease, for example to send a body exactly as
     /// written. Only ToJson, GetJson, equality and hashing are meaningful.
     /// </summary>
-    public class DomainReleaseJsonWrapper : DomainRelease, IJsonWrapper
+    public class DomainReleaseJsonWrapper : DomainRelease, IJsonWrapper, IEquatable<DomainRelease>
     {
         private readonly string _jsonString;
 

@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// DomainReleaseView wrapper for json
     /// </summary>
-    public class DomainReleaseViewJsonWrapper : DomainReleaseView, IJsonWrapper
+    public class DomainReleaseViewJsonWrapper : DomainReleaseView, IJsonWrapper, IEquatable<DomainReleaseView>
     {
         private readonly string _jsonString;
         public DomainReleaseViewJsonWrapper(string jsonString)

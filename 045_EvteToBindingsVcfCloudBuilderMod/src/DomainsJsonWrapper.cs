@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a Domains whose JSON is held as raw text. Only the JSON, equality and hashing
     /// members are meaningful here.
     /// </summary>
-    public class DomainsJsonWrapper : Domains, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class DomainsJsonWrapper : Domains, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Domains> {
         private readonly string _jsonString;
 
         public DomainsJsonWrapper(string jsonString) {

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries raw error JSON in place of typed fields. The typed members hide the base ones and
     /// always throw.
     /// </summary>
-    public class DownloadBundleErrorJsonWrapper : DownloadBundleError, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class DownloadBundleErrorJsonWrapper : DownloadBundleError, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<DownloadBundleError> {
         private readonly string _jsonString;
 
         public DownloadBundleErrorJsonWrapper(string jsonString) {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of the typed fields, so the string is sent as-is instead
     /// of being rebuilt from properties.
     /// </summary>
-    public class DownloadProgressIndicatorJsonWrapper : DownloadProgressIndicator, IJsonWrapper
+    public class DownloadProgressIndicatorJsonWrapper : DownloadProgressIndicator, IJsonWrapper, IEquatable<DownloadProgressIndicator>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps prebuilt DvsSpec JSON so it serializes unchanged; none of the inherited typed values
     /// are filled.
     /// </summary>
-    public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
+    public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper, IEquatable<DvsSpec>
     {
         private readonly string _jsonString;
 
@@ -191,9 +191,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// This hides the base Equals(DvsSpec) rather than overriding it, so
-        /// IEquatable&lt;DvsSpec&gt; calls resolve to the base field comparison unless made on a
-        /// wrapper reference.
+        /// This hides the base Equals(DvsSpec) rather than overriding it.
         /// </summary>
         public bool Equals(DvsSpec input)
         {

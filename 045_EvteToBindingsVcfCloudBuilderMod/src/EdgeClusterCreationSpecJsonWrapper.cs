@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// given, and serializing it returns that text unchanged instead of building it from
     /// properties.
     /// </summary>
-    public class EdgeClusterCreationSpecJsonWrapper : EdgeClusterCreationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EdgeClusterCreationSpecJsonWrapper : EdgeClusterCreationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EdgeClusterCreationSpec>
     {
 /// <summary>
 /// The JSON text exactly as supplied. It is never parsed or checked here, and a null value is

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an EdgeClusterExpansionSpec whose JSON already exists, and sends that JSON
     /// exactly as given.
     /// </summary>
-    public class EdgeClusterExpansionSpecJsonWrapper : EdgeClusterExpansionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EdgeClusterExpansionSpecJsonWrapper : EdgeClusterExpansionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EdgeClusterExpansionSpec>
     {
 private readonly string _jsonString;
 /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an EdgeClusterUpdateSpec whose body is already raw JSON, so callers can pass
     /// prebuilt JSON where the typed spec is expected.
     /// </summary>
-    public class EdgeClusterUpdateSpecJsonWrapper : EdgeClusterUpdateSpec, IJsonWrapper
+    public class EdgeClusterUpdateSpecJsonWrapper : EdgeClusterUpdateSpec, IJsonWrapper, IEquatable<EdgeClusterUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a prebuilt JSON body in place of a typed EdgeNodeReference; ToJson returns it
     /// verbatim.
     /// </summary>
-    public class EdgeNodeReferenceJsonWrapper : EdgeNodeReference, IJsonWrapper
+    public class EdgeNodeReferenceJsonWrapper : EdgeNodeReference, IJsonWrapper, IEquatable<EdgeNodeReference>
     {
         private readonly string _jsonString;
 

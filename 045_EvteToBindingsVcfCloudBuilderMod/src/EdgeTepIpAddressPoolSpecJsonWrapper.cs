@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps raw JSON for an EdgeTepIpAddressPoolSpec. The typed members are unusable here, and
     /// only the stored string is serialized.
     /// </summary>
-    public class EdgeTepIpAddressPoolSpecJsonWrapper : EdgeTepIpAddressPoolSpec, IJsonWrapper
+    public class EdgeTepIpAddressPoolSpecJsonWrapper : EdgeTepIpAddressPoolSpec, IJsonWrapper, IEquatable<EdgeTepIpAddressPoolSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class serves the sole purpose of capturing Json string of Model.Encryption. There is no need to use this class explicitly. JsonDeserializer relies on it.   
     /// </summary>
-    public class EncryptionJsonWrapper : Encryption, IJsonWrapper {
+    public class EncryptionJsonWrapper : Encryption, IJsonWrapper, IEquatable<Encryption> {
 
         /// <summary>
         /// Capture the JSON string data. 

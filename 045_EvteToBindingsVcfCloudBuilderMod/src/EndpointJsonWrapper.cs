@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class serves the sole purpose of capturing Json string of Model.Endpoint. There is no need to use this class explicitly. JsonDeserializer relies on it.   
     /// </summary>
-    public class EndpointJsonWrapper : Endpoint, IJsonWrapper {
+    public class EndpointJsonWrapper : Endpoint, IJsonWrapper, IEquatable<Endpoint> {
 
         /// <summary>
         /// Capture the JSON string data. 

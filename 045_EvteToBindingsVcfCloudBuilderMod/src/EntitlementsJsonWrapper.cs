@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class serves the sole purpose of capturing Json string of Model.Entitlements. There is no need to use this class explicitly. JsonDeserializer relies on it.   
     /// </summary>
-    public class EntitlementsJsonWrapper : Entitlements, IJsonWrapper {
+    public class EntitlementsJsonWrapper : Entitlements, IJsonWrapper, IEquatable<Entitlements> {
 
         /// <summary>
         /// Capture the JSON string data. 

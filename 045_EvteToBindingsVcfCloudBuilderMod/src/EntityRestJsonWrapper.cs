@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Json wrapper for <see cref='EvteTo.Bindings.Vcf.CloudBuilder.Model.EntityRest'/>
     /// </summary>
-    public class EntityRestJsonWrapper : EntityRest, IJsonWrapper
+    public class EntityRestJsonWrapper : EntityRest, IJsonWrapper, IEquatable<EntityRest>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given, and nothing parses it here.

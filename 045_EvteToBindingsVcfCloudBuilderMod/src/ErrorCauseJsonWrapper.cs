@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps raw JSON text for an ErrorCause. Type and Message are hidden by throwing members, so
     /// the payload is reachable only via ToJson or GetJson.
     /// </summary>
-    public class ErrorCauseJsonWrapper : ErrorCause, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ErrorCauseJsonWrapper : ErrorCause, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<ErrorCause>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// being parsed. The hidden properties below throw, so callers must read the payload through
     /// ToJson or GetJson only.
     /// </summary>
-    public class ErrorJsonWrapper : Error, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ErrorJsonWrapper : Error, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Error>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an ErrorResponse whose body is already JSON text, so the text is sent or
     /// compared as is rather than rebuilt from properties.
     /// </summary>
-    public class ErrorResponseJsonWrapper : ErrorResponse, IJsonWrapper
+    public class ErrorResponseJsonWrapper : ErrorResponse, IJsonWrapper, System.IEquatable<ErrorResponse>
     {
         private readonly string _jsonString;
         

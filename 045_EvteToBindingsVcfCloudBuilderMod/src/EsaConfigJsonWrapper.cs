@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw EsaConfig JSON. The hidden properties throw when reached through this type, but
     /// through an EsaConfig reference the base values, false and null, are still readable.
     /// </summary>
-    public class EsaConfigJsonWrapper : EsaConfig, IJsonWrapper
+    public class EsaConfigJsonWrapper : EsaConfig, IJsonWrapper, System.IEquatable<EsaConfig>
     {
         private readonly string _jsonString;
         

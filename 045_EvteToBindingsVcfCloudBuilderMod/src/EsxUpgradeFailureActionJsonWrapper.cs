@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a prebuilt EsxUpgradeFailureAction JSON body. The hiding properties throw only through
     /// this static type; a base reference sees the default values of 0, 0 and null.
     /// </summary>
-    public class EsxUpgradeFailureActionJsonWrapper : EsxUpgradeFailureAction, IJsonWrapper
+    public class EsxUpgradeFailureActionJsonWrapper : EsxUpgradeFailureAction, IJsonWrapper, System.IEquatable<EsxUpgradeFailureAction>
     {
         private readonly string _jsonString;
         

@@ -486,7 +486,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of typed values. ToJson hands the string back verbatim,
     /// so a caller can send a body the typed properties cannot express.
     /// </summary>
-    public class EsxUpgradeOptionsSpecJsonWrapper : EsxUpgradeOptionsSpec, IJsonWrapper
+    public class EsxUpgradeOptionsSpecJsonWrapper : EsxUpgradeOptionsSpec, IJsonWrapper, IEquatable<EsxUpgradeOptionsSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// to wrap the Json string which shall be transported over the wire.
     /// This class is not having any properties of its own, and shall not be used by the consumer code.
     /// </summary>
-    public class ExpirationDetailsJsonWrapper: ExpirationDetails,IJsonWrapper {
+    public class ExpirationDetailsJsonWrapper: ExpirationDetails,IJsonWrapper, IEquatable<ExpirationDetails> {
 
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

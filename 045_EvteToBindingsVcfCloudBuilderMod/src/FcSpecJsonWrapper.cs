@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// to wrap the Json string which shall be transported over the wire.
     /// This class is not having any properties of its own, and shall not be used by the consumer code.
     /// </summary>
-    public class FcSpecJsonWrapper: FcSpec,IJsonWrapper {
+    public class FcSpecJsonWrapper: FcSpec,IJsonWrapper, IEquatable<FcSpec> {
 
         /// <summary>
         /// Holds the JSON text exactly as given, and a null string is stored as given; every read

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// This wrapper holds Json string as is 
     /// rather than deserializing them into a new model structure.
     /// </remarks>
-    public class FederatedIdentityProviderSpecJsonWrapper : FederatedIdentityProviderSpec, IJsonWrapper {
+    public class FederatedIdentityProviderSpecJsonWrapper : FederatedIdentityProviderSpec, IJsonWrapper, IEquatable<FederatedIdentityProviderSpec> {
         /// <summary>
         /// Returned unchanged by ToJson and GetJson, so the raw text is never parsed or validated.
         /// </summary>

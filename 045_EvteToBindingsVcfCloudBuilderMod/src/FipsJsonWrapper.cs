@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// This wrapper holds Json string as is 
     /// rather than deserializing them into a new model structure.
     /// </remarks>
-    public class FipsJsonWrapper : Fips, IJsonWrapper {
+    public class FipsJsonWrapper : Fips, IJsonWrapper, IEquatable<Fips> {
         /// <summary>
         /// Kept exactly as given; this is the only state the wrapper uses.
         /// </summary>

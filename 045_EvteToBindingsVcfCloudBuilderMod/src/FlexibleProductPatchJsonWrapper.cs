@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a FlexibleProductPatch when only its raw JSON is at hand, so the text is sent
     /// as given rather than built from properties.
     /// </summary>
-    public class FlexibleProductPatchJsonWrapper : FlexibleProductPatch, IJsonWrapper
+    public class FlexibleProductPatchJsonWrapper : FlexibleProductPatch, IJsonWrapper, IEquatable<FlexibleProductPatch>
     {
         private readonly string _jsonString;
         public FlexibleProductPatchJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Carries raw FlexibleProductPatches JSON. ToJson returns the string exactly as given.
     /// </summary>
-    public class FlexibleProductPatchesJsonWrapper : FlexibleProductPatches, IJsonWrapper
+    public class FlexibleProductPatchesJsonWrapper : FlexibleProductPatches, IJsonWrapper, IEquatable<FlexibleProductPatches>
     {
         private readonly string _jsonString;
         public FlexibleProductPatchesJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Stands for a FrequencyMetric by its raw JSON string.
     /// </summary>
-    public class FrequencyMetricJsonWrapper : FrequencyMetric, IJsonWrapper
+    public class FrequencyMetricJsonWrapper : FrequencyMetric, IJsonWrapper, IEquatable<FrequencyMetric>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Functionality object is a wrapper around its JSON representation.<p>One can get a string object of its JSON representation using the GetJson function.<p>It is recommended to use this object if you wish to use your own JSON serializer/deserializer.
     /// </summary>
-    public class FunctionalityJsonWrapper : Functionality, IJsonWrapper
+    public class FunctionalityJsonWrapper : Functionality, IJsonWrapper, IEquatable<Functionality>
     {
         /// <summary>
         /// Held exactly as given. It is never parsed, so invalid JSON is only noticed by whoever

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// HardwareSupportInfo object is a wrapper around its JSON representation.<p>One can get a string object of its JSON representation using the GetJson function.<p>It is recommended to use this object if you wish to use your own JSON serializer/deserializer.
     /// </summary>
-    public class HardwareSupportInfoJsonWrapper : HardwareSupportInfo, IJsonWrapper
+    public class HardwareSupportInfoJsonWrapper : HardwareSupportInfo, IJsonWrapper, IEquatable<HardwareSupportInfo>
     {
         /// <summary>
         /// Stored as given and never parsed or checked.

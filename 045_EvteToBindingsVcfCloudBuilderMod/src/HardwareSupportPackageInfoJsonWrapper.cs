@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries a JSON text as-is and stands in for HardwareSupportPackageInfo. The wrapped string
     /// is its only state.
     /// </summary>
-    public class HardwareSupportPackageInfoJsonWrapper : HardwareSupportPackageInfo, IJsonWrapper {
+    public class HardwareSupportPackageInfoJsonWrapper : HardwareSupportPackageInfo, IJsonWrapper, IEquatable<HardwareSupportPackageInfo> {
         private readonly string _jsonString;
 
 

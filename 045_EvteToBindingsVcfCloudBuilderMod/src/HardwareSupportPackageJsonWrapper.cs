@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries a JSON text as-is and stands in for HardwareSupportPackage wherever the raw payload
     /// should pass through untouched. The wrapped string is the only state.
     /// </summary>
-    public class HardwareSupportPackageJsonWrapper : HardwareSupportPackage, IJsonWrapper {
+    public class HardwareSupportPackageJsonWrapper : HardwareSupportPackage, IJsonWrapper, IEquatable<HardwareSupportPackage> {
         private readonly string _jsonString;
 
 

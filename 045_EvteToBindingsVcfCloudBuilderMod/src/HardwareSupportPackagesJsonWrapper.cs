@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries a JSON text as-is and stands in for HardwareSupportPackages. The wrapped string is
     /// its only state.
     /// </summary>
-    public class HardwareSupportPackagesJsonWrapper : HardwareSupportPackages, IJsonWrapper {
+    public class HardwareSupportPackagesJsonWrapper : HardwareSupportPackages, IJsonWrapper, IEquatable<HardwareSupportPackages> {
         private readonly string _jsonString;
 
 

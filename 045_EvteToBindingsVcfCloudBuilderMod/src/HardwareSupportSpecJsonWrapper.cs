@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wraps the json string for HardwareSupportSpec
     /// </summary>
-    public class HardwareSupportSpecJsonWrapper : HardwareSupportSpec, IJsonWrapper
+    public class HardwareSupportSpecJsonWrapper : HardwareSupportSpec, IJsonWrapper, IEquatable<HardwareSupportSpec>
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for an HciMeshData whose payload is kept as raw JSON text; only ToJson, GetJson,
     /// Equals, GetHashCode and Validate carry meaning.
     /// </summary>
-    public class HciMeshDataJsonWrapper : HciMeshData, IJsonWrapper {
+    public class HciMeshDataJsonWrapper : HciMeshData, IJsonWrapper, IEquatable<HciMeshData> {
 
         /// <summary>
         /// Held exactly as passed in; nothing here parses or checks it, so malformed or null text

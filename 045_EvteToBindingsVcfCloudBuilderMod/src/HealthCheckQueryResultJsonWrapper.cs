@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Wraps a query result kept as raw JSON text; property access through this type throws, and
     /// ToJson returns the text unchanged.
     /// </summary>
-    public class HealthCheckQueryResultJsonWrapper : HealthCheckQueryResult, IJsonWrapper {
+    public class HealthCheckQueryResultJsonWrapper : HealthCheckQueryResult, IJsonWrapper, IEquatable<HealthCheckQueryResult> {
 
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper class. This is needed as the POJO could not be used directly here.Part of the HealthCheckResult definitions.
     /// </summary>
-    public  class HealthCheckResultJsonWrapper : HealthCheckResult, IJsonWrapper  
+    public  class HealthCheckResultJsonWrapper : HealthCheckResult, IJsonWrapper, IEquatable<HealthCheckResult>  
     {
         /// <summary>
         /// Holds the JSON text exactly as given.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper class. This is needed as the POJO could not be used directly here.Part of the Health Check Specification.
     /// </summary>
-    public  class HealthCheckSpecJsonWrapper : HealthCheckSpec, IJsonWrapper  
+    public  class HealthCheckSpecJsonWrapper : HealthCheckSpec, IJsonWrapper, IEquatable<HealthCheckSpec>  
     {
         /// <summary>
         /// Raw JSON text that backs every read.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper class. This is needed as the POJO could not be used directly here.Part of the Health Check Task
     /// </summary>
-    public class HealthCheckTaskJsonWrapper : HealthCheckTask, IJsonWrapper  
+    public class HealthCheckTaskJsonWrapper : HealthCheckTask, IJsonWrapper, IEquatable<HealthCheckTask>  
     {
         /// <summary>
         /// Raw JSON used for output, equality and hashing; it must not be null.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper around raw json string received from server. This wrapper is used to pass in raw json string to drivers intead of actual object
     /// </summary>
-        public class HealthChecksJsonWrapper : HealthChecks,  IJsonWrapper
+        public class HealthChecksJsonWrapper : HealthChecks,  IJsonWrapper, IEquatable<HealthChecks>
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
   /// <summary>
   /// HealthSummaryScopeJsonWrapper is wrapper around Model.HealthSummaryScope class
   /// </summary>
-  public class HealthSummaryScopeJsonWrapper : HealthSummaryScope, IJsonWrapper
+  public class HealthSummaryScopeJsonWrapper : HealthSummaryScope, IJsonWrapper, IEquatable<HealthSummaryScope>
   {
     /// <summary>
     /// Json string to be wrapped

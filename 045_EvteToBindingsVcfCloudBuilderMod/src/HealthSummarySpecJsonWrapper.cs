@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
   /// <summary>
   /// HealthSummarySpecJsonWrapper is wrapper around Model.HealthSummarySpec class
   /// </summary>
-  public class HealthSummarySpecJsonWrapper : HealthSummarySpec, IJsonWrapper
+  public class HealthSummarySpecJsonWrapper : HealthSummarySpec, IJsonWrapper, IEquatable<HealthSummarySpec>
   {
     /// <summary>
     /// Json string to be wrapped

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
   /// <summary>
   /// HighAvailabilityJsonWrapper is wrapper around Model.HighAvailability class
   /// </summary>
-  public class HighAvailabilityJsonWrapper : HighAvailability, IJsonWrapper
+  public class HighAvailabilityJsonWrapper : HighAvailability, IJsonWrapper, IEquatable<HighAvailability>
   {
     /// <summary>
     /// Json string to be wrapped

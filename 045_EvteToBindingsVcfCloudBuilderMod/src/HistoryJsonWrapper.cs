@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// HistoryJsonWrapper class that extends the base History class
     /// </summary>
-    public  partial class HistoryJsonWrapper: History, IJsonWrapper
+    public  partial class HistoryJsonWrapper: History, IJsonWrapper, IEquatable<History>
     {
         /// <summary>
         /// Incoming JSON string that is wrapped by this instance

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// If storageType is VVOL,  vvolStorageProtocolType is required.
     /// </summary>
-    public class HostCommissionSpecJsonWrapper : HostCommissionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class HostCommissionSpecJsonWrapper : HostCommissionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<HostCommissionSpec>
     {
         /// <summary>
         /// Holds the raw JSON text given to the constructor, with no check or parsing. Equality and

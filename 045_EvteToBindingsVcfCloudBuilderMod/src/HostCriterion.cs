@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Type conversion from JSON string to model object HostCriterion
     /// </summary>
-    public class HostCriterionJsonWrapper : HostCriterion, IJsonWrapper
+    public class HostCriterionJsonWrapper : HostCriterion, IJsonWrapper, IEquatable<HostCriterion>
     {
         /// <summary>
         /// The raw JSON is stored exactly as it was given and is never parsed, so malformed or null

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Host specification.
     /// </summary>
-    public class HostDetailJsonWrapper : HostDetail, IJsonWrapper {
+    public class HostDetailJsonWrapper : HostDetail, IJsonWrapper, IEquatable<HostDetail> {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so ToJson, equality and
         /// hashing all work from this string alone.

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// typed as Host without being parsed. Every typed property is hidden and throws; callers must
     /// go through ToJson or GetJson.
     /// </summary>
-    public class HostJsonWrapper : Host, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class HostJsonWrapper : Host, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Host>
     {
         /// <summary>
         /// Set once in the constructor and never changed, so equality and hash code stay stable for

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Network configuration at host level.
     /// </summary>
-    public class HostNetworkConfigurationJsonWrapper : HostNetworkConfiguration, IJsonWrapper {
+    public class HostNetworkConfigurationJsonWrapper : HostNetworkConfiguration, IJsonWrapper, IEquatable<HostNetworkConfiguration> {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, Equals and GetHashCode all work from this
         /// string alone.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Host Network.
     /// </summary>
-    public class HostNetworkJsonWrapper : HostNetwork, IJsonWrapper {
+    public class HostNetworkJsonWrapper : HostNetwork, IJsonWrapper, IEquatable<HostNetwork> {
         /// <summary>
         /// Holds the JSON text exactly as given; every member below works from this string instead
         /// of the inherited fields.

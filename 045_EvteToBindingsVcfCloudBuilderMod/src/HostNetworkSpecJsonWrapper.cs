@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Wrapper that holds a Json string in place of the model class for HostNetworkSpec
     /// </summary>
-    public class HostNetworkSpecJsonWrapper : HostNetworkSpec, IJsonWrapper
+    public class HostNetworkSpecJsonWrapper : HostNetworkSpec, IJsonWrapper, IEquatable<HostNetworkSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Wrapper that holds a Json string in place of the model class for HostPrechecks
     /// </summary>
-    public class HostPrechecksJsonWrapper : HostPrechecks, IJsonWrapper
+    public class HostPrechecksJsonWrapper : HostPrechecks, IJsonWrapper, IEquatable<HostPrechecks>
     {
         private readonly string _jsonString;
 

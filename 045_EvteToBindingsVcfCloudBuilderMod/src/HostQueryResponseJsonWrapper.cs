@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// StructuredJsonWrapper of resultant json string
     /// </summary>
-    public class HostQueryResponseJsonWrapper : HostQueryResponse, IJsonWrapper
+    public class HostQueryResponseJsonWrapper : HostQueryResponse, IJsonWrapper, IEquatable<HostQueryResponse>
     {
         /// <summary>
         /// Raw JSON text, kept exactly as passed in; nothing parses or checks it.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// StructuredJsonWrapper of resultant json string
     /// </summary>
-    public class HostReferenceJsonWrapper : HostReference, IJsonWrapper
+    public class HostReferenceJsonWrapper : HostReference, IJsonWrapper, IEquatable<HostReference>
     {
         /// <summary>
         /// Raw JSON text, kept exactly as passed in and returned as it is by ToJson and GetJson.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a HostSpec when the caller already holds the JSON text, so ToJson returns that
     /// text unchanged instead of serializing typed properties.
     /// </summary>
-    public class HostSpecJsonWrapper : HostSpec, IJsonWrapper {
+    public class HostSpecJsonWrapper : HostSpec, IJsonWrapper, IEquatable<HostSpec> {
 
         /// <summary>
         /// The JSON text as given; it is never parsed, so malformed JSON is only noticed by whoever

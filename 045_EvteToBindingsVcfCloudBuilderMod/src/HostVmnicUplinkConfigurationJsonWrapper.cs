@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a HostVmnicUplinkConfiguration when the caller already holds the JSON text;
     /// ToJson returns that text unchanged.
     /// </summary>
-    public class HostVmnicUplinkConfigurationJsonWrapper : HostVmnicUplinkConfiguration, IJsonWrapper {
+    public class HostVmnicUplinkConfigurationJsonWrapper : HostVmnicUplinkConfiguration, IJsonWrapper, IEquatable<HostVmnicUplinkConfiguration> {
 
         private readonly String _jsonString;
         

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a HostsPrechecksRequest when the caller already holds the JSON text; ToJson
     /// returns that text unchanged.
     /// </summary>
-    public class HostsPrechecksRequestJsonWrapper : HostsPrechecksRequest, IJsonWrapper {
+    public class HostsPrechecksRequestJsonWrapper : HostsPrechecksRequest, IJsonWrapper, IEquatable<HostsPrechecksRequest> {
 
         private readonly String _jsonString;
         

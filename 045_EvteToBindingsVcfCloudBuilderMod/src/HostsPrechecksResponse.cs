@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
   /// as a stand-in replacement for the model when additional properties,
   /// that are unknown by the rest of the model, are returned in that response.
   /// </summary>
-  public class HostsPrechecksResponseJsonWrapper : HostsPrechecksResponse, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+  public class HostsPrechecksResponseJsonWrapper : HostsPrechecksResponse, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<HostsPrechecksResponse> {
     private readonly string _jsonString;
 
     /// <summary>

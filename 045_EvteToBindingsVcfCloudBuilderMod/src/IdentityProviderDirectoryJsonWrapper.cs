@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This is a wrapper class for the json string to support Onedof problem. This acts as a wrapper for all or part of the json string
     ///<see cref="IdentityProviderDirectory" />
     ///</summary>
-    public class IdentityProviderDirectoryJsonWrapper : IdentityProviderDirectory, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdentityProviderDirectoryJsonWrapper : IdentityProviderDirectory, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdentityProviderDirectory>
     {
         /// <summary>
         /// The text is stored exactly as given and is never parsed; null is accepted here.

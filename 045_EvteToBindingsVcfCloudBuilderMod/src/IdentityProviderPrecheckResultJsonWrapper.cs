@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This is a wrapper class for the json string to support Onedof problem. This acts as a wrapper for all or part of the json string
     ///<see cref="IdentityProviderPrecheckResult" />
     ///</summary>
-    public class IdentityProviderPrecheckResultJsonWrapper : IdentityProviderPrecheckResult, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdentityProviderPrecheckResultJsonWrapper : IdentityProviderPrecheckResult, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdentityProviderPrecheckResult>
     {
         private readonly string _jsonString;
         public IdentityProviderPrecheckResultJsonWrapper(string jsonString)

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
     }
 
-    public class IdentitySourceSpecJsonWrapper : IdentitySourceSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdentitySourceSpecJsonWrapper : IdentitySourceSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<IdentitySourceSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
   /// Until its implemented, this wrapper is being returned as a workaround
   /// Once its implemented, this wrapper will not be required anymore and deserializer will return the real model object itself
   /// </summary>
-  public class ImportVdsSpecJsonWrapper : ImportVdsSpec, IJsonWrapper
+  public class ImportVdsSpecJsonWrapper : ImportVdsSpec, IJsonWrapper, IEquatable<ImportVdsSpec>
   {
     private readonly string _jsonString;
     public ImportVdsSpecJsonWrapper(string jsonString) : base()

@@ -257,7 +257,7 @@ public bool ShouldSerializeGateway() {
   /// Carries a raw JSON string in place of a populated model. The hidden properties throw, while
   /// ToJson, GetJson, Equals and GetHashCode work on the string alone.
   /// </summary>
-  public class IpAddressPoolSubnetSpecJsonWrapper : IpAddressPoolSubnetSpec, IJsonWrapper
+  public class IpAddressPoolSubnetSpecJsonWrapper : IpAddressPoolSubnetSpec, IJsonWrapper, IEquatable<IpAddressPoolSubnetSpec>
   {
     private readonly string _jsonString;
 

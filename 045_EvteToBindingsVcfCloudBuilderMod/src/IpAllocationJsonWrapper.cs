@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
-{   public class IpAllocationJsonWrapper : IpAllocation, IJsonWrapper
+{   public class IpAllocationJsonWrapper : IpAllocation, IJsonWrapper, IEquatable<IpAllocation>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
-{   public class IpPoolJsonWrapper : IpPool, IJsonWrapper
+{   public class IpPoolJsonWrapper : IpPool, IJsonWrapper, IEquatable<IpPool>
     {
         /// <summary>
         /// Wrapped JSON text, stored as given and returned unchanged by ToJson and GetJson.

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
-{   public class IpRangeJsonWrapper : IpRange, IJsonWrapper
+{   public class IpRangeJsonWrapper : IpRange, IJsonWrapper, IEquatable<IpRange>
     {
         /// <summary>
         /// Raw JSON text, returned as given.

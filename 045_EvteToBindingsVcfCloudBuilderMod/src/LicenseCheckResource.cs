@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// LicenseCheckResource
     /// </summary>
-    public class LicenseCheckResourceJsonWrapper : LicenseCheckResource, Binding.OpenApi.Model.IJsonWrapper
+    public class LicenseCheckResourceJsonWrapper : LicenseCheckResource, Binding.OpenApi.Model.IJsonWrapper, IEquatable<LicenseCheckResource>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LicenseCheckResource" /> class.

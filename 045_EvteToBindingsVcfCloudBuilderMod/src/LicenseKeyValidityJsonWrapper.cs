@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a LicenseKeyValidity whose JSON text is kept exactly as given. It is
     /// serialized, compared and hashed by that text alone.
     /// </summary>
-    public class LicenseKeyValidityJsonWrapper : LicenseKeyValidity, IJsonWrapper
+    public class LicenseKeyValidityJsonWrapper : LicenseKeyValidity, IJsonWrapper, IEquatable<LicenseKeyValidity>
     {
         /// <summary>
         /// Held unchanged. Nothing parses or checks it.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a LicensingInfo whose JSON text is kept as given. Serialization, equality and
     /// hashing use only that text.
     /// </summary>
-    public class LicensingInfoJsonWrapper : LicensingInfo, IJsonWrapper
+    public class LicensingInfoJsonWrapper : LicensingInfo, IJsonWrapper, IEquatable<LicensingInfo>
     {
         /// <summary>
         /// Stored exactly as passed. Nothing parses or checks it.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 /// Subclasses the model so raw JSON can go wherever a LocalAccountPasswordInfo is expected; the
 /// hidden properties throw, so callers must use ToJson or GetJson rather than reading fields.
 /// </summary>
-public class LocalAccountPasswordInfoJsonWrapper : EvteTo.Bindings.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class LocalAccountPasswordInfoJsonWrapper : EvteTo.Bindings.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo> {
 private readonly string _jsonString;
 /// <summary>
 /// Contructor to create a json object wrapper for class EvteTo.Bindings.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 	/// <summary>
 	/// OS level user account information.
 	/// </summary>
-public class LocalOsUserAccountJsonWrapper : EvteTo.Bindings.Vcf.CloudBuilder.Model.LocalOsUserAccount, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class LocalOsUserAccountJsonWrapper : EvteTo.Bindings.Vcf.CloudBuilder.Model.LocalOsUserAccount, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.CloudBuilder.Model.LocalOsUserAccount> {
 /// <summary>
 /// Carries a raw JSON string in place of a LocalOsUserAccount; the field properties are hidden with
 /// new and throw, so only ToJson and GetJson give access to the data.

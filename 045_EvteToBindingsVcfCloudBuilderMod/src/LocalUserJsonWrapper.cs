@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a ready-made JSON string in place of a LocalUser, so callers can send raw JSON
     /// wherever the model type is expected.
     /// </summary>
-    public class LocalUserJsonWrapper : LocalUser, IJsonWrapper
+    public class LocalUserJsonWrapper : LocalUser, IJsonWrapper, IEquatable<LocalUser>
     {
         private readonly string _jsonString;
 

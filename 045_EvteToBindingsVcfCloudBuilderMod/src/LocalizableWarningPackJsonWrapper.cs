@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw JSON in place of a LocalizableWarningPack, so it can be passed wherever the model
     /// type is accepted.
     /// </summary>
-    public class LocalizableWarningPackJsonWrapper : LocalizableWarningPack, IJsonWrapper
+    public class LocalizableWarningPackJsonWrapper : LocalizableWarningPack, IJsonWrapper, IEquatable<LocalizableWarningPack>
     {
         private readonly string _jsonString;
 

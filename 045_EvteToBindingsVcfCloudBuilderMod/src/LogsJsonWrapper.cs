@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This is a wrapper class which wraps Json string as Model object
     /// CloudBuilder appliance log endpoints for which log collection has to be performed 
     /// </summary>
-    public class LogsJsonWrapper : Logs, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LogsJsonWrapper : Logs, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Logs>
     {
         /// <summary>
         /// The JSON text is held exactly as given. It is not parsed or checked anywhere in this

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON Wrapper for Input
     /// </summary>
-    public class ManifestJsonWrapper : Manifest, IJsonWrapper
+    public class ManifestJsonWrapper : Manifest, IJsonWrapper, IEquatable<Manifest>
     {
         /// <summary>
         /// Initializes a new instance of the<see cref="ManifestJsonWrapper" /> class.

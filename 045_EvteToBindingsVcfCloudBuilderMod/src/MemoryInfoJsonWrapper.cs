@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of typed fields. ToJson, Equals and GetHashCode all work
     /// on that string.
     /// </summary>
-    public class MemoryInfoJsonWrapper : MemoryInfo, IJsonWrapper
+    public class MemoryInfoJsonWrapper : MemoryInfo, IJsonWrapper, IEquatable<MemoryInfo>
     {
         private readonly string _jsonString;
 

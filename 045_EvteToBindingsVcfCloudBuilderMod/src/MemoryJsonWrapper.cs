@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON Wrapper for Input
     /// </summary>
-    public class MemoryJsonWrapper : Memory, IJsonWrapper
+    public class MemoryJsonWrapper : Memory, IJsonWrapper, IEquatable<Memory>
     {
         /// <summary>
         /// Initializes a new instance of the<see cref="MemoryJsonWrapper" /> class.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Describes a pattern to find a message and localize and substitute variables.
     /// </summary>
-    public class MessagePackJsonWrapper : MessagePack, IJsonWrapper
+    public class MessagePackJsonWrapper : MessagePack, IJsonWrapper, IEquatable<MessagePack>
     {
         private readonly string _jsonString;
 

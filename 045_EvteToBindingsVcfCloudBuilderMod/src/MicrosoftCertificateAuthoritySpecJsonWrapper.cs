@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// This class is to wrap the Json string without doing any Deserialization nor Serialization and use it anywhere <see cref="MicrosoftCertificateAuthoritySpec"/> only flows
     /// </summary>
-    public class MicrosoftCertificateAuthoritySpecJsonWrapper : MicrosoftCertificateAuthoritySpec, IJsonWrapper
+    public class MicrosoftCertificateAuthoritySpecJsonWrapper : MicrosoftCertificateAuthoritySpec, IJsonWrapper, IEquatable<MicrosoftCertificateAuthoritySpec>
     {
         /// <summary>
         /// Wraps the Json string

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// This class is to wrap the Json string without doing any Deserialization nor Serialization and use it anywhere <see cref="NasVolumeSpec"/> only flows
     /// </summary>
-    public class NasVolumeSpecJsonWrapper : NasVolumeSpec, IJsonWrapper
+    public class NasVolumeSpecJsonWrapper : NasVolumeSpec, IJsonWrapper, IEquatable<NasVolumeSpec>
     {
         /// <summary>
         /// Wraps the Json string

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// so they throw only when the object is used as this type; as NetworkDetailsSpec, the base
     /// properties apply.
     /// </summary>
-    public class NetworkDetailsSpecJsonWrapper : NetworkDetailsSpec, IJsonWrapper
+    public class NetworkDetailsSpecJsonWrapper : NetworkDetailsSpec, IJsonWrapper, IEquatable<NetworkDetailsSpec>
     {
         private readonly string _jsonString;
         public string IpAddress

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// declared here throws NotSupportedException, so code that reads or sets fields through this
     /// type fails at run time; only ToJson, GetJson, Equals, GetHashCode and Validate work.
     /// </summary>
-    public class NetworkJsonWrapper : Network, IJsonWrapper
+    public class NetworkJsonWrapper : Network, IJsonWrapper, IEquatable<Network>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a NetworkPool whose JSON is already known: the stored string is returned as
     /// its JSON, and the hidden properties throw if used through this type.
     /// </summary>
-    public class NetworkPoolJsonWrapper : NetworkPool, IJsonWrapper
+    public class NetworkPoolJsonWrapper : NetworkPool, IJsonWrapper, IEquatable<NetworkPool>
     {
         private readonly string _jsonString;
 

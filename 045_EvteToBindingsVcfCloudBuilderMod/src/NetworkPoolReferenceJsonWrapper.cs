@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a NetworkPoolReference whose JSON is already known; ToJson returns the stored
     /// string unchanged.
     /// </summary>
-    public class NetworkPoolReferenceJsonWrapper : NetworkPoolReference, IJsonWrapper
+    public class NetworkPoolReferenceJsonWrapper : NetworkPoolReference, IJsonWrapper, IEquatable<NetworkPoolReference>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries ready-made JSON in place of a NetworkPoolUpdateSpec; the stored string is sent as it
     /// is, with no length checks on the name.
     /// </summary>
-    public class NetworkPoolUpdateSpecJsonWrapper : NetworkPoolUpdateSpec, IJsonWrapper
+    public class NetworkPoolUpdateSpecJsonWrapper : NetworkPoolUpdateSpec, IJsonWrapper, IEquatable<NetworkPoolUpdateSpec>
     {
         private readonly string _jsonString;
 

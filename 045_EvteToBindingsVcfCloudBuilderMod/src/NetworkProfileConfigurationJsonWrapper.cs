@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw JSON text; the model's properties are hidden with "new" and throw, while the base
     /// members can still be reached through a base-typed reference.
     /// </summary>
-    public class NetworkProfileConfigurationJsonWrapper: NetworkProfileConfiguration, IJsonWrapper
+    public class NetworkProfileConfigurationJsonWrapper: NetworkProfileConfiguration, IJsonWrapper, IEquatable<NetworkProfileConfiguration>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw JSON text and returns it unchanged from ToJson; the model's properties are hidden
     /// and throw when used.
     /// </summary>
-    public class NetworkProfileJsonWrapper: NetworkProfile, IJsonWrapper
+    public class NetworkProfileJsonWrapper: NetworkProfile, IJsonWrapper, IEquatable<NetworkProfile>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// List of NSX System Networking Configuration Specifications.
     /// </summary>
-    public class NetworkSpecJsonWrapper : NetworkSpec, IJsonWrapper
+    public class NetworkSpecJsonWrapper : NetworkSpec, IJsonWrapper, IEquatable<NetworkSpec>
     {
         /// <summary>
         /// Initializes a new instance of the

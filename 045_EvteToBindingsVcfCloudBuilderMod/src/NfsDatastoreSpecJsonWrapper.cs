@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// NFS Datastore specificaton.
     /// </summary>
-    public class NfsDatastoreSpecJsonWrapper : NfsDatastoreSpec, IJsonWrapper
+    public class NfsDatastoreSpecJsonWrapper : NfsDatastoreSpec, IJsonWrapper, IEquatable<NfsDatastoreSpec>
     {
         /// <summary>
         /// Initializes a new instance of the

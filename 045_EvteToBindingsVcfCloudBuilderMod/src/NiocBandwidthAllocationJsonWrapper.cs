@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Used only as a wrapper over JSON to support custom serialization.
     /// </summary>
-    public class NiocBandwidthAllocationJsonWrapper : NiocBandwidthAllocation, IJsonWrapper {
+    public class NiocBandwidthAllocationJsonWrapper : NiocBandwidthAllocation, IJsonWrapper, IEquatable<NiocBandwidthAllocation> {
 
         /// <summary>
         /// The raw representation of the JSON for this object.

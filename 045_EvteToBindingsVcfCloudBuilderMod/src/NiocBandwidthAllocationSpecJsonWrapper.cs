@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Used only as a wrapper over JSON to support custom serialization.
     /// </summary>
-    public class NiocBandwidthAllocationSpecJsonWrapper : NiocBandwidthAllocationSpec, IJsonWrapper {
+    public class NiocBandwidthAllocationSpecJsonWrapper : NiocBandwidthAllocationSpec, IJsonWrapper, IEquatable<NiocBandwidthAllocationSpec> {
 
         /// <summary>
         /// The raw representation of the JSON for this object.

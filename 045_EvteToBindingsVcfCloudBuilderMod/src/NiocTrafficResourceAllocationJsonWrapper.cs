@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     ///  NIOC traffic limits and shares information.
     /// </summary>
 
-    public class NiocTrafficResourceAllocationJsonWrapper : NiocTrafficResourceAllocation, IJsonWrapper
+    public class NiocTrafficResourceAllocationJsonWrapper : NiocTrafficResourceAllocation, IJsonWrapper, System.IEquatable<NiocTrafficResourceAllocation>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. It is never parsed, and it may be null.

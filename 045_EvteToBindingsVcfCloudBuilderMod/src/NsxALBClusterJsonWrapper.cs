@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Nsx LBaas Cluster
     /// </summary>
 
-    public class NsxALBClusterJsonWrapper : NsxALBCluster, IJsonWrapper
+    public class NsxALBClusterJsonWrapper : NsxALBCluster, IJsonWrapper, System.IEquatable<NsxALBCluster>
     {
         /// <summary>
         /// Holds the raw JSON unchanged and unparsed; it may be null.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
   /// Stands in for the spec by carrying raw JSON text, so the text passes through unchanged instead
   /// of being rebuilt from properties.
   /// </summary>
-  public class NsxAlbControllerClusterSpecJsonWrapper : NsxAlbControllerClusterSpec, IJsonWrapper {
+  public class NsxAlbControllerClusterSpecJsonWrapper : NsxAlbControllerClusterSpec, IJsonWrapper, IEquatable<NsxAlbControllerClusterSpec> {
     private readonly string _jsonString;
 
     public NsxAlbControllerClusterSpecJsonWrapper(string jsonString) {

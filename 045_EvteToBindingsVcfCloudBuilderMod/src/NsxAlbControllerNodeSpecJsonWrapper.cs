@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
   /// <summary>
   /// Carries raw node JSON in place of parsed properties, so the text passes through unchanged.
   /// </summary>
-  public class NsxAlbControllerNodeSpecJsonWrapper : NsxAlbControllerNodeSpec, IJsonWrapper {
+  public class NsxAlbControllerNodeSpecJsonWrapper : NsxAlbControllerNodeSpec, IJsonWrapper, IEquatable<NsxAlbControllerNodeSpec> {
     private readonly string _jsonString;
 
     public NsxAlbControllerNodeSpecJsonWrapper(string jsonString) {

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an NsxManagerSpec whose JSON is already known; the text is passed through as
     /// given, never parsed or checked.
     /// </summary>
-    public class NsxManagerSpecJsonWrapper : NsxManagerSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxManagerSpecJsonWrapper : NsxManagerSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxManagerSpec>
     {
         private readonly string _jsonString;
         public NsxManagerSpecJsonWrapper(string jsonString)

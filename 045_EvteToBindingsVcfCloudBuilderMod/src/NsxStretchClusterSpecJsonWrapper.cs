@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an NsxStretchClusterSpec whose JSON is already known; the text is passed
     /// through as given, never parsed or checked.
     /// </summary>
-    public class NsxStretchClusterSpecJsonWrapper : NsxStretchClusterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxStretchClusterSpecJsonWrapper : NsxStretchClusterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxStretchClusterSpec>
     {
         private readonly string _jsonString;
         public NsxStretchClusterSpecJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// and written out exactly as given. Every data property is hidden and throws, so the only
     /// usable content is the stored string.
     /// </summary>
-    public class NsxTClusterJsonWrapper : NsxTCluster, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxTClusterJsonWrapper : NsxTCluster, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxTCluster>
     { 
 
         /// <summary>

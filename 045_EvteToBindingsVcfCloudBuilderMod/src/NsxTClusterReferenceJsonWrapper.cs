@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw JSON text where an NsxTClusterReference is expected. Its data properties throw,
     /// and the text is returned unchanged by ToJson.
     /// </summary>
-    public class NsxTClusterReferenceJsonWrapper : NsxTClusterReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxTClusterReferenceJsonWrapper : NsxTClusterReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxTClusterReference>
     { 
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wrapper Class for converting Json string to NsxTClusterSpec object
     /// Usage: NsxTClusterSpec nsxTClusterSpec = new NsxTClusterSpecJsonWrapper(jsonString);
     /// </summary>
-    public class NsxTClusterSpecJsonWrapper : NsxTClusterSpec, IJsonWrapper
+    public class NsxTClusterSpecJsonWrapper : NsxTClusterSpec, IJsonWrapper, IEquatable<NsxTClusterSpec>
     {
        /// <summary>
        /// Holds the caller's JSON text exactly as given; nothing parses or checks it, so malformed

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wrapper Class for converting Json string to NsxTCriterion object
     /// Usage: NsxTCriterion nsxTCriterion = new NsxTCriterionJsonWrapper(jsonString);
     /// </summary>
-    public class NsxTCriterionJsonWrapper : NsxTCriterion, IJsonWrapper
+    public class NsxTCriterionJsonWrapper : NsxTCriterion, IJsonWrapper, IEquatable<NsxTCriterion>
     {
        /// <summary>
        /// Raw JSON text kept verbatim and returned by ToJson; never parsed.

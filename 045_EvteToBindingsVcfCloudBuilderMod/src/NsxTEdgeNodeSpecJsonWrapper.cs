@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// as is rather than built from fields. Every shadowed property throws, which keeps callers
     /// from reading or writing values that would never reach the output.
     /// </summary>
-    public class NsxTEdgeNodeSpecJsonWrapper : NsxTEdgeNodeSpec, IJsonWrapper
+    public class NsxTEdgeNodeSpecJsonWrapper : NsxTEdgeNodeSpec, IJsonWrapper, IEquatable<NsxTEdgeNodeSpec>
     {
         /// <summary>
         /// Fixed at construction and never changed, so ToJson, equality and hashing all see the

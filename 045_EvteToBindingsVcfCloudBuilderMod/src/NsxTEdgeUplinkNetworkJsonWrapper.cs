@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a prepared JSON text for one uplink network. Every shadowed property throws, so the
     /// values cannot be read or changed through this type.
     /// </summary>
-    public class NsxTEdgeUplinkNetworkJsonWrapper : NsxTEdgeUplinkNetwork, IJsonWrapper
+    public class NsxTEdgeUplinkNetworkJsonWrapper : NsxTEdgeUplinkNetwork, IJsonWrapper, IEquatable<NsxTEdgeUplinkNetwork>
     {
         private readonly string _jsonString;
 

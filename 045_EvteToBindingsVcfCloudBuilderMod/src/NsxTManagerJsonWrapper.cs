@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Data structure containing Management Components
     /// </summary>
-    public class NsxTManagerJsonWrapper : NsxTManager, IJsonWrapper
+    public class NsxTManagerJsonWrapper : NsxTManager, IJsonWrapper, IEquatable<NsxTManager>
     {
         /// <summary>
         /// Carries the exact JSON text received, which is returned unchanged on output.

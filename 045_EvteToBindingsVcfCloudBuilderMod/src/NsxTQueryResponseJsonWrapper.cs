@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// NsxTClusterQueryResponse
     /// </summary>
-    public class NsxTQueryResponseJsonWrapper : NsxTQueryResponse, IJsonWrapper
+    public class NsxTQueryResponseJsonWrapper : NsxTQueryResponse, IJsonWrapper, IEquatable<NsxTQueryResponse>
     {
         /// <summary>
         /// Raw response text that stands in for the typed members.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// NsxTSpecJsonWrapper - a class that wraps Json string
     /// </summary>
-    public class NsxTSpecJsonWrapper : NsxTSpec, IJsonWrapper
+    public class NsxTSpecJsonWrapper : NsxTSpec, IJsonWrapper, IEquatable<NsxTSpec>
     {
         /// <summary>
         /// Holds the JSON text as given. The typed fields of the base class stay unset, so the base

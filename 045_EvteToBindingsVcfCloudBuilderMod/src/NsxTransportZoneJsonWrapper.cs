@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// NsxTransportZoneJsonWrapper - a class that wraps Json string
     /// </summary>
-    public class NsxTransportZoneJsonWrapper : NsxTransportZone, IJsonWrapper
+    public class NsxTransportZoneJsonWrapper : NsxTransportZone, IJsonWrapper, IEquatable<NsxTransportZone>
     {
         /// <summary>
         /// The JSON text is stored unparsed, so the hidden base fields stay unset.

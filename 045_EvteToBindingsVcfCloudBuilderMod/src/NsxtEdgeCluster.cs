@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a prepared JSON string unchanged; ToJson, Equals and GetHashCode work on that string
     /// instead of on properties.
     /// </summary>
-    public class NsxtEdgeClusterJsonWrapper : NsxtEdgeCluster, IJsonWrapper
+    public class NsxtEdgeClusterJsonWrapper : NsxtEdgeCluster, IJsonWrapper, IEquatable<NsxtEdgeCluster>
     {
         private readonly string _jsonString;
         public NsxtEdgeClusterJsonWrapper(String jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a JSON text as given, without parsing it. Serialization, equality and hashing all
     /// work on that text, and every data property is hidden so that it cannot be read or written.
     /// </summary>
-    public class NsxtHostClusterJsonWrapper : NsxtHostCluster, IJsonWrapper
+    public class NsxtHostClusterJsonWrapper : NsxtHostCluster, IJsonWrapper, IEquatable<NsxtHostCluster>
     {
          private readonly string _jsonString;
 

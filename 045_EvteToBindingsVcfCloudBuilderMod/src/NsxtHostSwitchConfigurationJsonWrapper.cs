@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Configure host switch properties of host in NSX-T. The property should be left empty only when deploying the management domain.
     /// </summary>
-    public class NsxtHostSwitchConfigurationJsonWrapper : NsxtHostSwitchConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxtHostSwitchConfigurationJsonWrapper : NsxtHostSwitchConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxtHostSwitchConfiguration>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed or checked, and null is

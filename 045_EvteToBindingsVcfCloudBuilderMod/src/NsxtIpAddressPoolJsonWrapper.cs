@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Pool of IP addresses to use for host overlay endpoints.
     /// </summary>
-    public class NsxtIpAddressPoolJsonWrapper : NsxtIpAddressPool, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NsxtIpAddressPoolJsonWrapper : NsxtIpAddressPool, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NsxtIpAddressPool>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed or checked, and null is

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// NsxtIpAddressPoolStaticSubnetJsonWrapper
     /// </summary>
     public class NsxtIpAddressPoolStaticSubnetJsonWrapper
-            : NsxtIpAddressPoolStaticSubnet, IJsonWrapper {
+            : NsxtIpAddressPoolStaticSubnet, IJsonWrapper, IEquatable<NsxtIpAddressPoolStaticSubnet> {
 
 
         #region Fields, Constructors, Method Signatures

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// NsxtIpAddressPoolValidationSpecJsonWrapper
     /// </summary>
     public class NsxtIpAddressPoolValidationSpecJsonWrapper
-            : NsxtIpAddressPoolValidationSpec, IJsonWrapper {
+            : NsxtIpAddressPoolValidationSpec, IJsonWrapper, IEquatable<NsxtIpAddressPoolValidationSpec> {
 
 
         #region Fields, Constructors, Method Signatures

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// NsxtManagerClusterJsonWrapper
     /// </summary>
     public class NsxtManagerClusterJsonWrapper
-            : NsxtManagerCluster, IJsonWrapper {
+            : NsxtManagerCluster, IJsonWrapper, IEquatable<NsxtManagerCluster> {
 
 
         #region Fields, Constructors, Method Signatures

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Carries raw JSON for an OIDC spec; the typed properties are there only to throw.
     /// </summary>
-    public class NsxtOidcSpecJsonWrapper : NsxtOidcSpec, IJsonWrapper
+    public class NsxtOidcSpecJsonWrapper : NsxtOidcSpec, IJsonWrapper, IEquatable<NsxtOidcSpec>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw JSON text in place of populated properties, so it can be sent on without being
     /// parsed.
     /// </summary>
-    public class NsxtSwitchConfigurationJsonWrapper : NsxtSwitchConfiguration, IJsonWrapper
+    public class NsxtSwitchConfigurationJsonWrapper : NsxtSwitchConfiguration, IJsonWrapper, System.IEquatable<NsxtSwitchConfiguration>
     {
         private readonly string _jsonString;
 

@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class NsxtTransportZoneJsonWrapper : NsxtTransportZone, IJsonWrapper
+    public class NsxtTransportZoneJsonWrapper : NsxtTransportZone, IJsonWrapper, System.IEquatable<NsxtTransportZone>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// NsxtUpgradeCoordinator is expected while serializing, comparing and hashing by that text
     /// alone.
     /// </summary>
-    public class NsxtUpgradeCoordinatorJsonWrapper : NsxtUpgradeCoordinator, IJsonWrapper {
+    public class NsxtUpgradeCoordinatorJsonWrapper : NsxtUpgradeCoordinator, IJsonWrapper, IEquatable<NsxtUpgradeCoordinator> {
         /// <summary>
         /// Set once in the constructor and never changed; a null here makes ToJson return null.
         /// </summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// rather than overridden, so a caller holding the base type reaches the base storage and never
     /// hits these throws.
     /// </summary>
-    public class NsxtUpgradeOptionsJsonWrapper : NsxtUpgradeOptions, IJsonWrapper {
+    public class NsxtUpgradeOptionsJsonWrapper : NsxtUpgradeOptions, IJsonWrapper, IEquatable<NsxtUpgradeOptions> {
         /// <summary>
         /// Set once in the constructor.
         /// </summary>

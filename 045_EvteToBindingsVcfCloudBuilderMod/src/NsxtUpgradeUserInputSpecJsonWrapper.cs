@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON Object wrapping the actual serialized JSON object
     /// </summary>
-    public class NsxtUpgradeUserInputSpecJsonWrapper : NsxtUpgradeUserInputSpec, IJsonWrapper
+    public class NsxtUpgradeUserInputSpecJsonWrapper : NsxtUpgradeUserInputSpec, IJsonWrapper, IEquatable<NsxtUpgradeUserInputSpec>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed, so nothing checks that it

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON Object wrapping the actual serialized JSON object
     /// </summary>
-    public class NtpConfigurationJsonWrapper : NtpConfiguration, IJsonWrapper
+    public class NtpConfigurationJsonWrapper : NtpConfiguration, IJsonWrapper, IEquatable<NtpConfiguration>
     {
         private readonly string _jsonString;
 

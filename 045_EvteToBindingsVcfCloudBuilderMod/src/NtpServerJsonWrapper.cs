@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON Object wrapping the actual serialized JSON object
     /// </summary>
-    public class NtpServerJsonWrapper : NtpServer, IJsonWrapper
+    public class NtpServerJsonWrapper : NtpServer, IJsonWrapper, IEquatable<NtpServer>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw JSON text in place of typed fields; serializing, comparing and hashing all use
     /// that text, and the typed properties cannot be read.
     /// </summary>
-    public class OidcInfoJsonWrapper : OidcInfo, IJsonWrapper
+    public class OidcInfoJsonWrapper : OidcInfo, IJsonWrapper, IEquatable<OidcInfo>
     {
         private readonly String _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw JSON text in place of typed fields; serializing, comparing and hashing all use
     /// that text.
     /// </summary>
-    public class OidcSpecJsonWrapper : OidcSpec, IJsonWrapper
+    public class OidcSpecJsonWrapper : OidcSpec, IJsonWrapper, IEquatable<OidcSpec>
     {
         private readonly String _jsonString;
         

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Holds a raw JSON string in place of the typed fields, and ToJson returns that string
     /// unchanged.
     /// </summary>
-    public class OpenSSLCertificateAuthoritySpecJsonWrapper : OpenSSLCertificateAuthoritySpec, IJsonWrapper {
+    public class OpenSSLCertificateAuthoritySpecJsonWrapper : OpenSSLCertificateAuthoritySpec, IJsonWrapper, IEquatable<OpenSSLCertificateAuthoritySpec> {
 
         private readonly string _jsonString;
 

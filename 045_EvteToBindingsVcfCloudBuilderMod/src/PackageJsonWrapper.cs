@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Carries raw JSON instead of typed fields, and ToJson hands the string back untouched.
     /// </summary>
-    public class PackageJsonWrapper : Package, IJsonWrapper {
+    public class PackageJsonWrapper : Package, IJsonWrapper, IEquatable<Package> {
 
         private readonly string _jsonString;
 

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 	/// <summary>
 	/// A wrapper for Json string of object Page
 	/// </summary>
-	public class PageJsonWrapper : Page, IJsonWrapper
+	public class PageJsonWrapper : Page, IJsonWrapper, IEquatable<Page>
 	{
 		#region Variables
 		private readonly string _jsonString;

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Json string to Page&lt;ClusterNetworkConfiguration&gt; wrapper.
     /// Fields enlisted here are not to be used. This object simply wraps Json string
     /// </summary>
-    public class PageClusterNetworkConfigurationJsonWrapper : PageClusterNetworkConfiguration, IJsonWrapper
+    public class PageClusterNetworkConfigurationJsonWrapper : PageClusterNetworkConfiguration, IJsonWrapper, IEquatable<PageClusterNetworkConfiguration>
     {
         /// <summary>
         /// Json string

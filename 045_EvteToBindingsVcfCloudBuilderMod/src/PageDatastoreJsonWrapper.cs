@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Json string to Page&lt;Datastore&gt; wrapper.
     /// Fields enlisted here are not to be used. This object simply wraps Json string
     /// </summary>
-    public class PageDatastoreJsonWrapper : PageDatastore, IJsonWrapper
+    public class PageDatastoreJsonWrapper : PageDatastore, IJsonWrapper, IEquatable<PageDatastore>
     {
         /// <summary>
         /// Json string

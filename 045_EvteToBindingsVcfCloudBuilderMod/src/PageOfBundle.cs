@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Class to wrap json string and act as a PageOfBundle.
     /// </summary>
-    public class PageOfBundleJsonWrapper : PageOfBundle, IJsonWrapper
+    public class PageOfBundleJsonWrapper : PageOfBundle, IJsonWrapper, System.IEquatable<PageOfBundle>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Class to wrap json string and act as a PageOfCertificate.
     /// </summary>
-    public class PageOfCertificateJsonWrapper : PageOfCertificate, IJsonWrapper
+    public class PageOfCertificateJsonWrapper : PageOfCertificate, IJsonWrapper, System.IEquatable<PageOfCertificate>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a raw JSON page unchanged instead of deserializing it, so it serializes back byte for
     /// byte and compares by text rather than by field.
     /// </summary>
-    public class PageOfCertificateAuthorityJsonWrapper : PageOfCertificateAuthority, IJsonWrapper
+    public class PageOfCertificateAuthorityJsonWrapper : PageOfCertificateAuthority, IJsonWrapper, IEquatable<PageOfCertificateAuthority>
     {
         private readonly string _jsonString;
 

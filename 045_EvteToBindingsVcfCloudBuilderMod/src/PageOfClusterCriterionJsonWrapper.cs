@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a raw JSON criterion page unchanged instead of deserializing it, so it serializes back
     /// as given and compares by text.
     /// </summary>
-    public class PageOfClusterCriterionJsonWrapper : PageOfClusterCriterion, IJsonWrapper
+    public class PageOfClusterCriterionJsonWrapper : PageOfClusterCriterion, IJsonWrapper, IEquatable<PageOfClusterCriterion>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a raw JSON cluster page unchanged instead of deserializing it, so it serializes back
     /// as given and compares by text.
     /// </summary>
-    public class PageOfClusterJsonWrapper : PageOfCluster, IJsonWrapper
+    public class PageOfClusterJsonWrapper : PageOfCluster, IJsonWrapper, IEquatable<PageOfCluster>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 /// This is a wrapper over Json string
 /// </summary>
 
-public class PageOfComplianceAuditItemJsonWrapper : PageOfComplianceAuditItem, IJsonWrapper
+public class PageOfComplianceAuditItemJsonWrapper : PageOfComplianceAuditItem, IJsonWrapper, IEquatable<PageOfComplianceAuditItem>
 {
     
     /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 /// This is a wrapper over Json string
 /// </summary>
 
-public class PageOfComplianceAuditJsonWrapper : PageOfComplianceAudit, IJsonWrapper
+public class PageOfComplianceAuditJsonWrapper : PageOfComplianceAudit, IJsonWrapper, IEquatable<PageOfComplianceAudit>
 {
     
     /// <summary>

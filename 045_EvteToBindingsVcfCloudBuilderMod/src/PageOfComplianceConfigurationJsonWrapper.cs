@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 /// This is a wrapper over Json string
 /// </summary>
 
-public class PageOfComplianceConfigurationJsonWrapper : PageOfComplianceConfiguration, IJsonWrapper
+public class PageOfComplianceConfigurationJsonWrapper : PageOfComplianceConfiguration, IJsonWrapper, IEquatable<PageOfComplianceConfiguration>
 {
     
     /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Stores JSON value in string format.
     /// </summary>
-    public class PageOfComplianceStandardJsonWrapper : PageOfComplianceStandard, IJsonWrapper
+    public class PageOfComplianceStandardJsonWrapper : PageOfComplianceStandard, IJsonWrapper, IEquatable<PageOfComplianceStandard>
     {
         private readonly string _jsonString = null;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Stores JSON value in string format.
     /// </summary>
-    public class PageOfConfigDriftSpecJsonWrapper : PageOfConfigDriftSpec, IJsonWrapper
+    public class PageOfConfigDriftSpecJsonWrapper : PageOfConfigDriftSpec, IJsonWrapper, IEquatable<PageOfConfigDriftSpec>
     {
         private readonly string _jsonString = null;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of a parsed page of credentials; ToJson, equality and
     /// hashing all work on that text, never on the model fields.
     /// </summary>
-    public class PageOfCredentialJsonWrapper : PageOfCredential, IJsonWrapper
+    public class PageOfCredentialJsonWrapper : PageOfCredential, IJsonWrapper, IEquatable<PageOfCredential>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of a parsed page of credential tasks; ToJson, equality
     /// and hashing all use that text.
     /// </summary>
-    public class PageOfCredentialsTaskJsonWrapper : PageOfCredentialsTask, IJsonWrapper
+    public class PageOfCredentialsTaskJsonWrapper : PageOfCredentialsTask, IJsonWrapper, IEquatable<PageOfCredentialsTask>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of a parsed page of signing requests; ToJson, equality
     /// and hashing use that text only.
     /// </summary>
-    public class PageOfCsrJsonWrapper : PageOfCsr, IJsonWrapper
+    public class PageOfCsrJsonWrapper : PageOfCsr, IJsonWrapper, IEquatable<PageOfCsr>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Pagination Container
     /// </summary>
-    public class PageOfDomainFutureReleaseJsonWrapper : PageOfDomainFutureRelease, IJsonWrapper
+    public class PageOfDomainFutureReleaseJsonWrapper : PageOfDomainFutureRelease, IJsonWrapper, IEquatable<PageOfDomainFutureRelease>
     {
         /// <summary>
         /// The wrapped text is held as given and is never parsed or checked, so every member below

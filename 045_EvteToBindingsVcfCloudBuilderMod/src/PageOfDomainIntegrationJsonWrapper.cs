@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Pagination Container
     /// </summary>
-    public class PageOfDomainIntegrationJsonWrapper : PageOfDomainIntegration, IJsonWrapper
+    public class PageOfDomainIntegrationJsonWrapper : PageOfDomainIntegration, IJsonWrapper, IEquatable<PageOfDomainIntegration>
     {
         /// <summary>
         /// The wrapped text is held as given and is never parsed or checked, so every member below

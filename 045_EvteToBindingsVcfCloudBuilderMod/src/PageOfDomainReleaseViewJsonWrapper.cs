@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Pagination Container
     /// </summary>
-    public class PageOfDomainReleaseViewJsonWrapper : PageOfDomainReleaseView, IJsonWrapper
+    public class PageOfDomainReleaseViewJsonWrapper : PageOfDomainReleaseView, IJsonWrapper, IEquatable<PageOfDomainReleaseView>
     {
         /// <summary>
         /// The wrapped text is held as given and is never parsed or checked, so every member below

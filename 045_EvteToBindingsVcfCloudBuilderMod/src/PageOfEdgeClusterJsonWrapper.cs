@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Please note that the binding clients will not process the raw json string in any way.
     /// So the type of the json string must match exactly with the expected request/response body of the Operation.
     /// </summary>
-    public class PageOfEdgeClusterJsonWrapper : PageOfEdgeCluster, IJsonWrapper
+    public class PageOfEdgeClusterJsonWrapper : PageOfEdgeCluster, IJsonWrapper, IEquatable<PageOfEdgeCluster>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Please note that the binding clients will not process the raw json string in any way.
     /// So the type of the json string must match exactly with the expected request/response body of the Operation.
     /// </summary>
-    public class PageOfEdgeClusterNsxtEntityCriterionJsonWrapper : PageOfEdgeClusterNsxtEntityCriterion, IJsonWrapper
+    public class PageOfEdgeClusterNsxtEntityCriterionJsonWrapper : PageOfEdgeClusterNsxtEntityCriterion, IJsonWrapper, IEquatable<PageOfEdgeClusterNsxtEntityCriterion>
     {
         private readonly string _jsonString;
 

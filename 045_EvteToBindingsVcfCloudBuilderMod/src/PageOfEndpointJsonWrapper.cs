@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class is used in place of PageOfEndpoint when it is a Json string. This must support all the functionality that the original object type supports.
     /// </summary>
-    public class PageOfEndpointJsonWrapper : PageOfEndpoint, IJsonWrapper
+    public class PageOfEndpointJsonWrapper : PageOfEndpoint, IJsonWrapper, IEquatable<PageOfEndpoint>
     {
         /// <summary>
         /// Fixed at construction; every JSON, equality and hash member below reads only this

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class is used in place of PageOfHealthSummary when it is a Json string. This must support all the functionality that the original object type supports.
     /// </summary>
-    public class PageOfHealthSummaryJsonWrapper : PageOfHealthSummary, IJsonWrapper
+    public class PageOfHealthSummaryJsonWrapper : PageOfHealthSummary, IJsonWrapper, IEquatable<PageOfHealthSummary>
     {
         /// <summary>
         /// Fixed at construction; every JSON, equality and hash member below reads only this

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper class that wraps a Json string presentation for PageOfHostCriterion
     /// </summary>
-    public class PageOfHostCriterionJsonWrapper : PageOfHostCriterion, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PageOfHostCriterionJsonWrapper : PageOfHostCriterion, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PageOfHostCriterion>
     {
         /// <summary>
         /// This holds the exact text given to the constructor, and equality, hashing and ToJson all

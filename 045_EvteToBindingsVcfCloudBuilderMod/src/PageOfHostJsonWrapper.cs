@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class is used in place of PageOfHost when it is a Json string. This must support all the functionality that the original object type supports.
     /// </summary>
-    public class PageOfHostJsonWrapper : PageOfHost, IJsonWrapper
+    public class PageOfHostJsonWrapper : PageOfHost, IJsonWrapper, IEquatable<PageOfHost>
     {
         /// <summary>
         /// Fixed at construction; every JSON, equality and hash member below reads only this

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper class that wraps a Json string presentation for PageOfIdentityProvider
     /// </summary>
-    public class PageOfIdentityProviderJsonWrapper : PageOfIdentityProvider, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PageOfIdentityProviderJsonWrapper : PageOfIdentityProvider, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PageOfIdentityProvider>
     {
         /// <summary>
         /// This holds the exact text given to the constructor, and equality, hashing and ToJson all

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This is a wrapper class to store the JSON string response. The JSON string is used to instantiate this class.
     /// </summary>
-    public class PageOfLicenseKeyJsonWrapper : PageOfLicenseKey, IJsonWrapper
+    public class PageOfLicenseKeyJsonWrapper : PageOfLicenseKey, IJsonWrapper, IEquatable<PageOfLicenseKey>
     {
         /// <summary>
         /// Holds Json string for the object

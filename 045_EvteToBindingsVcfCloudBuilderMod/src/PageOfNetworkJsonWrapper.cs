@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This is a wrapper class to store the JSON string response. The JSON string is used to instantiate this class.
     /// </summary>
-    public class PageOfNetworkJsonWrapper : PageOfNetwork, IJsonWrapper
+    public class PageOfNetworkJsonWrapper : PageOfNetwork, IJsonWrapper, IEquatable<PageOfNetwork>
     {
         /// <summary>
         /// Holds Json string for the object

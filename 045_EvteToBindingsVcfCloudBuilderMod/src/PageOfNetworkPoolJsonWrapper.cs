@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This is a wrapper class to store the JSON string response. The JSON string is used to instantiate this class.
     /// </summary>
-    public class PageOfNetworkPoolJsonWrapper : PageOfNetworkPool, IJsonWrapper
+    public class PageOfNetworkPoolJsonWrapper : PageOfNetworkPool, IJsonWrapper, IEquatable<PageOfNetworkPool>
     {
         /// <summary>
         /// Holds Json string for the object

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Holds raw JSON text in place of parsed fields, so the page is carried through without being
     /// rebuilt from properties.
     /// </summary>
-    public class PageOfNsxTCriterionJsonWrapper : PageOfNsxTCriterion, IJsonWrapper
+    public class PageOfNsxTCriterionJsonWrapper : PageOfNsxTCriterion, IJsonWrapper, IEquatable<PageOfNsxTCriterion>
     {
         private readonly string _jsonString;
 

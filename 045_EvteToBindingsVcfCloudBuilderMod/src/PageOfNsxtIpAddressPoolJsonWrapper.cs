@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class PageOfNsxtIpAddressPoolJsonWrapper : PageOfNsxtIpAddressPool, IJsonWrapper
+    public class PageOfNsxtIpAddressPoolJsonWrapper : PageOfNsxtIpAddressPool, IJsonWrapper, IEquatable<PageOfNsxtIpAddressPool>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Holds raw JSON text in place of parsed fields, so the page is carried through without being
     /// rebuilt from properties.
     /// </summary>
-    public class PageOfNsxtTransportZoneInfoJsonWrapper : PageOfNsxtTransportZoneInfo, IJsonWrapper
+    public class PageOfNsxtTransportZoneInfoJsonWrapper : PageOfNsxtTransportZoneInfo, IJsonWrapper, IEquatable<PageOfNsxtTransportZoneInfo>
     {
         private readonly string _jsonString;
 

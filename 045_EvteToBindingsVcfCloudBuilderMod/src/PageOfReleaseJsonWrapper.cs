@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Wraps raw JSON text as a PageOfRelease so it can travel where that type is expected; the
     /// text is never parsed here and is handed back unchanged.
     /// </summary>
-    public class PageOfReleaseJsonWrapper : PageOfRelease, IJsonWrapper {
+    public class PageOfReleaseJsonWrapper : PageOfRelease, IJsonWrapper, IEquatable<PageOfRelease> {
         private readonly string _jsonString;
     
         public PageOfReleaseJsonWrapper(string jsonString) {

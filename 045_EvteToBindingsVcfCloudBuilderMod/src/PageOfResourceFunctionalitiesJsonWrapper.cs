@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Wraps raw JSON text as a PageOfResourceFunctionalities; the text is never parsed and is
     /// passed back unchanged.
     /// </summary>
-    public class PageOfResourceFunctionalitiesJsonWrapper : PageOfResourceFunctionalities, IJsonWrapper {
+    public class PageOfResourceFunctionalitiesJsonWrapper : PageOfResourceFunctionalities, IJsonWrapper, IEquatable<PageOfResourceFunctionalities> {
         private readonly string _jsonString;
     
         public PageOfResourceFunctionalitiesJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Wraps raw JSON as a PageOfResourceWarning without parsing it; ToJson and GetJson give the
     /// text back as received.
     /// </summary>
-    public class PageOfResourceWarningJsonWrapper : PageOfResourceWarning, IJsonWrapper {
+    public class PageOfResourceWarningJsonWrapper : PageOfResourceWarning, IJsonWrapper, IEquatable<PageOfResourceWarning> {
         private readonly string _jsonString;
     
         public PageOfResourceWarningJsonWrapper(string jsonString) {

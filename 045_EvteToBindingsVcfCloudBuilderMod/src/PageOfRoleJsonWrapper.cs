@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Holds a JSON text as received and hands it back unchanged from ToJson and GetJson.
     /// </summary>
-    public class PageOfRoleJsonWrapper : PageOfRole, IJsonWrapper
+    public class PageOfRoleJsonWrapper : PageOfRole, IJsonWrapper, System.IEquatable<PageOfRole>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Holds a JSON text as received and hands it back unchanged from ToJson and GetJson.
     /// </summary>
-    public class PageOfSddcManagerJsonWrapper : PageOfSddcManager, IJsonWrapper
+    public class PageOfSddcManagerJsonWrapper : PageOfSddcManager, IJsonWrapper, System.IEquatable<PageOfSddcManager>
     {
         private readonly string _jsonString;
 

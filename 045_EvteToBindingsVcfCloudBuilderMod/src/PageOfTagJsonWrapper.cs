@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw JSON text in place of a parsed page; ToJson, equality and hashing all work from
     /// that text, and the typed properties throw.
     /// </summary>
-    public class PageOfTagJsonWrapper : PageOfTag, IJsonWrapper
+    public class PageOfTagJsonWrapper : PageOfTag, IJsonWrapper, IEquatable<PageOfTag>
     {
         private readonly string _jsonString; 
         public PageOfTagJsonWrapper(string jsonString) => _jsonString = jsonString;

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
     /// Holds raw JSON text and returns it unchanged from ToJson and GetJson, without parsing it
     /// into the typed properties.
     /// </summary>
-    public class PageOfTrustedCertificateJsonWrapper : PageOfTrustedCertificate, IJsonWrapper
+    public class PageOfTrustedCertificateJsonWrapper : PageOfTrustedCertificate, IJsonWrapper, IEquatable<PageOfTrustedCertificate>
     {
         private readonly string _jsonString;
         public PageOfTrustedCertificateJsonWrapper(string jsonString) : base()

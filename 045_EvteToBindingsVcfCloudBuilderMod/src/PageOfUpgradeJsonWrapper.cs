@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper object of PageOfUpgrade which allows the direct usage of Json strings. It does not deserialize the Json.
     /// </summary>
-    public class PageOfUpgradeJsonWrapper : PageOfUpgrade, IJsonWrapper
+    public class PageOfUpgradeJsonWrapper : PageOfUpgrade, IJsonWrapper, IEquatable<PageOfUpgrade>
     {
         private readonly string _jsonString;
 

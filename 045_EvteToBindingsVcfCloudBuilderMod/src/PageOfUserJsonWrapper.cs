@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper object of PageOfUser which allows the direct usage of Json strings. It does not deserialize the Json.
     /// </summary>
-    public class PageOfUserJsonWrapper : PageOfUser, IJsonWrapper
+    public class PageOfUserJsonWrapper : PageOfUser, IJsonWrapper, IEquatable<PageOfUser>
     {
         private readonly string _jsonString;
 

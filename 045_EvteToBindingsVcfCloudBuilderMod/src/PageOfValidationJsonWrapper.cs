@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds one page of validation results as the raw JSON text it was built from; that text is
     /// returned unchanged and is never parsed.
     /// </summary>
-    public class PageOfValidationJsonWrapper :  PageOfValidation, IJsonWrapper
+    public class PageOfValidationJsonWrapper :  PageOfValidation, IJsonWrapper, IEquatable<PageOfValidation>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds one page of storage provider registrations as raw JSON text and returns that text
     /// unchanged, without parsing it.
     /// </summary>
-    public class PageOfVasaProviderJsonWrapper :  PageOfVasaProvider, IJsonWrapper
+    public class PageOfVasaProviderJsonWrapper :  PageOfVasaProvider, IJsonWrapper, IEquatable<PageOfVasaProvider>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds one page of management servers as raw JSON text and returns that text unchanged,
     /// without parsing it.
     /// </summary>
-    public class PageOfVcenterJsonWrapper :  PageOfVcenter, IJsonWrapper
+    public class PageOfVcenterJsonWrapper :  PageOfVcenter, IJsonWrapper, IEquatable<PageOfVcenter>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     // Wrapper Class for JSON
-    public class PageOfVrslcmJsonWrapper: PageOfVrslcm, IJsonWrapper
+    public class PageOfVrslcmJsonWrapper: PageOfVrslcm, IJsonWrapper, IEquatable<PageOfVrslcm>
 	{
 
 		private readonly string _jsonString;

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     // Wrapper Class for JSON
-    public class PageOfWsaJsonWrapper: PageOfWsa, IJsonWrapper
+    public class PageOfWsaJsonWrapper: PageOfWsa, IJsonWrapper, IEquatable<PageOfWsa>
 	{
 
 		private readonly string _jsonString;

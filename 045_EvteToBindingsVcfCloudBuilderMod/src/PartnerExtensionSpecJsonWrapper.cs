@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// expected; the typed fields are never read or filled, so callers must go through ToJson or
     /// GetJson.
     /// </summary>
-    public class PartnerExtensionSpecJsonWrapper : PartnerExtensionSpec, IJsonWrapper
+    public class PartnerExtensionSpecJsonWrapper : PartnerExtensionSpec, IJsonWrapper, IEquatable<PartnerExtensionSpec>
     {
         private readonly string _jsonString;
         

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw PatchBundle JSON as given; none of the typed fields are used, and all of them
     /// throw when accessed through this type.
     /// </summary>
-    public class PatchBundleJsonWrapper : PatchBundle, IJsonWrapper
+    public class PatchBundleJsonWrapper : PatchBundle, IJsonWrapper, IEquatable<PatchBundle>
     {
         private readonly string _jsonString;
         

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw Patch JSON as given; ToJson returns it as it is and the typed fields throw when
     /// accessed through this type.
     /// </summary>
-    public class PatchJsonWrapper : Patch, IJsonWrapper
+    public class PatchJsonWrapper : Patch, IJsonWrapper, IEquatable<Patch>
     {
         private readonly string _jsonString;
         

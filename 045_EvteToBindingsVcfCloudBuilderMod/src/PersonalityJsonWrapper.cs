@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON text in place of a Personality; ToJson and equality use that text instead
     /// of the fields.
     /// </summary>
-    public class PersonalityJsonWrapper : Personality, IJsonWrapper
+    public class PersonalityJsonWrapper : Personality, IJsonWrapper, IEquatable<Personality>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// PersonalitySpecJsonWrapper.
     /// </summary>
-    public class PersonalitySpecJsonWrapper : PersonalitySpec, IJsonWrapper {
+    public class PersonalitySpecJsonWrapper : PersonalitySpec, IJsonWrapper, IEquatable<PersonalitySpec> {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson and GetHashCode all return or hash
         /// it unchanged.

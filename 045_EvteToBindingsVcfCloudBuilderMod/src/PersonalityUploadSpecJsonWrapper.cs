@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// PersonalityUploadSpecJsonWrapper.
     /// </summary>
-    public class PersonalityUploadSpecJsonWrapper : PersonalityUploadSpec, IJsonWrapper {
+    public class PersonalityUploadSpecJsonWrapper : PersonalityUploadSpec, IJsonWrapper, IEquatable<PersonalityUploadSpec> {
         /// <summary>
         /// Holds the JSON text exactly as given; the hidden base-class properties are never used.
         /// </summary>

@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     /// <inheritdoc/>
-    public class PersonalityUploadSpecRawJsonWrapper :  global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw, IJsonWrapper
+    public class PersonalityUploadSpecRawJsonWrapper :  global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw, IJsonWrapper, IEquatable<global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     /// <inheritdoc/>
-    public class PersonalityUploadSpecRawWithFileUploadIdJsonWrapper :  global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId, IJsonWrapper
+    public class PersonalityUploadSpecRawWithFileUploadIdJsonWrapper :  global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId, IJsonWrapper, IEquatable<global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     /// <inheritdoc/>
-    public class PersonalityUploadSpecReferredJsonWrapper :  global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred, IJsonWrapper
+    public class PersonalityUploadSpecReferredJsonWrapper :  global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred, IJsonWrapper, IEquatable<global::EvteTo.Bindings.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred>
     {
         private readonly string _jsonString;
 

@@ -351,7 +351,7 @@ private SmartNicInfo _SmartNicInfo;
     /// <summary>
     /// Represents json wrapper for for physical nic.
     /// </summary>
-    public class PhysicalNicJsonWrapper : PhysicalNic, IJsonWrapper {
+    public class PhysicalNicJsonWrapper : PhysicalNic, IJsonWrapper, IEquatable<PhysicalNic> {
         /// <summary>
         /// Raw text as passed to the constructor. It is returned unchanged by ToJson and GetJson
         /// and drives Equals and GetHashCode.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This is only used to wrap a Json string and is useful when the DataContract is unknown
     /// </summary>
-    public class PortgroupConfigJsonWrapper : PortgroupConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PortgroupConfigJsonWrapper : PortgroupConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PortgroupConfig>
     {
 
         /// <summary>

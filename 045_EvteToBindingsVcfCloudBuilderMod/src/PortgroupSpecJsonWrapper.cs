@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a PortgroupSpec whose JSON is already built; serialization returns the stored
     /// string unchanged and the typed properties are not usable.
     /// </summary>
-    public class PortgroupSpecJsonWrapper : PortgroupSpec, IJsonWrapper
+    public class PortgroupSpecJsonWrapper : PortgroupSpec, IJsonWrapper, IEquatable<PortgroupSpec>
     {
         private readonly string _jsonString;
         public PortgroupSpecJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries a ready-made JSON string in place of a PostHostsPrechecks1Request. Only ToJson,
     /// GetJson, equality and hashing are meaningful.
     /// </summary>
-    public class PostHostsPrechecks1RequestJsonWrapper : PostHostsPrechecks1Request, IJsonWrapper
+    public class PostHostsPrechecks1RequestJsonWrapper : PostHostsPrechecks1Request, IJsonWrapper, IEquatable<PostHostsPrechecks1Request>
     {
         private readonly string _jsonString;
         public PostHostsPrechecks1RequestJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Wraps pre-built JSON for a PrecheckSpec. ToJson returns it untouched, so none of the typed
     /// members contribute to serialization.
     /// </summary>
-    public class PrecheckSpecJsonWrapper : PrecheckSpec, IJsonWrapper
+    public class PrecheckSpecJsonWrapper : PrecheckSpec, IJsonWrapper, IEquatable<PrecheckSpec>
     {
         private readonly string _jsonString;
         public PrecheckSpecJsonWrapper(string jsonString)

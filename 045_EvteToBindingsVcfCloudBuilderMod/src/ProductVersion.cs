@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class is used to wrap input json string.
     /// </summary>
-    public class ProductVersionJsonWrapper : ProductVersion, IJsonWrapper
+    public class ProductVersionJsonWrapper : ProductVersion, IJsonWrapper, IEquatable<ProductVersion>
     {
         /// <summary>
         /// This holds JSON text that is passed through untouched in place of typed values.

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a raw JSON string in place of parsed fields. ToJson, GetJson, Equals and GetHashCode
     /// all work on that string.
     /// </summary>
-    public class ProductVersionCatalogJsonWrapper : ProductVersionCatalog, IJsonWrapper
+    public class ProductVersionCatalogJsonWrapper : ProductVersionCatalog, IJsonWrapper, IEquatable<ProductVersionCatalog>
     {
         private readonly string _jsonString;
         public ProductVersionCatalogJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ProxyConfigurationJsonWrapper
     /// </summary>
-    public class ProxyConfigurationJsonWrapper : ProxyConfiguration, IJsonWrapper
+    public class ProxyConfigurationJsonWrapper : ProxyConfiguration, IJsonWrapper, IEquatable<ProxyConfiguration>
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ProxySpecJsonWrapper
     /// </summary>
-    public class ProxySpecJsonWrapper : ProxySpec, IJsonWrapper
+    public class ProxySpecJsonWrapper : ProxySpec, IJsonWrapper, IEquatable<ProxySpec>
     {
         
         /// <summary>

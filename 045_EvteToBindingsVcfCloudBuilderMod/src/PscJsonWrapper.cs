@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a Psc whose JSON is already built: the raw string is sent and compared as
     /// given, and no typed property is read or written.
     /// </summary>
-    public class PscJsonWrapper: Psc, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PscJsonWrapper: Psc, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Psc>
     {
         /// <summary>
         /// Kept exactly as passed in; it is never parsed, reformatted or checked here, so a null or

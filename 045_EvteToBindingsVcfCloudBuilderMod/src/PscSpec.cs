@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a PscSpec whose JSON is already built; the typed members are hidden and throw,
     /// and the stored string is used as is.
     /// </summary>
-    public class PscSpecJsonWrapper: PscSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PscSpecJsonWrapper: PscSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PscSpec>
     {
         /// <summary>
         /// Kept exactly as passed in and never parsed, so nothing checks its shape before it is

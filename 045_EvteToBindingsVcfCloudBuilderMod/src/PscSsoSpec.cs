@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Carries caller-supplied JSON for a PscSsoSpec body; the typed member is hidden and throws.
     /// </summary>
-    public class PscSsoSpecJsonWrapper: PscSsoSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PscSsoSpecJsonWrapper: PscSsoSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PscSsoSpec>
     {
         /// <summary>
         /// Stored unchanged and never parsed.

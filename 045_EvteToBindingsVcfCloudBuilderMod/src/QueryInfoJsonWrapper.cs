@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This class holds raw JSON text for a QueryInfo and hands it back unchanged in place of the
     /// serialized model.
     /// </summary>
-    public class QueryInfoJsonWrapper: QueryInfo , IJsonWrapper
+    public class QueryInfoJsonWrapper: QueryInfo , IJsonWrapper, IEquatable<QueryInfo>
     {
 
         private readonly string _jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This class wraps raw JSON text for a ReconciliationForResource request, and its ToJson
     /// returns that text in place of serializing the fields.
     /// </summary>
-    public class ReconciliationForResourceJsonWrapper: ReconciliationForResource , IJsonWrapper
+    public class ReconciliationForResourceJsonWrapper: ReconciliationForResource , IJsonWrapper, IEquatable<ReconciliationForResource>
     {
 
         private readonly string _jsonString;

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ResourceCredentials
     /// </summary>
-    public class ResourceCredentialsJsonWrapper : ResourceCredentials, OpenApiModel.IJsonWrapper
+    public class ResourceCredentialsJsonWrapper : ResourceCredentials, OpenApiModel.IJsonWrapper, System.IEquatable<ResourceCredentials>
     {
         /// <summary>
         /// The text is kept exactly as given and is not parsed or checked; null is accepted.

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// ResourceDomainInfo
     /// </summary>
-    public class ResourceDomainInfoJsonWrapper : ResourceDomainInfo, OpenApiModel.IJsonWrapper
+    public class ResourceDomainInfoJsonWrapper : ResourceDomainInfo, OpenApiModel.IJsonWrapper, System.IEquatable<ResourceDomainInfo>
     {
         /// <summary>
         /// The text is kept exactly as given and is not parsed or checked; null is accepted.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model  {
     /// <summary>
     /// Caller&#39;s description of functionalities for resources.
     /// </summary>
-    public class ResourceFunctionalitiesCallerJsonWrapper : ResourceFunctionalitiesCaller, IJsonWrapper {
+    public class ResourceFunctionalitiesCallerJsonWrapper : ResourceFunctionalitiesCaller, IJsonWrapper, IEquatable<ResourceFunctionalitiesCaller> {
 
         /// <summary>
         /// The raw JSON text given to the constructor. It is the only state this wrapper reads.

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries raw caller JSON text; the hidden members throw and everything else works on the
     /// stored string.
     /// </summary>
-    public class ResourceFunctionalitiesGlobalConfigurationCallerJsonWrapper : ResourceFunctionalitiesGlobalConfigurationCaller, IJsonWrapper {
+    public class ResourceFunctionalitiesGlobalConfigurationCallerJsonWrapper : ResourceFunctionalitiesGlobalConfigurationCaller, IJsonWrapper, IEquatable<ResourceFunctionalitiesGlobalConfigurationCaller> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries caller-supplied JSON text unchanged. The base-class members are hidden, and ToJson,
     /// equality and hashing work on the stored string.
     /// </summary>
-    public class ResourceFunctionalitiesGlobalConfigurationJsonWrapper : ResourceFunctionalitiesGlobalConfiguration, IJsonWrapper {
+    public class ResourceFunctionalitiesGlobalConfigurationJsonWrapper : ResourceFunctionalitiesGlobalConfiguration, IJsonWrapper, IEquatable<ResourceFunctionalitiesGlobalConfiguration> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries pre-built JSON text in place of a typed spec; the typed properties are hidden and
     /// throw.
     /// </summary>
-    public class ResourceFunctionalitiesGlobalUpdateSpecJsonWrapper : ResourceFunctionalitiesGlobalUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ResourceFunctionalitiesGlobalUpdateSpecJsonWrapper : ResourceFunctionalitiesGlobalUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ResourceFunctionalitiesGlobalUpdateSpec>
     {
         private readonly string _jsonString;
 

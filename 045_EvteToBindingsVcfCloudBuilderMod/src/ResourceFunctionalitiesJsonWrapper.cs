@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model  {
     /// <summary>
     /// Resource functionalities
     /// </summary>
-    public class ResourceFunctionalitiesJsonWrapper : ResourceFunctionalities, IJsonWrapper {
+    public class ResourceFunctionalitiesJsonWrapper : ResourceFunctionalities, IJsonWrapper, IEquatable<ResourceFunctionalities> {
 
         /// <summary>
         /// The raw JSON text given to the constructor. It is the only state this wrapper reads.

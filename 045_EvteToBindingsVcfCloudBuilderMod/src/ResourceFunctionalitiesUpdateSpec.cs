@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps ready-made JSON for a per-resource spec; the typed members are hidden and throw on any
     /// use.
     /// </summary>
-    public class ResourceFunctionalitiesUpdateSpecJsonWrapper : ResourceFunctionalitiesUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ResourceFunctionalitiesUpdateSpecJsonWrapper : ResourceFunctionalitiesUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ResourceFunctionalitiesUpdateSpec>
     {
         private readonly string _jsonString;
 

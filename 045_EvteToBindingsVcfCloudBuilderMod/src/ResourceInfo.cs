@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries a raw JSON string in place of typed values. ToJson, Equals and GetHashCode all work
     /// from that string.
     /// </summary>
-    public class ResourceInfoJsonWrapper : ResourceInfo, IJsonWrapper {
+    public class ResourceInfoJsonWrapper : ResourceInfo, IJsonWrapper, IEquatable<ResourceInfo> {
         private readonly string _jsonString;
         public ResourceInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// SDDC Resource Pool definition.
     /// </summary>
-    public class ResourcePoolSpecJsonWrapper : ResourcePoolSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ResourcePoolSpecJsonWrapper : ResourcePoolSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ResourcePoolSpec>
     {
         /// <summary>
         /// Raw JSON this wrapper stands for; ToJson, GetJson, Equals and GetHashCode all work from

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps an upgrade request given as raw JSON. The text is sent exactly as given, and none of
     /// its typed fields are used.
     /// </summary>
-    public class ResourceUpgradeSpecJsonWrapper : ResourceUpgradeSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ResourceUpgradeSpecJsonWrapper : ResourceUpgradeSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ResourceUpgradeSpec>
     {
         /// <summary>
         /// The raw JSON held by this wrapper; ToJson, GetJson, Equals and GetHashCode read only

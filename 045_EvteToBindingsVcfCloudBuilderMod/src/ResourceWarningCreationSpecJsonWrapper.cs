@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JsonWrapper class for discriminator - ResourceWarningCreationSpec
     /// </summary>
-    public class ResourceWarningCreationSpecJsonWrapper : ResourceWarningCreationSpec, IJsonWrapper
+    public class ResourceWarningCreationSpecJsonWrapper : ResourceWarningCreationSpec, IJsonWrapper, IEquatable<ResourceWarningCreationSpec>
     {
         /// <summary>
         /// The raw JSON is kept verbatim and is the whole state of this object; none of the base

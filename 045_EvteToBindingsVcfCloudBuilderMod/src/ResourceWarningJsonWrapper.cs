@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This becomes very significant when dealing with openapi/json-schema "additionalProperties" where arbitrary properties can be added to the object.
     /// With this wrapping class, you will be sure no properties get skipped, in the order expected.
     /// </summary>
-    public class ResourceWarningJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourceWarning, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ResourceWarningJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourceWarning, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<global::EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourceWarning>
     {
         /// <summary>
         /// Returned as-is by ToJson and GetJson; it is never parsed, so the wrapper neither checks

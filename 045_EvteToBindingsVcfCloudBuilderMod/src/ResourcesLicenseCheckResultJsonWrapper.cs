@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// text is reachable only through ToJson or GetJson, and equality and hashing are computed from
     /// that text alone.
     /// </summary>
-    public class ResourcesLicenseCheckResultJsonWrapper: ResourcesLicenseCheckResult, IJsonWrapper
+    public class ResourcesLicenseCheckResultJsonWrapper: ResourcesLicenseCheckResult, IJsonWrapper, IEquatable<ResourcesLicenseCheckResult>
     {
         /// <summary>
         /// Kept exactly as it was passed in and never parsed, so malformed JSON goes unnoticed

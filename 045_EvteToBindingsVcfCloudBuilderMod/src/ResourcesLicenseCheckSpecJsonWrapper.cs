@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds request JSON as raw text. Its typed properties throw, so only ToJson and GetJson
     /// expose the data, and equality is based on that text.
     /// </summary>
-    public class ResourcesLicenseCheckSpecJsonWrapper: ResourcesLicenseCheckSpec, IJsonWrapper
+    public class ResourcesLicenseCheckSpecJsonWrapper: ResourcesLicenseCheckSpec, IJsonWrapper, IEquatable<ResourcesLicenseCheckSpec>
     {
         readonly string _jsonString;
         public ResourcesLicenseCheckSpecJsonWrapper(string jsonString)

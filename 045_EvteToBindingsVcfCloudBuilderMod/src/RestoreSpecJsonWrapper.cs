@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds restore request JSON as raw text. The typed properties throw, and only ToJson and
     /// GetJson give access to the content.
     /// </summary>
-    public class RestoreSpecJsonWrapper: RestoreSpec, IJsonWrapper
+    public class RestoreSpecJsonWrapper: RestoreSpec, IJsonWrapper, IEquatable<RestoreSpec>
     {
         /// <summary>
         /// Stored without parsing or validation, so required fields such as elements, backupFile

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Configuration details for SSO in the SDDC Manager
     /// </summary>
-    public class SDDCManagerOidcInfoJsonWrapper : SDDCManagerOidcInfo, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SDDCManagerOidcInfoJsonWrapper : SDDCManagerOidcInfo, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<SDDCManagerOidcInfo>
     {
         /// <summary>
         /// The raw JSON this instance stands for; ToJson, GetJson, Equals and GetHashCode all use

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for an SddcClusterSpec when the caller already holds the JSON text, so that text
     /// is sent as it is instead of being built from typed fields.
     /// </summary>
-    public class SddcClusterSpecJsonWrapper : SddcClusterSpec, IJsonWrapper
+    public class SddcClusterSpecJsonWrapper : SddcClusterSpec, IJsonWrapper, IEquatable<SddcClusterSpec>
     {
         /// <summary>
         /// Held without any parsing or checking, so malformed JSON is passed on unchanged.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for SddcCredentials when the caller already holds the login JSON as ready-made
     /// text.
     /// </summary>
-    public class SddcCredentialsJsonWrapper : SddcCredentials, IJsonWrapper
+    public class SddcCredentialsJsonWrapper : SddcCredentials, IJsonWrapper, IEquatable<SddcCredentials>
     {
         private readonly string _jsonString;
 

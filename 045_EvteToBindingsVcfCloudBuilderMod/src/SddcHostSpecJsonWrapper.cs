@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a raw JSON text of a host spec so it can be passed where an SddcHostSpec is expected;
     /// the text is returned unchanged and never parsed.
     /// </summary>
-    public class SddcHostSpecJsonWrapper : SddcHostSpec, IJsonWrapper
+    public class SddcHostSpecJsonWrapper : SddcHostSpec, IJsonWrapper, IEquatable<SddcHostSpec>
     {
         private readonly string _jsonString;
         public SddcHostSpecJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a raw JSON text of a hot-patch description; the text is returned as given and never
     /// parsed.
     /// </summary>
-    public class SddcHotPatchInfoJsonWrapper : SddcHotPatchInfo, IJsonWrapper
+    public class SddcHotPatchInfoJsonWrapper : SddcHotPatchInfo, IJsonWrapper, IEquatable<SddcHotPatchInfo>
     {
         private readonly string _jsonString;
         public SddcHotPatchInfoJsonWrapper(string jsonString)

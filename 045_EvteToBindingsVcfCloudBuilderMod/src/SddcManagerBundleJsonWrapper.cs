@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// A wrapper of Json string, for converting it to a SddcManagerBundle
     /// </summary>
-    public class SddcManagerBundleJsonWrapper : SddcManagerBundle, IJsonWrapper
+    public class SddcManagerBundleJsonWrapper : SddcManagerBundle, IJsonWrapper, IEquatable<SddcManagerBundle>
     {
         /// <summary>
         /// The text is stored exactly as given. It is never parsed, checked or normalized.

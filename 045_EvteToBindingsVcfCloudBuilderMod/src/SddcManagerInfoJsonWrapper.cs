@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// string. Use this wrapper when user has the json messages as the starting
     /// point.
     /// </summary>
-    public class SddcManagerInfoJsonWrapper : SddcManagerInfo, IJsonWrapper
+    public class SddcManagerInfoJsonWrapper : SddcManagerInfo, IJsonWrapper, IEquatable<SddcManagerInfo>
     {
         // member to hold the json represenation.
         private readonly string _jsonString;

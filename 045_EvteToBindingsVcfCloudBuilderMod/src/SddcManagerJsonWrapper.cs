@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps raw JSON text of the management appliance; the text is returned unchanged and never
     /// parsed.
     /// </summary>
-    public class SddcManagerJsonWrapper : SddcManager, IJsonWrapper
+    public class SddcManagerJsonWrapper : SddcManager, IJsonWrapper, IEquatable<SddcManager>
     {
         private readonly string _jsonString;
         public SddcManagerJsonWrapper(string jsonString)

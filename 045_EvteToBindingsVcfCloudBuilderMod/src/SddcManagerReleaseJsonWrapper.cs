@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// string. Use this wrapper when user has the json messages as the starting
     /// point.
     /// </summary>
-    public class SddcManagerReleaseJsonWrapper : SddcManagerRelease, IJsonWrapper
+    public class SddcManagerReleaseJsonWrapper : SddcManagerRelease, IJsonWrapper, IEquatable<SddcManagerRelease>
     {
         // member to hold the json represenation.
         private readonly string _jsonString;

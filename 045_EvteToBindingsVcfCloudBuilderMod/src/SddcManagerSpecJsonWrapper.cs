@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for an SddcManagerSpec whose JSON text is already known, so the text can be sent
     /// as is without building the typed model.
     /// </summary>
-    public class SddcManagerSpecJsonWrapper : SddcManagerSpec, IJsonWrapper { 
+    public class SddcManagerSpecJsonWrapper : SddcManagerSpec, IJsonWrapper, IEquatable<SddcManagerSpec> { 
         private readonly string _jsonString;
 
         public SddcManagerSpecJsonWrapper(string jsonString) {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries raw JSON text for an SddcManagerUpgradable so it can take the place of the typed
     /// model without parsing.
     /// </summary>
-    public class SddcManagerUpgradableJsonWrapper : SddcManagerUpgradable, IJsonWrapper { 
+    public class SddcManagerUpgradableJsonWrapper : SddcManagerUpgradable, IJsonWrapper, IEquatable<SddcManagerUpgradable> { 
         private readonly string _jsonString;
 
         public SddcManagerUpgradableJsonWrapper(string jsonString) {

@@ -798,7 +798,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a ready-made JSON text in place of field values. ToJson and GetJson return that text
     /// as given, without parsing, formatting or validation.
     /// </summary>
-    public class SddcNetworkSpecJsonWrapper : SddcNetworkSpec, IJsonWrapper
+    public class SddcNetworkSpecJsonWrapper : SddcNetworkSpec, IJsonWrapper, IEquatable<SddcNetworkSpec>
     {
         private readonly string _jsonString;
 

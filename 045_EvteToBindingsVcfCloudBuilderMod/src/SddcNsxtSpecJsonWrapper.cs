@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This stands in for a spec whose JSON text is already built. Serialization through ToJson
     /// returns that text as-is instead of reading the typed properties.
     /// </summary>
-    public class SddcNsxtSpecJsonWrapper : SddcNsxtSpec, IJsonWrapper
+    public class SddcNsxtSpecJsonWrapper : SddcNsxtSpec, IJsonWrapper, System.IEquatable<SddcNsxtSpec>
     {
         private readonly string _jsonString;
         public SddcNsxtSpecJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wraps the JSON text of an SddcSpec so it is sent as given.
     /// </summary>
-    public class SddcSpecJsonWrapper : SddcSpec, IJsonWrapper
+    public class SddcSpecJsonWrapper : SddcSpec, IJsonWrapper, IEquatable<SddcSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries raw JSON text in the place of an SddcTask. ToJson and GetJson hand the text back
     /// unchanged, without parsing it.
     /// </summary>
-    public class SddcTaskJsonWrapper : SddcTask, IJsonWrapper {
+    public class SddcTaskJsonWrapper : SddcTask, IJsonWrapper, IEquatable<SddcTask> {
         private readonly string _jsonString;
         /// <summary>
         /// For internal use only.

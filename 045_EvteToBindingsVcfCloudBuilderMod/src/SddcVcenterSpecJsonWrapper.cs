@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Holds a JSON string in place of a populated SddcVcenterSpec, so callers that take the base
     /// type can pass raw JSON through unchanged.
     /// </summary>
-    public class SddcVcenterSpecJsonWrapper : SddcVcenterSpec, IJsonWrapper { 
+    public class SddcVcenterSpecJsonWrapper : SddcVcenterSpec, IJsonWrapper, IEquatable<SddcVcenterSpec> { 
         private readonly string _jsonString;
 
         public SddcVcenterSpecJsonWrapper(string jsonString) {

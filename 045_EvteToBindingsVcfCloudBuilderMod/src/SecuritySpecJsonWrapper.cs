@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 /// <summary>
 /// Security specification for user and service logins
 /// </summary>
-    public class SecuritySpecJsonWrapper : SecuritySpec, IJsonWrapper { 
+    public class SecuritySpecJsonWrapper : SecuritySpec, IJsonWrapper, IEquatable<SecuritySpec> { 
         /// <summary>
         /// Holds a JSON string in place of a populated SecuritySpec, so callers that take the base
         /// type can pass raw JSON through unchanged.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 /// <summary>
 /// Reference to a selected check set to be used for running checks
 /// </summary>
-    public class SelectedCheckSetCandidateJsonWrapper : SelectedCheckSetCandidate, IJsonWrapper { 
+    public class SelectedCheckSetCandidateJsonWrapper : SelectedCheckSetCandidate, IJsonWrapper, IEquatable<SelectedCheckSetCandidate> { 
         /// <summary>
         /// Holds a JSON string in place of a populated SelectedCheckSetCandidate, so callers that
         /// take the base type can pass raw JSON through unchanged.

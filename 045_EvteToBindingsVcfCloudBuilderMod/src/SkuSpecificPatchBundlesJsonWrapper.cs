@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Metadata of SKU specific patch bundle
     /// </summary>
     #pragma warning disable 0108, 1591
-    public class SkuSpecificPatchBundlesJsonWrapper : SkuSpecificPatchBundles, IJsonWrapper
+    public class SkuSpecificPatchBundlesJsonWrapper : SkuSpecificPatchBundles, IJsonWrapper, IEquatable<SkuSpecificPatchBundles>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; nothing in this class parses or checks it.

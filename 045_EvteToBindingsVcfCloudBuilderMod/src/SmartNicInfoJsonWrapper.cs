@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// SmartNicInfo
     /// </summary>
     #pragma warning disable 0108, 1591
-    public class SmartNicInfoJsonWrapper : SmartNicInfo, IJsonWrapper
+    public class SmartNicInfoJsonWrapper : SmartNicInfo, IJsonWrapper, IEquatable<SmartNicInfo>
     {
         private readonly System.String _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// SoftwareComponent
     /// </summary>
     #pragma warning disable 0108, 1591
-    public class SoftwareComponentJsonWrapper : SoftwareComponent, IJsonWrapper
+    public class SoftwareComponentJsonWrapper : SoftwareComponent, IJsonWrapper, IEquatable<SoftwareComponent>
     {
         private readonly System.String _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Holds a raw JSON string in place of typed members; ToJson hands back that text as is.
     /// </summary>
-    public class SoftwareInfoJsonWrapper : SoftwareInfo , IJsonWrapper {   
+    public class SoftwareInfoJsonWrapper : SoftwareInfo , IJsonWrapper, IEquatable<SoftwareInfo> {   
     private readonly string _jsonString = null;
     public SoftwareInfoJsonWrapper(string jsonString)
     {

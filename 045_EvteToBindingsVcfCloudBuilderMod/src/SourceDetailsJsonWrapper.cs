@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw JSON text in place of typed members; serialization hands back that text
     /// unchanged.
     /// </summary>
-    public class SourceDetailsJsonWrapper : SourceDetails , IJsonWrapper {   
+    public class SourceDetailsJsonWrapper : SourceDetails , IJsonWrapper, IEquatable<SourceDetails> {   
     private readonly string _jsonString = null;
     public SourceDetailsJsonWrapper(string jsonString)
     {

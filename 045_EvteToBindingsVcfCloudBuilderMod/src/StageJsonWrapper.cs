@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a Stage whose JSON text is already known; ToJson hands that text back
     /// unchanged instead of serializing typed fields.
     /// </summary>
-    public class StageJsonWrapper : Stage, IJsonWrapper
+    public class StageJsonWrapper : Stage, IJsonWrapper, IEquatable<Stage>
     {
         private readonly string _jsonString;
 

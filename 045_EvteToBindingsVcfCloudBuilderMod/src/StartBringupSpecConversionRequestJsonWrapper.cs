@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wraps raw request JSON; ToJson returns it as given and typed access throws.
     /// </summary>
-    public class StartBringupSpecConversionRequestJsonWrapper : StartBringupSpecConversionRequest, IJsonWrapper
+    public class StartBringupSpecConversionRequestJsonWrapper : StartBringupSpecConversionRequest, IJsonWrapper, IEquatable<StartBringupSpecConversionRequest>
     {
         private readonly string _jsonString;
 

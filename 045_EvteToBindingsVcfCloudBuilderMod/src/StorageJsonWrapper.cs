@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw Storage JSON; since typed Storage output omits every read-only field, this is the
     /// way to send such figures as text.
     /// </summary>
-    public class StorageJsonWrapper : Storage, IJsonWrapper
+    public class StorageJsonWrapper : Storage, IJsonWrapper, IEquatable<Storage>
     {
         private readonly string _jsonString;
 

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds raw JSON text in place of typed values; serialization and equality use the stored
     /// string, and the typed properties throw.
     /// </summary>
-    public class SupportBundleIncludeItemsJsonWrapper : SupportBundleIncludeItems, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SupportBundleIncludeItemsJsonWrapper : SupportBundleIncludeItems, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<SupportBundleIncludeItems>
     {
         private readonly string _jsonString;
 

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries raw JSON for an option; the typed members throw and serialization returns the stored
     /// text as given.
     /// </summary>
-    public class SupportBundleOptionJsonWrapper : SupportBundleOption, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SupportBundleOptionJsonWrapper : SupportBundleOption, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<SupportBundleOption>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a JSON text as given and returns it unchanged from ToJson, so the scope can be sent
     /// without building its properties.
     /// </summary>
-    public class SupportBundleScopeJsonWrapper : SupportBundleScope, IJsonWrapper
+    public class SupportBundleScopeJsonWrapper : SupportBundleScope, IJsonWrapper, IEquatable<SupportBundleScope>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a SupportBundleSpec built from raw JSON text, which ToJson and GetJson return
     /// as given.
     /// </summary>
-    public class SupportBundleSpecJsonWrapper : SupportBundleSpec, IJsonWrapper
+    public class SupportBundleSpecJsonWrapper : SupportBundleSpec, IJsonWrapper, IEquatable<SupportBundleSpec>
     {
         private readonly string _jsonString;
 

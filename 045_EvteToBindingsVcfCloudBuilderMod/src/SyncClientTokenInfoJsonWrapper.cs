@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wraps a raw token response text; ToJson and GetJson return it unchanged.
     /// </summary>
-    public class SyncClientTokenInfoJsonWrapper : SyncClientTokenInfo, IJsonWrapper
+    public class SyncClientTokenInfoJsonWrapper : SyncClientTokenInfo, IJsonWrapper, IEquatable<SyncClientTokenInfo>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 /// Stands in for a Tag built from raw JSON text: equality, hashing and ToJson all go through the
 /// wrapped string, and every property accessor throws NotSupportedException.
 /// </summary>
-public class TagJsonWrapper : Tag, IJsonWrapper
+public class TagJsonWrapper : Tag, IJsonWrapper, IEquatable<Tag>
 {
 
 private readonly string _jsonString;

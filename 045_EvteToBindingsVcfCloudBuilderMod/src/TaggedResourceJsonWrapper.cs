@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Wraps caller-supplied JSON text so it can stand wherever a TaggedResource is expected, with
     /// the text used in place of serialising properties.
     /// </summary>
-    public class TaggedResourceJsonWrapper  : EvteTo.Bindings.Vcf.CloudBuilder.Model.TaggedResource , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TaggedResourceJsonWrapper  : EvteTo.Bindings.Vcf.CloudBuilder.Model.TaggedResource , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.CloudBuilder.Model.TaggedResource>
     {
         #region private fields
         private readonly string     _jsonString;

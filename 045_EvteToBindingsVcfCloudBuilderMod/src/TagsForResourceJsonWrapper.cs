@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Describes the tags assigned to an object
     /// </summary>
     
-    public class TagsForResourceJsonWrapper  : EvteTo.Bindings.Vcf.CloudBuilder.Model.TagsForResource , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TagsForResourceJsonWrapper  : EvteTo.Bindings.Vcf.CloudBuilder.Model.TagsForResource , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.CloudBuilder.Model.TagsForResource>
     {
         #region private fields
         /// <summary>

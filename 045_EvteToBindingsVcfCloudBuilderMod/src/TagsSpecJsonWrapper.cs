@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Defines attributes for the tag specification of an object
     /// </summary>
     
-    public class TagsSpecJsonWrapper  : EvteTo.Bindings.Vcf.CloudBuilder.Model.TagsSpec , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TagsSpecJsonWrapper  : EvteTo.Bindings.Vcf.CloudBuilder.Model.TagsSpec , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Vcf.CloudBuilder.Model.TagsSpec>
     {
         #region private fields
         /// <summary>

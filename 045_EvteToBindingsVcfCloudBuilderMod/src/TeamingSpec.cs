@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a raw JSON string in place of field values; ToJson, Equals and GetHashCode work only
     /// from that string.
     /// </summary>
-    public class TeamingSpecJsonWrapper : TeamingSpec, IJsonWrapper
+    public class TeamingSpecJsonWrapper : TeamingSpec, IJsonWrapper, IEquatable<TeamingSpec>
     {
         /// <summary>
         /// Gets or Sets the Json string for this instance.

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// JSON wrapper for UpdateCompatibilityMatrixRequest
     /// </summary>
-    public class UpdateCompatibilityMatrixRequestJsonWrapper : UpdateCompatibilityMatrixRequest, IJsonWrapper
+    public class UpdateCompatibilityMatrixRequestJsonWrapper : UpdateCompatibilityMatrixRequest, IJsonWrapper, IEquatable<UpdateCompatibilityMatrixRequest>
     {
         private readonly string _jsonString;
         /// <summary>

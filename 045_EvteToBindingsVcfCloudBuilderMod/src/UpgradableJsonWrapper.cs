@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This object is only meant to wrap Json string.
     /// </summary>
-    public class UpgradableJsonWrapper : Upgradable, IJsonWrapper
+    public class UpgradableJsonWrapper : Upgradable, IJsonWrapper, IEquatable<Upgradable>
     {
         /// <summary>
         /// Raw JSON kept exactly as passed in; it is the only state this wrapper uses, so ToJson,

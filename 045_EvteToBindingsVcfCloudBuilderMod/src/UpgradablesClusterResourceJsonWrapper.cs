@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// This object is only meant to wrap Json string.
     /// </summary>
-    public class UpgradablesClusterResourceJsonWrapper : UpgradablesClusterResource, IJsonWrapper
+    public class UpgradablesClusterResourceJsonWrapper : UpgradablesClusterResource, IJsonWrapper, IEquatable<UpgradablesClusterResource>
     {
         /// <summary>
         /// Raw JSON text; it replaces all of the base class's property state for ToJson, equality

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a raw JSON string so it can be passed where an UpgradeCommitSpec is expected; the
     /// string is the whole payload and no typed property holds data.
     /// </summary>
-    public class UpgradeCommitSpecJsonWrapper : UpgradeCommitSpec, IJsonWrapper
+    public class UpgradeCommitSpecJsonWrapper : UpgradeCommitSpec, IJsonWrapper, IEquatable<UpgradeCommitSpec>
     {
     private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Wraps a raw JSON string so it can be passed where an UpgradeSpec is expected; none of the
     /// typed properties carry data.
     /// </summary>
-    public class UpgradeSpecJsonWrapper : UpgradeSpec, IJsonWrapper
+    public class UpgradeSpecJsonWrapper : UpgradeSpec, IJsonWrapper, IEquatable<UpgradeSpec>
     {
     private readonly string _jsonString;
 

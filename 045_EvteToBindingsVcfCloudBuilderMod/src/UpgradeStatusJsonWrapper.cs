@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 	/// To use this object, create a new instance of this class and dump your json into constructor. then you
 	/// can pass this object instead of model object to your API directly.
 	/// </summary>
-	public class UpgradeStatusJsonWrapper : UpgradeStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class UpgradeStatusJsonWrapper : UpgradeStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<UpgradeStatus>
     	{
 		/// <summary>
 		/// The wrapped text is kept as given and is never parsed, so malformed JSON is only noticed

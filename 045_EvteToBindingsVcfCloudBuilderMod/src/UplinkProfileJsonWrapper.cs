@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 	/// To use this object, create a new instance of this class and dump your json into constructor. then you
 	/// can pass this object instead of model object to your API directly.
 	/// </summary>
-	public class UplinkProfileJsonWrapper : UplinkProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class UplinkProfileJsonWrapper : UplinkProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<UplinkProfile>
     	{
 		/// <summary>
 		/// A null string is stored as is; ToJson and GetJson then return null.

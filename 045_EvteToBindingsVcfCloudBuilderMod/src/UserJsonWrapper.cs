@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Single user creation spec
     /// </summary>
-    public class UserJsonWrapper : User, EvteTo.Binding.OpenApi.Model.IJsonWrapper 
+    public class UserJsonWrapper : User, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<User> 
     {
         /// <summary>
         /// Held exactly as passed in. ToJson, GetJson, Equals and GetHashCode all work from this

@@ -320,7 +320,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
     }
 
-    public class VMNicInfoJsonWrapper : VMNicInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper 
+    public class VMNicInfoJsonWrapper : VMNicInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VMNicInfo> 
     {
         private readonly string _jsonString;
         /// <summary>

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
     }
 
-    public class VSANNetworkSpecJsonWrapper : VSANNetworkSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper 
+    public class VSANNetworkSpecJsonWrapper : VSANNetworkSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VSANNetworkSpec> 
     {
         private readonly string _jsonString;
         /// <summary>

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a spec with prebuilt JSON. The hidden properties throw only when reached
     /// through this type, not through a VasaProviderSpec reference.
     /// </summary>
-    public class VasaProviderSpecJsonWrapper : VasaProviderSpec, IJsonWrapper
+    public class VasaProviderSpecJsonWrapper : VasaProviderSpec, IJsonWrapper, IEquatable<VasaProviderSpec>
     {
         private readonly string _jsonString;
 

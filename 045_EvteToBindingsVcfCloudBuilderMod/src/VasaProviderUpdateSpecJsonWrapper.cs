@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// This class is used to wrap Json string.
     /// Note that most of the properties are not overrided except the json methods.
     /// </summary>
-    public class VasaProviderUpdateSpecJsonWrapper : VasaProviderUpdateSpec, IJsonWrapper
+    public class VasaProviderUpdateSpecJsonWrapper : VasaProviderUpdateSpec, IJsonWrapper, IEquatable<VasaProviderUpdateSpec>
     {
         /// <summary>
         /// Kept exactly as given and returned unchanged by ToJson and GetJson. It is never parsed

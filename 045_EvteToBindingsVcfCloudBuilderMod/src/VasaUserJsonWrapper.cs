@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// This class is used to wrap Json string.
     /// Note that most of the properties are not overrided except the json methods.
     /// </summary>
-    public class VasaUserJsonWrapper : VasaUser, IJsonWrapper
+    public class VasaUserJsonWrapper : VasaUser, IJsonWrapper, IEquatable<VasaUser>
     {
         /// <summary>
         /// Kept exactly as given and returned unchanged by ToJson and GetJson. It is never parsed

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// This class is used to wrap Json string.
     /// Note that most of the properties are not overrided except the json methods.
     /// </summary>
-    public class VasaUserUpdateSpecJsonWrapper : VasaUserUpdateSpec, IJsonWrapper
+    public class VasaUserUpdateSpecJsonWrapper : VasaUserUpdateSpec, IJsonWrapper, IEquatable<VasaUserUpdateSpec>
     {
         /// <summary>
         /// Kept exactly as given and returned unchanged by ToJson and GetJson. It is never parsed

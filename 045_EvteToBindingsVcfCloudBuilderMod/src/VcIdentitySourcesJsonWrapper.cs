@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// VcIdentitySources
     /// </summary>
-    public class VcIdentitySourcesJsonWrapper : VcIdentitySources, IJsonWrapper
+    public class VcIdentitySourcesJsonWrapper : VcIdentitySources, IJsonWrapper, IEquatable<VcIdentitySources>
     {
         /// <summary>
         /// Holds caller-supplied JSON; it is returned as is and never parsed or checked.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Vcenter
     /// </summary>
-    public class VcenterJsonWrapper : Vcenter, IJsonWrapper
+    public class VcenterJsonWrapper : Vcenter, IJsonWrapper, IEquatable<Vcenter>
     {
         /// <summary>
         /// Raw JSON passed in by the caller, stored without parsing, so invalid JSON is held

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Holds a JSON string sent in place of a built VcenterReference. Serialization and equality go
     /// through that string alone, and the hidden properties below throw on any access.
     /// </summary>
-    public class VcenterReferenceJsonWrapper : VcenterReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper  {
+    public class VcenterReferenceJsonWrapper : VcenterReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterReference>  {
         private readonly string _jsonString;
 
         public VcenterReferenceJsonWrapper(string jsonString) {

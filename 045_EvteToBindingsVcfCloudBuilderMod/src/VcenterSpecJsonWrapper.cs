@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a VcenterSpec when the caller already has the JSON text. The base fields stay
     /// unset, and only the wrapped string is serialized or compared.
     /// </summary>
-    public class VcenterSpecJsonWrapper : VcenterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper  {
+    public class VcenterSpecJsonWrapper : VcenterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterSpec>  {
         private readonly string _jsonString;
 
         public VcenterSpecJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// serialization, equality and hashing all go through that string instead of the typed
     /// properties.
     /// </summary>
-    public class VcenterUpgradePatchSpecJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradePatchSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterUpgradePatchSpecJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradePatchSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradePatchSpec> {
         private readonly string _jsonString;
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a VcenterUpgradeUserInputSpec whose JSON is supplied as text; the typed
     /// properties and set flags of the base class are never used.
     /// </summary>
-    public class VcenterUpgradeUserInputSpecJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterUpgradeUserInputSpecJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec> {
         private readonly string _jsonString;
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Stands in for a VcfService held as raw JSON text, for example a response body kept unparsed.
     /// </summary>
-    public class VcfServiceJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcfService, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcfServiceJsonWrapper : global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcfService, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Vcf.CloudBuilder.Model.VcfService> {
         private readonly string _jsonString;
         
         /// <summary>

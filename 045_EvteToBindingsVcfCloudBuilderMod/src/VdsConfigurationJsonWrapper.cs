@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Stands in for a VdsConfiguration when the caller already holds its JSON text; ToJson hands
     /// that text back unchanged, so the typed properties are never read or written.
     /// </summary>
-    public class VdsConfigurationJsonWrapper : VdsConfiguration, IJsonWrapper
+    public class VdsConfigurationJsonWrapper : VdsConfiguration, IJsonWrapper, IEquatable<VdsConfiguration>
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Same role as the other wrappers, here for VdsDetail: it carries raw JSON and takes the place
     /// of the typed VdsName.
     /// </summary>
-    public class VdsDetailJsonWrapper : VdsDetail, IJsonWrapper
+    public class VdsDetailJsonWrapper : VdsDetail, IJsonWrapper, IEquatable<VdsDetail>
     {
 
         private readonly string _jsonString;

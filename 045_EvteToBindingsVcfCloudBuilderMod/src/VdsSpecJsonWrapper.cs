@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Holds a JSON text in place of a real VdsSpec; ToJson hands that text back unchanged, so the
     /// wrapper can stand wherever a VdsSpec is serialized.
     /// </summary>
-    public class VdsSpecJsonWrapper : Model.VdsSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VdsSpecJsonWrapper : Model.VdsSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.VdsSpec>
     {
         /// <summary>
         /// Stored as given and never parsed, so null or malformed text is only found when ToJson is

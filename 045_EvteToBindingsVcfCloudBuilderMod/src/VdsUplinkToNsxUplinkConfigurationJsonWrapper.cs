@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Holds a JSON text in place of a real uplink mapping; ToJson returns it unchanged.
     /// </summary>
-    public class VdsUplinkToNsxUplinkConfigurationJsonWrapper : Model.VdsUplinkToNsxUplinkConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VdsUplinkToNsxUplinkConfigurationJsonWrapper : Model.VdsUplinkToNsxUplinkConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.VdsUplinkToNsxUplinkConfiguration>
     {
         private readonly String _jsonString;
 

@@ -260,7 +260,7 @@ public void SetExtensionData(object extensionData)
     /// Holds a prebuilt JSON body that ToJson returns unchanged, bypassing the set-flag logic of
     /// the base class.
     /// </summary>
-    public class VersionAliasesForBundleComponentTypeSpecJsonWrapper : VersionAliasesForBundleComponentTypeSpec, IJsonWrapper
+    public class VersionAliasesForBundleComponentTypeSpecJsonWrapper : VersionAliasesForBundleComponentTypeSpec, IJsonWrapper, IEquatable<VersionAliasesForBundleComponentTypeSpec>
     {
         readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wraps a JSON text as a Version; ToJson gives it back exactly as given.
     /// </summary>
-    public class VersionJsonWrapper : Model.Version, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VersionJsonWrapper : Model.Version, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.Version>
     {
         private readonly String _jsonString;
 

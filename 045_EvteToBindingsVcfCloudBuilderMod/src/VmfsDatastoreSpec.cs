@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <summary>
         /// Json Wrapper class used to bypass serialization of this json property
         /// </summary>
-        public class VmfsDatastoreSpecJsonWrapper : VmfsDatastoreSpec, JsonWrapper
+        public class VmfsDatastoreSpecJsonWrapper : VmfsDatastoreSpec, JsonWrapper, IEquatable<VmfsDatastoreSpec>
         {
             /// <summary>
             /// This holds the raw JSON text as given, and this type never parses or reformats it.

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This class represents the Json wrapped Model. Used when advanced serialization capabilty is required
     /// for Model parameters
     /// </summary>
-    public class VmnicToUplinkJsonWrapper: VmnicToUplink, IJsonWrapper
+    public class VmnicToUplinkJsonWrapper: VmnicToUplink, IJsonWrapper, IEquatable<VmnicToUplink>
     {
         /// <summary>
         /// The raw JSON text is stored as given and never parsed.

@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// This class represents the Json wrapped Model. Used when advanced serialization capabilty is required
     /// for Model parameters
     /// </summary>
-    public class VraJsonWrapper: Vra, IJsonWrapper
+    public class VraJsonWrapper: Vra, IJsonWrapper, IEquatable<Vra>
     {
         /// <summary>
         /// The raw JSON text is stored unparsed and is what ToJson returns.

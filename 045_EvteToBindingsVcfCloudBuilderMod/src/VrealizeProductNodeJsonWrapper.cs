@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Vrealize Operational Cluster information.
     /// </summary>
-    public  class VrealizeProductNodeJsonWrapper : VrealizeProductNode, IJsonWrapper
+    public  class VrealizeProductNodeJsonWrapper : VrealizeProductNode, IJsonWrapper, IEquatable<VrealizeProductNode>
     {
         /// <summary>
         /// The raw JSON text is stored as given and is never parsed.

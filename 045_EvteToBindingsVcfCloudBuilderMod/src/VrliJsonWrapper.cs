@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Payload to validate VRA Appliance.
     /// </summary>
-    public  class VrliJsonWrapper : Vrli, IJsonWrapper
+    public  class VrliJsonWrapper : Vrli, IJsonWrapper, IEquatable<Vrli>
     {
         /// <summary>
         /// The raw JSON text is held verbatim and is the only state this wrapper uses.

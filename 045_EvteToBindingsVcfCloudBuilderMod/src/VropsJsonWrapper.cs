@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Json Wrapper
     /// </summary>
-    public class VropsJsonWrapper : Vrops, IJsonWrapper
+    public class VropsJsonWrapper : Vrops, IJsonWrapper, IEquatable<Vrops>
     {
         #region private
         /// <summary>

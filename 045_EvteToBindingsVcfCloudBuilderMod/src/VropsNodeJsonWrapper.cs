@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Json Wrapper
     /// </summary>
-    public class VropsNodeJsonWrapper : VropsNode, IJsonWrapper
+    public class VropsNodeJsonWrapper : VropsNode, IJsonWrapper, IEquatable<VropsNode>
     {
         #region private
         /// <summary>

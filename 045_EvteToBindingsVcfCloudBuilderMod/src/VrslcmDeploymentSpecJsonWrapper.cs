@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper around Json string for use when serializing VrslcmDeploymentSpec to pre-serialized content
     /// </summary>
-    public class VrslcmDeploymentSpecJsonWrapper : VrslcmDeploymentSpec, IJsonWrapper
+    public class VrslcmDeploymentSpecJsonWrapper : VrslcmDeploymentSpec, IJsonWrapper, IEquatable<VrslcmDeploymentSpec>
     {
         /// <summary>
         /// Holds the JSON exactly as given; it is never parsed or checked here.

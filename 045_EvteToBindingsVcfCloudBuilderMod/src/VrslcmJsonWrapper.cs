@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Wrapper around Json string for use when serializing Vrslcm to pre-serialized content
     /// </summary>
-    public class VrslcmJsonWrapper : Vrslcm, IJsonWrapper
+    public class VrslcmJsonWrapper : Vrslcm, IJsonWrapper, IEquatable<Vrslcm>
     {
         /// <summary>
         /// Holds the JSON exactly as given; it is never parsed or checked here.

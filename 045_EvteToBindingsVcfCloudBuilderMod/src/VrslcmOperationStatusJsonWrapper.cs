@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// VrslcmOperationStatusJsonWrapper
     /// </summary>
-    public  class VrslcmOperationStatusJsonWrapper : VrslcmOperationStatus, IJsonWrapper
+    public  class VrslcmOperationStatusJsonWrapper : VrslcmOperationStatus, IJsonWrapper, IEquatable<VrslcmOperationStatus>
     {
         /// <summary>
         /// The raw JSON text is kept exactly as received and is never parsed.

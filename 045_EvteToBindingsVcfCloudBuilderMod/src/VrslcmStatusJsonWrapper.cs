@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// VrslcmStatusJsonWrapper
     /// </summary>
-    public  class VrslcmStatusJsonWrapper : VrslcmStatus, IJsonWrapper
+    public  class VrslcmStatusJsonWrapper : VrslcmStatus, IJsonWrapper, IEquatable<VrslcmStatus>
     {
         /// <summary>
         /// The unparsed JSON text, returned as-is by ToJson and GetJson.

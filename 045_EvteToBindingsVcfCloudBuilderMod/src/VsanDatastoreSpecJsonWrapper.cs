@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// so that it works well with any client APIs that internally call SDK functions on the model object.
     /// As the object is only used to wrap json string the properties are not used.
     /// </summary>
-    public class VsanDatastoreSpecJsonWrapper : VsanDatastoreSpec, IJsonWrapper {
+    public class VsanDatastoreSpecJsonWrapper : VsanDatastoreSpec, IJsonWrapper, System.IEquatable<VsanDatastoreSpec> {
         /// <summary>
         /// Holds the wrapped JSON as given; it is never parsed or checked here.
         /// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// so that it works well with any client APIs that internally call SDK functions on the model object.
     /// As the object is only used to wrap json string the properties are not used.
     /// </summary>
-    public class VsanEsaConfigJsonWrapper : VsanEsaConfig, IJsonWrapper {
+    public class VsanEsaConfigJsonWrapper : VsanEsaConfig, IJsonWrapper, System.IEquatable<VsanEsaConfig> {
         /// <summary>
         /// The raw JSON is stored as given, with no parsing or checks.
         /// </summary>

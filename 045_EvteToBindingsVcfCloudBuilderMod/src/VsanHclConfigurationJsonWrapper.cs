@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
   /// <summary>
   /// This class is a wrapper class for the VsanHclConfiguration class. This class holds an instance of <see cref="string"/> assigned to <paramref name="_jsonString"/> property. This enables the user to construct an instance of <see cref="VsanHclConfiguration"/> object with the <see cref="string"/> instance while derializing request object. Also, <see cref="VsanHclConfigurationJsonWrapper"/> abstracts the overriding of <see cref="BaseModel.ToJson"/> method.
   /// </summary>
-  public class VsanHclConfigurationJsonWrapper: VsanHclConfiguration, IJsonWrapper
+  public class VsanHclConfigurationJsonWrapper: VsanHclConfiguration, IJsonWrapper, IEquatable<VsanHclConfiguration>
   {
     /// <summary>
     /// Raw JSON handed back unchanged by ToJson and GetJson; it is never parsed or checked, so

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
   /// <summary>
   /// This class is a wrapper class for the VsanMaxConfig class. This class holds an instance of <see cref="string"/> assigned to <paramref name="_jsonString"/> property. This enables the user to construct an instance of <see cref="VsanMaxConfig"/> object with the <see cref="string"/> instance while derializing request object. Also, <see cref="VsanMaxConfigJsonWrapper"/> abstracts the overriding of <see cref="BaseModel.ToJson"/> method.
   /// </summary>
-  public class VsanMaxConfigJsonWrapper: VsanMaxConfig, IJsonWrapper
+  public class VsanMaxConfigJsonWrapper: VsanMaxConfig, IJsonWrapper, IEquatable<VsanMaxConfig>
   {
     /// <summary>
     /// Raw JSON standing in for a VsanMaxConfig; it is never parsed, so its content is not checked

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
   /// <summary>
   /// This class is a wrapper class for the VsanRemoteDatastoreClusterSpec class. This class holds an instance of <see cref="string"/> assigned to <paramref name="_jsonString"/> property. This enables the user to construct an instance of <see cref="VsanRemoteDatastoreClusterSpec"/> object with the <see cref="string"/> instance while derializing request object. Also, <see cref="VsanRemoteDatastoreClusterSpecJsonWrapper"/> abstracts the overriding of <see cref="BaseModel.ToJson"/> method.
   /// </summary>
-  public class VsanRemoteDatastoreClusterSpecJsonWrapper: VsanRemoteDatastoreClusterSpec, IJsonWrapper
+  public class VsanRemoteDatastoreClusterSpecJsonWrapper: VsanRemoteDatastoreClusterSpec, IJsonWrapper, IEquatable<VsanRemoteDatastoreClusterSpec>
   {
     /// <summary>
     /// Raw JSON used in place of a typed VsanRemoteDatastoreClusterSpec; never parsed or validated

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Remote Datastore spec.
     /// </summary>
-    public class VsanRemoteDatastoreSpecJsonWrapper : VsanRemoteDatastoreSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VsanRemoteDatastoreSpecJsonWrapper : VsanRemoteDatastoreSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VsanRemoteDatastoreSpec> {
 
         private readonly string _jsonString;
         /// <summary>

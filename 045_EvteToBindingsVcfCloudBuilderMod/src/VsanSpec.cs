@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Vsan Spec
     /// </summary>
-    public class VsanSpecJsonWrapper : VsanSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VsanSpecJsonWrapper : VsanSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VsanSpec> {
 
         private readonly string _jsonString;
         /// <summary>

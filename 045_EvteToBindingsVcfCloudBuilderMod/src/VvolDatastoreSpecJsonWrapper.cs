@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// None of the properties are useful in this class
     /// 
     /// </summary>
-    public class VvolDatastoreSpecJsonWrapper : VvolDatastoreSpec, IJsonWrapper
+    public class VvolDatastoreSpecJsonWrapper : VvolDatastoreSpec, IJsonWrapper, IEquatable<VvolDatastoreSpec>
     {
         /// <summary>
         /// Held as given and never parsed, so malformed or null JSON is kept until ToJson or

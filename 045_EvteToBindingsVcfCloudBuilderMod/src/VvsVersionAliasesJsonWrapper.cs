@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// None of the properties are useful in this class
     /// 
     /// </summary>
-    public class VvsVersionAliasesJsonWrapper : VvsVersionAliases, IJsonWrapper
+    public class VvsVersionAliasesJsonWrapper : VvsVersionAliases, IJsonWrapper, IEquatable<VvsVersionAliases>
     {
         /// <summary>
         /// The string is kept exactly as passed in; all equality and hashing run on this text.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// None of the properties are useful in this class
     /// 
     /// </summary>
-    public class VxManagerSpecJsonWrapper : VxManagerSpec, IJsonWrapper
+    public class VxManagerSpecJsonWrapper : VxManagerSpec, IJsonWrapper, IEquatable<VxManagerSpec>
     {
         /// <summary>
         /// Stored unparsed; the wrapper answers ToJson, Equals and GetHashCode from this text

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
     }
 
-    public class VxRailArrayAssociationContextJsonWrapper: VxRailArrayAssociationContext, IJsonWrapper
+    public class VxRailArrayAssociationContextJsonWrapper: VxRailArrayAssociationContext, IJsonWrapper, IEquatable<VxRailArrayAssociationContext>
     {
         private readonly string _jsonString;
 

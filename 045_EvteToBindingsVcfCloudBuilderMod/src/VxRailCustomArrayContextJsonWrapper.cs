@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Stands in for a VxRailCustomArrayContext whose JSON is already known; the text is stored as
     /// given and every read path returns it without parsing or re-serializing.
     /// </summary>
-    public class VxRailCustomArrayContextJsonWrapper : VxRailCustomArrayContext, IJsonWrapper {
+    public class VxRailCustomArrayContextJsonWrapper : VxRailCustomArrayContext, IJsonWrapper, System.IEquatable<VxRailCustomArrayContext> {
 
         /// <summary>
         /// The only state this wrapper uses; the base class fields stay unset, so anything that

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// the base members and throw, but the base members are virtual and not overridden, so access
     /// through a VxRailDetails reference reaches the unset base fields instead of throwing.
     /// </summary>
-    public class VxRailDetailsJsonWrapper : VxRailDetails, IJsonWrapper {
+    public class VxRailDetailsJsonWrapper : VxRailDetails, IJsonWrapper, System.IEquatable<VxRailDetails> {
 
         /// <summary>
         /// The only state this wrapper uses; the base flags stay false, so base validation and

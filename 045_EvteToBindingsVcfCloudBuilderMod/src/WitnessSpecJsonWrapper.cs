@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Carries a raw JSON string in place of typed values. Every typed property throws, and
     /// equality, hashing and ToJson all work on the stored string.
     /// </summary>
-    public class WitnessSpecJsonWrapper : WitnessSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class WitnessSpecJsonWrapper : WitnessSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<WitnessSpec> {
 
         private readonly string _jsonString;
         /// <summary>

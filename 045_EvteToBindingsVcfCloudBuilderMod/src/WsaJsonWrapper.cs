@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// Wraps a raw JSON string. Every typed property throws; equality, hashing and ToJson use the
     /// stored text.
     /// </summary>
-    public class WsaJsonWrapper : Wsa, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class WsaJsonWrapper : Wsa, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Wsa> {
 
         private readonly string _jsonString;
         /// <summary>

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of typed fields. ToJson and GetJson return that string
     /// unchanged.
     /// </summary>
-    public class UploadCertificatesRequestJsonWrapper : UploadCertificatesRequest, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UploadCertificatesRequestJsonWrapper : UploadCertificatesRequest, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<UploadCertificatesRequest>
     {
         public UploadCertificatesRequestJsonWrapper(string jsonString)
         {

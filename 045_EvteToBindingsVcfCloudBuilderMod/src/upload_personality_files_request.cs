@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// Carries a raw JSON string in place of typed fields. Serialization returns that string
     /// unchanged.
     /// </summary>
-    public class UploadPersonalityFilesRequestJsonWrapper : UploadPersonalityFilesRequest, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UploadPersonalityFilesRequestJsonWrapper : UploadPersonalityFilesRequest, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<UploadPersonalityFilesRequest>
     {
         public UploadPersonalityFilesRequestJsonWrapper(string jsonString)
         {
