@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// Overrides the base Status so that reading or writing it fails loudly instead of
         /// returning a value that does not match the wrapped text.
         /// </summary>
-        public override AssessmentOutput.StatusEnum? Status
+        public new AssessmentOutput.StatusEnum? Status
         {
             get
             {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             // Every property throws, in both directions; the object exists only to carry
             // ready-made JSON text.

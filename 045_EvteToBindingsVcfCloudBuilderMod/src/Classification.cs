@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Gets or Sets Source
     /// </summary>
-    public override SourceEnum? Source
+    public new SourceEnum? Source
     {
       // Every member access throws, so a wrapper can only be used through ToJson, GetJson, Equals
       // and GetHashCode.

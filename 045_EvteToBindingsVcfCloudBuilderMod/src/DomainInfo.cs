@@ -257,11 +257,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// DomainType is virtual, so this override throws even when reached through a DomainInfo
-        /// reference. DomainName and DomainId are hidden with new, so they throw only through this
+        /// DomainType, DomainName and DomainId are hidden with new, so they throw only through this
         /// type.
         /// </summary>
-        public override DomainTypeEnum? DomainType{
+        public new DomainTypeEnum? DomainType{
             get { throw new System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -226,10 +226,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Status is virtual, so this override throws even when reached through a DomainIntegration
-        /// reference; DomainId is hidden with new, so it throws only through this type.
+        /// Status and DomainId are hidden with new, so they throw only through this type.
         /// </summary>
-        public override StatusEnum Status{
+        public new StatusEnum Status{
             get { throw new System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set{throw new System.NotSupportedException(

@@ -12,10 +12,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Unit is virtual in the base class, so this override throws through a base reference as
-        /// well. The base Equals and ToString both read it.
+        /// Unit is hidden with new, so it throws only through this type.
         /// </summary>
-        public override FrequencyMetric.UnitEnum? Unit
+        public new FrequencyMetric.UnitEnum? Unit
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -52,10 +52,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override List<NsxtIpAddressPoolRange> IpAddressPoolRanges {
-            // Every property accessor throws, so any code path that reflects over properties, such
-            // as the serializer or the base class ToString, fails on this type instead of
-            // returning data.
+        public new List<NsxtIpAddressPoolRange> IpAddressPoolRanges {
+            // Every property accessor throws, so any code path that reads properties through this
+            // type fails instead of returning data.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -68,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string Gateway {
+        public new string Gateway {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -81,7 +80,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string Cidr {
+        public new string Cidr {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

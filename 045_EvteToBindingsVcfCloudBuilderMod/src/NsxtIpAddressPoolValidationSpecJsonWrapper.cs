@@ -51,10 +51,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override IpAddressPoolSpec IpAddressPoolSpec {
-            // Getter and setter both throw, so base-class members that touch this property, such
-            // as Equals, GetHashCode, ToString and serialization through reflection, cannot be
-            // used on a wrapper. The overrides below stand in for the ones that matter.
+        public new IpAddressPoolSpec IpAddressPoolSpec {
+            // Getter and setter both throw through this type; base-typed code reads the base
+            // members.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -70,7 +69,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string NsxtClusterId {
+        public new string NsxtClusterId {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

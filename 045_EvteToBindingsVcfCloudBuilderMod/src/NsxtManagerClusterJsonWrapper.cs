@@ -51,9 +51,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string Id {
-            // Every property on this wrapper throws on read and write, so base Equals,
-            // GetHashCode, ToString and reflection-based serialization cannot be used; this class
+        public new string Id {
+            // Every property on this wrapper throws on read and write through this type; this class
             // overrides the members it needs.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -70,7 +69,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string Name {
+        public new string Name {
             // Throws like every other property; a wrapper cannot report its cluster name.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string UpgradeStatus {
+        public new string UpgradeStatus {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string ResourceHealth {
+        public new string ResourceHealth {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Needed only for validation.
         /// </remarks>
         /// </summary>
-        public override string Version {
+        public new string Version {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// Getter OidcType
         /// Setter OidcType
         /// </summary>
-        public override OidcTypeEnum OidcType
+        public new OidcTypeEnum OidcType
         {
             get
             {

@@ -371,9 +371,7 @@ private SmartNicInfo _SmartNicInfo;
 /// <summary>
         /// Defines Unit
         /// </summary>
-        public override UnitEnum? Unit {
-            // Unit is virtual, so this override also applies when base-class code reads Unit. For
-            // example, the inherited ToString throws on a wrapper.
+        public new UnitEnum? Unit {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

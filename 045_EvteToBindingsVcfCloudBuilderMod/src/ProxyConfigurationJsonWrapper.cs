@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// Channel used for communication with the proxy server.
         /// </summary>
         /// <value>Channel used for communication with the proxy server.</value>
-        public override TransferProtocolEnum? TransferProtocol 
+        public new TransferProtocolEnum? TransferProtocol 
         { 
             // Every accessor on this wrapper throws, so code must reach the data through ToJson or
             // GetJson and never through the typed properties.

@@ -37,11 +37,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Type of the domain
         /// </summary>
-        public override DomainTypeEnum? DomainType
+        public new DomainTypeEnum? DomainType
         {
-            // DomainType is virtual in the base, so this override throws through any reference,
-            // including the base serializer and base Equals; the other two hide with new and throw
-            // only through a wrapper-typed reference.
+            // All three properties hide with new and throw only through a wrapper-typed reference.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

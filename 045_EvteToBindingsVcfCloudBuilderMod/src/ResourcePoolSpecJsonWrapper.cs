@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             // Every typed property throws, so callers must use ToJson or GetJson and never read or
             // write fields on a wrapper.
@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets CpuSharesLevel
         /// </summary>
-        public override CpuSharesLevelEnum? CpuSharesLevel
+        public new CpuSharesLevelEnum? CpuSharesLevel
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets MemorySharesLevel
         /// </summary>
-        public override MemorySharesLevelEnum? MemorySharesLevel
+        public new MemorySharesLevelEnum? MemorySharesLevel
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

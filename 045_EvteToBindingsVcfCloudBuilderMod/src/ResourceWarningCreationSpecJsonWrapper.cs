@@ -26,12 +26,12 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets ResourceType
         /// </summary>
-        public override ResourceWarningCreationSpec.ResourceTypeEnum ResourceType
+        public new ResourceWarningCreationSpec.ResourceTypeEnum ResourceType
         {
             get
             {
-                // Overridden virtual members throw so code that treats the wrapper as a typed spec
-                // fails loudly instead of reading default values.
+                // Hidden members throw so code that treats the wrapper as its own type fails loudly
+                // instead of reading default values.
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets WarningType
         /// </summary>
-        public override ResourceWarningCreationSpec.WarningTypeEnum WarningType
+        public new ResourceWarningCreationSpec.WarningTypeEnum WarningType
         {
             get
             {
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Severity
         /// </summary>
-        public override ResourceWarningCreationSpec.SeverityEnum Severity
+        public new ResourceWarningCreationSpec.SeverityEnum Severity
         {
             get
             {

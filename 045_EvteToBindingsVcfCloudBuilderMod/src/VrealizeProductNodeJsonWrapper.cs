@@ -25,10 +25,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// Type of node.
         /// </summary>
         /// <value>Type of node.</value>
-        public override Nullable<TypeEnum> Type
+        public new Nullable<TypeEnum> Type
         {
-            // Every property override throws, so any code that reads members, including the base
-            // class's ToString, Equals and GetHashCode, must not run on a wrapper.
+            // Every property throws through this type, so code that reads members on a
+            // wrapper-typed reference fails.
             get => throw new NotSupportedException("This object is only " +
                     "used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only " +

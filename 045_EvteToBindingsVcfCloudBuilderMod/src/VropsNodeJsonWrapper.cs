@@ -31,15 +31,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             _jsonString = jsonString;
         }
 
-        // Property overrides
+        // Hidden properties
         /// <summary>
         /// Component type in vRealize Operations cluster
         /// </summary>
         /// <value>Component type in vRealize Operations cluster</value>
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
-            // Type is the only property truly overridden, so even a VropsNode-typed reference
-            // throws here. The base ToString and Equals therefore throw on a wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -153,8 +151,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>JSON string presentation of the object</returns>
         public override string ToJson()
         {
-            // Returns the stored payload unchanged, so the throwing Type override is never touched
-            // during serialization here.
+            // Returns the stored payload unchanged.
             return _jsonString;
         }
 

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets AutoDownloadEnabled
     /// </summary>
-    public override bool AutoDownloadEnabled
+    public new bool AutoDownloadEnabled
     { 
       // Every typed property throws, so any code path that reads fields of a VsanHclConfiguration,
       // including reflection-based serialization of this instance, fails here.
@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets OutOfDateErrorThreshold
     /// </summary>
-    public override int OutOfDateErrorThreshold
+    public new int OutOfDateErrorThreshold
     { 
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets OutOfDateWarningThreshold
     /// </summary>
-    public override int OutOfDateWarningThreshold
+    public new int OutOfDateWarningThreshold
     { 
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets PollingInterval
     /// </summary>
-    public override long PollingInterval
+    public new long PollingInterval
     { 
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets PollingEnabled
     /// </summary>
-    public override bool PollingEnabled
+    public new bool PollingEnabled
     { 
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

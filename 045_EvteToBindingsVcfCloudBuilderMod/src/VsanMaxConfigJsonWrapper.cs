@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets EnableVsanMax
     /// </summary>
-    public override bool? EnableVsanMax
+    public new bool? EnableVsanMax
     { 
       // Reading or writing the flag throws, so base members that use it, such as ToString or the
       // typed Equals, throw when run on this instance.

@@ -28,10 +28,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets VsanRemoteDatastoreSpec
     /// </summary>
-    public override List<VsanRemoteDatastoreSpec> VsanRemoteDatastoreSpec
+    public new List<VsanRemoteDatastoreSpec> VsanRemoteDatastoreSpec
     { 
-      // The list property throws on both access paths, so base ToString and typed Equals fail on
-      // this instance.
+      // The list property throws on both accessors through this type.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             _jsonString = jsonString;
         }
 
-        public override VxRailContext.DatatypeEnum? Datatype
+        public new VxRailContext.DatatypeEnum? Datatype
         {
             get
             {
