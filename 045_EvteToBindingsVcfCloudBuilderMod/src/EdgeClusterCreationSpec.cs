@@ -615,9 +615,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             var sb = new StringBuilder();
             sb.Append("EdgeClusterName: ").Append(EdgeClusterName).Append(", ");
             sb.Append("EdgeClusterType: ").Append(EdgeClusterType).Append(", ");
-            sb.Append("EdgeRootPassword: ").Append(EdgeRootPassword).Append(", ");
-            sb.Append("EdgeAdminPassword: ").Append(EdgeAdminPassword).Append(", ");
-            sb.Append("EdgeAuditPassword: ").Append(EdgeAuditPassword).Append(", ");
+            sb.Append("EdgeRootPassword: ").Append(EdgeRootPassword == null ? null : "********").Append(", ");
+            sb.Append("EdgeAdminPassword: ").Append(EdgeAdminPassword == null ? null : "********").Append(", ");
+            sb.Append("EdgeAuditPassword: ").Append(EdgeAuditPassword == null ? null : "********").Append(", ");
             sb.Append("EdgeFormFactor: ").Append(EdgeFormFactor).Append(", ");
             sb.Append("Tier0ServicesHighAvailability: ").Append(Tier0ServicesHighAvailability).Append(", ");
             sb.Append("Mtu: ").Append(Mtu).Append(", ");

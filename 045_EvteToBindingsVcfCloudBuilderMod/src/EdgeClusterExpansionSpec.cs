@@ -427,12 +427,11 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // The three password fields are written out in plain text. Lists are shown by their
-            // type name, not by their items.
+            // Lists are shown by their type name, not by their items.
             StringBuilder sb = new StringBuilder();
-            sb.Append("EdgeNodeRootPassword: ").Append(EdgeNodeRootPassword).Append(", ");
-            sb.Append("EdgeNodeAdminPassword: ").Append(EdgeNodeAdminPassword).Append(", ");
-            sb.Append("EdgeNodeAuditPassword: ").Append(EdgeNodeAuditPassword).Append(", ");
+            sb.Append("EdgeNodeRootPassword: ").Append(EdgeNodeRootPassword == null ? null : "********").Append(", ");
+            sb.Append("EdgeNodeAdminPassword: ").Append(EdgeNodeAdminPassword == null ? null : "********").Append(", ");
+            sb.Append("EdgeNodeAuditPassword: ").Append(EdgeNodeAuditPassword == null ? null : "********").Append(", ");
             sb.Append("SkipTepRoutabilityCheck: ").Append(SkipTepRoutabilityCheck).Append(", ");
             sb.Append("EdgeNodeSpecs: ").Append(EdgeNodeSpecs).Append(", ");
             sb.Append("NewIpAddressPoolSpecs: ").Append(NewIpAddressPoolSpecs).Append(", ");

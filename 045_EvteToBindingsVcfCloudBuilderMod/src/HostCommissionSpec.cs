@@ -521,9 +521,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             var sb = new global::System.Text.StringBuilder();
             sb.Append("Fqdn: ").Append(Fqdn).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password is written out in plain text, so this string carries the credential
-            // wherever it is logged or shown.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("StorageType: ").Append(StorageType).Append(", ");
             sb.Append("VvolStorageProtocolType: ").Append(VvolStorageProtocolType).Append(", ");
             sb.Append("NetworkPoolId: ").Append(NetworkPoolId).Append(", ");

@@ -166,8 +166,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            sb.Append("OldPassword: ").Append(this.OldPassword).Append(", ");
-            sb.Append("NewPassword: ").Append(this.NewPassword);
+            sb.Append("OldPassword: ").Append(this.OldPassword == null ? null : "********").Append(", ");
+            sb.Append("NewPassword: ").Append(this.NewPassword == null ? null : "********");
             return sb.ToString();
         }
 

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             var sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Secret: ").Append(Secret).Append(", ");
+            sb.Append("Secret: ").Append(Secret == null ? null : "********").Append(", ");
             sb.Append("ServerUrl: ").Append(ServerUrl).Append(", ");
             sb.Append("TemplateName: ").Append(TemplateName);
             return sb.ToString();

@@ -317,9 +317,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             sb.Append("Host: ").Append(Host).Append(", ");
             sb.Append("Port: ").Append(Port).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password is written into this text as it stands, so the string output carries
-            // the credential.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("TransferProtocol: ").Append(TransferProtocol);
             return sb.ToString();
         }

@@ -177,9 +177,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             var sb = new System.Text.StringBuilder();
             sb.Append("PscSsoSpec: ").Append(this.PscSsoSpec?.ToString()).Append(", ");
-            // The password is written here as plain text, so this string carries the secret
-            // wherever it is logged.
-            sb.Append("AdminUserSsoPassword: ").Append(this.AdminUserSsoPassword);
+            sb.Append("AdminUserSsoPassword: ").Append(this.AdminUserSsoPassword == null ? null : "********");
             return sb.ToString();
         }
   

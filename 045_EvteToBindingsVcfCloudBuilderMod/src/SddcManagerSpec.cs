@@ -321,8 +321,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             sb.Append("SecondUserCredentials: ").Append(SecondUserCredentials).Append(", ");
 
-            // The password is written here as plain text.
-            sb.Append("LocalUserPassword: ").Append(this.LocalUserPassword).Append(", ");
+            sb.Append("LocalUserPassword: ").Append(this.LocalUserPassword == null ? null : "********").Append(", ");
 
             sb.Append("IpAddress: ").Append(this.IpAddress);
 

@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             sb.Append("LicenseFile: " + LicenseFile + ", ");
             sb.Append("VcenterIp: " + VcenterIp + ", ");
             sb.Append("VcenterHostname: " + VcenterHostname + ", ");
-            sb.Append("RootVcenterPassword: " + RootVcenterPassword + ", ");
+            sb.Append("RootVcenterPassword: " + (RootVcenterPassword == null ? null : "********") + ", ");
             sb.Append("VmSize: " + VmSize + ", ");
             sb.Append("StorageSize: " + StorageSize + ", ");
             sb.Append("SshThumbprint: " + SshThumbprint + ", ");

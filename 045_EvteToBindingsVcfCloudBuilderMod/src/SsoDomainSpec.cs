@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             var sb = new StringBuilder();
             sb.Append("class SsoDomainSpec {\n");
-            sb.Append("  SsoDomainPassword: ").Append(SsoDomainPassword).Append("\n");
+            sb.Append("  SsoDomainPassword: ").Append(SsoDomainPassword == null ? null : "********").Append("\n");
             sb.Append("  SsoDomainName: ").Append(SsoDomainName).Append("\n");
             sb.Append("}\n");
             return sb.ToString();

@@ -364,8 +364,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             var sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password is written in plain text into the string form.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Status: ").Append(Status).Append(", ");
             sb.Append("Id: ").Append(Id).Append(", ");
             sb.Append("Fqdn: ").Append(Fqdn).Append(", ");

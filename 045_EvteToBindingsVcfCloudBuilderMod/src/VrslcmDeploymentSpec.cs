@@ -296,8 +296,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Fqdn: ").Append(Fqdn).Append(", ");
-            sb.Append("SshPassword: ").Append(SshPassword).Append(", ");
-            sb.Append("ApiPassword: ").Append(ApiPassword).Append(", ");
+            sb.Append("SshPassword: ").Append(SshPassword == null ? null : "********").Append(", ");
+            sb.Append("ApiPassword: ").Append(ApiPassword == null ? null : "********").Append(", ");
             sb.Append("NsxtStandaloneTier1Ip: ").Append(NsxtStandaloneTier1Ip);
             return sb.ToString();
         }
