@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// A string representation of the current object.
         /// </returns>
         public override string ToString() {
-            // Every field is printed, the password included. Null fields show as empty text.
+            // Every field is printed, the password masked. Null fields show as empty text.
             var sb = new System.Text.StringBuilder();
             sb.Append("LicenseFile: " + LicenseFile + ", ");
             sb.Append("VcenterIp: " + VcenterIp + ", ");
