@@ -509,9 +509,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // RegionType (string) pattern
             Regex regexRegionType = new Regex(@"(REGION_A|REGION_B|X_REGION)", RegexOptions.CultureInvariant);
-            // The check runs only after RegionType was assigned, so an unassigned value passes
-            // with no result. Regex.Match needs a non-null string here.
-            if (this._flagRegionType && !regexRegionType.Match(this.RegionType).Success) {
+            // The check runs only after RegionType was assigned, so an unassigned value passes with
+            // no result.
+            if (this._flagRegionType && this.RegionType != null && !regexRegionType.Match(this.RegionType).Success) {
                 // Concatenating the Regex instance inserts its pattern text into the message.
                 yield return new ValidationResult("Invalid value for RegionType, must match a pattern of " + regexRegionType, new [] { "RegionType" });
             }

@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             Regex regexSubdomain = new Regex(@"^(([a-zA-Z0-9]|[a-zA-Z0-9][a-zA-Z0-9\-]*[a-zA-Z0-9])\.)*([A-Za-z0-9]|[A-Za-z0-9][A-Za-z0-9\-]*[A-Za-z0-9])$", RegexOptions.CultureInvariant);
             // Only fields that were assigned are checked. An unset Subdomain gives no result here,
             // even though it is marked required.
-            if (_flagSubdomain && !regexSubdomain.Match(this.Subdomain).Success) {
+            if (_flagSubdomain && this.Subdomain != null && !regexSubdomain.Match(this.Subdomain).Success) {
                 yield return new ValidationResult("Invalid value for Subdomain, must match a pattern of " + regexSubdomain, new [] { "Subdomain" });
             }
 
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             Regex regexDomain = new Regex(@"^(([a-zA-Z0-9]|[a-zA-Z0-9][a-zA-Z0-9\-]*[a-zA-Z0-9])\.)*([A-Za-z0-9]|[A-Za-z0-9][A-Za-z0-9\-]*[A-Za-z0-9])$", RegexOptions.CultureInvariant);
             // Same pattern as Subdomain. It is applied to the obsolete Domain field only when that
             // field was assigned.
-            if (_flagDomain && !regexDomain.Match(this.Domain).Success) {
+            if (_flagDomain && this.Domain != null && !regexDomain.Match(this.Domain).Success) {
                 yield return new ValidationResult("Invalid value for Domain, must match a pattern of " + regexDomain, new [] { "Domain" });
             }
 

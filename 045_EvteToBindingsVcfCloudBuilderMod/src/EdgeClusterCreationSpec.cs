@@ -670,7 +670,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             Regex regexEdgeClusterType = new Regex("(NSX-T)", RegexOptions.CultureInvariant);
             // This check runs only when the property was assigned. An unassigned property produces
             // no result, even though the DataMember marks it IsRequired.
-            if (_flagEdgeClusterType && !regexEdgeClusterType.Match(EdgeClusterType).Success)
+            if (_flagEdgeClusterType && EdgeClusterType != null && !regexEdgeClusterType.Match(EdgeClusterType).Success)
             {
                 yield return new ValidationResult(
                     $"Invalid value for EdgeClusterType, must match a pattern of {regexEdgeClusterType}",
@@ -681,7 +681,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             Regex regexEdgeFormFactor = new Regex("(XLARGE|LARGE|MEDIUM|SMALL)", RegexOptions.CultureInvariant);
             // The pattern is matched against the raw string. The RegexOptions.CultureInvariant
             // flag keeps the match independent of the current culture.
-            if (_flagEdgeFormFactor && !regexEdgeFormFactor.Match(EdgeFormFactor).Success)
+            if (_flagEdgeFormFactor && EdgeFormFactor != null && !regexEdgeFormFactor.Match(EdgeFormFactor).Success)
             {
                 yield return new ValidationResult(
                     $"Invalid value for EdgeFormFactor, must match a pattern of {regexEdgeFormFactor}",
@@ -690,7 +690,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // Tier0ServicesHighAvailability (string) pattern
             Regex regexTier0ServicesHighAvailability = new Regex("(ACTIVE_ACTIVE|ACTIVE_STANDBY|)", RegexOptions.CultureInvariant);
-            if (_flagTier0ServicesHighAvailability && !regexTier0ServicesHighAvailability.Match(Tier0ServicesHighAvailability).Success)
+            if (_flagTier0ServicesHighAvailability && Tier0ServicesHighAvailability != null && !regexTier0ServicesHighAvailability.Match(Tier0ServicesHighAvailability).Success)
             {
                 yield return new ValidationResult(
                     $"Invalid value for Tier0ServicesHighAvailability, must match a pattern of {regexTier0ServicesHighAvailability}",
@@ -721,7 +721,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             Regex regexTier0RoutingType = new Regex("(EBGP|STATIC|)", RegexOptions.CultureInvariant);
             // The same rule applies as for the other patterns: the check runs only for assigned
             // values.
-            if (_flagTier0RoutingType && !regexTier0RoutingType.Match(Tier0RoutingType).Success)
+            if (_flagTier0RoutingType && Tier0RoutingType != null && !regexTier0RoutingType.Match(Tier0RoutingType).Success)
             {
                 yield return new ValidationResult(
                     $"Invalid value for Tier0RoutingType, must match a pattern of {regexTier0RoutingType}",
@@ -779,7 +779,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // This is the last check. Validate is an iterator, so nothing runs until the caller
             // enumerates the results, and each enumeration rebuilds the regexes and repeats every
             // check.
-            if (_flagEdgeClusterProfileType && !regexEdgeClusterProfileType.Match(EdgeClusterProfileType).Success)
+            if (_flagEdgeClusterProfileType && EdgeClusterProfileType != null && !regexEdgeClusterProfileType.Match(EdgeClusterProfileType).Success)
             {
                 yield return new ValidationResult(
                     $"Invalid value for EdgeClusterProfileType, must match a pattern of {regexEdgeClusterProfileType}",

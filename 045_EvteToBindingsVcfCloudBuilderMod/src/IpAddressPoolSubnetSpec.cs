@@ -226,7 +226,7 @@ public bool ShouldSerializeGateway() {
                 var regexGateway = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
             // Checked only once Gateway has been assigned; an unassigned gateway yields no result
             // here even though the contract marks it required.
-            if (_flagGateway && !regexGateway.Match(this.Gateway).Success) {
+            if (_flagGateway && this.Gateway != null && !regexGateway.Match(this.Gateway).Success) {
                yield return new ValidationResult("Invalid value for Gateway, must match a pattern of " + regexGateway, new [] { "Gateway" });
             }
         yield break;

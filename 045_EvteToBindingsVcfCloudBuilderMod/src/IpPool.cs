@@ -188,13 +188,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 		{
 
 			   
-			if (this._flagStart  && !(new Regex("^([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])$", RegexOptions.CultureInvariant).Match(this.Start).Success))
+			if (this._flagStart  && this.Start != null && !(new Regex("^([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])$", RegexOptions.CultureInvariant).Match(this.Start).Success))
 			{
 				// The message embeds the pattern text through Regex.ToString.
 				yield return new ValidationResult("Invalid value for Start, must match a pattern of " + new Regex("^([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])$", RegexOptions.CultureInvariant), new[] { "Start" });
 			}
 			   
-			if (this._flagEnd  && !(new Regex("^([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])$", RegexOptions.CultureInvariant).Match(this.End).Success))
+			if (this._flagEnd  && this.End != null && !(new Regex("^([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])$", RegexOptions.CultureInvariant).Match(this.End).Success))
 			{
 				yield return new ValidationResult("Invalid value for End, must match a pattern of " + new Regex("^([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])\\.([01]?\\d\\d?|2[0-4]\\d|25[0-5])$", RegexOptions.CultureInvariant), new[] { "End" });
 			}

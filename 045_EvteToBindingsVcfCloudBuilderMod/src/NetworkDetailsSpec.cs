@@ -268,9 +268,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             Regex regexIpAddress = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            // A property is checked only if it was set. If it was set to null, Regex.Match throws
-            // ArgumentNullException instead of yielding a validation result.
-            if (_flagIpAddress && !regexIpAddress.Match(this.IpAddress).Success)
+            // A property is checked only if it was set and is not null.
+            if (_flagIpAddress && this.IpAddress != null && !regexIpAddress.Match(this.IpAddress).Success)
             {
                 yield return new ValidationResult("Invalid value for IpAddress, must match a pattern of " + regexIpAddress, new[] { "IpAddress" });
             }
@@ -278,17 +277,17 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // or end with a hyphen, and the name cannot have a trailing dot. No length limit is
             // enforced.
             Regex regexDnsName = new Regex(@"^(([a-zA-Z0-9]|[a-zA-Z0-9][a-zA-Z0-9\-]*[a-zA-Z0-9])\.)*([A-Za-z0-9]|[A-Za-z0-9][A-Za-z0-9\-]*[A-Za-z0-9])$", RegexOptions.CultureInvariant);
-            if (_flagDnsName && !regexDnsName.Match(this.DnsName).Success)
+            if (_flagDnsName && this.DnsName != null && !regexDnsName.Match(this.DnsName).Success)
             {
                 yield return new ValidationResult("Invalid value for DnsName, must match a pattern of " + regexDnsName, new[] { "DnsName" });
             }
             Regex regexGateway = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (_flagGateway && !regexGateway.Match(this.Gateway).Success)
+            if (_flagGateway && this.Gateway != null && !regexGateway.Match(this.Gateway).Success)
             {
                 yield return new ValidationResult("Invalid value for Gateway, must match a pattern of " + regexGateway, new[] { "Gateway" });
             }
             Regex regexSubnetMask = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (_flagSubnetMask && !regexSubnetMask.Match(this.SubnetMask).Success)
+            if (_flagSubnetMask && this.SubnetMask != null && !regexSubnetMask.Match(this.SubnetMask).Success)
             {
                 yield return new ValidationResult("Invalid value for SubnetMask, must match a pattern of " + regexSubnetMask, new[] { "SubnetMask" });
             }

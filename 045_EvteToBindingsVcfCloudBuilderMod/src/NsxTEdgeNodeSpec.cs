@@ -582,21 +582,21 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
             Regex regexEdgeNodeName = new Regex(@"^(([a-zA-Z0-9]|[a-zA-Z0-9][a-zA-Z0-9\-]*[a-zA-Z0-9])\.)*([A-Za-z0-9]|[A-Za-z0-9][A-Za-z0-9\-]*[A-Za-z0-9])$", RegexOptions.CultureInvariant);
             // Accepts dot-separated labels of letters, digits and hyphens, where no label starts
             // or ends with a hyphen. For example, "edge-01.rack1" passes and "edge-.rack1" fails.
-            if (_flagEdgeNodeName && !regexEdgeNodeName.Match(EdgeNodeName).Success)
+            if (_flagEdgeNodeName && EdgeNodeName != null && !regexEdgeNodeName.Match(EdgeNodeName).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeNodeName, must match a pattern of " + regexEdgeNodeName, new [] { "EdgeNodeName" });
             }
 
             // ManagementIP (string) pattern
             Regex regexManagementIP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
-            if (_flagManagementIP && !regexManagementIP.Match(ManagementIP).Success)
+            if (_flagManagementIP && ManagementIP != null && !regexManagementIP.Match(ManagementIP).Success)
             {
                 yield return new ValidationResult("Invalid value for ManagementIP, must match a pattern of " + regexManagementIP, new [] { "ManagementIP" });
             }
 
             // ManagementGateway (string) pattern
             Regex regexManagementGateway = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (_flagManagementGateway && !regexManagementGateway.Match(ManagementGateway).Success)
+            if (_flagManagementGateway && ManagementGateway != null && !regexManagementGateway.Match(ManagementGateway).Success)
             {
                 yield return new ValidationResult("Invalid value for ManagementGateway, must match a pattern of " + regexManagementGateway, new [] { "ManagementGateway" });
             }
@@ -609,7 +609,7 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
 
             // EdgeTepGateway (string) pattern
             Regex regexEdgeTepGateway = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (_flagEdgeTepGateway && !regexEdgeTepGateway.Match(EdgeTepGateway).Success)
+            if (_flagEdgeTepGateway && EdgeTepGateway != null && !regexEdgeTepGateway.Match(EdgeTepGateway).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeTepGateway, must match a pattern of " + regexEdgeTepGateway, new [] { "EdgeTepGateway" });
             }
@@ -617,14 +617,14 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
             // EdgeTep1IP (string) pattern
             Regex regexEdgeTep1IP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
             // Same address-with-prefix rule as ManagementIP. This applies to both TEP addresses.
-            if (_flagEdgeTep1IP && !regexEdgeTep1IP.Match(EdgeTep1IP).Success)
+            if (_flagEdgeTep1IP && EdgeTep1IP != null && !regexEdgeTep1IP.Match(EdgeTep1IP).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeTep1IP, must match a pattern of " + regexEdgeTep1IP, new [] { "EdgeTep1IP" });
             }
 
             // EdgeTep2IP (string) pattern
             Regex regexEdgeTep2IP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
-            if (_flagEdgeTep2IP && !regexEdgeTep2IP.Match(EdgeTep2IP).Success)
+            if (_flagEdgeTep2IP && EdgeTep2IP != null && !regexEdgeTep2IP.Match(EdgeTep2IP).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeTep2IP, must match a pattern of " + regexEdgeTep2IP, new [] { "EdgeTep2IP" });
             }
@@ -645,14 +645,14 @@ public class NsxTEdgeNodeSpec : IExtensionData, IEquatable<NsxTEdgeNodeSpec>, IV
             Regex regexFirstNsxVdsUplink = new Regex(@"(uplink1|uplink2|uplink3|uplink4|uplink5|uplink6|uplink7|uplink8)", RegexOptions.CultureInvariant);
             // The pattern has no anchors, so it succeeds when the value contains uplink1 through
             // uplink8 anywhere. The same pattern applies to SecondNsxVdsUplink.
-            if (_flagFirstNsxVdsUplink && !regexFirstNsxVdsUplink.Match(FirstNsxVdsUplink).Success)
+            if (_flagFirstNsxVdsUplink && FirstNsxVdsUplink != null && !regexFirstNsxVdsUplink.Match(FirstNsxVdsUplink).Success)
             {
                 yield return new ValidationResult("Invalid value for FirstNsxVdsUplink, must match a pattern of " + regexFirstNsxVdsUplink, new [] { "FirstNsxVdsUplink" });
             }
 
             // SecondNsxVdsUplink (string) pattern
             Regex regexSecondNsxVdsUplink = new Regex(@"(uplink1|uplink2|uplink3|uplink4|uplink5|uplink6|uplink7|uplink8)", RegexOptions.CultureInvariant);
-            if (_flagSecondNsxVdsUplink && !regexSecondNsxVdsUplink.Match(SecondNsxVdsUplink).Success)
+            if (_flagSecondNsxVdsUplink && SecondNsxVdsUplink != null && !regexSecondNsxVdsUplink.Match(SecondNsxVdsUplink).Success)
             {
                 yield return new ValidationResult("Invalid value for SecondNsxVdsUplink, must match a pattern of " + regexSecondNsxVdsUplink, new [] { "SecondNsxVdsUplink" });
             }

@@ -252,9 +252,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             // Policy (string) pattern
             Regex regexPolicy = new Regex(@"(FAILOVER_ORDER|LOADBALANCE_SRCID|LOADBALANCE_SRC_MAC)", RegexOptions.CultureInvariant);
             // The pattern is unanchored, so any policy string containing one of the three names
-            // matches. It is checked only once Policy has been assigned; a null Policy at that
-            // point makes Match throw ArgumentNullException.
-            if (this._flagPolicy && !regexPolicy.Match(this.Policy).Success) {
+            // matches. It is checked only once Policy has been assigned and is not null.
+            if (this._flagPolicy && this.Policy != null && !regexPolicy.Match(this.Policy).Success) {
                 yield return new ValidationResult("Invalid value for Policy, must match a pattern of " + regexPolicy, new[] { "Policy" });
             }
         }
