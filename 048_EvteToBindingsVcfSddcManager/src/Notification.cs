@@ -248,10 +248,9 @@ public override int GetHashCode(){
 				hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
 				if (this.ExpirationTimestamp != null)
 				hashCode = hashCode * 59 + this.ExpirationTimestamp.GetHashCode();
-				// This uses the list's own hash, so two lists that Equals treats as equal can
-				// still hash differently.
 				if (this.Resources != null)
-				hashCode = hashCode * 59 + this.Resources.GetHashCode();
+				foreach (var item in this.Resources)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Domain != null)
 				hashCode = hashCode * 59 + this.Domain.GetHashCode();
 				if (this.AdditionalProperties != null)

@@ -272,12 +272,12 @@ public override int GetHashCode(){
 				hashCode = hashCode * 59 + this.Id.GetHashCode();
 				if (this.ClusterName != null)
 				hashCode = hashCode * 59 + this.ClusterName.GetHashCode();
-				// Lists hash by reference here, so equal instances can produce different hash
-				// codes.
 				if (this.Domains != null)
-				hashCode = hashCode * 59 + this.Domains.GetHashCode();
+				foreach (var item in this.Domains)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.NsxClusters != null)
-				hashCode = hashCode * 59 + this.NsxClusters.GetHashCode();
+				foreach (var item in this.NsxClusters)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.ClusterFqdn != null)
 				hashCode = hashCode * 59 + this.ClusterFqdn.GetHashCode();
 				if (this.ClusterIpAddress != null)

@@ -118,10 +118,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<T> does not override GetHashCode, so this uses identity. Two lists with
-                // equal contents usually hash differently even though Equals treats them as equal.
                 if (this.FormFactors != null)
-                    hashCode = (hashCode * 59) + this.FormFactors.GetHashCode();
+                    foreach (var item in this.FormFactors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -336,16 +336,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = hashCode * 59 + this.BaseImage.GetHashCode();
                     if (this.AddOn != null)
                         hashCode = hashCode * 59 + this.AddOn.GetHashCode();
-                    // For List<T>, GetHashCode is the reference hash, so two lists with equal
-                    // contents usually hash differently.
                     if (this.Components != null)
-                        hashCode = hashCode * 59 + this.Components.GetHashCode();
+                        foreach (var item in this.Components)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Solutions != null)
-                        hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                        foreach (var item in this.Solutions)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.FirmwareAndDriverPackages != null)
-                        hashCode = hashCode * 59 + this.FirmwareAndDriverPackages.GetHashCode();
+                        foreach (var item in this.FirmwareAndDriverPackages)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.RemovedComponents != null)
-                        hashCode = hashCode * 59 + this.RemovedComponents.GetHashCode();
+                        foreach (var item in this.RemovedComponents)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.SelectionCriteria != null)
                         hashCode = hashCode * 59 + this.SelectionCriteria.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -334,12 +334,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.BaseImage.GetHashCode();
                 if (this.AddOn != null)
                     hashCode = hashCode * 59 + this.AddOn.GetHashCode();
-                // Collections contribute their reference hash, so equal contents in separate
-                // dictionaries usually hash differently.
                 if (this.Components != null)
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.RemovedComponents != null)
-                    hashCode = hashCode * 59 + this.RemovedComponents.GetHashCode();
+                    foreach (var item in this.RemovedComponents)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.HardwareSupport != null)
                     hashCode = hashCode * 59 + this.HardwareSupport.GetHashCode();
                 if (this.SelectionCriteria != null)

@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
                 int hashCode = 41;
-                // List<T> does not override GetHashCode, so this hashes the list reference, not
-                // its contents.
                 if (this.VersionApplicability != null)
-                    hashCode = hashCode * 59 + this.VersionApplicability.GetHashCode();
+                    foreach (var item in this.VersionApplicability)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SkuType != null)
                     hashCode = hashCode * 59 + this.SkuType.GetHashCode();
                 if (this.AdditionalProperties != null)

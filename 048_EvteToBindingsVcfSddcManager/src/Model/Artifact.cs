@@ -118,7 +118,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 // Starting at 41 with a single bundle list of hash b gives 2419 + b.
                 if (this.Bundles != null)
-                    hashCode = hashCode * 59 + this.Bundles.GetHashCode();
+                    foreach (var item in this.Bundles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

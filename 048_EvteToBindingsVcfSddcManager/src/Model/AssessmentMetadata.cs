@@ -169,7 +169,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.TargetVersion != null)
                     result = result * 59 + this.TargetVersion.GetHashCode();
                 if (this.Resources != null)
-                    result = result * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UpgradeId != null)
                     result = result * 59 + this.UpgradeId.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -201,9 +201,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 int hashCode = 41;
                     if (this.ErrorIds != null)
-                    hashCode = hashCode * 59 + this.ErrorIds.GetHashCode();
+                    foreach (var item in this.ErrorIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Options != null)
-                    hashCode = hashCode * 59 + this.Options.GetHashCode();
+                    foreach (var item in this.Options)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

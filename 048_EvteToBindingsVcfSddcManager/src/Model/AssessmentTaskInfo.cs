@@ -298,10 +298,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // Hashing a null long? gives 0, so no null check is needed here.
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 hashCode = hashCode * 59 + this.CompletionTimestamp.GetHashCode();
-                    // The list hash is by reference while Equals compares the items, so equal
-                    // instances with different list objects can hash differently.
                     if (this.DomainInputs != null)
-                    hashCode = hashCode * 59 + this.DomainInputs.GetHashCode();
+                    foreach (var item in this.DomainInputs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Metadata != null)
                     hashCode = hashCode * 59 + this.Metadata.GetHashCode();
                     if (this.AdditionalProperties != null)

@@ -190,12 +190,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.Encryption != null)
                     hashCode = hashCode * 59 + this.Encryption.GetHashCode();
-                // List hash codes are per instance, so two configurations that Equals calls equal
-                // can still hash differently.
                 if (this.BackupLocations != null)
-                    hashCode = hashCode * 59 + this.BackupLocations.GetHashCode();
+                    foreach (var item in this.BackupLocations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BackupSchedules != null)
-                    hashCode = hashCode * 59 + this.BackupSchedules.GetHashCode();
+                    foreach (var item in this.BackupSchedules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // There is no null guard because a null bool? returns 0 here rather than
                     // throwing.
                     hashCode = hashCode * 59 + this.IsConfigured.GetHashCode();

@@ -182,12 +182,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.Encryption != null)
                     hashCode = hashCode * 59 + this.Encryption.GetHashCode();
-                // Lists hash by reference, so specs that Equals calls equal are not guaranteed the
-                // same hash code.
                 if (this.BackupLocations != null)
-                    hashCode = hashCode * 59 + this.BackupLocations.GetHashCode();
+                    foreach (var item in this.BackupLocations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BackupSchedules != null)
-                    hashCode = hashCode * 59 + this.BackupSchedules.GetHashCode();
+                    foreach (var item in this.BackupSchedules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -326,10 +326,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 hashCode = hashCode * 59 + this.TakeScheduledBackups.GetHashCode();
                     if (this.Frequency != null)
                     hashCode = hashCode * 59 + this.Frequency.GetHashCode();
-                    // List<string> hashes by reference, while Equals compares contents. Two equal
-                    // schedules with separate but identical lists usually hash differently.
                     if (this.DaysOfWeek != null)
-                    hashCode = hashCode * 59 + this.DaysOfWeek.GetHashCode();
+                    foreach (var item in this.DaysOfWeek)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // HourOfDay
                 
                 

@@ -131,8 +131,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // because C# arithmetic is unchecked by default.
             int hashCode = 41;
             if (this.Elements != null) {
-                // This is the list's own GetHashCode, not a combination of its elements' hashes.
-                hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -256,12 +256,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();
             }
             if (this.Resources != null) {
-                // The list hashes are the lists' own GetHashCode, not combinations of their
-                // elements.
-                hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                foreach (var item in this.Resources)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Errors != null) {
-                hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                foreach (var item in this.Errors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -172,11 +172,9 @@ private bool _extensionDataSet = false;
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 
-                // This uses the list's reference hash, not its contents. Two lists that are
-                // SequenceEqual but distinct can give different hashes even though Equals reports
-                // them equal.
                 if (Aliases != null)
-                    hashCode = hashCode * 59 + Aliases.GetHashCode();
+                    foreach (var item in Aliases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (AdditionalProperties != null) 
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -221,9 +221,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ReleaseDate.GetHashCode();
                 if (this.ReleaseTimestamp != null)
                     hashCode = hashCode * 59 + this.ReleaseTimestamp.GetHashCode();
-                // List identity, not contents, goes into the hash.
                 if (this.QuickPatchCompatibleVersions != null)
-                    hashCode = hashCode * 59 + this.QuickPatchCompatibleVersions.GetHashCode();
+                    foreach (var item in this.QuickPatchCompatibleVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

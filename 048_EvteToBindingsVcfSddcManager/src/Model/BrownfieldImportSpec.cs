@@ -568,9 +568,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (HostSpecs != null)
                 {
-                    // This is the list's reference hash, not one taken from its elements, so two
-                    // instances equal through SequenceEqual may still hash differently.
-                    hashCode = (hashCode * 59) + HostSpecs.GetHashCode();
+                    foreach (var item in HostSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Nullable bool GetHashCode gives 0 for null, so these fields are always folded in
                 // without a null check.

@@ -255,7 +255,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // GetHashCode, which still shifts the running value by the factor 59.
                 hashCode = hashCode * 59 + this.SkipEsxThumbprintValidation.GetHashCode();
             if (HostSpecs != null)
-                hashCode = hashCode * 59 + this.HostSpecs.GetHashCode();
+                foreach (var item in this.HostSpecs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.SuppressWarnings.GetHashCode();
             if (LocalAdminPassword != null)
                 hashCode = hashCode * 59 + this.LocalAdminPassword.GetHashCode();

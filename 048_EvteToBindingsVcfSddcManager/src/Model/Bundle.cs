@@ -474,10 +474,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + SizeMB.GetHashCode();
                 if (DownloadStatus != null)
                     hashCode = hashCode * 59 + DownloadStatus.GetHashCode();
-                // This uses the list's reference hash, so Bundles that are equal by SequenceEqual
-                // can still hash differently.
                 if (Components != null)
-                    hashCode = hashCode * 59 + Components.GetHashCode();
+                    foreach (var item in Components)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (ApplicabilityStatus != null)
                     hashCode = hashCode * 59 + ApplicabilityStatus.GetHashCode();
                     hashCode = hashCode * 59 + ApplicabilityOrder.GetHashCode();

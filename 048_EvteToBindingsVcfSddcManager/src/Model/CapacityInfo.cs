@@ -360,14 +360,13 @@ namespace  EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = (hashCode * 59) + this.NumberOfEsxiHosts.GetHashCode();
                 if (this.ComponentsVmRequirements != null)
                 {
-                    // The list and dictionary add their reference hashes, not their contents. Two
-                    // instances that Equals treats as equal, holding separate but matching
-                    // collections, will usually hash differently.
-                    hashCode = (hashCode * 59) + this.ComponentsVmRequirements.GetHashCode();
+                    foreach (var item in this.ComponentsVmRequirements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Context != null)
                 {
-                    hashCode = (hashCode * 59) + this.Context.GetHashCode();
+                    foreach (var item in this.Context)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

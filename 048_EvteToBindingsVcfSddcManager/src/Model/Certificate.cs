@@ -672,10 +672,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.Subject.GetHashCode();
                 if (this.Domain != null)
                     hashCode = (hashCode * 59) + this.Domain.GetHashCode();
-                // A list's GetHashCode is based on its reference, not its items, so two lists that
-                // Equals calls equal can still hash differently.
                 if (this.SubjectAlternativeName != null)
-                    hashCode = (hashCode * 59) + this.SubjectAlternativeName.GetHashCode();
+                    foreach (var item in this.SubjectAlternativeName)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PublicKey != null)
                     hashCode = (hashCode * 59) + this.PublicKey.GetHashCode();
                 if (this.PublicKeyAlgorithm != null)
@@ -701,7 +700,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.OperationMessage.GetHashCode();
                 // CaChain also hashes by reference, for the same reason as SubjectAlternativeName.
                 if (this.CaChain != null)
-                    hashCode = (hashCode * 59) + this.CaChain.GetHashCode();
+                    foreach (var item in this.CaChain)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.OperationType != null)
                     hashCode = hashCode * 59 + this.OperationType.GetHashCode();
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -200,10 +200,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.EndTimestamp != null)
                     hashCode = hashCode * 59 + this.EndTimestamp.GetHashCode();
                 hashCode = hashCode * 59 + this.Completed.GetHashCode();
-                // This is the list's reference hash, not a hash of its items, so two value-equal
-                // tasks holding different list instances usually hash differently.
                 if (this.Validations != null)
-                    hashCode = hashCode * 59 + this.Validations.GetHashCode();
+                    foreach (var item in this.Validations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

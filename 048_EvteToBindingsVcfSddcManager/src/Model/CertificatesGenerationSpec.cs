@@ -223,7 +223,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.CaType != null)
                     hashCode = hashCode * 59 + this.CaType.GetHashCode();
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Validity is always mixed in. A null int? hashes to 0, so an unset Validity still
                 // multiplies the running value by 59.
                 hashCode = hashCode * 59 + this.Validity.GetHashCode();

@@ -170,7 +170,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.CheckSetType != null)
                     hashCode = hashCode * 59 + this.CheckSetType.GetHashCode();
                 if (this.Domains != null)
-                    hashCode = hashCode * 59 + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

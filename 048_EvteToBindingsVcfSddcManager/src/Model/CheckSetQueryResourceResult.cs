@@ -294,12 +294,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.Domain.GetHashCode();
                 }
                 if (this.CheckSets != null) {
-                    // Uses the list's reference hash, not its contents. Two instances that Equals
-                    // treats as equal can therefore hash differently.
-                    hashCode = (hashCode * 59) + this.CheckSets.GetHashCode();
+                    foreach (var item in this.CheckSets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ExtraContext != null) {
-                    hashCode = (hashCode * 59) + this.ExtraContext.GetHashCode();
+                    foreach (var item in this.ExtraContext)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

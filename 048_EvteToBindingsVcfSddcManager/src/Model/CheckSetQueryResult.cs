@@ -138,15 +138,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Overflow wraps around. Resources contributes its reference hash, so the hash does
-            // not follow Equals for lists with equal contents.
+            // Overflow wraps around.
             unchecked {
                 int hashCode = 41;
                 if (this.QueryId != null) {
                     hashCode = (hashCode * 59) + this.QueryId.GetHashCode();
                 }
                 if (this.Resources != null) {
-                    hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -287,10 +287,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
-                // Uses the list's reference hash, not its items, so lists that compare equal by
-                // SequenceEqual can still give different hash codes.
                 if (this.CheckSets != null)
-                    hashCode = hashCode * 59 + this.CheckSets.GetHashCode();
+                    foreach (var item in this.CheckSets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -214,10 +214,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.QueryId != null)
                     hashCode = hashCode * 59 + this.QueryId.GetHashCode();
-                // Hashes the list reference, so lists equal by content can give different hash
-                // codes.
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Metadata != null)
                     hashCode = hashCode * 59 + this.Metadata.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -725,10 +725,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (this.PrimaryDatastoreType != null)
                 hashCode = hashCode * 59 + this.PrimaryDatastoreType.GetHashCode();
 
-            // List hashes are reference hashes, while Equals compares contents, so equal clusters
-            // with separate but identical lists hash differently.
             if (this.Hosts != null)
-                hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                foreach (var item in this.Hosts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // Nullable hashes are 0 when the value is null, so no null check is needed for these
             // fields.
@@ -737,10 +736,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             hashCode = hashCode * 59 + this.FailuresToTolerate.GetHashCode();
 
             if (this.VdsSpecs != null)
-                hashCode = hashCode * 59 + this.VdsSpecs.GetHashCode();
+                foreach (var item in this.VdsSpecs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.Tags != null)
-                hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                foreach (var item in this.Tags)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             hashCode = hashCode * 59 + this.IsImageBased.GetHashCode();
             hashCode = hashCode * 59 + this.ConfigManagerEnabled.GetHashCode();
@@ -763,10 +764,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             hashCode = hashCode * 59 + this.IsImported.GetHashCode();
 
             if (this.DnsServers != null)
-                hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                foreach (var item in this.DnsServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.NtpServers != null)
-                hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                foreach (var item in this.NtpServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // Reading AdditionalProperties here forces the lazy conversion of the extension data.
             if (this.AdditionalProperties != null)

@@ -228,10 +228,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked
             {
                 int hashCode = 41;
-                // Uses the list reference's hash, not the hash of its items, so two specs that
-                // Equals calls equal can still hash differently.
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null bool? hashes to 0, so null and false contribute the same value here,
                 // while true contributes 1.
                 hashCode = hashCode * 59 + this.Force.GetHashCode();

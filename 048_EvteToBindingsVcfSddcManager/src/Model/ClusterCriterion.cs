@@ -123,7 +123,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
 				if (this.Arguments != null)
-					hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+					foreach (var item in this.Arguments)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
 				if (this.AdditionalProperties != null)

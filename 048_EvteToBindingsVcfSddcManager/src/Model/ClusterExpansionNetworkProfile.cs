@@ -192,7 +192,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
 				if (this.NsxtHostSwitchConfigs != null)
-					hashCode = hashCode * 59 + this.NsxtHostSwitchConfigs.GetHashCode();
+					foreach (var item in this.NsxtHostSwitchConfigs)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -150,10 +150,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				int hashCode = 41;
 				if (this.NsxClusterSpec != null)
 					hashCode = hashCode * 59 + this.NsxClusterSpec.GetHashCode();
-				// The list's reference hash, so equal instances with separate lists usually hash
-				// apart.
 				if (this.NetworkProfiles != null)
-					hashCode = hashCode * 59 + this.NetworkProfiles.GetHashCode();
+					foreach (var item in this.NetworkProfiles)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

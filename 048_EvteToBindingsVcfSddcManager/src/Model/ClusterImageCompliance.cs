@@ -247,9 +247,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.ImageComplianceDetails != null)
                 {
-                    // This uses the list's reference hash while Equals compares the contents, so
-                    // two equal objects can hash differently.
-                    hashCode = (hashCode * 59) + this.ImageComplianceDetails.GetHashCode();
+                    foreach (var item in this.ImageComplianceDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Timestamp != null)
                 {

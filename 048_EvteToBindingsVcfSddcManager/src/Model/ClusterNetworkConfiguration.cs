@@ -294,20 +294,24 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
-				// List hash codes come from object identity, not contents. Two instances that
-				// Equals reports as equal can therefore return different hash codes.
 				if (HostDetails != null)
-					hashCode = hashCode * 59 + HostDetails.GetHashCode();
+					foreach (var item in HostDetails)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (VdsConfigurations != null)
-					hashCode = hashCode * 59 + VdsConfigurations.GetHashCode();
+					foreach (var item in VdsConfigurations)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (NonVcfCreatedVds != null)
-					hashCode = hashCode * 59 + NonVcfCreatedVds.GetHashCode();
+					foreach (var item in NonVcfCreatedVds)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (IpAddressPools != null)
-					hashCode = hashCode * 59 + IpAddressPools.GetHashCode();
+					foreach (var item in IpAddressPools)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (UplinkProfiles != null)
-					hashCode = hashCode * 59 + UplinkProfiles.GetHashCode();
+					foreach (var item in UplinkProfiles)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (NetworkProfiles != null)
-					hashCode = hashCode * 59 + NetworkProfiles.GetHashCode();
+					foreach (var item in NetworkProfiles)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (AdditionalProperties != null)
 					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -163,16 +163,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		/// </summary>
 		/// <returns>Hash code (int)</returns>
 		public override int GetHashCode() {
-			// Starts from 41 and folds each term in as hash*59 + part, skipping nulls. The
-			// dictionary contributes its identity hash rather than its contents, so equal
-			// instances may hash differently.
+			// Starts from 41 and folds each term in as hash*59 + part, skipping nulls.
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
 				if (Name != null)
 					hashCode = hashCode * 59 + Name.GetHashCode();
 				if (Arguments != null)
-					hashCode = hashCode * 59 + Arguments.GetHashCode();
+					foreach (var item in Arguments)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (Description != null)
 					hashCode = hashCode * 59 + Description.GetHashCode();
 				if (AdditionalProperties != null)

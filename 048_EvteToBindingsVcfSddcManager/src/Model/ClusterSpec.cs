@@ -293,10 +293,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					hashCode = hashCode * 59 + this.ClusterImageId.GetHashCode();
 				if (this.VxRailDetails != null)
 					hashCode = hashCode * 59 + this.VxRailDetails.GetHashCode();
-				// List hash is by reference, so two lists equal by SequenceEqual usually hash
-				// differently.
 				if (this.HostSpecs != null)
-					hashCode = hashCode * 59 + this.HostSpecs.GetHashCode();
+					foreach (var item in this.HostSpecs)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.DatastoreSpec != null)
 					hashCode = hashCode * 59 + this.DatastoreSpec.GetHashCode();
 				if (this.NetworkSpec != null)

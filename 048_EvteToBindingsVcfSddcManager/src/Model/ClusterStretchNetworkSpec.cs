@@ -127,15 +127,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// Starts at 41 and folds each non-null part in with factor 59 with wrapping; the list
-			// hash is by reference, so equal profile lists usually hash differently.
+			// Starts at 41 and folds each non-null part in with factor 59 with wrapping.
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
 				if (this.NsxClusterSpec != null)
 					hashCode = hashCode * 59 + this.NsxClusterSpec.GetHashCode();
 				if (this.NetworkProfiles != null)
-					hashCode = hashCode * 59 + this.NetworkProfiles.GetHashCode();
+					foreach (var item in this.NetworkProfiles)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

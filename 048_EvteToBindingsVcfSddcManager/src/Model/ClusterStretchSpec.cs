@@ -357,7 +357,8 @@ public virtual string ToJson()
             int hashCode = 41;
                 if (this.HostSpecs != null)
                 {
-                    hashCode = (hashCode * 59) + this.HostSpecs.GetHashCode();
+                    foreach (var item in this.HostSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.WitnessSpec != null)
                 {
@@ -366,7 +367,8 @@ public virtual string ToJson()
                     hashCode = (hashCode * 59) + this.WitnessTrafficSharedWithVsanTraffic.GetHashCode();
                 if (this.VsanNetworkSpecs != null)
                 {
-                    hashCode = (hashCode * 59) + this.VsanNetworkSpecs.GetHashCode();
+                    foreach (var item in this.VsanNetworkSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     hashCode = (hashCode * 59) + this.SecondaryAzOverlayVlanId.GetHashCode();
                 if (this.NetworkSpec != null)

@@ -346,10 +346,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.NumberOfNonCompliantConfigurations.GetHashCode();
                     hashCode = hashCode * 59 + this.NumberOfSkippedConfigurations.GetHashCode();
                     hashCode = hashCode * 59 + this.NumberOfAuditItems.GetHashCode();
-                    // List<T> uses reference hashing, so two lists with the same items usually
-                    // give different hashes even though Equals treats them as equal.
                     if (this.AuditItems != null)
-                    hashCode = hashCode * 59 + this.AuditItems.GetHashCode();
+                    foreach (var item in this.AuditItems)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // ExpandoObject also hashes by reference, so equal-looking instances rarely hash
                 // the same.
                 if (this.AdditionalProperties != null)

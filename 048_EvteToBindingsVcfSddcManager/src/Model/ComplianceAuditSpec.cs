@@ -197,7 +197,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.StandardVersion != null)
                     hashCode = hashCode * 59 + this.StandardVersion.GetHashCode();
                 if (this.ComplianceResourcesConfigurationSpec != null)
-                    hashCode = hashCode * 59 + this.ComplianceResourcesConfigurationSpec.GetHashCode();
+                    foreach (var item in this.ComplianceResourcesConfigurationSpec)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ConfigurationTitle != null)
                     hashCode = hashCode * 59 + this.ConfigurationTitle.GetHashCode();
                 if (this.ComplianceResourceStandardConfigurationDetails != null)
-                    hashCode = hashCode * 59 + this.ComplianceResourceStandardConfigurationDetails.GetHashCode();
+                    foreach (var item in this.ComplianceResourceStandardConfigurationDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

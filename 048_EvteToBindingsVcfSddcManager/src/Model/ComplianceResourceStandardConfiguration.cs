@@ -202,7 +202,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				{
 				 	// List and ExpandoObject hash by reference, so two instances that are Equal by
 				 	// sequence can still hash differently.
-				 	hashCode = (hashCode * 59) + this.StandardConfigurationDetails.GetHashCode();
+				 	foreach (var item in this.StandardConfigurationDetails)
+				 		hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null)
 				{

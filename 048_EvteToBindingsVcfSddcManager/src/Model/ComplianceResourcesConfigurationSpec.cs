@@ -191,9 +191,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				}
 				if (this.Resources != null)
 				{
-				 	// A List hashes by reference, so two sequence-equal lists usually hash
-				 	// differently.
-				 	hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+				 	foreach (var item in this.Resources)
+				 		hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null)
 				{

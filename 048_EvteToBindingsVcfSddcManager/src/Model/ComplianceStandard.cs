@@ -144,7 +144,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.StandardType != null)
                 hashCode = hashCode * 59 + this.StandardType.GetHashCode();
             if (this.StandardVersions != null)
-                hashCode = hashCode * 59 + this.StandardVersions.GetHashCode();
+                foreach (var item in this.StandardVersions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -368,10 +368,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // MixedVersions null with HasChildren true adds 0 and then true's hash.
             hashCode = (hashCode * 59) + this.MixedVersions.GetHashCode();
             hashCode = (hashCode * 59) + this.HasChildren.GetHashCode();
-          // A List hashes by reference, so two equal sub-component lists usually give different
-          // hash codes, and equal objects may not share a hash code.
           if (this.SubComponents != null)
-            hashCode = (hashCode * 59) + this.SubComponents.GetHashCode();
+            foreach (var item in this.SubComponents)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
             hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
         return hashCode;

@@ -160,7 +160,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 int hashCode = 41;
                 if (this.ClusterSpecs != null)
-                    hashCode = hashCode * 59 + this.ClusterSpecs.GetHashCode();
+                    foreach (var item in this.ClusterSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null bool? hashes to 0, so null and false contribute the same value.
                 hashCode = hashCode * 59 + this.SkipFailedHosts.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -161,9 +161,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // result is 41 * 59 + 7 = 2426. A null field is skipped, not counted as zero.
                 int hashCode = 41;
                 if (this.ReconciliationForResources != null) {
-                    // This is the List reference hash, so two specs with equal lists usually hash
-                    // differently even though Equals says true.
-                    hashCode = (hashCode * 59) + this.ReconciliationForResources.GetHashCode();
+                    foreach (var item in this.ReconciliationForResources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

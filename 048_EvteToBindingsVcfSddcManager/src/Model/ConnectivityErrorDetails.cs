@@ -263,7 +263,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.ErrorCode != null)
                 hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
             if (this.Arguments != null)
-                hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                foreach (var item in this.Arguments)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ErrorMessage != null)
                 hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
             if (this.RemediationMessage != null)

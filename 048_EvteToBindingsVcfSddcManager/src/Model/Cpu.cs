@@ -164,7 +164,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             hashCode = hashCode * 59 + this.UsedFrequencyMHz.GetHashCode();
             hashCode = hashCode * 59 + this.Cores.GetHashCode();
             if (this.CpuCores != null)
-                hashCode = hashCode * 59 + this.CpuCores.GetHashCode();
+                foreach (var item in this.CpuCores)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -222,9 +222,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses the same 41/59 scheme as Credential, but Errors contributes its
-                // list reference hash, so two lists that SequenceEqual treats as equal usually
-                // hash differently.
+                // The hash uses the same 41/59 scheme as Credential.
                 int hashCode = 41;
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
@@ -235,7 +233,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Expiry != null)
                     hashCode = hashCode * 59 + this.Expiry.GetHashCode();
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CreationTimestamp != null)
                     hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
                 if (this.CompletionTimestamp != null)

@@ -189,10 +189,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // Uses the list's reference hash, so equal lists with the same elements can still
-                // give different hash codes.
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CreationTimestamp != null)
                     hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
                 if (this.CompletionTimestamp != null)

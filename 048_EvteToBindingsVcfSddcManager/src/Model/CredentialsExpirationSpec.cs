@@ -177,8 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Same 41/59 fold as the other models; the list contributes its reference hash, not
-            // its contents.
+            // Same 41/59 fold as the other models.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -187,7 +186,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.CredentialIds != null)
-                    hashCode = hashCode * 59 + this.CredentialIds.GetHashCode();
+                    foreach (var item in this.CredentialIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -212,8 +212,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (Elements != null)
                 {
-                    // This is the list's reference hash, not a hash of its contents.
-                    hashCode = (hashCode * 59) + Elements.GetHashCode();
+                    foreach (var item in Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AutoRotatePolicy != null)
                 {

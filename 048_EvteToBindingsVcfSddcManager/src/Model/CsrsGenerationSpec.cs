@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			}
 			if (Resources != null)
 			{
-				// Uses the list's reference hash, not its contents, so two lists that
-				// SequenceEqual treats as equal can still hash differently.
-				hashCode = hashCode * 59 + Resources.GetHashCode();
+				foreach (var item in Resources)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			}
 			if (AdditionalProperties != null)
 			{

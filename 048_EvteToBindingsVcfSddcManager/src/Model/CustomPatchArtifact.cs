@@ -77,9 +77,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (Bundles != null)
                 {
-                    // List hash is by identity, so lists with equal contents still hash
-                    // differently, even though Equals treats them as equal.
-                    hashCode = (hashCode * 59) + Bundles.GetHashCode();
+                    foreach (var item in Bundles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -155,9 +155,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.ReleaseVersion != null)
                     hashCode = hashCode * 59 + this.ReleaseVersion.GetHashCode();
-                // Uses the Dictionary's reference hash, not its contents.
                 if (this.Patches != null)
-                    hashCode = hashCode * 59 + this.Patches.GetHashCode();
+                    foreach (var item in this.Patches)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -301,9 +301,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = (hashCode * 59) + this.VmCount.GetHashCode();
             if (this.Tags != null)
             {
-                // List gives a reference-based hash, so two Datastores with equal tag lists
-                // usually hash differently.
-                hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                foreach (var item in this.Tags)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -153,9 +153,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.Arguments != null)
             {
-                // Dictionary hashes by reference, so equal argument sets usually give different
-                // hashes.
-                hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                foreach (var item in this.Arguments)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             if (this.Description != null)
             {

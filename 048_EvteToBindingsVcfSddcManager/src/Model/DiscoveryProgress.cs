@@ -152,10 +152,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                    // Uses the list reference hash, so lists with equal contents can hash
-                    // differently.
                     if (this.ProgressMessages != null)
-                        hashCode = hashCode * 59 + this.ProgressMessages.GetHashCode();
+                        foreach (var item in this.ProgressMessages)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.PercentageComplete.GetHashCode();
 
                     if (AdditionalProperties != null)

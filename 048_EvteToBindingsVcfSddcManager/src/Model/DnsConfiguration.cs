@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             {
                 int hashCode = 41;
                 if (this.DnsServers != null) {
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -763,12 +763,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.VrliIntegrationStatus != null)
                     hashCode = hashCode * 59 + this.VrliIntegrationStatus.GetHashCode();
 
-                // The list's own GetHashCode is used here, not a hash of its items.
                 if (this.Owners != null)
-                    hashCode = hashCode * 59 + this.Owners.GetHashCode();
+                    foreach (var item in this.Owners)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Vcenters != null)
-                    hashCode = hashCode * 59 + this.Vcenters.GetHashCode();
+                    foreach (var item in this.Vcenters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.SsoId != null)
                     hashCode = hashCode * 59 + this.SsoId.GetHashCode();
@@ -781,7 +782,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.IsManagementSsoDomain.GetHashCode();
 
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.NsxtCluster != null)
                     hashCode = hashCode * 59 + this.NsxtCluster.GetHashCode();
@@ -793,7 +795,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Capacity.GetHashCode();
 
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.ElmStatus != null)
                     hashCode = hashCode * 59 + this.ElmStatus.GetHashCode();

@@ -165,7 +165,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = hashCode * 59 + DomainId.GetHashCode();
             }
             if (Capabilities != null) {
-                hashCode = hashCode * 59 + this.Capabilities.GetHashCode();
+                foreach (var item in this.Capabilities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -496,14 +496,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // same amount.
                     if (this.ReasonNotApplicable != null)
                     hashCode = hashCode * 59 + this.ReasonNotApplicable.GetHashCode();
-                    // List.GetHashCode is based on reference, not content, so lists that
-                    // SequenceEqual treats as equal usually hash differently.
                     if (this.ReasonsNotApplicable != null)
-                    hashCode = hashCode * 59 + this.ReasonsNotApplicable.GetHashCode();
+                    foreach (var item in this.ReasonsNotApplicable)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Warnings != null)
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AlternativeApplicableSddcManagerVersions != null)
-                    hashCode = hashCode * 59 + this.AlternativeApplicableSddcManagerVersions.GetHashCode();
+                    foreach (var item in this.AlternativeApplicableSddcManagerVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.ApplicabilityStatus != null)
                     hashCode = hashCode * 59 + this.ApplicabilityStatus.GetHashCode();
                     if (this.Product != null)
@@ -517,18 +518,22 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.ReleaseDate != null)
                     hashCode = hashCode * 59 + this.ReleaseDate.GetHashCode();
                     if (this.Bom != null)
-                    hashCode = hashCode * 59 + this.Bom.GetHashCode();
+                    foreach (var item in this.Bom)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // No null check is needed, because Nullable<bool>.GetHashCode returns 0 when
                     // there is no value.
                     hashCode = hashCode * 59 + this.IsApplicable.GetHashCode();
                     if (this.NotApplicableReason != null)
                     hashCode = hashCode * 59 + this.NotApplicableReason.GetHashCode();
                     if (this.Sku != null)
-                    hashCode = hashCode * 59 + this.Sku.GetHashCode();
+                    foreach (var item in this.Sku)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Updates != null)
-                    hashCode = hashCode * 59 + this.Updates.GetHashCode();
+                    foreach (var item in this.Updates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.PatchBundles != null)
-                    hashCode = hashCode * 59 + this.PatchBundles.GetHashCode();
+                    foreach (var item in this.PatchBundles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Eol != null)
                     hashCode = hashCode * 59 + this.Eol.GetHashCode();
                     if (this.UpgradeOrder != null)

@@ -208,9 +208,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.TargetVxRailVersion.GetHashCode();
                 if (this.TargetSddcManagerVersion != null)
                     hashCode = hashCode * 59 + this.TargetSddcManagerVersion.GetHashCode();
-                // Uses the list's own GetHashCode, not a hash of its items.
                 if (this.Patches != null)
-                    hashCode = hashCode * 59 + this.Patches.GetHashCode();
+                    foreach (var item in this.Patches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

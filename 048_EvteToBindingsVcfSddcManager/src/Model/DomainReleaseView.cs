@@ -262,10 +262,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = hashCode * 59 + this.TargetSddcManagerVersion.GetHashCode();
             }
             if (this.Patches != null) {
-                // List<T>.GetHashCode is reference-based, so two lists that are equal by
-                // SequenceEqual can still give different hashes. The same holds for
-                // AdditionalProperties below.
-                hashCode = hashCode * 59 + this.Patches.GetHashCode();
+                // The same holds for AdditionalProperties below.
+                foreach (var item in this.Patches)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             // A nullable bool with no value hashes to 0, so this step runs even when the value is
             // null.

@@ -163,9 +163,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 }
                 if (ClusterNames != null) {
                     // Uses the list's reference hash, not its contents, and the ExpandoObject's as
-                    // well. Equal objects whose lists are separate instances can therefore hash
-                    // differently.
-                    hashCode = (hashCode * 59) + ClusterNames.GetHashCode();
+                    // well.
+                    foreach (var item in ClusterNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

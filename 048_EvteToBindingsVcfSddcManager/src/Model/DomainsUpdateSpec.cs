@@ -175,9 +175,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (DomainIds != null)
                 {
-                    // List.GetHashCode is based on the reference, so two Equals-equal objects with
-                    // separate lists can give different hashes.
-                    hashCode = (hashCode * 59) + DomainIds.GetHashCode();
+                    foreach (var item in DomainIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (DomainsRefreshSpec != null)
                 {

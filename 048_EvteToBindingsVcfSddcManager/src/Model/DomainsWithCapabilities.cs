@@ -174,9 +174,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (Errors != null)
                 {
-                    // List.GetHashCode is based on the reference, so equal lists held in separate
-                    // instances usually hash differently.
-                    hashCode = (hashCode * 59) + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -389,16 +389,16 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + Id.GetHashCode();
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
-                // List fields add their reference hash, not their content hash, so two lists that
-                // are equal by SequenceEqual can still give different hash codes.
                 if (Clusters != null)
-                    hashCode = hashCode * 59 + Clusters.GetHashCode();
+                    foreach (var item in Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Status != null)
                     hashCode = hashCode * 59 + Status.GetHashCode();
                 if (NsxtCluster != null)
                     hashCode = hashCode * 59 + NsxtCluster.GetHashCode();
                 if (EdgeNodes != null)
-                    hashCode = hashCode * 59 + EdgeNodes.GetHashCode();
+                    foreach (var item in EdgeNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 // The nullable booleans are added without a null check, since GetHashCode on an
                 // empty Nullable returns 0.

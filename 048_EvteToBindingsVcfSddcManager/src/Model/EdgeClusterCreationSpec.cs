@@ -627,9 +627,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                     hashCode = hashCode * 59 + this.Asn.GetHashCode();
                 if (this.EdgeNodeSpecs != null)
-                    hashCode = hashCode * 59 + this.EdgeNodeSpecs.GetHashCode();
+                    foreach (var item in this.EdgeNodeSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NewIpAddressPoolSpecs != null)
-                    hashCode = hashCode * 59 + this.NewIpAddressPoolSpecs.GetHashCode();
+                    foreach (var item in this.NewIpAddressPoolSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tier0RoutingType != null)
                     hashCode = hashCode * 59 + this.Tier0RoutingType.GetHashCode();
                 if (this.Tier0Name != null)
@@ -643,9 +645,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.EdgeClusterProfileSpec.GetHashCode();
                     hashCode = hashCode * 59 + this.SkipTepRoutabilityCheck.GetHashCode();
                 if (this.TransitSubnets != null)
-                    hashCode = hashCode * 59 + this.TransitSubnets.GetHashCode();
+                    foreach (var item in this.TransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InternalTransitSubnets != null)
-                    hashCode = hashCode * 59 + this.InternalTransitSubnets.GetHashCode();
+                    foreach (var item in this.InternalTransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -328,15 +328,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.EdgeNodeAuditPassword != null)
                     hashCode = hashCode * 59 + this.EdgeNodeAuditPassword.GetHashCode();
                     hashCode = hashCode * 59 + this.SkipTepRoutabilityCheck.GetHashCode();
-                // List hashes here are reference-based, while Equals compares the lists' contents.
-                // Objects that are equal but hold different list instances can therefore hash
-                // differently.
                 if (this.EdgeNodeSpecs != null)
-                    hashCode = hashCode * 59 + this.EdgeNodeSpecs.GetHashCode();
+                    foreach (var item in this.EdgeNodeSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NewIpAddressPoolSpecs != null)
-                    hashCode = hashCode * 59 + this.NewIpAddressPoolSpecs.GetHashCode();
+                    foreach (var item in this.NewIpAddressPoolSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalTier1Names != null)
-                    hashCode = hashCode * 59 + this.AdditionalTier1Names.GetHashCode();
+                    foreach (var item in this.AdditionalTier1Names)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Tier1Unhosted.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

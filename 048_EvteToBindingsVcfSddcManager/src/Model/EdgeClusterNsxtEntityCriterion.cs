@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					hashCode = (hashCode * 59) + this.Name.GetHashCode();
 				}
 				if (this.Arguments != null) {
-					// Uses the dictionary's reference hash, so equal criteria built from separate
-					// dictionaries can hash differently.
-					hashCode = (hashCode * 59) + this.Arguments.GetHashCode();
+					foreach (var item in this.Arguments)
+						hashCode = (hashCode * 59) + item.GetHashCode();
 				}
 				if (this.Description != null) {
 					hashCode = (hashCode * 59) + this.Description.GetHashCode();

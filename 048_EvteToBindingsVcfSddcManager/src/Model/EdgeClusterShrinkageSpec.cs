@@ -111,9 +111,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			unchecked {
 				int hashCode = 41;
 				if (this.EdgeNodeIds != null) {
-					// The list's reference hash is used, so equal specs with separate lists
-					// usually hash differently.
-					hashCode = (hashCode * 59) + this.EdgeNodeIds.GetHashCode();
+					foreach (var item in this.EdgeNodeIds)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null) {
 					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

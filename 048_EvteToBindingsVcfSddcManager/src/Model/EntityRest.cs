@@ -433,19 +433,19 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // Collections contribute their reference hash, not a hash of their contents. Two
-                // instances that Equals treats as equal can therefore hash differently when they
-                // hold separate but equal collections.
                 if (this.Properties != null)
-                    hashCode = hashCode * 59 + this.Properties.GetHashCode();
+                    foreach (var item in this.Properties)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ChildEntities != null)
-                    hashCode = hashCode * 59 + this.ChildEntities.GetHashCode();
+                    foreach (var item in this.ChildEntities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.SourceAddress != null)
                     hashCode = hashCode * 59 + this.SourceAddress.GetHashCode();
                 if (this.Classifications != null)
-                    hashCode = hashCode * 59 + this.Classifications.GetHashCode();
+                    foreach (var item in this.Classifications)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

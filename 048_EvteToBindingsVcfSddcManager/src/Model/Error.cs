@@ -375,25 +375,28 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             unchecked // Overflow is fine, just wrap
             {
                 // The seed is 41 and each non-null member folds in as hash*59 + member hash,
-                // wrapping on overflow. List and dictionary members add reference hashes, so equal
-                // errors with distinct lists can hash differently.
+                // wrapping on overflow.
                 int hashCode = 41;
                 if (this.ErrorCode != null)
                     hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
                 if (this.ErrorType != null)
                     hashCode = hashCode * 59 + this.ErrorType.GetHashCode();
                 if (this.Arguments != null)
-                    hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Context != null)
-                    hashCode = hashCode * 59 + this.Context.GetHashCode();
+                    foreach (var item in this.Context)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.RemediationMessage != null)
                     hashCode = hashCode * 59 + this.RemediationMessage.GetHashCode();
                 if (this.Causes != null)
-                    hashCode = hashCode * 59 + this.Causes.GetHashCode();
+                    foreach (var item in this.Causes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NestedErrors != null)
-                    hashCode = hashCode * 59 + this.NestedErrors.GetHashCode();
+                    foreach (var item in this.NestedErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ReferenceToken != null)
                     hashCode = hashCode * 59 + this.ReferenceToken.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -341,11 +341,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.Arguments != null)
             {
-                hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                foreach (var item in this.Arguments)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Context != null)
             {
-                hashCode = hashCode * 59 + this.Context.GetHashCode();
+                foreach (var item in this.Context)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             if (this.Message != null)
             {
@@ -357,11 +359,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.Cause != null)
             {
-                hashCode = hashCode * 59 + this.Cause.GetHashCode();
+                foreach (var item in this.Cause)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.NestedErrors != null)
             {
-                hashCode = hashCode * 59 + this.NestedErrors.GetHashCode();
+                foreach (var item in this.NestedErrors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ReferenceToken != null)
             {

@@ -139,11 +139,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 int hashCode = 41;
                 if (this.ProductType != null)
                     hashCode = hashCode * 59 + this.ProductType.GetHashCode();
-                // This uses the list's reference hash, not its contents. Two instances equal by
-                // SequenceEqual but holding separate lists will usually hash differently, which
-                // breaks their use as dictionary keys.
                 if (this.Versions != null)
-                    hashCode = hashCode * 59 + this.Versions.GetHashCode();
+                    foreach (var item in this.Versions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

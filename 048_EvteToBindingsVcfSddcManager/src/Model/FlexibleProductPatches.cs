@@ -139,7 +139,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.Patches != null)
-                    hashCode = hashCode * 59 + this.Patches.GetHashCode();
+                    foreach (var item in this.Patches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -110,9 +110,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             int hashCode = 41;
             if (this.Packages != null)
             {
-                // The dictionary hash is reference-based, so instances that Equals finds equal but
-                // that hold separate dictionaries can hash differently.
-                hashCode = (hashCode * 59) + this.Packages.GetHashCode();
+                foreach (var item in this.Packages)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.AdditionalProperties != null)
             {

@@ -183,7 +183,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     if (this.DisplayName != null)
                         hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                     if (this.Packages != null)
-                        hashCode = hashCode * 59 + this.Packages.GetHashCode();
+                        foreach (var item in this.Packages)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -446,14 +446,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.RemoteDatastore.GetHashCode();
                 if (this.PrimaryDataStoreId != null)
                     hashCode = hashCode * 59 + this.PrimaryDataStoreId.GetHashCode();
-                // List hashes are reference-based, so lists equal by SequenceEqual can give
-                // different hashes and equal instances can hash apart.
                 if (this.VsanDataStores != null)
-                    hashCode = hashCode * 59 + this.VsanDataStores.GetHashCode();
+                    foreach (var item in this.VsanDataStores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ClientClusters != null)
-                    hashCode = hashCode * 59 + this.ClientClusters.GetHashCode();
+                    foreach (var item in this.ClientClusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteDatastoreInfos != null)
-                    hashCode = hashCode * 59 + this.RemoteDatastoreInfos.GetHashCode();
+                    foreach (var item in this.RemoteDatastoreInfos)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Nullable values hash to 0 when null, so these lines run unconditionally.
                     hashCode = hashCode * 59 + this.IsServer.GetHashCode();
                     hashCode = hashCode * 59 + this.IsClient.GetHashCode();

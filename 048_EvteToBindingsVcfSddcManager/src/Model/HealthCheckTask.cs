@@ -221,10 +221,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
             if (this.Status != null)
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
-            // This is the dictionary's reference hash, so two tasks that compare equal with
-            // separate maps usually hash differently.
             if (this.ResourceStatus != null)
-                hashCode = hashCode * 59 + this.ResourceStatus.GetHashCode();
+                foreach (var item in this.ResourceStatus)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
             {
                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 

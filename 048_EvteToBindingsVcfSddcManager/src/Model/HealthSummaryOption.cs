@@ -740,9 +740,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // flag and an explicit null hash the same.
                     hashCode = hashCode * 59 + this.IncludeFreeHosts.GetHashCode();
                     hashCode = hashCode * 59 + this.IncludeAllDomains.GetHashCode();
-                    // The list adds its own GetHashCode, not a combination of its elements.
                     if (this.Domains != null)
-                    hashCode = hashCode * 59 + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

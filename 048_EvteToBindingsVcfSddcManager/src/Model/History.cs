@@ -124,10 +124,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       {
         int hashCode = 41;
 
-        // The list's reference hash is used, not a hash of its contents. Two Histories that are
-        // equal under SequenceEqual can therefore produce different hash codes.
         if (this.Versions != null)
-          hashCode = (hashCode * 59) + this.Versions.GetHashCode();
+          foreach (var item in this.Versions)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
         if (AdditionalProperties != null)
           hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -859,10 +859,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.HardwareVendor.GetHashCode();
                 if (this.HardwareModel != null)
                     hashCode = hashCode * 59 + this.HardwareModel.GetHashCode();
-                // List members contribute the list's own GetHashCode, not a combination of their
-                // elements.
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Cpu != null)
                     hashCode = hashCode * 59 + this.Cpu.GetHashCode();
                 if (this.Memory != null)
@@ -870,13 +869,17 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Storage != null)
                     hashCode = hashCode * 59 + this.Storage.GetHashCode();
                 if (this.PhysicalNics != null)
-                    hashCode = hashCode * 59 + this.PhysicalNics.GetHashCode();
+                    foreach (var item in this.PhysicalNics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostNetworks != null)
-                    hashCode = hashCode * 59 + this.HostNetworks.GetHashCode();
+                    foreach (var item in this.HostNetworks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Gpus != null)
-                    hashCode = hashCode * 59 + this.Gpus.GetHashCode();
+                    foreach (var item in this.Gpus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
                 if (this.Networkpool != null)
@@ -895,7 +898,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.SoftwareInfo != null)
                     hashCode = hashCode * 59 + this.SoftwareInfo.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConfigurationStatus != null)
                     hashCode = hashCode * 59 + this.ConfigurationStatus.GetHashCode();
                 if (this.DatastoreType != null)

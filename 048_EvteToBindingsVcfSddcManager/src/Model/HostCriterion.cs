@@ -178,12 +178,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 int hashCode = 41;
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // Uses the reference hashes of the List and Dictionary, so instances that Equals
-                // calls equal by content can hash differently.
                 if (this.SubCriteria != null)
-                    hashCode = hashCode * 59 + this.SubCriteria.GetHashCode();
+                    foreach (var item in this.SubCriteria)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Arguments != null)
-                    hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -130,7 +130,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             unchecked {
                 int hashCode = 41;
                 if (VmNics != null)
-                    hashCode = hashCode * 59 + VmNics.GetHashCode();
+                    foreach (var item in VmNics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (NetworkProfileName != null)
                     hashCode = hashCode * 59 + NetworkProfileName.GetHashCode();
                 if (AdditionalProperties != null)

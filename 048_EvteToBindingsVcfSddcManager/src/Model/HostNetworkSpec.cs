@@ -137,7 +137,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             {
                 int hashCode = 41;
                 if (this.VmNics != null)
-                    hashCode = hashCode * 59 + this.VmNics.GetHashCode();
+                    foreach (var item in this.VmNics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NetworkProfileName != null)
                     hashCode = hashCode * 59 + this.NetworkProfileName.GetHashCode();
                 if (this.AdditionalProperties != null)

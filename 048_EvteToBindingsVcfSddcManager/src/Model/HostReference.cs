@@ -268,9 +268,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (VmNics != null)
             {
-                // The hash of the list is its reference hash, while Equals compares the contents,
-                // so lists with equal contents can hash differently.
-                hashCode = hashCode * 59 + VmNics.GetHashCode();
+                foreach (var item in VmNics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AzName != null)
             {

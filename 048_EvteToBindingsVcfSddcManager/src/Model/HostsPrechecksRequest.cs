@@ -120,7 +120,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.Hosts != null)
-                hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                foreach (var item in this.Hosts)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

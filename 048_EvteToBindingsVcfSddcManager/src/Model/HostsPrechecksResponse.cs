@@ -331,7 +331,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // instances equal under Equals can still hash differently here.
                 if (this.HostPrechecks != null)
 
-                    hashCode = (hashCode * 59) + this.HostPrechecks.GetHashCode();
+                    foreach (var item in this.HostPrechecks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
 

@@ -263,11 +263,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
                 int hashCode = 41;
 
-                // List hashes are reference-based, so equal specs with different list instances
-                // usually hash differently.
                 if (this.HostIds != null)
 
-                    hashCode = (hashCode * 59) + this.HostIds.GetHashCode();
+                    foreach (var item in this.HostIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.HostsRefreshSpec != null)
 

@@ -176,9 +176,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.IpRange != null)
                     hashCode = hashCode * 59 + this.IpRange.GetHashCode();
                 if (this.Addresses != null)
-                    hashCode = hashCode * 59 + this.Addresses.GetHashCode();
+                    foreach (var item in this.Addresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ExcludedAddresses != null)
-                    hashCode = hashCode * 59 + this.ExcludedAddresses.GetHashCode();
+                    foreach (var item in this.ExcludedAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

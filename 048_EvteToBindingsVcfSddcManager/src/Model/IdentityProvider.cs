@@ -365,9 +365,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         if (this.Type != null)
           hashCode = hashCode * 59 + this.Type.GetHashCode();
         if (this.DomainNames != null)
-          hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+          foreach (var item in this.DomainNames)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.IdentitySources != null)
-          hashCode = hashCode * 59 + this.IdentitySources.GetHashCode();
+          foreach (var item in this.IdentitySources)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Ldap != null)
           hashCode = hashCode * 59 + this.Ldap.GetHashCode();
         if (this.Oidc != null)

@@ -253,9 +253,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.Domains != null)
                 {
-                    // List<string>.GetHashCode is the reference hash, so two lists with the same
-                    // contents usually give different codes.
-                    hashCode = (hashCode * 59) + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.FederatedIdpSourceType != null)
                 {

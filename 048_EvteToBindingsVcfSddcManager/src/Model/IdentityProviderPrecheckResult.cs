@@ -162,9 +162,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.Details != null)
                 {
-                    // The list hash is based on reference, not contents, so equal lists of Details
-                    // can give different codes.
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

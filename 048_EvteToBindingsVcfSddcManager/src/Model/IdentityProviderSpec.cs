@@ -276,7 +276,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.CertChain != null)
-                    hashCode = hashCode * 59 + this.CertChain.GetHashCode();
+                    foreach (var item in this.CertChain)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ldap != null)
                     hashCode = hashCode * 59 + this.Ldap.GetHashCode();
                 if (this.Oidc != null)

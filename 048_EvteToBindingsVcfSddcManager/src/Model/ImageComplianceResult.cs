@@ -382,9 +382,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Errors is not null.
                 if (this.Errors != null)
                 {
-                    // List hashes are by reference, while Equals compares the lists element by
-                    // element, so lists with equal contents can give different hashes.
-                    hash = hash * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Image is not null.
                 if (this.Image != null)
@@ -399,8 +398,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // ImageComplianceDetails is not null.
                 if (this.ImageComplianceDetails != null)
                 {
-                    // This is a reference hash too, not a hash of the elements.
-                    hash = hash * 59 + this.ImageComplianceDetails.GetHashCode();
+                    foreach (var item in this.ImageComplianceDetails)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // AdditionalProperties is not null.
                 if (this.AdditionalProperties != null)

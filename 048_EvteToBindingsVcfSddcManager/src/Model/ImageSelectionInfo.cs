@@ -167,10 +167,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             int hashCode = 41;
             if (this.SelectionType != null)
                 hashCode = hashCode * 59 + this.SelectionType.GetHashCode();
-            // The list's own GetHashCode is reference-based, so two lists that are SequenceEqual
-            // can still give different hash codes.
             if (this.HostBiosIds != null)
-                hashCode = hashCode * 59 + this.HostBiosIds.GetHashCode();
+                foreach (var item in this.HostBiosIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.HostHardware != null)
                 hashCode = hashCode * 59 + this.HostHardware.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -119,10 +119,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // Same 41/59 scheme; with only a list hashing to 5 the result is 41 * 59 + 5 = 2424.
             int hashCode = 41;
-            // The list hash is reference-based, so specs equal by Equals may hash differently and
-            // misbehave as dictionary keys.
             if (this.ListOfVdsDetails != null)
-                hashCode = hashCode * 59 + this.ListOfVdsDetails.GetHashCode();
+                foreach (var item in this.ListOfVdsDetails)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

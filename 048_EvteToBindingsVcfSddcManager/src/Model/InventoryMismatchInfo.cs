@@ -202,7 +202,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       if (this.Type != null)
         hashCode = hashCode * 59 + this.Type.GetHashCode();
       if (this.InventoryObjects != null)
-        hashCode = hashCode * 59 + this.InventoryObjects.GetHashCode();
+        foreach (var item in this.InventoryObjects)
+          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       if (this.AdditionalProperties != null)
         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
       return hashCode;

@@ -293,9 +293,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // The nullable bool is always mixed in; a null value adds its hash of 0 rather
                 // than skipping the step.
                 hashCode = (hashCode * 59) + IgnoreUnavailableNsxtCluster.GetHashCode();
-                // The list hash is by reference, so specs that Equals finds equal can hash
-                // differently.
-                hashCode = Subnets != null  ? (hashCode * 59) + Subnets.GetHashCode() : hashCode;
+                if (Subnets != null)
+                    foreach (var item in Subnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = AdditionalProperties != null  ? (hashCode * 59) + AdditionalProperties.GetHashCode() : hashCode;
 
                 return hashCode;

@@ -236,9 +236,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Seed 41 and multiplier 59 mix each non-null field in order; unchecked lets
                 // overflow wrap instead of throwing.
                 var hashCode = 41;
-                // The list hash is by reference, so subnets that Equals finds equal can hash
-                // differently.
-                hashCode = IpAddressPoolRanges != null  ? (hashCode * 59) + IpAddressPoolRanges.GetHashCode() : hashCode;
+                if (IpAddressPoolRanges != null)
+                    foreach (var item in IpAddressPoolRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = Cidr != null  ? (hashCode * 59) + Cidr.GetHashCode() : hashCode;
                 hashCode = Gateway != null  ? (hashCode * 59) + Gateway.GetHashCode() : hashCode;
                 hashCode = AdditionalProperties != null  ? (hashCode * 59) + AdditionalProperties.GetHashCode() : hashCode;

@@ -248,14 +248,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
-                // List hash codes are reference-based, so two instances that Equals treats as
-                // equal through SequenceEqual can still hash differently.
                 if (this.PrecheckFailures != null)
-                    hashCode = hashCode * 59 + this.PrecheckFailures.GetHashCode();
+                    foreach (var item in this.PrecheckFailures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PrecheckWarnings != null)
-                    hashCode = hashCode * 59 + this.PrecheckWarnings.GetHashCode();
+                    foreach (var item in this.PrecheckWarnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Implications != null)
-                    hashCode = hashCode * 59 + this.Implications.GetHashCode();
+                    foreach (var item in this.Implications)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ExecutionStatus != null)
                     hashCode = hashCode * 59 + this.ExecutionStatus.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -396,10 +396,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = hashCode * 59 + this.LicenseKeyUsage.GetHashCode();
                     if (this.LicenseKeyValidity != null)
                         hashCode = hashCode * 59 + this.LicenseKeyValidity.GetHashCode();
-                    // List<string>.GetHashCode is the list's reference hash, not one computed from
-                    // its elements.
                     if (this.Features != null)
-                        hashCode = hashCode * 59 + this.Features.GetHashCode();
+                        foreach (var item in this.Features)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.LicenseEdition != null)
                         hashCode = hashCode * 59 + this.LicenseEdition.GetHashCode();
                     if (this.LicenseUnit != null)

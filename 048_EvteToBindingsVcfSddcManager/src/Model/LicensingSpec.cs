@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // wraparound on overflow.
                 int hashCode = 41;
                 if (this.ResourceLicensingInfos != null)
-                    hashCode = hashCode * 59 + this.ResourceLicensingInfos.GetHashCode();
+                    foreach (var item in this.ResourceLicensingInfos)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

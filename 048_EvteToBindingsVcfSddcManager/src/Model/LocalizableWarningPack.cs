@@ -318,7 +318,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.Arguments != null)
                 {
-                    hashCode = (hashCode * 59) + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ReferenceToken != null)
                 {

@@ -200,10 +200,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.LocalizedMessage != null)
                     hashCode = (hashCode * 59) + this.LocalizedMessage.GetHashCode();
-                // List hashing uses the list's reference while Equals compares its items, so two
-                // equal messages with separate lists usually hash differently.
                 if (this.Arguments != null)
-                    hashCode = (hashCode * 59) + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -248,9 +248,8 @@ public override int GetHashCode()
   }
   if (this.Arguments != null)
   {
-   // This list hash is by reference, so equal lists with different instances usually give
-   // different hashes.
-   hashCode = (hashCode * 59) + this.Arguments.GetHashCode();
+   foreach (var item in this.Arguments)
+       hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
   }
   if (this.Message != null)
   {

@@ -145,8 +145,8 @@ public override int GetHashCode()
   }
   if (this.Configuration != null)
   {
-   // The list hash is by reference, so it does not follow the item-by-item equality above.
-   hashCode = (hashCode * 59) + this.Configuration.GetHashCode();
+   foreach (var item in this.Configuration)
+       hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
   }
   if (this.AdditionalProperties != null)
   {

@@ -250,10 +250,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<T> does not override GetHashCode, so this adds the list's reference hash:
-                // lists equal by SequenceEqual usually hash differently.
                 if (this.ServerName != null)
-                    hashCode = hashCode * 59 + this.ServerName.GetHashCode();
+                    foreach (var item in this.ServerName)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Path != null)
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 // Value-typed fields are always mixed in, with no null check; a null bool? hashes

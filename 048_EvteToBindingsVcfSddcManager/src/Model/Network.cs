@@ -474,17 +474,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.IpPools != null)
             {
-                // List.GetHashCode is per reference, so two lists with the same items usually give
-                // different hashes.
-                hashCode = hashCode * 59 + this.IpPools.GetHashCode();
+                foreach (var item in this.IpPools)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.FreeIps != null)
             {
-                hashCode = hashCode * 59 + this.FreeIps.GetHashCode();
+                foreach (var item in this.FreeIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.UsedIps != null)
             {
-                hashCode = hashCode * 59 + this.UsedIps.GetHashCode();
+                foreach (var item in this.UsedIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.UsedIpCount != null)
             {

@@ -170,13 +170,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // List<string>.GetHashCode is reference-based, so two lists that SequenceEqual reports
-            // as equal generally produce different hashes here.
             if (this.FreeIps != null)
-                hashCode = hashCode * 59 + this.FreeIps.GetHashCode();
+                foreach (var item in this.FreeIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.UsedIps != null)
-                hashCode = hashCode * 59 + this.UsedIps.GetHashCode();
+                foreach (var item in this.UsedIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -185,9 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Same scheme as the other models: start at 41, then hash*59 + field for each non-null
-            // field. The hash of Networks is the list reference's hash, not a hash of its items.
-            // So two pools that are equal under SequenceEqual but hold different list instances
-            // usually hash differently.
+            // field.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -196,7 +194,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

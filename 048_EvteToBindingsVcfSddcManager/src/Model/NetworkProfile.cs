@@ -265,10 +265,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             hashCode = hashCode * 59 + IsDefault.GetHashCode();
             if (NsxtHostSwitchConfigs != null)
             {
-                // The list contributes its reference hash rather than a hash of its contents, so
-                // two lists that compare equal through SequenceEqual usually give different hashes
-                // here.
-                hashCode = hashCode * 59 + NsxtHostSwitchConfigs.GetHashCode();
+                foreach (var item in NsxtHostSwitchConfigs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -206,8 +206,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the same 41 and 59 scheme as NetworkProfile; the list contributes its reference
-            // hash, not a hash of its contents.
+            // Uses the same 41 and 59 scheme as NetworkProfile.
             int hashCode = 41;
             if (Name != null)
             {
@@ -216,7 +215,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             hashCode = hashCode * 59 + IsDefault.GetHashCode();
             if (NsxtHostSwitchConfigs != null)
             {
-                hashCode = hashCode * 59 + NsxtHostSwitchConfigs.GetHashCode();
+                foreach (var item in NsxtHostSwitchConfigs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

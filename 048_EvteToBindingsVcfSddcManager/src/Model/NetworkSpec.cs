@@ -186,7 +186,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.VdsSpecs != null)
                 {
-                    hashCode = (hashCode * 59) + this.VdsSpecs.GetHashCode();
+                    foreach (var item in this.VdsSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.NsxClusterSpec != null)
@@ -196,7 +197,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (this.NetworkProfiles != null)
                 {
-                    hashCode = (hashCode * 59) + this.NetworkProfiles.GetHashCode();
+                    foreach (var item in this.NetworkProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

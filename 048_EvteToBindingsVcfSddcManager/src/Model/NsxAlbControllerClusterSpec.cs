@@ -232,10 +232,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         // The seed 41 and multiplier 59 mix fields in order. For ClusterName alone the result is
         // 41 * 59 + hash(ClusterName), which is 2419 + hash(ClusterName).
         int hashCode = 41;
-        // Lists contribute their reference hash, not a hash of their elements, so sequence-equal
-        // lists can still yield different codes.
         if (this.DomainIds != null)
-          hashCode = hashCode * 59 + this.DomainIds.GetHashCode();
+          foreach (var item in this.DomainIds)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         // A null field is skipped rather than mixed in as zero, so nulls in different positions
         // can collide.
         if (this.ClusterName != null)
@@ -249,7 +248,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         if (this.AdminPassword != null)
           hashCode = hashCode * 59 + this.AdminPassword.GetHashCode();
         if (this.Nodes != null)
-          hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+          foreach (var item in this.Nodes)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.BundleId != null)
           hashCode = hashCode * 59 + this.BundleId.GetHashCode();
         // This reads AdditionalProperties, so a hash computed before the first read also fills the

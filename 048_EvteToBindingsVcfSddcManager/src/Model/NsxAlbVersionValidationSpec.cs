@@ -137,13 +137,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Seed 41 and multiplier 59. With one non-null field of hash h the result is 41*59+h =
-            // 2419+h. The list contributes its reference hash, not its contents, so equal
-            // instances can still hash differently.
+            // 2419+h.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.DomainIds != null)
-                    hashCode = hashCode * 59 + this.DomainIds.GetHashCode();
+                    foreach (var item in this.DomainIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BundleId != null)
                     hashCode = hashCode * 59 + this.BundleId.GetHashCode();
                 if (this.AdditionalProperties != null)

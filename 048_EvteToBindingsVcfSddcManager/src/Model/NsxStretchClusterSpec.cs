@@ -162,9 +162,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // List and ExpandoObject hash by reference, so the hash can differ for objects
                 // that Equals treats as equal.
                 if (this.IpAddressPoolsSpec != null)
-                    hashCode = (hashCode * 59) + this.IpAddressPoolsSpec.GetHashCode();
+                    foreach (var item in this.IpAddressPoolsSpec)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.UplinkProfiles != null)
-                    hashCode = (hashCode * 59) + this.UplinkProfiles.GetHashCode();
+                    foreach (var item in this.UplinkProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -307,9 +307,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // List and ExpandoObject hash by reference, so the hash can differ for objects
                 // that Equals treats as equal.
                 if (this.Domains != null)
-                    hashCode = (hashCode * 59) + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Nodes != null)
-                    hashCode = (hashCode * 59) + this.Nodes.GetHashCode();
+                    foreach (var item in this.Nodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 

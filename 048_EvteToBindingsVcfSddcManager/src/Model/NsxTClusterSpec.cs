@@ -253,13 +253,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.GeneveVlanId.GetHashCode();
                 if (this.IpAddressPoolSpec != null)
                     hashCode = hashCode * 59 + this.IpAddressPoolSpec.GetHashCode();
-                // List hashes are based on reference identity, so two lists that are equal by
-                // sequence usually hash differently. Specs that compare equal can therefore have
-                // different hash codes.
                 if (this.IpAddressPoolsSpec != null)
-                    hashCode = hashCode * 59 + this.IpAddressPoolsSpec.GetHashCode();
+                    foreach (var item in this.IpAddressPoolsSpec)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UplinkProfiles != null)
-                    hashCode = hashCode * 59 + this.UplinkProfiles.GetHashCode();
+                    foreach (var item in this.UplinkProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

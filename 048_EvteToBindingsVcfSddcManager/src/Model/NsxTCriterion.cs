@@ -179,10 +179,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
 
-                // Uses the dictionary's reference hash, not its contents, so instances equal by
-                // SequenceEqual can hash differently.
                 if (this.Arguments != null)
-                    hashCode = (hashCode * 59) + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
 
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();

@@ -388,7 +388,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // As with the VLAN, a null Nullable<bool> hashes to 0, so no guard is needed here.
                 hashCode = hashCode * 59 + this.InterRackCluster.GetHashCode();
                 if (this.UplinkNetwork != null)
-                    hashCode = hashCode * 59 + this.UplinkNetwork.GetHashCode();
+                    foreach (var item in this.UplinkNetwork)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FirstNsxVdsUplink != null)
                     hashCode = hashCode * 59 + this.FirstNsxVdsUplink.GetHashCode();
                 if (this.SecondNsxVdsUplink != null)

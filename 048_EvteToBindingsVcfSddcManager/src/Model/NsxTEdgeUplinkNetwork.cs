@@ -258,10 +258,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = (hashCode * 59) + this.AsnPeer.GetHashCode();
                 if (this.BgpPeerPassword != null)
                     hashCode = (hashCode * 59) + this.BgpPeerPassword.GetHashCode();
-                // Uses the list's reference hash while Equals compares the contents. Equal objects
-                // holding different list instances can therefore get different hash codes.
                 if (this.BgpPeers != null)
-                    hashCode = (hashCode * 59) + this.BgpPeers.GetHashCode();
+                    foreach (var item in this.BgpPeers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -333,13 +333,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Uses a 41/59 multiply-add over each non-null field. A null field is skipped rather
-            // than mixed in as zero. The list contributes its reference hash, so equal lists with
-            // different instances still give different hashes.
+            // than mixed in as zero.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.NsxManagerSpecs != null)
-                    hashCode = hashCode * 59 + this.NsxManagerSpecs.GetHashCode();
+                    foreach (var item in this.NsxManagerSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Vip != null)
                     hashCode = hashCode * 59 + this.Vip.GetHashCode();
                 if (this.VipFqdn != null)

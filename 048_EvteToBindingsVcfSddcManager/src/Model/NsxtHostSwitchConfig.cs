@@ -238,10 +238,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hash = hash * 59 + this.UplinkProfileName.GetHashCode();
                 if (this.IpAddressPoolName != null)
                     hash = hash * 59 + this.IpAddressPoolName.GetHashCode();
-                // The list's hash is its reference identity, so two instances that Equals treats
-                // as equal can hash differently; avoid using this type as a dictionary key.
                 if (this.VdsUplinkToNsxUplink != null)
-                    hash = hash * 59 + this.VdsUplinkToNsxUplink.GetHashCode();
+                    foreach (var item in this.VdsUplinkToNsxUplink)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

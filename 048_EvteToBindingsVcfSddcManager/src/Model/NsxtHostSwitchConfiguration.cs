@@ -274,11 +274,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.UplinkProfileName.GetHashCode();
                 if (this.IpAddressPoolName != null)
                     hashCode = hashCode * 59 + this.IpAddressPoolName.GetHashCode();
-                // List<T>.GetHashCode is reference-based, while Equals compares the list contents,
-                // so two equal instances holding different but equal lists usually hash
-                // differently.
                 if (this.VdsUplinkToNsxUplink != null)
-                    hashCode = hashCode * 59 + this.VdsUplinkToNsxUplink.GetHashCode();
+                    foreach (var item in this.VdsUplinkToNsxUplink)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

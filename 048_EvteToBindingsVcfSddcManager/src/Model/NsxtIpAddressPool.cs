@@ -270,12 +270,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // running hash by 59 and changes the result.
                 hashCode = hashCode * 59 + this.AvailableIpAddresses.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalIpAddresses.GetHashCode();
-                // List<T>.GetHashCode is reference-based, while Equals compares the list contents,
-                // so equal instances with distinct list objects usually hash differently.
                 if (this.BlockSubnets != null)
-                    hashCode = hashCode * 59 + this.BlockSubnets.GetHashCode();
+                    foreach (var item in this.BlockSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StaticSubnets != null)
-                    hashCode = hashCode * 59 + this.StaticSubnets.GetHashCode();
+                    foreach (var item in this.StaticSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -145,10 +145,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's own GetHashCode is by reference, so lists that SequenceEqual treats
-                // as equal can still give different hashes.
                 if (this.IpAddressPoolRanges != null)
-                    hashCode = (hashCode * 59) + this.IpAddressPoolRanges.GetHashCode();
+                    foreach (var item in this.IpAddressPoolRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Gateway != null)
                     hashCode = (hashCode * 59) + this.Gateway.GetHashCode();
                 if (this.Cidr != null)

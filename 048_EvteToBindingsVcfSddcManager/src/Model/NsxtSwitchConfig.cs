@@ -203,7 +203,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 int hashCode = 41;
                 if (this.TransportZones != null)
-                    hashCode = hashCode * 59 + this.TransportZones.GetHashCode();
+                    foreach (var item in this.TransportZones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchOperationalMode != null)
                     hashCode = hashCode * 59 + this.HostSwitchOperationalMode.GetHashCode();
                 if (this.IpAssignmentType != null)

@@ -152,9 +152,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 var hashCode = 41;
                 if (this.TransportZones != null)
                 {
-                    // List.GetHashCode is per instance, so two configurations that Equals accepts
-                    // through SequenceEqual can still hash differently.
-                    hashCode = hashCode * 59 + this.TransportZones.GetHashCode();
+                    foreach (var item in this.TransportZones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.HostSwitchOperationalMode != null)
                 {

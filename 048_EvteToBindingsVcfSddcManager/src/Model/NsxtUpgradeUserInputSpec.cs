@@ -217,12 +217,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             int hashCode = 41;
-                // List hashes are by reference, so two specs equal by SequenceEqual can hash
-                // differently; a null member is skipped rather than mixed in as zero.
+                // A null member is skipped rather than mixed in as zero.
                 if (this.NsxtHostClusterUpgradeSpecs != null)
-                    hashCode = hashCode * 59 + this.NsxtHostClusterUpgradeSpecs.GetHashCode();
+                    foreach (var item in this.NsxtHostClusterUpgradeSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxtEdgeClusterUpgradeSpecs != null)
-                    hashCode = hashCode * 59 + this.NsxtEdgeClusterUpgradeSpecs.GetHashCode();
+                    foreach (var item in this.NsxtEdgeClusterUpgradeSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxtUpgradeOptions != null)
                     hashCode = hashCode * 59 + this.NsxtUpgradeOptions.GetHashCode();
                 if (this.NsxtId != null)

@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 var hashCode = 41;
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

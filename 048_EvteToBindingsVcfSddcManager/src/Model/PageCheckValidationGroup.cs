@@ -179,7 +179,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 int hashCode = 41;
                 if (Elements != null)
-                    hashCode = hashCode * 59 + Elements.GetHashCode();
+                    foreach (var item in Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (PageMetadata != null)
                     hashCode = hashCode * 59 + PageMetadata.GetHashCode();
                 if (AdditionalProperties != null)

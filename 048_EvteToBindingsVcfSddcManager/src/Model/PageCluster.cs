@@ -191,10 +191,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				var hashCode = 41;
-				// The list hash is based on the list's identity, not its contents, so two pages
-				// that are equal by content usually get different hash codes.
 				if (Elements != null)
-					hashCode = hashCode * 59 + Elements.GetHashCode();
+					foreach (var item in Elements)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.PageMetadata != null)
 					hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
 				if (AdditionalProperties != null)

@@ -125,12 +125,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             unchecked
             {
-                // Seed 41 and factor 59. Arithmetic wraps on overflow because of unchecked. Lists
-                // hash by reference, so equal contents in different instances usually give
-                // different hashes.
+                // Seed 41 and factor 59. Arithmetic wraps on overflow because of unchecked.
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

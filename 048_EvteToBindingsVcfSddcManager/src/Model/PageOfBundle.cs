@@ -155,10 +155,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // The list is hashed by reference while Equals compares its items, so two equal
-                // pages with separate lists can hash differently.
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

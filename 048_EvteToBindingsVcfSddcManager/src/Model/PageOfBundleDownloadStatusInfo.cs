@@ -153,10 +153,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // The list reference hash ignores its items, so pages that Equals treats as equal
-                // may hash differently and split in a hash set or dictionary.
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -159,9 +159,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.Elements != null)
                 {
-                    // The list's own hash is by reference, so equal pages built from different
-                    // lists can hash differently.
-                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PageMetadata != null)
                 {

@@ -187,7 +187,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             int hashCode = 41;
             if (this.Elements != null)
             {
-                hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageMetadata != null)
             {

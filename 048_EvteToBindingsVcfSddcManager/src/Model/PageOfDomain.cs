@@ -175,13 +175,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses seed 41 and multiplier 59, and null parts are skipped. If only
-            // Elements is set, the result is 41 * 59 + hash(Elements), which is a reference based
-            // hash.
+            // The hash uses seed 41 and multiplier 59, and null parts are skipped.
             int hashCode = 41;
             if (this.Elements != null)
             {
-                hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                foreach (var item in this.Elements)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageMetadata != null)
             {

@@ -145,8 +145,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash uses the list's reference hash rather than its items, so pages equal by
-            // item sequence can hash differently.
             unchecked // Overflow is fine
             {
                 // Starts at 41 and folds each non-null part in by times 59; with every part null
@@ -155,7 +153,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 
                 if (Elements != null)
                 {
-                    hashCode = hashCode * 59 + Elements.GetHashCode();
+                    foreach (var item in Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.PageMetadata != null)

@@ -174,9 +174,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             unchecked {
                 int hashCode = 41;
                 // Starts from 41 and folds in each non-null member times 59, wrapping on overflow.
-                // The list hash is by reference, so equal-content pages may hash differently.
                 if (this.Elements != null)
-                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -165,13 +165,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Elements uses the list's reference hash, so equal instances with distinct lists can
-            // hash differently.
             unchecked // Overflow is fine, just wrap
                 {
                     int hashCode = 41;
                     if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                     if (this.AdditionalProperties != null)

@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				const int multiplier = 59;
 				int hashCode = 41;
 				if (this.Elements != null)
-						hashCode = hashCode * multiplier + this.Elements.GetHashCode();
+						foreach (var item in this.Elements)
+							hashCode = hashCode * multiplier + (item == null ? 0 : item.GetHashCode());
 
 				if (this.PageMetadata != null)
 					hashCode = hashCode * multiplier + this.PageMetadata.GetHashCode();

@@ -166,9 +166,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 int hashCode = 41;
                 if (this.Elements != null)
                 {
-                    // Uses the list's reference hash rather than its contents, so pages that are
-                    // equal by SequenceEqual can hash differently.
-                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PageMetadata != null)
                 {

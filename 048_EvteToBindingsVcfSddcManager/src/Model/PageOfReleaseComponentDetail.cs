@@ -187,10 +187,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Primes 41 and 59 mix each non-null field into the result; a null field leaves
-                // the hash unchanged, and the list hash is by reference.
+                // the hash unchanged.
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (AdditionalProperties != null)

@@ -165,10 +165,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
                     {
                 int hashCode = 41;
-                // A List does not override GetHashCode, so this is the list's identity hash and
-                // not a hash of its items.
                 if (this.Elements != null)
-                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 // Reading AdditionalProperties here can trigger the lazy conversion from the

@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.Elements != null)
                 {
-                    // The list's own hash code is by reference, so two lists that Equals finds
-                    // equal item by item can hash differently.
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PageMetadata != null)
                 {

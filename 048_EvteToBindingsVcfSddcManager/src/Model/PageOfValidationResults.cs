@@ -179,11 +179,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // The hash starts at 41 and multiplies by 59 for each non-null part; int arithmetic
-            // wraps on overflow without error. Elements uses the List's reference hash, so two
-            // pages that Equals calls equal can hash differently.
+            // wraps on overflow without error.
             int hashCode = 41;
             if (Elements != null) {
-                hashCode = (hashCode * 59) + Elements.GetHashCode();
+                foreach (var item in Elements)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageMetadata != null) {
                 hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();

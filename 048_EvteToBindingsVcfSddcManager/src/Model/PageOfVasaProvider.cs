@@ -178,11 +178,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts at 41 and multiplies by 59 for each part, wrapping on overflow. The
-            // List hash is by reference, so it does not match the item-wise Equals.
+            // The hash starts at 41 and multiplies by 59 for each part, wrapping on overflow.
             int hashCode = 41;
             if (Elements != null) {
-                hashCode = (hashCode * 59) + Elements.GetHashCode();
+                foreach (var item in Elements)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PageMetadata != null) {
                 hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();

@@ -192,14 +192,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Seeded with 41 and multiplied by 59 per non-null member, wrapping on overflow.
-            // Elements contributes its reference hash, so lists that compare equal item by item
-            // can still give different hash codes.
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
                 if (Elements != null)
                 {
-                    hashCode = (hashCode * 59) + Elements.GetHashCode();
+                    foreach (var item in Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (PageMetadata != null)
                 {

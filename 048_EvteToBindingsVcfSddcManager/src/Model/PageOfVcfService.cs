@@ -185,14 +185,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seeded with 41 and multiplied by 59 per non-null member, wrapping on overflow. The
-            // list contributes its reference hash, so item-equal lists can hash differently.
+            // Seeded with 41 and multiplied by 59 per non-null member, wrapping on overflow.
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
                 if (Elements != null)
                 {
-                    hashCode = (hashCode * 59) + Elements.GetHashCode();
+                    foreach (var item in Elements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (PageMetadata != null)
                 {

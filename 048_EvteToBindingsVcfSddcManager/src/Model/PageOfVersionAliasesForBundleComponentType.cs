@@ -126,12 +126,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Seed 41, each non-null field folds in as hash*59+field, e.g. only Elements set gives
-            // 2419 plus the list hash. The List hash is by reference, not content.
+            // 2419 plus the list hash.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -123,13 +123,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Starts at 41 and folds each non-null field as hash*59+field; the list part uses the
-            // reference hash, not the items.
+            // Starts at 41 and folds each non-null field as hash*59+field.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)

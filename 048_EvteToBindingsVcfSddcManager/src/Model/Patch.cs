@@ -214,10 +214,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.ProductVersion.GetHashCode();
                 if (this.Artifacts != null)
                     hashCode = (hashCode * 59) + this.Artifacts.GetHashCode();
-                // This uses the list's own hash code, which is based on the list instance, not on
-                // the elements that Equals compares.
                 if (this.Metadata != null)
-                    hashCode = (hashCode * 59) + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -172,9 +172,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.BundleId.GetHashCode();
                 if (this.BundleType != null)
                     hashCode = (hashCode * 59) + this.BundleType.GetHashCode();
-                // This hashes the list instance, not its elements.
                 if (this.BundleElements != null)
-                    hashCode = (hashCode * 59) + this.BundleElements.GetHashCode();
+                    foreach (var item in this.BundleElements)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.CumulativeFromVcfVersion != null)
                     hashCode = (hashCode * 59) + this.CumulativeFromVcfVersion.GetHashCode();
                 if (this.AdditionalProperties != null)

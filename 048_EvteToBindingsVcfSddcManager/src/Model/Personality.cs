@@ -339,10 +339,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ReleaseDate.GetHashCode();
                 if (this.ImportTimestamp != null)
                     hashCode = hashCode * 59 + this.ImportTimestamp.GetHashCode();
-                // List hash is by reference, so two instances with equal Tags content usually hash
-                // differently even though Equals calls them equal.
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.KbArticles != null)
                     hashCode = hashCode * 59 + this.KbArticles.GetHashCode();
                 if (this.SoftwareInfo != null)

@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.PersonalityId != null)
                     hashCode = hashCode * 59 + this.PersonalityId.GetHashCode();
-                // List hash is by reference, so content-equal lists normally give different
-                // hashes.
                 if (this.HardwareSupportSpecs != null)
-                    hashCode = hashCode * 59 + this.HardwareSupportSpecs.GetHashCode();
+                    foreach (var item in this.HardwareSupportSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

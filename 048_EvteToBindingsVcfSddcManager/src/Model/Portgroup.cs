@@ -308,12 +308,12 @@ private global::System.Collections.Generic.List<string> _StandbyUplinks;
                     // VlanId is hashed even when null, because a null Nullable<int> hashes to 0.
                     // The multiply by 59 still happens.
                     hashCode = hashCode * 59 + this.VlanId.GetHashCode();
-                // The list's own GetHashCode is used, which for List<T> depends on the instance
-                // rather than on its elements.
                 if (this.ActiveUplinks != null)
-                    hashCode = hashCode * 59 + this.ActiveUplinks.GetHashCode();
+                    foreach (var item in this.ActiveUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StandbyUplinks != null)
-                    hashCode = hashCode * 59 + this.StandbyUplinks.GetHashCode();
+                    foreach (var item in this.StandbyUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -313,16 +313,17 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 hashCode = (hashCode * 59) + Name.GetHashCode();
             if (TransportType != null)
                 hashCode = (hashCode * 59) + TransportType.GetHashCode();
-            // Lists and the dictionary contribute their reference hash, not a content hash, so two
-            // instances that Equals reports equal can still hash differently.
             if (ActiveUplinks != null)
-                hashCode = (hashCode * 59) + ActiveUplinks.GetHashCode();
+                foreach (var item in ActiveUplinks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (StandByUplinks != null)
-                hashCode = (hashCode * 59) + StandByUplinks.GetHashCode();
+                foreach (var item in StandByUplinks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (Policy != null)
                 hashCode = (hashCode * 59) + Policy.GetHashCode();
             if (SupportedTeamingPolicies != null)
-                hashCode = (hashCode * 59) + SupportedTeamingPolicies.GetHashCode();
+                foreach (var item in SupportedTeamingPolicies)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             // No null check is needed because a null int? hashes to 0.
             hashCode = (hashCode * 59) + VlanId.GetHashCode();
             hashCode = (hashCode * 59) + Mtu.GetHashCode();

@@ -214,8 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Same 41/59 scheme as PortgroupConfig; lists hash by reference, so equal specs with
-        // separate list instances can hash differently.
+        // Same 41/59 scheme as PortgroupConfig.
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = 41;
@@ -224,9 +223,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
             if (TransportType != null)
                 hashCode = (hashCode * 59) + TransportType.GetHashCode();
             if (ActiveUplinks != null)
-                hashCode = (hashCode * 59) + ActiveUplinks.GetHashCode();
+                foreach (var item in ActiveUplinks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (StandByUplinks != null)
-                hashCode = (hashCode * 59) + StandByUplinks.GetHashCode();
+                foreach (var item in StandByUplinks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (TeamingPolicy != null)
                 hashCode = (hashCode * 59) + TeamingPolicy.GetHashCode();
 

@@ -201,10 +201,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Checksum != null)
                     hashCode = hashCode * 59 + this.Checksum.GetHashCode();
 
-                // The List hash is based on reference, not contents, so lists holding the same
-                // items can hash differently.
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

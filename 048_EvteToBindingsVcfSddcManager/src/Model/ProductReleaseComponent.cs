@@ -160,7 +160,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + PublicName.GetHashCode();
                         hashCode = hashCode * 59 + AutomatedInstall.GetHashCode();
                 if (Versions != null)
-                    hashCode = hashCode * 59 + Versions.GetHashCode();
+                    foreach (var item in Versions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

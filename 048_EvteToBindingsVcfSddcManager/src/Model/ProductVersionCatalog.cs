@@ -235,9 +235,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.Patches != null)
                 {
-                    // Hashes the dictionary reference, not its contents, so two equal catalogs
-                    // holding distinct dictionaries can hash differently.
-                    hashCode = hashCode * 59 + this.Patches.GetHashCode();
+                    foreach (var item in this.Patches)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -207,7 +207,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
                 if (this.SupervisorIncompatibilityReasons != null)
-                    hashCode = hashCode * 59 + this.SupervisorIncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.SupervisorIncompatibilityReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 

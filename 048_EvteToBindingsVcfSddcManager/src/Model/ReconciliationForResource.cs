@@ -180,7 +180,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ResourceId != null)
                     hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.ConfigDriftIds != null)
-                    hashCode = hashCode * 59 + this.ConfigDriftIds.GetHashCode();
+                    foreach (var item in this.ConfigDriftIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Always mixed in, because a bool never holds null.
                 hashCode = hashCode * 59 + this.ApplyAll.GetHashCode();
                 // A null nullable bool hashes to 0 here rather than throwing.

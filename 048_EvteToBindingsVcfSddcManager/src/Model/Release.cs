@@ -408,9 +408,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (Bom != null)
                 {
-                    // Lists hash by reference here while Equals compares their contents, so equal
-                    // releases with distinct list instances can hash differently.
-                    hashCode = (hashCode * 59) + Bom.GetHashCode();
+                    foreach (var item in Bom)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // IsApplicable is mixed in even when null, because a null nullable hashes to 0.
                 hashCode = (hashCode * 59) + IsApplicable.GetHashCode();
@@ -420,15 +419,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (Sku != null)
                 {
-                    hashCode = (hashCode * 59) + Sku.GetHashCode();
+                    foreach (var item in Sku)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Updates != null)
                 {
-                    hashCode = (hashCode * 59) + Updates.GetHashCode();
+                    foreach (var item in Updates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (PatchBundles != null)
                 {
-                    hashCode = (hashCode * 59) + PatchBundles.GetHashCode();
+                    foreach (var item in PatchBundles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Eol != null)
                 {

@@ -146,9 +146,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (Components != null)
                 {
-                    // The list hashes by reference while Equals compares its items, so equal
-                    // instances can hash differently.
-                    hashCode = (hashCode * 59) + Components.GetHashCode();
+                    foreach (var item in Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

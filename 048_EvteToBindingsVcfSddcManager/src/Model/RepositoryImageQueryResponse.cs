@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.QueryInfo != null)
                     hashCode = (hashCode * 59) + this.QueryInfo.GetHashCode();
                 if (this.Result != null)

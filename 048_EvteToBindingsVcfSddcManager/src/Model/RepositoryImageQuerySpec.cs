@@ -130,12 +130,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Example: with VCenterIds only, the hash is 41 * 59 + list hash = 2419 + list hash.
-            // The list hash is by reference, so equal-content lists usually give different hashes.
             unchecked // Overflow is fine, just wrap if it does happen
             {
                 int hashCode = 41;
                 if (this.VCenterIds != null)
-                    hashCode = (hashCode * 59) + this.VCenterIds.GetHashCode();
+                    foreach (var item in this.VCenterIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

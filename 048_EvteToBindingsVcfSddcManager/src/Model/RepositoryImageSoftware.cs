@@ -247,18 +247,21 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.BaseImage.GetHashCode();
                 if (this.AddOn != null)
                     hashCode = (hashCode * 59) + this.AddOn.GetHashCode();
-                // List hashes are reference-based, so the hash can differ for objects that Equals
-                // says are equal.
                 if (this.Components != null)
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Solutions != null)
-                    hashCode = (hashCode * 59) + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FirmwareAndDriverPackages != null)
-                    hashCode = (hashCode * 59) + this.FirmwareAndDriverPackages.GetHashCode();
+                    foreach (var item in this.FirmwareAndDriverPackages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RemovedComponents != null)
-                    hashCode = (hashCode * 59) + this.RemovedComponents.GetHashCode();
+                    foreach (var item in this.RemovedComponents)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AlternativeImages != null)
-                    hashCode = (hashCode * 59) + this.AlternativeImages.GetHashCode();
+                    foreach (var item in this.AlternativeImages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

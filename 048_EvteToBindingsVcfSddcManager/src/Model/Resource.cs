@@ -273,7 +273,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + Name.GetHashCode();
             }
             if (Sans != null) {
-                hashCode = hashCode * 59 + Sans.GetHashCode();
+                foreach (var item in Sans)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -252,8 +252,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts at 41 and multiplies by 59 per non-null member. Credentials adds the
-            // list object's own hash code, not a hash built from its elements. For example, with
+            // The hash starts at 41 and multiplies by 59 per non-null member. For example, with
             // only ResourceType set, the result is 2419 + h.
             int hashCode = 41;
             if (this.ResourceName != null)
@@ -270,7 +269,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.Credentials != null)
             {
-                hashCode = hashCode * 59 + this.Credentials.GetHashCode();
+                foreach (var item in this.Credentials)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -214,7 +214,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ResourceId != null)
                     hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.Functionalities != null)
-                    hashCode = hashCode * 59 + this.Functionalities.GetHashCode();
+                    foreach (var item in this.Functionalities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

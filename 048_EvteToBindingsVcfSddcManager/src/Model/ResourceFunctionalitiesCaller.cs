@@ -226,7 +226,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model  {
                     if (this.ServiceId != null)
                         hashCode = hashCode * 59 + this.ServiceId.GetHashCode();
                     if (this.ResourceFunctionalities != null)
-                        hashCode = hashCode * 59 + this.ResourceFunctionalities.GetHashCode();
+                        foreach (var item in this.ResourceFunctionalities)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -209,11 +209,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.OperationName.GetHashCode();
                 if (this.OperationId != null)
                     hashCode = hashCode * 59 + this.OperationId.GetHashCode();
-                // This hashes the list reference, not its contents. Two specs that are equal by
-                // SequenceEqual can therefore hash differently, which matters when they are used
-                // as dictionary or set keys.
                 if (this.ResourceFunctionalities != null)
-                    hashCode = hashCode * 59 + this.ResourceFunctionalities.GetHashCode();
+                    foreach (var item in this.ResourceFunctionalities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -603,7 +603,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.OccurredAtTimestamp != null)
                     hashCode = hashCode * 59 + this.OccurredAtTimestamp.GetHashCode();
                 if (this.Context != null)
-                    hashCode = hashCode * 59 + this.Context.GetHashCode();
+                    foreach (var item in this.Context)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AssociatedTask != null)
                     hashCode = hashCode * 59 + this.AssociatedTask.GetHashCode();
                 if (this.AdditionalProperties != null)

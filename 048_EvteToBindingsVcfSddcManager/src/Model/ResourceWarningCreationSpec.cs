@@ -409,9 +409,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 
                 hashCode = hashCode * 59 + this.Severity.GetHashCode();
                     hashCode = hashCode * 59 + this.OccurredAtTimestamp.GetHashCode();
-                // This hashes the dictionary reference, not its entries.
                 if (this.Context != null)
-                    hashCode = hashCode * 59 + this.Context.GetHashCode();
+                    foreach (var item in this.Context)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.LocalizableWarningPack != null)
                     hashCode = hashCode * 59 + this.LocalizableWarningPack.GetHashCode();
                 if (this.AssociatedTask != null)

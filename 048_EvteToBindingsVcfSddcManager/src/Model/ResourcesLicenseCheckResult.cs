@@ -206,10 +206,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.EndTimestamp.GetHashCode();
             if (this.Status != null)
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
-            // The list contributes its reference hash, so lists equal by SequenceEqual usually
-            // hash differently.
             if (this.ResourceLicensingInfos != null)
-                hashCode = hashCode * 59 + this.ResourceLicensingInfos.GetHashCode();
+                foreach (var item in this.ResourceLicensingInfos)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -187,7 +187,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // without a guard.
                 int hashCode = 41;
                 if (this.LicenseCheckResources != null)
-                    hashCode = hashCode * 59 + this.LicenseCheckResources.GetHashCode();
+                    foreach (var item in this.LicenseCheckResources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = hashCode * 59 + this.ForAllDomains.GetHashCode();
 

@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Alias != null)
                     hashCode = hashCode * 59 + this.Alias.GetHashCode();
                 if (this.CertChain != null)
-                    hashCode = hashCode * 59 + this.CertChain.GetHashCode();
+                    foreach (var item in this.CertChain)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

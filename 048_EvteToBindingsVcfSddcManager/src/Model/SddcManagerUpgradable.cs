@@ -298,9 +298,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 // List and ExpandoObject hashes are by reference, so records that compare equal
                 // can still hash differently.
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Warnings != null)
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SddcManagerBundle != null)
                     hashCode = hashCode * 59 + this.SddcManagerBundle.GetHashCode();
                 if (this.Upgrade != null)

@@ -494,7 +494,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // Overflow wraps silently because the code is unchecked by default.
             int hashCode = 41;
             if (this.NsxtManagers != null)
-                hashCode = hashCode * 59 + this.NsxtManagers.GetHashCode();
+                foreach (var item in this.NsxtManagers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.NsxtManagerSize != null)
                 hashCode = hashCode * 59 + this.NsxtManagerSize.GetHashCode();
             if (this.NsxtLicense != null)

@@ -180,7 +180,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // The list and the expando are hashed by reference, so equal content in separate
             // objects gives different hash codes.
             if (this.RootCaCerts != null)
-               hashCode = hashCode * 59 + this.RootCaCerts.GetHashCode();
+               foreach (var item in this.RootCaCerts)
+                  hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -175,10 +175,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (this.SelectionType != null) 
 				hashCode = hashCode * 59 + this.SelectionType.GetHashCode();
 
-			// The list contributes its reference hash rather than a content hash, so equal lists
-			// held in separate instances usually give different hash codes.
 			if (this.HostUuids != null)
-				hashCode = hashCode * 59 + this.HostUuids.GetHashCode();
+				foreach (var item in this.HostUuids)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 			if (this.HostHardware != null) 
 				hashCode = hashCode * 59 + this.HostHardware.GetHashCode();

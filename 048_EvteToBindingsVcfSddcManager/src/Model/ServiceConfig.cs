@@ -240,10 +240,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (this.Version != null) 
 				hashCode = hashCode * 59 + this.Version.GetHashCode();
 
-			// This is a reference hash of the list, not of its elements, so it is not consistent
-			// with the SequenceEqual check in Equals.
 			if (this.Nodes != null)
-				hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+				foreach (var item in this.Nodes)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 			if (this.AdditionalProperties != null)
 				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

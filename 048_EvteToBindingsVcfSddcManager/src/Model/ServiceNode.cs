@@ -280,13 +280,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
 				if (this.Addresses != null)
-					hashCode = hashCode * 59 + this.Addresses.GetHashCode();
+					foreach (var item in this.Addresses)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Port != null)
 					hashCode = hashCode * 59 + this.Port.GetHashCode();
 				if (this.BaseUrl != null)
 					hashCode = hashCode * 59 + this.BaseUrl.GetHashCode();
 				if (this.Certificates != null)
-					hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+					foreach (var item in this.Certificates)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -134,9 +134,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           int hashCode = 41;
           if (this.VcenterIds != null)
           {
-             // This uses the list's reference hash, so lists equal by content can give different
-             // hashes.
-             hashCode = hashCode * 59 + this.VcenterIds.GetHashCode();
+             foreach (var item in this.VcenterIds)
+                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           }
           if (this.AdditionalProperties != null)
           {

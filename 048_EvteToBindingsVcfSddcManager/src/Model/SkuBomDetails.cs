@@ -192,16 +192,16 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = (hashCode * 59) + this.Description.GetHashCode();
                     }
                     
-                    // List<T>.GetHashCode is the reference hash, not a hash of the elements.
-                    // Separate lists with the same items usually give different hashes.
                     if (this.SkuSpecificPatchBundles != null)
                     {
-                        hashCode = (hashCode * 59) + this.SkuSpecificPatchBundles.GetHashCode();
+                        foreach (var item in this.SkuSpecificPatchBundles)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     
                     if (this.Bom != null)
                     {
-                        hashCode = (hashCode * 59) + this.Bom.GetHashCode();
+                        foreach (var item in this.Bom)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     
                     if (this.AdditionalProperties != null)

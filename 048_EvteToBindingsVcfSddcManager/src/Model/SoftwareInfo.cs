@@ -307,13 +307,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.Components != null)
                 {
-                    // Dictionary GetHashCode is reference based, so two instances that Equals
-                    // calls equal can still hash differently.
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.RemovedComponents != null)
                 {
-                    hashCode = (hashCode * 59) + this.RemovedComponents.GetHashCode();
+                    foreach (var item in this.RemovedComponents)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.HardwareSupport != null)
                 {
@@ -321,7 +321,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AlternativeImages != null)
                 {
-                    hashCode = (hashCode * 59) + this.AlternativeImages.GetHashCode();
+                    foreach (var item in this.AlternativeImages)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -251,9 +251,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.Components != null)
                 {
-                    // List GetHashCode is reference based, so equal lists held in separate
-                    // instances give different hashes.
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -233,12 +233,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.GroupsBaseDn.GetHashCode();
                 }
                 if (this.CertChain != null) {
-                    // List hashes are reference based, so equal objects holding distinct list
-                    // instances may hash differently.
-                    hashCode = (hashCode * 59) + this.CertChain.GetHashCode();
+                    foreach (var item in this.CertChain)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ServerEndpoints != null) {
-                    hashCode = (hashCode * 59) + this.ServerEndpoints.GetHashCode();
+                    foreach (var item in this.ServerEndpoints)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

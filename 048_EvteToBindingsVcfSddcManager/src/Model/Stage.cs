@@ -205,10 +205,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.CreationTimestamp.GetHashCode();
                 if (this.CompletionTimestamp != null)
                     hashCode = (hashCode * 59) + this.CompletionTimestamp.GetHashCode();
-                // This uses the reference hash of the list, so two Stages equal by SequenceEqual
-                // can still hash differently.
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // A null double? hashes to 0, so no null check is needed here.
             hashCode = (hashCode * 59) + this.TotalCapacityMB.GetHashCode();
             hashCode = (hashCode * 59) + this.UsedCapacityMB.GetHashCode();
-            // List hash is by reference, so two Storage objects equal by SequenceEqual can still
-            // hash differently.
-            if (this.Disks != null) hashCode = (hashCode * 59) + this.Disks.GetHashCode();
+            if (this.Disks != null) foreach (var item in this.Disks) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null) hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
             return hashCode;
         }

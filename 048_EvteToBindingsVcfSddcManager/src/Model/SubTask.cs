@@ -260,16 +260,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.CreationTimestamp.GetHashCode();
                 if (this.CompletionTimestamp != null)
                     hashCode = (hashCode * 59) + this.CompletionTimestamp.GetHashCode();
-                // The list hashes are by reference, so instances equal under Equals may hash
-                // differently. Avoid using them as dictionary keys.
                 if (this.Stages != null)
-                    hashCode = (hashCode * 59) + this.Stages.GetHashCode();
+                    foreach (var item in this.Stages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Resources != null)
-                    hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SubTasks != null)
-                    hashCode = (hashCode * 59) + this.SubTasks.GetHashCode();
+                    foreach (var item in this.SubTasks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DocumentationLink != null)
                     hashCode = (hashCode * 59) + this.DocumentationLink.GetHashCode();
                 if (this.AdditionalProperties != null)

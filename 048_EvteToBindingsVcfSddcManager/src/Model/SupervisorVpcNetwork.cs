@@ -332,12 +332,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.PrivateTransitNetworkCidr.GetHashCode();
                 if (this.PrivateCidr != null)
                     hashCode = (hashCode * 59) + this.PrivateCidr.GetHashCode();
-                // List hash is by reference, so two instances that Equals considers equal because
-                // their lists match element by element can still hash differently.
                 if (this.DnsServers != null)
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NtpServers != null)
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Reference hash of the ExpandoObject, in line with the reference comparison in
                 // Equals.
                 if (this.AdditionalProperties != null)

@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // same hash.
                     hashCode = hashCode * 59 + this.IncludeFreeHosts.GetHashCode();
                     if (this.Domains != null)
-                    hashCode = hashCode * 59 + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -188,7 +188,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.SequenceType != null)
                    hashCode = hashCode * 59 + this.SequenceType.GetHashCode();
                 if (this.Components != null)
-                   hashCode = hashCode * 59 + this.Components.GetHashCode();
+                   foreach (var item in this.Components)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -161,9 +161,8 @@ public override int GetHashCode()
         hashCode = hashCode * 59 + this.Success.GetHashCode();
         
         if (this.DefaultErrorMessages != null) {
-            // The list's hash is the reference hash, not one built from its contents, so equal
-            // objects holding separate lists usually get different hash codes.
-            hashCode = hashCode * 59 + this.DefaultErrorMessages.GetHashCode();
+            foreach (var item in this.DefaultErrorMessages)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
             hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

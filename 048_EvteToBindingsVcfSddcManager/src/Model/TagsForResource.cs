@@ -176,7 +176,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Resource != null)
                     hashCode = hashCode * 59 + this.Resource.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -351,11 +351,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.CompletionTimestamp != null)
                     hashCode = hashCode * 59 + this.CompletionTimestamp.GetHashCode();
                 if (this.SubTasks != null)
-                    hashCode = hashCode * 59 + this.SubTasks.GetHashCode();
+                    foreach (var item in this.SubTasks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Resources != null)
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResolutionStatus != null)
                     hashCode = hashCode * 59 + this.ResolutionStatus.GetHashCode();
                     // No null check is needed: a null bool? hashes to 0, the same as false, while

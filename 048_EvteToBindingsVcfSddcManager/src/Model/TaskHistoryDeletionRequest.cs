@@ -109,12 +109,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override int GetHashCode()
         {
-            // Mixes field hashes as 41*59+h; the lists contribute their reference hash, not their
-            // contents, so Equals-equal instances can hash differently.
+            // Mixes field hashes as 41*59+h.
             int hashCode = 41;
             if (TaskIds != null)
             {
-                hashCode = hashCode * 59 + TaskIds.GetHashCode();
+                foreach (var item in TaskIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

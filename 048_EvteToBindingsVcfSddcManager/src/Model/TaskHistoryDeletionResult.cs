@@ -200,9 +200,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 int hashCode = 41;
                 if (this.Successful != null)
-                    hashCode = hashCode * 59 + this.Successful.GetHashCode();
+                    foreach (var item in this.Successful)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Failed != null)
-                    hashCode = hashCode * 59 + this.Failed.GetHashCode();
+                    foreach (var item in this.Failed)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

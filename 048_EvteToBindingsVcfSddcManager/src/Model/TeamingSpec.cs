@@ -228,9 +228,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
                 if (this.ActiveUplinks != null)
-                    hashCode = hashCode * 59 + this.ActiveUplinks.GetHashCode();
+                    foreach (var item in this.ActiveUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StandByUplinks != null)
-                    hashCode = hashCode * 59 + this.StandByUplinks.GetHashCode();
+                    foreach (var item in this.StandByUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

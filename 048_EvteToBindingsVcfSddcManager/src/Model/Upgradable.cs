@@ -225,14 +225,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.BundleType.GetHashCode();
                 if (this.Resource != null)
                     hashCode = hashCode * 59 + this.Resource.GetHashCode();
-                // List hashes are reference-based, so two lists that SequenceEqual considers equal
-                // usually hash differently and can break hash-based lookups.
                 if (this.SoftwareComponents != null)
-                    hashCode = hashCode * 59 + this.SoftwareComponents.GetHashCode();
+                    foreach (var item in this.SoftwareComponents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

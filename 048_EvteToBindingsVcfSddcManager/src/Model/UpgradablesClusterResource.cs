@@ -390,14 +390,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (this.ConfiguredHardwareSupportManagers != null)
                 {
-                    // This is the list's reference hash, not a hash of its items, so lists that
-                    // are equal by SequenceEqual can hash differently.
-                    hashCode = (hashCode * 59) + this.ConfiguredHardwareSupportManagers.GetHashCode();
+                    foreach (var item in this.ConfiguredHardwareSupportManagers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AvailableHardwareSupportManagers != null)
                 {
-                    hashCode = (hashCode * 59) + this.AvailableHardwareSupportManagers.GetHashCode();
+                    foreach (var item in this.AvailableHardwareSupportManagers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -439,10 +439,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // There is no null guard here because calling GetHashCode on an empty
                     // Nullable<bool> returns 0 rather than throwing.
                     hashCode = hashCode * 59 + this.ParallelUpgrade.GetHashCode();
-                // Hashes the list by reference while Equals compares its elements. Two equal
-                // objects holding different list instances can therefore hash differently.
                 if (this.ResourceUpgradeSpecs != null)
-                    hashCode = hashCode * 59 + this.ResourceUpgradeSpecs.GetHashCode();
+                    foreach (var item in this.ResourceUpgradeSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.TaskId != null)

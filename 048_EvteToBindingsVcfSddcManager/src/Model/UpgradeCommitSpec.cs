@@ -225,9 +225,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // these two lines have no null check.
                     hashCode = hashCode * 59 + this.UpgradeNow.GetHashCode();
                     hashCode = hashCode * 59 + this.MarkForCancellation.GetHashCode();
-                // The list is hashed by reference, unlike Equals, which compares its elements.
                 if (this.VcenterUpgradePatchSpecs != null)
-                    hashCode = hashCode * 59 + this.VcenterUpgradePatchSpecs.GetHashCode();
+                    foreach (var item in this.VcenterUpgradePatchSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             }

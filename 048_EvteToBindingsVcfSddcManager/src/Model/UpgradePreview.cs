@@ -247,8 +247,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Collection and expando hash codes are reference-based, so equal-looking instances
-            // with non-null collections usually hash differently; do not rely on them as
-            // dictionary keys.
+            // with non-null collections usually hash differently.
             int hashCode = 41;
             if (this.Bundle != null)
                 hashCode = hashCode * 59 + this.Bundle.GetHashCode();
@@ -257,10 +256,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.Domain.GetHashCode();
 
             if (this.ResourceMapper != null)
-                hashCode = hashCode * 59 + this.ResourceMapper.GetHashCode();
+                foreach (var item in this.ResourceMapper)
+                    hashCode = hashCode * 59 + item.GetHashCode();
 
             if (this.UpgradeItems != null)
-                hashCode = hashCode * 59 + this.UpgradeItems.GetHashCode();
+                foreach (var item in this.UpgradeItems)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

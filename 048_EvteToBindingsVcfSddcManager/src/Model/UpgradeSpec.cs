@@ -340,14 +340,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Nullable bool GetHashCode returns 0 when empty, so no null check is needed here.
                 hashCode = hashCode * 59 + this.ParallelUpgrade.GetHashCode();
                 hashCode = hashCode * 59 + this.DraftMode.GetHashCode();
-                // Lists hash by reference, so two instances that Equals reports equal through
-                // SequenceEqual can produce different hash codes.
                 if (this.ResourceUpgradeSpecs != null)
-                    hashCode = hashCode * 59 + this.ResourceUpgradeSpecs.GetHashCode();
+                    foreach (var item in this.ResourceUpgradeSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxtUpgradeUserInputSpecs != null)
-                    hashCode = hashCode * 59 + this.NsxtUpgradeUserInputSpecs.GetHashCode();
+                    foreach (var item in this.NsxtUpgradeUserInputSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VcenterUpgradeUserInputSpecs != null)
-                    hashCode = hashCode * 59 + this.VcenterUpgradeUserInputSpecs.GetHashCode();
+                    foreach (var item in this.VcenterUpgradeUserInputSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -235,14 +235,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				int hashCode = 41;
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
-				// The list and dictionary use reference hashes here, even though Equals compares
-				// their contents.
 				if (this.Teamings != null)
-					hashCode = hashCode * 59 + this.Teamings.GetHashCode();
+					foreach (var item in this.Teamings)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Here TransportVlan is always folded in; a null int? hashes to 0.
 				hashCode = hashCode * 59 + this.TransportVlan.GetHashCode();
 				if (this.SupportedTeamingPolicies != null)
-					hashCode = hashCode * 59 + this.SupportedTeamingPolicies.GetHashCode();
+					foreach (var item in this.SupportedTeamingPolicies)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				

@@ -176,15 +176,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists are hashed by reference, so two lists that SequenceEqual treats as equal can
-            // still give different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.QuickPatchTarget != null)
-                    hashCode = hashCode * 59 + this.QuickPatchTarget.GetHashCode();
+                    foreach (var item in this.QuickPatchTarget)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WorkloadManagementImpact != null)
-                    hashCode = hashCode * 59 + this.WorkloadManagementImpact.GetHashCode();
+                    foreach (var item in this.WorkloadManagementImpact)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

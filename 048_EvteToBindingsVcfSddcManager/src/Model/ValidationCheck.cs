@@ -169,7 +169,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ErrorResponse != null)
                     hashCode = hashCode * 59 + this.ErrorResponse.GetHashCode();
                 if (this.NestedValidationChecks != null)
-                    hashCode = hashCode * 59 + this.NestedValidationChecks.GetHashCode();
+                    foreach (var item in this.NestedValidationChecks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -225,13 +225,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Url != null)
                     hashCode = hashCode * 59 + this.Url.GetHashCode();
 
-                // Uses the list's reference hash, not its contents, so two objects that Equals
-                // treats as equal can hash differently when their lists are distinct instances.
                 if (this.StorageContainers != null)
-                    hashCode = hashCode * 59 + this.StorageContainers.GetHashCode();
+                    foreach (var item in this.StorageContainers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Users != null)
-                    hashCode = hashCode * 59 + this.Users.GetHashCode();
+                    foreach (var item in this.Users)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (Type != null)
                     hashCode = hashCode * 59 + Type.GetHashCode();
-                // The list hashes by reference, so equal lists from different instances usually
-                // give different hashes even though Equals matches them.
                 if (DomainNames != null)
-                    hashCode = hashCode * 59 + DomainNames.GetHashCode();
+                    foreach (var item in DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Ldap != null)
                     hashCode = hashCode * 59 + Ldap.GetHashCode();
                 if (AdditionalProperties != null)

@@ -183,12 +183,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 int hashCode = 41;
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // List hashes are reference-based, so two instances that Equals calls equal, with
-                // separate but matching lists, get different hash codes.
                 if (this.Addresses != null)
-                    hashCode = hashCode * 59 + this.Addresses.GetHashCode();
+                    foreach (var item in this.Addresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CertificateThumbprints != null)
-                    hashCode = hashCode * 59 + this.CertificateThumbprints.GetHashCode();
+                    foreach (var item in this.CertificateThumbprints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

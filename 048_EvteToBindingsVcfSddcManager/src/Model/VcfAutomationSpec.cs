@@ -478,9 +478,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.IpPool != null)
                 {
-                    // The list reference is hashed, not its contents. Two lists with the same
-                    // elements can give different values here.
-                    hashCode = (hashCode * 59) + this.IpPool.GetHashCode();
+                    foreach (var item in this.IpPool)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.InternalClusterCidr != null)
                 {

@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             {
                 int hashCode = 41;
                 if (this.Nodes != null)
-                    hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                    foreach (var item in this.Nodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LoadBalancerFqdn != null)
                     hashCode = hashCode * 59 + this.LoadBalancerFqdn.GetHashCode();
                 if (this.DeploymentStatus != null)

@@ -380,23 +380,28 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + VcfOperationsVersion.GetHashCode();
                 if (VcfOperationsBuildNumber != null)
                     hashCode = hashCode * 59 + VcfOperationsBuildNumber.GetHashCode();
-                // Uses the list object's own hash code, not a hash computed over its elements.
                 if (VcfOperationsNodes != null)
-                    hashCode = hashCode * 59 + VcfOperationsNodes.GetHashCode();
+                    foreach (var item in VcfOperationsNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (VcfOperationsManagementNode != null)
                     hashCode = hashCode * 59 + VcfOperationsManagementNode.GetHashCode();
                 if (VcfAutomationNodes != null)
-                    hashCode = hashCode * 59 + VcfAutomationNodes.GetHashCode();
+                    foreach (var item in VcfAutomationNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (VcfVidbs != null)
-                    hashCode = hashCode * 59 + VcfVidbs.GetHashCode();
+                    foreach (var item in VcfVidbs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (VcfLcm != null)
                     hashCode = hashCode * 59 + VcfLcm.GetHashCode();
                 if (VcenterAdapters != null)
-                    hashCode = hashCode * 59 + VcenterAdapters.GetHashCode();
+                    foreach (var item in VcenterAdapters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (NsxAdapters != null)
-                    hashCode = hashCode * 59 + NsxAdapters.GetHashCode();
+                    foreach (var item in NsxAdapters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (ManagedUnits != null)
-                    hashCode = hashCode * 59 + ManagedUnits.GetHashCode();
+                    foreach (var item in ManagedUnits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -197,12 +197,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Suitable nullity checks etc, of course :)
                 if (Name != null)
                     hash = hash * 59 + Name.GetHashCode();
-                // The list hash is the reference hash, so equal lists held in different instances
-                // usually give different hash codes.
                 if (Addresses != null)
-                    hash = hash * 59 + Addresses.GetHashCode();
+                    foreach (var item in Addresses)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (CertificateThumbprints != null)
-                    hash = hash * 59 + CertificateThumbprints.GetHashCode();
+                    foreach (var item in CertificateThumbprints)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hash = hash * 59 + AdditionalProperties.GetHashCode();
                 return hash;

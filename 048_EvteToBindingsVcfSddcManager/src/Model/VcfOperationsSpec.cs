@@ -446,15 +446,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 // Seed 41 and multiplier 59 are fixed; a null property is skipped entirely rather
                 // than mixed in. For example, with Nodes set and everything else null or unset,
-                // the result is 41*59 + Nodes.GetHashCode(), and then the UseExistingDeployment
-                // step still multiplies that by 59 and adds 0.
+                // the result is 41 folded with each Nodes item's hash, and then the
+                // UseExistingDeployment step still multiplies that by 59 and adds 0.
                 int hashCode = 41;
                 if (Nodes != null)
                 {
-                    // This uses the list's reference hash, not its contents, so two specs whose
-                    // lists have equal elements can hash differently even when Equals returns
-                    // true.
-                    hashCode = (hashCode * 59) + Nodes.GetHashCode();
+                    foreach (var item in Nodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdminUserPassword != null)
                 {

@@ -335,15 +335,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
 
-                // The lists hash by reference while Equals compares their contents. Two equal
-                // instances holding different list objects can therefore give different hash
-                // codes.
                 if (this.PortGroups != null) {
-                    hashCode = hashCode * 59 + this.PortGroups.GetHashCode();
+                    foreach (var item in this.PortGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.NiocBandwidthAllocations != null) {
-                    hashCode = hashCode * 59 + this.NiocBandwidthAllocations.GetHashCode();
+                    foreach (var item in this.NiocBandwidthAllocations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Version != null) {

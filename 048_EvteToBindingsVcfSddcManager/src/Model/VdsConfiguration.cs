@@ -268,10 +268,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 }
 
-                // The lists hash by reference while Equals compares their contents, so equal
-                // instances may not hash the same.
                 if (this.PortGroups != null) {
-                    hashCode = hashCode * 59 + this.PortGroups.GetHashCode();
+                    foreach (var item in this.PortGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.NsxtSwitchConfig != null) {
@@ -279,11 +278,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 }
 
                 if (this.InventoryMismatchInfo != null) {
-                    hashCode = hashCode * 59 + this.InventoryMismatchInfo.GetHashCode();
+                    foreach (var item in this.InventoryMismatchInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Uplinks != null) {
-                    hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+                    foreach (var item in this.Uplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 // A null Mtu adds a hash of 0 instead of being skipped.

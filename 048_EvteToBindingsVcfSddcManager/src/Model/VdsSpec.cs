@@ -337,12 +337,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.IsUsedByNsxt.GetHashCode();
                 if (this.NsxtSwitchConfig != null)
                     hashCode = hashCode * 59 + this.NsxtSwitchConfig.GetHashCode();
-                // This is List's reference hash, so two equal lists held in separate instances
-                // give different hashes even though Equals calls them equal.
                 if (this.PortGroupSpecs != null)
-                    hashCode = hashCode * 59 + this.PortGroupSpecs.GetHashCode();
+                    foreach (var item in this.PortGroupSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NiocBandwidthAllocationSpecs != null)
-                    hashCode = hashCode * 59 + this.NiocBandwidthAllocationSpecs.GetHashCode();
+                    foreach (var item in this.NiocBandwidthAllocationSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -150,10 +150,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             
                 if (this.BundleComponentType != null)
                     hashCode = hashCode * 59 + this.BundleComponentType.GetHashCode();
-                // Uses the list's reference hash, so two instances that Equals reports as equal
-                // through SequenceEqual can still hash differently.
                 if (this.VersionAliases != null)
-                    hashCode = hashCode * 59 + this.VersionAliases.GetHashCode();
+                    foreach (var item in this.VersionAliases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading this property here converts the unknown fields on first use.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

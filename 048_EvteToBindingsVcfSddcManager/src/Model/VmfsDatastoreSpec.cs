@@ -135,10 +135,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hash is reference-based, so two equal lists with different instances can
-                // hash differently.
                 if (this.FcSpec != null)
-                    hashCode = hashCode * 59 + this.FcSpec.GetHashCode();
+                    foreach (var item in this.FcSpec)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -185,7 +185,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 int hashCode = 41;
                 if (this.VnaNodesSpec != null)
-                    hashCode = hashCode * 59 + this.VnaNodesSpec.GetHashCode();
+                    foreach (var item in this.VnaNodesSpec)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Applied without a null check; a null uint? hashes to 0, so an unset VLAN
                     // still feeds one step into the hash.
                     hashCode = hashCode * 59 + this.VnaManagementVlanId.GetHashCode();

@@ -251,7 +251,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.TransitGatewayPath != null)
                     hashCode = hashCode * 59 + this.TransitGatewayPath.GetHashCode();
                 if (this.SupervisorIncompatibilityReasons != null)
-                    hashCode = hashCode * 59 + this.SupervisorIncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.SupervisorIncompatibilityReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

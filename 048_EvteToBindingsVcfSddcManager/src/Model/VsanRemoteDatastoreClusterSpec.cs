@@ -214,7 +214,8 @@ if (_jsonExtensionExpandoObject == null) {
                 if (this.PrimaryAzName != null)
                     hashCode = (hashCode * 59) + this.PrimaryAzName.GetHashCode();
                 if (this.VsanRemoteDatastoreSpec != null)
-                    hashCode = (hashCode * 59) + this.VsanRemoteDatastoreSpec.GetHashCode();
+                    foreach (var item in this.VsanRemoteDatastoreSpec)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

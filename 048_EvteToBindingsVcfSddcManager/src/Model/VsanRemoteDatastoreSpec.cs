@@ -235,9 +235,9 @@ if (_jsonExtensionExpandoObject == null) {
                     hashCode = (hashCode * 59) + this.DatastoreUuid.GetHashCode();
                 if (this.NetworkTopology != null)
                     hashCode = (hashCode * 59) + this.NetworkTopology.GetHashCode();
-                // List hashes by reference, so specs equal by SequenceEqual may hash differently.
                 if (this.SiteAffinity != null)
-                    hashCode = (hashCode * 59) + this.SiteAffinity.GetHashCode();
+                    foreach (var item in this.SiteAffinity)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EncryptionConfig != null)
                     hashCode = (hashCode * 59) + this.EncryptionConfig.GetHashCode();
                 // ExpandoObject hashes by reference, so any spec with unknown fields gets an

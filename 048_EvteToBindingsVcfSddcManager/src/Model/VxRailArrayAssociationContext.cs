@@ -185,7 +185,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Parent != null)
                     hashCode = (hashCode * 59) + this.Parent.GetHashCode();
                 if (this.ArrayAttributeIdsKeyValue != null)
-                    hashCode = (hashCode * 59) + this.ArrayAttributeIdsKeyValue.GetHashCode();
+                    foreach (var item in this.ArrayAttributeIdsKeyValue)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

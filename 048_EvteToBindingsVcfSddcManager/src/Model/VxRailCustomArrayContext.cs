@@ -184,7 +184,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ArrayAssociationContext != null)
                     hashCode = (hashCode * 59) + this.ArrayAssociationContext.GetHashCode();
                 if (this.SimpleAttributes != null)
-                    hashCode = (hashCode * 59) + this.SimpleAttributes.GetHashCode();
+                    foreach (var item in this.SimpleAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -418,10 +418,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.SshThumbprint.GetHashCode();
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
-                // List and dictionary hash codes are reference-based, so two instances that Equals
-                // treats as equal because their contents match still usually hash differently.
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddress != null)
                     hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
                 if (this.DnsName != null)
@@ -429,9 +428,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.NicProfile != null)
                     hashCode = hashCode * 59 + this.NicProfile.GetHashCode();
                 if (this.ContextWithKeyValuePair != null)
-                    hashCode = hashCode * 59 + this.ContextWithKeyValuePair.GetHashCode();
+                    foreach (var item in this.ContextWithKeyValuePair)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ArrayContextWithKeyValuePair != null)
-                    hashCode = hashCode * 59 + this.ArrayContextWithKeyValuePair.GetHashCode();
+                    foreach (var item in this.ArrayContextWithKeyValuePair)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // Reading AdditionalProperties here triggers and caches the lazy conversion as a
                 // side effect.
                 if (this.AdditionalProperties != null)
