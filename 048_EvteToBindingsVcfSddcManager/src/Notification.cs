@@ -224,7 +224,7 @@ public bool Equals(Notification input){
 				(
 				this.AdditionalProperties == input.AdditionalProperties ||
 				(this.AdditionalProperties != null &&
-				this.AdditionalProperties.Equals(input.AdditionalProperties))
+				Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				 );
 }
 
@@ -254,7 +254,7 @@ public override int GetHashCode(){
 				if (this.Domain != null)
 				hashCode = hashCode * 59 + this.Domain.GetHashCode();
 				if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 		}
 }

@@ -256,7 +256,7 @@ public bool Equals(NsxALBCluster input){
 				(
 				this.AdditionalProperties == input.AdditionalProperties ||
 				(this.AdditionalProperties != null &&
-				this.AdditionalProperties.Equals(input.AdditionalProperties))
+				Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				 );
 }
 
@@ -289,7 +289,7 @@ public override int GetHashCode(){
 				if (this.DeploymentStatus != null)
 				hashCode = hashCode * 59 + this.DeploymentStatus.GetHashCode();
 				if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 		}
 }

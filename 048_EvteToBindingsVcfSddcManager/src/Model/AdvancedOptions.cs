@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         this.HighAvailability.Equals(input.HighAvailability))
       ) && 
       (
-        AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
       );
     }
     
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         if (this.HighAvailability != null)
           hashCode = hashCode * 59 + this.HighAvailability.GetHashCode();
         if (AdditionalProperties != null)
-          hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
         return hashCode;
       }
     }

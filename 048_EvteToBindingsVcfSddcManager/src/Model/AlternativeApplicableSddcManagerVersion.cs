@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value. AdditionalProperties is compared with ==, which on
-            // ExpandoObject is a reference comparison.
+            // Strings compare by value.
             return
                 (
                     this.Version == input.Version ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = hashCode * 59 + this.Version.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

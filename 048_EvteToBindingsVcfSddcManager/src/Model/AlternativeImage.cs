@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.SelectionCriteria != null)
                         hashCode = hashCode * 59 + this.SelectionCriteria.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

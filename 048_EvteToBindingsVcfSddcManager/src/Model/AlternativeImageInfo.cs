@@ -282,9 +282,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // Dictionaries are compared with SequenceEqual, so equal contents in a different
-            // enumeration order compare unequal. AdditionalProperties is compared by reference, so
-            // two instances that each hold extension data are equal only if they share the same
-            // expando.
+            // enumeration order compare unequal.
             return 
                 (
                     this.BaseImage == input.BaseImage ||
@@ -314,7 +312,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DisplayName == input.DisplayName ||
                     (this.DisplayName != null && this.DisplayName.Equals(input.DisplayName))
                 ) &&(
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -347,7 +345,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

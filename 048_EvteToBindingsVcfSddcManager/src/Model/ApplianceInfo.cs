@@ -293,7 +293,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             // List equality depends on order through SequenceEqual, and IpAddress elements use
             // their own Equals. Strings compare ordinally and case-sensitively.
-            // AdditionalProperties is compared by reference only.
             return 
                 (
                     this.Role == input.Role ||
@@ -319,7 +318,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.IpAddresses == input.IpAddresses ||
                     this.IpAddresses != null && input.IpAddresses != null && this.IpAddresses.SequenceEqual(input.IpAddresses)
                 ) &&(
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -350,7 +349,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.IpAddresses)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.SkuType != null &&
                     this.SkuType.Equals(input.SkuType))
                 ) && 
-                ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties);
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.SkuType != null)
                     hashCode = hashCode * 59 + this.SkuType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     input.Bundles != null &&
                     this.Bundles.SequenceEqual(input.Bundles)
                 ) && 
-                ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties);
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.Bundles)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

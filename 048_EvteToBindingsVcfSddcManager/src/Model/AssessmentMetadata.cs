@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.UpgradeId == input.UpgradeId ||
                     (this.UpgradeId != null && this.UpgradeId.Equals(input.UpgradeId))
                 )
-                && ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ;
         }
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.UpgradeId != null)
                     result = result * 59 + this.UpgradeId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     input.Options != null &&
                     this.Options.SequenceEqual(input.Options)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

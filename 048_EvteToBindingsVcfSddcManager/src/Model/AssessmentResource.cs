@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.TargetVersion != null &&
                     this.TargetVersion.Equals(input.TargetVersion))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.TargetVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Metadata.Equals(input.Metadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     if (this.Metadata != null)
                     hashCode = hashCode * 59 + this.Metadata.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.SubTaskId.Equals(input.SubTaskId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.SubTaskId.GetHashCode();
                     // Hashes the view's reference, consistent with the reference check in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

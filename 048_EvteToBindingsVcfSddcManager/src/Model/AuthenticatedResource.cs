@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.DomainName == input.DomainName ||
                 (this.DomainName != null &&
                 this.DomainName.Equals(input.DomainName))
-            ) && (AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DomainName != null)
                     hashCode = hashCode * 59 + this.DomainName.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -125,9 +125,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON with extra members are unequal unless they share one ExpandoObject; with no
-            // extra members both are null and compare equal.
+            // With no extra members both are null and compare equal.
             return 
                 (
                     this.FrequencyInDays == input.FrequencyInDays ||
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.NextSchedule.Equals(input.NextSchedule))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,9 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject does not override GetHashCode, so this is a reference hash,
-                    // consistent with the reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.EnableAutoRotatePolicy.Equals(input.EnableAutoRotatePolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = (hashCode * 59) + this.EnableAutoRotatePolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 this.SshFingerprint.Equals(input.SshFingerprint))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.SshFingerprint != null)
                     hashCode = hashCode * 59 + this.SshFingerprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

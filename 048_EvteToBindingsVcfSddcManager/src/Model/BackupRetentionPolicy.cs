@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -196,10 +196,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 
                 
                 hashCode = hashCode * 59 + this.NumberOfDaysOfDailyBackups.GetHashCode();
-                    // Hashes the ExpandoObject by reference, which matches the reference
-                    // comparison used in Equals.
                     if (AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

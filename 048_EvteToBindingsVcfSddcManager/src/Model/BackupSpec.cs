@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 input.Elements != null &&
                 this.Elements.SequenceEqual(input.Elements)
             ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             
             return hashCode;

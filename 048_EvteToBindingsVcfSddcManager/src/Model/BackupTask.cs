@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 input.Errors != null &&
                 this.Errors.SequenceEqual(input.Errors)
             ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         
         /// <summary>
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             
             return hashCode;

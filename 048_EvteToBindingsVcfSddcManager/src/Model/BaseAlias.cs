@@ -136,9 +136,6 @@ private bool _extensionDataSet = false;
             if (input == null)
                 return false;
             
-            // Aliases compare element by element in order, but AdditionalProperties compare by
-            // reference. Two instances that carry unknown properties are therefore equal only if
-            // they share one ExpandoObject, or if both have none.
             return 
                 (
                     this.Version == input.Version ||
@@ -154,7 +151,7 @@ private bool _extensionDataSet = false;
                 
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +174,7 @@ private bool _extensionDataSet = false;
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

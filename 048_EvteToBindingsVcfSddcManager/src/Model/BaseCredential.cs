@@ -228,9 +228,8 @@ private bool _extensionDataSet = false;
             if (input == null)
                 return false;
             
-            // All four strings use ordinal, case-sensitive Equals. AdditionalProperties compare by
-            // reference, so separately deserialized objects with extra properties never compare
-            // equal. The assignment flags play no part.
+            // All four strings use ordinal, case-sensitive Equals. The assignment flags play no
+            // part.
             return 
                 (
                     this.CredentialType == input.CredentialType ||
@@ -253,7 +252,7 @@ private bool _extensionDataSet = false;
                     this.Password.Equals(input.Password))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -277,7 +276,7 @@ private bool _extensionDataSet = false;
                     hashCode = hashCode * 59 + this.Password.GetHashCode();
                 
                 if (AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

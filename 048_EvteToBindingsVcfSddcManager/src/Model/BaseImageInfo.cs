@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         public bool Equals(BaseImageInfo input)
         {
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with extra fields are unequal even when the fields match. Without extra
-            // fields both sides are null and compare equal.
+            // Without extra fields both sides are null and compare equal.
             return
                     (input != null)
                     &&
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                            (this.Details != null && this.Details.Equals(input.Details))
                          )
                         )
-                    && (this.AdditionalProperties == input.AdditionalProperties));
+                    && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reading AdditionalProperties here may build the cached ExpandoObject as a side
                 // effect.
                 if (AdditionalProperties != null)
-                   hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -116,15 +116,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         ///
         ///If input is null then return false else if this and input Status properties are
         ///same instances or have equal string and this and input Username properties are same
-        ///instances or have equal string and this and input AdditionalProperties properties
-        ///are same instances then return true else return false.
+        ///instances or have equal string and this and input extension data are equal then
+        ///return true else return false.
         /// </summary>
         /// <returns>Boolean</returns>
         public bool Equals(BasicAuthDetails input)
         {
-            // Status and Username compare ordinally with case. AdditionalProperties compares by
-            // reference, so instances carrying extra fields equal only themselves or one sharing
-            // the same cached object.
+            // Status and Username compare ordinally with case.
             return
                     (input != null)
                     &&
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                            (this.Username != null && this.Username.Equals(input.Username))
                          )
                         )
-                    && (this.AdditionalProperties == input.AdditionalProperties));
+                    && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Username != null)
                    hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 if (AdditionalProperties != null)
-                   hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -186,8 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // A null argument is never equal.
             if (input == null) return false;
 
-            // Each string or spec pair matches when both are null or when Equals holds;
-            // AdditionalProperties is compared by reference only.
+            // Each string or spec pair matches when both are null or when Equals holds.
             if (
                 (
                     this.VcenterAddress == input.VcenterAddress ||
@@ -220,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.NsxtSpec.Equals(input.NsxtSpec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ) {
                 return true;
@@ -251,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.NsxtSpec != null)
                     hashCode = hashCode * 59 + this.NsxtSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

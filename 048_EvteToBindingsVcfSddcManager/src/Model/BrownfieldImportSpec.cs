@@ -522,7 +522,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     NsxtSpec == input.NsxtSpec ||
                     (NsxtSpec != null &&
                     NsxtSpec.Equals(input.NsxtSpec))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -588,7 +588,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // The hash is taken from the lazily built ExpandoObject, which reads the
                     // extension data on the first call.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

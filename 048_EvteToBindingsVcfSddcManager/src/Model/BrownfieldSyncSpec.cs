@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.EnableEdgeClusterSync.Equals(input.EnableEdgeClusterSync))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = hashCode * 59 + this.LocalAdminPassword.GetHashCode();
                 hashCode = hashCode * 59 + this.EnableEdgeClusterSync.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.ValidationResult.Equals(input.ValidationResult))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (ValidationResult != null)
                 hashCode = hashCode * 59 + this.ValidationResult.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -335,9 +335,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Every field is compared by value, with null equal only to null. AdditionalProperties
-            // is compared by reference, so two instances that both carry extra JSON keys are never
-            // equal.
+            // Every field is compared by value, with null equal only to null.
             return 
                 (
                     this.TaskId == input.TaskId ||
@@ -381,7 +379,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
 ;
         }
@@ -410,10 +408,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ValidationGroups.GetHashCode();
                 if (this.Summary != null)
                     hashCode = hashCode * 59 + this.Summary.GetHashCode();
-                // Reading the property here creates and caches the ExpandoObject, and its hash is
-                // by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -158,8 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Counts are compared by value, so 0 and null differ. Extra properties are compared by
-            // reference, so summaries carrying unknown keys never compare equal.
+            // Counts are compared by value, so 0 and null differ.
             return 
                 (
                     this.Success == input.Success ||
@@ -178,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
 ;
         }
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Warning.GetHashCode();
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

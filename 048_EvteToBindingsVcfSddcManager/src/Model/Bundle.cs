@@ -365,8 +365,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Two instances match only when every declared property matches and both carry the
-            // same AdditionalProperties reference.
             return
                 (
                     Id == input.Id ||
@@ -440,7 +438,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (IsPartiallyUpgraded.Equals(input.IsPartiallyUpgraded))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -482,7 +480,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + ApplicabilityOrder.GetHashCode();
                     hashCode = hashCode * 59 + IsPartiallyUpgraded.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

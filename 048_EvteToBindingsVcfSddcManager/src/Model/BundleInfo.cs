@@ -134,8 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Strings compare by value, with two nulls counting as equal; AdditionalProperties
-            // compares by reference only.
+            // Strings compare by value, with two nulls counting as equal.
             return 
                 (
                     this.Id == input.Id ||
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.Name != null)
                 hashCode = (hashCode * 59) + this.Name.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -70,8 +70,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Strings compare by value, but AdditionalProperties compares by reference, so two
-            // instances with unknown fields are equal only when both have none.
             return 
                 (
                     this.Id == input.Id ||
@@ -80,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -93,7 +91,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.Id != null)
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

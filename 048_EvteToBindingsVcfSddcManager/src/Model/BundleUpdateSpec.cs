@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The nested spec compares through its own Equals; AdditionalProperties compares by
-            // reference, so instances with unknown fields never match unless they share the same
-            // object.
+            // The nested spec compares through its own Equals.
             return 
                 (
                     this.BundleDownloadSpec == input.BundleDownloadSpec ||
@@ -95,7 +93,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.BundleDownloadSpec != null)
                     hashCode = hashCode * 59 + this.BundleDownloadSpec.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -132,9 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // All three paths compare by ordinal string value with null equal to null;
-            // AdditionalProperties compares by reference, so instances carrying unknown fields are
-            // equal only if they share the object.
+            // All three paths compare by ordinal string value with null equal to null.
             return 
                 (
                     this.BundleFilePath == input.BundleFilePath ||
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.SignatureFilePath != null)
                     hashCode = hashCode * 59 + this.SignatureFilePath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.InstanceId.Equals(input.InstanceId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.InstanceId != null)
                     hashCode = (hashCode * 59) + this.InstanceId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,7 +115,7 @@ public class CeipUpdateSpec : EvteTo.Binding.OpenApi.Model.IExtensionData, IEqua
             (this.Status != null &&
             this.Status.Equals(input.Status))
 ) && (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -131,7 +131,7 @@ public class CeipUpdateSpec : EvteTo.Binding.OpenApi.Model.IExtensionData, IEqua
             if (this.Status != null)
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -636,7 +636,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.CaChain.SequenceEqual(input.CaChain)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -703,7 +703,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     foreach (var item in this.CaChain)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.OrganizationUnit.Equals(input.OrganizationUnit))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -390,7 +390,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // The object hash is based on reference, which matches the reference test in
                 // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,9 +105,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(CertificateAuthorityCreationSpec input) {
             if (input == null) return false;
             // Each member matches when both sides are the same reference or both null, or when
-            // this side is non-null and its own Equals agrees. AdditionalProperties is an
-            // ExpandoObject, which compares by reference, so two instances that each carry extra
-            // JSON members compare unequal even with identical content.
+            // this side is non-null and its own Equals agrees.
             return (
                 this.OpenSSLCertificateAuthoritySpec == input.OpenSSLCertificateAuthoritySpec ||
                 (this.OpenSSLCertificateAuthoritySpec != null &&
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.MicrosoftCertificateAuthoritySpec != null)
                     hashCode = hashCode * 59 + this.MicrosoftCertificateAuthoritySpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

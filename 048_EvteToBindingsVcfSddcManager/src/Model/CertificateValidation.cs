@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.ValidationMessage.Equals(input.ValidationMessage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -226,10 +226,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.ValidationStatus.GetHashCode();
                 if (this.ValidationMessage != null)
                     hashCode = hashCode * 59 + this.ValidationMessage.GetHashCode();
-                // This uses the reference hash of the ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Validations.SequenceEqual(input.Validations)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     foreach (var item in this.Validations)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.Validity.Equals(input.Validity))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // multiplies the running value by 59.
                 hashCode = hashCode * 59 + this.Validity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

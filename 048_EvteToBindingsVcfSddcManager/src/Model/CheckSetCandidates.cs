@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.CheckSetType.Equals(input.CheckSetType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.CheckSetType != null)
                     hashCode = hashCode * 59 + this.CheckSetType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.Resources.SequenceEqual(input.Resources))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.Resources)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     input.Domains != null &&
                     this.Domains.SequenceEqual(input.Domains)
                 )  && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.Domains)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.ResourceTargetVersion != null &&
                     this.ResourceTargetVersion.Equals(input.ResourceTargetVersion))
                 )  && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,10 +188,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.ResourceTargetVersion != null)
                     hashCode = hashCode * 59 + this.ResourceTargetVersion.GetHashCode();
-                // Uses the ExpandoObject reference hash, which matches the reference-based
-                // equality above.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

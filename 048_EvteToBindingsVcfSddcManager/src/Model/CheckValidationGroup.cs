@@ -201,8 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // String fields compare by value, and two nulls count as equal; AdditionalProperties
-            // compares by reference, because ExpandoObject does not override Equals.
+            // String fields compare by value, and two nulls count as equal.
             return
             (
                 this.Id == input.Id ||
@@ -231,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -253,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.OverallStatus != null)
                 hashCode = hashCode * 59 + this.OverallStatus.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

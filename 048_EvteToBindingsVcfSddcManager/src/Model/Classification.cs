@@ -220,8 +220,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Source is compared by value through the nullable, so two nulls count as equal.
-            // AdditionalProperties compares by reference, so separately deserialized objects with
-            // extra members are unequal.
             return
             (
                 this.Type == input.Type ||
@@ -250,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -270,7 +268,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // A null Source is hashed as 0 rather than skipped, unlike the string fields above.
             hashCode = hashCode * 59 + this.Source.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -686,7 +686,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     input.NtpServers != null &&
                     this.NtpServers.SequenceEqual(input.NtpServers)
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -773,7 +773,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // Reading AdditionalProperties here forces the lazy conversion of the extension data.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) && 
  
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) ;
         }
 
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // code alone.
                 hashCode = hashCode * 59 + this.DeployWithoutLicenseKeys.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.Description.Equals(input.Description))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 
 		}
@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Null members are skipped rather than mixed in as zero; Arguments and
-				// AdditionalProperties add reference hashes, so equal content from separate
-				// instances usually hashes differently.
+				// Null members are skipped rather than mixed in as zero.
 				int hashCode = 41;
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					AdditionalProperties == input.AdditionalProperties ||
 					AdditionalProperties != null &&
 					input.AdditionalProperties != null &&
-					AdditionalProperties.Equals(input.AdditionalProperties)
+					Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 		
@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					foreach (var item in NetworkProfiles)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (AdditionalProperties != null)
-					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					AdditionalProperties == input.AdditionalProperties ||
 					AdditionalProperties != null &&
 					input.AdditionalProperties != null &&
-					AdditionalProperties.Equals(input.AdditionalProperties)
+					Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 		
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				if (Description != null)
 					hashCode = hashCode * 59 + Description.GetHashCode();
 				if (AdditionalProperties != null)
-					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 				return hashCode;
 			}
 		}

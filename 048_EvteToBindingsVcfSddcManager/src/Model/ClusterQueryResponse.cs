@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.Result != null && this.Result.Equals(input.Result))
 
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Result != null)
                     hashCode = hashCode * 59 + this.Result.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

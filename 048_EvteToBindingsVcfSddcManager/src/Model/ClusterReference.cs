@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.Name != null && this.Name.Equals(input.Name))
 
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.ErrorResponse != null && this.ErrorResponse.Equals(input.ErrorResponse))
 
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.ErrorResponse != null)
                     hashCode = hashCode * 59 + this.ErrorResponse.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

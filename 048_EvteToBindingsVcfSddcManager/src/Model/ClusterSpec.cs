@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null  && 
-					 this.AdditionalProperties.Equals(input.AdditionalProperties))
+					 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				// A null bool? hashes to 0 without throwing, so this part needs no null check.
 				hashCode = hashCode * 59 + this.SkipThumbprintValidation.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

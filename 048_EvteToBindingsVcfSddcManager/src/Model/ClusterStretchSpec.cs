@@ -342,7 +342,7 @@ public virtual string ToJson()
                 this.DeployWithoutLicenseKeys.Equals(input.DeployWithoutLicenseKeys))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
      }
 
@@ -379,7 +379,7 @@ public virtual string ToJson()
                     hashCode = (hashCode * 59) + this.DeployWithoutLicenseKeys.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

@@ -123,9 +123,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Nested specs compare through their own Equals. AdditionalProperties compares by
-            // reference, so two instances with unknown fields are equal only if both have none
-            // (both null) or share the same cached object.
+            // Nested specs compare through their own Equals.
             return
                 (
                     this.RemediationOptionsSpec == input.RemediationOptionsSpec ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.RemediationOptionsSpec.Equals(input.RemediationOptionsSpec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.RemediationOptionsSpec != null)
                 hashCode = hashCode * 59 + this.RemediationOptionsSpec.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

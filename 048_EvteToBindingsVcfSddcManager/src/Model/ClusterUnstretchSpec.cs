@@ -120,9 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Zone names compare by ordinal, case-sensitive string equality. AdditionalProperties
-            // compares by reference, so instances with unknown fields are equal only if both have
-            // none or share the same cached object.
+            // Zone names compare by ordinal, case-sensitive string equality.
             return
                 (
                     this.AzToRemove == input.AzToRemove ||
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AzToRemove.Equals(input.AzToRemove))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.AzToRemove != null)
                 hashCode = hashCode * 59 + this.AzToRemove.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

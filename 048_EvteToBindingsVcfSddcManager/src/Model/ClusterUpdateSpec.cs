@@ -403,9 +403,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Nested specs are compared with their own Equals. AdditionalProperties is an
-            // ExpandoObject, compared by reference, so two instances that both carry undeclared
-            // properties are not equal unless they share the same object.
+            // Nested specs are compared with their own Equals.
             return 
                 (
                     this.Name == input.Name ||
@@ -470,7 +468,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -512,7 +510,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ClusterPrimaryDatastoreUpdateSpec.GetHashCode();
                 // Hashed by reference, matching the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

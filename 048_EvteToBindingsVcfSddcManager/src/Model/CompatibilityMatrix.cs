@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.CompatibilityMatrixContent.Equals(input.CompatibilityMatrixContent))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.CompatibilityMatrixContent != null)
                     hashCode = (hashCode * 59) + this.CompatibilityMatrixContent.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

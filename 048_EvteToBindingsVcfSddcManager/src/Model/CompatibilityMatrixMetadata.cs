@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.WarningMessage.Equals(input.WarningMessage))
                 )
                 && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -205,10 +205,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
                     if (this.WarningMessage != null)
                     hashCode = hashCode * 59 + this.WarningMessage.GetHashCode();
-                // ExpandoObject uses reference hashing, so two equal-looking instances will
-                // usually hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.AuditItems.SequenceEqual(input.AuditItems)
                 )
                 && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -349,10 +349,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     if (this.AuditItems != null)
                     foreach (var item in this.AuditItems)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-                // ExpandoObject also hashes by reference, so equal-looking instances rarely hash
-                // the same.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -304,8 +304,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                      ErrorMessage.Equals(input.ErrorMessage))
                 ) &&
                 (
-                    AdditionalProperties ==
-                    input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -382,11 +381,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + ErrorMessage.GetHashCode();
                 }
 
-                // Reading the property here can build and cache the expando as a side effect, and
-                // its reference hash matches the reference comparison in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

@@ -121,7 +121,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Both strings are matched by ordinal equality, where two nulls count as equal.
-            // AdditionalProperties is matched by reference only.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.ResourceName != null && this.ResourceName.Equals(input.ResourceName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ResourceName != null)
                     hashCode = hashCode * 59 + this.ResourceName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

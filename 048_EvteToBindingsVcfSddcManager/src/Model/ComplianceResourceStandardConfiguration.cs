@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					this.AdditionalProperties == input.AdditionalProperties ||
 					this.AdditionalProperties != null &&
 					input.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties)
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -200,14 +200,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				}
 				if (this.StandardConfigurationDetails != null)
 				{
-				 	// List and ExpandoObject hash by reference, so two instances that are Equal by
-				 	// sequence can still hash differently.
 				 	foreach (var item in this.StandardConfigurationDetails)
 				 		hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null)
 				{
-				 	hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+				 	hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -127,9 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }            
             
-            // Strings are compared by value, and two nulls count as equal. AdditionalProperties is
-            // compared by reference. Two instances therefore match only when both have no unknown
-            // fields or share the same ExpandoObject.
+            // Strings are compared by value, and two nulls count as equal.
             return 
                 (
                     Id == input.Id ||
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (ComplianceAuditId != null && ComplianceAuditId.Equals(input.ComplianceAuditId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (AdditionalProperties != null) {
                     // This hash is reference-based, which matches the reference comparison Equals
                     // uses for this property.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -148,9 +148,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }            
             
-            // Each string is compared by value, with null equal to null. AdditionalProperties is
-            // compared by reference, so two separately deserialized instances that both carry
-            // unknown fields never compare equal.
+            // Each string is compared by value, with null equal to null.
             return 
                 (
                     Id == input.Id ||
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (DisplayVersion != null && DisplayVersion.Equals(input.DisplayVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -205,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (AdditionalProperties != null) {
                     // This is a reference-based hash, consistent with the reference comparison in
                     // Equals.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -120,9 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }            
             
-            // The three strings are compared by value, with nulls equal. AdditionalProperties is
-            // compared by reference, so only instances without unknown fields, or sharing one
-            // ExpandoObject, can match.
+            // The three strings are compared by value, with nulls equal.
             return 
                 (
                     Vendor == input.Vendor ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (DisplayVersion != null && DisplayVersion.Equals(input.DisplayVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + DisplayVersion.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
       if (input == null)
         return false;
-        // AdditionalProperties is compared by reference, so two separately built instances with
-        // the same extra keys compare unequal unless both have none.
         return 
           (
             this.Version == input.Version ||
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             this.Details.Equals(input.Details))
           ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
     }
 
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           if (this.Details != null)
             hashCode = (hashCode * 59) + this.Details.GetHashCode();
           if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -282,8 +282,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
       if (input == null)
         return false;
-        // Every field must match; strings compare ordinally and case-sensitively, and
-        // AdditionalProperties compares by reference.
+        // Every field must match; strings compare ordinally and case-sensitively.
         return 
           (
             this.ComponentType == input.ComponentType ||
@@ -337,7 +336,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             this.SubComponents.SequenceEqual(input.SubComponents)
           ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
     }
 
@@ -372,7 +371,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             foreach (var item in this.SubComponents)
               hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -150,10 +150,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Extra fields are compared by reference, so two objects that both carry additional
-            // properties are equal only if both hold the same cached instance, which in practice
-            // means comparing an object with itself. Equality across instances holds only when
-            // both have none.
             return
                 (
                     this.Value == input.Value ||
@@ -164,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.StatusText != null && this.StatusText.Equals(input.StatusText))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // The hash is based on the object's identity, which matches the reference
                 // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.ComponentType.Equals(input.ComponentType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -428,7 +428,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // The hash uses the object's identity, which matches the reference comparison in
                 // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,9 +129,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // List contents are compared element by element, but AdditionalProperties only by
-            // reference, so two separately deserialized objects carrying extra keys compare
-            // unequal.
             return
                 (
                     this.ClusterSpecs == input.ClusterSpecs ||
@@ -144,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.SkipFailedHosts.Equals(input.SkipFailedHosts)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // A null bool? hashes to 0, so null and false contribute the same value.
                 hashCode = hashCode * 59 + this.SkipFailedHosts.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

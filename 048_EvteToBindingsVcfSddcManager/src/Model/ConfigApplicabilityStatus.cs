@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Cause is compared by ordinal, case-sensitive string equality; AdditionalProperties
-            // only by reference, so separately deserialized objects with extra keys are never
-            // equal.
+            // Cause is compared by ordinal, case-sensitive string equality.
             return
                 (
                     this.Applicable == input.Applicable ||
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Cause.Equals(input.Cause)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Cause != null)
                     hashCode = hashCode * 59 + this.Cause.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

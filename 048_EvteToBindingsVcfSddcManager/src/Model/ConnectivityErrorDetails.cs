@@ -217,8 +217,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Strings compare ordinally and Arguments compares element by element, with two null
-            // lists equal. AdditionalProperties compares by reference, so two instances carrying
-            // the same extra fields in separate objects are unequal.
+            // lists equal.
             return
                 (
                     this.ErrorCode == input.ErrorCode ||
@@ -247,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.ReferenceToken.Equals(input.ReferenceToken))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -257,8 +256,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Null members are skipped rather than mixed in. Arguments and AdditionalProperties
-            // contribute reference hashes, so lists with equal contents usually hash differently.
+            // Null members are skipped rather than mixed in.
             int hashCode = 41;
             if (this.ErrorCode != null)
                 hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
@@ -272,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.ReferenceToken != null)
                 hashCode = hashCode * 59 + this.ReferenceToken.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

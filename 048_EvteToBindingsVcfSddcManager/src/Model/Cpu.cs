@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Nullable numbers compare by value with null equal to null. CpuCores compares element
-            // by element using CpuCore's own Equals; AdditionalProperties compares by reference
-            // only.
+            // by element using CpuCore's own Equals.
             return
                 (
                     this.FrequencyMHz == input.FrequencyMHz ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.CpuCores.SequenceEqual(input.CpuCores))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 foreach (var item in this.CpuCores)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -139,8 +139,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             // Each value matches when both are null or both hold equal values.
-            // AdditionalProperties is compared by reference, so two cores parsed separately from
-            // identical JSON with extra properties are not equal.
             return 
                 (
                     this.FrequencyMHz == input.FrequencyMHz ||
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Manufacturer.Equals(input.Manufacturer))
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,10 +178,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.Model.GetHashCode();
                 if (this.Manufacturer != null)
                     hashCode = (hashCode * 59) + this.Manufacturer.GetHashCode();
-                // Uses the reference hash of the cached ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                  hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                  hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

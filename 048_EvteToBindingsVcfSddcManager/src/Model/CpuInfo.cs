@@ -210,7 +210,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             // The assigned flags are not compared, so an object with Used explicitly set to null
             // equals one where Used was never set, even though their JSON differs.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     this.Used == input.Used ||
@@ -233,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.NumberOfCPUPackages.Equals(input.NumberOfCPUPackages))
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -256,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = (hashCode * 59) + this.NumberOfCores.GetHashCode();
                 hashCode = (hashCode * 59) + this.NumberOfCPUPackages.GetHashCode();
                 if (this.AdditionalProperties != null)
-                  hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                  hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

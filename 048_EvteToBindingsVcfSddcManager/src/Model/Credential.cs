@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 && (this.Expiry == input.Expiry || this.Expiry != null && this.Expiry.Equals(input.Expiry))
                 && (this.Resource == input.Resource || this.Resource != null && this.Resource.Equals(input.Resource))
                 && (this.AutoRotatePolicy == input.AutoRotatePolicy || this.AutoRotatePolicy != null && this.AutoRotatePolicy.Equals(input.AutoRotatePolicy))
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -321,10 +321,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Resource.GetHashCode();
                 if (this.AutoRotatePolicy != null)
                     hashCode = hashCode * 59 + this.AutoRotatePolicy.GetHashCode();
-                // This uses the expando's reference hash, which matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 && (this.Errors == input.Errors || this.Errors != null && input.Errors != null && this.Errors.SequenceEqual(input.Errors))
                 && (this.CreationTimestamp == input.CreationTimestamp || this.CreationTimestamp != null && this.CreationTimestamp.Equals(input.CreationTimestamp))
                 && (this.CompletionTimestamp == input.CompletionTimestamp || this.CompletionTimestamp != null && this.CompletionTimestamp.Equals(input.CompletionTimestamp))
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.CompletionTimestamp != null)
                     hashCode = hashCode * 59 + this.CompletionTimestamp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.CompletionTimestamp.Equals(input.CompletionTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.CompletionTimestamp != null)
                     hashCode = hashCode * 59 + this.CompletionTimestamp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -168,9 +168,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Strings and the policy are compared by value, and elements in order with
-            // SequenceEqual, but the extra properties are compared by reference, so two separately
-            // deserialized instances that carry unknown fields compare unequal.
             return
                 (
                 OperationType == input.OperationType ||
@@ -191,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                 AdditionalProperties == input.AdditionalProperties ||
                 (AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -221,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // All three fields are compared by value, but the extra properties by reference, so
-            // instances holding unknown fields equal only themselves.
             return
                 (
                 CsrEncodedContent == input.CsrEncodedContent ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                 AdditionalProperties == input.AdditionalProperties ||
                 (AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

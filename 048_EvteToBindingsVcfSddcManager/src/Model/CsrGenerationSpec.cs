@@ -230,9 +230,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				return false;
 			}
 
-			// Strings compare by ordinal value, and null equals null. The extra properties compare
-			// by reference, so two specs read from identical JSON that carried unknown members are
-			// never equal, while specs without such members compare by fields alone.
+			// Strings compare by ordinal value, and null equals null.
 			return
 				(Country == input.Country || (Country != null && Country.Equals(input.Country))) &&
 				(State == input.State || (State != null && State.Equals(input.State))) &&
@@ -242,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				(Email == input.Email || (Email != null && Email.Equals(input.Email))) &&
 				(KeySize == input.KeySize || (KeySize != null && KeySize.Equals(input.KeySize))) &&
 				(KeyAlgorithm == input.KeyAlgorithm || (KeyAlgorithm != null && KeyAlgorithm.Equals(input.KeyAlgorithm))) &&
-				(object)AdditionalProperties == (object)input.AdditionalProperties;
+				JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
 		}
 
 		/// <summary>
@@ -287,7 +285,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			}
 			if (AdditionalProperties != null)
 			{
-				hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 			}
 			return hashCode;
 		}

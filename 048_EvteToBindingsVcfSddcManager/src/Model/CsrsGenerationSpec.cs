@@ -102,12 +102,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			}
 
 			// The nested spec compares by its own Equals. Resources compare element by element in
-			// order, so the same items in a different order are unequal. Extra properties compare
-			// by reference, as in CsrGenerationSpec.
+			// order, so the same items in a different order are unequal.
 			return
 				((object)this.CsrGenerationSpec == (object)input.CsrGenerationSpec || (this.CsrGenerationSpec != null && this.CsrGenerationSpec.Equals(input.CsrGenerationSpec))) &&
 				((object)Resources == (object)input.Resources || (Resources != null && input.Resources != null && Resources.SequenceEqual(input.Resources))) &&
-				(object)AdditionalProperties == (object)input.AdditionalProperties;
+				JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
 		}
 
 		public override int GetHashCode()
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			}
 			if (AdditionalProperties != null)
 			{
-				hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 			}
 			return hashCode;
 		}

@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
         public virtual string ToJson()
         {
-            // Output is indented and holds only the members that pass their ShouldSerialize
-            // checks, plus the extension data.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
         public override bool Equals(object input)
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (Artifacts != null &&
                      Artifacts.Equals(input.Artifacts))
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -138,9 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by identity, so equal extra data from two instances
-                    // gives different hashes.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     Bundles == input.Bundles ||
                     (Bundles != null && input.Bundles != null && global::System.Linq.Enumerable.SequenceEqual(Bundles, input.Bundles))
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Size.Equals(input.Size)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -210,10 +210,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 hashCode = hashCode * 59 + this.Size.GetHashCode();
-                // This is the ExpandoObject's reference hash, so it is stable only for this
-                // instance's cached object.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

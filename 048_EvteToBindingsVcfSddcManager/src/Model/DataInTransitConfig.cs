@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.RekeyInterval.Equals(input.RekeyInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Enable false and RekeyInterval null give (41 * 59 + 0) * 59 + 0 = 142721.
                 hashCode = hashCode * 59 + this.RekeyInterval.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -306,9 +306,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                // Also reference-based; AdditionalProperties is built lazily on first access, so
-                // reading it here creates the cached object.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                // AdditionalProperties is built lazily on first access, so reading it here creates
+                // the cached object.
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

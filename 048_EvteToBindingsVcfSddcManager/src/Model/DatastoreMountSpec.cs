@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DatastoreSpec.Equals(input.DatastoreSpec))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DatastoreSpec != null)
                     hashCode = (hashCode * 59) + this.DatastoreSpec.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

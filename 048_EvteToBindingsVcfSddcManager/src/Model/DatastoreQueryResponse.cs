@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Result.Equals(input.Result))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Result != null)
                     hashCode = (hashCode * 59) + this.Result.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

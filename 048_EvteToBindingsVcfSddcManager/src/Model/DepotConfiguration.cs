@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.Port.Equals(input.Port))
                 ) &&
 
-                ( this.AdditionalProperties == input.AdditionalProperties)
+                ( Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             ;
         }
 
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = (hashCode * 59) + this.Port.GetHashCode();
                 // Hashes by reference, which matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

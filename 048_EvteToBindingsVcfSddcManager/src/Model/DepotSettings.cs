@@ -197,8 +197,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Each nested object is compared through its own Equals, so any AdditionalProperties
-            // on those nested objects must also match by reference.
             return 
                 (
                     this.EvtetoAccount == input.EvtetoAccount ||
@@ -221,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DepotConfiguration.Equals(input.DepotConfiguration))
                 ) &&
 
-                ( this.AdditionalProperties == input.AdditionalProperties)
+                ( Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             ;
         }
 
@@ -245,7 +243,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DepotConfiguration != null)
                     hashCode = (hashCode * 59) + this.DepotConfiguration.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

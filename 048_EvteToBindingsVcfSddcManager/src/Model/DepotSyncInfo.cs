@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Strings compare by ordinal value; AdditionalProperties compares by reference, so two
-            // copies with the same extra fields are unequal unless both have none.
+            // Strings compare by ordinal value.
             return 
                 (
                     this.SyncStatus == input.SyncStatus ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.LastSyncCompletionTimestamp.Equals(input.LastSyncCompletionTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -156,10 +155,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
                 if (this.LastSyncCompletionTimestamp != null)
                     hashCode = hashCode * 59 + this.LastSyncCompletionTimestamp.GetHashCode();
-                // ExpandoObject hashes by reference, in line with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // String equality means two nulls compare equal, and the extra fields still require
-            // reference equality or both being null.
             return 
                 (
                     this.Type == input.Type ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Message.Equals(input.Message))
                 ) &&
 
-                ( this.AdditionalProperties == input.AdditionalProperties)
+                ( Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             ;
         }
 
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Message != null)
                     hashCode = (hashCode * 59) + this.Message.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Model.Equals(input.Model))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // Reads AdditionalProperties, which builds and caches the expando as a side
                     // effect.
                     if (AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

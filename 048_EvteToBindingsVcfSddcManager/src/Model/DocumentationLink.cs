@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Url and Label compare by ordinal value; AdditionalProperties compares by reference,
-            // so equal extra fields still make two instances unequal unless both are null.
+            // Url and Label compare by ordinal value.
             return 
                 (
                     this.Url == input.Url ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Label.Equals(input.Label))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Label != null)
                     hashCode = hashCode * 59 + this.Label.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

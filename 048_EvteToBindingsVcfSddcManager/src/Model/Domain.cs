@@ -712,7 +712,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.IsPrimaryDomainForNsx != null && this.IsPrimaryDomainForNsx.Equals(input.IsPrimaryDomainForNsx))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -815,7 +815,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reading AdditionalProperties here may trigger the one-time conversion from the
                 // extension data.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     input.Capabilities != null &&
                     this.Capabilities.SequenceEqual(input.Capabilities)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -158,8 +158,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             // Folds in each non-null part starting from 41 with multiplier 59. For example, with
             // only DomainId set, the result is 41*59 + DomainId.GetHashCode() = 2419 + that hash.
-            // The list and the extra properties add their reference hashes, not hashes of their
-            // contents.
             int hashCode = 41;
             if (DomainId != null) {
                 hashCode = hashCode * 59 + DomainId.GetHashCode();
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -227,8 +227,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(EvtetoVcfCloudbuilderModelDomainCreationSpec input) {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference. When either side has extra keys, two
-            // separately built instances compare unequal even if their keys match.
             return 
                 (
                     this.DomainName == input.DomainName ||
@@ -271,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.DeployWithoutLicenseKeys.Equals(input.DeployWithoutLicenseKeys))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -298,10 +296,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.SecuritySpec != null)
                     hashCode = (hashCode * 59) + this.SecuritySpec.GetHashCode();
                 hashCode = (hashCode * 59) + this.DeployWithoutLicenseKeys.GetHashCode();
-                // Reading this property builds the cached ExpandoObject, and its hash is
-                // reference-based, so the hash follows the same identity rule as Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -477,7 +477,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -543,7 +543,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // Reading this property builds and caches the expando, so hashing has a side
                     // effect on cached state.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

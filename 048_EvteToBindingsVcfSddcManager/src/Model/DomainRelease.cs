@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.Patches != null && input.Patches != null && this.Patches.SequenceEqual(input.Patches))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.Patches)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

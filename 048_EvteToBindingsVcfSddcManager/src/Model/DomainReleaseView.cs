@@ -202,8 +202,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             }
             
             // Strings compare by ordinal value, and Patches compares element by element in order.
-            // AdditionalProperties is an ExpandoObject, so it compares by reference: two instances
-            // with equal extra JSON are equal only if both have none.
             return 
             (
                 this.DomainId == input.DomainId ||
@@ -239,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -273,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = hashCode * 59 + this.UpgradeSequence.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             
-            // AdditionalProperties compares by reference, so instances with equal extra JSON are
-            // equal only if neither has any.
             return 
             (
                 this.AutoRenew == input.AutoRenew ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = hashCode * 59 + this.AutoRenew.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

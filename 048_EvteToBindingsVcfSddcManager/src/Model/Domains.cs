@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             // ClusterNames match only when both are the same reference, or both are non-null with
-            // the same items in the same order. AdditionalProperties is compared by reference, so
-            // two separately deserialized instances with any unknown fields are never equal.
+            // the same items in the same order.
             return
                 (
                     DomainName == input.DomainName ||
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     ClusterNames.SequenceEqual(input.ClusterNames))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,13 +161,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + DomainName.GetHashCode();
                 }
                 if (ClusterNames != null) {
-                    // Uses the list's reference hash, not its contents, and the ExpandoObject's as
-                    // well.
                     foreach (var item in ClusterNames)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

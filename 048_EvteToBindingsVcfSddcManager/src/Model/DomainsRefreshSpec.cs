@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (ForceRefresh.Equals(input.ForceRefresh))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = (hashCode * 59) + ForceRefresh.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     DomainsRefreshSpec.Equals(input.DomainsRefreshSpec))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // Retriable compares as nullable bool: null equals only null. AdditionalProperties is
-            // compared by reference, as in Domains.
+            // Retriable compares as nullable bool: null equals only null.
             return
                 (
                     ErrorCode == input.ErrorCode ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     Retriable.Equals(input.Retriable))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // Retriable still shifts the hash by one multiply step.
                 hashCode = (hashCode * 59) + Retriable.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

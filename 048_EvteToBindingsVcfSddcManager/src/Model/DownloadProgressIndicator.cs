@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             // Both values compare as nullables, where null equals only null. Int64 equality is
-            // exact. AdditionalProperties is compared by reference, so deserialized instances with
-            // unknown fields are never equal.
+            // exact.
             return
                 (
                     DownloadedBytes == input.DownloadedBytes ||
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     IsDownloadCancelled.Equals(input.IsDownloadCancelled))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = (hashCode * 59) + DownloadedBytes.GetHashCode();
                 hashCode = (hashCode * 59) + IsDownloadCancelled.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.PrivateTgwIpBlockCidr.Equals(input.PrivateTgwIpBlockCidr))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PrivateTgwIpBlockCidr != null)
                     hashCode = (hashCode * 59) + this.PrivateTgwIpBlockCidr.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

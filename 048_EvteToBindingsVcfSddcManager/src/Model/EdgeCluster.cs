@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (ApplianceType != null && ApplianceType.Equals(input.ApplianceType))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -410,7 +410,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (ApplianceType != null)
                     hashCode = hashCode * 59 + ApplianceType.GetHashCode();
                 if (AdditionalProperties != null)
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -590,7 +590,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.InternalTransitSubnets.SequenceEqual(input.InternalTransitSubnets)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -651,7 +651,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.InternalTransitSubnets)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Tier1Unhosted.Equals(input.Tier1Unhosted))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // AdditionalProperties reference equality
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Tier1Unhosted.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

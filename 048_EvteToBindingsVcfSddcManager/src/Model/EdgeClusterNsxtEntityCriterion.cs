@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				return false; 
 			}
 			// AdditionalProperties (ExpandoObject)
-			if (!(AdditionalProperties == input.AdditionalProperties)) {
+			if (!(JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))) {
 				return false;
 			}
 			return true;
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					hashCode = (hashCode * 59) + this.Description.GetHashCode();
 				}
 				if (this.AdditionalProperties != null) {
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

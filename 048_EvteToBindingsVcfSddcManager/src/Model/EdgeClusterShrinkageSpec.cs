@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					global::System.Linq.Enumerable.SequenceEqual(this.EdgeNodeIds, input.EdgeNodeIds)
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null) {
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -140,8 +140,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances with equal extra
-            // fields are equal only when both have none and the value is null on each.
             return
                 (
                     this.Id == input.Id ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.HostName.Equals(input.HostName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // Reading AdditionalProperties here also builds and caches the ExpandoObject as a side
             // effect.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.NsxId.Equals(input.NsxId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.NsxId.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

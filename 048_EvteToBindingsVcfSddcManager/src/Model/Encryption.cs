@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Passphrase.Equals(input.Passphrase))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.Passphrase.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

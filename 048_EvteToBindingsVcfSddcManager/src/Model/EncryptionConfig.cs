@@ -109,16 +109,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Equal when DataInTransitConfig matches by value and both AdditionalProperties are
-            // the same instance or both null; any extra JSON member on both sides makes the
-            // objects unequal.
             return
                 (
                     this.DataInTransitConfig == input.DataInTransitConfig ||
                     (this.DataInTransitConfig != null && this.DataInTransitConfig.Equals(input.DataInTransitConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,10 +131,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DataInTransitConfig != null)
                     hashCode = (hashCode * 59) + this.DataInTransitConfig.GetHashCode();
 
-                // ExpandoObject keeps reference hashing, so a spec carrying extra members hashes
-                // differently on every instance.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

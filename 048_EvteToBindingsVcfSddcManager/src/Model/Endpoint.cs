@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         public bool Equals(Endpoint input)
         {
-            // Null-safe ordinal comparison of Type and Url. AdditionalProperties is compared by
-            // reference, so two separately deserialized instances with extension fields are never
-            // equal, while two without any (both null) can be.
+            // Null-safe ordinal comparison of Type and Url.
             return input != null &&
                 (
                     this.Type == input.Type ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Url.Equals(input.Url))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,10 +149,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Url != null)
                     hashCode = hashCode * 59 + this.Url.GetHashCode();
 
-                // The ExpandoObject hash depends on the instance, in line with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         public bool Equals(Entitlements input)
         {
-            // Nullable bools compare by value, and two nulls are equal. AdditionalProperties is
-            // compared by reference, so instances holding extension fields match only themselves.
+            // Nullable bools compare by value, and two nulls are equal.
             return input != null &&
                 (
                     this.HasNsxEntitlement == input.HasNsxEntitlement ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.HasNsxEntitlement.Equals(input.HasNsxEntitlement))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 // Reference-based hash of the ExpandoObject, in line with Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

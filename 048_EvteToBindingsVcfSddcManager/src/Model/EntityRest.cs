@@ -412,7 +412,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     global::System.Linq.Enumerable.SequenceEqual(this.Classifications, input.Classifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -447,7 +447,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     foreach (var item in this.Classifications)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

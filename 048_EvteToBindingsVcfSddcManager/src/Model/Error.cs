@@ -308,9 +308,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             if (input == null)
                 return false;
             
-            // This is member-wise equality. Lists and Context are compared in enumeration order,
-            // and AdditionalProperties by reference, so two errors read separately with unknown
-            // members are unequal.
+            // This is member-wise equality.
             return 
                 (
                     this.ErrorCode == input.ErrorCode ||
@@ -362,7 +360,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     this.ReferenceToken.Equals(input.ReferenceToken))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -400,7 +398,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if (this.ReferenceToken != null)
                     hashCode = hashCode * 59 + this.ReferenceToken.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

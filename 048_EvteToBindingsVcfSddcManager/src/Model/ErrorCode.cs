@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -237,9 +237,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // AdditionalProperties hash
             if (AdditionalProperties != null)
             {
-                // This uses the ExpandoObject's reference hash, consistent with Equals comparing
-                // it by reference.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

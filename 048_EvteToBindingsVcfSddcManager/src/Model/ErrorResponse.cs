@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ((this.ReferenceToken != null &&
                 this.ReferenceToken.Equals(input.ReferenceToken)))
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -373,7 +373,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -137,9 +137,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Reference equality on AdditionalProperties means two instances that both carry
-            // unknown fields are never equal, even with identical content. They are equal only
-            // when both sides have none, so both values are null.
             return 
                 (
                     Enabled == input.Enabled ||
@@ -150,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.VsanMaxConfig != null &&
                     this.VsanMaxConfig.Equals(input.VsanMaxConfig))
                 ) && 
-                    AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
             }
 
         /// <summary>
@@ -171,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

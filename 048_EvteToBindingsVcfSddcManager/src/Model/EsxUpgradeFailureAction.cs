@@ -163,8 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Two instances with any unknown fields are never equal, because AdditionalProperties
-            // is compared by reference. Action uses ordinal, case sensitive string equality.
+            // Action uses ordinal, case sensitive string equality.
             return 
                 (
                     RetryDelay == input.RetryDelay ||
@@ -179,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.Action != null &&
                     this.Action.Equals(input.Action))
                 ) && 
-                    AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
             }
 
         /// <summary>
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

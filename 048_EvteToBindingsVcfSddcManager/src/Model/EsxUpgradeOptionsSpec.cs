@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -427,10 +427,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.DisableDpm.GetHashCode();
                 if (this.PreRemediationPowerAction != null)
                     hashCode = hashCode * 59 + this.PreRemediationPowerAction.GetHashCode();
-                // AdditionalProperties is an ExpandoObject, so its hash is based on the reference,
-                // as is its Equals above.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -121,9 +121,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals, so two instances with unknown fields compare equal only if they
-            // share the same ExpandoObject.
             return 
                 (
                     this.DatastoreName == input.DatastoreName ||
@@ -133,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.DatastoreName != null)
                     hashCode = hashCode * 59 + this.DatastoreName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

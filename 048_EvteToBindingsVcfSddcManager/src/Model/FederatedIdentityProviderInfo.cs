@@ -213,8 +213,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // Nested models are compared by their own Equals, while AdditionalProperties is
-            // compared by reference, because ExpandoObject does not override Equals.
             return 
                 (
                     this.Name == input.Name ||
@@ -249,7 +247,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -273,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.SyncClientTokenInfo != null)
                     hashCode = hashCode * 59 + this.SyncClientTokenInfo.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     {
                         // This is a reference-based hash, consistent with the reference-based
                         // Equals above.
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

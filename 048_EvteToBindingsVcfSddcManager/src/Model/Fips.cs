@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -141,9 +141,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                     if (this.AdditionalProperties != null)
                     {
-                        // ExpandoObject keeps the default reference hash, which matches its
-                        // reference-based Equals.
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.Size != null && this.Size.Equals(input.Size))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Size != null)
                     hashCode = (hashCode * 59) + this.Size.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // All three read-only strings must match, nulls counting as equal; additional
-            // properties match only by reference, since ExpandoObject has no value equality.
+            // All three read-only strings must match, nulls counting as equal.
             return 
                 (
                     this.Fqdn == input.Fqdn ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DeploymentType != null)
                     hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
                  if (this.AdditionalProperties != null)
-                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

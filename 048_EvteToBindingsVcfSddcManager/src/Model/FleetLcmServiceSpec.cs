@@ -135,9 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value with null equal to null. AdditionalProperties compares by
-            // reference, so two instances with separately parsed extra fields are unequal unless
-            // both have none.
+            // Strings compare by value with null equal to null.
             return
                 (
                     this.Version == input.Version ||
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Size.Equals(input.Size))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Size != null)
                     hashCode = (hashCode * 59) + this.Size.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -167,9 +167,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Null-tolerant comparison: two nulls match through ==, otherwise string equality is
-            // ordinal and case-sensitive. AdditionalProperties is compared by reference in both
-            // branches, so two separately deserialized objects that carry extra members never
-            // compare equal.
+            // ordinal and case-sensitive.
             return 
                 (
                     this.Type == input.Type ||
@@ -189,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                      input.AdditionalProperties != null) &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

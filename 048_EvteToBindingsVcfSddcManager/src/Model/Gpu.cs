@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.VgpuState.Equals(input.VgpuState))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 // This is a reference-based hash, which matches the reference comparison in
                 // Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -165,8 +165,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Strings use ordinal, case-sensitive equality, with two nulls counting as equal. Pkg
-            // uses Package.Equals. AdditionalProperties is compared by reference, so instances
-            // with extra members only match themselves.
+            // uses Package.Equals.
             return 
                 (
                     this.Name == input.Name ||
@@ -187,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                      input.AdditionalProperties != null) &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Pkg.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

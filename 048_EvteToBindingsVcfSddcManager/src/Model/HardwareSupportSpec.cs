@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.PackageSpec == input.PackageSpec ||
                     (this.PackageSpec != null && this.PackageSpec.Equals(input.PackageSpec))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -168,10 +168,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.PackageSpec != null)
                     hashCode = hashCode * 59 + this.PackageSpec.GetHashCode();
-                // Reference-based hash of the extension object, consistent with the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

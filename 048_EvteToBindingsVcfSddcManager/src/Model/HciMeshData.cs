@@ -427,7 +427,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.NumberOfServers == input.NumberOfServers ||
                     (this.NumberOfServers != null && this.NumberOfServers.Equals(input.NumberOfServers))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.NumberOfClients.GetHashCode();
                     hashCode = hashCode * 59 + this.NumberOfServers.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -250,10 +250,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             }
     
             // Each clause treats two nulls as equal, using == for reference or string equality and
-            // Equals for value equality. The final clause uses ExpandoObject.Equals, which is
-            // reference equality. So two instances that both carry extension data are equal only
-            // if they share the same ExpandoObject. Reading AdditionalProperties here also builds
-            // and caches it on both objects.
+            // Equals for value equality. Reading AdditionalProperties here also builds and caches
+            // it on both objects.
             return 
                 (
                     this.Id == input.Id ||
@@ -295,7 +293,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.AdditionalProperties == null &&
                     input.AdditionalProperties == null ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
     
@@ -333,7 +331,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // ExpandoObject uses the default object hash, so this term depends on which
                 // instance is held, not on its contents.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -258,8 +258,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     
             // Each clause treats two nulls as equal. The nullable bools use lifted ==, so null
             // equals only null. The setter flags are not compared, so an explicitly set null
-            // equals an unset value even though the two serialize differently. The extension-data
-            // clause uses ExpandoObject reference equality.
+            // equals an unset value even though the two serialize differently.
             return 
                 (
                     this.Fqdn == input.Fqdn ||
@@ -295,7 +294,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.AdditionalProperties == null &&
                     input.AdditionalProperties == null ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
     
@@ -328,7 +327,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

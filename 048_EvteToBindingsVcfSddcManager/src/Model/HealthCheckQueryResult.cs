@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // The extra properties are compared by reference, so two instances that both carry
-            // unknown JSON members compare unequal unless they share the same object.
             return 
                 ( 
                     this.ResultId == input.ResultId ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Result.SequenceEqual(input.Result)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     foreach (var item in this.Result)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.ResourceName.Equals(input.ResourceName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -284,10 +284,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.ResourceName != null)
                     hashCode = hashCode * 59 + this.ResourceName.GetHashCode();
-                // The expando contributes its reference hash, matching the reference comparison
-                // that Equals uses.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

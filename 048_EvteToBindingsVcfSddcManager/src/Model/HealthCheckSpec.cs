@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -320,11 +320,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
             if (this.ResourceName != null)
                 hashCode = hashCode * 59 + this.ResourceName.GetHashCode();
-            // Uses the ExpandoObject's reference hash, which matches the reference comparison in
-            // Equals.
             if (this.AdditionalProperties != null)
             {
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 
+               hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
             }
             return hashCode;
         }

@@ -478,7 +478,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.VersionHealth.Equals((input.VersionHealth))) || (this.VersionHealth == null && input.VersionHealth == null)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -511,7 +511,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // flags' values.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

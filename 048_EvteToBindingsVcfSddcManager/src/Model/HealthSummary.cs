@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.BundleName.Equals(input.BundleName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.BundleName != null)
                     hashCode = hashCode * 59 + this.BundleName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
               this.PrecheckReport == input.PrecheckReport ||
               (this.PrecheckReport != null &&
               this.PrecheckReport.Equals(input.PrecheckReport))
-            ) && (this.AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.SummaryReport.GetHashCode();
                     hashCode = hashCode * 59 + this.PrecheckReport.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -426,7 +426,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                   this.Include == input.Include ||
                   (this.Include != null &&
                   this.Include.Equals(input.Include))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.Include != null)
                     hashCode = hashCode * 59 + this.Include.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -724,7 +724,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.Domains != null &&
                 input.Domains != null &&
                 this.Domains.SequenceEqual(input.Domains)
-              ) && (this.AdditionalProperties == input.AdditionalProperties);
+              ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -744,7 +744,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.Domains)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
               (this.HealthChecks != null &&
               this.HealthChecks.Equals(input.HealthChecks))
           ) && (
-              AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           hashCode = (hashCode * 59) + this.HealthChecks.GetHashCode();
 
         if (AdditionalProperties != null)
-          hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
         return hashCode;
       }

@@ -102,13 +102,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       if (input == null)
         return false;
       // The first test already covers the second. Equality therefore depends on Enabled and on the
-      // reference identity of AdditionalProperties.
+      // extension data.
       return
           (
               this.Enabled == input.Enabled ||
               (this.Enabled.Equals(input.Enabled))
           ) && (
-              AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
 
         if (AdditionalProperties != null)
-          hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
         return hashCode;
       }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
               input.Versions != null &&
               this.Versions.SequenceEqual(input.Versions)
           ) && (
-              AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
         if (AdditionalProperties != null)
-          hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
         return hashCode;
       }

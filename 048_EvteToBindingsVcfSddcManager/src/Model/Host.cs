@@ -823,7 +823,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.IsVsanWitnessHost.Equals(input.IsVsanWitnessHost))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties                
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)                
                 );
         }
         
@@ -916,7 +916,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // The cached extension view is included only when unknown members were received.
                 // Reading it here also triggers the one-time conversion.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

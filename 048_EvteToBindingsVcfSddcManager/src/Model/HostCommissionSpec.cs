@@ -322,9 +322,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             if (input == null)
                 return false;
-            // Each term treats two nulls as equal and otherwise uses value equality; the last term
-            // compares AdditionalProperties by reference, so two instances that both carry unknown
-            // fields compare unequal unless they share the same object.
+            // Each term treats two nulls as equal and otherwise uses value equality.
             return 
                 (
                     this.Fqdn == input.Fqdn ||
@@ -377,7 +375,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.SslThumbprint.Equals(input.SslThumbprint))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -416,7 +414,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Fqdn.Equals(input.Fqdn))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Fqdn != null)
                     hashCode = hashCode * 59 + this.Fqdn.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

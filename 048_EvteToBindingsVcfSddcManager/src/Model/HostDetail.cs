@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AzName.Equals(input.AzName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.AzName != null)
                     hashCode = hashCode * 59 + this.AzName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

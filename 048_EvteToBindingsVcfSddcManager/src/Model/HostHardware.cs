@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) && 
  
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,9 +200,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and extra fields add their reference hash, not their contents; values kept in
-            // hashed sets should hold no lists or extra fields, or Equals and the hash may
-            // disagree.
             unchecked // Overflow is fine, just wrap
             {
                 // With only Vendor set the result is 41 * 59 + Vendor.GetHashCode(), that is 2419
@@ -220,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.OemStrings)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) && 
  
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,8 +201,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and extra fields add their reference hash, so equal instances with equal lists
-            // held in separate objects can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 // With only Vendor set the result is 2419 plus the string hash, since 41 * 59 =
@@ -220,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.OemStrings)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (NetworkProfileName != null &&
                     NetworkProfileName.Equals(input.NetworkProfileName))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (NetworkProfileName != null)
                     hashCode = hashCode * 59 + NetworkProfileName.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.NetworkProfileName.Equals(input.NetworkProfileName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.NetworkProfileName != null)
                     hashCode = hashCode * 59 + this.NetworkProfileName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -477,7 +477,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.VvolStorageProtocolType != null && this.VvolStorageProtocolType.Equals(input.VvolStorageProtocolType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );  
         }
 
@@ -511,7 +511,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.VvolStorageProtocolType != null)
                     hashCode = hashCode * 59 + this.VvolStorageProtocolType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Result.Equals(input.Result))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Result != null)
                     hashCode = hashCode * 59 + this.Result.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

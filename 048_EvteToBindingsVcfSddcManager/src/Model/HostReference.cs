@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     AzName.Equals(input.AzName))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     SerialNumber.Equals(input.SerialNumber))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -441,7 +441,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Uplink.Equals(input.Uplink))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,10 +176,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = (hashCode * 59) + this.VdsName.GetHashCode();
             if (this.Uplink != null)
                 hashCode = (hashCode * 59) + this.Uplink.GetHashCode();
-            // Uses the reference hash of the ExpandoObject, matching the reference comparison in
-            // Equals.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

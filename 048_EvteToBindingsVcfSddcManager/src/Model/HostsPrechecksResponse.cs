@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
                 (
 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 
                 );
 
@@ -327,8 +327,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
                     hashCode = (hashCode * 59) + this.Result.GetHashCode();
 
-                // List and ExpandoObject hashes come from reference identity, not content, so two
-                // instances equal under Equals can still hash differently here.
                 if (this.HostPrechecks != null)
 
                     foreach (var item in this.HostPrechecks)
@@ -336,7 +334,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
                 if (this.AdditionalProperties != null)
 
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
 

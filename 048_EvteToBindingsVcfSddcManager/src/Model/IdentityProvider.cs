@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
               this.FedIdp.Equals(input.FedIdp))
           ) &&
           (
-              this.AdditionalProperties == input.AdditionalProperties
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -381,7 +381,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         if (this.FedIdp != null)
           hashCode = hashCode * 59 + this.FedIdp.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.FedIdpSpec.Equals(input.FedIdpSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.FedIdpSpec != null)
                     hashCode = hashCode * 59 + this.FedIdpSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,9 +105,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Reference comparison of AdditionalProperties means two instances that both hold
-            // unknown fields are never equal, because each builds its own ExpandoObject; equality
-            // holds only when both sides have none.
             return 
                 (
                     this.ImageId == input.ImageId ||
@@ -121,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Resources.SequenceEqual(input.Resources)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.Resources)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Impact.Equals(input.Impact))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -293,9 +293,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.Impact != null)
                     hashCode = hashCode * 59 + this.Impact.GetHashCode();
-                // Reference hash of the ExpandoObject, in line with the reference check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

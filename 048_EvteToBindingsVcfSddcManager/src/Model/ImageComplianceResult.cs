@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     &&
                     // Compare AdditionalProperties not null and null.
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -404,9 +404,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // AdditionalProperties is not null.
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, in line with the reference check in
-                    // Equals.
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hash;
             }

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 &&
                 // Compare AdditionalProperties not null and null.
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.AdditionalProperties != null)
                 {
                     // A reference hash that matches the reference check in Equals.
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hash;
             }

@@ -167,8 +167,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       if (input == null)
         return false;
 
-      // The list is compared by items in order, but AdditionalProperties uses ExpandoObject
-      // reference equality, so two instances with equal extra JSON members are never equal.
       return 
         (
           this.Type == input.Type ||
@@ -187,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           (
             this.AdditionalProperties != null && 
             input.AdditionalProperties != null && 
-            this.AdditionalProperties.Equals(input.AdditionalProperties)
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           ) 
         );
     }
@@ -205,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         foreach (var item in this.InventoryObjects)
           hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -153,8 +153,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       if (input == null)
         return false;
 
-      // AdditionalProperties is compared by reference, so instances with identical extra fields
-      // compare unequal unless both are null.
       return 
         (
           this._IpAddress == input._IpAddress ||
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           (
             this.AdditionalProperties != null && 
             input.AdditionalProperties != null && 
-            this.AdditionalProperties.Equals(input.AdditionalProperties)
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           ) 
         );
     }
@@ -188,10 +186,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         hashCode = hashCode * 59 + this._IpAddress.GetHashCode();
       if (this.Type != null)
         hashCode = hashCode * 59 + this.Type.GetHashCode();
-      // The ExpandoObject hash is reference-based, so otherwise-equal objects carrying extension
-      // data hash differently.
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two ranges with matching Start and
-            // End but separately parsed extra members are unequal.
             return
                 (
                     this.Start == input.Start ||
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.End != null && this.End.Equals(input.End))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (Subnets != null)
                     foreach (var item in Subnets)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
-                hashCode = AdditionalProperties != null  ? (hashCode * 59) + AdditionalProperties.GetHashCode() : hashCode;
+                hashCode = AdditionalProperties != null  ? (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData) : hashCode;
 
                 return hashCode;
             }

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = Cidr != null  ? (hashCode * 59) + Cidr.GetHashCode() : hashCode;
                 hashCode = Gateway != null  ? (hashCode * 59) + Gateway.GetHashCode() : hashCode;
-                hashCode = AdditionalProperties != null  ? (hashCode * 59) + AdditionalProperties.GetHashCode() : hashCode;
+                hashCode = AdditionalProperties != null  ? (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData) : hashCode;
 
                 return hashCode;
             }

@@ -192,7 +192,7 @@ public bool ShouldSerializeCidr() {
                                 this.AdditionalProperties == input.AdditionalProperties ||
                                 (this.AdditionalProperties != null &&
                                 input.AdditionalProperties != null &&
-                                this.AdditionalProperties == input.AdditionalProperties));
+                                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
                 }
 
                 /// <summary>
@@ -215,7 +215,7 @@ public bool ShouldSerializeCidr() {
                                 if (this.Cidr != null)
                                     hashCode = hashCode * 59 + this.Cidr.GetHashCode();
                                 if (this.AdditionalProperties != null)
-                                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                         return hashCode;
                         }
                 }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.End.Equals(input.End))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.End != null)
                     hashCode = (hashCode * 59) + this.End.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

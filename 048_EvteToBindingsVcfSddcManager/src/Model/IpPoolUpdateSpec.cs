@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.NewIpPool.Equals(input.NewIpPool))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.NewIpPool != null)
                     hashCode = (hashCode * 59) + this.NewIpPool.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

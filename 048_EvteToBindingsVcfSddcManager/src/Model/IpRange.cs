@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					(this.EndIpAddress != null &&
 					this.EndIpAddress.Equals(input.EndIpAddress))
 				) && 
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+					hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hash;
 			}

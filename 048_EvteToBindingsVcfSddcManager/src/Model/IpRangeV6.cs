@@ -161,9 +161,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)            {
                 return false;
             }
-            // AdditionalProperties is compared by reference, since ExpandoObject does not override
-            // Equals, so two instances that both carry extension data are unequal even when that
-            // data matches.
             return 
                 (
                     this.StartIpAddress == input.StartIpAddress ||
@@ -178,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         /// <summary>
@@ -204,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

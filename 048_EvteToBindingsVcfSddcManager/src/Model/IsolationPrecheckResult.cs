@@ -206,8 +206,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Lists compare by element order through SequenceEqual, and two null lists are equal.
-            // AdditionalProperties compares by reference, so two instances holding equal unknown
-            // fields are equal only when both have none.
             return 
                 (
                     this.PrecheckFailures == input.PrecheckFailures ||
@@ -233,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.ExecutionStatus.Equals(input.ExecutionStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -260,7 +258,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ExecutionStatus != null)
                     hashCode = hashCode * 59 + this.ExecutionStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -168,9 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // SsoDomainSpec compares through its own Equals. AdditionalProperties compares by
-            // reference, so two instances are equal only when both lack extension data or share
-            // one cached object.
+            // SsoDomainSpec compares through its own Equals.
             return 
                 (
                     this.SsoDomainSpec == input.SsoDomainSpec ||
@@ -188,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.WorkloadDomainName.Equals(input.WorkloadDomainName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -210,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.WorkloadDomainName != null)
                     hashCode = hashCode * 59 + this.WorkloadDomainName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

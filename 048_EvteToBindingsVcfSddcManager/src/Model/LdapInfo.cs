@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.SourceDetails.Equals(input.SourceDetails))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.SourceDetails != null)
                     hashCode = hashCode * 59 + this.SourceDetails.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

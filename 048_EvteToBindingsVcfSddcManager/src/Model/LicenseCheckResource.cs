@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Each member counts as equal when both sides are null or when Equals holds.
-            // AdditionalProperties is compared with ==, so it matches only when both sides are
-            // null or are the same instance.
             return 
                 (
                     this.ResourceInfo == input.ResourceInfo ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.ProductInfo.Equals(input.ProductInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.ProductInfo != null)
                         hashCode = hashCode * 59 + this.ProductInfo.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -299,8 +299,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // Each member is equal when both sides are null or Equals holds. Features is compared
             // element by element in order, so the same items in a different order are not equal.
-            // AdditionalProperties is compared with ==, so it matches only when both sides are
-            // null or are the same instance.
             return 
                 (
                     this.Id == input.Id ||
@@ -364,7 +362,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.MinimumCore.Equals(input.MinimumCore))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -407,7 +405,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // multiply step.
                     hashCode = hashCode * 59 + this.MinimumCore.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 }
 
                 // Description compares by ordinal string equality, where two nulls count as equal.
-                // AdditionalProperties compares by reference, so two instances built from the same
-                // JSON differ whenever either one has unknown fields.
                 return 
                     (
                         this.Description == input.Description ||
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                         this.Description.Equals(input.Description))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -127,11 +125,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     {
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                     }
-                    // This uses the ExpandoObject's reference hash, which matches the reference
-                    // comparison in Equals.
                     if (this.AdditionalProperties != null)
                     {
-                       hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                       hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     return hashCode;
                 }

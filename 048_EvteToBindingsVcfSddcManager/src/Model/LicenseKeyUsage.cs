@@ -147,8 +147,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 }
 
                 // The nullable ints compare by value, with null equal to null. Nothing checks that
-                // Used + Remaining equals Total. The extra fields compare by reference, so
-                // differing field instances make the objects unequal.
+                // Used + Remaining equals Total.
                 return 
                     (
                         this.Total == input.Total ||
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                         this.LicenseUnit.Equals(input.LicenseUnit))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -194,11 +193,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     {
                     hashCode = hashCode * 59 + this.LicenseUnit.GetHashCode();
                     }
-                    // This is the reference hash of the ExpandoObject, in line with the reference
-                    // check in Equals.
                     if (this.AdditionalProperties != null)
                     {
-                       hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                       hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     return hashCode;
                 }

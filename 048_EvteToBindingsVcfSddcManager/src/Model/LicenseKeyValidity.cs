@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     return false;
                 }
 
-                // Both strings compare ordinally, with null equal to null. The extra fields
-                // compare by reference.
+                // Both strings compare ordinally, with null equal to null.
                 return 
                     (
                         this.LicenseKeyStatus == input.LicenseKeyStatus ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                         this.ExpiryDate.Equals(input.ExpiryDate))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     }
                     if (this.AdditionalProperties != null)
                     {
-                       hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                       hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     return hashCode;
                 }

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.SslThumbprint.Equals(input.SslThumbprint))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DaysRemainingToSubscribe.Equals(input.DaysRemainingToSubscribe))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 
                     hashCode = hashCode * 59 + this.DaysRemainingToSubscribe.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Two unset values compare equal through the first test. The extension data is
-            // compared by reference, not by content.
+            // Two unset values compare equal through the first test.
             return 
                 (
                     this.EnforceExpiryForAdmin == input.EnforceExpiryForAdmin ||
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.EnforceExpiryForAdmin.Equals(input.EnforceExpiryForAdmin))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // and true adds 1, giving 2420. No null check is needed here.
                 hashCode = hashCode * 59 + this.EnforceExpiryForAdmin.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

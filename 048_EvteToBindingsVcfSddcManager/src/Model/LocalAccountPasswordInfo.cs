@@ -97,7 +97,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Passwords are compared ordinally and case-sensitively, and two nulls compare equal.
-            // The extension data is compared by reference.
             return 
                 (
                     this.OldPassword == input.OldPassword ||
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.NewPassword.Equals(input.NewPassword))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.NewPassword != null)
                     hashCode = hashCode * 59 + this.NewPassword.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

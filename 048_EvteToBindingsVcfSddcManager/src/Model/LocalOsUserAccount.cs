@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         this.LockedOut.Equals(input.LockedOut))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reading AdditionalProperties here can trigger the lazy ExpandoObject build as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -399,7 +399,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                  this.CreationTimestamp.Equals(input.CreationTimestamp))
                 ) &&
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -438,7 +438,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.CreationTimestamp != null)
                     hash = hash * 59 + this.CreationTimestamp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -576,7 +576,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                  VmsLogs.Equals(input.VmsLogs))
             ) && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -616,7 +616,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // This step is skipped when no unknown fields exist, so instances without
                     // extension data hash on the flags alone.
                     if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             // The == test covers two nulls and equal values; Equals on the nullable then handles a
-            // null on one side only. AdditionalProperties is compared by reference, so two
-            // instances that each carry unknown fields are never equal.
+            // null on one side only.
             return 
                 (
                     this.TotalCapacityMB == input.TotalCapacityMB ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.UsedCapacityMB.Equals(input.UsedCapacityMB))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = (hashCode * 59) + this.TotalCapacityMB.GetHashCode();
                 hashCode = (hashCode * 59) + this.UsedCapacityMB.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

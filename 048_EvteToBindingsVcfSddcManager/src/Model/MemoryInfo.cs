@@ -131,9 +131,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             if (input == null)
                 return false;
-            // Used and Total are compared by value through DataMetric.Equals, while
-            // AdditionalProperties is compared by reference, so instances that carry unknown
-            // fields only match themselves.
             return 
                 (
                     this.Used == input.Used ||
@@ -146,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Total.Equals(input.Total))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Total != null)
                     hashCode = (hashCode * 59) + this.Total.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

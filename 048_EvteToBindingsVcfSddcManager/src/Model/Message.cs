@@ -163,8 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             // Arguments are compared item by item in order, so ["a","b"] and ["b","a"] differ; one
-            // null list and one empty list also differ. AdditionalProperties is compared by
-            // reference.
+            // null list and one empty list also differ.
             return 
                 (
                     this.Id == input.Id ||
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Arguments.SequenceEqual(input.Arguments)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     foreach (var item in this.Arguments)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

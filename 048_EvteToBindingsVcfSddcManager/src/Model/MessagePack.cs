@@ -223,7 +223,7 @@ public bool Equals(MessagePack input)
    this.Bundle.Equals(input.Bundle))
   ) && 
   (
-   this.AdditionalProperties == input.AdditionalProperties
+   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
   );
 }
 
@@ -261,7 +261,7 @@ public override int GetHashCode()
   }
   if (this.AdditionalProperties != null)
   {
-   hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
   }
   return hashCode;
  }

@@ -126,7 +126,7 @@ public bool Equals(Metadata input)
    this.Configuration.SequenceEqual(input.Configuration)
   ) && 
   (
-   this.AdditionalProperties == input.AdditionalProperties
+   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
   );
 }
 
@@ -150,7 +150,7 @@ public override int GetHashCode()
   }
   if (this.AdditionalProperties != null)
   {
-   hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
   }
   return hashCode;
  }

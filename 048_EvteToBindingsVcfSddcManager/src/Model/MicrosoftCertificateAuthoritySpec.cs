@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.TemplateName.Equals(input.TemplateName))
                 )  && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -250,10 +250,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.ServerUrl.GetHashCode();
                 if (this.TemplateName != null)
                     hashCode = hashCode * 59 + this.TemplateName.GetHashCode();
-                // Adds the reference-based hash of the cached ExpandoObject, which agrees with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.EnableBindToVmknic.Equals(input.EnableBindToVmknic))
                 )  && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.UserTag.GetHashCode();
                 hashCode = hashCode * 59 + this.EnableBindToVmknic.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

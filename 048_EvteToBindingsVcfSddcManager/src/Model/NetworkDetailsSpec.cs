@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && input.AdditionalProperties != null &&
-                     this.AdditionalProperties == input.AdditionalProperties)
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 ); 
         }
 
@@ -322,10 +322,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.Ipv6Gateway != null)
                 hashCode = hashCode * 59 + this.Ipv6Gateway.GetHashCode();
 
-            // The ExpandoObject's hash is reference-based, which is consistent with the reference
-            // comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

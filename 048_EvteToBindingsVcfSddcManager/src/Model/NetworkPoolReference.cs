@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 )
                  &&
                 (
-                          this.AdditionalProperties == input.AdditionalProperties
+                          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + Name.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

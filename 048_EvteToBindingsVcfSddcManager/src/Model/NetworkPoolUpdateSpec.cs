@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Name compares by value; extra JSON compares by reference, so separately read
-            // instances carrying extra members are never equal.
+            // Name compares by value.
             return
                 (
                     this.Name == input.Name ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 )
                  &&
                 (
-                          this.AdditionalProperties == input.AdditionalProperties
+                          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + Name.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (NsxtHostSwitchConfigs != null && input.NsxtHostSwitchConfigs != null && NsxtHostSwitchConfigs.SequenceEqual(input.NsxtHostSwitchConfigs))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
                                                     }
 
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -180,8 +180,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The lists are compared element by element in order; ExpandoObject compares by
-            // reference, so two objects whose extension data is not null usually compare unequal.
+            // The lists are compared element by element in order.
             return 
                 (
                     Name == input.Name ||
@@ -196,7 +195,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (NsxtHostSwitchConfigs != null && input.NsxtHostSwitchConfigs != null && NsxtHostSwitchConfigs.SequenceEqual(input.NsxtHostSwitchConfigs))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
                                     }
 
@@ -220,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // Extra properties are compared by reference only, so two separate instances with the
-            // same unknown fields count as unequal unless both have none.
             return
                 ( 
                     this.Type == input.Type ||
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.NiocTrafficResourceAllocation.Equals(input.NiocTrafficResourceAllocation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.NiocTrafficResourceAllocation != null)
                     hashCode = (hashCode * 59) + this.NiocTrafficResourceAllocation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

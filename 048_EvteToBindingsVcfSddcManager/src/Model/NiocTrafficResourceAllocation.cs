@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     }
                     hashCode = (hashCode * 59) + Reservation.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -163,8 +163,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Strings compare by value, but AdditionalProperties compares by reference, so two
-            // instances read from identical JSON with extra fields are unequal.
             return
                 (
                     this.Type == input.Type ||
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Value.Equals(input.Value))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,9 +194,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.Value != null)
                     hashCode = (hashCode * 59) + this.Value.GetHashCode();
-                // ExpandoObject hashes by reference, matching the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

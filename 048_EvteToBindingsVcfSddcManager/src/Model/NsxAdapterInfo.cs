@@ -221,8 +221,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Four string fields compare by value; AdditionalProperties compares by reference, so
-            // instances with extra fields are equal only when they share the same object.
+            // Four string fields compare by value.
             return
                 (
                     this.Id == input.Id ||
@@ -245,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.VcenterAddress.Equals(input.VcenterAddress))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -269,7 +268,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.VcenterAddress != null)
                     hashCode = (hashCode * 59) + this.VcenterAddress.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             this.BundleId.Equals(input.BundleId))
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
            );
     }
 
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         // This reads AdditionalProperties, so a hash computed before the first read also fills the
         // cached ExpandoObject.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             this.IpAddress.Equals(input.IpAddress))
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
            );
     }
 
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
           hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
         // This reads AdditionalProperties, so hashing also fills the cached ExpandoObject.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

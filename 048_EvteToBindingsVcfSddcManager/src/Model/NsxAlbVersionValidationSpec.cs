@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Domain lists compare element by element and in order, so ["a","b"] differs from
-            // ["b","a"]. AdditionalProperties compares by reference, so two separately
-            // deserialized instances with extra members are not equal.
+            // ["b","a"].
             return 
                 (
                     this.DomainIds == input.DomainIds ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.BundleId.Equals(input.BundleId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.BundleId != null)
                     hashCode = hashCode * 59 + this.BundleId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

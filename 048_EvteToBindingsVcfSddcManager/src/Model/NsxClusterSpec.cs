@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The nested spec compares with its own Equals. Extra properties compare by reference,
-            // so they match only when both are null or the same object.
+            // The nested spec compares with its own Equals.
             return 
                 (
                     this.NsxTClusterSpec == input.NsxTClusterSpec ||
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.NsxTClusterSpec.Equals(input.NsxTClusterSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.NsxTClusterSpec != null)
                     hashCode = hashCode * 59 + this.NsxTClusterSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Name compares with ordinal, case-sensitive string equality. Extra properties compare
-            // by reference only.
+            // Name compares with ordinal, case-sensitive string equality.
             return 
                 (
                     this.Name == input.Name ||
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.NetworkDetailsSpec.Equals(input.NetworkDetailsSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.NetworkDetailsSpec != null)
                     hashCode = hashCode * 59 + this.NetworkDetailsSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

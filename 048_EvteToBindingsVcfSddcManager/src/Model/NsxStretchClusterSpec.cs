@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.UplinkProfiles.SequenceEqual(input.UplinkProfiles))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -159,8 +159,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List and ExpandoObject hash by reference, so the hash can differ for objects
-                // that Equals treats as equal.
                 if (this.IpAddressPoolsSpec != null)
                     foreach (var item in this.IpAddressPoolsSpec)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
@@ -168,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.UplinkProfiles)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

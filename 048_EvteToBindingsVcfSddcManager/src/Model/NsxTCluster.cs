@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -304,8 +304,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.VipFqdn.GetHashCode();
                 if (this.Vip != null)
                     hashCode = (hashCode * 59) + this.Vip.GetHashCode();
-                // List and ExpandoObject hash by reference, so the hash can differ for objects
-                // that Equals treats as equal.
                 if (this.Domains != null)
                     foreach (var item in this.Domains)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
@@ -324,7 +322,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // A null input returns false before any of its properties are read.
             if (input == null)
                 return false;
-            // Strings are compared by value. ExpandoObject does not override Equals, so
-            // AdditionalProperties only matches when both are null or both are the same instance.
-            // Two deserialized objects that both carry extra keys therefore compare unequal.
+            // Strings are compared by value.
             return 
                 (
                     this.Id == input.Id ||
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -187,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Vip != null)
                     hashCode = hashCode * 59 + this.Vip.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.StandbyRelocationThreshold.Equals(input.StandbyRelocationThreshold))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reference hash of the expando object, so equal contents need not give equal
                 // hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.SecondNsxVdsUplink.Equals(input.SecondNsxVdsUplink))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -395,7 +395,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.SecondNsxVdsUplink != null)
                     hashCode = hashCode * 59 + this.SecondNsxVdsUplink.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.IpAddressPoolSpec != null)
                     hashCode = hashCode * 59 + this.IpAddressPoolSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         this.EdgeParallelUpgrade.Equals(input.EdgeParallelUpgrade))
                     ) && 
                     (
-                            this.AdditionalProperties == input.AdditionalProperties
+                            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // step, and Equals still tells them apart.
                     hashCode = hashCode * 59 + this.EdgeParallelUpgrade.GetHashCode();
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
         #endregion

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.LiveUpgrade.Equals(input.LiveUpgrade))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hash = hash * 59 + this.HostParallelUpgrade.GetHashCode();
                 hash = hash * 59 + this.LiveUpgrade.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Each nullable field matches when both values are null or both values are equal.
-            // AdditionalProperties is compared by reference, so two instances that each hold their
-            // own extension data do not match.
             return 
                 (
                     this.Size == input.Size ||
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Cidr.Equals(input.Cidr))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Start and End are compared with ordinal, case-sensitive string equality.
-            // AdditionalProperties matches only when both sides hold the same reference or both
-            // are null.
             return 
                 (
                     this.Start == input.Start ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.End.Equals(input.End))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.End != null)
                     hashCode = (hashCode * 59) + this.End.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

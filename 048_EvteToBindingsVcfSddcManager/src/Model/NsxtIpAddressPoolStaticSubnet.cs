@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Cidr.Equals(input.Cidr))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Cidr != null)
                     hashCode = (hashCode * 59) + this.Cidr.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

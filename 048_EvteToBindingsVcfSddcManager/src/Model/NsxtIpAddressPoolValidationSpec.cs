@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.NsxtClusterId.Equals(input.NsxtClusterId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // Uses the object's reference hash, consistent with the reference comparison in
             // Equals.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

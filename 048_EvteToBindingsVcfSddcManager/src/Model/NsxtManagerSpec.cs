@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two specs with identical extra
-            // members are equal only if both have none (both null) or share one object.
             return 
                 (
                     this.Hostname == input.Hostname ||
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.Ip != null && this.Ip.Equals(input.Ip))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if(this.Ip != null)
                     hashCode = hashCode * 59 + this.Ip.GetHashCode();
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

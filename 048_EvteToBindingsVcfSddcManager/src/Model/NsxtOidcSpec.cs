@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.OidcType.Equals(input.OidcType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // Extension data is hashed by reference, which is consistent with the reference
                 // comparison in Equals.
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.IpAssignmentType.Equals(input.IpAssignmentType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.IpAssignmentType != null)
                     hashCode = hashCode * 59 + this.IpAssignmentType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -152,9 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // Nullable bools compare by value, so two unset options match. The final term compares
-            // AdditionalProperties by reference, so two instances that both carry extra JSON
-            // members are only equal when they share the same ExpandoObject.
+            // Nullable bools compare by value, so two unset options match.
             return 
                 (
                     (
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                         )
                     ) && 
                         (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     ));
         }
 
@@ -189,14 +187,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // 41 and 59 are seed and multiplier; an unset option hashes to 0, so false and null
-            // contribute the same value. ExpandoObject hashes by reference, so extra members make
-            // the hash differ between otherwise equal copies.
+            // contribute the same value.
             int hashCode = 41;
                 hashCode = hashCode * 59 + this.IsEdgeOnlyUpgrade.GetHashCode();
                 hashCode = hashCode * 59 + this.IsHostClustersUpgradeParallel.GetHashCode();
                 hashCode = hashCode * 59 + this.IsEdgeClustersUpgradeParallel.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -172,8 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             // Lists match element by element in order through their elements' Equals, so the same
-            // clusters in another order are unequal. AdditionalProperties is compared by
-            // reference.
+            // clusters in another order are unequal.
             return 
                 (
                     (
@@ -207,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                         )
                     ) && 
                         (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     ));
         }
 
@@ -229,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.NsxtId != null)
                     hashCode = hashCode * 59 + this.NsxtId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -171,9 +171,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // only one side as unequal.
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals; two instances with separately built extension data are therefore
-            // unequal even when the contents match.
             return 
                 (
                     this.ClientId == input.ClientId ||
@@ -218,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -252,10 +249,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.PublicKeyUri.GetHashCode();
                 if (this.TokenEndpoint != null)
                     hashCode = hashCode * 59 + this.TokenEndpoint.GetHashCode();
-                // This uses the reference hash of the ExpandoObject, which matches the reference
-                // comparison done in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

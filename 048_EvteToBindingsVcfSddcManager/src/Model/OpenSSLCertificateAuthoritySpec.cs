@@ -193,9 +193,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // Strings compare by ordinal value and two nulls count as equal. AdditionalProperties
-            // is compared with ==, which for ExpandoObject is reference equality, so two objects
-            // both carrying extra JSON fields are never equal unless they share the same instance.
+            // Strings compare by ordinal value and two nulls count as equal.
             return 
                  (
                     this.CommonName == input.CommonName ||
@@ -222,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.OrganizationUnit != null && this.OrganizationUnit.Equals(input.OrganizationUnit))
                 ) && 
                  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,7 +245,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (this.OrganizationUnit != null)
             	hashCode = (hashCode * 59) + this.OrganizationUnit.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

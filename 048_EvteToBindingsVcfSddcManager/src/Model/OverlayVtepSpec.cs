@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.VtepType.Equals(input.VtepType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.VtepType != null)
                     hashCode = hashCode * 59 + this.VtepType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

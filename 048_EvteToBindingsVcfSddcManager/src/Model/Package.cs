@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             // Name and Version compare by ordinal string value, with two nulls counting as equal.
-            // AdditionalProperties uses reference equality, so instances carrying extra JSON
-            // fields are equal only when they share one expando.
             return 
                  (
                     this.Name == input.Name ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.Version != null && this.Version.Equals(input.Version))
                 ) && 
                  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (this.Version != null)
             	hashCode = (hashCode * 59) + this.Version.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

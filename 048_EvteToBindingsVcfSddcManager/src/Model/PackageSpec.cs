@@ -178,9 +178,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // String comparison is ordinal and case-sensitive. AdditionalProperties is compared by
-            // reference, so two specs read from the same JSON with unknown fields are not equal;
-            // when neither has unknown fields both sides are null and they match.
+            // String comparison is ordinal and case-sensitive. When neither has unknown fields
+            // both sides are null and they match.
             return
                 (
                     Name == input.Name ||
@@ -193,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Version.Equals(input.Version))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reading AdditionalProperties here may build the cached ExpandoObject as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

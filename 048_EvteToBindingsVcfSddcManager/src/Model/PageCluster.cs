@@ -163,8 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				return false;
 
 			// Clusters are compared in order through SequenceEqual. Null equals only null, and
-			// PageMetadata may be null on either side. AdditionalProperties is compared by
-			// reference, so any unknown fields make two separately read pages unequal.
+			// PageMetadata may be null on either side.
 			return
 				(
 					Elements == input.Elements ||
@@ -178,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.PageMetadata.Equals(input.PageMetadata))
 				) &&
 				(
-					AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -197,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.PageMetadata != null)
 					hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
 				if (AdditionalProperties != null)
-					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.PageMetadata == input.PageMetadata ||
                     (this.PageMetadata != null && this.PageMetadata.Equals(input.PageMetadata))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Elements match when both are the same reference, both null, or equal item by item in
-            // the same order. PageMetadata uses its own Equals. AdditionalProperties are compared
-            // by reference only.
+            // the same order. PageMetadata uses its own Equals.
             return
                (
                 this.Elements == input.Elements ||
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.PageMetadata.Equals(input.PageMetadata))
                 ) &&
                (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -129,8 +128,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked
             {
                 // Starts from 41 and multiplies by 59 for each non-null member. Overflow wraps
-                // because of unchecked. List and ExpandoObject hash by reference, so equal
-                // contents in different instances usually hash differently.
+                // because of unchecked.
                 int hashCode = 41;
                 if (this.Elements != null)
                     foreach (var item in this.Elements)
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Elements are equal when they are the same reference, both null, or equal item by
-            // item in the same order. AdditionalProperties are compared by reference, so
-            // separately built objects only match when both are null.
+            // item in the same order.
             return
                (
                 this.Elements == input.Elements ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.PageMetadata.Equals(input.PageMetadata))
                 ) &&
                (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

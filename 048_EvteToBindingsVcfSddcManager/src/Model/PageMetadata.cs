@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             if (input == null)
                 return false;
-            // Nullable counts compare by value, and two nulls count as equal. AdditionalProperties
-            // is compared by reference, so two objects holding equal unknown fields still differ
-            // unless neither has any, in which case both are null and match.
+            // Nullable counts compare by value, and two nulls count as equal.
             return 
                 (
                     this.PageNumber == input.PageNumber ||
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.TotalPages.Equals(input.TotalPages))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,10 +183,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = hashCode * 59 + this.PageSize.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalElements.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalPages.GetHashCode();
-                // A reference hash of the expando keeps this in line with the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             // Elements match by reference, including both null, or item by item in order.
-            // PageMetadata compares by its own value equality. AdditionalProperties match only
-            // when both are the same instance or both null.
+            // PageMetadata compares by its own value equality.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -125,9 +125,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Elements compare item by item, PageMetadata by its own Equals, and
-            // AdditionalProperties by reference, so equal extra members held in separate objects
-            // make the pages unequal.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -141,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,8 +148,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Mixes fields with primes 41 and 59; the list and expando hash by reference, so equal
-            // element lists in different list objects give different hashes.
+            // Mixes fields with primes 41 and 59.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -162,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (this.PageMetadata != null && this.PageMetadata.Equals(input.PageMetadata))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -169,8 +169,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash uses the list's and ExpandoObject's reference hashes, so instances equal by
-        // content can still hash differently.
         unchecked // Overflow is fine, just wrap
         {
             // Start value 41, multiplied by 59 per non-null member; with only PageMetadata set the
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                 hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,8 +172,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Elements and AdditionalProperties contribute reference hashes, so lists equal by
-            // SequenceEqual can still hash differently.
             int hashCode = 41;
                 if (this.Elements != null)
                     foreach (var item in this.Elements)
@@ -181,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

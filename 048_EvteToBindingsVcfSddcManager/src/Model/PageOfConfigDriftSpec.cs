@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,8 +154,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses reference hashes for the list and extra properties, so equal instances may hash
-            // differently.
             int hashCode = 41;
                 if (this.Elements != null)
                     foreach (var item in this.Elements)
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata == input.PageMetadata ||
                     (this.PageMetadata != null && this.PageMetadata.Equals(input.PageMetadata))
                 )
-                && this.AdditionalProperties == input.AdditionalProperties;
+                && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         // Ordering of hash code generation is done intentionally to maintain order
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

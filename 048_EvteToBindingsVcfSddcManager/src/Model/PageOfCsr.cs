@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

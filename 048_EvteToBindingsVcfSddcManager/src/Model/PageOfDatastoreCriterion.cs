@@ -153,8 +153,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // Elements is compared item by item in order, and two null lists count as equal.
-            // AdditionalProperties is compared by reference, so two instances that each built
-            // their own cache differ even with identical extra fields.
             return
                 (
                     this.Elements == input.Elements ||
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                     ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,9 +179,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // The seed is 41 and each present part multiplies the total by 59 and adds its hash.
-            // For example, with only PageMetadata set the result is 41 * 59 + h = 2419 + h. The
-            // list and ExpandoObject hashes are reference based, so equal lists still give
-            // different codes.
+            // For example, with only PageMetadata set the result is 41 * 59 + h = 2419 + h.
             int hashCode = 41;
             if (this.Elements != null)
             {
@@ -196,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -149,7 +149,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // Lists match when both are null or their items are equal in order.
-            // AdditionalProperties matches only when both are null or refer to the same object.
             return
                 (
                     this.Elements == input.Elements ||
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                     ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -140,7 +140,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // Elements is compared in order and item by item, with two nulls counting as equal.
-            // AdditionalProperties is compared by reference only.
             return
                 (
                     this.Elements == input.Elements ||
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                     ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Lists are compared item by item with SequenceEqual, but the extra properties only by
-            // reference, so two separately read pages with extra fields are never equal.
             return 
                 (
                     Elements == input.Elements ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata == input.PageMetadata ||
                     (this.PageMetadata != null && this.PageMetadata.Equals(input.PageMetadata))
                 )
-                && (AdditionalProperties == input.AdditionalProperties);
+                && (Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 
                 return hashCode;

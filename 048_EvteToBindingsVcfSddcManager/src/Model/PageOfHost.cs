@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 ) &&
                 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

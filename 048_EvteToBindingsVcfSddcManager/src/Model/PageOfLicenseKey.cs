@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             {
                 return false;
             }
-            // Elements and PageMetadata are compared by value, while AdditionalProperties is
-            // compared by reference.
             return
                 (
                     this.Elements == input.Elements ||
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                 }
         }

@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties are compared by reference, so two instances built separately
-            // are equal only when both have null extension data.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -165,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Example: with only PageMetadata set to a value hashing to 7, the result is 41*59+7 =
-            // 2426. List and Expando hashes are per instance, so equal pages can hash differently.
+            // 2426.
             int hashCode = 41;
 
             if (this.Elements != null)
@@ -191,7 +189,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 
             
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
                 
             return hashCode;

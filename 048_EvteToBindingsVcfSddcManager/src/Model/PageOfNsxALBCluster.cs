@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Elements must be the same list, or both non-null with pairwise equal items in the
-            // same order. AdditionalProperties is compared by reference, so distinct instances
-            // match only when both are null.
+            // same order.
             return 
 				( 
 					this.Elements == input.Elements ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				)
 				&&
 				( 
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				)
 ; 
         }
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.PageMetadata != null)
 					hashCode = hashCode * multiplier + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                     hashCode = hashCode * multiplier + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * multiplier + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

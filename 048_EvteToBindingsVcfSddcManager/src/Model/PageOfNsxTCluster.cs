@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Elements are compared by order and item equality. AdditionalProperties is compared
-            // by reference, so it matches only for the same instance or both null.
+            // Elements are compared by order and item equality.
             return 
 				( 
 					this.Elements == input.Elements ||
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				)
 				&&
 				( 
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				)
 ; 
         }
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.PageMetadata != null)
 					hashCode = hashCode * multiplier + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                     hashCode = hashCode * multiplier + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * multiplier + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

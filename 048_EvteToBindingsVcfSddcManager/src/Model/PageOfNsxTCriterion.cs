@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Items are compared in order. AdditionalProperties counts as equal only when it is
-            // the same instance or both are null.
+            // Items are compared in order.
             return 
 				( 
 					this.Elements == input.Elements ||
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				)
 				&&
 				( 
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				)
 ; 
         }
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.PageMetadata != null)
 					hashCode = hashCode * multiplier + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                     hashCode = hashCode * multiplier + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * multiplier + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

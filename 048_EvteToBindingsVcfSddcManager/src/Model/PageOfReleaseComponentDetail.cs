@@ -159,8 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Elements compare item by item in order, so two pages with the same items in a
-            // different order are unequal; AdditionalProperties compares by reference, so it only
-            // matches when both sides are null or the same instance.
+            // different order are unequal.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -195,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

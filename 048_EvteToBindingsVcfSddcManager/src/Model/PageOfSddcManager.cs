@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Elements must be the same list, or both non-null with equal items in the same order.
-            // Two null lists count as equal. AdditionalProperties is compared by reference.
+            // Two null lists count as equal.
             return 
             (
                 this.Elements == input.Elements ||
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             )
             && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.PageMetadata != null)
                     hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
                 }
             }

@@ -133,8 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Elements must be the same list, or both non-null with equal items in the same order.
-            // Two null lists count as equal. AdditionalProperties is compared by reference, so two
-            // pages read separately match on it only when both are null.
+            // Two null lists count as equal.
             return 
             (
                 this.Elements == input.Elements ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             )
             && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reading AdditionalProperties here can trigger the lazy conversion from the
                 // JObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
                 }
             }

@@ -132,8 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // A null Elements list equals only another null list. Otherwise the lists must match
-            // item by item, in the same order. AdditionalProperties is compared with the ==
-            // operator on ExpandoObject instances, not by content.
+            // item by item, in the same order.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

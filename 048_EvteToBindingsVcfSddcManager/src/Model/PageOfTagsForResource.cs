@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         public bool Equals(PageOfTagsForResource input)
         {
-            // Elements compare item by item, PageMetadata through its Equals, and
-            // AdditionalProperties by reference only.
             if (input == null) return false;
             return 
                 (
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PageMetadata.Equals(input.PageMetadata))
                 )  &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Reading AdditionalProperties here builds and caches the expando on first
                     // use.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

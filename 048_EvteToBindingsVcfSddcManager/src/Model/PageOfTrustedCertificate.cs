@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) &&
                 (   //This AdditonalPorperties is used for JSON (de)serialization of any object
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );                
         }
 
@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
             unchecked // Overflow is fine, just wrap
             {
                 // Each non-null part folds in as hash * 59 + partHash. For example, with Elements
-                // null and a PageMetadata hash of 7, the result is 41 * 59 + 7 = 2426. Elements
-                // and AdditionalProperties contribute their reference-based hashes.
+                // null and a PageMetadata hash of 7, the result is 41 * 59 + 7 = 2426.
                 int hashCode = 41;
                 if (this.Elements != null)
                     foreach (var item in this.Elements)
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

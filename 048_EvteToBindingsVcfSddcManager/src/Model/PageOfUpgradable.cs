@@ -95,7 +95,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
 
         /// <summary>
         /// Elements are compared item by item in order, and both null counts as equal.
-        /// AdditionalProperties matches only by reference or when both are null.
         /// </summary>
         public bool Equals(PageOfUpgradable input)
         {
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                     this.PageMetadata.Equals(input.PageMetadata))
                 ) &&
                 (   //This AdditonalPorperties is used for JSON (de)serialization of any object
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );                
         }
 
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 if (this.PageMetadata != null)
                     hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

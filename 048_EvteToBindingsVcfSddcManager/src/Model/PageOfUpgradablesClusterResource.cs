@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                     this.Elements.SequenceEqual(input.Elements))
                 ) && 
                 (   //This AdditonalPorperties is used for JSON (de)serialization of any object
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );                
         }
 
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                     foreach (var item in this.Elements)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

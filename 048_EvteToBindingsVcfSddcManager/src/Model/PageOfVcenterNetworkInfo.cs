@@ -168,9 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Elements are compared item by item with SequenceEqual, so order matters. Additional
-            // properties are compared by reference, so two instances that each carry unknown
-            // fields only match if they share the same ExpandoObject.
+            // Elements are compared item by item with SequenceEqual, so order matters.
             return
                 (
                     Elements == input.Elements ||
@@ -181,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     PageMetadata == input.PageMetadata ||
                     (PageMetadata != null && PageMetadata.Equals(input.PageMetadata))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
 
@@ -207,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

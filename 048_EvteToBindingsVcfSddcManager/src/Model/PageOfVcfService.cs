@@ -163,8 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Element order matters through SequenceEqual. Additional properties are compared by
-            // reference, so instances each carrying their own unknown fields never match.
+            // Element order matters through SequenceEqual.
             return
                 (
                     Elements == input.Elements ||
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     PageMetadata == input.PageMetadata ||
                     (PageMetadata != null && PageMetadata.Equals(input.PageMetadata))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
 
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Metadata.SequenceEqual(input.Metadata)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     foreach (var item in this.Metadata)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

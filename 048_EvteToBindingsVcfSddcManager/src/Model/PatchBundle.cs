@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.CumulativeFromVcfVersion != null && this.CumulativeFromVcfVersion.Equals(input.CumulativeFromVcfVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.CumulativeFromVcfVersion != null)
                     hashCode = (hashCode * 59) + this.CumulativeFromVcfVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -269,10 +269,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.UploadSpecReferredMode.GetHashCode();
                     if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                    // The ExpandoObject hash depends on the instance, which matches the reference
-                    // comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.PersonalityISOFilePath.Equals(input.PersonalityISOFilePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.PersonalityISOFilePath != null)
                     hashCode = hashCode * 59 + this.PersonalityISOFilePath.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.FileUploadId.Equals(input.FileUploadId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.FileUploadId != null)
                     hashCode = hashCode * 59 + this.FileUploadId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

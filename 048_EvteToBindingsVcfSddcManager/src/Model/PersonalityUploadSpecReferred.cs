@@ -177,8 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Each string field is matched with a null-tolerant check; AdditionalProperties is
-            // compared by reference.
+            // Each string field is matched with a null-tolerant check.
             return 
                 (
                     this.VCenterId == input.VCenterId ||
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.VCenterImageId.Equals(input.VCenterImageId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -224,7 +223,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.VCenterImageId != null)
                     hashCode = hashCode * 59 + this.VCenterImageId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

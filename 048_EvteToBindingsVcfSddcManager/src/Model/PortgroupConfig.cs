@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 Mtu == input.Mtu ||
                 (Mtu != null && Mtu.Equals(input.Mtu))
             ) && (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
             hashCode = (hashCode * 59) + Mtu.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
     }

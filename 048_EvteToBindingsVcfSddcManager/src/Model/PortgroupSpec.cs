@@ -186,8 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
     {
         if (input == null)
             return false;
-        // Collections compare element by element in order; AdditionalProperties compares by
-        // reference, so only instances without extra members can match on that term.
+        // Collections compare element by element in order.
         return (
                 Name == input.Name ||
                 (Name != null && Name.Equals(input.Name))
@@ -204,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 TeamingPolicy == input.TeamingPolicy ||
                 (TeamingPolicy != null && TeamingPolicy.Equals(input.TeamingPolicy))
             ) && (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -232,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 hashCode = (hashCode * 59) + TeamingPolicy.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
     }

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 ) &&
 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // unlike the null strings above.
                 hashCode = hashCode * 59 + this.SkipDelete.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

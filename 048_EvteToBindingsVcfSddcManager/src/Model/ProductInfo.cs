@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.ErrorResponse.Equals(input.ErrorResponse))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ErrorResponse != null)
                     hashCode = hashCode * 59 + this.ErrorResponse.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                      Versions.SequenceEqual(input.Versions))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties || AdditionalProperties == input.AdditionalProperties
+                    AdditionalProperties == input.AdditionalProperties || JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in Versions)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.IsAuthenticated.Equals(input.IsAuthenticated))
                 )  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -374,7 +374,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = (hashCode * 59) + this.Password.GetHashCode();
             hashCode = (hashCode * 59) + this.IsAuthenticated.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // A null nullable bool hashes to 0 here rather than throwing.
                 hashCode = hashCode * 59 + this.ApplyFixes.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     Components.SequenceEqual(input.Components))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -178,9 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // Strings compare ordinally and case-sensitively, and two nulls count as equal. The
-            // last term compares AdditionalProperties by reference. It is true only when both are
-            // null (no unmatched members were read) or both are the same instance.
+            // Strings compare ordinally and case-sensitively, and two nulls count as equal.
             return 
                 (
                     this.Id == input.Id ||
@@ -213,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.ReleaseDate.Equals(input.ReleaseDate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -240,11 +238,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.ReleaseUpdateURL.GetHashCode();
                 if (this.ReleaseDate != null)
                     hashCode = hashCode * 59 + this.ReleaseDate.GetHashCode();
-                // ExpandoObject does not override GetHashCode, so this term is per instance. That
-                // matches the reference comparison in Equals. String hashes also change between
-                // process runs.
+                // String hashes also change between process runs.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

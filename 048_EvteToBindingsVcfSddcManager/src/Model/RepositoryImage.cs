@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.RepositoryImageSoftware.Equals(input.RepositoryImageSoftware))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
         
@@ -195,10 +195,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = (hashCode * 59) + this.ModifiedTime.GetHashCode();
                 if (this.RepositoryImageSoftware != null)
                     hashCode = (hashCode * 59) + this.RepositoryImageSoftware.GetHashCode();
-                // Uses the ExpandoObject's reference hash, consistent with the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

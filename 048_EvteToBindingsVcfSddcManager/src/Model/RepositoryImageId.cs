@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.VCenterId.Equals(input.VCenterId))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
         
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.VCenterId != null)
                     hashCode = (hashCode * 59) + this.VCenterId.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

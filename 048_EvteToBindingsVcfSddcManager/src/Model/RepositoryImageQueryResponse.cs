@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Result.Equals(input.Result))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
         
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Result != null)
                     hashCode = (hashCode * 59) + this.Result.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

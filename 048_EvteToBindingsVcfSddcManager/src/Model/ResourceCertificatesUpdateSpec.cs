@@ -163,8 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Strings compare by value, and null equals only null. AdditionalProperties is
-            // compared with ==, which for ExpandoObject means the same instance.
+            // Strings compare by value, and null equals only null.
             return
                 (
                     this.AutoRenew == input.AutoRenew ||
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AutoRenewTriggerTimeWindow.Equals(input.AutoRenewTriggerTimeWindow))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -218,8 +218,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             // Strings compare by value, and null equals only null. Credentials are equal when both
             // refer to the same list, or when both are non-null and hold equal elements in the
-            // same order; SequenceEqual uses each element's Equals. AdditionalProperties is
-            // compared by reference.
+            // same order; SequenceEqual uses each element's Equals.
             return
                 (
                     this.ResourceName == input.ResourceName ||
@@ -242,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Credentials.SequenceEqual(input.Credentials))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -274,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DomainType.Equals(input.DomainType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // returns 0.
                     hashCode = hashCode * 59 + this.DomainType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Resource.Equals(input.Resource))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Resource != null)
                     hashCode = hashCode * 59 + this.Resource.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model  {
                         this.ResourceFunctionalities.SequenceEqual(input.ResourceFunctionalities))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model  {
                         foreach (var item in this.ResourceFunctionalities)
                             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.ErrorMessage.Equals(input.ErrorMessage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // Reading AdditionalProperties here may build and cache the ExpandoObject as a side
             // effect.
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -155,8 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // String fields compare by ordinal value. Additional properties compare by reference,
-            // so two instances with unknown members are equal only if both lack them.
+            // String fields compare by ordinal value.
             return
                 (
                     this.OperationId == input.OperationId ||
@@ -179,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.IsAllowed.Equals(input.IsAllowed))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // A null IsAllowed hashes to 0 without the null check the string fields need.
                 hashCode = hashCode * 59 + this.IsAllowed.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.ProductInfo != null  && this.ProductInfo.Equals(input.ProductInfo))
                 )  && 
                 (
-                   AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 }
 
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
 
                 return hashCode;

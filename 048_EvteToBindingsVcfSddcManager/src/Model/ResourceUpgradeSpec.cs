@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.EsxUpgradeOptionsSpec.Equals(input.EsxUpgradeOptionsSpec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -426,7 +426,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.EsxUpgradeOptionsSpec.GetHashCode();
                 // The cached ExpandoObject has no value-based hash of its own.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -564,7 +564,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AssociatedTask.Equals(input.AssociatedTask))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -608,7 +608,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.AssociatedTask != null)
                     hashCode = hashCode * 59 + this.AssociatedTask.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -381,7 +381,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.SkipResourceValidation.Equals(input.SkipResourceValidation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -419,7 +419,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // No null check is needed because a null bool? returns a hash of 0.
                 hashCode = hashCode * 59 + this.SkipResourceValidation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

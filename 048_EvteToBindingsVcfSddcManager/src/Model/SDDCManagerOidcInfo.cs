@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.Source != null &&
                     this.Source.Equals(input.Source))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // This is the reference hash of the cached object, which matches how Equals
                     // compares it by reference.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // AdditionalProperties compares by reference, so instances that each carry unknown
-            // fields are only equal if they share the same object.
             return 
                 (
                     this.DeploymentStatus == input.DeploymentStatus ||
@@ -104,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.DeploymentType == input.DeploymentType ||
                     (this.DeploymentType != null &&
                     this.DeploymentType.Equals(input.DeploymentType))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (this.DeploymentType != null)
                 hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
 
             // Each string matches when both values are null or when they are equal by ordinal
-            // comparison. The extension views are compared with ==, so they match only when both
-            // are null or are the same instance.
+            // comparison.
             return
                 (
                     this.DeploymentStatus == input.DeploymentStatus ||
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DeploymentType.Equals(input.DeploymentType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

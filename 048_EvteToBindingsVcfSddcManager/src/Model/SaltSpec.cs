@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Strings match when both are null or equal by ordinal comparison. The extension views
-            // match by reference only.
+            // Strings match when both are null or equal by ordinal comparison.
             return
                 (
                     this.Version == input.Version ||
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Size.Equals(input.Size))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -195,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Strings compare by ordinal value and are case-sensitive. AdditionalProperties is
-            // compared by reference, so two instances that each hold extra keys never compare
-            // equal.
+            // Strings compare by ordinal value and are case-sensitive.
             return 
                 (
                     this.Username == input.Username ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Password.Equals(input.Password))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Password != null)
                     hashCode = hashCode * 59 + this.Password.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

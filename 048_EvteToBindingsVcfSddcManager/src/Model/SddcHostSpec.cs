@@ -147,9 +147,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Credentials equality uses SddcCredentials.Equals, which compares its extra keys by
-            // reference, so matching nested credentials that both hold extra keys make the hosts
-            // unequal.
             return 
                 (
                     this.Association == input.Association ||
@@ -187,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.SslThumbprint.Equals(input.SslThumbprint))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -217,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,9 +114,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <param name="input">Instance of SddcLcm to be compared</param>
     /// <returns>Boolean</returns>
     public bool Equals(SddcLcm input) {
-      // The properties are compared by value, with two nulls counting as equal, but
-      // AdditionalProperties is compared by reference, so two separately deserialized instances
-      // with extra fields differ.
       if (input == null)
         return false;
       return 
@@ -136,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           this.DeploymentType.Equals(input.DeploymentType))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         )
       ;
     }
@@ -157,7 +154,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         if (this.DeploymentType != null)
           hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

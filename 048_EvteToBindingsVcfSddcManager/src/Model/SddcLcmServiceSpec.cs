@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     public bool Equals(SddcLcmServiceSpec input) {
       if (input == null)
         return false;
-      // Value comparison for Version and Size, with reference comparison for AdditionalProperties;
-      // the assignment flags are not compared, so an unset and an explicitly null property count
+      // The assignment flags are not compared, so an unset and an explicitly null property count
       // as equal.
       return 
         (
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           this.Size.Equals(input.Size))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         )
       ;
     }
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         if (this.Size != null)
           hashCode = hashCode * 59 + this.Size.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

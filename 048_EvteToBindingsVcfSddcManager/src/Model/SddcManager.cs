@@ -250,8 +250,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Each string and nested model is compared by value, AdditionalProperties only by
-            // reference, so instances with unknown fields rarely compare equal.
             return 
                 (
                     this.Domain == input.Domain ||
@@ -284,7 +282,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.IpAddress.Equals(input.IpAddress))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -312,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.IpAddress != null)
                     hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -350,7 +350,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // A clause holds when the two values are the same instance or both null, or when
                 // they compare equal by value. For the nullable bool, double and long members, ==
                 // is the lifted operator: two nulls match, and null never matches a value.
-                // AdditionalProperties is compared with == on object references only.
                 return
                     (
                         Id == input.Id ||
@@ -418,7 +417,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                         this.BundleDownload.Equals(input.BundleDownload))
                     ) &&
                     (
-                        AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -462,7 +461,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     // Reading AdditionalProperties here may build and cache the expando as a side
                     // effect.
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     // Members are mixed in a fixed order. Reordering the steps changes every hash
                     // value, though equality results stay the same.
                     return hashCode;

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                     this.Upgrade.Equals(input.Upgrade))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -295,8 +295,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                     hashCode = hashCode * 59 + this.ApplicabilityStatus.GetHashCode();
                 if (this.CompatibilityStatus != null)
                     hashCode = hashCode * 59 + this.CompatibilityStatus.GetHashCode();
-                // List and ExpandoObject hashes are by reference, so records that compare equal
-                // can still hash differently.
                 if (this.Errors != null)
                     foreach (var item in this.Errors)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
@@ -308,7 +306,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
                 if (this.Upgrade != null)
                     hashCode = hashCode * 59 + this.Upgrade.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             this.RootCaCerts.SequenceEqual(input.RootCaCerts)
          ) && 
          (
-            this.AdditionalProperties == input.AdditionalProperties
+            Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
          );
       }
 
@@ -177,13 +177,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             int hashCode = 41;
             if (this.EsxiCertsMode != null)
                hashCode = hashCode * 59 + this.EsxiCertsMode.GetHashCode();
-            // The list and the expando are hashed by reference, so equal content in separate
-            // objects gives different hash codes.
             if (this.RootCaCerts != null)
                foreach (var item in this.RootCaCerts)
                   hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+               hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       {
          if (input == null)
             return false;
-         // The id is compared by value. AdditionalProperties is compared by reference, so only
-         // instances with no extra data, or sharing the same expando, can be equal.
+         // The id is compared by value.
          return 
          (
             this.CheckSetId == input.CheckSetId ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 Empty.Equals(input.Empty))
          ) && 
          (
-            this.AdditionalProperties == input.AdditionalProperties
+            Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
          );
       }
 
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // false.
             hashCode = hashCode * 59 + this.Empty.GetHashCode();
             if (this.AdditionalProperties != null)
-               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+               hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -138,9 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				return false;
 
 			// Strings and the contained model are compared by value, and HostUuids element by
-			// element in order. AdditionalProperties is compared by reference, so two instances
-			// that each carry extension data are never equal unless they share the same cached
-			// object.
+			// element in order.
 			return 
 				(
 					this.SelectionType == input.SelectionType ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					(this.HostHardware != null && this.HostHardware.Equals(input.HostHardware))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -183,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				hashCode = hashCode * 59 + this.HostHardware.GetHashCode();
 
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 			return hashCode;
 		}

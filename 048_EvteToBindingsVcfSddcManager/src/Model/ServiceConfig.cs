@@ -190,8 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (input == null)
 				return false;
 
-			// Nodes are compared in order using ServiceNode.Equals. AdditionalProperties is
-			// compared by reference, so instances that each carry extension data compare unequal.
+			// Nodes are compared in order using ServiceNode.Equals.
 			return 
 				(
 					this.Name == input.Name ||
@@ -216,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.Nodes.SequenceEqual(input.Nodes))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -245,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 			return hashCode;
 		}

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.Certificates.SequenceEqual(input.Certificates)
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					foreach (var item in this.Certificates)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -140,8 +140,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (input == null)
 				return false;
 
-			// String members compare ordinally and case-sensitively; the last clause compares the
-			// extension containers by reference.
+			// String members compare ordinally and case-sensitively.
 			return
 				(
 					this.Type == input.Type ||
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.Value.Equals(input.Value))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.Value != null)
 					hashCode = hashCode * 59 + this.Value.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

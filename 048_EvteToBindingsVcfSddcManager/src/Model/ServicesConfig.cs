@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.Services.SequenceEqual(input.Services)
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					foreach (var item in this.Services)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
        if (input == null)
            return false;
 
-      // Lists match when both are null, the same instance, or hold the same ids in the same order;
-      // AdditionalProperties is compared by reference, so two instances with unknown fields are
-      // unequal unless they share one expando.
+      // Lists match when both are null, the same instance, or hold the same ids in the same order.
       return 
       (
           this.VcenterIds == input.VcenterIds ||
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       ) 
       && 
       (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
    }
 
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           }
           if (this.AdditionalProperties != null)
           {
-             hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+             hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
           return hashCode;
        }

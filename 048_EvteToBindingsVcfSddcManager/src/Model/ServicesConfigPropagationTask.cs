@@ -152,8 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
        if (input == null)
            return false;
 
-      // Strings are compared ordinally; ErrorResponse uses its own Equals; AdditionalProperties by
-      // reference only.
+      // Strings are compared ordinally; ErrorResponse uses its own Equals.
       return 
       (
           this.TaskId == input.TaskId ||
@@ -180,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       ) 
       && 
       (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
    }
 
@@ -206,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
              hashCode = hashCode * 59 + this.ErrorResponse.GetHashCode();
           if (this.AdditionalProperties != null)
           {
-             hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+             hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
           return hashCode;
        }

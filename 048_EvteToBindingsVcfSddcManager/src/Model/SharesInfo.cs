@@ -159,9 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Fields are compared by value. AdditionalProperties is compared by reference, so two
-            // instances count as equal only when both point to the same extension object or both
-            // have none.
+            // Fields are compared by value.
             return 
                 (
                     this.Shares == input.Shares ||
@@ -174,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Level.Equals(input.Level))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // side effect.
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 
                 return hashCode;

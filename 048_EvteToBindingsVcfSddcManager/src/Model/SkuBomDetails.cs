@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Bom.SequenceEqual(input.Bom)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 
                 return hashCode;

@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // These Equals results drive SequenceEqual over SkuBomDetails.SkuSpecificPatchBundles,
-            // so changing them changes list equality there. AdditionalProperties matches only by
-            // reference.
+            // so changing them changes list equality there.
             return 
                 (
                     this.BundleType == input.BundleType ||
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 
                 return hashCode;

@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Each field matches when both are null or equal by string value; AdditionalProperties
-            // is compared by reference, so two separately read objects with the same extra fields
-            // are not equal.
+            // Each field matches when both are null or equal by string value.
             return 
                 (
                     this.VendorName == input.VendorName ||
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -165,10 +163,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.VendorName.GetHashCode();
                 if (this.DpuId != null)
                     hashCode = hashCode * 59 + this.DpuId.GetHashCode();
-                // Uses the reference hash of the ExpandoObject, which keeps this consistent with
-                // the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.Disks != null &&
                     input.Disks != null &&
                     this.Disks.SequenceEqual(input.Disks))
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             hashCode = (hashCode * 59) + this.TotalCapacityMB.GetHashCode();
             hashCode = (hashCode * 59) + this.UsedCapacityMB.GetHashCode();
             if (this.Disks != null) foreach (var item in this.Disks) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
-            if (AdditionalProperties != null) hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+            if (AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

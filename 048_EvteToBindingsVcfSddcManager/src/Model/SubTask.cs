@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.DocumentationLink.Equals(input.DocumentationLink))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.DocumentationLink != null)
                     hashCode = (hashCode * 59) + this.DocumentationLink.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

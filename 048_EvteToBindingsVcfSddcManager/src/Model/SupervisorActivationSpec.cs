@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                   this.ControlPlaneVmCount.Equals(input.ControlPlaneVmCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -318,10 +318,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // Unlike the other members this one has no null check; a null long? hashes to
                     // 0, which still shifts the value by the multiply.
                     hashCode = hashCode * 59 + this.ControlPlaneVmCount.GetHashCode();
-                // Reading AdditionalProperties here can build the cached ExpandoObject, and that
-                // object hashes by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -219,9 +219,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Scalar fields compare by value, but AdditionalProperties compares by reference, so
-            // two instances that each carry extension data are never equal unless they share the
-            // same object.
             return 
                 (
                     this.VlanId == input.VlanId ||
@@ -243,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.VdsName.Equals(input.VdsName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -267,10 +264,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.Gateway.GetHashCode();
                 if (this.VdsName != null)
                     hashCode = (hashCode * 59) + this.VdsName.GetHashCode();
-                // Uses the ExpandoObject's reference hash, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -275,8 +275,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Strings and Cidr compare by value, lists element by element in order, and
-            // AdditionalProperties by reference only.
             return 
                 (
                     this.NsxProject == input.NsxProject ||
@@ -311,7 +309,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     global::System.Linq.Enumerable.SequenceEqual(this.NtpServers, input.NtpServers)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -338,10 +336,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.NtpServers != null)
                     foreach (var item in this.NtpServers)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
-                // Reference hash of the ExpandoObject, in line with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

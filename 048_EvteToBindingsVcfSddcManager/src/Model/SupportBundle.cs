@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     BundleName == input.BundleName ||
                     (BundleName != null && BundleName.Equals(input.BundleName))
                 )
- && (AdditionalProperties == input.AdditionalProperties);
+ && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (BundleName != null)
                     hashCode = hashCode * 59 + BundleName.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     Force == input.Force ||
                     (Force != null && Force.Equals(input.Force))
                 )
- && (AdditionalProperties == input.AdditionalProperties);
+ && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
                     hashCode = hashCode * 59 + Force.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances whose unknown fields
-            // come from separate deserializations are unequal even with identical content.
             return 
             (
                 this.SummaryReport == input.SummaryReport ||
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.HealthCheck.Equals(input.HealthCheck))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Skipping null extra fields keeps instances without unknown JSON consistent with
                 // Equals, which treats two nulls as equal.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Nested objects are compared with their own Equals; AdditionalProperties is compared
-            // only by reference.
+            // Nested objects are compared with their own Equals.
             return 
             (
                 this.Config == input.Config ||
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Include.Equals(input.Include))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.Include != null)
                     hashCode = hashCode * 59 + this.Include.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -147,9 +147,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             if ((object)Logs != (object)input.Logs && (Logs == null || !Logs.Equals(input.Logs)))
                 return false;
-            // Compares the expando objects by reference, so two instances each carrying extra
-            // properties are unequal even when the values match.
-            if (AdditionalProperties != input.AdditionalProperties)
+            if (!JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 return false;
             return true;
         }
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     }
                     if (AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.ScimUrl.Equals(input.ScimUrl))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ); 
         }
 
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ScimUrl != null)
                    hashCode = hashCode * 59 + this.ScimUrl.GetHashCode();
                 if (this.AdditionalProperties != null)
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -157,8 +157,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Properties are compared by value, but the extra members only by reference, so two
-            // separately deserialized instances with any extra data are never equal.
             return
                 (
                     this.Id == input.Id ||
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.VcfInstanceName.Equals(input.VcfInstanceName))
                 ) &&
                 (
-                    ReferenceEquals(AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -203,9 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // Uses the ExpandoObject's reference hash, matching the reference comparison
-                    // in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

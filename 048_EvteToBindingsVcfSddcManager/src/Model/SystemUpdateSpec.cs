@@ -140,15 +140,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The limit is compared by value, but extra members only by reference, so instances
-            // carrying extra data never equal copies.
             return
                 (
                 this.MaxAllowedDomainsInSubscription == input.MaxAllowedDomainsInSubscription ||
                 (this.MaxAllowedDomainsInSubscription.Equals(input.MaxAllowedDomainsInSubscription))
                 ) &&
                 (
-                    ReferenceEquals(AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 hashCode = (hashCode * 59) + this.MaxAllowedDomainsInSubscription.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -123,9 +123,7 @@ public bool Equals(TagAssignmentResult input)
     {
         return false;
     }
-    // The message lists are compared element by element. The additional properties, however, use
-    // ExpandoObject.Equals, which is reference equality, so two separately read objects with extra
-    // fields never compare equal.
+    // The message lists are compared element by element.
     return 
     (
         this.Success == input.Success ||
@@ -142,7 +140,7 @@ public bool Equals(TagAssignmentResult input)
         this.AdditionalProperties == input.AdditionalProperties ||
         this.AdditionalProperties != null &&
         input.AdditionalProperties != null &&
-        this.AdditionalProperties.Equals(input.AdditionalProperties)
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     );
 }
 
@@ -165,7 +163,7 @@ public override int GetHashCode()
                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }

@@ -96,9 +96,7 @@ public bool Equals(TagManagerModel input)
     {
         return false;
     }
-    // The URL comparison is ordinal and case-sensitive. The additional properties use
-    // ExpandoObject reference equality, so two separately read objects with extra fields are
-    // unequal.
+    // The URL comparison is ordinal and case-sensitive.
     return 
     (
         this.TagManagerUrl == input.TagManagerUrl ||
@@ -109,7 +107,7 @@ public bool Equals(TagManagerModel input)
         this.AdditionalProperties == input.AdditionalProperties ||
         this.AdditionalProperties != null &&
         input.AdditionalProperties != null &&
-        this.AdditionalProperties.Equals(input.AdditionalProperties)
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     );
 }
 
@@ -130,7 +128,7 @@ public override int GetHashCode()
             hashCode = hashCode * 59 + this.TagManagerUrl.GetHashCode();
         }
         if (this.AdditionalProperties != null) {
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }

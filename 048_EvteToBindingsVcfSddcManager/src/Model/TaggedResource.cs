@@ -113,8 +113,7 @@ public bool Equals(TaggedResource input)
     {
         return false;
     }
-    // Id and Type are compared ordinally and case-sensitively. The additional properties use
-    // reference equality, so two separately read objects with extra fields never match.
+    // Id and Type are compared ordinally and case-sensitively.
     return 
     (
         this.Id == input.Id ||
@@ -130,7 +129,7 @@ public bool Equals(TaggedResource input)
         this.AdditionalProperties == input.AdditionalProperties ||
         this.AdditionalProperties != null &&
         input.AdditionalProperties != null &&
-        this.AdditionalProperties.Equals(input.AdditionalProperties)
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     );
 }
 
@@ -155,7 +154,7 @@ public override int GetHashCode()
             hashCode = hashCode * 59 + this.Type.GetHashCode();
         }
         if (this.AdditionalProperties != null) {
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }

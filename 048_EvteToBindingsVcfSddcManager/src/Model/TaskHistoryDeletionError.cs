@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     Message.Equals(input.Message))
                 )&& 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

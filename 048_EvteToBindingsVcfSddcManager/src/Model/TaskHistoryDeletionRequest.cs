@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // Lists match when both are null, the same instance, or hold equal strings in the same
-            // order. Additional properties compare by reference only, so two separately
-            // deserialized objects with any extra members are never equal.
+            // order.
             return
                 (
                     TaskIds == input.TaskIds ||
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     TaskIds.SequenceEqual(input.TaskIds)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             }
             return hashCode;
         }

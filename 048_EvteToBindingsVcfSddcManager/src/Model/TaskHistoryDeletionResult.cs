@@ -168,8 +168,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Lists match when both are null or hold equal items in the same order.
-            // AdditionalProperties is compared by reference, so two copies read from the same JSON
-            // with extra members are not equal.
             return
                 (
                     this.Successful == input.Successful ||
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Failed.SequenceEqual(input.Failed)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,8 +192,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list and expando references, not their contents, so instances that Equals
-            // treats as equal can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -206,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.Failed)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

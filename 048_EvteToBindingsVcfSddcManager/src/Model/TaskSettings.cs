@@ -128,15 +128,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The || and Equals test the same int twice. AdditionalProperties is compared by
-            // reference.
+            // The || and Equals test the same int twice.
             return
                 (
                     this.RetentionDays == input.RetentionDays ||
                     (this.RetentionDays.Equals(input.RetentionDays))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,11 +148,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // RetentionDays is always mixed in; the expando adds only its reference hash. For
-                // example, 41*59 + 30 gives 2449 when no extra members exist.
+                // RetentionDays is always mixed in. For example, 41*59 + 30 gives 2449 when no
+                // extra members exist.
                 hashCode = hashCode * 59 + this.RetentionDays.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Policy compares by ordinal value. The lists must match item by item in order, with
-            // null equal only to null. Extra members compare by reference.
+            // null equal only to null.
             return
                 (
                     this.Policy == input.Policy ||
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.StandByUplinks.SequenceEqual(input.StandByUplinks)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,8 +220,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List and expando hashes are by reference, so a TeamingSpec with equal contents can
-            // still hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -234,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.StandByUplinks)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

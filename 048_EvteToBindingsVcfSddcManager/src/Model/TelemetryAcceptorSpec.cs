@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Size.Equals(input.Size))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.Size != null)
                     hashCode = hashCode * 59 + this.Size.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

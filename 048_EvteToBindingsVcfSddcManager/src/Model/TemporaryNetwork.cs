@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Gateway.Equals(input.Gateway))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -254,10 +254,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hash = hash * 59 + this.SubnetMask.GetHashCode();
                 if (this.Gateway != null)
                     hash = hash * 59 + this.Gateway.GetHashCode();
-                // ExpandoObject hashes by reference, in line with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

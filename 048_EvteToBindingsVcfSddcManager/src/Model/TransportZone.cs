@@ -159,8 +159,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // String fields compare by ordinal value, and two nulls count as equal.
-            // AdditionalProperties compares by reference, so two instances that each carry extra
-            // fields are never equal unless they share the same object.
             return
                 (
                 this.Name == input.Name ||
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.TransportType.Equals(input.TransportType))
                 ) &&
                 (
-                (this.AdditionalProperties == input.AdditionalProperties)
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -199,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

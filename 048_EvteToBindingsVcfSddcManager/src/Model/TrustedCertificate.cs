@@ -154,8 +154,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances that each hold
-            // unknown fields compare unequal even when their contents match.
             return
                 (
                 this.Alias == input.Alias ||
@@ -168,7 +166,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.Certificate.Equals(input.Certificate))
                 ) &&
                 (
-                (this.AdditionalProperties == input.AdditionalProperties)
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -193,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -159,8 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The obsolete CertificateUsageType still takes part in equality. AdditionalProperties
-            // compares by reference only.
+            // The obsolete CertificateUsageType still takes part in equality.
             return
                 (
                 this.Certificate == input.Certificate ||
@@ -173,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.CertificateUsageType.Equals(input.CertificateUsageType))
                 ) &&
                 (
-                (this.AdditionalProperties == input.AdditionalProperties)
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

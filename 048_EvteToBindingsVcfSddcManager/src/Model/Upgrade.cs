@@ -413,7 +413,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         #pragma warning restore 612, 618
@@ -453,10 +453,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                 if (this.VcenterUpgradeUserInputSpec != null)
                     hashCode = hashCode * 59 + this.VcenterUpgradeUserInputSpec.GetHashCode();
-                // The Expando is hashed and compared by reference, so two separately deserialized
-                // objects with the same unknown properties are not equal.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

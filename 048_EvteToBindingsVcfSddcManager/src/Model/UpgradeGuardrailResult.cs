@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.RemediationCode != null && this.RemediationCode.Equals(input.RemediationCode))
                     ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // fields.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

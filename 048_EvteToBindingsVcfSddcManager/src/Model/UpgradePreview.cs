@@ -201,10 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Two nulls compare equal through the reference check. The collections are compared
-            // element by element, but AdditionalProperties is compared with ExpandoObject.Equals,
-            // which is reference equality, so two separately deserialized instances with extra
-            // fields compare unequal.
+            // Two nulls compare equal through the reference check.
             return
                 (
                     this.Bundle == input.Bundle ||
@@ -236,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -246,8 +243,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Collection and expando hash codes are reference-based, so equal-looking instances
-            // with non-null collections usually hash differently.
             int hashCode = 41;
             if (this.Bundle != null)
                 hashCode = hashCode * 59 + this.Bundle.GetHashCode();
@@ -264,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Nullable bool == already treats two nulls as equal and compares the values, so the
-            // second branch adds nothing. Extra fields are compared by ExpandoObject reference, so
-            // deserialized copies with extra members are unequal.
+            // second branch adds nothing.
             return
                 (
                     this.OptimizedMaintenanceWindow == input.OptimizedMaintenanceWindow ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // value gives 41*59 = 2419 before the extension data is mixed in.
             hashCode = hashCode * 59 + this.OptimizedMaintenanceWindow.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

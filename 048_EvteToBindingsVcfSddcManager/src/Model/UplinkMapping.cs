@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		{
 			if (input == null)
 				return false;
-			// AdditionalProperties are compared by reference, so two objects read separately with
-			// extra fields never compare equal, even if those fields match.
 			return 
 			(
 				(this.VdsUplinkName == input.VdsUplinkName ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.NsxUplinkName.Equals(input.NsxUplinkName))
 
 				)  && 
-				(this.AdditionalProperties == input.AdditionalProperties)
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 			);
 		}
 
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.NsxUplinkName != null)
 					hashCode = hashCode * 59 + this.NsxUplinkName.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				
 				return hashCode;
 			}

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					input.SupportedTeamingPolicies != null &&
 					this.SupportedTeamingPolicies.SequenceEqual(input.SupportedTeamingPolicies)
 				)  && 
-				(this.AdditionalProperties == input.AdditionalProperties)
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 			);
 		}
 
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					foreach (var item in this.SupportedTeamingPolicies)
 						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				
 				return hashCode;
 			}

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
     
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

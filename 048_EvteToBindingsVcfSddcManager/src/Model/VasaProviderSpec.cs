@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.UserId.Equals(input.UserId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.UserId != null)
                     hashCode = hashCode * 59 + this.UserId.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Url.Equals(input.Url))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     if (this.Url != null)
                     hashCode = hashCode * 59 + this.Url.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

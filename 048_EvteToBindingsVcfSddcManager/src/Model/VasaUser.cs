@@ -134,8 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(VasaUser input) {
             if (input == null) return false;
             // Id takes part here although it is never serialized, so two users that produce the
-            // same JSON can still be unequal. Set flags are not compared. AdditionalProperties is
-            // compared by reference.
+            // same JSON can still be unequal. Set flags are not compared.
             return 
                 (
                     this.Id == input.Id ||
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Password != null)
                     hashCode = hashCode * 59 + this.Password.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(VasaUserUpdateSpec input) {
             if (input == null) return false;
             // Set flags are not compared, so an unset property equals one set to null. Strings
-            // compare ordinally and case-sensitively. AdditionalProperties is compared by
-            // reference.
+            // compare ordinally and case-sensitively.
             return 
                 (
                     this.Username == input.Username ||
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Password != null)
                     hashCode = hashCode * 59 + this.Password.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

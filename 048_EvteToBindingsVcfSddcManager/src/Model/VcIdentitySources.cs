@@ -151,8 +151,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // DomainNames compares element by element in order, but unknown fields compare by
-            // reference, so two separately parsed instances with extra fields never compare equal.
             return
                 (
                     Name == input.Name ||
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     Ldap.Equals(input.Ldap))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (Ldap != null)
                     hashCode = hashCode * 59 + Ldap.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

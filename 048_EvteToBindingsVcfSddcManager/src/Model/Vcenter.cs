@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     Version.Equals(input.Version))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (Version != null)
                     hashCode = hashCode * 59 + Version.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

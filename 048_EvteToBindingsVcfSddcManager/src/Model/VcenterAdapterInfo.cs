@@ -147,8 +147,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // Each string pair matches when both are null or both hold the same ordinal text.
-            // AdditionalProperties is compared with ==, which is a reference comparison for
-            // ExpandoObject.
             return 
 
                 (
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (Address != null &&
                     Address.Equals(input.Address))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
 
         }
 
@@ -190,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (Address != null)
                     hashCode = hashCode * 59 + Address.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.IsRecommended.Equals(input.IsRecommended))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				hashCode = hashCode * 59 + this.HostCount.GetHashCode();
 				hashCode = hashCode * 59 + this.IsRecommended.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

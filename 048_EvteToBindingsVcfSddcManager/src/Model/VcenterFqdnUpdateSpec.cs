@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					this.AdminSsoPassword.Equals(input.AdminSsoPassword))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (this.AdminSsoPassword != null)
 					hashCode = hashCode * 59 + this.AdminSsoPassword.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

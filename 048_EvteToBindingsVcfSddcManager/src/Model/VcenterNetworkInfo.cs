@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Name != null && this.Name.Equals(other.Name)
                 ) && 
                 (
-                    this.AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -170,10 +170,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.Name != null)
                 hash = hash * 59 + this.Name.GetHashCode();
 
-            // ExpandoObject uses reference hashing, consistent with the reference comparison in
-            // Equals.
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

@@ -141,8 +141,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Instances equal on all three strings still compare unequal if either carries unknown
-            // fields from a separate parse.
             return
                 (
                     Id == input.Id ||
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     VcInstanceId.Equals(input.VcInstanceId))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,7 +179,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (VcInstanceId != null)
                     hashCode = hashCode * 59 + VcInstanceId.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 
                 return hashCode;
             }

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.StorageSize.Equals(input.StorageSize))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     if (this.StorageSize != null)
                     hashCode = hashCode * 59 + this.StorageSize.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

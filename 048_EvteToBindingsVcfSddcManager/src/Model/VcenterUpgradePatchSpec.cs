@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.StartSwitchoverTimestamp.Equals(input.StartSwitchoverTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     if (this.StartSwitchoverTimestamp != null)
                     hashCode = hashCode * 59 + this.StartSwitchoverTimestamp.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

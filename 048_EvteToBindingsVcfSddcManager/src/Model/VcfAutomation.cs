@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DeploymentType.Equals(input.DeploymentType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,10 +200,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = (hashCode * 59) + this.DeploymentStatus.GetHashCode();
                 if (this.DeploymentType != null)
                     hashCode = (hashCode * 59) + this.DeploymentType.GetHashCode();
-                // Uses the expando object's reference hash, so the value is consistent with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

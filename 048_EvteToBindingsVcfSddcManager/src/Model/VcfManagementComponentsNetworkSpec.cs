@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 this.Ipv6Prefix.Equals(input.Ipv6Prefix))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     // so the step still multiplies by 59.
                     hashCode = hashCode * 59 + this.Ipv6Prefix.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

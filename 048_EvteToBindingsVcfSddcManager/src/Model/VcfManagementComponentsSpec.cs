@@ -762,7 +762,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           this.SkipGatewayPingValidation.Equals(input.SkipGatewayPingValidation))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -817,7 +817,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         // Reading AdditionalProperties here may build and cache its ExpandoObject as a side
         // effect.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         // Every member used here is also compared in Equals, so instances that compare equal
         // produce the same hash.
         return hashCode;

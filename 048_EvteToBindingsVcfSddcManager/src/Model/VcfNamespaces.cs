@@ -496,7 +496,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Impact.Equals(input.Impact))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -530,10 +530,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.Impact != null)
                     hashCode = hashCode * 59 + this.Impact.GetHashCode();
-                // ExpandoObject uses reference hashing, so this term differs between instances
-                // that Equals could otherwise match.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

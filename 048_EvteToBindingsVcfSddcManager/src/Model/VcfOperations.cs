@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 this.DeploymentType.Equals(input.DeploymentType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.DeploymentType != null)
                     hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

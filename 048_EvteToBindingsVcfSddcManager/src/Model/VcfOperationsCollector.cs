@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				return false;
 
 			// The string fields use value equality, and two nulls count as equal.
-			// AdditionalProperties is compared with ==, which for ExpandoObject is reference
-			// equality.
 			return 
 				(
 					Fqdn == input.Fqdn ||
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					DeploymentType == input.DeploymentType ||
 					(DeploymentType != null && DeploymentType.Equals(input.DeploymentType))
 				) && 
-				AdditionalProperties == input.AdditionalProperties;
+				JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
 		}
 
 		/// <summary>
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (DeploymentType != null)
 					result = result * 59 + DeploymentType.GetHashCode();
 				if (AdditionalProperties != null)
-					result = result * 59 + AdditionalProperties.GetHashCode();
+					result = result * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 				return result;
 			}
 		}

@@ -337,8 +337,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (input == null)
 				return false;
 
-			// Two nulls count as equal for each field. AdditionalProperties is compared with ==,
-			// which is reference equality for ExpandoObject.
+			// Two nulls count as equal for each field.
 			return 
 				(
 					Hostname == input.Hostname ||
@@ -364,7 +363,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 					SslThumbprint == input.SslThumbprint ||
 					(SslThumbprint != null && SslThumbprint.Equals(input.SslThumbprint))
 				) && 
-				AdditionalProperties == input.AdditionalProperties;
+				JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData);
 		}
 
 		/// <summary>
@@ -391,7 +390,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				if (SslThumbprint != null)
 					result = result * 59 + SslThumbprint.GetHashCode();
 				if (AdditionalProperties != null)
-					result = result * 59 + AdditionalProperties.GetHashCode();
+					result = result * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
 				return result;
 			}
 		}

@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     ManagedUnits.SequenceEqual(input.ManagedUnits))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -403,7 +403,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in ManagedUnits)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

@@ -227,10 +227,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
     
-            // String fields compare ordinally and case-sensitively, and null equals null.
-            // AdditionalProperties is compared by reference. Two instances that both carry extra
-            // JSON are therefore unequal unless they share the same cached expando. The set flags
-            // are not compared, so an unassigned field and one assigned null count as equal.
+            // String fields compare ordinally and case-sensitively, and null equals null. The set
+            // flags are not compared, so an unassigned field and one assigned null count as
+            // equal.
             return 
                 (
                     this.Address == input.Address ||
@@ -253,7 +252,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.SslThumbprint.Equals(input.SslThumbprint))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -280,7 +279,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // Reading AdditionalProperties here may build and cache the expando as a side
                 // effect. Its hash is reference-based.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

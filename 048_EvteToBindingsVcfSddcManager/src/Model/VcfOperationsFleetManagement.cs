@@ -131,9 +131,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
         if (input == null)
             return false;
 
-        // Field values compare case-sensitively, and null equals null. AdditionalProperties is
-        // compared by reference, so two deserialized responses that carry unknown fields compare
-        // unequal even when the text is identical.
+        // Field values compare case-sensitively, and null equals null.
         return 
             (
                 this.Fqdn == input.Fqdn ||
@@ -151,7 +149,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
                 this.DeploymentType.Equals(input.DeploymentType))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -174,7 +172,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
                 hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
             // Reading AdditionalProperties here can create and cache the expando.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -131,8 +131,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
         if (input == null)
             return false;
 
-        // String fields compare case-sensitively, and null equals null. AdditionalProperties uses
-        // reference equality, so matching responses that carry unknown fields are unequal.
+        // String fields compare case-sensitively, and null equals null.
         return 
             (
                 this.Fqdn == input.Fqdn ||
@@ -150,7 +149,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
                 this.DeploymentType.Equals(input.DeploymentType))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -173,7 +172,7 @@ using global::EvteTo.Binding.OpenApi.Model.Validation;
                 hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
             // Reading AdditionalProperties here can create and cache the expando.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -157,9 +157,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Lists are compared item by item with SequenceEqual, but the additional properties
-            // are compared by reference, so two separately deserialized instances with unknown
-            // fields are never equal.
             return 
                 (
                     Name == input.Name ||
@@ -179,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.CertificateThumbprints.SequenceEqual(input.CertificateThumbprints))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in CertificateThumbprints)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hash;
             }
         }

@@ -180,9 +180,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // String fields are compared ordinally with case respected, and the additional
-            // properties by reference, so deserialized instances with extra fields never compare
-            // equal.
             return 
                 (
                     Hostname == input.Hostname ||
@@ -205,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     SslThumbprint.Equals(input.SslThumbprint))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -230,7 +227,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (SslThumbprint != null)
                     hash = hash * 59 + SslThumbprint.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hash;
             }
         }

@@ -393,10 +393,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Nodes are compared element by element with SequenceEqual, so order matters. The
-            // other properties are compared by value, except AdditionalProperties, which is
-            // compared by reference. Two separately deserialized specs are therefore equal only if
-            // both have no extension data, so that both sides are null.
+            // Nodes are compared element by element with SequenceEqual, so order matters.
             return
                 (
                     Nodes == input.Nodes ||
@@ -430,7 +427,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     Version.Equals(input.Version))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -474,7 +471,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.Status == input.Status || 
                     ((this.Status != null && this.Status.Equals(input.Status)))) &&
                     ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
             return hashCode;
         }

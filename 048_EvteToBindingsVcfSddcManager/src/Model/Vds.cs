@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (this.NiocBandwidthAllocations == input.NiocBandwidthAllocations || (this.NiocBandwidthAllocations != null && input.NiocBandwidthAllocations != null && this.NiocBandwidthAllocations.SequenceEqual(input.NiocBandwidthAllocations))) &&
                 (this.Version == input.Version || (this.Version != null && this.Version.Equals(input.Version))) &&
                 (this.NsxtSwitchConfig == input.NsxtSwitchConfig || (this.NsxtSwitchConfig != null && this.NsxtSwitchConfig.Equals(input.NsxtSwitchConfig))) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // Reading AdditionalProperties here builds and caches the expando as a side
                 // effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -242,8 +242,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(VdsConfiguration input) {
             if (input == null) return false;
 
-            // Null and empty lists count as different. Lists must match in the same order using
-            // each element's Equals, and AdditionalProperties is compared only by reference.
+            // Null and empty lists count as different.
             return
                 (this.Name == input.Name || (this.Name != null && this.Name.Equals(input.Name))) &&
                 (this.PortGroups == input.PortGroups || (this.PortGroups != null && input.PortGroups != null && this.PortGroups.SequenceEqual(input.PortGroups))) &&
@@ -251,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (this.InventoryMismatchInfo == input.InventoryMismatchInfo || (this.InventoryMismatchInfo != null && input.InventoryMismatchInfo != null && this.InventoryMismatchInfo.SequenceEqual(input.InventoryMismatchInfo))) &&
                 (this.Uplinks == input.Uplinks || (this.Uplinks != null && input.Uplinks != null && this.Uplinks.SequenceEqual(input.Uplinks))) &&
                 (this.Mtu == input.Mtu || (this.Mtu != null && this.Mtu.Equals(input.Mtu))) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -291,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
 
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

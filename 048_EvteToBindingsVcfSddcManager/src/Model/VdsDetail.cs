@@ -140,8 +140,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The name is compared ordinally. ExpandoObject does not override Equals, so extra
-            // properties match only when both sides are null or the same instance.
+            // The name is compared ordinally.
             return 
                 (
                     this.VdsName == input.VdsName ||
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -170,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.VdsName != null)
                     hashCode = hashCode * 59 + this.VdsName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value, null equal only to null. AdditionalProperties compares by
-            // reference, so two instances that each hold unknown fields are never equal.
+            // Strings compare by value, null equal only to null.
             return 
                 (
                     this.VdsUplinkName == input.VdsUplinkName ||
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.NsxUplinkName.Equals(input.NsxUplinkName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.NsxUplinkName != null)
                     hashCode = hashCode * 59 + this.NsxUplinkName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

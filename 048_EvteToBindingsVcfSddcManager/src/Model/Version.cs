@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // _Version and DisplayVersion compare by value. Extra fields compare by reference, so
-            // instances that each carry unknown fields are never equal.
+            // _Version and DisplayVersion compare by value.
             return 
                 (
                     this._Version == input._Version ||
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DisplayVersion.Equals(input.DisplayVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DisplayVersion != null)
                     hashCode = hashCode * 59 + this.DisplayVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

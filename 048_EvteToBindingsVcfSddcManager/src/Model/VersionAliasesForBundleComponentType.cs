@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (this.VersionAliases.SequenceEqual(input.VersionAliases))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading this property here converts the unknown fields on first use.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 this.MaxVersion.Equals(input.MaxVersion))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.MaxVersion != null)
                     hashCode = hashCode * 59 + this.MaxVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

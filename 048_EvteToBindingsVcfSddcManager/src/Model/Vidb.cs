@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.DeploymentType == input.DeploymentType ||
                     (this.DeploymentType != null && this.DeploymentType.Equals(input.DeploymentType))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.DeploymentType != null)
                     hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

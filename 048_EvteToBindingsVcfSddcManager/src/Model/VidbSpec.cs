@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.Size == input.Size ||
                     (this.Size != null && this.Size.Equals(input.Size))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.Size != null)
                     hashCode = hashCode * 59 + this.Size.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;
             }
         }

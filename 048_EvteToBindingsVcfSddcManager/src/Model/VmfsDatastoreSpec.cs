@@ -111,9 +111,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Lists are compared element by element, but AdditionalProperties is compared by
-            // reference, so two instances that both carry extra properties are equal only if they
-            // share the same ExpandoObject.
             return 
                 (
                     this.FcSpec == input.FcSpec ||
@@ -122,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.FcSpec.SequenceEqual(input.FcSpec)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     foreach (var item in this.FcSpec)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

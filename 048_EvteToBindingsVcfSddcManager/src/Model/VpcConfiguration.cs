@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DefaultTgwStatus.Equals(input.DefaultTgwStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DefaultTgwStatus != null)
                     hashCode = hashCode * 59 + this.DefaultTgwStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

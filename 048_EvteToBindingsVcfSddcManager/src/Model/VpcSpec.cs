@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DtgwSpec.Equals(input.DtgwSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.DtgwSpec != null)
                     hashCode = hashCode * 59 + this.DtgwSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.LocalDataTime.Equals(input.LocalDataTime))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.LocalDataTime != null)
                     hashCode = (hashCode * 59) + this.LocalDataTime.GetHashCode();
                 if (this.AdditionalProperties != null)
-                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     (this.PollingEnabled.Equals(input.PollingEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 // The extension hash is mixed in only when unknown fields were read.
                 if (this.AdditionalProperties != null)
-                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

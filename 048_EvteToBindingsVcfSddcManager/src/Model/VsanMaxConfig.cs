@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       if (input == null)
         return false;
 
-      // Extension properties are compared by reference, so two separately deserialized instances
-      // with any unknown fields are unequal; both null compares equal.
+      // Both null compares equal.
       return 
         (
           this.EnableVsanMax == input.EnableVsanMax ||
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           this.EnableVsanMax.Equals(input.EnableVsanMax))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         // treating them alike.
         hashCode = hashCode * 59 + this.EnableVsanMax.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
       }

@@ -218,7 +218,7 @@ if (_jsonExtensionExpandoObject == null) {
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -240,10 +240,8 @@ if (_jsonExtensionExpandoObject == null) {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EncryptionConfig != null)
                     hashCode = (hashCode * 59) + this.EncryptionConfig.GetHashCode();
-                // ExpandoObject hashes by reference, so any spec with unknown fields gets an
-                // instance-specific hash.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -166,9 +166,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 if ((ClientSite == input.ClientSite || (ClientSite != null && ClientSite.Equals(input.ClientSite))))
                 {
-                    // This compares ExpandoObject references, so two instances that both carry
-                    // extension data compare equal only if they share the same cached object.
-                    return (AdditionalProperties == input.AdditionalProperties);
+                    return (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
                 }
             }
             return false;
@@ -196,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = ((hashCode * 59) + AdditionalProperties.GetHashCode());
+                    hashCode = ((hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData));
                 }
                 return hashCode;
             }

@@ -141,9 +141,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     if ((DeploymentType == input.DeploymentType || (DeploymentType != null && DeploymentType.Equals(input.DeploymentType))))
                     {
-                        // This compares references of the cached ExpandoObjects, not their
-                        // contents.
-                        return (AdditionalProperties == input.AdditionalProperties);
+                        return (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
                     }
                 }
             }
@@ -175,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = ((hashCode * 59) + AdditionalProperties.GetHashCode());
+                    hashCode = ((hashCode * 59) + JToken.EqualityComparer.GetHashCode(_jsonExtensionData));
                 }
                 return hashCode;
             }

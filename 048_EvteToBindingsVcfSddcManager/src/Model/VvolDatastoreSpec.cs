@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             
-            // VasaProviderSpec equality depends on that type's Equals. AdditionalProperties is
-            // compared by reference, so extra fields only match when both sides have none.
+            // VasaProviderSpec equality depends on that type's Equals.
             return 
                 (
                     this.Name == input.Name ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     (this.VasaProviderSpec != null && this.VasaProviderSpec.Equals(input.VasaProviderSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.VasaProviderSpec != null)
                     hash = hash * 59 + this.VasaProviderSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hash;
             }

@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 )
                 &&
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -436,7 +436,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 // Reading AdditionalProperties here triggers and caches the lazy conversion as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                  hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                  hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

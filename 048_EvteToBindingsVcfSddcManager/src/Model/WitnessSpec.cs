@@ -138,9 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // String fields compare by value, null equal to null. AdditionalProperties compares by
-            // reference, so two instances carrying unknown fields are never equal unless they
-            // share the same ExpandoObject.
+            // String fields compare by value, null equal to null.
             return 
                 (
                     this.VsanIp == input.VsanIp ||
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     this.VsanCidr.Equals(input.VsanCidr))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 if (this.VsanCidr != null)
                     hashCode = hashCode * 59 + this.VsanCidr.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

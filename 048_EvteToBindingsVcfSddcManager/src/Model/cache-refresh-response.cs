@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     Result.Equals(input.Result))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (Result != null)
                 hashCode = hashCode * 59 + Result.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Strings are compared ordinally and case-sensitively. AdditionalProperties uses
-            // ExpandoObject.Equals, which is reference equality, so distinct instances with the
-            // same content differ.
+            // Strings are compared ordinally and case-sensitively.
             return 
                 (
                     DomainID == input.DomainID ||
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (Initiator != null)
                 hashCode = hashCode * 59 + Initiator.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

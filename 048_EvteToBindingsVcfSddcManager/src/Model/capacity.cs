@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (this.Storage != null)
                 hashCode = hashCode * 59 + this.Storage.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
             return hashCode;
         }
 

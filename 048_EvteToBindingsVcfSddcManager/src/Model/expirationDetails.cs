@@ -155,8 +155,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				return false;
 			}
 
-			// String fields compare by value with null equal to null, while AdditionalProperties
-			// compares by reference, so two separately read copies with extra members are unequal.
 			return
 				( 
 					this.ExpiryDate == input.ExpiryDate ||
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					this.ConnectivityErrorDetails.Equals(input.ConnectivityErrorDetails))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -208,10 +206,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					hashCode = hashCode * 59 + this.Status.GetHashCode();
 				if (this.ConnectivityErrorDetails != null)
 					hashCode = hashCode * 59 + this.ConnectivityErrorDetails.GetHashCode();
-				// The ExpandoObject hash is reference-based, so equal payloads with extra members
-				// can hash differently.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 					this.Error.Equals(input.Error))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				if (this.Error != null)
 					hashCode = hashCode * 59 + this.Error.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}
