@@ -151,9 +151,9 @@ return this.Equals(input as Notification);
 public bool Equals(Notification input){
 		if (input == null)
 				return false;
-		// The other object's ToJson text is compared ignoring case, so a plain Notification
-		// matches only if its indented output equals the wrapped string.
-		return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+		// The other object's ToJson text is compared, so a plain Notification matches only
+		// if its indented output equals the wrapped string.
+		return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
 }
 
 /// <summary>
@@ -161,8 +161,6 @@ public bool Equals(Notification input){
 /// </summary>
 /// <returns>Hash code</returns>
 public override int GetHashCode(){
-		// This hashes with case, while Equals ignores case, so strings that differ only in case
-		// are equal but may hash differently.
 		return _jsonString.GetHashCode();
 }
 

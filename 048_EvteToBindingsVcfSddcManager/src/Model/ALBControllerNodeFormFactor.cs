@@ -346,10 +346,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             {
                 return false;
             }
-            // This compares text, not structure, and it ignores case. Whitespace or member order
-            // differences make two otherwise equal payloads unequal. When input is a typed model,
-            // its ToJson output is the comparison target.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares text, not structure. Whitespace or member order differences make two
+            // otherwise equal payloads unequal. When input is a typed model, its ToJson output is
+            // the comparison target.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -358,8 +358,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case. Two wrappers that Equals treats as equal, differing only
-            // in case, can still return different hash codes.
+            // Hashes the text with case.
             return _jsonString.GetHashCode();
         }
 

@@ -255,10 +255,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             {
                 return false;
             }
-            // Compares text case-insensitively with the other side's ToJson output. Formatting
-            // differences make equivalent JSON unequal, and a null wrapped string equals only
-            // another null.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with the other side's ToJson output. Formatting differences make
+            // equivalent JSON unequal, and a null wrapped string equals only another null.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -267,8 +266,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash with case-insensitive Equals, so two equal wrappers can produce
-            // different hash codes. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -228,10 +228,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
         if (input == null)
             return false;
-        // The input is turned into JSON text and compared ordinally, ignoring case. Indentation
-        // and property order must match exactly; only differences in letter case are treated as
-        // equal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // The input is turned into JSON text and compared ordinally. Indentation and property
+        // order must match exactly.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 

@@ -504,15 +504,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             return false;
         // A plain AlternativeImage input is serialized indented and compared as text. Whitespace
         // and property order must match; letter case is ignored.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 
     public override int GetHashCode()
     {
-        // Hashing the wrapped text is case-sensitive, while Equals ignores case, so two texts that
-        // differ only in case are equal yet can hash differently. A null text makes this call
-        // throw.
+        // A null text makes this call throw.
         return _jsonString.GetHashCode();
 
     }

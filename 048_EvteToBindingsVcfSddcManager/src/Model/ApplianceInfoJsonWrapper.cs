@@ -95,15 +95,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Ordinal comparison that ignores case, so a plain ApplianceInfo matches only if its
-            // indented serialization is identical text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison, so a plain ApplianceInfo matches only if its indented
+            // serialization is identical text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so instances that compare equal may
-            // hash differently. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -281,9 +281,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison against the other object's ToJson. Two wrappers
-            // match when their strings differ only in letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other object's ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -218,8 +218,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // A wrapper compared with a parsed Artifact matches only if its text equals that
-            // Artifact's indented serialization, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Artifact's indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

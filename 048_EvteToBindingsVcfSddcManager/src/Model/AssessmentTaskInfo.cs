@@ -456,15 +456,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             // Case is ignored but whitespace and key order count; text that is only indented
             // differently is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapper was built with null JSON. The case-sensitive hash can differ
-            // for strings Equals treats as equal when they differ only in case.
+            // Throws if the wrapper was built with null JSON.
             return _jsonString.GetHashCode();
         }
 

@@ -261,14 +261,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             // Case is ignored, but whitespace and key order must match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when constructed with null; hashing is case-sensitive while Equals is not.
+            // Throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -316,10 +316,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Case is ignored across the whole text, keys and values alike, while GetHashCode
-            // below is case-sensitive; two instances equal here can hash differently. Whitespace
-            // and member order count, so the same data laid out differently is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order count, so the same data laid out differently is
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -332,10 +332,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Compares the full text ignoring case, while GetHashCode below is case-sensitive, so
-            // equal instances may hash apart; differing whitespace or member order makes them
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differing whitespace or member order makes them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

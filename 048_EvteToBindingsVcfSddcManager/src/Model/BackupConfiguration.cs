@@ -314,15 +314,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       {
         if (input == null) return false;
 
-        // The comparison is textual and ignores case, so JSON that differs only in whitespace or
-        // key order is unequal, while values that differ only in letter case compare equal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
-        // This hash is case-sensitive, so two wrappers that Equals treats as equal because they
-        // differ only in case can hash differently.
         return _jsonString.GetHashCode();
       }
 

@@ -291,13 +291,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         // Input that is not a wrapper is serialized first, so its indented output must match this
         // text character for character, ignoring only letter case.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
-        // This is case-sensitive while Equals is not, so equal wrappers may fall into different
-        // hash buckets.
         return _jsonString.GetHashCode();
       }
 

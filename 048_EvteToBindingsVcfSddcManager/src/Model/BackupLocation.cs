@@ -530,11 +530,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is purely textual, ordinal and case-insensitive. A plain
-            // BackupLocation is compared through its indented serializer output, so whitespace and
-            // key order must match exactly. For example, "{\"port\":22}" equals "{\"PORT\":22}"
-            // but not "{ \"port\": 22 }".
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is purely textual, ordinal. A plain BackupLocation is compared
+            // through its indented serializer output, so whitespace and key order must match
+            // exactly. For example, "{\"port\":22}" equals "{\"PORT\":22}" but not "{ \"port\": 22
+            // }".
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -240,11 +240,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison against the other object's ToJson. With a
-            // plain BackupResource this means the indented serializer output, so spacing and key
-            // order must match. For example, "{\"resourceType\":\"A\"}" matches
+            // Ordinal text comparison against the other object's ToJson. With a plain
+            // BackupResource this means the indented serializer output, so spacing and key order
+            // must match. For example, "{\"resourceType\":\"A\"}" matches
             // "{\"RESOURCETYPE\":\"a\"}".
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

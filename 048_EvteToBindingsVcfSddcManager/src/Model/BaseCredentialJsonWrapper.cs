@@ -78,15 +78,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // The comparison ignores case, so JSON that differs only in letter case, even inside
-            // values, counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two equal wrappers can hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -86,14 +86,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
 
             // Equality with an ordinary BaseImageDetails depends on its indented ToJson text
-            // matching, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matching.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when constructed with null; the hash does not follow the case-insensitive
-            // equality.
+            // Throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -96,13 +96,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
 
             // Against a plain BaseImage this compares with its indented serializer output, so only
-            // JSON in that exact layout matches, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON in that exact layout matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null JSON string throws here; the hash is also case-sensitive, unlike Equals.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

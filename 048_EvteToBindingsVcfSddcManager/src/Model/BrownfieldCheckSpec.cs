@@ -423,10 +423,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(BrownfieldCheckSpec input) {
             if (input == null) return false;
 
-            // Compares this raw text with the other object's ToJson output ignoring case; against
-            // a plain BrownfieldCheckSpec that is its indented serialized form, so formatting
-            // differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw text with the other object's ToJson output; against a plain
+            // BrownfieldCheckSpec that is its indented serialized form, so formatting differences
+            // make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -434,7 +434,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash comes from the raw text with case kept, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

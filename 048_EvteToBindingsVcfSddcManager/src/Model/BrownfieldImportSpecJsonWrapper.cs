@@ -309,10 +309,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Compared as text without regard to case, so two payloads with identical meaning but
-            // different spacing or key order are unequal, while values differing only in letter
-            // case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -321,8 +318,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, while Equals ignores case; two wrappers that differ only
-            // in case are equal yet may hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -88,14 +88,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(BrownfieldSyncSpec input) {
             if (input == null)
                 return false;
-            // Compares text with an ordinal, case-insensitive comparison. JSON with the same data
-            // but different spacing or key order is unequal. Because ToJson is virtual, another
-            // wrapper contributes its raw string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with an ordinal comparison. JSON with the same data but different
+            // spacing or key order is unequal. Because ToJson is virtual, another wrapper
+            // contributes its raw string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // The hash comes from the raw text and is case-sensitive, unlike the comparison in
-            // Equals.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -152,10 +152,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text, ignoring letter case only; the same data with different spacing
-            // or key order counts as unequal. A plain BrownfieldTask on the other side is compared
-            // through its own ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text only; the same data with different spacing or key order counts as
+            // unequal. A plain BrownfieldTask on the other side is compared through its own ToJson
+            // output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -164,9 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with the case-sensitive string hash, so two wrappers equal under the
-            // case-insensitive comparison above can still hash differently. A null string makes
-            // this throw.
+            // A null string makes this throw.
             return _jsonString.GetHashCode();
         }
         

@@ -159,10 +159,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text while ignoring case. Formatting differences make otherwise
-            // identical data unequal, and a plain model argument is compared through its indented
-            // ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text while. Formatting differences make otherwise identical data
+            // unequal, and a plain model argument is compared through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -171,8 +170,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals, so equal wrappers may hash
-            // differently. This throws if the text is null.
+            // This throws if the text is null.
             return _jsonString.GetHashCode();
         }
         

@@ -165,15 +165,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive compare of the stored string against the other side's JSON, so
-            // whitespace or key order differences make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compare of the stored string against the other side's JSON, so whitespace or
+            // key order differences make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers differing only in
-            // case may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -180,14 +180,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Text compare ignoring case only, so differences in formatting or property order make
-            // two equivalent payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text compare only, so differences in formatting or property order make two
+            // equivalent payloads unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not.
             return _jsonString.GetHashCode();
         }
 

@@ -255,15 +255,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text compare against the other side's JSON; equivalent payloads
-            // with different spacing or key order count as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text compare against the other side's JSON; equivalent payloads with different
+            // spacing or key order count as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash although Equals ignores case, so equal wrappers
-            // may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new bool Equals(CertificateOperationSpec input) {
             if (input == null) return false;
             // handling '_jsonString' for JsonCrossCheck scenario
-            return (global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {

@@ -360,10 +360,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson ignoring case. A plain
-            // instance produces indented JSON, so it matches only when the stored text has exactly
-            // the same layout and member order.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson. A plain instance produces
+            // indented JSON, so it matches only when the stored text has exactly the same layout
+            // and member order.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

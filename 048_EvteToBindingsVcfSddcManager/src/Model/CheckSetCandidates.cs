@@ -346,9 +346,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares ordinally, ignoring case, against input.ToJson(). Against a plain instance,
-            // this matches only when the layout is the same as the indented output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares ordinally, against input.ToJson(). Against a plain instance, this matches
+            // only when the layout is the same as the indented output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -103,22 +103,20 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Compares this string with the other object's JSON ignoring case, so a typed instance
-        /// equals a wrapper only if its indented serialization matches the text.
+        /// Compares this string with the other object's JSON, so a typed instance equals a
+        /// wrapper only if its indented serialization matches the text.
         /// </summary>
         public new bool Equals(CheckSetResourceSelection input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case: two wrappers differing only in
-            // letter case are equal yet may hash differently. Throws if the wrapper was built with
-            // a null string.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

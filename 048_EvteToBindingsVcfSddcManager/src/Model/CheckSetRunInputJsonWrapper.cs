@@ -78,20 +78,19 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Equality is case-insensitive against the other object's ToJson output, so a typed
-        /// instance matches only if its indented JSON equals this text apart from case.
+        /// Equality is against the other object's ToJson output, so a typed instance matches
+        /// only if its indented JSON equals this text.
         /// </summary>
         public new bool Equals(CheckSetRunInput input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash against case-insensitive Equals, so wrappers that are equal may hash
-        /// differently. Throws on a null string.
+        /// Throws on a null string.
         /// </summary>
         public override int GetHashCode()
         {

@@ -139,10 +139,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The comparison is case-insensitive and exact as to whitespace, so text with the same
-            // content but different indentation is not equal; the other side's ToJson is indented,
-            // for example.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is exact as to whitespace, so text with the same content but
+            // different indentation is not equal; the other side's ToJson is indented, for
+            // example.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -151,8 +151,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal but may give different hash codes.
             return _jsonString.GetHashCode();
         }
 

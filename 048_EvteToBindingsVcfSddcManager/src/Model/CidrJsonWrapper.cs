@@ -104,9 +104,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The text is compared case-insensitively and whitespace must match exactly, so a
-            // compact wrapper never equals an indented ToJson output of the same value.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared and whitespace must match exactly, so a compact wrapper
+            // never equals an indented ToJson output of the same value.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so wrappers that differ only by
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

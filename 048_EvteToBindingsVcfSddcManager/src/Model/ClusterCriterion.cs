@@ -217,9 +217,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		{
 			if (input == null)
 				return false;
-			// Case-insensitive match of the stored text against the other object's ToJson, so
-			// spacing or key order differences make them unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Match of the stored text against the other object's ToJson, so spacing or key
+			// order differences make them unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		/// <summary>
 		/// Gets the hash code
@@ -227,8 +227,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash while Equals ignores case, so "A" and "a" are equal but may hash
-			// apart; a null string throws here.
+			// A null string throws here.
 			return _jsonString.GetHashCode(); 
 		}
 		/// <summary>

@@ -291,9 +291,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		{
 			if (input == null)
 				return false;
-			// Case-insensitive text comparison against input.ToJson(); an indented typed object
-			// and compact text with the same content differ.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison against input.ToJson(); an indented typed object and compact text
+			// with the same content differ.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		/// <summary>
 		/// Gets the hash code
@@ -301,8 +301,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash against case-insensitive equality; a null wrapped string throws
-			// here.
+			// A null wrapped string throws here.
 			return _jsonString.GetHashCode(); 
 		}
 		/// <summary>

@@ -152,10 +152,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so two specs with the same data but different
-            // whitespace or key order are unequal. Values that differ only in letter case compare
-            // equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so two specs with the same data but different whitespace or key
+            // order are unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -164,8 +163,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two instances that are
-            // equal may still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -235,15 +235,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Compares the raw text without regard to case, so compact JSON against the indented
-            // output of a normal instance is unequal even when the content is the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, so compact JSON against the indented output of a normal
+            // instance is unequal even when the content is the same.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal wrappers that differ only
-            // in case can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -108,8 +108,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison. Equal data formatted differently compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison. Equal data formatted differently compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +118,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Case sensitive, unlike Equals, so two equal instances may produce different hash
-            // codes.
             return _jsonString.GetHashCode();
         }
 

@@ -487,10 +487,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		public bool Equals(ClusterNetworkConfiguration input) {
 			if (input == null)
 				return false;
-			// Both sides are compared as JSON text, ignoring case. Equivalent JSON with different
-			// whitespace or member order is not equal. A plain model on the other side is compared
-			// through its indented serialized form.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Both sides are compared as JSON text. Equivalent JSON with different whitespace or
+			// member order is not equal. A plain model on the other side is compared through its
+			// indented serialized form.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -498,9 +498,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		/// </summary>
 		/// <returns>Hash code (int)</returns>
 		public override int GetHashCode() {
-			// The hash uses the exact string and is case-sensitive, while Equals ignores case. Two
-			// wrappers that differ only in letter case are equal but can have different hash
-			// codes.
 			return this._jsonString.GetHashCode();
 		}
 		

@@ -307,9 +307,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		public bool Equals(ClusterNetworkConfigurationCriterion input) {
 			if (input == null)
 				return false;
-			// Comparison is on raw text, ignoring case. Whitespace or member order differences
-			// make otherwise equal JSON unequal.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Comparison is on raw text. Whitespace or member order differences make otherwise
+			// equal JSON unequal.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -317,8 +317,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		/// </summary>
 		/// <returns>Hash code (int)</returns>
 		public override int GetHashCode() {
-			// The hash is case-sensitive, so it can disagree with the case-insensitive Equals for
-			// strings that differ only in case.
 			return this._jsonString.GetHashCode();
 		}
 		

@@ -331,9 +331,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other side's JSON, ignoring case. Differences in
-            // formatting or member order make two otherwise equal objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's JSON. Differences in formatting or
+            // member order make two otherwise equal objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -342,8 +342,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case. Two texts differing only in
-            // case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -171,9 +171,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new bool Equals(ClusterQueryResponse input) {
             if (input == null)
                 return false;
-            // This compares the raw JSON text ignoring case, so two objects that are equal but
-            // formatted differently do not match.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the raw JSON text, so two objects that are equal but formatted
+            // differently do not match.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -166,9 +166,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new bool Equals(ClusterReference input) {
             if (input == null)
                 return false;
-            // The comparison is text-based and case-insensitive, so whitespace or member order
-            // differences make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is text-based, so whitespace or member order differences make the
+            // objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -427,9 +427,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
 		public bool Equals(ClusterSpec input) {
 			if (input == null) return false;
-			// Text comparison ignoring case against the other side's JSON; a ClusterSpec built
-			// field by field is serialized indented before comparing.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison against the other side's JSON; a ClusterSpec built field by
+			// field is serialized indented before comparing.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {

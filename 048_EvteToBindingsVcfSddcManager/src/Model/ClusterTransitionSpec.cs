@@ -277,10 +277,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case. The other side goes through ToJson, so a plain
-            // ClusterTransitionSpec matches only if its indented output has the same layout as the
-            // stored text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text. The other side goes through ToJson, so a plain ClusterTransitionSpec
+            // matches only if its indented output has the same layout as the stored text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -290,8 +289,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. The hash is
-            // case-sensitive, so values that Equals treats as equal can hash differently.
+            // Throws NullReferenceException if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -271,10 +271,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson output. A plain
+            // Text comparison against the other side's ToJson output. A plain
             // ClusterUnstretchSpec matches only if its indented serialization has the same layout
             // as the stored text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -284,8 +284,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. The hash is
-            // case-sensitive while Equals is not.
+            // Throws NullReferenceException if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -154,10 +154,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares text, ignoring case, and not JSON structure. Differences in whitespace, key
-            // order or formatting make two equal objects compare unequal, while a difference only
-            // in letter case of string values compares equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, and not JSON structure.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -166,9 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped string is null. This hash is
-            // case-sensitive while Equals ignores case, so two wrappers that are equal can still
-            // have different hash codes.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

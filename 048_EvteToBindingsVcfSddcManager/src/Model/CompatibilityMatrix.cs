@@ -325,9 +325,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Case-insensitive ordinal match against the other side's ToJson. A plain instance
-            // yields indented text, so formatting must match too.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against the other side's ToJson. A plain instance yields indented
+            // text, so formatting must match too.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

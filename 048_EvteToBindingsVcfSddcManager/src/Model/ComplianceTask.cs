@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // Compares the whole JSON text with case ignored. The other side's ToJson is the
             // indented base serialization unless it is also a wrapper, so differences in
             // whitespace or formatting make otherwise matching content unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

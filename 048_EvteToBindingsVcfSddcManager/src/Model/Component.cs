@@ -379,10 +379,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             
-            // Case-insensitive comparison of the whole text. A plain Component on the other side
-            // supplies its indented base serialization, so its formatting must match exactly for
-            // the two to be equal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison of the whole text. A plain Component on the other side supplies its
+            // indented base serialization, so its formatting must match exactly for the two to
+            // be equal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

@@ -96,9 +96,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so two JSON strings that differ only in whitespace
-            // or key order are unequal, while ones that differ only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +105,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers can be equal yet
-            // hash differently; this throws if the wrapper was built with null.
+            // This throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

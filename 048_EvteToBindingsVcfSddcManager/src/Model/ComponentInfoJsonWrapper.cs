@@ -82,9 +82,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match against the other object's JSON; a plain ComponentInfo
-            // compares by its indented serialization, so formatting differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match against the other object's JSON; a plain ComponentInfo compares by its
+            // indented serialization, so formatting differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; throws when the wrapped
-            // text is null.
+            // Throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

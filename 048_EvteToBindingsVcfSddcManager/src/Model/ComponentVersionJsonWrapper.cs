@@ -221,18 +221,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null) return false;
 
-            // The text is compared ordinally and ignores case, so the other object's ToJson output
-            // must match character for character apart from case. A plain ComponentVersion is
-            // serialized with indentation, so the same data written without indentation does not
-            // match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared ordinally, so the other object's ToJson output must match
+            // character for character. A plain ComponentVersion is serialized with indentation, so
+            // the same data written without indentation does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two wrappers whose text
-            // differs only in case are equal but can hash differently, so they may not meet in a
-            // dictionary or set. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

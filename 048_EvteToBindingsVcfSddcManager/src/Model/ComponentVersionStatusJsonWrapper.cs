@@ -86,16 +86,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null) return false;
 
-            // The comparison is ordinal and ignores case, against the other object's ToJson
-            // output. A plain ComponentVersionStatus produces indented JSON, so it matches only
-            // text with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against the other object's ToJson output. A plain
+            // ComponentVersionStatus produces indented JSON, so it matches only text with the
+            // same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so wrappers that differ only
-            // in casing may end up in different hash buckets. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

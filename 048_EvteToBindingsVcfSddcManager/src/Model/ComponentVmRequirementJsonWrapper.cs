@@ -165,15 +165,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Ordinal and case-insensitive, so JSON differing only in letter case counts as equal
-            // while differing whitespace or key order does not.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0 ? true: false;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0 ? true: false;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers can
-            // still hash differently; a null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

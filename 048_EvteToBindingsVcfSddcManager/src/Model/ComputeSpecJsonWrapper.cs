@@ -74,15 +74,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal compare against the other side's JSON; a typed ComputeSpec
-            // matches only if its indented output equals this text apart from case.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0 ? true: false;
+            // Ordinal compare against the other side's JSON; a typed ComputeSpec matches only if
+            // its indented output equals this text.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0 ? true: false;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside a case-insensitive Equals, so equal objects need not
-            // share a hash; throws when the wrapped text is null.
+            // Throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -74,9 +74,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Compared with the other object's JSON ignoring case; spacing and key order must
-            // match exactly.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0 ? true: false;
+            // Compared with the other object's JSON; spacing and key order must match
+            // exactly.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0 ? true: false;
         }
 
         public override int GetHashCode()

@@ -73,10 +73,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // This compares JSON text ignoring case, so a wrapper equals any spec whose ToJson
-            // produces the same characters, layout included. Indented base output will not match
-            // compact text.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares JSON text, so a wrapper equals any spec whose ToJson produces the
+            // same characters, layout included. Indented base output will not match compact
+            // text.
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so texts
-            // that differ only in case compare equal but can hash differently. A null string
-            // throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

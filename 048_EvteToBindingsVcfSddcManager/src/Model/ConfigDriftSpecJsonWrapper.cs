@@ -126,9 +126,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // Equality is case-insensitive text equality of JSON, so differences in whitespace or
-            // key order make otherwise equivalent payloads unequal.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is text equality of JSON, so differences in whitespace or key order make
+            // otherwise equivalent payloads unequal.
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This case-sensitive hash can differ for two wrappers that Equals treats as equal
-            // because they differ only in letter case.
             return _jsonString.GetHashCode();
         }
 

@@ -57,16 +57,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of raw text, so the same data with
-            // different whitespace or key order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal comparison of raw text, so the same data with different
+            // whitespace or key order compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so texts that differ only in case
-            // can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

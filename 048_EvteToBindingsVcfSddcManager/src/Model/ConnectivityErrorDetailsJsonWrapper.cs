@@ -78,17 +78,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively against the other object's ToJson output, so
-            // formatting differences count. Comparing against an ordinary instance uses its
-            // indented serialized form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's ToJson output, so formatting
+            // differences count. Comparing against an ordinary instance uses its indented
+            // serialized form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive although Equals ignores case, so equal values can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

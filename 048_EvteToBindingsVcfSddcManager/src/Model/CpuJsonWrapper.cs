@@ -73,13 +73,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // Compared against the other object's ToJson output; for an ordinary Cpu that is its
             // serialized form without data members, so it rarely matches real JSON text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -448,9 +448,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		}
 
 		/// <summary>
-		/// Case-insensitive text comparison against the other object's ToJson. An ordinary spec
-		/// produces indented JSON, so it matches only when the wrapped string has exactly the same
-		/// layout and member order.
+		/// Text comparison against the other object's ToJson. An ordinary spec produces indented
+		/// JSON, so it matches only when the wrapped string has exactly the same layout and member
+		/// order.
 		/// </summary>
 		public new bool Equals(CsrGenerationSpec input)
 		{
@@ -458,7 +458,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			{
 				return false;
 			}
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -207,8 +207,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		}
 
 		/// <summary>
-		/// Case-insensitive comparison of raw text against the other object's ToJson, so any
-		/// formatting difference makes the two unequal.
+		/// Comparison of raw text against the other object's ToJson, so any formatting
+		/// difference makes the two unequal.
 		/// </summary>
 		public new bool Equals(CsrsGenerationSpec input)
 		{
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			{
 				return false;
 			}
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

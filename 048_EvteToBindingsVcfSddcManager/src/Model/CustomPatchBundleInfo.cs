@@ -308,10 +308,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, and it is made against the other
-            // object's ToJson. Against a plain CustomPatchBundleInfo, that is its indented output
-            // without the read-only fields.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, and it is made against the other object's ToJson.
+            // Against a plain CustomPatchBundleInfo, that is its indented output without the
+            // read-only fields.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -450,15 +450,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other side's serialized JSON, ignoring case, so
-            // differences in whitespace or property order make them unequal.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's serialized JSON, so differences in
+            // whitespace or property order make them unequal.
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so texts that differ only in
-            // case are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -253,14 +253,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson output; formatting
-            // differences break equality.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other side's ToJson output; formatting differences
+            // break equality.
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals above.
             return _jsonString.GetHashCode();
         }
 

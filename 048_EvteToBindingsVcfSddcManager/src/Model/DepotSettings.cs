@@ -404,9 +404,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (input == null)
                     return false;
 
-                // The comparison ignores case and uses the other object's indented ToJson output,
-                // so compact wrapped JSON never equals a plain model.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // The comparison uses the other object's indented ToJson output, so compact
+                // wrapped JSON never equals a plain model.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -415,8 +415,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // This hash is case-sensitive and throws on a null string, while Equals ignores
-                // case.
                 return _jsonString.GetHashCode();
             }
 

@@ -291,9 +291,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares this text, ignoring case, with the other side's ToJson, so a plain
-            // DepotSyncInfo matches only when its indented output has exactly the same text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text, with the other side's ToJson, so a plain DepotSyncInfo
+            // matches only when its indented output has exactly the same text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // Text comparison that ignores letter case. The other side is produced by its own
-            // ToJson, so the formatting of an ordinary DomainCapabilities affects the result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison. The other side is produced by its own ToJson, so the
+            // formatting of an ordinary DomainCapabilities affects the result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

@@ -433,7 +433,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // indentation, so two objects with the same content match only when their whitespace
             // and key order also match. For example, "{\"id\":\"a\"}" and "{\"ID\":\"A\"}" compare
             // equal, while "{ \"id\": \"a\" }" does not equal "{\"id\":\"a\"}".
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

@@ -406,11 +406,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
 
-            // Compares this raw text with the other object's ToJson, ignoring case. A typed
-            // instance's ToJson output is indented, so whitespace differences make otherwise
-            // matching JSON unequal. The base Equals(DomainReleaseView) is not virtual, so
-            // comparing from the typed side uses field comparison instead.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw text with the other object's ToJson. A typed instance's
+            // ToJson output is indented, so whitespace differences make otherwise matching
+            // JSON unequal. The base Equals(DomainReleaseView) is not virtual, so comparing
+            // from the typed side uses field comparison instead.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -204,9 +204,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
 
-            // Compares raw text with the other side's indented ToJson, ignoring case. Formatting
-            // differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text with the other side's indented ToJson. Formatting differences
+            // make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -346,14 +346,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Compares JSON text ignoring case; differences in formatting or member order make the
-        /// objects unequal.
+        /// Compares JSON text; differences in formatting or member order make the objects
+        /// unequal.
         /// </summary>
         public new bool Equals(DomainUpdateSpec input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                return false;
             }
 
-            // Case insensitive because the input array c# serialize to
-            // 'CLUSTER' while java serialize it to 'Cluster'
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

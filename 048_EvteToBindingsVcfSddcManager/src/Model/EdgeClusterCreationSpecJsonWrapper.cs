@@ -164,16 +164,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The comparison is textual and ignores case, so JSON that differs only in key order
-            // or whitespace compares unequal. Differences in letter case alone still compare
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is textual, so JSON that differs only in key order or whitespace
+            // compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two values that Equals
-            // treats as equal can hash differently. It also throws when the wrapped string is
-            // null.
+            // It also throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

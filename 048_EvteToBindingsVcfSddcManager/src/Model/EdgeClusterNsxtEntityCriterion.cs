@@ -254,9 +254,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			if (input == null) {
 				return false;
 			}
-			// Compares the raw text with the other side's ToJson output, ignoring case, so
-			// spacing, field order or indentation differences make equal content unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the raw text with the other side's ToJson output, so spacing, field
+			// order or indentation differences make equal content unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 

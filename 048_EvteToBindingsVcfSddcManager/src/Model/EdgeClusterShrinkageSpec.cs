@@ -204,9 +204,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			if (input == null) {
 				return false;
 			}
-			// Case-insensitive text comparison against the other spec's serialized form, not a
-			// field-by-field match.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison against the other spec's serialized form, not a field-by-field
+			// match.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 

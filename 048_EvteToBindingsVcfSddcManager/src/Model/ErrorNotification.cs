@@ -387,16 +387,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Matching is on JSON text, case-insensitively; a plain ErrorNotification contributes
-            // its indented serializer output, so differences in whitespace or field order make
-            // otherwise equal data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Matching is on JSON text; a plain ErrorNotification contributes its indented
+            // serializer output, so differences in whitespace or field order make otherwise equal
+            // data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal yet can hash differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

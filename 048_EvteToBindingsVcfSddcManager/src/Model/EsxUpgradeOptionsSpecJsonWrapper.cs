@@ -112,16 +112,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case in the whole JSON text, values included, and depends on
-            // exact formatting. A plain model produces indented JSON, so it matches only wrapped
-            // text that is formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison depends on exact formatting. A plain model produces indented JSON,
+            // so it matches only wrapped text that is formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not. Two wrappers that Equals treats as
-            // equal can therefore produce different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -472,10 +472,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The comparison is textual and ignores case, so the same data with different
-            // whitespace or key order compares unequal, while text differing only in letter case
-            // compares equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -484,8 +481,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text. The hash is
-            // case-sensitive, while Equals ignores case.
+            // Throws NullReferenceException when the wrapper was built with null text.
             return this._jsonString.GetHashCode();
         }
 

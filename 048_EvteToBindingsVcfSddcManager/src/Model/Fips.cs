@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             // Against a plain Fips the other side's ToJson is indented serializer output without
             // Enabled, so raw text containing "enabled" never matches it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

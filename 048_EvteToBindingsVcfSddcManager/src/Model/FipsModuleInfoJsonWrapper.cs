@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         /// <para>
         /// Two FipsModuleInfoJsonWrapper instances are considered equal if the JSON string they wrap are the same.
-        ///  This comparison is case insensitive
+        /// This comparison is case sensitive.
         /// </para>
         public override bool Equals(object input)
         {
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         /// <para>
         /// FipsModuleInfoJsonWrapper instance is considered equal if it wraps equal JSON string
-        ///  This comparison is case insensitive
+        /// This comparison is case sensitive.
         /// </para>
         public bool Equals(FipsModuleInfo input)
         {
@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Because the comparison ignores case, values that differ only in letter case count as
-            // equal. Whitespace and key order still matter.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,8 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two equal objects can give
-            // different hashes. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

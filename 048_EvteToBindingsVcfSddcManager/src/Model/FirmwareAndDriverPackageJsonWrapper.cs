@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         /// <para>
         /// Two FirmwareAndDriverPackageJsonWrapper instances are considered equal if the JSON string they wrap are the same.
-        ///  This comparison is case insensitive
+        /// This comparison is case sensitive.
         /// </para>
         public override bool Equals(object input)
         {
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         /// <para>
         /// FirmwareAndDriverPackageJsonWrapper instance is considered equal if it wraps equal JSON string
-        ///  This comparison is case insensitive
+        /// This comparison is case sensitive.
         /// </para>
         public bool Equals(FirmwareAndDriverPackage input)
         {
@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Ordinal comparison ignoring case. Differences in whitespace or key order make the
-            // result unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison. Differences in whitespace or key order make the result
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case. A null wrapped string throws
-            // here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

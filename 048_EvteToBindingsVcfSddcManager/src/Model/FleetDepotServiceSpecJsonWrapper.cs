@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         /// <para>
         /// Two FleetDepotServiceSpecJsonWrapper instances are considered equal if the JSON string they wrap are the same.
-        ///  This comparison is case insensitive
+        /// This comparison is case sensitive.
         /// </para>
         public override bool Equals(object input)
         {
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         /// <para>
         /// FleetDepotServiceSpecJsonWrapper instance is considered equal if it wraps equal JSON string
-        ///  This comparison is case insensitive
+        /// This comparison is case sensitive.
         /// </para>
         public bool Equals(FleetDepotServiceSpec input)
         {
@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The comparison ignores case but not formatting, so the same data laid out
+            // The comparison does not ignore formatting, so the same data laid out
             // differently compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive, so it can differ for wrappers that Equals treats as
-            // equal. It throws if the wrapped string is null.
+            // It throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -285,10 +285,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             
-            // Ordinal, case-insensitive text comparison; a plain FleetLcm serializes without fqdn,
-            // deploymentStatus and deploymentType, so a wrapper holding those fields will not
-            // equal it.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison; a plain FleetLcm serializes without fqdn, deploymentStatus
+            // and deploymentType, so a wrapper holding those fields will not equal it.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
 
            }
 
@@ -298,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null wrapped string throws.
+            // A null wrapped string throws.
             return _jsonString.GetHashCode();
         }
 

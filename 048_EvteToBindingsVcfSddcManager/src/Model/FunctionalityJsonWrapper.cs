@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             
             // The other side is compared by its own ToJson output, so spacing, key order and
             // indentation all count. Letter case is ignored, so "True" and "true" match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -113,9 +113,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Ordinal case-sensitive hash against a case-insensitive Equals: two wrappers that are
-            // equal but differ in letter case can hash differently, so keep this in mind before
-            // using them as dictionary keys.
             return this._jsonString.GetHashCode();
         }
         

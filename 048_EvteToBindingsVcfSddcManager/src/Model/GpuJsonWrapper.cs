@@ -93,9 +93,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             
-            // Equality is textual and ignores case. For a plain Gpu, input.ToJson() is indented
-            // output without its read-only fields, so it rarely matches raw server JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is textual. For a plain Gpu, input.ToJson() is indented output without
+            // its read-only fields, so it rarely matches raw server JSON.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash: wrappers that are equal but differ only in letter case may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
         

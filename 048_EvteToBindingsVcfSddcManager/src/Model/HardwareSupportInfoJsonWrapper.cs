@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             
-            // The comparison is by text and ignores case, so it is sensitive to whitespace and key
-            // order in either string.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is by text, so it is sensitive to whitespace and key order in either
+            // string.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -85,8 +85,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash alongside a case-insensitive Equals; strings that differ only in
-            // case may land in different buckets.
             return this._jsonString.GetHashCode();
         }
         

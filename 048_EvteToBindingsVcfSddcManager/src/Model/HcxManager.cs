@@ -537,11 +537,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             
-            // The comparison is ordinal and ignores case, against whatever the other object's
-            // ToJson returns. A plain HcxManager produces indented serialized text, so it matches
-            // only if that text is identical to the wrapped string apart from letter case.
-            // Whitespace and member order must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against whatever the other object's ToJson returns. A
+            // plain HcxManager produces indented serialized text, so it matches only if that text
+            // is identical to the wrapped string. Whitespace and member order must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -549,8 +548,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the string's own hash, which is case-sensitive and can differ between process
-            // runs on .NET Core.
             return this._jsonString.GetHashCode();
         }
 

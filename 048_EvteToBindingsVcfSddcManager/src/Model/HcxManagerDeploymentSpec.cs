@@ -512,10 +512,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
             
-            // The comparison is ordinal and ignores case, against the other object's ToJson. For a
-            // plain spec, that text contains only the flagged members, so only those members and
-            // the exact formatting take part in the comparison.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, against the other object's ToJson. For a plain spec, that
+            // text contains only the flagged members, so only those members and the exact
+            // formatting take part in the comparison.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -523,8 +523,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the string's own hash, which is case-sensitive and can differ between process
-            // runs on .NET Core.
             return this._jsonString.GetHashCode();
         }
 

@@ -604,10 +604,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // Compares the stored text with the other side's ToJson output, ignoring case. Against
-            // a plain HealthSummary, that output is its indented serialization, so the spacing of
-            // both texts affects the result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson output. Against a plain
+            // HealthSummary, that output is its indented serialization, so the spacing of both
+            // texts affects the result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.

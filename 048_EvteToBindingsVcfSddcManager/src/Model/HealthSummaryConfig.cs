@@ -318,9 +318,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive match against the other side's ToJson output. A plain
-            // config serializes indented, so whitespace differences make the texts unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against the other side's ToJson output. A plain config serializes
+            // indented, so whitespace differences make the texts unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.

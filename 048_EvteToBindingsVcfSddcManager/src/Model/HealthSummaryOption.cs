@@ -290,10 +290,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. Because input.ToJson() is virtual,
-            // another wrapper contributes its raw string, while a plain instance contributes its
-            // indented serialization, so whitespace must match that exact formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal. Because input.ToJson() is virtual, another wrapper
+            // contributes its raw string, while a plain instance contributes its indented
+            // serialization, so whitespace must match that exact formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -569,10 +569,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The same ordinal, case-insensitive text comparison as in
-            // HealthSummaryIncludeItemsJsonWrapper. A plain HealthSummaryOption on the other side
-            // is compared by its indented JSON.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same ordinal text comparison as in HealthSummaryIncludeItemsJsonWrapper. A
+            // plain HealthSummaryOption on the other side is compared by its indented JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

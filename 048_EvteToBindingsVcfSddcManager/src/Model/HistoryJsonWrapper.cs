@@ -77,10 +77,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares text against the other object's ToJson output, ignoring case, ordinally. A
-            // plain History is therefore matched by its serialized form. Whitespace, member order
-            // and indentation must match exactly, so "{\"a\":1}" and "{ \"a\": 1 }" differ.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's ToJson output, ordinally. A plain History
+            // is therefore matched by its serialized form. Whitespace, member order and
+            // indentation must match exactly, so "{\"a\":1}" and "{ \"a\": 1 }" differ.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -214,10 +214,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             if (input == null)
                 return false;
-            // Compares JSON text ignoring case against the other object's ToJson; for a plain
-            // HostCommissionSpec that is its indented serialization, so equality holds only if the
-            // texts match character for character apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text against the other object's ToJson; for a plain HostCommissionSpec
+            // that is its indented serialization, so equality holds only if the texts match
+            // character for character.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -226,9 +226,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so texts differing only in case
-            // compare equal yet may hash differently. Throws if the wrapper was built with a null
-            // string.
+            // Throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -251,9 +251,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Equality is a text comparison that ignores case; it is not a semantic JSON
-            // comparison.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a text comparison; it is not a semantic JSON comparison.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -262,8 +261,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // The hash is case-sensitive while Equals ignores case. A null JSON string makes this
-            // call throw.
+            // A null JSON string makes this call throw.
             return _jsonString.GetHashCode();
         }
 

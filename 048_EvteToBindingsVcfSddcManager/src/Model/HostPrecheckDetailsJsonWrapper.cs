@@ -196,9 +196,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Equality is textual. The other object's ToJson output, which is indented
-            // serialization for a plain model, is compared with the stored text ignoring letter
-            // case. Differences in whitespace or property order therefore count as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialization for a plain model, is compared with the stored text. Differences in
+            // whitespace or property order therefore count as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -603,10 +603,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
 
 
-            // Compares the raw text against the other object's ToJson, ignoring case. Whitespace
-            // or member order differences make equal content compare unequal. For a plain base
-            // instance, ToJson yields only its extension data.
-            return (string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares the raw text against the other object's ToJson. Whitespace or member
+            // order differences make equal content compare unequal. For a plain base instance,
+            // ToJson yields only its extension data.
+            return (string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0);
 
         }
 
@@ -614,8 +614,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
         public override int GetHashCode() {
 
-            // A null json string throws here. The hash is case sensitive while Equals ignores
-            // case, so two wrappers equal by Equals can hash differently.
+            // A null json string throws here.
             return _jsonString.GetHashCode();
 
         }

@@ -414,9 +414,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
 
 
-            // Ordinal, case-insensitive text comparison of the raw JSON against the other object's
-            // ToJson. Formatting differences make equal content unequal.
-            return (string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0);
+            // Ordinal text comparison of the raw JSON against the other object's ToJson.
+            // Formatting differences make equal content unequal.
+            return (string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0);
 
         }
 
@@ -424,8 +424,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
         public override int GetHashCode() {
 
-            // Case-sensitive hash against a case-insensitive Equals; a null json string throws
-            // here.
+            // A null json string throws here.
             return _jsonString.GetHashCode();
 
         }

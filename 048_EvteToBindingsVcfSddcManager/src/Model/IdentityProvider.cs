@@ -653,7 +653,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
       // when they represent the same json value.
       //
 
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) ==
           0;
     }
 

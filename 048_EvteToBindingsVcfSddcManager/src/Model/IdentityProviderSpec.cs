@@ -397,10 +397,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON without regard to case, so values that
-            // differ only in letter case compare equal, and so does formatting that happens to
-            // match exactly.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -409,8 +406,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores it, so equal wrappers can hash differently;
-            // this throws if the wrapper was built with null.
+            // This throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

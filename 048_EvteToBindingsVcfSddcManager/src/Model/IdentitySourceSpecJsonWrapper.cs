@@ -54,15 +54,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Equality compares JSON text ignoring case, so values that differ only in letter case
-            // count as equal, and a different key order or indentation counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two instances that are equal can
-            // still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -53,16 +53,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Compares against the other side's JSON ignoring case, so an ordinary spec equals
-            // this wrapper only if its indented output matches the wrapped text exactly, apart
-            // from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's JSON, so an ordinary spec equals this wrapper
+            // only if its indented output matches the wrapped text exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals; a null wrapped string throws
-            // here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

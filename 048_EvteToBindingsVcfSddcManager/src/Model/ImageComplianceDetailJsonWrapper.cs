@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
 
             // Compare contents
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers whose JSON
-            // differs only in letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
 
             // Compare contents
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -134,8 +134,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -358,7 +358,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // A plain ImageSelectionInfo compared against a wrapper goes through its own
             // field-by-field Equals instead, so the two directions can disagree.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -202,8 +202,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Ranges are compared in order; for wrapped ranges this uses their case-insensitive
-            // JSON comparison, otherwise whatever Equals the range type has.
+            // Ranges are compared in order; for wrapped ranges this uses their JSON comparison,
+            // otherwise whatever Equals the range type has.
             return 
                 (
                     this.IpAddressPoolRanges == input.IpAddressPoolRanges ||

@@ -60,21 +60,19 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Equality is a case-insensitive ordinal comparison of the wrapped text with the other
-        /// object's JSON, so whitespace or key order differences make two equivalent objects
-        /// unequal.
+        /// Equality is an ordinal comparison of the wrapped text with the other object's JSON,
+        /// so whitespace or key order differences make two equivalent objects unequal.
         /// </summary>
         public bool Equals(IpAddressPoolSubnetSpec input)
         {
             if (input == null)
                 return false;
 
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
-        /// Hash uses case-sensitive string hashing while Equals ignores case, so two equal wrappers
-        /// can hash differently; a null wrapped string throws here.
+        /// A null wrapped string throws here.
         /// </summary>
         public override int GetHashCode()
         {

@@ -49,19 +49,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Case-insensitive ordinal comparison against the other object's JSON text, so formatting
-        /// differences make equivalent pools unequal.
+        /// Ordinal comparison against the other object's JSON text, so formatting differences make
+        /// equivalent pools unequal.
         /// </summary>
         public bool Equals(IpPool input)
         {
             if (input == null)
                 return false;
 
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
-        /// Case-sensitive hash while Equals ignores case, so equal wrappers can hash differently.
         /// </summary>
         public override int GetHashCode()
         {

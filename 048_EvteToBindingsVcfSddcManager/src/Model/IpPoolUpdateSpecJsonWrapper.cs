@@ -49,20 +49,19 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Case-insensitive ordinal comparison against the other spec's JSON text, so whitespace or
-        /// key order differences make equivalent specs unequal.
+        /// Ordinal comparison against the other spec's JSON text, so whitespace or key order
+        /// differences make equivalent specs unequal.
         /// </summary>
         public bool Equals(IpPoolUpdateSpec input)
         {
             if (input == null)
                 return false;
 
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
-        /// Case-sensitive hash while Equals ignores case, so equal wrappers can hash differently; a
-        /// null wrapped string throws.
+        /// A null wrapped string throws.
         /// </summary>
         public override int GetHashCode()
         {

@@ -445,11 +445,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // A case-insensitive ordinal comparison of whole JSON texts, so differing whitespace
-            // or member order makes equal data unequal, while values differing only in letter case
-            // compare equal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -458,8 +455,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -382,10 +382,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Whole-text case-insensitive ordinal match, so formatting or member order differences
-            // make the instances unequal.
+            // Whole-text Ordinal match, so formatting or member order differences make the
+            // instances unequal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -394,8 +394,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so instances that compare
-            // equal can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

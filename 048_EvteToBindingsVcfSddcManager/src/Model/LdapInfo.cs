@@ -404,10 +404,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // The wrapped text is compared, ignoring case, against the other object's ToJson. For
-            // a plain LdapInfo that means its indented serialized form, so differences in
-            // whitespace or key order make the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapped text is compared, against the other object's ToJson. For a plain
+            // LdapInfo that means its indented serialized form, so differences in whitespace or
+            // key order make the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

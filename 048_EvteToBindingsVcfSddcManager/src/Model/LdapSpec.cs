@@ -500,10 +500,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and is made against the other side's ToJson. A plain
-            // LdapSpec serializes indented and with only its assigned fields, so texts formatted
+            // The comparison is made against the other side's ToJson. A plain LdapSpec
+            // serializes indented and with only its assigned fields, so texts formatted
             // differently compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

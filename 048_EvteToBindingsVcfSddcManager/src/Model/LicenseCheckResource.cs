@@ -297,11 +297,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case on the raw text. It matches another
-            // object's ToJson output only when the whitespace and member order agree exactly, for
-            // example a plain model's indented output against a compact stored string will not
-            // match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal on the raw text. It matches another object's ToJson
+            // output only when the whitespace and member order agree exactly, for example a plain
+            // model's indented output against a compact stored string will not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

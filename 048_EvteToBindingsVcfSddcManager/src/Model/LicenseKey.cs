@@ -273,8 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Indented text. The wrapper's case-insensitive string comparison runs against this
-            // output.
+            // Indented text. The wrapper's string comparison runs against this output.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
@@ -623,10 +622,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // An ordinal comparison that ignores case, against the other object's ToJson.
-            // Formatting differences, such as indentation or member order, make two equivalent
-            // objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // An ordinal comparison, against the other object's ToJson. Formatting
+            // differences, such as indentation or member order, make two equivalent objects
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

@@ -244,10 +244,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     return false;
                 }
 
-                // The comparison is ordinal and ignores case, against the other side's ToJson. A
-                // plain model gives indented serializer output, so it matches only if the raw text
-                // is identical apart from case.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // The comparison is ordinal, against the other side's ToJson. A plain model gives
+                // indented serializer output, so it matches only if the raw text is identical.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -256,9 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // This is a case-sensitive hash, while Equals ignores case, so two equal wrappers
-                // that differ only in case can have different hash codes. It throws if the wrapped
-                // string is null.
+                // It throws if the wrapped string is null.
                 return _jsonString.GetHashCode();
             }
 

@@ -358,10 +358,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     return false;
                 }
 
-                // This compares ordinally, ignoring case, against the other side's ToJson, so a
-                // plain model matches only if the raw text equals its indented serializer output
-                // apart from case.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // This compares ordinally, against the other side's ToJson, so a plain model
+                // matches only if the raw text equals its indented serializer output.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -370,8 +369,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // The hash is case-sensitive while Equals ignores case, so it can disagree with
-                // Equals. It throws if the wrapped string is null.
+                // It throws if the wrapped string is null.
                 return _jsonString.GetHashCode();
             }
 

@@ -424,9 +424,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison. Whitespace or member-order differences make
-            // equivalent JSON unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison. Whitespace or member-order differences make equivalent JSON
+            // unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -435,8 +435,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive Equals can give equal objects
-            // different hashes. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

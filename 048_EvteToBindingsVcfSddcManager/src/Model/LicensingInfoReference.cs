@@ -408,10 +408,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The wrapped text is compared, ignoring case, with the other object's ToJson output.
-            // A plain model serializes indented, so the two match only when the wrapped text has
-            // the same layout and member order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapped text is compared, with the other object's ToJson output. A plain model
+            // serializes indented, so the two match only when the wrapped text has the same
+            // layout and member order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -249,10 +249,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive against the other object's ToJson text. An
-            // indented plain model equals the wrapper only when the texts line up exactly apart
-            // from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other object's ToJson text. An indented plain model
+            // equals the wrapper only when the texts line up exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -235,9 +235,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Equality here is a case-insensitive comparison of the raw text against the other
-            // side's JSON. Whitespace and property order both count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality here is a comparison of the raw text against the other side's JSON.
+            // Whitespace and property order both count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -246,8 +246,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case. Two wrappers that differ
-            // only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // Compares against the other side's ToJson. For a plain instance that output never
             // contains the passwords, so a wrapper whose JSON includes them will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -633,11 +633,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The raw text is compared against the other object's ToJson with a case-insensitive
-            // ordinal comparison. Against a plain instance this means Newtonsoft's indented
-            // output, so any whitespace or member-order difference makes the objects unequal even
-            // when the data match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw text is compared against the other object's ToJson with an ordinal
+            // comparison. Against a plain instance this means Newtonsoft's indented output, so
+            // any whitespace or member-order difference makes the objects unequal even when the
+            // data match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -88,9 +88,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compared case-insensitively and ordinally against the other object's ToJson text, so
-            // whitespace and property order still count as differences.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared and ordinally against the other object's ToJson text, so whitespace and
+            // property order still count as differences.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

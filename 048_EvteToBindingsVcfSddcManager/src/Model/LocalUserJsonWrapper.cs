@@ -199,14 +199,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison against the other side's serialized form,
-            // so formatting differences make instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other side's serialized form, so formatting
+            // differences make instances unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the exact string while Equals ignores case, so two equal wrappers differing only
-        /// in case can hash differently.
         /// </summary>
         public override int GetHashCode()
         {

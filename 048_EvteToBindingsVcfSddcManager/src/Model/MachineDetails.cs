@@ -261,10 +261,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other side's JSON, ordinally and ignoring case. A
-            // plain MachineDetails is serialised indented for this, so its formatting has to match
+            // Compares the wrapped text with the other side's JSON, ordinally. A plain
+            // MachineDetails is serialised indented for this, so its formatting has to match
             // character for character.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -273,8 +273,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the wrapped text and is case-sensitive, while Equals ignores
-            // case. Texts that differ only in case can therefore be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

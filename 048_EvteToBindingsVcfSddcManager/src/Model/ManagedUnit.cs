@@ -342,10 +342,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Compares with the other side's JSON ordinally and ignoring case. For a plain
-            // ManagedUnit that JSON is its indented serialisation, which includes only flagged
-            // members.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with the other side's JSON ordinally. For a plain ManagedUnit that JSON
+            // is its indented serialisation, which includes only flagged members.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -354,8 +353,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal objects differing in
-            // case can hash differently.
             return _jsonString.GetHashCode();
         }
 

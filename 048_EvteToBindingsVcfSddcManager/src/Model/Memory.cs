@@ -254,9 +254,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other side's JSON ignoring case; spacing and member
-            // order still count, so a plain Memory with the same values usually differs.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's JSON; spacing and member order still
+            // count, so a plain Memory with the same values usually differs.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -92,9 +92,9 @@ public bool Equals(Message input)
  {
   return false;
  }
- // Compares the stored text with the other object's JSON, ignoring case; two objects with the same
- // data but different spacing or key order compare unequal.
- return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+ // Compares the stored text with the other object's JSON; two objects with the same data but
+ // different spacing or key order compare unequal.
+ return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 /// <summary>
 /// Gets the hash code
@@ -102,8 +102,7 @@ public bool Equals(Message input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
- // This hash is case-sensitive while Equals ignores case, so objects that differ only in case are
- // equal but may hash differently. A null JSON string throws here.
+ // A null JSON string throws here.
  return _jsonString.GetHashCode();
 }
 /// <summary>

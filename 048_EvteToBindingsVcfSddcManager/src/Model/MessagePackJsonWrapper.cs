@@ -116,7 +116,7 @@ public bool Equals(MessagePack input)
  }
  // The other side's ToJson is the indented serialization for a plain MessagePack, so a compact
  // string never matches it, even with the same content.
- return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+ return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 /// <summary>
 /// Gets the hash code
@@ -124,7 +124,7 @@ public bool Equals(MessagePack input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
- // Uses the case-sensitive string hash while Equals ignores case; a null string throws here.
+ // A null string throws here.
  return _jsonString.GetHashCode();
 }
 /// <summary>

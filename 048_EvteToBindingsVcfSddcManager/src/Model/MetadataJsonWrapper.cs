@@ -81,7 +81,7 @@ public bool Equals(Metadata input)
  }
  // Compares with case ignored against the other side's JSON; differences in formatting or key
  // order make the result unequal.
- return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+ return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 /// <summary>
 /// Gets the hash code

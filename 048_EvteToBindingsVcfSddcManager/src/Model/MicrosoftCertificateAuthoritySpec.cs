@@ -431,10 +431,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case against the other side's JSON. For a plain model
-            // that is the indented serializer output, so identical content in different whitespace
-            // or member order does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other side's JSON. For a plain model that is the
+            // indented serializer output, so identical content in different whitespace or member
+            // order does not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -443,8 +443,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case: strings differing only in case are
-            // equal but can hash differently. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -432,9 +432,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text, ignoring case, with the other side's JSON, so formatting or
-            // member order differences make two equal volumes unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, with the other side's JSON, so formatting or member order
+            // differences make two equal volumes unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -443,7 +443,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against the case-insensitive Equals; throws on a null string.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

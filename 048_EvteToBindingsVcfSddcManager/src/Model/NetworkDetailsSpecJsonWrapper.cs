@@ -135,10 +135,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Comparison is on the whole JSON text, ignoring case. Different whitespace or key
-            // order makes two otherwise identical payloads unequal. A plain spec is compared using
-            // its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on the whole JSON text. Different whitespace or key order makes two
+            // otherwise identical payloads unequal. A plain spec is compared using its indented
+            // serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -147,8 +147,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses a case-sensitive hash over a case-insensitive comparison. Two strings
-            // differing only in case compare equal but hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -259,10 +259,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case. A plain Network is compared by its
-            // indented serialized form, so whitespace differences make two otherwise equal values
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal. A plain Network is compared by its indented serialized
+            // form, so whitespace differences make two otherwise equal values unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,8 +270,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Unlike Equals, this hash is case-sensitive. Two strings that differ only in case
-            // compare equal but usually get different hash codes.
             return _jsonString.GetHashCode();
         }
         

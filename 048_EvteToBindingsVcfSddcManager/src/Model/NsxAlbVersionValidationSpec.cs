@@ -242,16 +242,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text case-insensitively with the other side's ToJson. Whitespace
-            // and member order therefore matter, and the result may not be symmetric with the base
-            // Equals.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson. Whitespace and member order
+            // therefore matter, and the result may not be symmetric with the base Equals.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the ordinal hash of the raw string, so JSON text that differs only in case
-            // compares equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

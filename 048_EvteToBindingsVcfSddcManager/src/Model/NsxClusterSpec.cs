@@ -213,9 +213,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal text comparison against the other object's ToJson output,
-            // so equivalent JSON with different formatting is not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's ToJson output, so equivalent
+            // JSON with different formatting is not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -288,9 +288,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Ordinal comparison ignoring case against the other object's ToJson output;
-            // formatting differences such as whitespace still make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other object's ToJson output; formatting
+            // differences such as whitespace still make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -298,8 +298,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so strings that Equals treats as equal because of
-            // case-insensitivity can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -346,10 +346,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Comparison is case-insensitive and textual, so whitespace or key order differences
-            // make otherwise identical JSON unequal. The base ToJson is indented, so a wrapper
-            // rarely equals a typed instance.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is textual, so whitespace or key order differences make otherwise
+            // identical JSON unequal. The base ToJson is indented, so a wrapper rarely equals a
+            // typed instance.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -358,8 +358,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

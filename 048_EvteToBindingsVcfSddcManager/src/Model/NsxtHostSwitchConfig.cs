@@ -386,9 +386,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The case-insensitive text comparison depends on exact formatting and key order, so
-            // semantically identical JSON can compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text comparison depends on exact formatting and key order, so semantically
+            // identical JSON can compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -397,8 +397,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, which breaks the rule that
-            // equal objects have equal hashes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

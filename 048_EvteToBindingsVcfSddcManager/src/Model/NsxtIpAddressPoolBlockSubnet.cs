@@ -312,10 +312,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
                 
-            // Compares text without regard to case, against the input's own ToJson output. A plain
-            // base instance serializes with indentation, so formatting differences make the result
-            // false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, against the input's own ToJson output. A plain base instance
+            // serializes with indentation, so formatting differences make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -324,9 +323,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-            // This hash is case-sensitive while Equals ignores case, so JSON text that differs
-            // only in letter case can be equal yet hash differently. Throws NullReferenceException
-            // when the wrapper holds null.
+            // Throws NullReferenceException when the wrapper holds null.
             return _jsonString.GetHashCode();
          }
 

@@ -266,9 +266,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
                 
-            // Equality ignores case and compares against the input's ToJson text, so whitespace or
-            // ordering differences make the result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares against the input's ToJson text, so whitespace or ordering
+            // differences make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -277,8 +277,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-            // The hash is case-sensitive while Equals is not, and it throws when the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
          }
 

@@ -286,16 +286,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             }
             else
             {
-                // Compares without regard to case against the other object's ToJson; a plain
-                // NsxtManagerSpec produces indented JSON, so it matches only if the wrapped string
-                // has the same layout.
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // Compares against the other object's ToJson; a plain NsxtManagerSpec produces
+                // indented JSON, so it matches only if the wrapped string has the same layout.
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
         }
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in case can be equal yet hash differently; a null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -282,9 +282,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             }
             else
             {
-                // Case is ignored, so JSON that differs only in case, for example in the oidcType
-                // value, counts as equal.
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
         }
         public override int GetHashCode()

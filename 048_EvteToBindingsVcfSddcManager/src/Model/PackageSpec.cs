@@ -362,11 +362,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case. Whitespace and
-            // field order count, so a wrapper and an equal PackageSpec, whose output is indented,
-            // match only when the text is identical. Because the wrapper ignores case and the base
-            // class does not, equality can differ depending on which side Equals is called on.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON. Whitespace and field order
+            // count, so a wrapper and an equal PackageSpec, whose output is indented, match only
+            // when the text is identical. Because the wrapper the base class does not, equality
+            // can differ depending on which side Equals is called on.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         ///<summary>
@@ -375,8 +375,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         ///<returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. Two strings that
-            // differ only in case are equal under Equals but usually get different hash codes.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

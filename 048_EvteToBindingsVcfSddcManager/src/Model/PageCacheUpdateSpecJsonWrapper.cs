@@ -107,9 +107,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Text comparison ignoring case; JSON with the same content but different spacing or
-            // key order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; JSON with the same content but different spacing or key order is
+            // not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +118,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two instances that compare equal
-            // can still produce different hashes.
             return _jsonString.GetHashCode();
         }
 

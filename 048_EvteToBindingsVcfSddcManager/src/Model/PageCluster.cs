@@ -336,9 +336,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (input == null)
 				return false;
 
-			// Ordinal, case-insensitive text match against the other object's JSON. The other
-			// side's formatting and dropped Elements affect the result.
-			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+			// Ordinal text match against the other object's JSON. The other side's formatting
+			// and dropped Elements affect the result.
+			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
 		}
 
 		///<summary>

@@ -51,14 +51,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares this text with the other side's JSON ignoring case, so two wrappers of the
-            // same text are equal even if only letter case differs.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes with case, so two instances equal under the case-insensitive compare can
-            // still give different hash codes.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -48,19 +48,17 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             return this.Equals(input as PageDomainCapabilities);
         }
         /// <summary>
-        /// Equal when the other object's JSON text matches this text ignoring case; a typed
-        /// instance is compared through its indented serialization.
+        /// Equal when the other object's JSON text matches this text; a typed instance is
+        /// compared through its indented serialization.
         /// </summary>
         public new bool Equals(PageDomainCapabilities input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes with case, so values equal under the case-insensitive compare may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

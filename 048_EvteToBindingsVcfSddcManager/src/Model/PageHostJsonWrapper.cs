@@ -50,14 +50,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares this text with the other side's JSON ignoring case; a typed PageHost is
-            // compared through its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other side's JSON; a typed PageHost is compared
+            // through its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes with case, so values equal under the case-insensitive compare may still hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -105,10 +105,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Text comparison ignoring case, so JSON differing only in letter case or key order is
-            // judged as not equal by order and equal by case; the other side is read through its
-            // own ToJson.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is read through its own ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +115,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two instances that compare equal
-            // can still land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

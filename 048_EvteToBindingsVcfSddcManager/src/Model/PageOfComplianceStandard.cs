@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // Compares text, not structure: the same data with different whitespace or field order
             // is unequal, while a case-only difference, even inside values, counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -306,8 +306,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers whose text
-            // differs in case get different hashes.
             return _jsonString.GetHashCode();
         }
 

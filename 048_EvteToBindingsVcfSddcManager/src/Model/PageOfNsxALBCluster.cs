@@ -251,9 +251,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Equality compares this text with the other object's ToJson, ignoring case.
-            // Whitespace or member order differences make two equal payloads unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Equality compares this text with the other object's ToJson. Whitespace or
+            // member order differences make two equal payloads unequal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         public override int GetHashCode()
         {

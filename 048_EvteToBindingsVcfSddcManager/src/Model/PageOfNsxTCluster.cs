@@ -238,9 +238,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's ToJson. Formatting
-            // differences count as inequality.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Text comparison against the other object's ToJson. Formatting differences
+            // count as inequality.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         public override int GetHashCode()
         {

@@ -293,17 +293,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Comparison is ordinal and ignores case, against the other object's ToJson. Another
-            // wrapper compares raw strings. A plain page compares against its indented
-            // serialization, so whitespace differences make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is ordinal, against the other object's ToJson. Another wrapper compares
+            // raw strings. A plain page compares against its indented serialization, so
+            // whitespace differences make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
             // This throws NullReferenceException when the wrapper was built with a null string.
-            // The hash is case-sensitive while Equals ignores case, so equal objects that differ
-            // only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -284,16 +284,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Comparison is ordinal and ignores case, against the other object's ToJson. A plain
-            // page produces indented JSON without "elements", so it matches only text that has
-            // exactly that form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is ordinal, against the other object's ToJson. A plain page produces
+            // indented JSON without "elements", so it matches only text that has exactly that
+            // form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
             // This throws NullReferenceException when the wrapper was built with a null string.
-            // The hash is case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -239,17 +239,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson, ignoring case. For a plain
-            // instance that is indented serialization output, so it matches only if whitespace and
-            // field order agree exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson. For a plain instance that
+            // is indented serialization output, so it matches only if whitespace and field order
+            // agree exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, so two wrappers that Equals treats as equal
-            // because they differ only in case can still hash differently. A null JSON string
-            // throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -230,14 +230,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
             if (input == null)
                 return false;
 
-            // The match ignores case but is otherwise exact text, so the other side's indented
-            // ToJson output must match the stored string character for character.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is exact text, so the other side's indented ToJson output must match
+            // the stored string character for character.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -186,14 +186,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
             if (input == null)
                 return false;
 
-            // Ignores case only. The other object's ToJson output, which is indented for plain
-            // instances, must otherwise match the text exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object's ToJson output, which is indented for plain instances, must
+            // otherwise match the text exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, so case-only differences that Equals ignores still change the hash.
             // A null string throws here.
             return _jsonString.GetHashCode();
         }

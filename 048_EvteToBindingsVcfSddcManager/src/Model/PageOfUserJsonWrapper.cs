@@ -97,9 +97,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares the text ignoring case, so two payloads that differ only in letter case,
-            // even inside values, count as equal. Whitespace and key order still count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // Whitespace and key order still count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -108,8 +107,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that Equals
-            // calls equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -97,10 +97,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case across the whole text, including values, but it is
-            // sensitive to whitespace and key order. A compact payload is therefore not equal to
-            // the indented output of a plain page.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // The comparison is sensitive to whitespace and key order. A compact payload is
+            // therefore not equal to the indented output of a plain page.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -109,8 +108,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal objects can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

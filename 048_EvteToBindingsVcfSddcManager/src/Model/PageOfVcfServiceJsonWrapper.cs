@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(PageOfVcfService input) {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so differences in whitespace or key order make two
-            // otherwise equal pages unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so differences in whitespace or key order make two otherwise
+            // equal pages unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +80,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash while Equals ignores case, so two equal wrappers
-            // can hash differently.
             return this._jsonString.GetHashCode();
         }
 

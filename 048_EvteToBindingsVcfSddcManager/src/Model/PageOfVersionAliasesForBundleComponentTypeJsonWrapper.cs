@@ -71,10 +71,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(PageOfVersionAliasesForBundleComponentType input) {
             if (input == null)
                 return false;
-            // Text comparison ignoring case; formatting or key order differences make logically
-            // equal pages unequal, and a base instance is compared through its indented
-            // serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; formatting or key order differences make logically equal pages
+            // unequal, and a base instance is compared through its indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +81,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals, so equal objects may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

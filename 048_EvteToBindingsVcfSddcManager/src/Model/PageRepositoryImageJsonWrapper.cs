@@ -67,8 +67,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(PageRepositoryImage input) {
             if (input == null)
                 return false;
-            // Case-insensitive text match; whitespace or field order differences count as unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match; whitespace or field order differences count as unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -76,8 +76,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not, so equal wrappers can land in different
-            // buckets.
             return this._jsonString.GetHashCode();
         }
 

@@ -125,9 +125,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is against input.ToJson(), ordinal and case-insensitive, with no JSON
-            // normalization. Formatting differences make two instances unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against input.ToJson(), ordinal, with no JSON normalization.
+            // Formatting differences make two instances unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

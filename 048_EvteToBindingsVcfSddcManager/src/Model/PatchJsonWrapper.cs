@@ -141,9 +141,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             }
             // The comparison uses input.ToJson(). For a plain Patch that is its indented
             // serialization, and for a wrapper it is the raw string. Both sides are compared
-            // ordinally, ignoring case, with no JSON normalization, so whitespace or member order
-            // differences make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // ordinally, with no JSON normalization, so whitespace or member order differences
+            // make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

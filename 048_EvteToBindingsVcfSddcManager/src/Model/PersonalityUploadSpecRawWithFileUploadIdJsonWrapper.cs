@@ -59,14 +59,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison, so formatting or key order differences make
-            // objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, so formatting or key order differences make objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals; a null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -100,14 +100,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case; the same content with different spacing compares
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison; the same content with different spacing compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case; throws if the stored text is null.
+            // Throws if the stored text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -483,14 +483,14 @@ public new string Name {
         /// <returns>Boolean</returns>
         public bool Equals(Portgroup input)
         {
-            // Compares the wrapped text, ordinal and ignoring case, with input.ToJson(). For a
-            // plain Portgroup that is its indented serialisation, so two texts with the same
-            // content but different whitespace are unequal. A null input is unequal.
+            // Compares the wrapped text, ordinal, with input.ToJson(). For a plain Portgroup
+            // that is its indented serialisation, so two texts with the same content but
+            // different whitespace are unequal. A null input is unequal.
             if (input == null)
                 return false;
 
             // Compare JSON strings
-            if (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0) {
+            if (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0) {
                 return true;
             }
             return false;

@@ -148,9 +148,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, so JSON that differs only in letter case
-            // is equal. A difference in whitespace or key order makes it unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A difference in whitespace or key order makes it unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -158,8 +157,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case sensitive, but Equals is not. Two strings that differ only in case
-            // compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

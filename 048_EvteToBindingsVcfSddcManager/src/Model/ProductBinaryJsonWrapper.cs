@@ -126,9 +126,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Compares text ordinally and ignores case. Whitespace and key order still count, and
-            // the other side's ToJson is used even when it is a plain ProductBinary.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text ordinally. Whitespace and key order still count, and the other side's
+            // ToJson is used even when it is a plain ProductBinary.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case sensitive, so it can differ for two wrappers that Equals treats as
-            // equal.
             return _jsonString.GetHashCode();
         }
 

@@ -406,10 +406,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // This is a textual comparison that ignores case only. Differences in whitespace or
-            // member order make two objects unequal. For a plain ProductInfo, input.ToJson() is
-            // its indented serialization.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // This is a textual comparison. Differences in whitespace or member order make two
+            // objects unequal. For a plain ProductInfo, input.ToJson() is its indented
+            // serialization.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             string jsonString = this._jsonString;
             var inputJsonString = input.ToJson();
-            return String.Compare(jsonString, inputJsonString, StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(jsonString, inputJsonString, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

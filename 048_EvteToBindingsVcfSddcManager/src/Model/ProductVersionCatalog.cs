@@ -372,17 +372,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public bool Equals(ProductVersionCatalog input)
         {
-            // Compares raw JSON text ignoring case, against input.ToJson(), which for a plain
-            // catalog is indented output lacking the read-only fields, so a wrapper rarely equals
-            // a non-wrapper. Because case is ignored, payloads that differ only in the case of
-            // values count as equal.
-            return input == null ? false : String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw JSON text, against input.ToJson(), which for a plain catalog is
+            // indented output lacking the read-only fields, so a wrapper rarely equals a
+            // non-wrapper.
+            return input == null ? false : String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive string hash while Equals ignores case, so equal wrappers can hash
-            // differently; a null _jsonString throws NullReferenceException here.
+            // A null _jsonString throws NullReferenceException here.
             return this._jsonString.GetHashCode();
         }
 

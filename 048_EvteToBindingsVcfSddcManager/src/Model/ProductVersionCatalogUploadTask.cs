@@ -335,15 +335,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public bool Equals(ProductVersionCatalogUploadTask input)
         {
-            // Case-insensitive text comparison with input.ToJson(); a plain task serializes
-            // without its read-only fields, so it rarely matches a wrapper.
-            return input == null ? false : String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison with input.ToJson(); a plain task serializes without its
+            // read-only fields, so it rarely matches a wrapper.
+            return input == null ? false : String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // apart; throws when built with null.
+            // Throws when built with null.
             return this._jsonString.GetHashCode();
         }
 

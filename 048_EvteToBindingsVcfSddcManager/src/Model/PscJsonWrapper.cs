@@ -121,15 +121,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Compares against the other object's JSON ignoring case, so two wrappers whose text
-            // differs only in letter case count as equal, while formatting or key order
-            // differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the exact text, which is case-sensitive while Equals is not, so two equal
-            // wrappers can land on different hash codes; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

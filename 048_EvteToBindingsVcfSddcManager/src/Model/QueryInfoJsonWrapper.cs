@@ -110,14 +110,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison; equality depends on exact formatting and key
-            // order, not on the values.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; equality depends on exact formatting and key order, not on
+            // the values.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal instances may hash
-            // differently; throws when the string is null.
+            // Throws when the string is null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -61,13 +61,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Equal when the texts match ignoring case, so whitespace or key order alone makes two
-            // wrappers differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the texts match, so whitespace or key order alone makes two wrappers
+            // differ.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -211,10 +211,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and compares text only. JSON that differs in whitespace
-            // or member order counts as unequal, for example the indented ToJson output of a typed
-            // instance against compact text.
-            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison compares text only. JSON that differs in whitespace or member order
+            // counts as unequal, for example the indented ToJson output of a typed instance
+            // against compact text.
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

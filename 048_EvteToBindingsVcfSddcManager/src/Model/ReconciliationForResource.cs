@@ -274,9 +274,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text, ignoring case. Differences in whitespace or member order make
-            // two requests unequal.
-            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text. Differences in whitespace or member order make two requests
+            // unequal.
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             // Compares text, not structure: case is ignored, but whitespace or member order
             // differences make two equivalent documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -337,8 +337,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash, so two wrappers that Equals accepts by ignoring
-            // case can hash differently. Throws NullReferenceException when constructed with null.
+            // Throws NullReferenceException when constructed with null.
             return this._jsonString.GetHashCode();
         }
         #region IValidatableObject

@@ -230,8 +230,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(RepositoryImageId input) {
             if (input == null)
                 return false;
-            // Case-insensitive text match; formatting differences make equivalent JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match; formatting differences make equivalent JSON unequal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash can differ for wrappers Equals treats as equal; null input
-            // string throws here.
+            // Null input string throws here.
             return this._jsonString.GetHashCode();
         }
         #region IValidatableObject

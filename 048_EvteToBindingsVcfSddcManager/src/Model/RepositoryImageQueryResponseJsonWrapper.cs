@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Equality compares the stored text with the other object's ToJson output, ignoring
-            // case. Whitespace or key order differences make two equivalent documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the stored text with the other object's ToJson output.
+            // Whitespace or key order differences make two equivalent documents unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two texts differing only in
-            // case compare equal but can hash apart.
             return _jsonString.GetHashCode();
         }
 

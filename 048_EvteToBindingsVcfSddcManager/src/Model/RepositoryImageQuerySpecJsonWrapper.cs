@@ -64,8 +64,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
             // Comparing a wrapper with an ordinary spec uses that spec's indented ToJson. It
-            // matches only when the stored text has the same layout, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matches only when the stored text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,8 +74,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive though Equals ignores case, so hashed collections may fail to
-            // find case-variant equals.
             return _jsonString.GetHashCode();
         }
 

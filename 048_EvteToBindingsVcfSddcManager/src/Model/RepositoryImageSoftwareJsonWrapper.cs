@@ -103,10 +103,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The comparison is textual and ignores case. Equivalent JSON with different
-            // formatting or key order is unequal, and the relation is not symmetric with the base
-            // Equals, which compares fields.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is textual. Equivalent JSON with different formatting or key order
+            // is unequal, and the relation is not symmetric with the base Equals, which compares
+            // fields.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can have different
-            // hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -476,10 +476,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the stored text with the other side's ToJson text, ignoring case.
-            // That also folds case inside Base64 certificate data, and field order and whitespace
-            // still matter.
-            return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase ) == 0;
+            // Equality compares the stored text with the other side's ToJson text. Field order
+            // and whitespace still matter.
+            return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal ) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -487,9 +486,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null. The hash is case-sensitive, while
-            // Equals ignores case, so two strings differing only in case can compare equal yet
-            // hash differently.
+            // This throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         #endregion Other/Public Methods

@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The stored text is compared with the other object's ToJson output, ignoring case.
-            // Any difference in spacing, indentation or member order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared with the other object's ToJson output. Any difference
+            // in spacing, indentation or member order makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -97,10 +97,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // The stored text is compared with the other object's ToJson output, ignoring case.
-            // Differences in whitespace, indentation or member order make the two unequal, even
-            // when they describe the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared with the other object's ToJson output. Differences in
+            // whitespace, indentation or member order make the two unequal, even when they
+            // describe the same data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -358,10 +358,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The comparison is against the other object's ToJson text and ignores case. For a
-            // plain instance that text is the indented serializer output, so the same data with
-            // different whitespace compares unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other object's ToJson text. For a plain instance
+            // that text is the indented serializer output, so the same data with different
+            // whitespace compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

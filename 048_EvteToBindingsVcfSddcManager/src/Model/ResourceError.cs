@@ -282,9 +282,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison that ignores case, made against the other object's ToJson. The
-            // text must match exactly apart from letter case, including whitespace.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison, made against the other object's ToJson. The text must match
+            // exactly, including whitespace.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -291,15 +291,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // Compares JSON text case-insensitively against the other side's serialized form. A
-            // parsed instance produces indented output, so formatting differences alone make the
-            // result false.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text against the other side's serialized form. A parsed instance
+            // produces indented output, so formatting differences alone make the result false.
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws when the wrapper was built with null text. The hash is case-sensitive while
-            // Equals is not, so instances that compare equal can hash differently.
+            // Throws when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -298,9 +298,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores case but not whitespace, so a wrapper and an equivalent
+            // The comparison does not ignore whitespace, so a wrapper and an equivalent
             // parsed instance with indented output compare unequal.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -339,15 +339,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case across the whole JSON, including values. It also depends
-            // on formatting: compact text never equals the indented output of a plain spec.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // It also depends on formatting: compact text never equals the indented output of a
+            // plain spec.
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not. Wrappers that differ only in letter
-            // case compare equal but can hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

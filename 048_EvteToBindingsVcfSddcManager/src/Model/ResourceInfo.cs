@@ -280,16 +280,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against input.ToJson(). It is sensitive to
-            // whitespace and member order, so a compact wrapper string does not match the indented
-            // output of a plain ResourceInfo.
-            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against input.ToJson(). It is sensitive to whitespace and member
+            // order, so a compact wrapper string does not match the indented output of a plain
+            // ResourceInfo.
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals. It throws if constructed
-            // with null.
+            // It throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -215,14 +215,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
 
         /// <summary>
-        /// The comparison is ordinal and ignores case, against input.ToJson(). An unwrapped
-        /// instance serializes as indented JSON.
+        /// The comparison is ordinal, against input.ToJson(). An unwrapped instance
+        /// serializes as indented JSON.
         /// </summary>
         public new bool Equals(ResourceLicensingInfo input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

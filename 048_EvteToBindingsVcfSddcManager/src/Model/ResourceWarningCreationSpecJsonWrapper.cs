@@ -138,10 +138,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public bool Equals(ResourceWarningCreationSpec input) {
             if (input == null)
                 return false;
-            // The comparison runs on JSON text, ordinal and ignoring case. A typed spec is
-            // compared through its indented serialization, so whitespace or property order that
-            // differs makes the result unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison runs on JSON text, ordinal. A typed spec is compared through its
+            // indented serialization, so whitespace or property order that differs makes the
+            // result unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -286,10 +286,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal comparison that ignores case against the other object's ToJson
-            // text. Whitespace and property order still count, so "{\"id\":\"A\"}" equals
-            // "{\"id\":\"a\"}" but not "{ \"id\":\"A\" }".
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal comparison against the other object's ToJson text. Whitespace
+            // and property order still count, so "{\"id\":\"A\"}" equals "{\"id\":\"a\"}" but
+            // not "{ \"id\":\"A\" }".
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -276,9 +276,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The texts are compared ordinally, ignoring case. Differences in formatting or order
-            // inside the certificate chain still make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The texts are compared ordinally. Differences in formatting or order inside the
+            // certificate chain still make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

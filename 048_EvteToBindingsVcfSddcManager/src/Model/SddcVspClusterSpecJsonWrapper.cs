@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // A null argument returns false before ToJson would be called on it.
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's ToJson using ordinal,
-            // case-insensitive matching, so whitespace and property order must match exactly. Only
-            // letter case is ignored, which includes the case of string values.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson using ordinal matching, so
+            // whitespace and property order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -206,9 +205,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact stored text, case included. Two wrappers that Equals treats as
-            // equal because they differ only in case can therefore give different hash codes. A
-            // null string makes this throw.
+            // Hashes the exact stored text, case included. A null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -97,9 +97,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text match against the other side's ToJson. Indentation
-            // and property order must be identical for two specs to count as equal.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match against the other side's ToJson. Indentation and property
+            // order must be identical for two specs to count as equal.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers can differ
-            // in hash code. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -82,9 +82,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive comparison against the other side's ToJson, so formatting
-            // must match exactly. The base minimum-length check is never applied.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other side's ToJson, so formatting must match
+            // exactly. The base minimum-length check is never applied.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

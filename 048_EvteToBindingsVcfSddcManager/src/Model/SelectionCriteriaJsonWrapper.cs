@@ -101,10 +101,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (input == null)
 				return false;
 
-			// This is a case-insensitive ordinal text comparison, so JSON that differs only in
-			// whitespace or property order is unequal. Because the wrapper matches regardless of
-			// case, a.Equals(b) and b.Equals(a) can disagree when only one side is a wrapper.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// This is an ordinal text comparison, so JSON that differs only in whitespace or
+			// property order is unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -113,9 +112,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{	
-			// Hashes with case, which is stricter than Equals; JSON strings differing only in case
-			// are equal but usually hash differently. A null string throws NullReferenceException
-			// here.
+			// A null string throws NullReferenceException here.
 			return _jsonString.GetHashCode();
 		}
 

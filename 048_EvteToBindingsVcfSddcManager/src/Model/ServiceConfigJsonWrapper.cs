@@ -125,10 +125,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			if (input == null)
 				return false;
 
-			// This is a case-insensitive ordinal text comparison. Because the other side's ToJson
-			// is indented serialization, a wrapper matches a plain ServiceConfig only if its text
-			// is that exact output apart from case.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// This is an ordinal text comparison. Because the other side's ToJson is indented
+			// serialization, a wrapper matches a plain ServiceConfig only if its text is that
+			// exact output.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -137,8 +137,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{	
-			// Case-sensitive hashing, while Equals ignores case. A null string throws
-			// NullReferenceException.
+			// A null string throws NullReferenceException.
 			return _jsonString.GetHashCode();
 		}
 

@@ -446,8 +446,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 				return false;
 
 			// The other side goes through its own ToJson, so a plain ServiceNode is serialized
-			// with indentation and must match this raw text exactly, ignoring case only.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// with indentation and must match this raw text exactly only.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -299,7 +299,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
 			// The other object contributes its own ToJson; for an ordinary instance that is
 			// indented output, which must equal the raw text except for letter case.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

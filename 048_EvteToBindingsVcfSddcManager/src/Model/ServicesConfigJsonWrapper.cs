@@ -88,12 +88,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Ordinal ignoring case means two texts differing only in letter case count as equal,
-            // while any change in whitespace or key order makes them unequal.
-            var stringComparer = StringComparer.OrdinalIgnoreCase;
+            var stringComparer = StringComparer.Ordinal;
 
-			// A plain model's ToJson output must match this text character for character apart
-			// from case to compare equal.
+			// A plain model's ToJson output must match this text character for character to
+			// compare equal.
 			return stringComparer.Compare(_jsonString, input.ToJson()) == 0;
             }
         /// <summary>
@@ -102,8 +100,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-        // Hashing is case sensitive while Equals ignores case, so texts that differ only in case
-        // can be equal yet hash differently; a null wrapped string throws here.
+        // A null wrapped string throws here.
         return _jsonString.GetHashCode();
         }
 

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // Case is ignored, but whitespace and property order still matter, so an indented base
             // serialization rarely matches hand-written text.
-            var stringComparer = StringComparer.OrdinalIgnoreCase;
+            var stringComparer = StringComparer.Ordinal;
 
 			// Equality is by text only, not by the parsed list values.
 			return stringComparer.Compare(_jsonString, input.ToJson()) == 0;
@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-        // Case-sensitive hash against case-insensitive Equals means case-only differences can
-        // break hash-based lookups; null text throws.
+        // Null text throws.
         return _jsonString.GetHashCode();
         }
 

@@ -118,8 +118,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // A plain task's ToJson lacks taskId, description and status, so it matches wrapped
-            // text only if that text also leaves them out, ignoring case.
-            var stringComparer = StringComparer.OrdinalIgnoreCase;
+            // text only if that text also leaves them out.
+            var stringComparer = StringComparer.Ordinal;
 
 			// Equality depends only on text, not on field values.
 			return stringComparer.Compare(_jsonString, input.ToJson()) == 0;
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-        // Case-sensitive hash against case-insensitive Equals; null text throws.
+        // Null text throws.
         return _jsonString.GetHashCode();
         }
 

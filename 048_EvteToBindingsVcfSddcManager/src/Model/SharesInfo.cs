@@ -312,11 +312,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
              if(input == null)
                 return false;
 
-             // Compares the stored text with the other side's ToJson. The comparison is ordinal
-             // and ignores case, so formatting differences such as indentation or whitespace make
-             // two equivalent objects unequal. A null stored string sorts before any text, so it
-             // is unequal to a non-null result.
-             return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+             // Compares the stored text with the other side's ToJson. The comparison is ordinal,
+             // so formatting differences such as indentation or whitespace make two equivalent
+             // objects unequal. A null stored string sorts before any text, so it is unequal to a
+             // non-null result.
+             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
          public override int GetHashCode()

@@ -348,9 +348,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
              // The other side's ToJson, on the base type, contains only extension data because
-             // every declared property is suppressed from output. The case-insensitive ordinal
-             // compare is made against that indented text.
-             return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+             // every declared property is suppressed from output. The Ordinal compare is made
+             // against that indented text.
+             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
          public override int GetHashCode()

@@ -506,11 +506,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so JSON that differs only in whitespace, member
-            // order or indentation counts as unequal, while values differing only in letter case
-            // count as equal. For a plain SoftwareInfo input its indented serialization is what
-            // gets compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain SoftwareInfo input its indented serialization is what gets compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -519,8 +516,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers equal by Equals can
-            // hash differently; throws NullReferenceException when the wrapped string is null.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

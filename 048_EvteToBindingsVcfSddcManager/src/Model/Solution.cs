@@ -430,9 +430,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case; formatting or member order differences make wrappers
-            // unequal, and a plain Solution input is compared by its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; formatting or member order differences make wrappers unequal, and
+            // a plain Solution input is compared by its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -229,17 +229,16 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Compares raw text ignoring case only, so JSON with the same content but different
-            // whitespace or key order counts as unequal. The other side is rendered through its
-            // ToJson, so a plain SubTask is compared by its serialized form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text only, so JSON with the same content but different whitespace or
+            // key order counts as unequal. The other side is rendered through its ToJson, so a
+            // plain SubTask is compared by its serialized form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so two wrappers that differ only in
-            // letter case are equal yet can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -151,16 +151,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // A case-insensitive text compare against the other side's ToJson; for a plain spec
-            // that is the indented serializer output, so compact text never matches it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A text compare against the other side's ToJson; for a plain spec that is the
+            // indented serializer output, so compact text never matches it.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal objects can hash
-            // differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

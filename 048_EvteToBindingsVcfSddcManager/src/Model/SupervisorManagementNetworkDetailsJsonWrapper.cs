@@ -85,9 +85,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public bool Equals(SupervisorManagementNetworkDetails input)
         {
             if (input == null) return false;
-            // Ordinal, case-insensitive text match against the other side's ToJson; the same data
-            // formatted differently compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match against the other side's ToJson; the same data formatted
+            // differently compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -74,9 +74,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public bool Equals(SupervisorManagementNetwork input)
         {
             if (input == null) return false;
-            // Comparison is against the other object's ToJson text, ignoring case, so formatting
-            // or property order differences make two equal networks compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is against the other object's ToJson text, so formatting or property
+            // order differences make two equal networks compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

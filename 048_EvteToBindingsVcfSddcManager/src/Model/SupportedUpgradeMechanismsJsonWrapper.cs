@@ -110,8 +110,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
 
             // Compares text, not structure: formatting, whitespace or key order differences make
-            // two equal objects unequal, while letter case is ignored.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // two equal objects unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null. Case-sensitive hashing means two
-            // case-differing strings that Equals treats as equal can hash differently.
+            // Throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -106,9 +106,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // Text comparison that ignores case: "{"a":1}" and "{ "a": 1 }" differ because of
-            // spacing. Comparing against a normal instance uses its indented ToJson output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison: "{"a":1}" and "{ "a": 1 }" differ because of spacing.
+            // Comparing against a normal instance uses its indented ToJson output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string. Case-sensitive hashing can give two strings that
-            // Equals treats as equal different hashes.
+            // Throws on a null wrapped string.
             return this._jsonString.GetHashCode();
         }
 

@@ -142,9 +142,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // A case-insensitive text comparison, so "Token":"AB" equals "token":"ab". Comparing
-            // with a normal instance compares against its ToJson, which omits all four fields.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A text comparison, so "Token":"AB" equals "token":"ab". Comparing with a normal
+            // instance compares against its ToJson, which omits all four fields.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null. This hash is case-sensitive while Equals
-            // ignores case.
+            // Throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -288,16 +288,14 @@ public bool Equals(TagAssignmentResult input)
         return false;
     }
 
-    // Any TagAssignmentResult compares against its serialized JSON, ignoring case; differences in
-    // formatting or key order make it unequal.
-    return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    // Any TagAssignmentResult compares against its serialized JSON; differences in formatting or
+    // key order make it unequal.
+    return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 
 public override int GetHashCode()
 {
-    // This is a case-sensitive hash, so wrappers that differ only in case are equal but can hash
-    // differently.
     return this._jsonString.GetHashCode();
 }
 

@@ -238,15 +238,14 @@ public bool Equals(TagManagerModel input)
         return false;
     }
 
-    // This is a case-insensitive text match against the other object's ToJson output, so JSON with
-    // the same meaning but different formatting does not match.
-    return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    // This is a text match against the other object's ToJson output, so JSON with the same meaning
+    // but different formatting does not match.
+    return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 
 public override int GetHashCode()
 {
-    // This is a case-sensitive hash, which can differ for wrappers that Equals treats as equal.
     return this._jsonString.GetHashCode();
 }
 

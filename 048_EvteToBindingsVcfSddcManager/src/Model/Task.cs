@@ -708,10 +708,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
 
-            // The texts are compared ordinally, ignoring case. A plain Task is compared through
-            // its own indented ToJson, so JSON that differs from it only in whitespace or field
-            // order is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The texts are compared ordinally. A plain Task is compared through its own
+            // indented ToJson, so JSON that differs from it only in whitespace or field order
+            // is not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

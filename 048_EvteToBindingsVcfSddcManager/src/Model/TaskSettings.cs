@@ -277,9 +277,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Raw text against the other side's ToJson, ignoring case. Whitespace or member order
-            // must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Raw text against the other side's ToJson. Whitespace or member order must match
+            // exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -288,8 +288,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash under a case-insensitive Equals, so values that compare equal
-            // can hash differently.
             return this._jsonString.GetHashCode();
         }
 

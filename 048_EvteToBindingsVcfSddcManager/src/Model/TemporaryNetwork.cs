@@ -406,9 +406,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public bool Equals(TemporaryNetwork input) {
             if (input == null)
                 return false;
-            // Compares ordinal and ignoring case against the other object's ToJson, so whitespace
-            // or member order changes make them unequal while case differences do not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares ordinal against the other object's ToJson, so whitespace or member order
+            // changes make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             // The other side is compared through its ToJson; a plain TransitionResourceReference
             // yields indented serializer output, so it rarely matches hand-written text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal hashing here does not agree with the case-insensitive Equals, and a null
-            // wrapped string throws.
             return this._jsonString.GetHashCode();
         }
 

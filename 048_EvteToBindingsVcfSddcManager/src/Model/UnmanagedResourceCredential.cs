@@ -340,10 +340,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // The comparison is a case-insensitive text match against the other object's ToJson
-            // output, so formatting or member order differences make two equivalent payloads
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is a text match against the other object's ToJson output, so
+            // formatting or member order differences make two equivalent payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -352,8 +351,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two wrappers that differ only in
-            // case compare equal but usually hash differently.
             return this._jsonString.GetHashCode();
         }
 

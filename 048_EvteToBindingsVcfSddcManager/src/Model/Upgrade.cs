@@ -628,10 +628,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares text ignoring case, not JSON structure. Whitespace or key order changes
-            // make otherwise identical content unequal, and values that differ only by case
-            // compare equal.
-            return string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not JSON structure.
+            return string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -640,8 +638,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two wrappers that differ only
-            // by case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -141,10 +141,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Compares the raw text with the other side's ToJson, ignoring case, so whitespace or
-            // key order differences make two objects unequal. When compared with a plain model,
-            // the other side's indented serialization is used.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson, so whitespace or key order
+            // differences make two objects unequal. When compared with a plain model, the other
+            // side's indented serialization is used.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -152,8 +152,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case. JSON that differs only in case can
-            // be equal but hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         #region Validation

@@ -108,9 +108,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Case-insensitive text compare against the other side's ToJson. Formatting
-            // differences such as spacing or key order make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text compare against the other side's ToJson. Formatting differences such
+            // as spacing or key order make objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

@@ -73,16 +73,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison against the other object's ToJson
-            // output. Whitespace or member order differences make otherwise equal JSON compare
-            // unequal, and comparing against a typed instance sees its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a text comparison against the other object's ToJson output. Whitespace
+            // or member order differences make otherwise equal JSON compare unequal, and
+            // comparing against a typed instance sees its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash code is case-sensitive while Equals ignores case, so strings that differ
-            // only in case are equal but can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

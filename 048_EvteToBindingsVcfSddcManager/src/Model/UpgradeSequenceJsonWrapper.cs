@@ -54,15 +54,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, on the whole text, so formatting
-            // differences such as indentation make two payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal, on the whole text, so formatting differences such
+            // as indentation make two payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash code is case-sensitive, unlike Equals, and throws NullReferenceException if
-            // the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // The other side is compared through its ToJson, so a plain VCenterMetadata is
             // compared by its indented serialization, and case is ignored for keys and values
             // alike.
-            return string.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -332,9 +332,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null wrapped string throws here; because equality ignores case but this hash
-                // does not, strings that differ only in case count as equal yet can hash
-                // differently.
+                // A null wrapped string throws here.
                 return _jsonString.GetHashCode();
             }
         }

@@ -283,8 +283,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // The comparison uses the other object's ToJson, which for a plain instance leaves out
-            // both flags, and it ignores case.
-            return string.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // both flags.
+            return string.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -295,8 +295,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null wrapped string throws; this hash is case-sensitive even though Equals
-                // ignores case.
+                // A null wrapped string throws.
                 return _jsonString.GetHashCode();
             }
         }

@@ -450,10 +450,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public bool Equals(VMNicInfo input)
         {
             if (input == null) return false;
-            // Compares against the other object's JSON text using an ordinal comparison that
-            // ignores case. A plain VMNicInfo is rendered indented, so it matches only if the
-            // wrapped text has identical layout.
-            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON text using an ordinal comparison. A
+            // plain VMNicInfo is rendered indented, so it matches only if the wrapped text
+            // has identical layout.
+            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             return res;
         }
 

@@ -291,9 +291,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public bool Equals(VSANNetworkSpec input)
         {
             if (input == null) return false;
-            // The comparison is textual and ignores case. Equivalent JSON with different spacing
-            // or member order compares unequal.
-            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is textual. Equivalent JSON with different spacing or member order
+            // compares unequal.
+            var res = string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             return res;
         }
 

@@ -375,15 +375,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // Compares raw text without case, so the same data with different whitespace or key
-            // order is unequal, while values that differ only in case are equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash under a case-insensitive Equals: two wrappers equal by Equals
-            // can hash differently. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // Equality is textual. The other object's ToJson output must match this string apart
-            // from letter case, so a difference in whitespace or property order makes the two
-            // unequal.
-            return string.Compare(@_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is textual. The other object's ToJson output must match this string, so a
+            // difference in whitespace or property order makes the two unequal.
+            return string.Compare(@_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

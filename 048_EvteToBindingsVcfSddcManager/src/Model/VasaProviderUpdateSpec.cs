@@ -61,9 +61,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) {
                 return false;
             }
-            // Equal only when the other object's ToJson output matches this string ignoring case.
-            // Whitespace and member order must match too.
-            return string.Compare(@_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's ToJson output matches this string. Whitespace
+            // and member order must match too.
+            return string.Compare(@_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -320,10 +320,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison that ignores case, made against the other object's ToJson. For a
-            // plain model that is its indented serialization, so the texts must match character
-            // for character apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison, made against the other object's ToJson. For a plain model that
+            // is its indented serialization, so the texts must match character for character.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

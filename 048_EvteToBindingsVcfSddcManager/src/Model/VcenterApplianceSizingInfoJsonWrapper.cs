@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // This is a text comparison, not a semantic one: differences in whitespace or member
-            // order make two wrappers unequal, while differences only in letter case do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>

@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             /// Comparing by string comparison on the wrapped json strings.
-            return string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;         
+            return string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;         
         }
 
         /// <summary>

@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's serialized JSON, ignoring case;
-            // spacing or key order differences make otherwise equal content unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's serialized JSON; spacing or key
+            // order differences make otherwise equal content unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <inheritdoc/>
         public override int GetHashCode()

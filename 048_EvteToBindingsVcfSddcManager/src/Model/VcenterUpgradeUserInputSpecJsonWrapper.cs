@@ -104,10 +104,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Ignores case and compares the raw text against the other object's serialized,
-            // indented JSON, so a compact string rarely equals a normal instance with the same
-            // content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's serialized, indented JSON, so a
+            // compact string rarely equals a normal instance with the same content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <inheritdoc/>
         public override int GetHashCode()

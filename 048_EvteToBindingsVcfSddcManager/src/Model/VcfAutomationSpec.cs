@@ -805,11 +805,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the wrapped text with the other
-            // object's ToJson. A plain VcfAutomationSpec produces indented JSON, so whitespace,
-            // key order and letter case in the wrapped text all affect the result, apart from
-            // case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal comparison of the wrapped text with the other object's
+            // ToJson. A plain VcfAutomationSpec produces indented JSON, so whitespace, key order
+            // and letter case in the wrapped text all affect the result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -656,9 +656,9 @@ public class VcfManagementComponentsJsonWrapper : VcfManagementComponents, IJson
         }
 
         /// <summary>
-        /// Equality is a case-insensitive ordinal comparison of this string against the other
-        /// object's ToJson output, so formatting and member order differences make two equivalent
-        /// documents unequal.
+        /// Equality is an ordinal comparison of this string against the other object's ToJson
+        /// output, so formatting and member order differences make two equivalent documents
+        /// unequal.
         /// </summary>
         public bool Equals(VcfManagementComponents input)
         {
@@ -666,14 +666,12 @@ public class VcfManagementComponentsJsonWrapper : VcfManagementComponents, IJson
                 return false;
             // With a null wrapped string, string.Compare treats null as less than any non-null
             // value and equal to null, so this does not throw.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw NullReferenceException. The hash is
-            // case-sensitive while Equals ignores case, so two instances that compare equal can
-            // still hash differently.
+            // A null wrapped string makes this throw NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

@@ -82,16 +82,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             }
 
-            // Compares the raw text without regard to case against the other object's ToJson
-            // output. The same payload with different whitespace or key order is therefore
-            // unequal, for example indented output against a compact string.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson output. The same
+            // payload with different whitespace or key order is therefore unequal, for
+            // example indented output against a compact string.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact string with case preserved, so two values that Equals treats as
-            // equal because they differ only in case can still get different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -543,19 +543,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
 
         /// <summary>
-        /// This compares JSON text ignoring case. Whitespace, key order or indentation differences
-        /// make equivalent documents unequal, and comparing against a plain Vds uses that
-        /// instance's indented serializer output.
+        /// This compares JSON text. Whitespace, key order or indentation differences make
+        /// equivalent documents unequal, and comparing against a plain Vds uses that instance's
+        /// indented serializer output.
         /// </summary>
         public bool Equals(Vds input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// This throws NullReferenceException if the wrapper was built with null. It also hashes
-        /// case-sensitively while Equals ignores case, so equal wrappers can differ in hash.
+        /// This throws NullReferenceException if the wrapper was built with null.
         /// </summary>
         public override int GetHashCode() {
             return this._jsonString.GetHashCode();

@@ -244,8 +244,8 @@ public void SetExtensionData(object extensionData)
         }
 
         /// <summary>
-        /// Compares this string with the other side's ToJson, ignoring case. Against a normal model
-        /// this is its indented serialized form, so formatting differences alone make them unequal.
+        /// Compares this string with the other side's ToJson. Against a normal model this is its
+        /// indented serialized form, so formatting differences alone make them unequal.
         /// </summary>
         public bool Equals(VersionAliasesForBundleComponentType input)
         {
@@ -254,7 +254,7 @@ public void SetExtensionData(object extensionData)
 
             // We don't care about the input and its BundleComponentType & VersionAliases as most likely there aren't any and the complexity is high, so we simply
             // ignore the input object for comparison and use wrapped JSON string objects only.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -263,8 +263,6 @@ public void SetExtensionData(object extensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively, while Equals ignores case, so two instances equal by Equals
-            // can hash differently.
             return this._jsonString.GetHashCode();
         }
 

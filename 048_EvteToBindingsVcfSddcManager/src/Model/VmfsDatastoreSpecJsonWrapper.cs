@@ -48,14 +48,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's JSON, so formatting or
-            // property order differences make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other object's JSON, so formatting or property order
+            // differences make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hash is case-sensitive even though Equals is not, so two strings differing only in case
-        /// are equal but can hash differently.
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode();}
 

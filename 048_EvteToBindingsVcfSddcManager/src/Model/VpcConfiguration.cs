@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // String equality here is ordinal and case-sensitive, unlike the case-insensitive
-            // wrapper comparison.
+            // String equality here is ordinal and case-sensitive.
             return 
                 (
                     this.DefaultTgwStatus == input.DefaultTgwStatus ||

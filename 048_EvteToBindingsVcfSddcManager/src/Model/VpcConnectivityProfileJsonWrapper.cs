@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // For a plain VpcConnectivityProfile, ToJson returns indented serializer output, so
             // matching depends on the wrapped text having exactly that layout, letter case aside.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when constructed with null; hashing is case-sensitive while Equals is not.
+            // Throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

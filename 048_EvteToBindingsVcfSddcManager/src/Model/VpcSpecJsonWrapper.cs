@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any VpcSpec matches by comparing JSON text, ignoring letter case.
+            // Any VpcSpec matches by comparing JSON text.
             return this.Equals(input as VpcSpec);
         }
 
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // Against a plain VpcSpec, only members that were set appear in its indented ToJson
             // output, so the wrapped text must match that exact shape.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals; a null wrapped string throws.
+            // A null wrapped string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -585,10 +585,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // Two instances are equal when this wrapper's stored text matches the other object's
-            // ToJson output, compared ordinally and ignoring case. For a plain VsanHclAttributes
-            // that output is its indented serialization, so whitespace and property order have to
-            // match as well.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // ToJson output, compared ordinally. For a plain VsanHclAttributes that output is its
+            // indented serialization, so whitespace and property order have to match as well.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
 
-            // Equality compares the raw text with the other object's JSON ignoring case, so
-            // whitespace or key order differences make two equal models unequal.
-            return (string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase)==0);
+            // Equality compares the raw text with the other object's JSON, so whitespace or
+            // key order differences make two equal models unequal.
+            return (string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal)==0);
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

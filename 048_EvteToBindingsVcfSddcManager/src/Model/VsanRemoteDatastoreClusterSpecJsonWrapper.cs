@@ -96,9 +96,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             }
 
-            // Compares raw text with the other object's JSON ignoring case, so formatting or
-            // member order differences make otherwise equal specs unequal.
-            return (string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase)==0);
+            // Compares raw text with the other object's JSON, so formatting or member order
+            // differences make otherwise equal specs unequal.
+            return (string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal)==0);
         }
 
         /// <summary>
@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently; a null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

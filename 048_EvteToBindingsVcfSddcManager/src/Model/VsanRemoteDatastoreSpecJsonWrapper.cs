@@ -135,11 +135,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // Compares raw text against the other object's JSON, ignoring case. A plain model
-            // serializes as indented JSON, so it matches only if the wrapped text has the same
-            // layout, key order and whitespace. A wrapper whose JSON differs only in case can be
-            // Equal yet still get a different hash code.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other object's JSON. A plain model serializes as
+            // indented JSON, so it matches only if the wrapped text has the same layout, key
+            // order and whitespace.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

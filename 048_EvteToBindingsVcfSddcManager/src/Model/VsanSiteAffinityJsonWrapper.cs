@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // A match against a plain VsanSiteAffinity needs its indented JSON to equal this text
-            // apart from letter case. Case-insensitive equality paired with the case-sensitive
-            // hash below means equal objects may hash differently.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A match against a plain VsanSiteAffinity needs its indented JSON to equal this
+            // text.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             {
                 return false;
             }
-            // A case-insensitive text match. Against a plain model, the other side's JSON holds
-            // only its extension data, so a match with a populated wrapper is unlikely. Equal
-            // wrappers that differ only in case can still hash differently.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A text match. Against a plain model, the other side's JSON holds only its
+            // extension data, so a match with a populated wrapper is unlikely.
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // make two equivalent documents unequal, and letter case is ignored throughout, values
             // included. Against a plain CacheRefreshResponse this compares with that object's
             // indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -311,8 +311,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code of the json string</returns>
         public override int GetHashCode()
         {
-            // This uses the string's exact-case hash while Equals ignores case, so two wrappers
-            // that compare equal can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

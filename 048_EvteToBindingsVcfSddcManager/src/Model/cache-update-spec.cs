@@ -290,9 +290,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (input == null)
                 return false;
-            // Textual, case-insensitive comparison of JSON; equivalent documents with different
-            // spacing or member order are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Textual comparison of JSON; equivalent documents with different spacing or member
+            // order are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -301,8 +301,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code of the json string</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers may
-            // hash differently; throws if the stored string is null.
+            // Throws if the stored string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -369,15 +369,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 				return false;
 			}
 
-			// Equality is a case-insensitive text comparison against the other object's JSON, so
-			// identical data with different whitespace or member order compares unequal.
-			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+			// Equality is a text comparison against the other object's JSON, so identical data
+			// with different whitespace or member order compares unequal.
+			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals ignores case, so two wrappers equal under
-			// Equals can still hash differently.
 			return _jsonString.GetHashCode();
 		}
 

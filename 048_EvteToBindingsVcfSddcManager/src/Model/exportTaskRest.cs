@@ -413,8 +413,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			}
 
 			// Comparing against the other object's ToJson means a typed instance matches only if
-			// its indented serialisation is the same text, ignoring case.
-			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+			// its indented serialisation is the same text.
+			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()
