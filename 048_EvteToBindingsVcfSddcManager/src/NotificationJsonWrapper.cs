@@ -5,8 +5,7 @@ using System; using System.IO; using System.Linq; using System.Text; using Syste
 public class NotificationJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.Notification, EvteTo.Binding.OpenApi.Model.IJsonWrapper
 {
 /// <summary>
-/// Kept exactly as given; ToJson, GetJson and GetHashCode all read it, so passing null makes
-/// GetHashCode throw.
+/// Kept exactly as given.
 /// </summary>
 private readonly String _jsonString;
 
@@ -161,7 +160,7 @@ public bool Equals(Notification input){
 /// </summary>
 /// <returns>Hash code</returns>
 public override int GetHashCode(){
-		return _jsonString.GetHashCode();
+		return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 
 

@@ -248,8 +248,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     public class ALBControllerNodeFormFactorJsonWrapper : ALBControllerNodeFormFactor, IJsonWrapper
     {
         /// <summary>
-        /// The text is kept verbatim and never parsed. A null string is accepted here, and
-        /// GetHashCode will then throw.
+        /// The text is kept verbatim and never parsed.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -359,7 +358,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override int GetHashCode()
         {
             // Hashes the text with case.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -236,8 +236,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
     public override int GetHashCode()
     {
-        // The wrapped string must not be null, or this call throws NullReferenceException.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
 
     }
 

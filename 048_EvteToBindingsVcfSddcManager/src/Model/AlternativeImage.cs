@@ -510,8 +510,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
     public override int GetHashCode()
     {
-        // A null text makes this call throw.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
 
     }
 

@@ -92,8 +92,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override int GetHashCode()
         {
-            // Throws when constructed with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -311,7 +311,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given; a null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public BrownfieldCheckSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -434,7 +434,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

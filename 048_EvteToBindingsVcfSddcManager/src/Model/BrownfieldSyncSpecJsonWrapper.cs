@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Always yields no results; the wrapped text is never inspected.

@@ -372,9 +372,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the raw string. A null string passed to the constructor makes
-            // this call throw.
-            return this._jsonString.GetHashCode();
+            // The hash is taken from the raw string.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -90,11 +90,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Throws on a null string.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString">To wrap the json string to be peeled of partially</param>
         public CheckValidationGroupJsonWrapper(string jsonString)
         {
-            // Stored without any check; a null string is kept and later makes GetHashCode throw.
+            // Stored without any check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

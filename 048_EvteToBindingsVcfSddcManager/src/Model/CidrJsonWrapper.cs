@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString">To wrap the json string to be peeled of partially</param>
         public CidrJsonWrapper(string jsonString)
         {
-            // Kept as given; a null string makes GetHashCode throw later.
+            // Kept as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

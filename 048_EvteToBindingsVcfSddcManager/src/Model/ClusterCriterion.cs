@@ -227,8 +227,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// A null string throws here.
-			return _jsonString.GetHashCode(); 
+			return _jsonString == null ? 0 : _jsonString.GetHashCode(); 
 		}
 		/// <summary>
 		/// To validate all properties of the instance

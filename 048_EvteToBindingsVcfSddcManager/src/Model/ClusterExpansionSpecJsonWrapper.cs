@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public ClusterExpansionSpecJsonWrapper(string jsonString)
         {
             // The string is stored without parsing or checking, so malformed or null JSON is
-            // accepted here. A null string makes GetHashCode throw.
+            // accepted here.
             this._jsonString = jsonString;
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

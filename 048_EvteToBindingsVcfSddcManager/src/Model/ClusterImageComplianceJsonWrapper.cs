@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString">JsonString</param>
         public ClusterImageComplianceJsonWrapper(string jsonString)
         {
-            // Stored without parsing. A null string makes GetHashCode throw.
+            // Stored without parsing.
             this._jsonString = jsonString;
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -177,9 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
 
         public override int GetHashCode() {
-            // This throws a NullReferenceException when the wrapper was constructed with a null
-            // string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

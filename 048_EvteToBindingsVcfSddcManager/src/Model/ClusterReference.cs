@@ -172,8 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
 
         public override int GetHashCode() {
-            // This requires a non-null JSON string, or it throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

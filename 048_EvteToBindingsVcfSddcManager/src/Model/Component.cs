@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing. Null is accepted here but makes GetHashCode throw.
+        /// The text is stored without parsing.
         /// </summary>
         public ComponentJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -391,7 +391,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Hashes the exact text, so it is sensitive to case and whitespace.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

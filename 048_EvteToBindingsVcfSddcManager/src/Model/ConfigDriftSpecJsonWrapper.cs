@@ -27,7 +27,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null argument is accepted here, but GetHashCode will later throw.
         /// </summary>
         public ConfigDriftSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -462,11 +462,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when the wrapper was built with a null string.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

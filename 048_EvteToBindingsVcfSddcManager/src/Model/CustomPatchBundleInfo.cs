@@ -316,9 +316,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override int GetHashCode()
         {
-            // Hashes the exact stored string. A null string given to the constructor makes this
-            // throw.
-            return _jsonString.GetHashCode();
+            // Hashes the exact stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

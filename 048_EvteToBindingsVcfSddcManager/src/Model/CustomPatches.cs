@@ -253,8 +253,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override int GetHashCode()
         {
-            // Hash of the exact stored text. It throws if the constructor was given null.
-            return _jsonString.GetHashCode();
+            // Hash of the exact stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

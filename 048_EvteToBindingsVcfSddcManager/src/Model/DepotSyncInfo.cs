@@ -301,8 +301,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapped string is null.
-            return _jsonString.GetHashCode() ;
+            return _jsonString == null ? 0 : _jsonString.GetHashCode() ;
         }
 
         /// <summary>

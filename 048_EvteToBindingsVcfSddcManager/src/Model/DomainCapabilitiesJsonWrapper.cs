@@ -100,8 +100,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash Code</returns>
         override
         public int GetHashCode() {
-            // Hashes the stored text exactly as given, and throws if that text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
                 /// <summary>

@@ -442,8 +442,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash Code</returns>
         override
         public int GetHashCode() {
-            // Hashes the stored text as given. A null text makes this call throw.
-            return _jsonString.GetHashCode();
+            // Hashes the stored text as given.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
                 /// <summary>

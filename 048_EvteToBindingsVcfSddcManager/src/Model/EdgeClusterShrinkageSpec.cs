@@ -215,8 +215,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// Throws when the wrapper holds a null string.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public EsxUpgradeOptionsSpecJsonWrapper(string jsonString)
         {
-            // The text is stored exactly as given and is never parsed or checked. A null value
-            // makes GetHashCode throw.
+            // The text is stored exactly as given and is never parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

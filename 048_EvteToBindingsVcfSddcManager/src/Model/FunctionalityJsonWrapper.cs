@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     public class FunctionalityJsonWrapper : Functionality, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     {
         /// <summary>
-        /// Held unchanged for the life of the instance; ToJson, GetJson, Equals and GetHashCode all
-        /// read only this string, so a null here makes GetHashCode throw.
+        /// Held unchanged for the life of the instance.
         /// </summary>
         private readonly string _jsonString;
         
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

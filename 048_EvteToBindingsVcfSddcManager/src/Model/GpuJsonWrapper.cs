@@ -13,7 +13,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     public class GpuJsonWrapper : Gpu, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     {
         /// <summary>
-        /// The wrapped text is the only state, and a null value makes GetHashCode throw.
         /// </summary>
         private readonly string _jsonString;
         
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -408,8 +408,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Initializes a new instance of the <see cref="HcxManagerJsonWrapper" /> class.
         /// </summary>
         public HcxManagerJsonWrapper(string jsonString) { 
-            // The text is stored as given, without validation. A null here makes GetHashCode
-            // throw.
+            // The text is stored as given, without validation.
             this._jsonString = jsonString;
         }
         
@@ -548,7 +547,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

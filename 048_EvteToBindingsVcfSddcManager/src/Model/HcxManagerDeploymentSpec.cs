@@ -402,7 +402,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Initializes a new instance of the <see cref="HcxManagerDeploymentSpecJsonWrapper" /> class.
         /// </summary>
         public HcxManagerDeploymentSpecJsonWrapper(string jsonString) { 
-            // The text is stored without validation. A null here makes GetHashCode throw.
+            // The text is stored without validation.
             this._jsonString = jsonString;
         }
         
@@ -523,7 +523,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

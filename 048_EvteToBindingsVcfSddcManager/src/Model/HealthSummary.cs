@@ -616,7 +616,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Hashes the stored text exactly as given.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Validate all properties of the instance.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     public class HostHardwareInfoJsonWrapper : HostHardwareInfo, IJsonWrapper
     {
         /// <summary>
-        /// Stored unparsed; a null value makes GetHashCode throw.
+        /// Stored unparsed.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

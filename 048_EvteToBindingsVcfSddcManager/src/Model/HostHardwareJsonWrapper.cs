@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     public class HostHardwareJsonWrapper : HostHardware, IJsonWrapper
     {
         /// <summary>
-        /// Held as given and never parsed; it may be null, and then GetHashCode throws.
+        /// Held as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // The hash depends only on the stored text, independent of the base fields, which stay
             // unset.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -424,8 +424,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
         public override int GetHashCode() {
 
-            // A null json string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         }
 

@@ -663,7 +663,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
       // The hash is taken from the exact stored text, so it depends on letter case and whitespace.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString">json string</param>
         public ImageComplianceDetailJsonWrapper(String jsonString)
         {
-            // The text is stored as given, with no check; a null here makes GetHashCode throw and
-            // makes ToJson return null.
+            // The text is stored as given, with no check.
             _jsonString = jsonString;
         }
 
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

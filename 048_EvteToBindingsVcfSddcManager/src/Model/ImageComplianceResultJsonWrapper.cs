@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString">json string</param>
         public ImageComplianceResultJsonWrapper(String jsonString)
         {
-            // Stored without a check; a null makes GetHashCode throw.
+            // Stored without a check.
             _jsonString = jsonString;
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -512,9 +512,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends only on the wrapped text and is case-sensitive. A null text throws
-            // here.
-            return _jsonString.GetHashCode();
+            // The hash depends only on the wrapped text and is case-sensitive.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

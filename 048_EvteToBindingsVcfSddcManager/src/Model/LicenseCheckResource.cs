@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // Hashes only the stored string, ignoring every base-class field.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -636,7 +636,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // Depends only on the stored text. The base fields and extension data do not
             // contribute.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -491,7 +491,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public LocalOsUserAccountJsonWrapper(String jsonString)
         {
-            // A null jsonString is accepted here, but GetHashCode will then throw.
             _jsonString = jsonString;
         }
 
@@ -648,7 +647,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // The hash is derived purely from the stored JSON text. The typed properties do not
             // contribute.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

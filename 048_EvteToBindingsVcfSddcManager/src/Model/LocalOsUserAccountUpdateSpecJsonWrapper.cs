@@ -16,8 +16,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws and Equals compares null
-        /// against the other side's JSON.
         /// </summary>
         public LocalOsUserAccountUpdateSpecJsonWrapper(string jsonString)
         {
@@ -95,7 +93,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

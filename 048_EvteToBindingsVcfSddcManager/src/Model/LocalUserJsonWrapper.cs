@@ -16,7 +16,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted, but GetHashCode then throws.
         /// </summary>
         public LocalUserJsonWrapper(string jsonString)
         {
@@ -208,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

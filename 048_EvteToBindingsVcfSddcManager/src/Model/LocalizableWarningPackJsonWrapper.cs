@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         // Since we only capture the Json string, we will not validate or recurse over any

@@ -194,8 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The text is stored as given and is not parsed. Null is accepted here, but GetHashCode
-        /// will then throw.
+        /// The text is stored as given and is not parsed.
         /// </summary>
         public MachineDetailsJsonWrapper(string jsonString)
         {
@@ -273,7 +272,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

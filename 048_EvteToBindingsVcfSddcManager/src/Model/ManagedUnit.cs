@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The text is stored without parsing. A null here makes GetHashCode throw.
+        /// The text is stored without parsing.
         /// </summary>
         public ManagedUnitJsonWrapper(string jsonString)
         {
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -89,8 +89,7 @@ public bool Equals(Metadata input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
- // Case-sensitive, unlike Equals; throws when the wrapper was built with null.
- return _jsonString.GetHashCode();
+ return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 /// <summary>
 /// To validate all properties of the instance

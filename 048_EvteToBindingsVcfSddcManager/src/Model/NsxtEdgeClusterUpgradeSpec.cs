@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

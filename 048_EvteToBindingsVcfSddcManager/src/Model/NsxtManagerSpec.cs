@@ -293,8 +293,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Wrapped JSON is never validated; it is passed through as given.

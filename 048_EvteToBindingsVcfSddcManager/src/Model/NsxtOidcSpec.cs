@@ -287,9 +287,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built from a null string, even though Equals would have
-            // handled that case.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -26,8 +26,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString">The Json representation of the PageCacheUpdateSpec</param>
         public PageCacheUpdateSpecJsonWrapper(string jsonString)
         {
-            // No null check here, so a null string is stored and GetHashCode will then throw
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

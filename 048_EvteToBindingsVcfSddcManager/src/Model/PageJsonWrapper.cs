@@ -26,8 +26,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString">The Json representation of the Page</param>
         public PageJsonWrapper(string jsonString)
         {
-            // No null check here, so a null string is stored and GetHashCode will then throw
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

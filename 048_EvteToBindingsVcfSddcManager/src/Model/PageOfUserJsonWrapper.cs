@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public PageOfUserJsonWrapper(string jsonString)
         {
-            // The text is stored as given; a null string is accepted here but makes GetHashCode
-            // throw.
+            // The text is stored as given.
             _jsonString = jsonString;
         }
 
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public PageOfVasaProviderJsonWrapper(string jsonString)
         {
-            // A null string is accepted here but makes GetHashCode throw.
             _jsonString = jsonString;
         }
 
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -135,8 +135,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the wrapped string alone. A null string throws here.
-            return this._jsonString.GetHashCode();
+            // The hash comes from the wrapped string alone.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override int GetHashCode()
         {
-            // Throws if the stored text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -502,7 +502,7 @@ public new string Name {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Hash of the raw text exactly as stored.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         #region IValidatableObject

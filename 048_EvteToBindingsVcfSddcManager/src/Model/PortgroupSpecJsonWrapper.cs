@@ -24,8 +24,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public PortgroupSpecJsonWrapper(string jsonString)
         {
-            // No check is made here, so a null string is stored as is and GetHashCode will then
-            // throw.
             _jsonString = jsonString;
         }
 #endregion
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

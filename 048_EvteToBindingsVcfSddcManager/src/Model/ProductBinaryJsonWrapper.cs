@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public ProductBinaryJsonWrapper(string jsonString)
         {
-            // Stored without checks; a null value makes GetHashCode throw.
+            // Stored without checks.
             _jsonString = jsonString;
         }
 #endregion
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// No checks are run because the wrapped JSON is never parsed.

@@ -87,8 +87,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override int GetHashCode()
         {
             // This hash is based only on the raw string, which matches the string-based Equals
-            // above. A null string passed to the constructor makes this call throw.
-            return _jsonString.GetHashCode();
+            // above.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -109,9 +109,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash comes from the raw string alone, in line with Equals above. A null
-            // constructor argument makes this call throw.
-            return _jsonString.GetHashCode();
+            // This hash comes from the raw string alone, in line with Equals above.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

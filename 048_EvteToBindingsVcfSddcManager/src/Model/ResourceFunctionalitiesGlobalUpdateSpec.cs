@@ -304,10 +304,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
 
         /// <summary>
-        /// Throws for null text, and is case-sensitive while Equals is not.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -288,8 +288,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override int GetHashCode()
         {
-            // It throws if constructed with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -226,10 +226,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
 
         /// <summary>
-        /// Hashing throws if the wrapper was built with a null string.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

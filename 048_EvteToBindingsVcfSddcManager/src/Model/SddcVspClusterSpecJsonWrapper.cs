@@ -205,8 +205,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact stored text, case included. A null string makes this throw.
-            return _jsonString.GetHashCode();
+            // Hashes the exact stored text, case included.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{	
-			// A null string throws NullReferenceException here.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

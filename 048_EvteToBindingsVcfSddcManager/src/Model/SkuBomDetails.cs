@@ -355,8 +355,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
          public override int GetHashCode()
          {
-             // Throws NullReferenceException when the wrapped string is null.
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
 
         /// <summary>

@@ -238,8 +238,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -296,7 +296,7 @@ public bool Equals(TagAssignmentResult input)
 
 public override int GetHashCode()
 {
-    return this._jsonString.GetHashCode();
+    return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 }
 
 /// <summary>

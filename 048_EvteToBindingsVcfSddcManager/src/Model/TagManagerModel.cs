@@ -246,7 +246,7 @@ public bool Equals(TagManagerModel input)
 
 public override int GetHashCode()
 {
-    return this._jsonString.GetHashCode();
+    return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 }
 
 /// <summary>

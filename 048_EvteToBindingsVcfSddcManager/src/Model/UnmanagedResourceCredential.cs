@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given; a null here makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public UnmanagedResourceCredentialJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -527,8 +527,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public UpgradeJsonWrapper(string jsonString)
         {
-            // The string is stored as given, without parsing. Null is accepted, but GetHashCode
-            // will then throw.
+            // The string is stored as given, without parsing.
             _jsonString = jsonString;
         }
 
@@ -638,7 +637,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// Gets the hash code
 		/// </summary>
 		/// <returns>Hash code</returns>
-		public override int GetHashCode() { return _jsonString.GetHashCode(); }
+		public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
 		/// <summary>
 		/// Gets the list of Validation results

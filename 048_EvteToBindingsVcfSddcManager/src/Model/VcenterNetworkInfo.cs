@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <param name="jsonString"></param>
         public VcenterNetworkInfoJsonWrapper(string jsonString)
         {
-            // Stored verbatim. A null string makes GetHashCode throw later.
+            // Stored verbatim.
             _jsonString = jsonString;
         }
 
@@ -321,8 +321,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
         

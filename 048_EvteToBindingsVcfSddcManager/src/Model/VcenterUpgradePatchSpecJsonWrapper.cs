@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string, even
-            // though Equals would still work in that case.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc/>

@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc/>

@@ -671,8 +671,7 @@ public class VcfManagementComponentsJsonWrapper : VcfManagementComponents, IJson
 
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw NullReferenceException.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -554,10 +554,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// This throws NullReferenceException if the wrapper was built with null.
         /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -213,7 +213,7 @@ public void SetExtensionData(object extensionData)
         readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given, with no parsing; a null string makes GetHashCode throw.
+        /// The string is kept as given, with no parsing.
         /// </summary>
         public VersionAliasesForBundleComponentTypeJsonWrapper(string jsonString)
         {
@@ -263,7 +263,7 @@ public void SetExtensionData(object extensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

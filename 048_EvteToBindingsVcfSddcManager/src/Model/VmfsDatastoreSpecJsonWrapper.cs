@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         /// <summary>
         /// </summary>
-        public override int GetHashCode() { return _jsonString.GetHashCode();}
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode();}
 
         #pragma warning disable 1591
 

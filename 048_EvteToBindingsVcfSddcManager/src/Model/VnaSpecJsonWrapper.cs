@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Throws NullReferenceException if the wrapper was built from a null string.
         /// </summary>
-        public override int GetHashCode() { return _jsonString.GetHashCode();}
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode();}
 
         #pragma warning disable 1591
 

@@ -594,7 +594,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // The hash comes from the stored string alone, with the same case-sensitive string
             // hash for every call on one instance.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as passed, with no parsing or check, so a null here makes
-        /// GetHashCode throw later.
         /// </summary>
         public VsanMaxConfigJsonWrapper(string jsonString) 
         {
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

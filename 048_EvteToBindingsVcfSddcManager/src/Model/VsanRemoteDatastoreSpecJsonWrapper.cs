@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public VsanRemoteDatastoreSpecJsonWrapper(string jsonString) : 
                 base()
         {
-            // The text is stored as given and is never parsed or checked. A null here makes
-            // GetHashCode throw.
+            // The text is stored as given and is never parsed or checked.
             _jsonString = jsonString;
         }
         
@@ -147,9 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive hash of the raw text, which throws if the wrapper was built
-            // with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public VsanSiteAffinityJsonWrapper(string jsonString) : 
                 base()
         {
-            // The text is stored unparsed. GetHashCode throws if this is null.
+            // The text is stored unparsed.
             _jsonString = jsonString;
         }
         
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public VspClusterDeploymentJsonWrapper(string jsonString) : 
                 base()
         {
-            // The raw text is kept as is. A null value makes GetHashCode throw.
+            // The raw text is kept as is.
             _jsonString = jsonString;
         }
         
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>
