@@ -2,7 +2,7 @@ using System; using System.IO; using System.Linq; using System.Text; using Syste
 {
 /// <remarks>This JSON wrapper can wrap a JSON string and treat it as an object. 
 /// The intent is to not deserialize the JSON at all and just pass it along.</remarks>
-public class NotificationJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.Notification, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class NotificationJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.Notification, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Notification>
 {
 /// <summary>
 /// Kept exactly as given.

@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// It only wrap the JSON string without typecasting the individual properties.
     /// One example usage is to use this obect as request body of a POST/PUT endpoint if you already have the request payload as a JSON string and you don't want to create an object with identical properties just to send to the endpoint.
     /// </summary>
-    public class ALBControllerNodeFormFactorJsonWrapper : ALBControllerNodeFormFactor, IJsonWrapper
+    public class ALBControllerNodeFormFactorJsonWrapper : ALBControllerNodeFormFactor, IJsonWrapper, IEquatable<ALBControllerNodeFormFactor>
     {
         /// <summary>
         /// The text is kept verbatim and never parsed.

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Holds raw JSON text and returns it unchanged instead of serializing the model's fields.
     /// </summary>
-    public class AlternativeApplicableSddcManagerVersionJsonWrapper : AlternativeApplicableSddcManagerVersion, IJsonWrapper
+    public class AlternativeApplicableSddcManagerVersionJsonWrapper : AlternativeApplicableSddcManagerVersion, IJsonWrapper, IEquatable<AlternativeApplicableSddcManagerVersion>
 {
     private readonly string _jsonString;
 

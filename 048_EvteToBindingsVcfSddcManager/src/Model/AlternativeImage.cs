@@ -412,7 +412,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps JSON text for this model. Each model property is hidden by a member that throws, and
     /// serialization returns the stored text as it was given.
     /// </summary>
-    public class AlternativeImageJsonWrapper : AlternativeImage, IJsonWrapper
+    public class AlternativeImageJsonWrapper : AlternativeImage, IJsonWrapper, IEquatable<AlternativeImage>
 {
     private readonly string _jsonString;
 

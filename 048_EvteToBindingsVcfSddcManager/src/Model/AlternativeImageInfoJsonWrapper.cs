@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for an AlternativeImageInfo whose JSON text is already known, so the text is
     /// passed through without being parsed.
     /// </summary>
-    public class AlternativeImageInfoJsonWrapper : AlternativeImageInfo, IJsonWrapper
+    public class AlternativeImageInfoJsonWrapper : AlternativeImageInfo, IJsonWrapper, IEquatable<AlternativeImageInfo>
     {
         private readonly string _jsonString;
 

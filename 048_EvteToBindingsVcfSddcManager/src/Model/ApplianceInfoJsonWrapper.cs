@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw ApplianceInfo JSON text and passes it through unchanged instead of parsing it into
     /// the typed properties.
     /// </summary>
-    public class ApplianceInfoJsonWrapper : ApplianceInfo, IJsonWrapper
+    public class ApplianceInfoJsonWrapper : ApplianceInfo, IJsonWrapper, IEquatable<ApplianceInfo>
     {
         private readonly string _jsonString;
 

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps JSON already held as text. It is sent as-is by ToJson, and its typed properties are
     /// not usable.
     /// </summary>
-    public class ApplicabilityJsonWrapper : Applicability, IJsonWrapper
+    public class ApplicabilityJsonWrapper : Applicability, IJsonWrapper, IEquatable<Applicability>
     {
         private readonly string _jsonString;
 

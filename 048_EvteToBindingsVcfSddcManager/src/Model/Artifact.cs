@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         private bool _extensionDataSet;
     }
 
-    public class ArtifactJsonWrapper : Artifact, IJsonWrapper
+    public class ArtifactJsonWrapper : Artifact, IJsonWrapper, IEquatable<Artifact>
     {
         private readonly string _jsonString;
 

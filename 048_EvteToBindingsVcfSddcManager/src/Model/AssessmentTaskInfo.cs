@@ -354,7 +354,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// A Json wrapper  for AssessmentTaskInfo, it is used when server returns json response, but the primary response type cannot be identified. ex. On error, server  returns error object in place of what ever is expected in success condition.
     /// </summary>
-    public class AssessmentTaskInfoJsonWrapper : AssessmentTaskInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class AssessmentTaskInfoJsonWrapper : AssessmentTaskInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AssessmentTaskInfo> {
 
         private readonly string _jsonString;
 

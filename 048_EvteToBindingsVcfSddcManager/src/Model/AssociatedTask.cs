@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// A Json wrapper  for AssociatedTask, it is used when server returns json response, but the primary response type cannot be identified. ex. On error, server  returns error object in place of what ever is expected in success condition.
     /// </summary>
-    public class AssociatedTaskJsonWrapper : AssociatedTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class AssociatedTaskJsonWrapper : AssociatedTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AssociatedTask> {
 
         private readonly string _jsonString;
 

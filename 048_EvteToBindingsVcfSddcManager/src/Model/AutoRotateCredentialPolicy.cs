@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON wrapper for AutoRotateCredentialPolicy
     /// </summary>
-    public class AutoRotateCredentialPolicyJsonWrapper : AutoRotateCredentialPolicy, IJsonWrapper
+    public class AutoRotateCredentialPolicyJsonWrapper : AutoRotateCredentialPolicy, IJsonWrapper, global::System.IEquatable<AutoRotateCredentialPolicy>
     {
         /// <summary>
         /// The JSON is kept as given; it is not parsed or checked, so an invalid string is held

@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON wrapper for AutoRotateCredentialPolicyInputSpec
     /// </summary>
-    public class AutoRotateCredentialPolicyInputSpecJsonWrapper : AutoRotateCredentialPolicyInputSpec, IJsonWrapper
+    public class AutoRotateCredentialPolicyInputSpecJsonWrapper : AutoRotateCredentialPolicyInputSpec, IJsonWrapper, global::System.IEquatable<AutoRotateCredentialPolicyInputSpec>
     {
         /// <summary>
         /// Held verbatim and never parsed, so the flags and the properties of the base type stay

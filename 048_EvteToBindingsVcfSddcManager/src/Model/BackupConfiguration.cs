@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A wrapper for json strings for BackupConfiguration
     /// </summary>
-    public class BackupConfigurationJsonWrapper : BackupConfiguration, IJsonWrapper
+    public class BackupConfigurationJsonWrapper : BackupConfiguration, IJsonWrapper, IEquatable<BackupConfiguration>
     {
       /// <summary>
       /// The text is stored as given and never parsed, so malformed JSON is only noticed by whoever

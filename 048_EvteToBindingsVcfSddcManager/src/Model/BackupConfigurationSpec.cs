@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A wrapper for json strings for BackupConfigurationSpec
     /// </summary>
-    public class BackupConfigurationSpecJsonWrapper : BackupConfigurationSpec, IJsonWrapper
+    public class BackupConfigurationSpecJsonWrapper : BackupConfigurationSpec, IJsonWrapper, IEquatable<BackupConfigurationSpec>
     {
       /// <summary>
       /// The wrapped text is kept unparsed and is what gets sent as the request body.

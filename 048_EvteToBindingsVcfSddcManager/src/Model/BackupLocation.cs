@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 /// NOTE: This is a utility class which is used internally.
 /// This class is *NOT* intended for end user consumption
 /// </summary>
-    public class BackupLocationJsonWrapper : BackupLocation, IJsonWrapper {
+    public class BackupLocationJsonWrapper : BackupLocation, IJsonWrapper, IEquatable<BackupLocation> {
         /// <summary>
         /// The raw JSON is kept verbatim. It is never parsed into the base class fields.
         /// </summary>

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 /// NOTE: This is a utility class which is used internally.
 /// This class is *NOT* intended for end user consumption
 /// </summary>
-    public class BackupResourceJsonWrapper : BackupResource, IJsonWrapper {
+    public class BackupResourceJsonWrapper : BackupResource, IJsonWrapper, IEquatable<BackupResource> {
         /// <summary>
         /// Holds the caller's JSON text as is. The base class fields are never populated from it.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a BaseCredential whose JSON is already built; only the stored string is used,
     /// and the redeclared properties throw on any direct access.
     /// </summary>
-    public class BaseCredentialJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.BaseCredential, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BaseCredentialJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.BaseCredential, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<BaseCredential>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// JSON wrapper for Model: BaseImageDetails
     /// This json wrapper will be used to wrap any properties that is object (has its own model class) but the actual object that will be sent passing in its JSON string.
     /// </summary>
-    public class BaseImageDetailsJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.BaseImageDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BaseImageDetailsJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.BaseImageDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<BaseImageDetails>
     {
         /// <summary>
         /// Wraps BaseImageDetails JSON supplied by the caller and passes it through untouched.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// JSON wrapper for Model: BaseImage
     /// This json wrapper will be used to wrap any properties that is object (has its own model class) but the actual object that will be sent passing in its JSON string.
     /// </summary>
-    public class BaseImageJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.BaseImage, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BaseImageJsonWrapper : EvteTo.Bindings.Vcf.SddcManager.Model.BaseImage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<BaseImage>
     {
         /// <summary>
         /// Holds pre-built BaseImage JSON that is sent instead of serializing the typed fields.

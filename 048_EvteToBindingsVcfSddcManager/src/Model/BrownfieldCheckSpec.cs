@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// A wrapper for `BrownfieldCheckSpec` Model which only containing raw Json as string
     /// This wrapper is used when model deserialization fails due unexpected content
     /// </summary>
-    public class BrownfieldCheckSpecJsonWrapper : BrownfieldCheckSpec, IJsonWrapper {
+    public class BrownfieldCheckSpecJsonWrapper : BrownfieldCheckSpec, IJsonWrapper, IEquatable<BrownfieldCheckSpec> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wrapper object around Json string
     /// </summary>
-    public class BrownfieldImportSpecJsonWrapper : BrownfieldImportSpec, IJsonWrapper
+    public class BrownfieldImportSpecJsonWrapper : BrownfieldImportSpec, IJsonWrapper, IEquatable<BrownfieldImportSpec>
     {
         /// <summary>
         /// Holds the caller's exact text; everything this type does is built on it, and none of the

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Carries a ready-made JSON string in place of typed values. ToJson hands the string back
     /// unchanged instead of serializing properties.
     /// </summary>
-    public class BrownfieldSyncSpecJsonWrapper : BrownfieldSyncSpec, IJsonWrapper {
+    public class BrownfieldSyncSpecJsonWrapper : BrownfieldSyncSpec, IJsonWrapper, IEquatable<BrownfieldSyncSpec> {
         #region Properties
         private readonly string _jsonString;
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a BrownfieldTask whose body is already JSON text; only the text is kept, and
     /// every typed property throws instead of being parsed.
     /// </summary>
-    public class BrownfieldTaskJsonWrapper : BrownfieldTask, IJsonWrapper {
+    public class BrownfieldTaskJsonWrapper : BrownfieldTask, IJsonWrapper, IEquatable<BrownfieldTask> {
         private readonly string _jsonString;
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Same pattern as BrownfieldTaskJsonWrapper: it carries raw JSON for a
     /// BrownfieldValidationGroupsTask and refuses typed access.
     /// </summary>
-    public class BrownfieldValidationGroupsTaskJsonWrapper : BrownfieldValidationGroupsTask, IJsonWrapper {
+    public class BrownfieldValidationGroupsTaskJsonWrapper : BrownfieldValidationGroupsTask, IJsonWrapper, IEquatable<BrownfieldValidationGroupsTask> {
         private readonly string _jsonString;
 
     /// <summary>

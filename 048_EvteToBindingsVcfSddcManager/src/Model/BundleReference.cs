@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries a raw JSON string in place of the typed fields; ToJson returns that string
     /// unchanged.
     /// </summary>
-    public class BundleReferenceJsonWrapper : BundleReference, IJsonWrapper
+    public class BundleReferenceJsonWrapper : BundleReference, IJsonWrapper, IEquatable<BundleReference>
     {
         private readonly string _jsonString;
 

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Carries a raw JSON string in place of the typed download spec; ToJson returns it unchanged.
     /// </summary>
-    public class BundleUpdateSpecJsonWrapper : BundleUpdateSpec, IJsonWrapper
+    public class BundleUpdateSpecJsonWrapper : BundleUpdateSpec, IJsonWrapper, IEquatable<BundleUpdateSpec>
     {
         private readonly string _jsonString;
 

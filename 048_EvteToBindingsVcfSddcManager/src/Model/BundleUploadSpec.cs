@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries a raw JSON string in place of the three typed paths; ToJson and GetJson return it as
     /// given.
     /// </summary>
-    public class BundleUploadSpecJsonWrapper : BundleUploadSpec, IJsonWrapper
+    public class BundleUploadSpecJsonWrapper : BundleUploadSpec, IJsonWrapper, IEquatable<BundleUploadSpec>
     {
         private readonly string _jsonString;
 

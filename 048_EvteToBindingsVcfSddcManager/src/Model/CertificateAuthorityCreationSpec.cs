@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     }
 
 /// <summary> This class is a wrapper and is used to inject Json string into the binding model required for making REST API invocation.</summary>
-    public class CertificateAuthorityCreationSpecJsonWrapper : CertificateAuthorityCreationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class CertificateAuthorityCreationSpecJsonWrapper : CertificateAuthorityCreationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<CertificateAuthorityCreationSpec> {
         /// <summary>
         /// Returned as-is by ToJson, so it is sent without being parsed or checked.
         /// </summary>

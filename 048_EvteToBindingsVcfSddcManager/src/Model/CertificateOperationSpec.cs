@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     }
 
 /// <summary> This class is a wrapper and is used to inject Json string into the binding model required for making REST API invocation.</summary>
-    public class CertificateOperationSpecJsonWrapper : CertificateOperationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class CertificateOperationSpecJsonWrapper : CertificateOperationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<CertificateOperationSpec> {
         private readonly string _jsonString;
 
         public CertificateOperationSpecJsonWrapper(string jsonString) {

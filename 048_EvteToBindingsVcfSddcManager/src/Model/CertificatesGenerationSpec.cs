@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A JSON Wrapper class for JSON strings that implements IJsonWrapper
     /// </summary>
-    public class CertificatesGenerationSpecJsonWrapper: CertificatesGenerationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CertificatesGenerationSpecJsonWrapper: CertificatesGenerationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CertificatesGenerationSpec>
     {
         /// <summary>
         /// The underlying JSON string

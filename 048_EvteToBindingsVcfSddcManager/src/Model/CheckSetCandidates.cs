@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A JSON Wrapper class for JSON strings that implements IJsonWrapper
     /// </summary>
-    public class CheckSetCandidatesJsonWrapper: CheckSetCandidates, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CheckSetCandidatesJsonWrapper: CheckSetCandidates, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CheckSetCandidates>
     {
         /// <summary>
         /// The underlying JSON string

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries a caller-supplied JSON string in place of a typed selection; the typed properties
     /// are hidden and throw on any access.
     /// </summary>
-    public class CheckSetResourceSelectionJsonWrapper : CheckSetResourceSelection, IJsonWrapper
+    public class CheckSetResourceSelectionJsonWrapper : CheckSetResourceSelection, IJsonWrapper, global::System.IEquatable<CheckSetResourceSelection>
     {
         private readonly string _jsonString;
 

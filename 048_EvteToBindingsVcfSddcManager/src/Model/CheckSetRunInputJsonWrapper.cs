@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Holds a pre-built JSON request body; its typed members are hidden and throw when used.
     /// </summary>
-    public class CheckSetRunInputJsonWrapper : CheckSetRunInput, IJsonWrapper
+    public class CheckSetRunInputJsonWrapper : CheckSetRunInput, IJsonWrapper, global::System.IEquatable<CheckSetRunInput>
     {
         private readonly string _jsonString;
 

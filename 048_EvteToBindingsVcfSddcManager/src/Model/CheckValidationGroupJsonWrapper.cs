@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// To wrap the json string to be peeled of partially
     /// </summary>
-    public class CheckValidationGroupJsonWrapper : CheckValidationGroup, IJsonWrapper
+    public class CheckValidationGroupJsonWrapper : CheckValidationGroup, IJsonWrapper, IEquatable<CheckValidationGroup>
     {
         /// <summary>
         /// The wrapped json string

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// To wrap the json string to be peeled of partially
     /// </summary>
-    public class CidrJsonWrapper : Cidr, IJsonWrapper
+    public class CidrJsonWrapper : Cidr, IJsonWrapper, IEquatable<Cidr>
     {
         /// <summary>
         /// The wrapped json string

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Wrapper class to represent a JSON string as an object of type <see cref="Classification" />
     /// </summary>
-    public class ClassificationJsonWrapper : Classification , IJsonWrapper {
+    public class ClassificationJsonWrapper : Classification , IJsonWrapper, IEquatable<Classification> {
         #pragma warning disable CS1591
         /// <summary>
         /// Every typed member throws, so code that reads a property of a Classification must check

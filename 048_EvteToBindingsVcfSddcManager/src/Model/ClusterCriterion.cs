@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// Carries raw JSON text in place of typed values; the base ToJson is overridden to return that
 	/// text unchanged.
 	/// </summary>
-	public class ClusterCriterionJsonWrapper : CBModel.ClusterCriterion, IJsonWrapper
+	public class ClusterCriterionJsonWrapper : CBModel.ClusterCriterion, IJsonWrapper, IEquatable<ClusterCriterion>
 	{
 		private readonly string _jsonString;
 		public ClusterCriterionJsonWrapper(string jsonString)

@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// ToJson returns the stored text, so a wrapper placed inside a typed model is emitted as that
 	/// text.
 	/// </summary>
-	public class ClusterExpansionNetworkProfileJsonWrapper : CBModel.ClusterExpansionNetworkProfile, IJsonWrapper
+	public class ClusterExpansionNetworkProfileJsonWrapper : CBModel.ClusterExpansionNetworkProfile, IJsonWrapper, IEquatable<ClusterExpansionNetworkProfile>
 	{
 		private readonly string _jsonString;
 		public ClusterExpansionNetworkProfileJsonWrapper(string jsonString)

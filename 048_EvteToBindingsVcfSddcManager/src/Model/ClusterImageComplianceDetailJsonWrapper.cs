@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a ClusterImageComplianceDetail whose JSON is already built; the stored string
     /// is returned unchanged as its JSON.
     /// </summary>
-    public class ClusterImageComplianceDetailJsonWrapper : ClusterImageComplianceDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ClusterImageComplianceDetailJsonWrapper : ClusterImageComplianceDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ClusterImageComplianceDetail>
     {
         private readonly string _jsonString;
         public ClusterImageComplianceDetailJsonWrapper(string jsonString)

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries a ready-made JSON string in place of typed values. ToJson returns that text
     /// unchanged, and every hidden property throws when used.
     /// </summary>
-    public class ClusterImageComplianceJsonWrapper : ClusterImageCompliance, IJsonWrapper
+    public class ClusterImageComplianceJsonWrapper : ClusterImageCompliance, IJsonWrapper, global::System.IEquatable<ClusterImageCompliance>
     {
         /// <summary>
         /// The sole state of the wrapper; equality and hashing rely only on this text.

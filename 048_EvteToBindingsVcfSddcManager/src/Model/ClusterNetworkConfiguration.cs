@@ -375,7 +375,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Json Wrapper class to emulate the behavior of DynamicTypeWrapper 
 	/// </summary>
-	public class ClusterNetworkConfigurationJsonWrapper : ClusterNetworkConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+	public class ClusterNetworkConfigurationJsonWrapper : ClusterNetworkConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ClusterNetworkConfiguration> {
 		/// <summary>
 		/// The raw JSON is kept exactly as passed in. It is never parsed or checked against the
 		/// model.

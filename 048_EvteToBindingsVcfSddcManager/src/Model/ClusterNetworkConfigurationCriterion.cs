@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Json Wrapper class to emulate the behavior of DynamicTypeWrapper 
 	/// </summary>
-	public class ClusterNetworkConfigurationCriterionJsonWrapper : ClusterNetworkConfigurationCriterion, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+	public class ClusterNetworkConfigurationCriterionJsonWrapper : ClusterNetworkConfigurationCriterion, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ClusterNetworkConfigurationCriterion> {
 		/// <summary>
 		/// The JSON text is held verbatim and never parsed, so none of the hidden properties below
 		/// can be read back from it.

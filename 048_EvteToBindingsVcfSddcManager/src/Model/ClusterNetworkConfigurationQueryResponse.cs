@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Object which wraps the json string as <see cref="EvteTo.Bindings.Vcf.SddcManager.Model.ClusterNetworkConfigurationQueryResponse" />
     /// </summary>
-    public class ClusterNetworkConfigurationQueryResponseJsonWrapper : ClusterNetworkConfigurationQueryResponse, IJsonWrapper
+    public class ClusterNetworkConfigurationQueryResponseJsonWrapper : ClusterNetworkConfigurationQueryResponse, IJsonWrapper, IEquatable<ClusterNetworkConfigurationQueryResponse>
     {
 
         /// <summary>

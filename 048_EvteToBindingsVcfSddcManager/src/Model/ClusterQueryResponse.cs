@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     ///Wrapper class to serve as StringContent. Adds the json string directly to OutgoingContent without any transformations
     ///User may replace derived class with their own implementation to hydrate their properties from ToJson method and use default processing
     ///</summary>
-    public class ClusterQueryResponseJsonWrapper : ClusterQueryResponse, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ClusterQueryResponseJsonWrapper : ClusterQueryResponse, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<ClusterQueryResponse> {
         /// <summary>
         /// This holds the caller's JSON text as given, and it is sent without being parsed or
         /// checked.

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     ///Wrapper class to serve as StringContent. Adds the json string directly to OutgoingContent without any transformations
     ///User may replace derived class with their own implementation to hydrate their properties from ToJson method and use default processing
     ///</summary>
-    public class ClusterReferenceJsonWrapper : ClusterReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ClusterReferenceJsonWrapper : ClusterReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<ClusterReference> {
         private readonly string _jsonString;
 
         /// <summary>

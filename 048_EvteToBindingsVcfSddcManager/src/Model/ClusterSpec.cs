@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Stands in for a ClusterSpec whose JSON is held verbatim and returned by ToJson unchanged.
 	/// </summary>
-	public class ClusterSpecJsonWrapper : ClusterSpec, IJsonWrapper {
+	public class ClusterSpecJsonWrapper : ClusterSpec, IJsonWrapper, IEquatable<ClusterSpec> {
 		private readonly string _jsonString;
 
 		public ClusterSpecJsonWrapper(string jsonString) {

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This wrapper class is used to deserialize such child classes using the only alternative present,
     /// 'JsonSubTypesConverter'.
     /// </summary>
-    public class ClusterTransitionSpecJsonWrapper : ClusterTransitionSpec, IJsonWrapper
+    public class ClusterTransitionSpecJsonWrapper : ClusterTransitionSpec, IJsonWrapper, IEquatable<ClusterTransitionSpec>
     {
         /// <summary>
         /// Raw JSON kept exactly as given. ToJson, GetJson, Equals and GetHashCode all work from

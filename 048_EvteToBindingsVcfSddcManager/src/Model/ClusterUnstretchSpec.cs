@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This wrapper class is used to deserialize such child classes using the only alternative present,
     /// 'JsonSubTypesConverter'.
     /// </summary>
-    public class ClusterUnstretchSpecJsonWrapper : ClusterUnstretchSpec, IJsonWrapper
+    public class ClusterUnstretchSpecJsonWrapper : ClusterUnstretchSpec, IJsonWrapper, IEquatable<ClusterUnstretchSpec>
     {
         /// <summary>
         /// Raw JSON kept exactly as given. Every member below works from this text.

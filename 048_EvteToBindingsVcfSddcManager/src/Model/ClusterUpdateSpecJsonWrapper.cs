@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// JsonWrapper for ClusterUpdateSpec
     /// This is a wrapper class of SddcManager.Json string
     /// </summary>
-    public class ClusterUpdateSpecJsonWrapper : ClusterUpdateSpec, IJsonWrapper
+    public class ClusterUpdateSpecJsonWrapper : ClusterUpdateSpec, IJsonWrapper, IEquatable<ClusterUpdateSpec>
     {
         /// <summary>
         /// Returned unchanged as the request body. It is not parsed, so malformed JSON or null is

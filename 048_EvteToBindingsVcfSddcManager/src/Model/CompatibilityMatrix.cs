@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wraps a raw JSON string. ToJson, Equals and hashing use that string, not the base members.
     /// </summary>
-    public class CompatibilityMatrixJsonWrapper : CompatibilityMatrix, IJsonWrapper {
+    public class CompatibilityMatrixJsonWrapper : CompatibilityMatrix, IJsonWrapper, IEquatable<CompatibilityMatrix> {
         private readonly string _jsonString;
 
         public CompatibilityMatrixJsonWrapper(string jsonString) {

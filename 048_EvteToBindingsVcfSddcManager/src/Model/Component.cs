@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// This class can wrap a json string around which behaves like a POCO.
     /// Since this is a wrapper, it will not do a strong type check.
     /// </summary>
-    public class ComponentJsonWrapper : Component, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ComponentJsonWrapper : Component, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Component> {
         /// <summary>
         /// The json string containing the value
         /// </summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 /// <summary>
 /// This class extends ComponentDetails for the JObject property equals to false rule.
 /// </summary>
-    public class ComponentDetailsJsonWrapper : ComponentDetails, IJsonWrapper
+    public class ComponentDetailsJsonWrapper : ComponentDetails, IJsonWrapper, IEquatable<ComponentDetails>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all

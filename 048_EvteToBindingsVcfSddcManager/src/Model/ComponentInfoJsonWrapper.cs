@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 /// <summary>
 /// This class extends ComponentInfo for the JObject property equals to false rule.
 /// </summary>
-    public class ComponentInfoJsonWrapper : ComponentInfo, IJsonWrapper
+    public class ComponentInfoJsonWrapper : ComponentInfo, IJsonWrapper, IEquatable<ComponentInfo>
     {
         /// <summary>
         /// The wrapped JSON text; every member that works on this object uses it in place of the

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Class that wraps the JSON string
     /// </summary>
-    public class ComponentVersionJsonWrapper : ComponentVersion, IJsonWrapper
+    public class ComponentVersionJsonWrapper : ComponentVersion, IJsonWrapper, IEquatable<ComponentVersion>
     {
         // Storing the json representation here to avoid serializing the object,
         // which is unnecessary

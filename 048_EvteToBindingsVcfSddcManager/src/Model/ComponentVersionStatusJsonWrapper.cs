@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Class that wraps the JSON string
     /// </summary>
-    public class ComponentVersionStatusJsonWrapper : ComponentVersionStatus, IJsonWrapper
+    public class ComponentVersionStatusJsonWrapper : ComponentVersionStatus, IJsonWrapper, IEquatable<ComponentVersionStatus>
     {
         // Storing the json representation here to avoid serializing the object,
         // which is unnecessary

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps JSON text received as-is so it can stand in for a ComponentVmRequirement; the text is
     /// never parsed, so no typed field holds a value.
     /// </summary>
-    public class ComponentVmRequirementJsonWrapper : ComponentVmRequirement, IJsonWrapper
+    public class ComponentVmRequirementJsonWrapper : ComponentVmRequirement, IJsonWrapper, global::System.IEquatable<ComponentVmRequirement>
     {
         /// <summary>
         /// Held exactly as given; may be null, and nothing checks that it is valid JSON.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wraps pre-built ComputeSpec JSON; the text is sent verbatim and never parsed into fields.
     /// </summary>
-    public class ComputeSpecJsonWrapper : ComputeSpec, IJsonWrapper
+    public class ComputeSpecJsonWrapper : ComputeSpec, IJsonWrapper, global::System.IEquatable<ComputeSpec>
     {
         readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw ConfigApplicabilityStatus JSON text in place of typed fields; the text is neither
     /// parsed nor checked.
     /// </summary>
-    public class ConfigApplicabilityStatusJsonWrapper : ConfigApplicabilityStatus, IJsonWrapper
+    public class ConfigApplicabilityStatusJsonWrapper : ConfigApplicabilityStatus, IJsonWrapper, global::System.IEquatable<ConfigApplicabilityStatus>
     {
         readonly string _jsonString;
 

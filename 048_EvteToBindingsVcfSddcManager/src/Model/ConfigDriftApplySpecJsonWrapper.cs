@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     ///<summary>
     ///Wrapper class used to wrap JSON string which can be used as Object
     ///</summary>
-    public class ConfigDriftApplySpecJsonWrapper : ConfigDriftApplySpec, IJsonWrapper {
+    public class ConfigDriftApplySpecJsonWrapper : ConfigDriftApplySpec, IJsonWrapper, IEquatable<ConfigDriftApplySpec> {
 
         /// <summary>
         /// The wrapped text is returned as given; it is never parsed or checked as JSON here.

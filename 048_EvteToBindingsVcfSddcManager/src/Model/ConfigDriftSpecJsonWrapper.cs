@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     ///<summary>
     ///Wrapper class used to wrap JSON string which can be used as Object
     ///</summary>
-    public class ConfigDriftSpecJsonWrapper : ConfigDriftSpec, IJsonWrapper {
+    public class ConfigDriftSpecJsonWrapper : ConfigDriftSpec, IJsonWrapper, IEquatable<ConfigDriftSpec> {
 
         /// <summary>
         /// The wrapped JSON is kept exactly as given and is the only state this class uses.

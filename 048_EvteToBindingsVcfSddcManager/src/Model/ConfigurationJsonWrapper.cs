@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a Configuration whose JSON text is already known, so the text passes through
     /// without being parsed into Key and Value.
     /// </summary>
-    public class ConfigurationJsonWrapper : Configuration, IJsonWrapper
+    public class ConfigurationJsonWrapper : Configuration, IJsonWrapper, IEquatable<Configuration>
     {
         private readonly string _jsonString;
 

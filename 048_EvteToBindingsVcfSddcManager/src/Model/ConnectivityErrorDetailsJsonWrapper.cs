@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries raw JSON text in place of a ConnectivityErrorDetails; the text is returned from
     /// ToJson unchanged and is never parsed or checked.
     /// </summary>
-    public class ConnectivityErrorDetailsJsonWrapper : ConnectivityErrorDetails, IJsonWrapper
+    public class ConnectivityErrorDetailsJsonWrapper : ConnectivityErrorDetails, IJsonWrapper, IEquatable<ConnectivityErrorDetails>
     {
         private readonly string _jsonString;
 

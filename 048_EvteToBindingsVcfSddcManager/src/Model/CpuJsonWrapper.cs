@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw Cpu JSON for pass-through. The text is neither parsed nor validated, and the Cpu
     /// properties stay null.
     /// </summary>
-    public class CpuJsonWrapper : Cpu, IJsonWrapper
+    public class CpuJsonWrapper : Cpu, IJsonWrapper, IEquatable<Cpu>
     {
         private readonly string _jsonString;
 

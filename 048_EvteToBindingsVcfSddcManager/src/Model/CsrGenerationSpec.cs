@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// Holds a prepared JSON string in place of field values. ToJson returns that text verbatim, so
 	/// it reaches the service unparsed and unchecked.
 	/// </summary>
-	public class CsrGenerationSpecJsonWrapper : CsrGenerationSpec, IJsonWrapper
+	public class CsrGenerationSpecJsonWrapper : CsrGenerationSpec, IJsonWrapper, IEquatable<CsrGenerationSpec>
 	{
 		private const string WrapperOnlyMessage = "This object is only used to wrap Json string. Non of the properties are used in anyway";
 

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// Sends a prepared JSON string as-is. Its hidden properties throw only when reached through a
 	/// reference typed as the wrapper.
 	/// </summary>
-	public class CsrsGenerationSpecJsonWrapper : CsrsGenerationSpec, IJsonWrapper
+	public class CsrsGenerationSpecJsonWrapper : CsrsGenerationSpec, IJsonWrapper, IEquatable<CsrsGenerationSpec>
 	{
 		private const string WrapperOnlyMessage = "This object is only used to wrap Json string. Non of the properties are used in anyway";
 

@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw JSON text in place of parsed fields. Serializing or comparing it uses that text
     /// directly.
     /// </summary>
-    public class CustomPatchBundleInfoJsonWrapper : CustomPatchBundleInfo, IJsonWrapper
+    public class CustomPatchBundleInfoJsonWrapper : CustomPatchBundleInfo, IJsonWrapper, IEquatable<CustomPatchBundleInfo>
     {
         readonly string _jsonString;
 

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wraps raw JSON text. The hidden properties below throw only when accessed through this type.
     /// </summary>
-    public class CustomPatchesJsonWrapper : CustomPatches, IJsonWrapper
+    public class CustomPatchesJsonWrapper : CustomPatches, IJsonWrapper, IEquatable<CustomPatches>
     {
         readonly string _jsonString;
 

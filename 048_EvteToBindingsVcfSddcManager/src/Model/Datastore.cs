@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries raw JSON text in place of a parsed Datastore; the property values set through
     /// Datastore are not used.
     /// </summary>
-    public class DatastoreJsonWrapper : Datastore, IJsonWrapper
+    public class DatastoreJsonWrapper : Datastore, IJsonWrapper, IEquatable<Datastore>
     {
         private readonly string _jsonString;
 

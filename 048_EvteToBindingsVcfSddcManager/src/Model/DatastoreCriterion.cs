@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Holds JSON text verbatim; the wrapper's own properties throw when used.
     /// </summary>
-    public class DatastoreCriterionJsonWrapper : DatastoreCriterion, IJsonWrapper
+    public class DatastoreCriterionJsonWrapper : DatastoreCriterion, IJsonWrapper, IEquatable<DatastoreCriterion>
     {
         private readonly string _jsonString;
 

@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// A wrapper that wraps the Json string into the type that's expected by SDK operations that performs serialization
         /// </summary>
-        public class DepotSettingsJsonWrapper : DepotSettings, IJsonWrapper
+        public class DepotSettingsJsonWrapper : DepotSettings, IJsonWrapper, IEquatable<DepotSettings>
         {
             private readonly String _jsonString;
 

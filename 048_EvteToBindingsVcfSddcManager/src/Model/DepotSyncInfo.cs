@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Carries raw JSON text in place of parsed fields; ToJson returns that text unchanged.
     /// </summary>
-    public class DepotSyncInfoJsonWrapper: DepotSyncInfo, IJsonWrapper
+    public class DepotSyncInfoJsonWrapper: DepotSyncInfo, IJsonWrapper, IEquatable<DepotSyncInfo>
     {
         private readonly string _jsonString = null;
         public DepotSyncInfoJsonWrapper(string jsonString)

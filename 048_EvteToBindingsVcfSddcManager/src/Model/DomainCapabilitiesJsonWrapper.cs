@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Json wrapper for json string. This is a concrete implementation of the Model class. 
     /// This class should/can be used to pass around json string as a Model.
     /// </summary>
-    public class DomainCapabilitiesJsonWrapper : DomainCapabilities, IJsonWrapper {
+    public class DomainCapabilitiesJsonWrapper : DomainCapabilities, IJsonWrapper, global::System.IEquatable<DomainCapabilities> {
         
         /// <summary>
         /// Holds the caller's text verbatim and never parses it. Null is accepted here.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Json wrapper for json string. This is a concrete implementation of the Model class. 
     /// This class should/can be used to pass around json string as a Model.
     /// </summary>
-    public class DomainJsonWrapper : Domain, IJsonWrapper {
+    public class DomainJsonWrapper : Domain, IJsonWrapper, global::System.IEquatable<Domain> {
         
         /// <summary>
         /// Holds the text exactly as given. Nothing checks that it is valid JSON or that it

@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Holds raw JSON text in place of typed values. It only acts as a DomainReleaseView when used
     /// through its virtual members or the wrapper's own type.
     /// </summary>
-    public class DomainReleaseViewJsonWrapper : DomainReleaseView, Binding.OpenApi.Model.IJsonWrapper{
+    public class DomainReleaseViewJsonWrapper : DomainReleaseView, Binding.OpenApi.Model.IJsonWrapper, IEquatable<DomainReleaseView>{
         private readonly string _jsonString;
 
         public DomainReleaseViewJsonWrapper(string jsonString)

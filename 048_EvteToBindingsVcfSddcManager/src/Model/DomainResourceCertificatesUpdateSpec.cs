@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             __extensionData = extensionData;
         }
     }
-    public class DomainResourceCertificatesUpdateSpecJsonWrapper : DomainResourceCertificatesUpdateSpec, Binding.OpenApi.Model.IJsonWrapper{
+    public class DomainResourceCertificatesUpdateSpecJsonWrapper : DomainResourceCertificatesUpdateSpec, Binding.OpenApi.Model.IJsonWrapper, IEquatable<DomainResourceCertificatesUpdateSpec>{
         private readonly string _jsonString;
 
         public DomainResourceCertificatesUpdateSpecJsonWrapper(string jsonString)

@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// DomainUpdateSpec wrapper for json
     /// </summary>
-    public class DomainUpdateSpecJsonWrapper : DomainUpdateSpec, IJsonWrapper
+    public class DomainUpdateSpecJsonWrapper : DomainUpdateSpec, IJsonWrapper, IEquatable<DomainUpdateSpec>
     {
         private readonly string _jsonString;
         public DomainUpdateSpecJsonWrapper(string jsonString)

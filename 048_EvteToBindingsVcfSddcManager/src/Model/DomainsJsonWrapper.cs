@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This object is a wrapper around a Json string.  The methods that are
     /// used to actually manipulate will throw an exception.
     /// </summary>
-    public class DomainsJsonWrapper : Domains, IJsonWrapper
+    public class DomainsJsonWrapper : Domains, IJsonWrapper, global::System.IEquatable<Domains>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed, so ToJson, Equals and GetHashCode

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This object is a wrapper around a Json string.  The methods that are
     /// used to actually manipulate will throw an exception.
     /// </summary>
-    public class DomainsRefreshSpecJsonWrapper : DomainsRefreshSpec, IJsonWrapper
+    public class DomainsRefreshSpecJsonWrapper : DomainsRefreshSpec, IJsonWrapper, global::System.IEquatable<DomainsRefreshSpec>
     {
         /// <summary>
         /// The raw JSON string is the only state this wrapper uses; the base class's fields stay at

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This object is a wrapper around a Json string.  The methods that are
     /// used to actually manipulate will throw an exception.
     /// </summary>
-    public class DomainsUpdateSpecJsonWrapper : DomainsUpdateSpec, IJsonWrapper
+    public class DomainsUpdateSpecJsonWrapper : DomainsUpdateSpec, IJsonWrapper, global::System.IEquatable<DomainsUpdateSpec>
     {
         /// <summary>
         /// The wrapped string is the object's whole state, and the inherited fields are never

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// EdgeClusterCreationSpec get the raw string from ToJson, so the typed fields of the base
     /// class are never read or written through this type.
     /// </summary>
-    public class EdgeClusterCreationSpecJsonWrapper : EdgeClusterCreationSpec, IJsonWrapper
+    public class EdgeClusterCreationSpecJsonWrapper : EdgeClusterCreationSpec, IJsonWrapper, IEquatable<EdgeClusterCreationSpec>
     {
         /// <summary>
         /// Held exactly as given; it is not parsed or checked, so a null or malformed string is

@@ -13,7 +13,7 @@ using EvteTo.Bindings.Vcf.SddcManager.Model;
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
     // Json Based Implementation of EdgeCluster
-    public class EdgeClusterJsonWrapper : EdgeCluster, IJsonWrapper
+    public class EdgeClusterJsonWrapper : EdgeCluster, IJsonWrapper, IEquatable<EdgeCluster>
     {
         /// <summary>
         /// The raw JSON text is held unchanged and returned as the object's content; no part of it

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// This class doesn't implement any properties.
 	/// It only wraps the original Json string
 	/// </summary>
-	public class EdgeClusterNsxtEntityCriterionJsonWrapper : EdgeClusterNsxtEntityCriterion, IJsonWrapper {
+	public class EdgeClusterNsxtEntityCriterionJsonWrapper : EdgeClusterNsxtEntityCriterion, IJsonWrapper, IEquatable<EdgeClusterNsxtEntityCriterion> {
 		
 		/// <summary>
 		/// Holds the raw JSON unchanged; ToJson and GetJson both return this text as given.

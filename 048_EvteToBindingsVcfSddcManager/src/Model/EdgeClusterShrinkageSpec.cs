@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// This class doesn't implement any properties.
 	/// It only wraps the original Json string
 	/// </summary>
-	public class EdgeClusterShrinkageSpecJsonWrapper : EdgeClusterShrinkageSpec, IJsonWrapper {
+	public class EdgeClusterShrinkageSpecJsonWrapper : EdgeClusterShrinkageSpec, IJsonWrapper, IEquatable<EdgeClusterShrinkageSpec> {
 		
 		/// <summary>
 		/// Stands in for a spec taken as raw JSON; its properties throw and only the text is used.

@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Json wrapper class to wrap around the json string.
     /// </summary>
-    public class ErrorCodeJsonWrapper : ErrorCode, IJsonWrapper
+    public class ErrorCodeJsonWrapper : ErrorCode, IJsonWrapper, global::System.IEquatable<ErrorCode>
     {
         private readonly string _jsonString;
 

@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Json wrapper class to wrap around the json string.
     /// </summary>
-    public class ErrorNotificationJsonWrapper : ErrorNotification, IJsonWrapper
+    public class ErrorNotificationJsonWrapper : ErrorNotification, IJsonWrapper, global::System.IEquatable<ErrorNotification>
     {
         private readonly string _jsonString;
 

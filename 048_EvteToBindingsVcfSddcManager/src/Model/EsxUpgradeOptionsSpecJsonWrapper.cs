@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This stands in for the model by carrying JSON text that is already formed. ToJson, Equals
     /// and GetHashCode all work from that text alone.
     /// </summary>
-    public class EsxUpgradeOptionsSpecJsonWrapper : EsxUpgradeOptionsSpec, IJsonWrapper
+    public class EsxUpgradeOptionsSpecJsonWrapper : EsxUpgradeOptionsSpec, IJsonWrapper, global::System.IEquatable<EsxUpgradeOptionsSpec>
     {
         private readonly string _jsonString;
 

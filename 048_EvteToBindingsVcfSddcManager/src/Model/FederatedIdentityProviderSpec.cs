@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A json wrapper to support passing raw json string
     /// </summary>
-    public class FederatedIdentityProviderSpecJsonWrapper : FederatedIdentityProviderSpec, IJsonWrapper
+    public class FederatedIdentityProviderSpecJsonWrapper : FederatedIdentityProviderSpec, IJsonWrapper, IEquatable<FederatedIdentityProviderSpec>
     {
         private readonly string _jsonString;
 

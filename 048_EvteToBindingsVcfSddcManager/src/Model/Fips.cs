@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A json wrapper to support passing raw json string
     /// </summary>
-    public class FipsJsonWrapper : Fips, IJsonWrapper
+    public class FipsJsonWrapper : Fips, IJsonWrapper, IEquatable<Fips>
     {
         private readonly string _jsonString;
 

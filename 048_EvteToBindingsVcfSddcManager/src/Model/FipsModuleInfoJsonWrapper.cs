@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     ///  This class has Setters as well but they don't do anything as the purpose of this class is just hold
     /// JSON string
     /// </summary>
-    public class FipsModuleInfoJsonWrapper : FipsModuleInfo, IJsonWrapper
+    public class FipsModuleInfoJsonWrapper : FipsModuleInfo, IJsonWrapper, IEquatable<FipsModuleInfo>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed, so a malformed or null

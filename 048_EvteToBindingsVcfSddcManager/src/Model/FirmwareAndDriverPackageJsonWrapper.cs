@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     ///  This class has Setters as well but they don't do anything as the purpose of this class is just hold
     /// JSON string
     /// </summary>
-    public class FirmwareAndDriverPackageJsonWrapper : FirmwareAndDriverPackage, IJsonWrapper
+    public class FirmwareAndDriverPackageJsonWrapper : FirmwareAndDriverPackage, IJsonWrapper, IEquatable<FirmwareAndDriverPackage>
     {
         private readonly string _jsonString;
 

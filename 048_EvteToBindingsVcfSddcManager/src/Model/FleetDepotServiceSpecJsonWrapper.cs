@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     ///  This class has Setters as well but they don't do anything as the purpose of this class is just hold
     /// JSON string
     /// </summary>
-    public class FleetDepotServiceSpecJsonWrapper : FleetDepotServiceSpec, IJsonWrapper
+    public class FleetDepotServiceSpecJsonWrapper : FleetDepotServiceSpec, IJsonWrapper, IEquatable<FleetDepotServiceSpec>
     {
         /// <summary>
         /// The stored text is returned as given and never parsed again, which saves a round trip

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw JSON for a FleetLcm; since the base never serializes its three fields, the wrapped
     /// text is the only way to carry them out.
     /// </summary>
-    public class FleetLcmJsonWrapper : FleetLcm, IJsonWrapper
+    public class FleetLcmJsonWrapper : FleetLcm, IJsonWrapper, IEquatable<FleetLcm>
     {
         readonly string _jsonString;
 

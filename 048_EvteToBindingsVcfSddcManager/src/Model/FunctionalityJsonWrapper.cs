@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class is to be used for deserialization cases where server has defined additionalProperty pattern. It wraps the json string into an object of its type which can be passed to the API methods as is.
     /// </summary>
-    public class FunctionalityJsonWrapper : Functionality, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FunctionalityJsonWrapper : Functionality, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Functionality>
     {
         /// <summary>
         /// Held unchanged for the life of the instance.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class is to be used for deserialization cases where server has defined additionalProperty pattern. It wraps the json string into an object of its type which can be passed to the API methods as is.
     /// </summary>
-    public class HardwareSupportInfoJsonWrapper : HardwareSupportInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class HardwareSupportInfoJsonWrapper : HardwareSupportInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<HardwareSupportInfo>
     {
         /// <summary>
         /// The raw JSON carried unchanged. A null value breaks GetHashCode.

@@ -397,7 +397,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// JSON wrapper for HcxManager. This is used for serialization of nested objects, where HcxManager is used as the type.
     /// </summary>
-    public class HcxManagerJsonWrapper : HcxManager, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class HcxManagerJsonWrapper : HcxManager, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<HcxManager> {
         /// <summary>
         /// Raw JSON text that this wrapper returns unchanged from ToJson and GetJson. It is never
         /// parsed.

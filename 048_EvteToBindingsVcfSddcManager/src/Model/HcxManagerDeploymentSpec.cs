@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// JSON wrapper for HcxManagerDeploymentSpec. This is used for serialization of nested objects, where HcxManagerDeploymentSpec is used as the type.
     /// </summary>
-    public class HcxManagerDeploymentSpecJsonWrapper : HcxManagerDeploymentSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class HcxManagerDeploymentSpecJsonWrapper : HcxManagerDeploymentSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<HcxManagerDeploymentSpec> {
         /// <summary>
         /// Raw JSON text that this wrapper returns unchanged. It is never parsed.
         /// </summary>

@@ -436,7 +436,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds a JSON text as given and stands in for a HealthSummary. Its typed properties cannot be
     /// used.
     /// </summary>
-    public class HealthSummaryJsonWrapper : HealthSummary, IJsonWrapper
+    public class HealthSummaryJsonWrapper : HealthSummary, IJsonWrapper, global::System.IEquatable<HealthSummary>
     {
         private readonly string _jsonString;
 

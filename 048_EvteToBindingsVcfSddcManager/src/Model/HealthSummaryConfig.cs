@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds request JSON as raw text and stands in for a HealthSummaryConfig. Its typed properties
     /// cannot be used.
     /// </summary>
-    public class HealthSummaryConfigJsonWrapper : HealthSummaryConfig, IJsonWrapper
+    public class HealthSummaryConfigJsonWrapper : HealthSummaryConfig, IJsonWrapper, global::System.IEquatable<HealthSummaryConfig>
     {
         private readonly string _jsonString;
 

@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// are using this object and hence when deserializer has to create the wrapper onto a specific object, this helps us achieve that without having to change any UTs
     /// or actual product code
     /// </summary>
-    public class HealthSummaryIncludeItemsJsonWrapper : HealthSummaryIncludeItems, IJsonWrapper
+    public class HealthSummaryIncludeItemsJsonWrapper : HealthSummaryIncludeItems, IJsonWrapper, IEquatable<HealthSummaryIncludeItems>
     {
         private readonly string _jsonString ;
 
@@ -510,7 +510,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// are using this object and hence when deserializer has to create the wrapper onto a specific object, this helps us achieve that without having to change any UTs
     /// or actual product code
     /// </summary>
-    public class HealthSummaryOptionJsonWrapper : HealthSummaryOption, IJsonWrapper
+    public class HealthSummaryOptionJsonWrapper : HealthSummaryOption, IJsonWrapper, IEquatable<HealthSummaryOption>
     {
         private readonly string _jsonString ;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a History whose response body is kept as raw JSON text, so the text can be
     /// passed on or compared without being parsed into the typed model.
     /// </summary>
-    public class HistoryJsonWrapper :History, IJsonWrapper
+    public class HistoryJsonWrapper :History, IJsonWrapper, IEquatable<History>
     {
         private readonly string _jsonString;
 

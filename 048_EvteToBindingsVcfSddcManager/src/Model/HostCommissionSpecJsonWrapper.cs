@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Carries a raw JSON string as a HostCommissionSpec so it can be passed wherever the model is
     /// expected; the string is sent as-is instead of being built from properties.
     /// </summary>
-    public class HostCommissionSpecJsonWrapper : HostCommissionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class HostCommissionSpecJsonWrapper : HostCommissionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<HostCommissionSpec> {
         private readonly string _jsonString;
 
         public HostCommissionSpecJsonWrapper(string jsonString) {

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Type conversion from JSON string to model object HostDecommissionSpec
     /// </summary>
-    public class HostDecommissionSpecJsonWrapper : HostDecommissionSpec, IJsonWrapper
+    public class HostDecommissionSpecJsonWrapper : HostDecommissionSpec, IJsonWrapper, IEquatable<HostDecommissionSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// HostHardwareInfo
     /// </summary>
-    public class HostHardwareInfoJsonWrapper : HostHardwareInfo, IJsonWrapper
+    public class HostHardwareInfoJsonWrapper : HostHardwareInfo, IJsonWrapper, IEquatable<HostHardwareInfo>
     {
         /// <summary>
         /// Stored unparsed.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// HostHardware
     /// </summary>
-    public class HostHardwareJsonWrapper : HostHardware, IJsonWrapper
+    public class HostHardwareJsonWrapper : HostHardware, IJsonWrapper, IEquatable<HostHardware>
     {
         /// <summary>
         /// Held as given and never parsed.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Details of Precheck Result for a single server
     /// </summary>
-    public class HostPrecheckDetailsJsonWrapper : HostPrecheckDetails, IJsonWrapper
+    public class HostPrecheckDetailsJsonWrapper : HostPrecheckDetails, IJsonWrapper, IEquatable<HostPrecheckDetails>
     {
         /// <summary>
         /// The JSON text is kept exactly as supplied; it is never parsed, and none of the base

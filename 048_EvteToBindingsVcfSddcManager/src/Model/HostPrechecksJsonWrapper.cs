@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// HostPrechecks
     /// </summary>
-    public class HostPrechecksJsonWrapper : HostPrechecks, IJsonWrapper
+    public class HostPrechecksJsonWrapper : HostPrechecks, IJsonWrapper, IEquatable<HostPrechecks>
     {
         /// <summary>
         /// The raw JSON text is stored unparsed; the base fields are never populated from it.

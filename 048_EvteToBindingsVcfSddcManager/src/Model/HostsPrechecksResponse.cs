@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
     /// </summary>
 
-    public class HostsPrechecksResponseJsonWrapper : HostsPrechecksResponse, IJsonWrapper {
+    public class HostsPrechecksResponseJsonWrapper : HostsPrechecksResponse, IJsonWrapper, IEquatable<HostsPrechecksResponse> {
 
         /// <summary>
         /// The raw server JSON, returned unchanged by ToJson and GetJson and used for equality and

@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
     /// </summary>
 
-    public class HostsRefreshSpecJsonWrapper : HostsRefreshSpec, IJsonWrapper {
+    public class HostsRefreshSpecJsonWrapper : HostsRefreshSpec, IJsonWrapper, IEquatable<HostsRefreshSpec> {
 
         readonly string _jsonString;
 

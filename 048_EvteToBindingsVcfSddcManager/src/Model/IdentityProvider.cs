@@ -444,7 +444,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
   /// as a stand-in replacement for the model when additional properties,
   /// that are unknown by the rest of the model, are returned in that response.
   /// </summary>
-  public class IdentityProviderJsonWrapper : IdentityProvider, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+  public class IdentityProviderJsonWrapper : IdentityProvider, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<IdentityProvider> {
     private readonly string _jsonString;
 
     /// <summary>

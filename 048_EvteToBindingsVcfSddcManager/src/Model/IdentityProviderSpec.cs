@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for the model when only the raw JSON text is held; it serializes as that text
     /// exactly.
     /// </summary>
-    public class IdentityProviderSpecJsonWrapper : IdentityProviderSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdentityProviderSpecJsonWrapper : IdentityProviderSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<IdentityProviderSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps an already serialized JSON string so it can be sent as an ImageComplianceCheckSpec;
     /// nothing in the string is parsed or checked.
     /// </summary>
-    public class ImageComplianceCheckSpecJsonWrapper: ImageComplianceCheckSpec, IJsonWrapper
+    public class ImageComplianceCheckSpecJsonWrapper: ImageComplianceCheckSpec, IJsonWrapper, IEquatable<ImageComplianceCheckSpec>
     {
         private readonly string _jsonString;
         public ImageComplianceCheckSpecJsonWrapper(string jsonString)

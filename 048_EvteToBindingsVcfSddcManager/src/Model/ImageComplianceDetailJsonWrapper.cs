@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// ImageComplianceDetailJsonWrapper Class
     /// </summary>
-    public class ImageComplianceDetailJsonWrapper : ImageComplianceDetail, IJsonWrapper
+    public class ImageComplianceDetailJsonWrapper : ImageComplianceDetail, IJsonWrapper, IEquatable<ImageComplianceDetail>
     {
         #region Private fields
 

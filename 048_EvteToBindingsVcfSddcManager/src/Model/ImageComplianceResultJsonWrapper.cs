@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// ImageComplianceResultJsonWrapper Class
     /// </summary>
-    public class ImageComplianceResultJsonWrapper : ImageComplianceResult, IJsonWrapper
+    public class ImageComplianceResultJsonWrapper : ImageComplianceResult, IJsonWrapper, IEquatable<ImageComplianceResult>
     {
         #region Private fields
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// ImageReferenceJsonWrapper is a wrapper to Json string.
     /// </summary>
-    public class ImageReferenceJsonWrapper : ImageReference, IJsonWrapper
+    public class ImageReferenceJsonWrapper : ImageReference, IJsonWrapper, global::System.IEquatable<ImageReference>
     {
         #region Public methods
 

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// ImageSelectionInfoJsonWrapper is a wrapper to Json string.
     /// </summary>
-    public class ImageSelectionInfoJsonWrapper : ImageSelectionInfo, IJsonWrapper
+    public class ImageSelectionInfoJsonWrapper : ImageSelectionInfo, IJsonWrapper, global::System.IEquatable<ImageSelectionInfo>
     {
         #region Public methods
 

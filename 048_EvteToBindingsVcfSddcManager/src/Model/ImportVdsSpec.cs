@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// ImportVdsSpecJsonWrapper is a wrapper to Json string.
     /// </summary>
-    public class ImportVdsSpecJsonWrapper : ImportVdsSpec, IJsonWrapper
+    public class ImportVdsSpecJsonWrapper : ImportVdsSpec, IJsonWrapper, global::System.IEquatable<ImportVdsSpec>
     {
         #region Public methods
 

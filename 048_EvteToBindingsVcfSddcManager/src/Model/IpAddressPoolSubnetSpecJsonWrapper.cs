@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps a raw JSON string so it can stand in for an IpAddressPoolSubnetSpec; the text is
     /// passed through unchanged instead of being built from properties.
     /// </summary>
-    public class IpAddressPoolSubnetSpecJsonWrapper : IpAddressPoolSubnetSpec, IJsonWrapper
+    public class IpAddressPoolSubnetSpecJsonWrapper : IpAddressPoolSubnetSpec, IJsonWrapper, IEquatable<IpAddressPoolSubnetSpec>
     {
         private readonly string _jsonString;
         public IpAddressPoolSubnetSpecJsonWrapper(string jsonString)

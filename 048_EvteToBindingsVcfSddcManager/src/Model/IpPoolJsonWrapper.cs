@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     ///<summary>
     /// Representation of an IpPool.
     ///</summary>
-    public class IpPoolJsonWrapper : IpPool, IJsonWrapper
+    public class IpPoolJsonWrapper : IpPool, IJsonWrapper, IEquatable<IpPool>
     {
         private readonly string _jsonString;
         public IpPoolJsonWrapper(string jsonString)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     ///<summary>
     /// Encapsulates the old and new IP pool objects, which are to be updated.
     ///</summary>
-    public class IpPoolUpdateSpecJsonWrapper : IpPoolUpdateSpec, IJsonWrapper
+    public class IpPoolUpdateSpecJsonWrapper : IpPoolUpdateSpec, IJsonWrapper, IEquatable<IpPoolUpdateSpec>
     {
         private readonly string _jsonString;
         public IpPoolUpdateSpecJsonWrapper(string jsonString)

@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Purpose of this class to bypass the entire object tree traversal when OpenApi framework is performing a serialization.
     /// Intended to for internal use of the framework.
     /// </summary>
-    public class IsolationPrecheckResultJsonWrapper : IsolationPrecheckResult, IJsonWrapper
+    public class IsolationPrecheckResultJsonWrapper : IsolationPrecheckResult, IJsonWrapper, IEquatable<IsolationPrecheckResult>
     {
         /// <summary>
         /// The properties below hide, not override, the base ones; code typed as

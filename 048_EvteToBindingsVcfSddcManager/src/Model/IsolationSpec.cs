@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Purpose of this class to bypass the entire object tree traversal when OpenApi framework is performing a serialization.
     /// Intended to for internal use of the framework.
     /// </summary>
-    public class IsolationSpecJsonWrapper : IsolationSpec, IJsonWrapper
+    public class IsolationSpecJsonWrapper : IsolationSpec, IJsonWrapper, IEquatable<IsolationSpec>
     {
         /// <summary>
         /// The hidden properties below are reached only through the wrapper type; through a base

@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This holds raw JSON text as-is. The text is neither parsed nor checked when the object is
     /// constructed.
     /// </summary>
-    public class LdapInfoJsonWrapper : LdapInfo, IJsonWrapper {
+    public class LdapInfoJsonWrapper : LdapInfo, IJsonWrapper, IEquatable<LdapInfo> {
         
         private readonly String _jsonString;
 

@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This wraps caller-supplied JSON text for an LdapSpec. It is returned verbatim and never
     /// parsed.
     /// </summary>
-    public class LdapSpecJsonWrapper : LdapSpec, IJsonWrapper {
+    public class LdapSpecJsonWrapper : LdapSpec, IJsonWrapper, IEquatable<LdapSpec> {
         
         private readonly String _jsonString;
 

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// LicenseCheckResource
     /// </summary>
-    public class LicenseCheckResourceJsonWrapper : LicenseCheckResource, Binding.OpenApi.Model.IJsonWrapper
+    public class LicenseCheckResourceJsonWrapper : LicenseCheckResource, Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<LicenseCheckResource>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LicenseCheckResource" /> class.

@@ -464,7 +464,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// LicenseKey
     /// </summary>
-    public class LicenseKeyJsonWrapper : LicenseKey, Binding.OpenApi.Model.IJsonWrapper
+    public class LicenseKeyJsonWrapper : LicenseKey, Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<LicenseKey>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LicenseKey" /> class.

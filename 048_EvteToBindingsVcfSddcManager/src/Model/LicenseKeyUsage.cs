@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
       /// <summary>
       /// Wrapper class for LicenseKeyUsage to be used in a special use cases 1. Raw Json Payload: Sometimes a user may want to pass raw Json payload to the API. This will avoid the internal conversion of the payload to json and vice versa. 2. Different model structure: Sometimes user may have a class of his/her own and she/he wants to use that class instead of generated model class (for JSON Serialization and Deserialization only). This class can be used in this scenario.
       /// </summary>   
-      public class LicenseKeyUsageJsonWrapper : LicenseKeyUsage, IJsonWrapper {         
+      public class LicenseKeyUsageJsonWrapper : LicenseKeyUsage, IJsonWrapper, IEquatable<LicenseKeyUsage> {         
 
             private readonly string _jsonString;
 

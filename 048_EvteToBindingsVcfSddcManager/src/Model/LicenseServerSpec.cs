@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps a raw JSON string. The hidden properties throw only when accessed through this type,
     /// and equality and hashing use the text.
     /// </summary>
-    public class LicenseServerSpecJsonWrapper : LicenseServerSpec, IJsonWrapper
+    public class LicenseServerSpecJsonWrapper : LicenseServerSpec, IJsonWrapper, IEquatable<LicenseServerSpec>
     {
         private readonly string _jsonString;
 

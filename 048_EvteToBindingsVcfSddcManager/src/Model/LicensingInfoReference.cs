@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
     // This is class that will wrap a JSON string and expose it as a .NET object. When serializing, it will serilize the JSON
     // string instead of serializing this object.
-    public class LicensingInfoReferenceJsonWrapper : LicensingInfoReference, IJsonWrapper
+    public class LicensingInfoReferenceJsonWrapper : LicensingInfoReference, IJsonWrapper, IEquatable<LicensingInfoReference>
     {
         /// <summary>
         /// This holds the raw JSON text exactly as passed in. Nothing is parsed from it.

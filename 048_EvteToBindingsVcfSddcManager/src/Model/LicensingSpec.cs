@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
     // This is class that will wrap a JSON string and expose it as a .NET object. When serializing, it will serilize the JSON
     // string instead of serializing this object.
-    public class LicensingSpecJsonWrapper : LicensingSpec, IJsonWrapper
+    public class LicensingSpecJsonWrapper : LicensingSpec, IJsonWrapper, IEquatable<LicensingSpec>
     {
         /// <summary>
         /// This is the raw JSON text, returned as-is by ToJson and GetJson.

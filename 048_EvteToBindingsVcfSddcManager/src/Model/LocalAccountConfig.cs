@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for the model by holding a raw JSON string that is sent as is. The typed
     /// properties are hidden and throw when used.
     /// </summary>
-    public class LocalAccountConfigJsonWrapper : LocalAccountConfig, IJsonWrapper
+    public class LocalAccountConfigJsonWrapper : LocalAccountConfig, IJsonWrapper, IEquatable<LocalAccountConfig>
     {
         private readonly string _jsonString;
         public LocalAccountConfigJsonWrapper(string jsonString)

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps a ready-made JSON string that is returned as is, so a body built this way can carry
     /// the password fields that ToJson on the base class leaves out.
     /// </summary>
-    public class LocalAccountPasswordInfoJsonWrapper : LocalAccountPasswordInfo, IJsonWrapper
+    public class LocalAccountPasswordInfoJsonWrapper : LocalAccountPasswordInfo, IJsonWrapper, IEquatable<LocalAccountPasswordInfo>
     {
         private readonly string _jsonString;
         public LocalAccountPasswordInfoJsonWrapper(string jsonString)

@@ -479,7 +479,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wrapper class for lazy data binding
     /// </summary>
-    public class LocalOsUserAccountJsonWrapper : LocalOsUserAccount, IJsonWrapper
+    public class LocalOsUserAccountJsonWrapper : LocalOsUserAccount, IJsonWrapper, IEquatable<LocalOsUserAccount>
     {
         /// <summary>
         /// The JSON text is kept exactly as supplied and is never parsed into the typed properties.

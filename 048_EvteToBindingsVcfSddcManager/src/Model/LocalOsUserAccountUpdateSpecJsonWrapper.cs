@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class is here for unit testing purposes. It wraps a json string and allows to pass as a model.
     /// </summary>
-    public class LocalOsUserAccountUpdateSpecJsonWrapper : LocalOsUserAccountUpdateSpec, IJsonWrapper
+    public class LocalOsUserAccountUpdateSpecJsonWrapper : LocalOsUserAccountUpdateSpec, IJsonWrapper, global::System.IEquatable<LocalOsUserAccountUpdateSpec>
     {
         /// <summary>
         /// Held unchanged and returned as-is by ToJson and GetJson, so the wrapped text is never

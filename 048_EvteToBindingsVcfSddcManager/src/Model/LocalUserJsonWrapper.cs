@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class is here for unit testing purposes. It wraps a json string and allows to pass as a model.
     /// </summary>
-    public class LocalUserJsonWrapper : LocalUser, IJsonWrapper
+    public class LocalUserJsonWrapper : LocalUser, IJsonWrapper, global::System.IEquatable<LocalUser>
     {
         /// <summary>
         /// Returned unchanged by ToJson and GetJson; never parsed, so the base model's fields stay

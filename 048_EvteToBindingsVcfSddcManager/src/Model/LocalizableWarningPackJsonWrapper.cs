@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// 
     /// </summary>
-    public class LocalizableWarningPackJsonWrapper : LocalizableWarningPack, IJsonWrapper
+    public class LocalizableWarningPackJsonWrapper : LocalizableWarningPack, IJsonWrapper, IEquatable<LocalizableWarningPack>
     {
         private readonly string _jsonString;
 

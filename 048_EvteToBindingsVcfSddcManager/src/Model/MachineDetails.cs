@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class is used to 'wrap' the Json string so an instance of the class could be passed to the SDK sample application functions
     /// </summary>
-    public class MachineDetailsJsonWrapper : MachineDetails, IJsonWrapper
+    public class MachineDetailsJsonWrapper : MachineDetails, IJsonWrapper, IEquatable<MachineDetails>
     {
         private readonly string _jsonString;
         /// <summary>

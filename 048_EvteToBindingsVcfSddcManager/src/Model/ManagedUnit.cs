@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class is used to 'wrap' the Json string so an instance of the class could be passed to the SDK sample application functions
     /// </summary>
-    public class ManagedUnitJsonWrapper : ManagedUnit, IJsonWrapper
+    public class ManagedUnitJsonWrapper : ManagedUnit, IJsonWrapper, IEquatable<ManagedUnit>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Wrapper class of Memory to store JSON string returned by API response. Return JSON string when API returns the output.
     /// </summary>
-    public class MemoryJsonWrapper : Memory, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class MemoryJsonWrapper : Memory, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Memory>
     {
         /// <summary>
         /// Raw response text, kept exactly as received.

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Wrapper class of MemoryInfo to store JSON string returned by API response. Return JSON string when API returns the output.
     /// </summary>
-    public class MemoryInfoJsonWrapper : MemoryInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class MemoryInfoJsonWrapper : MemoryInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<MemoryInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 /// Stands in for a Message built from raw JSON text; the JSON is returned as is and never parsed
 /// into the properties.
 /// </summary>
-public class MessageJsonWrapper : Message, IJsonWrapper
+public class MessageJsonWrapper : Message, IJsonWrapper, IEquatable<Message>
 {
 private readonly string _jsonString;
 public MessageJsonWrapper(string jsonString)

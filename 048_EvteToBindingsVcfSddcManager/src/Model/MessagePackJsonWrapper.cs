@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 /// Stands in for a MessagePack built from raw JSON text. The text is returned by ToJson and used
 /// for equality, never parsed.
 /// </summary>
-public class MessagePackJsonWrapper : MessagePack, IJsonWrapper
+public class MessagePackJsonWrapper : MessagePack, IJsonWrapper, IEquatable<MessagePack>
 {
 private readonly string _jsonString;
 public MessagePackJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 /// Stands in for Metadata built from raw JSON text that is never parsed; the properties below throw
 /// instead.
 /// </summary>
-public class MetadataJsonWrapper : Metadata, IJsonWrapper
+public class MetadataJsonWrapper : Metadata, IJsonWrapper, IEquatable<Metadata>
 {
 private readonly string _jsonString;
 public MetadataJsonWrapper(string jsonString)

@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for the model with a raw JSON string, which is passed through unchanged in place
     /// of the serialized fields.
     /// </summary>
-    public class MicrosoftCertificateAuthoritySpecJsonWrapper : MicrosoftCertificateAuthoritySpec, IJsonWrapper
+    public class MicrosoftCertificateAuthoritySpecJsonWrapper : MicrosoftCertificateAuthoritySpec, IJsonWrapper, IEquatable<MicrosoftCertificateAuthoritySpec>
     {
         private readonly string _jsonString;
 

@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for the model with a raw JSON string. The hiding accessors below throw only when
     /// reached through a wrapper-typed reference.
     /// </summary>
-    public class NasVolumeSpecJsonWrapper : NasVolumeSpec, IJsonWrapper
+    public class NasVolumeSpecJsonWrapper : NasVolumeSpec, IJsonWrapper, IEquatable<NasVolumeSpec>
     {
         private readonly string _jsonString;
 

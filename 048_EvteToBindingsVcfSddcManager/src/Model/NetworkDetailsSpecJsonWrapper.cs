@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// VcfManager Model Class:&lt;p&gt;Network Details's specification
     /// </summary>
-    public class NetworkDetailsSpecJsonWrapper : NetworkDetailsSpec, IJsonWrapper
+    public class NetworkDetailsSpecJsonWrapper : NetworkDetailsSpec, IJsonWrapper, IEquatable<NetworkDetailsSpec>
     {
         /// <summary>
         /// This holds the raw JSON text received, returned unchanged by ToJson and GetJson and used

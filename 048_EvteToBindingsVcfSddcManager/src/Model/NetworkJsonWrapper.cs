@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This holds raw JSON text that stands in for a Network. The base fields stay unset, and
     /// ToJson, Equals and GetHashCode work on the stored string.
     /// </summary>
-    public class NetworkJsonWrapper : Network, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NetworkJsonWrapper : Network, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Network>
     {
     
         /// <summary>

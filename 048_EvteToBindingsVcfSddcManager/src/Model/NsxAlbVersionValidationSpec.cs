@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for the spec with raw JSON text. Typed access throws, and ToJson, equality and
     /// hashing work on the string.
     /// </summary>
-    public class NsxAlbVersionValidationSpecJsonWrapper : NsxAlbVersionValidationSpec, IJsonWrapper
+    public class NsxAlbVersionValidationSpecJsonWrapper : NsxAlbVersionValidationSpec, IJsonWrapper, IEquatable<NsxAlbVersionValidationSpec>
     {
         private readonly string _jsonString;
 

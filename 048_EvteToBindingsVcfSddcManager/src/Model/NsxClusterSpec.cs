@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries pre-rendered JSON in place of a typed cluster spec. Its serialization and equality
     /// are based only on that text.
     /// </summary>
-    public class NsxClusterSpecJsonWrapper : NsxClusterSpec, IJsonWrapper
+    public class NsxClusterSpecJsonWrapper : NsxClusterSpec, IJsonWrapper, IEquatable<NsxClusterSpec>
     {
         private readonly string _jsonString;
 

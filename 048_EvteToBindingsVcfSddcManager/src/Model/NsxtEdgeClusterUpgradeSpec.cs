@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Holds a ready JSON string; ToJson returns it directly instead of serializing the properties.
     /// </summary>
-    public class NsxtEdgeClusterUpgradeSpecJsonWrapper : NsxtEdgeClusterUpgradeSpec, IJsonWrapper
+    public class NsxtEdgeClusterUpgradeSpecJsonWrapper : NsxtEdgeClusterUpgradeSpec, IJsonWrapper, IEquatable<NsxtEdgeClusterUpgradeSpec>
     {
         private readonly string _jsonString;
         public NsxtEdgeClusterUpgradeSpecJsonWrapper(String jsonString)

@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw JSON in place of the typed fields. Callers must use ToJson or GetJson, never the
     /// properties.
     /// </summary>
-    public class NsxtHostClusterUpgradeSpecJsonWrapper : NsxtHostClusterUpgradeSpec, IJsonWrapper
+    public class NsxtHostClusterUpgradeSpecJsonWrapper : NsxtHostClusterUpgradeSpec, IJsonWrapper, IEquatable<NsxtHostClusterUpgradeSpec>
     {
         private readonly string _jsonString;
 

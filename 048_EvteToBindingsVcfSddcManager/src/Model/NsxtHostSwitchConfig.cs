@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Carries a prepared JSON string; the typed properties throw if used.
     /// </summary>
-    public class NsxtHostSwitchConfigJsonWrapper : NsxtHostSwitchConfig, IJsonWrapper
+    public class NsxtHostSwitchConfigJsonWrapper : NsxtHostSwitchConfig, IJsonWrapper, IEquatable<NsxtHostSwitchConfig>
     {
         private readonly string _jsonString;
 

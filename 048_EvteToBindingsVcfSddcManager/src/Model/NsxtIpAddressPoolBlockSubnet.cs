@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Nsxt IP Address Pool Block Subnet for use with Json wrapper
     /// </summary>
-    public class NsxtIpAddressPoolBlockSubnetJsonWrapper : NsxtIpAddressPoolBlockSubnet, IJsonWrapper
+    public class NsxtIpAddressPoolBlockSubnetJsonWrapper : NsxtIpAddressPoolBlockSubnet, IJsonWrapper, IEquatable<NsxtIpAddressPoolBlockSubnet>
     {
         /// <summary>
         /// Raw JSON text, returned unchanged by ToJson and GetJson.

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Nsxt IP Address Pool Range for use with Json wrapper
     /// </summary>
-    public class NsxtIpAddressPoolRangeJsonWrapper : NsxtIpAddressPoolRange, IJsonWrapper
+    public class NsxtIpAddressPoolRangeJsonWrapper : NsxtIpAddressPoolRange, IJsonWrapper, IEquatable<NsxtIpAddressPoolRange>
     {
         /// <summary>
         /// Raw JSON text that this wrapper stands for.

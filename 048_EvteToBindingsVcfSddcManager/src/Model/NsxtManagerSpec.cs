@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Carries prebuilt JSON in place of typed fields; ToJson, Equals and GetHashCode all work from
     /// the raw string.
     /// </summary>
-    public class NsxtManagerSpecJsonWrapper : NsxtManagerSpec, IJsonWrapper
+    public class NsxtManagerSpecJsonWrapper : NsxtManagerSpec, IJsonWrapper, global::System.IEquatable<NsxtManagerSpec>
     {
         private readonly string _jsonString;
 

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Carries raw JSON for an OIDC spec; the typed properties are there only to throw.
     /// </summary>
-    public class NsxtOidcSpecJsonWrapper : NsxtOidcSpec, IJsonWrapper
+    public class NsxtOidcSpecJsonWrapper : NsxtOidcSpec, IJsonWrapper, global::System.IEquatable<NsxtOidcSpec>
     {
         private readonly string _jsonString;
 

@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A wrapper for Json string of object PackageSpec
     /// </summary>
-    public class PackageSpecJsonWrapper : PackageSpec, IJsonWrapper
+    public class PackageSpecJsonWrapper : PackageSpec, IJsonWrapper, IEquatable<PackageSpec>
     {
         #region Variables
         /// <summary>

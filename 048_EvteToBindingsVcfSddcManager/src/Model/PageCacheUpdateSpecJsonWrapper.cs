@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A wrapper class to wrap Json string as PageCacheUpdateSpec
     /// </summary>
-    public class PageCacheUpdateSpecJsonWrapper : PageCacheUpdateSpec, IJsonWrapper
+    public class PageCacheUpdateSpecJsonWrapper : PageCacheUpdateSpec, IJsonWrapper, IEquatable<PageCacheUpdateSpec>
     {
         /// <summary>
         /// Holds the reply text exactly as given; every member below reads this and none of the

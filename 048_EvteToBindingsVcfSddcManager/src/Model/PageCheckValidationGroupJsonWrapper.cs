@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A wrapper class to wrap Json string as PageCheckValidationGroup
     /// </summary>
-    public class PageCheckValidationGroupJsonWrapper : PageCheckValidationGroup, IJsonWrapper
+    public class PageCheckValidationGroupJsonWrapper : PageCheckValidationGroup, IJsonWrapper, IEquatable<PageCheckValidationGroup>
     {
         /// <summary>
         /// Holds the reply text exactly as given; every member below reads this and none of the

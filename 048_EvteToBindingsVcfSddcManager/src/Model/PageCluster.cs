@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// <summary>
 	/// A wrapper for Json string of object PageCluster
 	/// </summary>
-	public class PageClusterJsonWrapper : PageCluster, IJsonWrapper
+	public class PageClusterJsonWrapper : PageCluster, IJsonWrapper, IEquatable<PageCluster>
 	{
 		#region Variables
 		private readonly string _jsonString;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a PageDatastore whose JSON is kept verbatim, so the text passes through
     /// without being parsed or re-serialized.
     /// </summary>
-    public class PageDatastoreJsonWrapper : PageDatastore, IJsonWrapper
+    public class PageDatastoreJsonWrapper : PageDatastore, IJsonWrapper, IEquatable<PageDatastore>
     {
         private readonly string _jsonString;
         public PageDatastoreJsonWrapper(string jsonString)

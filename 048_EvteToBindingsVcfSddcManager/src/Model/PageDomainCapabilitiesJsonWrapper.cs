@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a PageDomainCapabilities whose JSON is kept verbatim; the typed members are
     /// not filled in.
     /// </summary>
-    public class PageDomainCapabilitiesJsonWrapper : PageDomainCapabilities, IJsonWrapper
+    public class PageDomainCapabilitiesJsonWrapper : PageDomainCapabilities, IJsonWrapper, IEquatable<PageDomainCapabilities>
     {
         private readonly string _jsonString;
         public PageDomainCapabilitiesJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Stands in for a PageHost whose raw JSON is passed through unchanged instead of being parsed.
     /// </summary>
-    public class PageHostJsonWrapper : PageHost, IJsonWrapper
+    public class PageHostJsonWrapper : PageHost, IJsonWrapper, IEquatable<PageHost>
     {
         private readonly string _jsonString;
         public PageHostJsonWrapper(string jsonString)

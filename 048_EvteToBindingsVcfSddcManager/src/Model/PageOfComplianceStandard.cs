@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries raw JSON text unchanged; its ToJson returns that text instead of serializing
     /// properties.
     /// </summary>
-    public class PageOfComplianceStandardJsonWrapper : PageOfComplianceStandard, IJsonWrapper 
+    public class PageOfComplianceStandardJsonWrapper : PageOfComplianceStandard, IJsonWrapper, IEquatable<PageOfComplianceStandard> 
     {
         readonly string _jsonString;
         public PageOfComplianceStandardJsonWrapper(string jsonString)

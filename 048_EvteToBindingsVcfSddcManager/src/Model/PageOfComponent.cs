@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries raw JSON text unchanged; its ToJson returns that text instead of serializing
     /// properties.
     /// </summary>
-    public class PageOfComponentJsonWrapper : PageOfComponent, IJsonWrapper 
+    public class PageOfComponentJsonWrapper : PageOfComponent, IJsonWrapper, IEquatable<PageOfComponent> 
     {
         readonly string _jsonString;
         public PageOfComponentJsonWrapper(string jsonString)

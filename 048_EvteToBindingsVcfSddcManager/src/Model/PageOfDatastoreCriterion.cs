@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// are known to return a non-model schema are set as the wrapper class.
     /// This class is there to make available the entire json response.
     /// </summary>
-    public class PageOfDatastoreCriterionJsonWrapper : PageOfDatastoreCriterion, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PageOfDatastoreCriterionJsonWrapper : PageOfDatastoreCriterion, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<PageOfDatastoreCriterion>
     {
         private readonly string _jsonString;
 

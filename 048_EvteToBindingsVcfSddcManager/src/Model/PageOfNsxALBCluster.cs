@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Json wrapper used to pass json string to the model and avoid unnecessary serialization and deserialization.
     /// </summary>
-	public class PageOfNsxALBClusterJsonWrapper : PageOfNsxALBCluster, IJsonWrapper
+	public class PageOfNsxALBClusterJsonWrapper : PageOfNsxALBCluster, IJsonWrapper, IEquatable<PageOfNsxALBCluster>
     {
         /// <summary>
         /// Raw JSON text is held as given and returned by ToJson without being parsed or

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Json wrapper used to pass json string to the model and avoid unnecessary serialization and deserialization.
     /// </summary>
-	public class PageOfNsxTClusterJsonWrapper : PageOfNsxTCluster, IJsonWrapper
+	public class PageOfNsxTClusterJsonWrapper : PageOfNsxTCluster, IJsonWrapper, IEquatable<PageOfNsxTCluster>
     {
         /// <summary>
         /// The raw JSON text, returned as is by ToJson and GetJson.

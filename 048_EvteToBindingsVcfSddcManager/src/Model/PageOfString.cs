@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This stands in for a page when only raw JSON text is available. All behaviour comes from the
     /// stored string, not from any parsed fields.
     /// </summary>
-    public class PageOfStringJsonWrapper : PageOfString, IJsonWrapper
+    public class PageOfStringJsonWrapper : PageOfString, IJsonWrapper, IEquatable<PageOfString>
     {
         private readonly string _jsonString;
 

@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This stands in for a page when only raw JSON text is available. Equality, hashing and ToJson
     /// all work on the stored string.
     /// </summary>
-    public class PageOfSupportBundleJsonWrapper : PageOfSupportBundle, IJsonWrapper
+    public class PageOfSupportBundleJsonWrapper : PageOfSupportBundle, IJsonWrapper, IEquatable<PageOfSupportBundle>
     {
         private readonly string _jsonString;
 

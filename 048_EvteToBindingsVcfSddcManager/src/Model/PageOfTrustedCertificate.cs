@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
     /// Holds raw JSON text and returns it unchanged from ToJson and GetJson, without parsing it
     /// into the typed properties.
     /// </summary>
-    public class PageOfTrustedCertificateJsonWrapper : PageOfTrustedCertificate, IJsonWrapper
+    public class PageOfTrustedCertificateJsonWrapper : PageOfTrustedCertificate, IJsonWrapper, IEquatable<PageOfTrustedCertificate>
     {
         private readonly string _jsonString;
         public PageOfTrustedCertificateJsonWrapper(string jsonString) : base()

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
     /// <summary>
     /// Wraps unparsed JSON text. ToJson returns it exactly as it was given.
     /// </summary>
-    public class PageOfUpgradableJsonWrapper : PageOfUpgradable, IJsonWrapper
+    public class PageOfUpgradableJsonWrapper : PageOfUpgradable, IJsonWrapper, IEquatable<PageOfUpgradable>
     {
         private readonly string _jsonString;
         public PageOfUpgradableJsonWrapper(string jsonString) : base()

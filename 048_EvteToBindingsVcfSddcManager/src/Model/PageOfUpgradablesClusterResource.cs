@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
     /// <summary>
     /// Raw JSON holder. None of the typed members carry data, and ToJson returns the stored text.
     /// </summary>
-    public class PageOfUpgradablesClusterResourceJsonWrapper : PageOfUpgradablesClusterResource, IJsonWrapper
+    public class PageOfUpgradablesClusterResourceJsonWrapper : PageOfUpgradablesClusterResource, IJsonWrapper, IEquatable<PageOfUpgradablesClusterResource>
     {
         private readonly string _jsonString;
         public PageOfUpgradablesClusterResourceJsonWrapper(string jsonString) : base()

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds a page as the raw JSON text it was built from, without parsing it, so the text can be
     /// passed on unchanged.
     /// </summary>
-    public class PageOfUserJsonWrapper : PageOfUser, IJsonWrapper
+    public class PageOfUserJsonWrapper : PageOfUser, IJsonWrapper, IEquatable<PageOfUser>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A PageOfValidationResults that only carries raw JSON text; its typed members cannot be used.
     /// </summary>
-    public class PageOfValidationResultsJsonWrapper : PageOfValidationResults, IJsonWrapper
+    public class PageOfValidationResultsJsonWrapper : PageOfValidationResults, IJsonWrapper, IEquatable<PageOfValidationResults>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A PageOfVasaProvider that holds raw JSON text only; its typed members throw when used.
     /// </summary>
-    public class PageOfVasaProviderJsonWrapper : PageOfVasaProvider, IJsonWrapper
+    public class PageOfVasaProviderJsonWrapper : PageOfVasaProvider, IJsonWrapper, IEquatable<PageOfVasaProvider>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Read-only view over raw JSON text; the typed properties below throw, so callers work through
     /// ToJson or GetJson instead.
     /// </summary>
-    public class PageOfVcfServiceJsonWrapper : PageOfVcfService, IJsonWrapper {
+    public class PageOfVcfServiceJsonWrapper : PageOfVcfService, IJsonWrapper, IEquatable<PageOfVcfService> {
         private readonly string _jsonString;
         public PageOfVcfServiceJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

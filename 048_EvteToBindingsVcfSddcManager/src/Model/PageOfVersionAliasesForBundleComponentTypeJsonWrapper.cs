@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Read-only view over raw JSON text; the typed properties below throw, so callers use ToJson
     /// or GetJson.
     /// </summary>
-    public class PageOfVersionAliasesForBundleComponentTypeJsonWrapper : PageOfVersionAliasesForBundleComponentType, IJsonWrapper {
+    public class PageOfVersionAliasesForBundleComponentTypeJsonWrapper : PageOfVersionAliasesForBundleComponentType, IJsonWrapper, IEquatable<PageOfVersionAliasesForBundleComponentType> {
         private readonly string _jsonString;
         public PageOfVersionAliasesForBundleComponentTypeJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Read-only view over raw JSON text; typed access throws, so use ToJson or GetJson.
     /// </summary>
-    public class PageRepositoryImageJsonWrapper : PageRepositoryImage, IJsonWrapper {
+    public class PageRepositoryImageJsonWrapper : PageRepositoryImage, IJsonWrapper, IEquatable<PageRepositoryImage> {
         private readonly string _jsonString;
         public PageRepositoryImageJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

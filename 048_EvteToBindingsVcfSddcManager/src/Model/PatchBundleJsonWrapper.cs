@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Json wrapper class which represents PatchBundle and it is meant to be used if output
     /// schema is defined using oneOf or anyOf for more than one models schemas.
     /// </summary>
-    public class PatchBundleJsonWrapper : PatchBundle, IJsonWrapper {
+    public class PatchBundleJsonWrapper : PatchBundle, IJsonWrapper, IEquatable<PatchBundle> {
 
         /// <summary>
         /// The raw JSON is held unparsed and unchecked.

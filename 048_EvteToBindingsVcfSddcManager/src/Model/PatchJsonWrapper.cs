@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Json wrapper class which represents Patch and it is meant to be used if output
     /// schema is defined using oneOf or anyOf for more than one models schemas.
     /// </summary>
-    public class PatchJsonWrapper : Patch, IJsonWrapper {
+    public class PatchJsonWrapper : Patch, IJsonWrapper, IEquatable<Patch> {
 
         /// <summary>
         /// The raw JSON is held exactly as given. It is never parsed or checked.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Takes jsonString as parameter to constructor which will be used to parse and form the object from it. This is used to pass ambiguous types for Spec results. Ex: Results: [{uploadSpec1}, {uploadSpec2} ..]
     /// </summary>
-    public class PersonalityUploadSpecRawWithFileUploadIdJsonWrapper : PersonalityUploadSpecRawWithFileUploadId, IJsonWrapper
+    public class PersonalityUploadSpecRawWithFileUploadIdJsonWrapper : PersonalityUploadSpecRawWithFileUploadId, IJsonWrapper, IEquatable<PersonalityUploadSpecRawWithFileUploadId>
     {
         /// <summary>
         /// Fixed JSON text that stands in for every field of the base spec.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Takes jsonString as parameter to constructor which will be used to parse and form the object from it. This is used to pass ambiguous types for Spec results. Ex: Results: [{uploadSpec1}, {uploadSpec2} ..]
     /// </summary>
-    public class PersonalityUploadSpecReferredJsonWrapper : PersonalityUploadSpecReferred, IJsonWrapper
+    public class PersonalityUploadSpecReferredJsonWrapper : PersonalityUploadSpecReferred, IJsonWrapper, IEquatable<PersonalityUploadSpecReferred>
     {
         /// <summary>
         /// The raw JSON stands in for all four base fields.

@@ -396,7 +396,7 @@ private global::System.Collections.Generic.List<string> _StandbyUplinks;
     /// <summary>
     /// Represents json wrapper for for portgroup.
     /// </summary>
-    public class PortgroupJsonWrapper : Portgroup, IJsonWrapper {
+    public class PortgroupJsonWrapper : Portgroup, IJsonWrapper, IEquatable<Portgroup> {
         /// <summary>
         /// Raw text as passed to the constructor. It is returned unchanged by ToJson and GetJson
         /// and drives Equals and GetHashCode.

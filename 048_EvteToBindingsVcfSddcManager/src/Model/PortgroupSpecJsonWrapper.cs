@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// unchanged. Every typed property is hidden and throws, and callers must use ToJson or GetJson
     /// instead.
     /// </summary>
-    public class PortgroupSpecJsonWrapper : PortgroupSpec, IJsonWrapper
+    public class PortgroupSpecJsonWrapper : PortgroupSpec, IJsonWrapper, IEquatable<PortgroupSpec>
     {
         /// <summary>
         /// The only state this wrapper has; equality, hashing and serialization all read it.

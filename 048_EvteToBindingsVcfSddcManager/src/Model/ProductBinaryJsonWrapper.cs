@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps a raw ProductBinary JSON string, which ToJson returns unchanged. The typed properties
     /// are hidden and throw.
     /// </summary>
-    public class ProductBinaryJsonWrapper : ProductBinary, IJsonWrapper
+    public class ProductBinaryJsonWrapper : ProductBinary, IJsonWrapper, IEquatable<ProductBinary>
     {
         private readonly string _jsonString;
 

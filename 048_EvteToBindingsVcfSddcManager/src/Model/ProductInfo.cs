@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class is used to wrap input json string.
     /// </summary>
-    public class ProductInfoJsonWrapper : ProductInfo, IJsonWrapper
+    public class ProductInfoJsonWrapper : ProductInfo, IJsonWrapper, IEquatable<ProductInfo>
     {
         /// <summary>
         /// The wrapper carries an already-serialized JSON text in place of typed property values.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
 
 
-    public class ProductReleaseComponentJsonWrapper : ProductReleaseComponent, IJsonWrapper
+    public class ProductReleaseComponentJsonWrapper : ProductReleaseComponent, IJsonWrapper, global::System.IEquatable<ProductReleaseComponent>
     {
         private readonly string _jsonString;
 

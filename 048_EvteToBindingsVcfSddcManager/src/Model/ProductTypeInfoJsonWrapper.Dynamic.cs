@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
 
 
-    public class ProductTypeInfoJsonWrapper : ProductTypeInfo, IJsonWrapper
+    public class ProductTypeInfoJsonWrapper : ProductTypeInfo, IJsonWrapper, global::System.IEquatable<ProductTypeInfo>
     {
         private readonly string _jsonString;
 

@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// but not a first-class data transfer object (DTO). Can be used to hold response body json before
     /// applying an external deserializer.
     /// </summary>
-    public class ProductVersionCatalogJsonWrapper : ProductVersionCatalog, IJsonWrapper
+    public class ProductVersionCatalogJsonWrapper : ProductVersionCatalog, IJsonWrapper, IEquatable<ProductVersionCatalog>
     {
         private readonly string _jsonString;
 

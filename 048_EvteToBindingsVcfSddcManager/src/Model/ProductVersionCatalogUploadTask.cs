@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// but not a first-class data transfer object (DTO). Can be used to hold response body json before
     /// applying an external deserializer.
     /// </summary>
-    public class ProductVersionCatalogUploadTaskJsonWrapper : ProductVersionCatalogUploadTask, IJsonWrapper
+    public class ProductVersionCatalogUploadTaskJsonWrapper : ProductVersionCatalogUploadTask, IJsonWrapper, IEquatable<ProductVersionCatalogUploadTask>
     {
         private readonly string _jsonString;
 

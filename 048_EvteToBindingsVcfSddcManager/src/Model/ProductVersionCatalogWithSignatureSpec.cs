@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     }
 
 
-    public class ProductVersionCatalogWithSignatureSpecJsonWrapper : ProductVersionCatalogWithSignatureSpec, IJsonWrapper
+    public class ProductVersionCatalogWithSignatureSpecJsonWrapper : ProductVersionCatalogWithSignatureSpec, IJsonWrapper, IEquatable<ProductVersionCatalogWithSignatureSpec>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
 
 
-    public class ProductVersionJsonWrapper : ProductVersion, IJsonWrapper
+    public class ProductVersionJsonWrapper : ProductVersion, IJsonWrapper, global::System.IEquatable<ProductVersion>
     {
         private readonly string _jsonString;
 

@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     }
 
 
-    public class ProjectJsonWrapper : Project, IJsonWrapper
+    public class ProjectJsonWrapper : Project, IJsonWrapper, IEquatable<Project>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a Psc when only raw JSON is at hand; the string is carried as given and the
     /// inherited model properties are never filled.
     /// </summary>
-    public class PscJsonWrapper : Psc, IJsonWrapper
+    public class PscJsonWrapper : Psc, IJsonWrapper, global::System.IEquatable<Psc>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a QueryInfo when only raw JSON is at hand; none of the inherited fields are
     /// filled.
     /// </summary>
-    public class QueryInfoJsonWrapper : QueryInfo, IJsonWrapper
+    public class QueryInfoJsonWrapper : QueryInfo, IJsonWrapper, global::System.IEquatable<QueryInfo>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Carries raw JSON in place of a QuickPatchCompatibleVersion; the inherited fields stay empty.
     /// </summary>
-    public class QuickPatchCompatibleVersionJsonWrapper : QuickPatchCompatibleVersion, IJsonWrapper
+    public class QuickPatchCompatibleVersionJsonWrapper : QuickPatchCompatibleVersion, IJsonWrapper, global::System.IEquatable<QuickPatchCompatibleVersion>
     {
         private readonly string _jsonString;
 

@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Carries a JSON string that is sent as it stands, without going through the typed properties.
     /// </summary>
-    public class QuickPatchOptionsJsonWrapper : QuickPatchOptions, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class QuickPatchOptionsJsonWrapper : QuickPatchOptions, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<QuickPatchOptions>
     {
         private readonly string _jsonString;
         public QuickPatchOptionsJsonWrapper(string jsonString)

@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Carries preformatted JSON for a reconciliation request in place of the typed fields.
     /// </summary>
-    public class ReconciliationForResourceJsonWrapper : ReconciliationForResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ReconciliationForResourceJsonWrapper : ReconciliationForResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ReconciliationForResource>
     {
         private readonly string _jsonString;
         public ReconciliationForResourceJsonWrapper(string jsonString)

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Carries a JSON string in place of parsed fields, for passing raw JSON where a
     /// RepositoryImage is expected.
     /// </summary>
-    public class RepositoryImageJsonWrapper: RepositoryImage, IJsonWrapper {
+    public class RepositoryImageJsonWrapper: RepositoryImage, IJsonWrapper, global::System.IEquatable<RepositoryImage> {
         private readonly string _jsonString;
 
         public RepositoryImageJsonWrapper(string jsonString) {

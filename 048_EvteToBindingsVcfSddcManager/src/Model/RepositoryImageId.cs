@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         #endregion
     }
 
-    public class RepositoryImageIdJsonWrapper: RepositoryImageId, IJsonWrapper {
+    public class RepositoryImageIdJsonWrapper: RepositoryImageId, IJsonWrapper, global::System.IEquatable<RepositoryImageId> {
         private readonly string _jsonString;
 
         public RepositoryImageIdJsonWrapper(string jsonString) {

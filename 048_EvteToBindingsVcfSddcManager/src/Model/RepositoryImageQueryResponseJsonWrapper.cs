@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds a raw JSON response as given and serializes back to exactly that text. Every model
     /// property is hidden by a member that throws, so only ToJson, GetJson and equality are usable.
     /// </summary>
-    public class RepositoryImageQueryResponseJsonWrapper : RepositoryImageQueryResponse, IJsonWrapper
+    public class RepositoryImageQueryResponseJsonWrapper : RepositoryImageQueryResponse, IJsonWrapper, IEquatable<RepositoryImageQueryResponse>
     {
         private readonly string _jsonString;
 

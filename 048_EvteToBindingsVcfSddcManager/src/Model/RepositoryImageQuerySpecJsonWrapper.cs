@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries a raw JSON request body in place of a built spec. Its ToJson returns the text
     /// unchanged, so the flag-based serialization rules do not apply to it.
     /// </summary>
-    public class RepositoryImageQuerySpecJsonWrapper : RepositoryImageQuerySpec, IJsonWrapper
+    public class RepositoryImageQuerySpecJsonWrapper : RepositoryImageQuerySpec, IJsonWrapper, IEquatable<RepositoryImageQuerySpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps raw JSON text for RepositoryImageSoftware. The text is returned as is from ToJson, so
     /// lists the base model never serializes can reach the output through this wrapper.
     /// </summary>
-    public class RepositoryImageSoftwareJsonWrapper : RepositoryImageSoftware, IJsonWrapper
+    public class RepositoryImageSoftwareJsonWrapper : RepositoryImageSoftware, IJsonWrapper, IEquatable<RepositoryImageSoftware>
     {
         private readonly string _jsonString;
 

@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wrapper class only intended to be used for top level method input and output payloads.
     /// Wrapper class to avoid serialization and deserialization internally and simply use json.
     /// </summary>
-    public class ResourceJsonWrapper : Resource, IJsonWrapper
+    public class ResourceJsonWrapper : Resource, IJsonWrapper, IEquatable<Resource>
     {
         /// <summary>
         /// This is held exactly as passed in. It is neither parsed nor checked, and it may be null.

@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wrapper class only intended to be used for top level method input and output payloads.
     /// Wrapper class to avoid serialization and deserialization internally and simply use json.
     /// </summary>
-    public class ResourceCertificateSpecJsonWrapper : ResourceCertificateSpec, IJsonWrapper
+    public class ResourceCertificateSpecJsonWrapper : ResourceCertificateSpec, IJsonWrapper, IEquatable<ResourceCertificateSpec>
     {
         /// <summary>
         /// This is held exactly as passed in. It is neither parsed nor checked, and it may be null.

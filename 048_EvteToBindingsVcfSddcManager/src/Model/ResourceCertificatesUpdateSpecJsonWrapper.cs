@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This wraps a raw JSON string in place of a populated model. ToJson and GetJson both hand
     /// that string back unchanged.
     /// </summary>
-    public class ResourceCertificatesUpdateSpecJsonWrapper : ResourceCertificatesUpdateSpec, IJsonWrapper
+    public class ResourceCertificatesUpdateSpecJsonWrapper : ResourceCertificatesUpdateSpec, IJsonWrapper, IEquatable<ResourceCertificatesUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This wraps a raw JSON string in place of a populated model. ToJson and GetJson return that
     /// string unchanged.
     /// </summary>
-    public class ResourceCredentialsJsonWrapper : ResourceCredentials, IJsonWrapper
+    public class ResourceCredentialsJsonWrapper : ResourceCredentials, IJsonWrapper, IEquatable<ResourceCredentials>
     {
         private readonly string _jsonString;
 

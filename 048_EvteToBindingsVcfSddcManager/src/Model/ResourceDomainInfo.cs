@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This variant carries a raw JSON string in place of field values. Its property accessors
     /// throw, and JSON, equality and hashing all work on the string.
     /// </summary>
-    public class ResourceDomainInfoJsonWrapper : ResourceDomainInfo, IJsonWrapper
+    public class ResourceDomainInfoJsonWrapper : ResourceDomainInfo, IJsonWrapper, IEquatable<ResourceDomainInfo>
     {
         private readonly string _jsonString;
 

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps a raw JSON string. The field accessors throw, and JSON, equality and hashing use the
     /// string.
     /// </summary>
-    public class ResourceErrorJsonWrapper : ResourceError, IJsonWrapper
+    public class ResourceErrorJsonWrapper : ResourceError, IJsonWrapper, IEquatable<ResourceError>
     {
         private readonly string _jsonString;
 

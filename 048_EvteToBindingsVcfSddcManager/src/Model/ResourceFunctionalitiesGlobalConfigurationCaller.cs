@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Carries raw JSON text in place of a parsed object. Its content is exposed only through
     /// ToJson and GetJson.
     /// </summary>
-    public class ResourceFunctionalitiesGlobalConfigurationCallerJsonWrapper : ResourceFunctionalitiesGlobalConfigurationCaller, IJsonWrapper {
+    public class ResourceFunctionalitiesGlobalConfigurationCallerJsonWrapper : ResourceFunctionalitiesGlobalConfigurationCaller, IJsonWrapper, global::System.IEquatable<ResourceFunctionalitiesGlobalConfigurationCaller> {
         private readonly string _jsonString;
         public ResourceFunctionalitiesGlobalConfigurationCallerJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         }
     }
 
-    public class ResourceFunctionalitiesGlobalUpdateSpecJsonWrapper : ResourceFunctionalitiesGlobalUpdateSpec, IJsonWrapper {
+    public class ResourceFunctionalitiesGlobalUpdateSpecJsonWrapper : ResourceFunctionalitiesGlobalUpdateSpec, IJsonWrapper, global::System.IEquatable<ResourceFunctionalitiesGlobalUpdateSpec> {
         private readonly string _jsonString;
         public ResourceFunctionalitiesGlobalUpdateSpecJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

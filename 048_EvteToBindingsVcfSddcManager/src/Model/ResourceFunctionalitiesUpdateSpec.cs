@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a spec whose JSON text is already known. ToJson returns that text unchanged
     /// and no property values are kept.
     /// </summary>
-    public class ResourceFunctionalitiesUpdateSpecJsonWrapper : EvtetoBindingsVcfSddcManagerModel.ResourceFunctionalitiesUpdateSpec, IJsonWrapper
+    public class ResourceFunctionalitiesUpdateSpecJsonWrapper : EvtetoBindingsVcfSddcManagerModel.ResourceFunctionalitiesUpdateSpec, IJsonWrapper, global::System.IEquatable<ResourceFunctionalitiesUpdateSpec>
     {
         private readonly string _jsonString;
         public ResourceFunctionalitiesUpdateSpecJsonWrapper(string jsonString) => _jsonString = jsonString;

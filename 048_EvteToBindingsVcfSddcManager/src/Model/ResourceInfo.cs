@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wrapper that carries the ResourceInfo JSON text unchanged instead of property values.
     /// </summary>
-    public class ResourceInfoJsonWrapper : EvtetoBindingsVcfSddcManagerModel.ResourceInfo, IJsonWrapper
+    public class ResourceInfoJsonWrapper : EvtetoBindingsVcfSddcManagerModel.ResourceInfo, IJsonWrapper, global::System.IEquatable<ResourceInfo>
     {
         private readonly string _jsonString;
         public ResourceInfoJsonWrapper(string jsonString) => _jsonString = jsonString;

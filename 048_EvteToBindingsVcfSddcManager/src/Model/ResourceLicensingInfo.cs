@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Wraps a raw JSON string. Serialization, equality and hashing use that string, not the typed
     /// properties.
     /// </summary>
-    public class ResourceLicensingInfoJsonWrapper : ResourceLicensingInfo, IJsonWrapper {
+    public class ResourceLicensingInfoJsonWrapper : ResourceLicensingInfo, IJsonWrapper, global::System.IEquatable<ResourceLicensingInfo> {
         private readonly string _jsonString;
         public ResourceLicensingInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Carries a ready-made JSON body in place of a typed spec. ToJson returns the stored text as
     /// is, and no field of the base class is ever populated.
     /// </summary>
-    public class ResourceWarningCreationSpecJsonWrapper : ResourceWarningCreationSpec, IJsonWrapper {
+    public class ResourceWarningCreationSpecJsonWrapper : ResourceWarningCreationSpec, IJsonWrapper, IEquatable<ResourceWarningCreationSpec> {
         private readonly string _jsonString;
 
         

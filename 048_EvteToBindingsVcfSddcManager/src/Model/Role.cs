@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// while preserving the unknwon attributes of an object during serializing 
     /// and deserializing of Json payloads.
     /// </summary>
-    public class RoleJsonWrapper : Role, IJsonWrapper {
+    public class RoleJsonWrapper : Role, IJsonWrapper, IEquatable<Role> {
 
         /// <summary>
         /// Holds the raw JSON exactly as passed in. Nothing parses or checks it here, so a null or

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// while preserving the unknwon attributes of an object during serializing 
     /// and deserializing of Json payloads.
     /// </summary>
-    public class RoleReferenceJsonWrapper : RoleReference, IJsonWrapper {
+    public class RoleReferenceJsonWrapper : RoleReference, IJsonWrapper, IEquatable<RoleReference> {
 
         /// <summary>
         /// The raw JSON is stored verbatim and never parsed.

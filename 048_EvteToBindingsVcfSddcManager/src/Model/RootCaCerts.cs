@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// while preserving the unknwon attributes of an object during serializing 
     /// and deserializing of Json payloads.
     /// </summary>
-    public class RootCaCertsJsonWrapper : RootCaCerts, IJsonWrapper {
+    public class RootCaCertsJsonWrapper : RootCaCerts, IJsonWrapper, IEquatable<RootCaCerts> {
 
         /// <summary>
         /// The raw JSON text is kept unchanged and returned by ToJson and GetJson.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A JSON wrapper class that is used as the SddcSecuritySpec
     /// </summary>
-    public class SecuritySpecJsonWrapper : SecuritySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SecuritySpecJsonWrapper : SecuritySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SecuritySpec>
     {
         /// <summary>
         /// The text is stored as given, and nothing is parsed or validated.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// A JSON wrapper class that is used as the SddcCheckSetCandidate
     /// </summary>
-    public class SelectedCheckSetCandidateJsonWrapper : SelectedCheckSetCandidate, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SelectedCheckSetCandidateJsonWrapper : SelectedCheckSetCandidate, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SelectedCheckSetCandidate>
     {
         /// <summary>
         /// The text is stored as given, and the JSON is neither parsed nor checked.

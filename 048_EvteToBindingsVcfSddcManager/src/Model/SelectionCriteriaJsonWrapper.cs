@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// <summary>
 	/// Holds a raw JSON string and hands it back unchanged in place of serializing fields.
 	/// </summary>
-	public class SelectionCriteriaJsonWrapper : SelectionCriteria, IJsonWrapper
+	public class SelectionCriteriaJsonWrapper : SelectionCriteria, IJsonWrapper, global::System.IEquatable<SelectionCriteria>
 	{
 		private readonly string _jsonString;
 

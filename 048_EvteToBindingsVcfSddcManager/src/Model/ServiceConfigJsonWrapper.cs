@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// <summary>
 	/// Holds a raw JSON string; serialization returns it unchanged and equality compares text.
 	/// </summary>
-	public class ServiceConfigJsonWrapper : ServiceConfig, IJsonWrapper
+	public class ServiceConfigJsonWrapper : ServiceConfig, IJsonWrapper, global::System.IEquatable<ServiceConfig>
 	{
 		private readonly string _jsonString;
 

@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// Wraps the provided Json string.
 	/// Use this object in constructors wherever you need to pass the raw Json string
 	/// </summary>
-	public class ServiceNodeJsonWrapper : ServiceNode, IJsonWrapper
+	public class ServiceNodeJsonWrapper : ServiceNode, IJsonWrapper, IEquatable<ServiceNode>
 	{
 		/// <summary>
 		/// The text is kept exactly as supplied, and none of the base members are filled from it.

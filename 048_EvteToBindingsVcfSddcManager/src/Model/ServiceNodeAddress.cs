@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// Wraps the provided Json string.
 	/// Use this object in constructors wherever you need to pass the raw Json string
 	/// </summary>
-	public class ServiceNodeAddressJsonWrapper : ServiceNodeAddress, IJsonWrapper
+	public class ServiceNodeAddressJsonWrapper : ServiceNodeAddress, IJsonWrapper, IEquatable<ServiceNodeAddress>
 	{
 		readonly string _jsonString;
 		public ServiceNodeAddressJsonWrapper(string jsonString) { _jsonString = jsonString; }

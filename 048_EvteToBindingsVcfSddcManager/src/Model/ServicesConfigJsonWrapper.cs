@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for ServicesConfig
     /// </summary>
-    public class ServicesConfigJsonWrapper : ServicesConfig, IJsonWrapper
+    public class ServicesConfigJsonWrapper : ServicesConfig, IJsonWrapper, IEquatable<ServicesConfig>
     {
     
         /// <summary>

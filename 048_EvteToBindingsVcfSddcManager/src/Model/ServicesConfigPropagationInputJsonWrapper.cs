@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for ServicesConfigPropagationInput
     /// </summary>
-    public class ServicesConfigPropagationInputJsonWrapper : ServicesConfigPropagationInput, IJsonWrapper
+    public class ServicesConfigPropagationInputJsonWrapper : ServicesConfigPropagationInput, IJsonWrapper, IEquatable<ServicesConfigPropagationInput>
     {
     
         /// <summary>

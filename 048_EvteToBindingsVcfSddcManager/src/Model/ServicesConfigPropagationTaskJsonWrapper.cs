@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for ServicesConfigPropagationTask
     /// </summary>
-    public class ServicesConfigPropagationTaskJsonWrapper : ServicesConfigPropagationTask, IJsonWrapper
+    public class ServicesConfigPropagationTaskJsonWrapper : ServicesConfigPropagationTask, IJsonWrapper, IEquatable<ServicesConfigPropagationTask>
     {
     
         /// <summary>

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Carries raw JSON text in place of a parsed SharesInfo. ToJson returns that text unchanged.
     /// </summary>
-    public class SharesInfoJsonWrapper : SharesInfo, IJsonWrapper
+    public class SharesInfoJsonWrapper : SharesInfo, IJsonWrapper, IEquatable<SharesInfo>
     {
         private readonly string _jsonString;
 

@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw JSON text for a SkuBomDetails. Equality, hashing and ToJson all work on that text
     /// alone.
     /// </summary>
-    public class SkuBomDetailsJsonWrapper : SkuBomDetails, IJsonWrapper
+    public class SkuBomDetailsJsonWrapper : SkuBomDetails, IJsonWrapper, IEquatable<SkuBomDetails>
     {
         private readonly string _jsonString;
 

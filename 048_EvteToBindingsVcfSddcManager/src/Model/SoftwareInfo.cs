@@ -387,7 +387,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for SoftwareInfo: Catalogs the components of a bundle that has been applied or is pending application. Contains all the components, whether those are being added by the bundle or have been added previously. SDDC Manager maintains an  inventory of the software it manages. Only components that are in the inventory are managed by SDDC Manager. This catalog is the holding place for affected components until they are added to the inventory in SDDC Manager. 
     /// </summary>
-    public class SoftwareInfoJsonWrapper : SoftwareInfo, IJsonWrapper
+    public class SoftwareInfoJsonWrapper : SoftwareInfo, IJsonWrapper, IEquatable<SoftwareInfo>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; nothing here parses or checks it.

@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for Solution: Solution type and version information.
     /// </summary>
-    public class SolutionJsonWrapper : Solution, IJsonWrapper
+    public class SolutionJsonWrapper : Solution, IJsonWrapper, IEquatable<Solution>
     {
         private readonly string _jsonString;
         #region Methods

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON wrapper for StorageContainer
     /// </summary>
-    public class StorageContainerJsonWrapper : StorageContainer, IJsonWrapper
+    public class StorageContainerJsonWrapper : StorageContainer, IJsonWrapper, IEquatable<StorageContainer>
     {
         /// <summary>
         /// Json string of the object

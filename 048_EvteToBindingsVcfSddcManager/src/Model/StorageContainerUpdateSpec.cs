@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON wrapper for StorageContainerUpdateSpec
     /// </summary>
-    public class StorageContainerUpdateSpecJsonWrapper : StorageContainerUpdateSpec, IJsonWrapper
+    public class StorageContainerUpdateSpecJsonWrapper : StorageContainerUpdateSpec, IJsonWrapper, IEquatable<StorageContainerUpdateSpec>
     {
         /// <summary>
         /// Json string of the object

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON wrapper for StorageInfo
     /// </summary>
-    public class StorageInfoJsonWrapper : StorageInfo, IJsonWrapper
+    public class StorageInfoJsonWrapper : StorageInfo, IJsonWrapper, IEquatable<StorageInfo>
     {
         /// <summary>
         /// Json string of the object

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JsonWrapper helper for SubTask.
     /// </summary>
-    public class SubTaskJsonWrapper : SubTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SubTaskJsonWrapper : SubTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<SubTask>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

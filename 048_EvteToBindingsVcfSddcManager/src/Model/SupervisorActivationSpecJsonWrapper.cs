@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JsonWrapper helper for SupervisorActivationSpec.
     /// </summary>
-    public class SupervisorActivationSpecJsonWrapper : SupervisorActivationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SupervisorActivationSpecJsonWrapper : SupervisorActivationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<SupervisorActivationSpec>
     {
         /// <summary>
         /// Holds the JSON text as given; the inherited flags and fields are never set.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Json wrapper for <see cref="SupervisorManagementNetworkDetails"/>. When an object of <see cref="SupervisorManagementNetworkDetails"/> is needed, 
     /// pass the same jsonString used to create an object of this class. Internally it will be parsed to <see cref="SupervisorManagementNetworkDetails"/>.
     /// </summary>
-    public class SupervisorManagementNetworkDetailsJsonWrapper : SupervisorManagementNetworkDetails, IJsonWrapper
+    public class SupervisorManagementNetworkDetailsJsonWrapper : SupervisorManagementNetworkDetails, IJsonWrapper, global::System.IEquatable<SupervisorManagementNetworkDetails>
     {
         /// <summary>
         /// The wrapped text is the only state; the base class backing fields and flags stay unset.

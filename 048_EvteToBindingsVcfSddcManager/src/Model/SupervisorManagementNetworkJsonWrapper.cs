@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Json wrapper for <see cref="SupervisorManagementNetwork"/>. When an object of <see cref="SupervisorManagementNetwork"/> is needed, 
     /// pass the same jsonString used to create an object of this class. Internally it will be parsed to <see cref="SupervisorManagementNetwork"/>.
     /// </summary>
-    public class SupervisorManagementNetworkJsonWrapper : SupervisorManagementNetwork, IJsonWrapper
+    public class SupervisorManagementNetworkJsonWrapper : SupervisorManagementNetwork, IJsonWrapper, global::System.IEquatable<SupervisorManagementNetwork>
     {
         /// <summary>
         /// Holds the server JSON unchanged; it is returned as is by ToJson and GetJson and is the

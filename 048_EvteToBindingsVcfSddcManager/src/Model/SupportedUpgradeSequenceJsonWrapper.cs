@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// is used by .Net binding specific Json deserializers to provide Json strings
     /// where object is expected.
     /// </remarks>
-    public class SupportedUpgradeSequenceJsonWrapper : SupportedUpgradeSequence, IJsonWrapper
+    public class SupportedUpgradeSequenceJsonWrapper : SupportedUpgradeSequence, IJsonWrapper, IEquatable<SupportedUpgradeSequence>
     {
         /// <summary>
         /// Holds the raw JSON text that takes the place of a parsed SupportedUpgradeSequence.

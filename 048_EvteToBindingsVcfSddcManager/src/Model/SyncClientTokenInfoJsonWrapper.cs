@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// is used by .Net binding specific Json deserializers to provide Json strings
     /// where object is expected.
     /// </remarks>
-    public class SyncClientTokenInfoJsonWrapper : SyncClientTokenInfo, IJsonWrapper
+    public class SyncClientTokenInfoJsonWrapper : SyncClientTokenInfo, IJsonWrapper, IEquatable<SyncClientTokenInfo>
     {
         /// <summary>
         /// Raw JSON standing in for a SyncClientTokenInfo. It may contain the token, and it is

@@ -214,7 +214,7 @@ public void SetExtensionData(object extensionData)
 
 }
 
-public class TagAssignmentResultJsonWrapper: TagAssignmentResult, IJsonWrapper
+public class TagAssignmentResultJsonWrapper: TagAssignmentResult, IJsonWrapper, IEquatable<TagAssignmentResult>
 {
 
 private readonly string _jsonString;

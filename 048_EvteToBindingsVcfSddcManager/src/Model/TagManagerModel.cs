@@ -177,7 +177,7 @@ public void SetExtensionData(object extensionData)
 
 }
 
-public class TagManagerModelJsonWrapper: TagManagerModel, IJsonWrapper
+public class TagManagerModelJsonWrapper: TagManagerModel, IJsonWrapper, IEquatable<TagManagerModel>
 {
 
 private readonly string _jsonString;

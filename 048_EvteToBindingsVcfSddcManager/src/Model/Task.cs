@@ -436,7 +436,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Json wrapper to represent the model when only Json string is available
     /// </summary>
-    public class TaskJsonWrapper : Task, IJsonWrapper
+    public class TaskJsonWrapper : Task, IJsonWrapper, IEquatable<Task>
     {
         /// <summary>
         /// The raw reply text is kept as given. The fields inherited from Task are never filled, so

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds raw JSON in place of typed fields; ToJson, equality and hashing all work on that
     /// string.
     /// </summary>
-    public class TaskHistoryDeletionResultJsonWrapper : TaskHistoryDeletionResult, IJsonWrapper
+    public class TaskHistoryDeletionResultJsonWrapper : TaskHistoryDeletionResult, IJsonWrapper, global::System.IEquatable<TaskHistoryDeletionResult>
     {
         private readonly string _jsonString;
         

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
     }
 
-    public class TaskSettingsJsonWrapper : TaskSettings, IJsonWrapper
+    public class TaskSettingsJsonWrapper : TaskSettings, IJsonWrapper, global::System.IEquatable<TaskSettings>
     {
         private readonly string _jsonString;
         

@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds a raw JSON string in place of field values; ToJson, Equals and GetHashCode work only
     /// from that string.
     /// </summary>
-    public class TemporaryNetworkJsonWrapper : TemporaryNetwork, IJsonWrapper
+    public class TemporaryNetworkJsonWrapper : TemporaryNetwork, IJsonWrapper, IEquatable<TemporaryNetwork>
     {
         /// <summary>
         /// Gets or Sets the Json string for this instance.

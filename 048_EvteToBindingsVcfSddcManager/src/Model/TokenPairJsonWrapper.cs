@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// TokenPair
     /// </summary>
-    public class TokenPairJsonWrapper : TokenPair, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TokenPairJsonWrapper : TokenPair, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TokenPair>
     {
         /// <summary>
         /// The text is stored as given and never parsed, so malformed or null JSON is only noticed

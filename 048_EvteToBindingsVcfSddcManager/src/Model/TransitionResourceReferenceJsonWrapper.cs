@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// TransitionResourceReference
     /// </summary>
-    public class TransitionResourceReferenceJsonWrapper : TransitionResourceReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TransitionResourceReferenceJsonWrapper : TransitionResourceReference, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TransitionResourceReference>
     {
         /// <summary>
         /// The raw JSON is held as given and is never validated against the Type, Id or Name

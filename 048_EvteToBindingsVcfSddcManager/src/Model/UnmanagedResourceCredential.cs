@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON wrapper for UnmanagedResourceCredential: Credential that will be used to authenticate user interactions with the product. 
     /// </summary>
-    public class UnmanagedResourceCredentialJsonWrapper : UnmanagedResourceCredential, IJsonWrapper
+    public class UnmanagedResourceCredentialJsonWrapper : UnmanagedResourceCredential, IJsonWrapper, IEquatable<UnmanagedResourceCredential>
     {
         /// <summary>
         /// Raw JSON that stands in for the whole object; the inherited members are never populated.

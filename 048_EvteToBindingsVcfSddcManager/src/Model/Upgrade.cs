@@ -521,7 +521,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// A JSON wrapper for Upgrade,
     /// which is actually just a string containing the raw JSON
     /// </summary>
-    public class UpgradeJsonWrapper : Upgrade , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UpgradeJsonWrapper : Upgrade , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Upgrade>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON passthrough object to support REST calls
     /// </summary>
-    public class UpgradeGuardrailResultJsonWrapper : UpgradeGuardrailResult, IJsonWrapper
+    public class UpgradeGuardrailResultJsonWrapper : UpgradeGuardrailResult, IJsonWrapper, IEquatable<UpgradeGuardrailResult>
     {
         /// <summary>
         /// Kept exactly as passed in and never parsed, so invalid or null JSON is held without

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON passthrough object to support REST calls
     /// </summary>
-    public class UpgradeItemJsonWrapper : UpgradeItem, IJsonWrapper
+    public class UpgradeItemJsonWrapper : UpgradeItem, IJsonWrapper, IEquatable<UpgradeItem>
     {
         /// <summary>
         /// The raw payload, held as given and never parsed or validated.

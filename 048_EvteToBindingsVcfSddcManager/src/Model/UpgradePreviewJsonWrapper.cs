@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Carries raw JSON text and hands it back unchanged from ToJson, so a payload can pass through
     /// without being parsed into the typed properties.
     /// </summary>
-    public class UpgradePreviewJsonWrapper : UpgradePreview, IJsonWrapper
+    public class UpgradePreviewJsonWrapper : UpgradePreview, IJsonWrapper, IEquatable<UpgradePreview>
     {
         private readonly string _jsonString;
 

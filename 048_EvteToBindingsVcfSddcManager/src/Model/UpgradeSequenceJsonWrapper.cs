@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Wraps raw JSON for UpgradeSequence so ToJson returns the original text without reserializing
     /// it.
     /// </summary>
-    public class UpgradeSequenceJsonWrapper : UpgradeSequence, IJsonWrapper
+    public class UpgradeSequenceJsonWrapper : UpgradeSequence, IJsonWrapper, IEquatable<UpgradeSequence>
     {
         private readonly string _jsonString;
 

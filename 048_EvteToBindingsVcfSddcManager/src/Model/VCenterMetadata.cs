@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wrapper for Json strings.
     /// </summary>
-    public class VCenterMetadataJsonWrapper : VCenterMetadata, IJsonWrapper
+    public class VCenterMetadataJsonWrapper : VCenterMetadata, IJsonWrapper, IEquatable<VCenterMetadata>
     {
         private readonly string _jsonString;
 

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wrapper for Json strings.
     /// </summary>
-    public class VCenterTargetUpdateMetadataJsonWrapper : VCenterTargetUpdateMetadata, IJsonWrapper
+    public class VCenterTargetUpdateMetadataJsonWrapper : VCenterTargetUpdateMetadata, IJsonWrapper, IEquatable<VCenterTargetUpdateMetadata>
     {
         private readonly string _jsonString;
 

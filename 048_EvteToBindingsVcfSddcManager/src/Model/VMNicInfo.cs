@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
     }
 
-    public class VMNicInfoJsonWrapper : VMNicInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper 
+    public class VMNicInfoJsonWrapper : VMNicInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<VMNicInfo> 
     {
         private readonly string _jsonString;
         /// <summary>

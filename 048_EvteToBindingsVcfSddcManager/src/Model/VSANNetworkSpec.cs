@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
     }
 
-    public class VSANNetworkSpecJsonWrapper : VSANNetworkSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper 
+    public class VSANNetworkSpecJsonWrapper : VSANNetworkSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, global::System.IEquatable<VSANNetworkSpec> 
     {
         private readonly string _jsonString;
         /// <summary>

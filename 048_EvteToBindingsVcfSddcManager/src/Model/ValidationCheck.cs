@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Object that just keep a json string and able to return this string when its ToJson method is called.
     /// This object derives from Validation Model type and able to be set to attributes of that types. Caller should be careful not to use most of the base class functionality when trying to extract attribute values.
     /// </summary>
-    public class ValidationCheckJsonWrapper : ValidationCheck, IJsonWrapper
+    public class ValidationCheckJsonWrapper : ValidationCheck, IJsonWrapper, IEquatable<ValidationCheck>
     {
         private readonly string _jsonString;
         

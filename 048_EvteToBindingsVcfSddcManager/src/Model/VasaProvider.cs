@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// throw only when accessed through this type; through a VasaProvider reference the base
     /// properties still work and hold nothing.
     /// </summary>
-    public class VasaProviderJsonWrapper : VasaProvider, IJsonWrapper
+    public class VasaProviderJsonWrapper : VasaProvider, IJsonWrapper, IEquatable<VasaProvider>
     {
         private readonly string _jsonString;
 

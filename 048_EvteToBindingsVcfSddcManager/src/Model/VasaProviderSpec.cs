@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds a VasaProviderSpec whose JSON is already written. ToJson and GetJson return the stored
     /// text exactly as it was passed in, and the typed properties throw.
     /// </summary>
-    public class VasaProviderSpecJsonWrapper : VasaProviderSpec, IJsonWrapper
+    public class VasaProviderSpecJsonWrapper : VasaProviderSpec, IJsonWrapper, global::System.IEquatable<VasaProviderSpec>
     {
         private readonly string @_jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Holds a VasaProviderUpdateSpec whose JSON is already written. ToJson and GetJson return the
     /// stored text unchanged, and the typed properties throw.
     /// </summary>
-    public class VasaProviderUpdateSpecJsonWrapper : VasaProviderUpdateSpec, IJsonWrapper
+    public class VasaProviderUpdateSpecJsonWrapper : VasaProviderUpdateSpec, IJsonWrapper, global::System.IEquatable<VasaProviderUpdateSpec>
     {
         private readonly string @_jsonString;
 

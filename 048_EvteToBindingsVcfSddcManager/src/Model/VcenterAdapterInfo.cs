@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// This class only exposes function <code>ToJson()</code> for retrieving the
     /// underlying JSON string. All other properties will throw <see cref="NotSupportedException"/>.
     /// </summary>
-    public class VcenterAdapterInfoJsonWrapper : VcenterAdapterInfo, IJsonWrapper {
+    public class VcenterAdapterInfoJsonWrapper : VcenterAdapterInfo, IJsonWrapper, IEquatable<VcenterAdapterInfo> {
         /// <summary>
         /// The JSON text is kept exactly as given and is never parsed.
         /// </summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 	/// compatible with HttpRequestMessageFactory. No inherited properties will be used inside this class.
 	/// </summary>
 	public class VcenterApplianceSizingInfoJsonWrapper : VcenterApplianceSizingInfo
-									, IJsonWrapper
+									, IJsonWrapper, IEquatable<VcenterApplianceSizingInfo>
 	{
 
         /// <summary>

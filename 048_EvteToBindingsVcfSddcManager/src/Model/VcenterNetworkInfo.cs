@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     ///  Wrapper to wrap the Json string for use in the Json will be used for future requests.
     /// </summary>
-    public class VcenterNetworkInfoJsonWrapper : VcenterNetworkInfo, IJsonWrapper
+    public class VcenterNetworkInfoJsonWrapper : VcenterNetworkInfo, IJsonWrapper, IEquatable<VcenterNetworkInfo>
     {
         /// <summary>
         /// The Json string

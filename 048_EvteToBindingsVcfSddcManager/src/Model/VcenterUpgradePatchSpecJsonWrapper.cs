@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// to seamlessly deliver raw json as the content of body swagger method call. The use is only intended for
     /// setting of POST body.
     /// </summary>
-    public class VcenterUpgradePatchSpecJsonWrapper : VcenterUpgradePatchSpec, IJsonWrapper
+    public class VcenterUpgradePatchSpecJsonWrapper : VcenterUpgradePatchSpec, IJsonWrapper, IEquatable<VcenterUpgradePatchSpec>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; nothing parses or checks it, so malformed text

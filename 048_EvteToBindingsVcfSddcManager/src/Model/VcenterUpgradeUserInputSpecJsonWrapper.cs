@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// to seamlessly deliver raw json as the content of body swagger method call. The use is only intended for
     /// setting of POST body.
     /// </summary>
-    public class VcenterUpgradeUserInputSpecJsonWrapper : VcenterUpgradeUserInputSpec, IJsonWrapper
+    public class VcenterUpgradeUserInputSpecJsonWrapper : VcenterUpgradeUserInputSpec, IJsonWrapper, IEquatable<VcenterUpgradeUserInputSpec>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; it is not parsed or checked, and the

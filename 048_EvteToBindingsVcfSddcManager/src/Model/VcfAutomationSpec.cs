@@ -649,7 +649,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON string wrapper to use when object type is known to be an array or map type
     /// </summary>
-    public class VcfAutomationSpecJsonWrapper : VcfAutomationSpec, IJsonWrapper
+    public class VcfAutomationSpecJsonWrapper : VcfAutomationSpec, IJsonWrapper, IEquatable<VcfAutomationSpec>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given. It is never parsed, so the base fields stay unset

@@ -573,7 +573,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 /// Holds a raw JSON string in place of typed fields; ToJson and GetJson return that string
 /// unchanged.
 /// </summary>
-public class VcfManagementComponentsJsonWrapper : VcfManagementComponents, IJsonWrapper
+public class VcfManagementComponentsJsonWrapper : VcfManagementComponents, IJsonWrapper, IEquatable<VcfManagementComponents>
     {
         private readonly string _jsonString;
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Stands in for a ClusterImageComplianceCheckSpec whose JSON is already built; the stored
     /// string is returned unchanged instead of being produced from properties.
     /// </summary>
-    public class ClusterImageComplianceCheckSpecJsonWrapper : ClusterImageComplianceCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ClusterImageComplianceCheckSpecJsonWrapper : ClusterImageComplianceCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ClusterImageComplianceCheckSpec>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// base properties only when accessed through this type. Through a Vds reference, the base
     /// properties still return their unset defaults.
     /// </summary>
-    public class VdsJsonWrapper : Vds, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VdsJsonWrapper : Vds, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Vds> {
         private readonly string _jsonString;
 
         /// <summary>

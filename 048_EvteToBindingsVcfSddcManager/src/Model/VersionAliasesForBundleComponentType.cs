@@ -208,7 +208,7 @@ public void SetExtensionData(object extensionData)
     /// Stands in for the model using a raw JSON string; the hidden properties throw, and equality
     /// and hashing use the string alone.
     /// </summary>
-    public class VersionAliasesForBundleComponentTypeJsonWrapper : VersionAliasesForBundleComponentType, IJsonWrapper
+    public class VersionAliasesForBundleComponentTypeJsonWrapper : VersionAliasesForBundleComponentType, IJsonWrapper, IEquatable<VersionAliasesForBundleComponentType>
     {
         readonly string _jsonString;
 

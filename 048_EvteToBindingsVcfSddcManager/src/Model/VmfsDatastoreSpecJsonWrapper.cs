@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Stands in for a VmfsDatastoreSpec by holding raw JSON text, which ToJson returns unchanged.
     /// </summary>
-    public class VmfsDatastoreSpecJsonWrapper : VmfsDatastoreSpec, IJsonWrapper
+    public class VmfsDatastoreSpecJsonWrapper : VmfsDatastoreSpec, IJsonWrapper, IEquatable<VmfsDatastoreSpec>
     {
         private readonly string _jsonString;
         public VmfsDatastoreSpecJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wraps a raw JSON string in place of a VnaSpec; ToJson and GetJson return it unchanged.
     /// </summary>
-    public class VnaSpecJsonWrapper : VnaSpec, IJsonWrapper
+    public class VnaSpecJsonWrapper : VnaSpec, IJsonWrapper, IEquatable<VnaSpec>
     {
         private readonly string _jsonString;
         public VnaSpecJsonWrapper(string jsonString)

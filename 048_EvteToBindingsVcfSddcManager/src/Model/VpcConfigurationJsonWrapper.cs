@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// The Networking Config to create VPC with VPCConfigurationType or VPCConnectivityProfile.
     /// </summary>
-    public class VpcConfigurationJsonWrapper : VpcConfiguration, IJsonWrapper
+    public class VpcConfigurationJsonWrapper : VpcConfiguration, IJsonWrapper, IEquatable<VpcConfiguration>
     {
         /// <summary>
         /// Raw JSON text stored as given; nothing parses or checks it, and a null string is kept as

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// VPC Connectivity Profile
     /// </summary>
-    public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile, IJsonWrapper
+    public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile, IJsonWrapper, IEquatable<VpcConnectivityProfile>
     {
         /// <summary>
         /// Raw JSON text kept verbatim and returned by ToJson in place of serializing the

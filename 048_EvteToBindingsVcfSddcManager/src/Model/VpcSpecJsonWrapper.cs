@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Provide VPC Configuration
     /// </summary>
-    public class VpcSpecJsonWrapper : VpcSpec, IJsonWrapper
+    public class VpcSpecJsonWrapper : VpcSpec, IJsonWrapper, IEquatable<VpcSpec>
     {
         /// <summary>
         /// Unparsed JSON text; ToJson returns it unchanged in place of serializing members.

@@ -449,7 +449,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// VsanHclAttributes is expected. Its output is that string as given, not anything built from
     /// properties.
     /// </summary>
-    public class VsanHclAttributesJsonWrapper: VsanHclAttributes, IJsonWrapper
+    public class VsanHclAttributesJsonWrapper: VsanHclAttributes, IJsonWrapper, global::System.IEquatable<VsanHclAttributes>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// VsanMaxConfigJsonWrapper
     /// </summary>
-    public class VsanMaxConfigJsonWrapper : VsanMaxConfig,IJsonWrapper
+    public class VsanMaxConfigJsonWrapper : VsanMaxConfig,IJsonWrapper, IEquatable<VsanMaxConfig>
     {
         /// <summary>
         /// Holds the prepared JSON as given; it is returned unchanged by ToJson and GetJson and

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// VsanRemoteDatastoreClusterSpecJsonWrapper
     /// </summary>
-    public class VsanRemoteDatastoreClusterSpecJsonWrapper : VsanRemoteDatastoreClusterSpec,IJsonWrapper
+    public class VsanRemoteDatastoreClusterSpecJsonWrapper : VsanRemoteDatastoreClusterSpec,IJsonWrapper, IEquatable<VsanRemoteDatastoreClusterSpec>
     {
         /// <summary>
         /// Holds the prepared JSON for this cluster spec; it is returned unchanged by ToJson and

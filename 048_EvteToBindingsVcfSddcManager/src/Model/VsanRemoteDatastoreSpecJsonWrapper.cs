@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for <see cref='VsanRemoteDatastoreSpec' />
     /// </summary>
-    public class VsanRemoteDatastoreSpecJsonWrapper : VsanRemoteDatastoreSpec, IJsonWrapper
+    public class VsanRemoteDatastoreSpecJsonWrapper : VsanRemoteDatastoreSpec, IJsonWrapper, global::System.IEquatable<VsanRemoteDatastoreSpec>
     {
         /// <summary>
         /// Internal holder for JSON string

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for <see cref='VsanSiteAffinity' />
     /// </summary>
-    public class VsanSiteAffinityJsonWrapper : VsanSiteAffinity, IJsonWrapper
+    public class VsanSiteAffinityJsonWrapper : VsanSiteAffinity, IJsonWrapper, global::System.IEquatable<VsanSiteAffinity>
     {
         /// <summary>
         /// Internal holder for JSON string

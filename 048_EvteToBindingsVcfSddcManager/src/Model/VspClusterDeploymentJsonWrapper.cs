@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// JSON Wrapper for <see cref='VspClusterDeployment' />
     /// </summary>
-    public class VspClusterDeploymentJsonWrapper : VspClusterDeployment, IJsonWrapper
+    public class VspClusterDeploymentJsonWrapper : VspClusterDeployment, IJsonWrapper, global::System.IEquatable<VspClusterDeployment>
     {
         /// <summary>
         /// Internal holder for JSON string

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
     }
 
-    public class VxRailArrayAssociationContextJsonWrapper: VxRailArrayAssociationContext, IJsonWrapper
+    public class VxRailArrayAssociationContextJsonWrapper: VxRailArrayAssociationContext, IJsonWrapper, IEquatable<VxRailArrayAssociationContext>
     {
         private readonly string _jsonString;
 

@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
     }
 
-    public class VxRailContextJsonWrapper: VxRailContext, IJsonWrapper
+    public class VxRailContextJsonWrapper: VxRailContext, IJsonWrapper, IEquatable<VxRailContext>
     {
         private readonly string _jsonString;
 

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Json wrapper class for CacheRefreshResponse
     /// </summary>
-    public class CacheRefreshResponseJsonWrapper : CacheRefreshResponse, IJsonWrapper
+    public class CacheRefreshResponseJsonWrapper : CacheRefreshResponse, IJsonWrapper, IEquatable<CacheRefreshResponse>
     {
 
         /// <summary>

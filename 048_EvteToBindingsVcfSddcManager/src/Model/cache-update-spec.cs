@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Json wrapper class for CacheUpdateSpec
     /// </summary>
-    public class CacheUpdateSpecJsonWrapper : CacheUpdateSpec, IJsonWrapper
+    public class CacheUpdateSpecJsonWrapper : CacheUpdateSpec, IJsonWrapper, IEquatable<CacheUpdateSpec>
     {
 
         private readonly string _jsonString;

@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// This subclass carries raw JSON text in place of typed values; every property accessor
 	/// throws, and all output comes from the stored string.
 	/// </summary>
-	public class ExpirationDetailsJsonWrapper : ExpirationDetails, IJsonWrapper
+	public class ExpirationDetailsJsonWrapper : ExpirationDetails, IJsonWrapper, global::System.IEquatable<ExpirationDetails>
 	{
 		private readonly string _jsonString;
 		public ExpirationDetailsJsonWrapper(string jsonString)

@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	    }
 	}
 
-	public class ExportTaskRestJsonWrapper : ExportTaskRest, IJsonWrapper
+	public class ExportTaskRestJsonWrapper : ExportTaskRest, IJsonWrapper, global::System.IEquatable<ExportTaskRest>
 	{
 		private readonly string _jsonString;
 		public ExportTaskRestJsonWrapper(string jsonString)
