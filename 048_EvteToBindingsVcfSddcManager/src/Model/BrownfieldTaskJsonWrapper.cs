@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Task identifier
     /// </summary>
     /// <value>Task identifier</value>
-    public override string TaskId {
+    public new string TaskId {
             get {
                 // Reading any property throws, so code that receives this type as a BrownfieldTask
                 // must use ToJson or GetJson rather than the fields.
@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets OperationType
     /// </summary>
-    public override  string OperationType {
+    public new  string OperationType {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// None
     /// </summary>
     /// <value>None</value>
-    public override string Status {
+    public new string Status {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets StartTimestamp
     /// </summary>
-    public override  long? StartTimestamp {
+    public new  long? StartTimestamp {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets EndTimestamp
     /// </summary>
-    public override  long? EndTimestamp {
+    public new  long? EndTimestamp {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets Error
     /// </summary>
-    public override  ErrorResponse Error {
+    public new  ErrorResponse Error {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets ValidationResult
     /// </summary>
-    public override  ErrorResponse ValidationResult {
+    public new  ErrorResponse ValidationResult {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

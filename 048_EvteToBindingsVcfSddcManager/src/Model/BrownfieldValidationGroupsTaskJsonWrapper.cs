@@ -27,10 +27,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Task identifier
     /// </summary>
     /// <value>Task identifier</value>
-    public override string TaskId {
+    public new string TaskId {
             get {
-                // Any read throws, including the reads made by the base class Equals, GetHashCode
-                // and ToString, which is why all three are overridden here.
+                // Any read throws.
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -42,7 +41,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets OperationType
     /// </summary>
-    public override  string OperationType {
+    public new  string OperationType {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -55,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// None
     /// </summary>
     /// <value>None</value>
-    public override string Status {
+    public new string Status {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -67,7 +66,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets StartTimestamp
     /// </summary>
-    public override  long? StartTimestamp {
+    public new  long? StartTimestamp {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -79,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets EndTimestamp
     /// </summary>
-    public override  long? EndTimestamp {
+    public new  long? EndTimestamp {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -91,7 +90,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets Error
     /// </summary>
-    public override  Error Error {
+    public new  Error Error {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets ValidationGroups
     /// </summary>
-    public override  PageCheckValidationGroup ValidationGroups {
+    public new  PageCheckValidationGroup ValidationGroups {
             // Nested pages are not materialized either; callers have to parse GetJson themselves
             // to reach them.
             get {
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Get or Sets Summary
     /// </summary>
-    public override  BrownfieldValidationSummary Summary {
+    public new  BrownfieldValidationSummary Summary {
             get {
                 throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Every typed member throws, so code that reads a property of a Classification must check
         /// for IJsonWrapper first and use GetJson instead.
         /// </summary>
-        public override Classification.SourceEnum? Source { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new Classification.SourceEnum? Source { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         #pragma warning restore CS1591
 
         /// <summary>

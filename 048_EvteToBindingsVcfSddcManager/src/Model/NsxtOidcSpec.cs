@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Getter OidcType
         /// Setter OidcType
         /// </summary>
-        public override OidcTypeEnum OidcType
+        public new OidcTypeEnum OidcType
         {
             get
             {

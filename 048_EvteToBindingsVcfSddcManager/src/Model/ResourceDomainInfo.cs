@@ -306,11 +306,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This is an override, so the throw happens even when the object is reached through a
-        /// ResourceDomainInfo reference.
-        /// </summary>
-        public override DomainTypeEnum? DomainType
+        public new DomainTypeEnum? DomainType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

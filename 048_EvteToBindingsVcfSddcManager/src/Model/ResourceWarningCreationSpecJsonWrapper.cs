@@ -18,9 +18,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets ResourceType
         /// </summary>
-        public override ResourceWarningCreationSpec.ResourceTypeEnum ResourceType {
-            // The overridden enum properties throw on every access. Any base-class member that
-            // reads them, such as the base ToString, throws for this type.
+        public new ResourceWarningCreationSpec.ResourceTypeEnum ResourceType {
+            // The enum properties throw on every access.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -28,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets WarningType
         /// </summary>
-        public override ResourceWarningCreationSpec.WarningTypeEnum WarningType {
+        public new ResourceWarningCreationSpec.WarningTypeEnum WarningType {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -36,7 +35,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets Severity
         /// </summary>
-        public override ResourceWarningCreationSpec.SeverityEnum Severity {
+        public new ResourceWarningCreationSpec.SeverityEnum Severity {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -31,28 +31,28 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Overridden so a caller cannot treat the wrapper as a filled model; reading or writing
+        /// Hidden so a caller cannot treat the wrapper as a filled model; reading or writing
         /// any typed property throws.
         /// </summary>
-        public override int VlanId
+        public new int VlanId
         {
             get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override string NetMask
+        public new string NetMask
         {
             get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override string Gateway
+        public new string Gateway
         {
             get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override string VdsName
+        public new string VdsName
         {
             get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

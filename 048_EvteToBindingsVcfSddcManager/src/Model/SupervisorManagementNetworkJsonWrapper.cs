@@ -35,13 +35,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Typed properties are closed off so the wrapper cannot be read or edited as a model; any
         /// get or set throws NotSupportedException.
         /// </summary>
-        public override IpRange ControlPlaneIpRange
+        public new IpRange ControlPlaneIpRange
         {
             get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override SupervisorManagementNetworkDetails Details
+        public new SupervisorManagementNetworkDetails Details
         {
             get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

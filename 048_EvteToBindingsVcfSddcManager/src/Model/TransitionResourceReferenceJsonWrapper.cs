@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
-        public override TransitionResourceReference.TypeEnum Type
+        public new TransitionResourceReference.TypeEnum Type
         {
             get
             {

@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             _jsonString = jsonString;
         }
 
-        public override VxRailContext.DatatypeEnum? Datatype
+        public new VxRailContext.DatatypeEnum? Datatype
         {
             get
             {

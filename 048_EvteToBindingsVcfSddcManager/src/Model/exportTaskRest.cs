@@ -313,11 +313,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			_jsonString = jsonString;
 		}
 
-		/// <summary>
-		/// Status is overridden rather than hidden, so even code holding the base type throws here,
-		/// including the base Equals, GetHashCode and ToString.
-		/// </summary>
-		public override StatusEnum Status
+		public new StatusEnum Status
 		{
 			get
 			{
