@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             sb.Append("Port: " + Port + ", ");
             sb.Append("Protocol: " + Protocol + ", ");
             sb.Append("Username: " + Username + ", ");
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("DirectoryPath: " + DirectoryPath + ", ");
             sb.Append("SshFingerprint: " + SshFingerprint);
             return sb.ToString();

@@ -290,7 +290,7 @@ private bool _extensionDataSet = false;
             sb.Append("AccountType: ").Append(this.AccountType).Append(", ");
             sb.Append("Username: ").Append(this.Username).Append(", ");
             // The output includes the password value as it stands.
-            sb.Append("Password: ").Append(this.Password).Append("");
+            sb.Append("Password: ").Append(this.Password == null ? null : "********").Append("");
             
             return sb.ToString();
         }

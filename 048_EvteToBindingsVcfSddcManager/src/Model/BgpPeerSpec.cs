@@ -237,9 +237,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             var sb = new StringBuilder();
             sb.Append("Ip: ").Append(Ip).Append(", ");
             sb.Append("Asn: ").Append(Asn).Append(", ");
-            // The password is written out in plain text, so this string carries the secret
-            // wherever it is logged.
-            sb.Append("Password: ").Append(Password);
+            sb.Append("Password: ").Append(Password == null ? null : "********");
             return sb.ToString();
         }
 

@@ -274,8 +274,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             sb.Append("VcenterAddress: ").Append(VcenterAddress).Append(", ");
             sb.Append("VcenterSslThumbprint: ").Append(VcenterSslThumbprint).Append(", ");
             sb.Append("VcenterSsoUsername: ").Append(VcenterSsoUsername).Append(", ");
-            sb.Append("VcenterSsoPassword: ").Append(VcenterSsoPassword).Append(", ");
-            sb.Append("VcenterRootSshPassword: ").Append(VcenterRootSshPassword).Append(", ");
+            sb.Append("VcenterSsoPassword: ").Append(VcenterSsoPassword == null ? null : "********").Append(", ");
+            sb.Append("VcenterRootSshPassword: ").Append(VcenterRootSshPassword == null ? null : "********").Append(", ");
             sb.Append("NsxtSpec: ").Append(NsxtSpec);
             return sb.ToString();
         }

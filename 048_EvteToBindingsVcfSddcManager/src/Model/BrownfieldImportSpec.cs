@@ -607,16 +607,16 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("VcenterAddress: ").Append(VcenterAddress).Append(", ");
             sb.Append("VcenterSslThumbprint: ").Append(VcenterSslThumbprint).Append(", ");
             sb.Append("VcenterSsoUsername: ").Append(VcenterSsoUsername).Append(", ");
-            sb.Append("VcenterSsoPassword: ").Append(VcenterSsoPassword).Append(", ");
-            sb.Append("VcenterRootSshPassword: ").Append(VcenterRootSshPassword).Append(", ");
-            sb.Append("BackupPassword: ").Append(BackupPassword).Append(", ");
+            sb.Append("VcenterSsoPassword: ").Append(VcenterSsoPassword == null ? null : "********").Append(", ");
+            sb.Append("VcenterRootSshPassword: ").Append(VcenterRootSshPassword == null ? null : "********").Append(", ");
+            sb.Append("BackupPassword: ").Append(BackupPassword == null ? null : "********").Append(", ");
             // For the list and nested spec this writes whatever their own ToString returns, not
             // the element values.
             sb.Append("HostSpecs: ").Append(HostSpecs).Append(", ");
             sb.Append("SkipEsxThumbprintValidation: ").Append(SkipEsxThumbprintValidation).Append(", ");
             sb.Append("AutoProceed: ").Append(AutoProceed).Append(", ");
             sb.Append("SuppressWarnings: ").Append(SuppressWarnings).Append(", ");
-            sb.Append("LocalAdminPassword: ").Append(LocalAdminPassword).Append(", ");
+            sb.Append("LocalAdminPassword: ").Append(LocalAdminPassword == null ? null : "********").Append(", ");
             sb.Append("NsxtSpec: ").Append(NsxtSpec);
             return sb.ToString();
         }

@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             sb.Append("SkipEsxThumbprintValidation: ").Append(SkipEsxThumbprintValidation).Append(", ");
             sb.Append("HostSpecs: ").Append(HostSpecs).Append(", ");
             sb.Append("SuppressWarnings: ").Append(SuppressWarnings).Append(", ");
-            sb.Append("LocalAdminPassword: ").Append(LocalAdminPassword).Append(", ");
+            sb.Append("LocalAdminPassword: ").Append(LocalAdminPassword == null ? null : "********").Append(", ");
             sb.Append("EnableEdgeClusterSync: ").Append(EnableEdgeClusterSync);
             return sb.ToString();
         }

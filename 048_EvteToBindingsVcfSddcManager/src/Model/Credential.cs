@@ -338,8 +338,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("CredentialType: ").Append(CredentialType).Append(", ");
             sb.Append("AccountType: ").Append(AccountType).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            // Unlike ToJson, this writes the password in plain text.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("CreationTimestamp: ").Append(CreationTimestamp).Append(", ");
             sb.Append("ModificationTimestamp: ").Append(ModificationTimestamp).Append(", ");
             sb.Append("Expiry: ").Append(Expiry?.ToString()).Append(", ");

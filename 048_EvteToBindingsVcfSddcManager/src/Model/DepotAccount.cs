@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override string ToString() {
             var sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Status: ").Append(Status).Append(", ");
             sb.Append("Message: ").Append(Message).Append(", ");
             sb.Append("DownloadToken: ").Append(DownloadToken).Append(", ");

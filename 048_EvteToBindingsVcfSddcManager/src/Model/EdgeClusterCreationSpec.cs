@@ -667,9 +667,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
             sb.Append("EdgeClusterName: " + this.EdgeClusterName + ", ");
             sb.Append("EdgeClusterType: " + this.EdgeClusterType + ", ");
-            sb.Append("EdgeRootPassword: " + this.EdgeRootPassword + ", ");
-            sb.Append("EdgeAdminPassword: " + this.EdgeAdminPassword + ", ");
-            sb.Append("EdgeAuditPassword: " + this.EdgeAuditPassword + ", ");
+            sb.Append("EdgeRootPassword: " + (this.EdgeRootPassword == null ? null : "********") + ", ");
+            sb.Append("EdgeAdminPassword: " + (this.EdgeAdminPassword == null ? null : "********") + ", ");
+            sb.Append("EdgeAuditPassword: " + (this.EdgeAuditPassword == null ? null : "********") + ", ");
             sb.Append("EdgeFormFactor: " + this.EdgeFormFactor + ", ");
             sb.Append("Tier0ServicesHighAvailability: " + this.Tier0ServicesHighAvailability + ", ");
             sb.Append("Mtu: " + this.Mtu.ToString() + ", ");

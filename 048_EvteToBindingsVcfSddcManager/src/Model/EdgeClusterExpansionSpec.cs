@@ -351,10 +351,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The passwords are written out in plain text.
-            sb.Append("EdgeNodeRootPassword: ").Append(EdgeNodeRootPassword).Append(", ");
-            sb.Append("EdgeNodeAdminPassword: ").Append(EdgeNodeAdminPassword).Append(", ");
-            sb.Append("EdgeNodeAuditPassword: ").Append(EdgeNodeAuditPassword).Append(", ");
+            sb.Append("EdgeNodeRootPassword: ").Append(EdgeNodeRootPassword == null ? null : "********").Append(", ");
+            sb.Append("EdgeNodeAdminPassword: ").Append(EdgeNodeAdminPassword == null ? null : "********").Append(", ");
+            sb.Append("EdgeNodeAuditPassword: ").Append(EdgeNodeAuditPassword == null ? null : "********").Append(", ");
             sb.Append("SkipTepRoutabilityCheck: ").Append(SkipTepRoutabilityCheck).Append(", ");
             // A list appends its type name rather than its items.
             sb.Append("EdgeNodeSpecs: ").Append(EdgeNodeSpecs).Append(", ");

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The passphrase is written in plain text, so any log of ToString output contains it.
-            sb.Append("Passphrase: ").Append(Passphrase);
+            sb.Append("Passphrase: ").Append(Passphrase == null ? null : "********");
             return sb.ToString();
         }
 

@@ -341,9 +341,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // for them, so unset values print as an empty value after the label.
             StringBuilder sb = new StringBuilder();
             sb.Append("Fqdn: ").Append(Fqdn).Append(", ");
-            // Both password values are written into the result as plain text.
-            sb.Append("AdminPassword: ").Append(AdminPassword).Append(", ");
-            sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
+            sb.Append("AdminPassword: ").Append(AdminPassword == null ? null : "********").Append(", ");
+            sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");
             sb.Append("SkipCompatibilityCheck: ").Append(SkipCompatibilityCheck).Append(", ");
             sb.Append("Version: ").Append(Version).Append(", ");
             sb.Append("UseExistingDeployment: ").Append(UseExistingDeployment).Append(", ");

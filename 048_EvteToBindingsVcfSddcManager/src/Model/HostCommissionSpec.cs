@@ -426,10 +426,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Password appears in plain text in this output.
             sb.Append("Fqdn: ").Append(Fqdn).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("StorageType: ").Append(StorageType).Append(", ");
             sb.Append("SkipHclCompatibilityPrecheck: ").Append(SkipHclCompatibilityPrecheck).Append(", ");
             sb.Append("VvolStorageProtocolType: ").Append(VvolStorageProtocolType).Append(", ");

@@ -526,7 +526,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("SshFingerprint: ").Append(SshFingerprint).Append(", ");
             sb.Append("IpAddress: ").Append(IpAddress).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("NetworkPoolId: ").Append(NetworkPoolId).Append(", ");
             sb.Append("NetworkPoolName: ").Append(NetworkPoolName).Append(", ");
             sb.Append("StorageType: ").Append(StorageType).Append(", ");

@@ -458,9 +458,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("IpAddress: ").Append(IpAddress).Append(", ");
             sb.Append("HostName: ").Append(HostName).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password goes into the string as it is, so anything that logs this object also
-            // logs the password.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             // The nested spec is appended through its own ToString.
             sb.Append("HostNetworkSpec: ").Append(HostNetworkSpec).Append(", ");
             sb.Append("AzName: ").Append(AzName).Append(", ");

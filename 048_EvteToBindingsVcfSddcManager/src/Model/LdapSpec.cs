@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("DomainName: ").Append(this.DomainName).Append(", ");
             sb.Append("DomainAlias: ").Append(this.DomainAlias).Append(", ");
             sb.Append("Username: ").Append(this.Username).Append(", ");
-            sb.Append("Password: ").Append(this.Password).Append(", ");
+            sb.Append("Password: ").Append(this.Password == null ? null : "********").Append(", ");
             sb.Append("SourceDetails: ").Append(this.SourceDetails);
             return sb.ToString();
         }

@@ -167,10 +167,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The output includes both password values in plain text, so the result of ToString
-            // carries them wherever it is logged.
-            sb.Append("OldPassword: ").Append(OldPassword).Append(", ");
-            sb.Append("NewPassword: ").Append(NewPassword);
+            sb.Append("OldPassword: ").Append(OldPassword == null ? null : "********").Append(", ");
+            sb.Append("NewPassword: ").Append(NewPassword == null ? null : "********");
             return sb.ToString();
         }
 

@@ -245,9 +245,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
-            // Password values are written into the string as they are, with no masking.
-            sb.Append("NewPassword: ").Append(NewPassword).Append(", ");
-            sb.Append("OldPassword: ").Append(OldPassword);
+            sb.Append("NewPassword: ").Append(NewPassword == null ? null : "********").Append(", ");
+            sb.Append("OldPassword: ").Append(OldPassword == null ? null : "********");
             return sb.ToString();
         }
 

@@ -264,9 +264,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             var sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
-            // Secret is written out as plain text, so this string carries it wherever it is
-            // logged.
-            sb.Append("Secret: ").Append(Secret).Append(", ");
+            sb.Append("Secret: ").Append(Secret == null ? null : "********").Append(", ");
             sb.Append("ServerUrl: ").Append(ServerUrl).Append(", ");
             sb.Append("TemplateName: ").Append(TemplateName);
             return sb.ToString();

@@ -274,9 +274,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("UplinkInterfaceIP: ").Append(UplinkInterfaceIP).Append(", ");
             sb.Append("PeerIP: ").Append(PeerIP).Append(", ");
             sb.Append("AsnPeer: ").Append(AsnPeer).Append(", ");
-            // The BGP peer password is written in plain text here, so this string should not be
-            // logged carelessly.
-            sb.Append("BgpPeerPassword: ").Append(BgpPeerPassword).Append(", ");
+            sb.Append("BgpPeerPassword: ").Append(BgpPeerPassword == null ? null : "********").Append(", ");
             // List prints its type name, not its elements.
             sb.Append("BgpPeers: ").Append(BgpPeers);
             return sb.ToString();

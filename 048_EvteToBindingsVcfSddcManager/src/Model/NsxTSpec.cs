@@ -367,14 +367,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Passwords and the licence key are written here in clear text, and extension data is
-            // left out.
+            // The licence key is written here in clear text, and extension data is left out.
             sb.Append("NsxManagerSpecs: ").Append(this.NsxManagerSpecs).Append(", ");
             sb.Append("Vip: ").Append(this.Vip).Append(", ");
             sb.Append("VipFqdn: ").Append(this.VipFqdn).Append(", ");
             sb.Append("LicenseKey: ").Append(this.LicenseKey).Append(", ");
-            sb.Append("NsxManagerAdminPassword: ").Append(this.NsxManagerAdminPassword).Append(", ");
-            sb.Append("NsxManagerAuditPassword: ").Append(this.NsxManagerAuditPassword).Append(", ");
+            sb.Append("NsxManagerAdminPassword: ").Append(this.NsxManagerAdminPassword == null ? null : "********").Append(", ");
+            sb.Append("NsxManagerAuditPassword: ").Append(this.NsxManagerAuditPassword == null ? null : "********").Append(", ");
             sb.Append("FormFactor: ").Append(this.FormFactor).Append(", ");
             sb.Append("IpAddressPoolSpec: ").Append(this.IpAddressPoolSpec);
             return sb.ToString();

@@ -392,8 +392,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("Port: " + this.Port + ", ");
             sb.Append("TransferProtocol: " + this.TransferProtocol + ", ");
             sb.Append("Username: " + this.Username + ", ");
-            // The password appears in plain text in this string.
-            sb.Append("Password: " + this.Password + ", ");
+            sb.Append("Password: " + (this.Password == null ? null : "********") + ", ");
             sb.Append("IsAuthenticated: " + this.IsAuthenticated);
             return sb.ToString();
         }

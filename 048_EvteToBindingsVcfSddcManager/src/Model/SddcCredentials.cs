@@ -150,8 +150,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password goes into the ToString output as plain text.
-            sb.Append("Password: ").Append(Password);
+            sb.Append("Password: ").Append(Password == null ? null : "********");
             return sb.ToString();
         }
 

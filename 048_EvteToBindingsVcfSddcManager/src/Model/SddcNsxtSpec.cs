@@ -533,9 +533,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("NsxtLicense: ").Append(this.NsxtLicense).Append(", ");
             sb.Append("Vip: ").Append(this.Vip).Append(", ");
             sb.Append("VipFqdn: ").Append(this.VipFqdn).Append(", ");
-            sb.Append("RootNsxtManagerPassword: ").Append(this.RootNsxtManagerPassword).Append(", ");
-            sb.Append("NsxtAdminPassword: ").Append(this.NsxtAdminPassword).Append(", ");
-            sb.Append("NsxtAuditPassword: ").Append(this.NsxtAuditPassword).Append(", ");
+            sb.Append("RootNsxtManagerPassword: ").Append(this.RootNsxtManagerPassword == null ? null : "********").Append(", ");
+            sb.Append("NsxtAdminPassword: ").Append(this.NsxtAdminPassword == null ? null : "********").Append(", ");
+            sb.Append("NsxtAuditPassword: ").Append(this.NsxtAuditPassword == null ? null : "********").Append(", ");
             sb.Append("OverLayTransportZone: ").Append(this.OverLayTransportZone?.ToString()).Append(", ");
             // Nullable<int>.ToString gives an empty string when there is no value, so nothing is
             // printed after the label.

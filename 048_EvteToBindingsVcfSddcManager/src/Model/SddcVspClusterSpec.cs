@@ -117,12 +117,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       public override string ToString()
       {
          // Each property is written on its own line with a trailing newline, and null values leave
-         // the text after the label empty. SystemUserPassword is written out in plain text with
-         // the rest, so this output carries the password wherever it is printed.
+         // the text after the label empty.
          var sb = new StringBuilder();
          sb.Append("class SddcVspClusterSpec {\n");
          sb.Append("  PlatformFqdn: ").Append(PlatformFqdn).Append("\n");
-         sb.Append("  SystemUserPassword: ").Append(SystemUserPassword).Append("\n");
+         sb.Append("  SystemUserPassword: ").Append(SystemUserPassword == null ? null : "********").Append("\n");
          sb.Append("  Ipv4Pool: ").Append(Ipv4Pool).Append("\n");
          sb.Append("  Ipv6Pool: ").Append(Ipv6Pool).Append("\n");
          sb.Append("  Size: ").Append(Size).Append("\n");

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             
             // The output includes the password, API key and ID token exactly as they are held.
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("ApiKey: ").Append(ApiKey).Append(", ");
             sb.Append("IdToken: ").Append(IdToken);
             return sb.ToString();

@@ -192,8 +192,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             StringBuilder sb = new StringBuilder();
             sb.Append("Id: ").Append(Id).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password is written into this string as plain text.
-            sb.Append("Password: ").Append(Password);
+            sb.Append("Password: ").Append(Password == null ? null : "********");
             return sb.ToString();
         }
         /// <summary>

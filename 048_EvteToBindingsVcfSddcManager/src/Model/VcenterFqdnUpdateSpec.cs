@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			sb.Append("NewFqdn: ").Append(NewFqdn).Append(", ");
 			sb.Append("TlsThumbprint: ").Append(TlsThumbprint).Append(", ");
 			sb.Append("AdminSsoUsername: ").Append(AdminSsoUsername).Append(", ");
-			sb.Append("AdminSsoPassword: ").Append(AdminSsoPassword);
+			sb.Append("AdminSsoPassword: ").Append(AdminSsoPassword == null ? null : "********");
 			return sb.ToString();
 		}
 

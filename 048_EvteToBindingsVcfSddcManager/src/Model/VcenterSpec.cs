@@ -274,8 +274,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             var sb = new StringBuilder();
             sb.Append("Name: ").Append(this.Name).Append(", ");
             sb.Append("NetworkDetailsSpec: ").Append(this.NetworkDetailsSpec).Append(", ");
-            // The root password is written in plain text into ToString output.
-            sb.Append("RootPassword: ").Append(this.RootPassword).Append(", ");
+            sb.Append("RootPassword: ").Append(this.RootPassword == null ? null : "********").Append(", ");
             sb.Append("DatacenterName: ").Append(this.DatacenterName).Append(", ");
             sb.Append("VmSize: ").Append(this.VmSize).Append(", ");
             sb.Append("StorageSize: ").Append(this.StorageSize);

@@ -521,7 +521,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             var sb = new StringBuilder();
             sb.Append("Hostname: " + Hostname + ", ");
             sb.Append("PlatformFqdn: " + PlatformFqdn + ", ");
-            sb.Append("AdminUserPassword: " + AdminUserPassword + ", ");
+            sb.Append("AdminUserPassword: " + (AdminUserPassword == null ? null : "********") + ", ");
             // The null-conditional keeps a null list from throwing. A null list then appends
             // nothing after the label.
             sb.Append("IpPool: " + IpPool?.ToString() + ", ");

@@ -402,7 +402,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		{
 			var sb = new StringBuilder();
 			sb.Append("Hostname: " + Hostname + ", ");
-			sb.Append("RootUserPassword: " + RootUserPassword + ", ");
+			sb.Append("RootUserPassword: " + (RootUserPassword == null ? null : "********") + ", ");
 			sb.Append("ApplianceSize: " + ApplianceSize + ", ");
 			sb.Append("Version: " + Version + ", ");
 			sb.Append("UseExistingDeployment: " + UseExistingDeployment + ", ");

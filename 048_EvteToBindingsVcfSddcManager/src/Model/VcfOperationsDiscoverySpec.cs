@@ -292,8 +292,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             var sb = new StringBuilder();
             sb.Append("Address: ").Append(Address).Append(", ");
             sb.Append("AdminUsername: ").Append(AdminUsername).Append(", ");
-            // The password is written in clear text into the summary string.
-            sb.Append("AdminPassword: ").Append(AdminPassword).Append(", ");
+            sb.Append("AdminPassword: ").Append(AdminPassword == null ? null : "********").Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint);
             return sb.ToString();
         }

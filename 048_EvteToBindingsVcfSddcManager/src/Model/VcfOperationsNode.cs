@@ -240,9 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             var sb = new StringBuilder();
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
-            // The password is written in plain text into the string form, so this output carries
-            // it.
-            sb.Append("RootUserPassword: ").Append(RootUserPassword).Append(", ");
+            sb.Append("RootUserPassword: ").Append(RootUserPassword == null ? null : "********").Append(", ");
             sb.Append("Type: ").Append(Type).Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint);
             return sb.ToString();

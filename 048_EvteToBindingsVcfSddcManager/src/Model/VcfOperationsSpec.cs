@@ -486,10 +486,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // For a List this prints the type name, not the elements. Note that the password is
-            // printed in plain text.
+            // For a List this prints the type name, not the elements.
             sb.Append("Nodes: ").Append(Nodes?.ToString()).Append(", ");
-            sb.Append("AdminUserPassword: ").Append(AdminUserPassword).Append(", ");
+            sb.Append("AdminUserPassword: ").Append(AdminUserPassword == null ? null : "********").Append(", ");
             sb.Append("ApplianceSize: ").Append(ApplianceSize).Append(", ");
             sb.Append("LoadBalancerFqdn: ").Append(LoadBalancerFqdn).Append(", ");
             sb.Append("UseExistingDeployment: ").Append(UseExistingDeployment).Append(", ");
