@@ -249,9 +249,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // Ip (string) pattern
             Regex regexIp = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
-            // The pattern is checked only when Ip was set; an Ip set to null reaches Match with
-            // null.
-            if (_flagIp && !regexIp.Match(Ip).Success)
+            // The pattern is checked only when Ip was set.
+            if (_flagIp && Ip != null && !regexIp.Match(Ip).Success)
             {
                 yield return new ValidationResult("Invalid value for Ip, must match a pattern of " + regexIp, new [] { "Ip" });
             }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // AddressRegularExpression (string) pattern
             Regex regexAddress = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (_flagAddress && !regexAddress.Match(this.Address).Success)
+            if (_flagAddress && this.Address != null && !regexAddress.Match(this.Address).Success)
             {
                 // Putting the Regex into the message writes out its pattern text.
                 yield return new ValidationResult("Invalid value for Address, must match a pattern of " + regexAddress, new [] { "Address" });

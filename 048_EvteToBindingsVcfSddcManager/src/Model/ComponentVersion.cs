@@ -405,9 +405,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
       // ComponentType (System.String) pattern
       Regex regexComponentType = new Regex(@"^(DOMAIN|ESX_CLUSTER|VCENTER|NSX_T_MANAGER|ESX_HOST |SDDC_MANAGER_VCF)$", RegexOptions.CultureInvariant);
-      // Checked only after ComponentType was set; an explicit null makes Regex.Match throw
-      // ArgumentNullException instead of producing a result.
-      if (this._flagComponentType  && !regexComponentType.Match(this.ComponentType).Success)
+      // Checked only after ComponentType was set.
+      if (this._flagComponentType  && this.ComponentType != null && !regexComponentType.Match(this.ComponentType).Success)
       {
         // Validate is an iterator, so this check runs only when the result is enumerated.
         yield return new ValidationResult("Invalid value for ComponentType, must match a pattern of " + regexComponentType, new [] { "ComponentType" });

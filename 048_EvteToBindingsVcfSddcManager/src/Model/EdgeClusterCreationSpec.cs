@@ -719,7 +719,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             global::System.Text.RegularExpressions.Regex regexEdgeClusterType = new global::System.Text.RegularExpressions.Regex(@"(NSX-T)", global::System.Text.RegularExpressions.RegexOptions.CultureInvariant);
             // Regex.Match is not anchored. Any value that contains "NSX-T" anywhere passes, so
             // "xNSX-Ty" is accepted.
-            if(this._flagEdgeClusterType && false == regexEdgeClusterType.Match(this.EdgeClusterType).Success)
+            if(this._flagEdgeClusterType && this.EdgeClusterType != null && false == regexEdgeClusterType.Match(this.EdgeClusterType).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for EdgeClusterType, must match a pattern of " + regexEdgeClusterType, new [] { "EdgeClusterType" });
             }
@@ -750,14 +750,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // EdgeFormFactor (string) pattern
             global::System.Text.RegularExpressions.Regex regexEdgeFormFactor = new global::System.Text.RegularExpressions.Regex(@"(XLARGE|LARGE|MEDIUM|SMALL)", global::System.Text.RegularExpressions.RegexOptions.CultureInvariant);
-            if(this._flagEdgeFormFactor && false == regexEdgeFormFactor.Match(this.EdgeFormFactor).Success)
+            if(this._flagEdgeFormFactor && this.EdgeFormFactor != null && false == regexEdgeFormFactor.Match(this.EdgeFormFactor).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for EdgeFormFactor, must match a pattern of " + regexEdgeFormFactor, new [] { "EdgeFormFactor" });
             }
 
             // Tier0ServicesHighAvailability (string) pattern
             global::System.Text.RegularExpressions.Regex regexTier0ServicesHighAvailability = new global::System.Text.RegularExpressions.Regex(@"(ACTIVE_ACTIVE|ACTIVE_STANDBY|)", global::System.Text.RegularExpressions.RegexOptions.CultureInvariant);
-            if(this._flagTier0ServicesHighAvailability && false == regexTier0ServicesHighAvailability.Match(this.Tier0ServicesHighAvailability).Success)
+            if(this._flagTier0ServicesHighAvailability && this.Tier0ServicesHighAvailability != null && false == regexTier0ServicesHighAvailability.Match(this.Tier0ServicesHighAvailability).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Tier0ServicesHighAvailability, must match a pattern of " + regexTier0ServicesHighAvailability, new [] { "Tier0ServicesHighAvailability" });
             }
@@ -776,7 +776,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // Tier0RoutingType (string) pattern
             global::System.Text.RegularExpressions.Regex regexTier0RoutingType = new global::System.Text.RegularExpressions.Regex(@"(EBGP|STATIC|)", global::System.Text.RegularExpressions.RegexOptions.CultureInvariant);
-            if(this._flagTier0RoutingType && false == regexTier0RoutingType.Match(this.Tier0RoutingType).Success)
+            if(this._flagTier0RoutingType && this.Tier0RoutingType != null && false == regexTier0RoutingType.Match(this.Tier0RoutingType).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Tier0RoutingType, must match a pattern of " + regexTier0RoutingType, new [] { "Tier0RoutingType" });
             }
@@ -813,7 +813,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // EdgeClusterProfileType (string) pattern
             global::System.Text.RegularExpressions.Regex regexEdgeClusterProfileType = new global::System.Text.RegularExpressions.Regex(@"(CUSTOM|DEFAULT)", global::System.Text.RegularExpressions.RegexOptions.CultureInvariant);
-            if(this._flagEdgeClusterProfileType && false == regexEdgeClusterProfileType.Match(this.EdgeClusterProfileType).Success)
+            if(this._flagEdgeClusterProfileType && this.EdgeClusterProfileType != null && false == regexEdgeClusterProfileType.Match(this.EdgeClusterProfileType).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for EdgeClusterProfileType, must match a pattern of " + regexEdgeClusterProfileType, new [] { "EdgeClusterProfileType" });
             }

@@ -184,10 +184,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 			// Operation (string) pattern
 			Regex regexOperation = new Regex("(EXPANSION|SHRINKAGE)", RegexOptions.CultureInvariant);
 			// The pattern has no anchors, so any text containing EXPANSION or SHRINKAGE passes,
-			// for example "XSHRINKAGEX", and lowercase fails. A null Operation that was explicitly
-			// set makes Match throw ArgumentNullException. An Operation that was never set is
+			// for example "XSHRINKAGEX", and lowercase fails. An Operation that was never set is
 			// skipped.
-			if (_flagOperation && !regexOperation.Match(this.Operation).Success) {
+			if (_flagOperation && this.Operation != null && !regexOperation.Match(this.Operation).Success) {
 				yield return new ValidationResult("Invalid value for Operation, must match a pattern of " + regexOperation, new [] { "Operation" });
 			}
 			

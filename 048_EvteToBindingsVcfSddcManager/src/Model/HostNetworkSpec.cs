@@ -161,9 +161,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // NetworkProfileName (string) pattern
             Regex regexNetworkProfileName = new Regex(@"^(?!\s*$).+", RegexOptions.CultureInvariant);
             // Checked only once NetworkProfileName was assigned. The pattern rejects empty or
-            // whitespace-only names, for example "" or "  ". An explicit null passed to Match
-            // throws ArgumentNullException rather than yielding a result.
-            if (this._flagNetworkProfileName && !regexNetworkProfileName.Match(this.NetworkProfileName).Success)
+            // whitespace-only names, for example "" or "  ".
+            if (this._flagNetworkProfileName && this.NetworkProfileName != null && !regexNetworkProfileName.Match(this.NetworkProfileName).Success)
             {
                 yield return new ValidationResult("Invalid value for NetworkProfileName, must match a pattern of " + regexNetworkProfileName, new [] { "NetworkProfileName" });
             }

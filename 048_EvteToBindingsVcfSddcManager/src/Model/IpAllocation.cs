@@ -245,9 +245,7 @@ public bool ShouldSerializeCidr() {
                         }
   
                 var regexIpAddress = new Regex(@"(\d{1,3})\.(\d{1,3})\.(\d{1,3})\.(\d{1,3})", RegexOptions.CultureInvariant);
-            // No null test here, unlike the length checks above, so the regex is run on IpAddress
-            // even when it was assigned null.
-            if (_flagIpAddress && !regexIpAddress.Match(this.IpAddress).Success) {
+            if (_flagIpAddress && this.IpAddress != null && !regexIpAddress.Match(this.IpAddress).Success) {
                yield return new ValidationResult("Invalid value for IpAddress, must match a pattern of " + regexIpAddress, new [] { "IpAddress" });
             }
         
@@ -262,7 +260,7 @@ public bool ShouldSerializeCidr() {
                         }
   
                 var regexGateway = new Regex(@"(\d{1,3})\.(\d{1,3})\.(\d{1,3})\.(\d{1,3})", RegexOptions.CultureInvariant);
-            if (_flagGateway && !regexGateway.Match(this.Gateway).Success) {
+            if (_flagGateway && this.Gateway != null && !regexGateway.Match(this.Gateway).Success) {
                yield return new ValidationResult("Invalid value for Gateway, must match a pattern of " + regexGateway, new [] { "Gateway" });
             }
         
@@ -275,7 +273,7 @@ public bool ShouldSerializeCidr() {
                         }
   
                 var regexSubnet = new Regex(@"(\d{1,3})\.(\d{1,3})\.(\d{1,3})\.(\d{1,3})", RegexOptions.CultureInvariant);
-            if (_flagSubnet && !regexSubnet.Match(this.Subnet).Success) {
+            if (_flagSubnet && this.Subnet != null && !regexSubnet.Match(this.Subnet).Success) {
                yield return new ValidationResult("Invalid value for Subnet, must match a pattern of " + regexSubnet, new [] { "Subnet" });
             }
         

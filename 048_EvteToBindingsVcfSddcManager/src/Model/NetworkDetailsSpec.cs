@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             Regex regexIpAddress = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
             // Only fields that were set are checked. Unset fields produce no result, whatever
             // their value.
-            if (_flagIpAddress && false == regexIpAddress.Match(this.IpAddress).Success)
+            if (_flagIpAddress && this.IpAddress != null && false == regexIpAddress.Match(this.IpAddress).Success)
             {
                 yield return new ValidationResult("Invalid value for IpAddress, must match a pattern of " + regexIpAddress, new [] { "IpAddress" });
             }
@@ -369,21 +369,21 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // DnsName (string) pattern
             Regex regexDnsName = new Regex(@"^(([a-zA-Z0-9]|[a-zA-Z0-9][a-zA-Z0-9\-]*[a-zA-Z0-9])\.)*([A-Za-z0-9]|[A-Za-z0-9][A-Za-z0-9\-]*[A-Za-z0-9])$", RegexOptions.CultureInvariant);
-            if (_flagDnsName && false == regexDnsName.Match(this.DnsName).Success)
+            if (_flagDnsName && this.DnsName != null && false == regexDnsName.Match(this.DnsName).Success)
             {
                 yield return new ValidationResult("Invalid value for DnsName, must match a pattern of " + regexDnsName, new [] { "DnsName" });
             }
 
             // Gateway (string) pattern
             Regex regexGateway = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (_flagGateway && false == regexGateway.Match(this.Gateway).Success)
+            if (_flagGateway && this.Gateway != null && false == regexGateway.Match(this.Gateway).Success)
             {
                 yield return new ValidationResult("Invalid value for Gateway, must match a pattern of " + regexGateway, new [] { "Gateway" });
             }
 
             // SubnetMask (string) pattern
             Regex regexSubnetMask = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (_flagSubnetMask && false == regexSubnetMask.Match(this.SubnetMask).Success)
+            if (_flagSubnetMask && this.SubnetMask != null && false == regexSubnetMask.Match(this.SubnetMask).Success)
             {
                 yield return new ValidationResult("Invalid value for SubnetMask, must match a pattern of " + regexSubnetMask, new [] { "SubnetMask" });
             }

@@ -188,8 +188,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // Type (string) pattern
             Regex regexType = new Regex(@"management|faultTolerance|vmotion|virtualMachine|iSCSI|nfs|hbr|vsan|vdp", RegexOptions.CultureInvariant);
             // The pattern has no anchors, so any value that contains an allowed name passes, such
-            // as "xnfsx". Passing a null Type that has been set makes Match throw.
-            if (_flagType && !regexType.Match(this.Type).Success) {
+            // as "xnfsx".
+            if (_flagType && this.Type != null && !regexType.Match(this.Type).Success) {
                 yield return new ValidationResult("Invalid value for Type, must match a pattern of " + regexType, new [] { "Type" });
             }
         }

@@ -445,7 +445,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // The name must be one or more dot-separated labels. Each label is letters and digits,
             // and hyphens may appear only inside a label. For example, "edge-01.rack1" matches,
             // while "-edge" and "edge." do not.
-            if (this._flagEdgeNodeName && false == regexEdgeNodeName.Match(this.EdgeNodeName).Success)
+            if (this._flagEdgeNodeName && this.EdgeNodeName != null && false == regexEdgeNodeName.Match(this.EdgeNodeName).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeNodeName, must match a pattern of " + regexEdgeNodeName, new [] { "EdgeNodeName" });
             }
@@ -458,7 +458,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // ManagementIP (string) pattern
             Regex regexManagementIP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
-            if (this._flagManagementIP && false == regexManagementIP.Match(this.ManagementIP).Success)
+            if (this._flagManagementIP && this.ManagementIP != null && false == regexManagementIP.Match(this.ManagementIP).Success)
             {
                 yield return new ValidationResult("Invalid value for ManagementIP, must match a pattern of " + regexManagementIP, new [] { "ManagementIP" });
             }
@@ -471,7 +471,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // ManagementGateway (string) pattern
             Regex regexManagementGateway = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
-            if (this._flagManagementGateway && false == regexManagementGateway.Match(this.ManagementGateway).Success)
+            if (this._flagManagementGateway && this.ManagementGateway != null && false == regexManagementGateway.Match(this.ManagementGateway).Success)
             {
                 yield return new ValidationResult("Invalid value for ManagementGateway, must match a pattern of " + regexManagementGateway, new [] { "ManagementGateway" });
             }
@@ -486,7 +486,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             Regex regexEdgeTepGateway = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])$", RegexOptions.CultureInvariant);
             // This is the plain address pattern with no prefix, the same as the management
             // gateway.
-            if (this._flagEdgeTepGateway && false == regexEdgeTepGateway.Match(this.EdgeTepGateway).Success)
+            if (this._flagEdgeTepGateway && this.EdgeTepGateway != null && false == regexEdgeTepGateway.Match(this.EdgeTepGateway).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeTepGateway, must match a pattern of " + regexEdgeTepGateway, new [] { "EdgeTepGateway" });
             }
@@ -495,7 +495,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             Regex regexEdgeTep1IP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
             // This uses the address-with-prefix pattern, so a bare address without "/n" is
             // reported.
-            if (this._flagEdgeTep1IP && false == regexEdgeTep1IP.Match(this.EdgeTep1IP).Success)
+            if (this._flagEdgeTep1IP && this.EdgeTep1IP != null && false == regexEdgeTep1IP.Match(this.EdgeTep1IP).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeTep1IP, must match a pattern of " + regexEdgeTep1IP, new [] { "EdgeTep1IP" });
             }
@@ -504,7 +504,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             Regex regexEdgeTep2IP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
             // This is the same pattern as EdgeTep1IP. The two values are checked on their own and
             // are not compared with each other.
-            if (this._flagEdgeTep2IP && false == regexEdgeTep2IP.Match(this.EdgeTep2IP).Success)
+            if (this._flagEdgeTep2IP && this.EdgeTep2IP != null && false == regexEdgeTep2IP.Match(this.EdgeTep2IP).Success)
             {
                 yield return new ValidationResult("Invalid value for EdgeTep2IP, must match a pattern of " + regexEdgeTep2IP, new [] { "EdgeTep2IP" });
             }
@@ -523,14 +523,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // FirstNsxVdsUplink (string) pattern
             Regex regexFirstNsxVdsUplink = new Regex(@"(uplink1|uplink2|uplink3|uplink4|uplink5|uplink6|uplink7|uplink8)", RegexOptions.CultureInvariant);
-            if (this._flagFirstNsxVdsUplink && false == regexFirstNsxVdsUplink.Match(this.FirstNsxVdsUplink).Success)
+            if (this._flagFirstNsxVdsUplink && this.FirstNsxVdsUplink != null && false == regexFirstNsxVdsUplink.Match(this.FirstNsxVdsUplink).Success)
             {
                 yield return new ValidationResult("Invalid value for FirstNsxVdsUplink, must match a pattern of " + regexFirstNsxVdsUplink, new [] { "FirstNsxVdsUplink" });
             }
 
             // SecondNsxVdsUplink (string) pattern
             Regex regexSecondNsxVdsUplink = new Regex(@"(uplink1|uplink2|uplink3|uplink4|uplink5|uplink6|uplink7|uplink8)", RegexOptions.CultureInvariant);
-            if (this._flagSecondNsxVdsUplink && false == regexSecondNsxVdsUplink.Match(this.SecondNsxVdsUplink).Success)
+            if (this._flagSecondNsxVdsUplink && this.SecondNsxVdsUplink != null && false == regexSecondNsxVdsUplink.Match(this.SecondNsxVdsUplink).Success)
             {
                 yield return new ValidationResult("Invalid value for SecondNsxVdsUplink, must match a pattern of " + regexSecondNsxVdsUplink, new [] { "SecondNsxVdsUplink" });
             }

@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // UplinkInterfaceIP (string) pattern
             Regex regexUplinkInterfaceIP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
-            if (_flagUplinkInterfaceIP && !regexUplinkInterfaceIP.Match(this.UplinkInterfaceIP).Success)
+            if (_flagUplinkInterfaceIP && this.UplinkInterfaceIP != null && !regexUplinkInterfaceIP.Match(this.UplinkInterfaceIP).Success)
             {
                 yield return new ValidationResult("Invalid value for UplinkInterfaceIP, must match a pattern of " + regexUplinkInterfaceIP, new[] { "UplinkInterfaceIP" });
             }
@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             Regex regexPeerIP = new Regex(@"^([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\.([01]?\d\d?|2[0-4]\d|25[0-5])\/(([0-9])|([12][0-9])|(3[0-2]))$", RegexOptions.CultureInvariant);
             // Uses the same address-with-prefix pattern as the interface IP, so a bare address
             // without a "/" fails.
-            if (_flagPeerIP && !regexPeerIP.Match(this.PeerIP).Success)
+            if (_flagPeerIP && this.PeerIP != null && !regexPeerIP.Match(this.PeerIP).Success)
             {
                 yield return new ValidationResult("Invalid value for PeerIP, must match a pattern of " + regexPeerIP, new[] { "PeerIP" });
             }

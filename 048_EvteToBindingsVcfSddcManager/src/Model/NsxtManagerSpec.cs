@@ -166,9 +166,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             // Ip (string) pattern
             Regex RegexIp = new Regex(@"(\d{1,3})\.(\d{1,3})\.(\d{1,3})\.(\d{1,3})", RegexOptions.CultureInvariant);
-            // Only an Ip that was assigned is checked, so a spec that never set Ip passes;
-            // Regex.Match throws if Ip was set to null.
-            if (_flagIp)
+            // Only an Ip that was assigned is checked, so a spec that never set Ip passes.
+            if (_flagIp && Ip != null)
             {
                 if (RegexIp.Match(Ip).Success == false)
                 {

@@ -236,10 +236,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // HostSwitchOperationalMode (string) pattern
             Regex regexHostSwitchOperationalMode = new Regex(@"(STANDARD|ENS|ENS_INTERRUPT)", RegexOptions.CultureInvariant);
-            // The regex is not anchored, so any value containing one of the words passes. A set
-            // null value reaches Match and throws instead of yielding a result. An unset property
-            // is never checked.
-            if (_flagHostSwitchOperationalMode && !regexHostSwitchOperationalMode.Match(this.HostSwitchOperationalMode).Success)
+            // The regex is not anchored, so any value containing one of the words passes. An
+            // unset property is never checked.
+            if (_flagHostSwitchOperationalMode && this.HostSwitchOperationalMode != null && !regexHostSwitchOperationalMode.Match(this.HostSwitchOperationalMode).Success)
             {
                 yield return new ValidationResult("Invalid value for HostSwitchOperationalMode, must match a pattern of " + regexHostSwitchOperationalMode, new [] { "HostSwitchOperationalMode" });
             }

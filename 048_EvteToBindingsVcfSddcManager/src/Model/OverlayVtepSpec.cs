@@ -161,9 +161,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // VtepType (string) pattern
             Regex regexVtepType = new Regex(@"(NO_IP)", RegexOptions.CultureInvariant);
-            // The pattern is unanchored, so any value containing NO_IP passes. A VtepType set to
-            // null makes Match throw.
-            if (_flagVtepType && !regexVtepType.Match(this.VtepType).Success)
+            // The pattern is unanchored, so any value containing NO_IP passes.
+            if (_flagVtepType && this.VtepType != null && !regexVtepType.Match(this.VtepType).Success)
             {
                 yield return new ValidationResult("Invalid value for VtepType, must match a pattern of " + regexVtepType, new [] { "VtepType" });
             }

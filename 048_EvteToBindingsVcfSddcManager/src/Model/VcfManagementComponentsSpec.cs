@@ -865,7 +865,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       // The pattern is checked only when WorkflowType was assigned through its setter, so an
       // instance that never touched the property passes validation even though WorkflowType is
       // null.
-      if (this._flagWorkflowType && !regexWorkflowType.Match(this.WorkflowType).Success) {
+      if (this._flagWorkflowType && this.WorkflowType != null && !regexWorkflowType.Match(this.WorkflowType).Success) {
         yield return new ValidationResult("Invalid value for WorkflowType, must match a pattern of " + regexWorkflowType, new [] { "WorkflowType" });
       }
 

@@ -529,10 +529,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // ApplianceSize (string) pattern
             Regex regexApplianceSize = new Regex(@"(xsmall|small|medium|large|xlarge)", RegexOptions.CultureInvariant);
-            if(_flagApplianceSize)
+            if(_flagApplianceSize && ApplianceSize != null)
             {
-                // Regex.Match throws ArgumentNullException when ApplianceSize was explicitly set
-                // to null, because the flag is true but the value is null.
                 if (!regexApplianceSize.Match(ApplianceSize).Success)
                 {
                     yield return new ValidationResult("Invalid value for ApplianceSize, must match a pattern of " + regexApplianceSize, new [] { "ApplianceSize" });

@@ -228,9 +228,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             // VnaManagementGatewayCidr (string) pattern
             Regex regexVnaManagementGatewayCidr = new Regex(@"^(?:(?:25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.){3}(?:25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)/(?:[1-9]|[1-2][0-9]|3[0-2])$", RegexOptions.CultureInvariant);
-            // If an explicit null was assigned, Regex.Match throws ArgumentNullException while the
-            // results are being enumerated.
-            if (this._flagVnaManagementGatewayCidr && false == regexVnaManagementGatewayCidr.Match(this.VnaManagementGatewayCidr).Success)
+            if (this._flagVnaManagementGatewayCidr && this.VnaManagementGatewayCidr != null && false == regexVnaManagementGatewayCidr.Match(this.VnaManagementGatewayCidr).Success)
             {
                 // The message includes the regex pattern text through Regex.ToString.
                 yield return new ValidationResult("Invalid value for VnaManagementGatewayCidr, must match a pattern of " + regexVnaManagementGatewayCidr, new [] { "VnaManagementGatewayCidr" });

@@ -213,10 +213,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // VpcNetworkConfigurationType (string) pattern
             Regex regexVpcNetworkConfigurationType = new Regex(@"(VLAN_BACKED_VPC|FULL_STACK_VPC)", RegexOptions.CultureInvariant);
-            // Checked only when the setter ran. A null set value makes Match throw
-            // ArgumentNullException. The unanchored pattern accepts any string containing either
-            // name, so "XFULL_STACK_VPCY" passes.
-            if (_flagVpcNetworkConfigurationType && !regexVpcNetworkConfigurationType.Match(this.VpcNetworkConfigurationType).Success)
+            // Checked only when the setter ran. The unanchored pattern accepts any string
+            // containing either name, so "XFULL_STACK_VPCY" passes.
+            if (_flagVpcNetworkConfigurationType && this.VpcNetworkConfigurationType != null && !regexVpcNetworkConfigurationType.Match(this.VpcNetworkConfigurationType).Success)
             {
                 // The message includes the regex text, since Regex.ToString returns its pattern.
                 yield return new ValidationResult("Invalid value for VpcNetworkConfigurationType, must match a pattern of " + regexVpcNetworkConfigurationType, new[] { "VpcNetworkConfigurationType" });

@@ -470,9 +470,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <returns>Validation Result</returns>
         public virtual IEnumerable<IValidationResult> Validate() {
-            // DnsName is checked only after its setter has run. A null DnsName that was set
-            // explicitly reaches Regex.Match, which throws on null.
-            if (this._flagDnsName)
+            // DnsName is checked only after its setter has run.
+            if (this._flagDnsName && this.DnsName != null)
             {
                 // Requires lowercase labels of letters and digits, joined by dots or hyphen runs,
                 // ending in a dot and an alphabetic TLD of at least two letters. For example
