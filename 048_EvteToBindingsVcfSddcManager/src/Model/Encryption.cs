@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The passphrase is compared ordinally, and the extra-fields object only by reference.
+            // The passphrase is compared ordinally.
             return
                 (
                     this.Passphrase == input.Passphrase ||

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
 
-            // The Fqdn comparison is ordinal and case-sensitive, and the additional properties are
-            // compared by reference.
+            // The Fqdn comparison is ordinal and case-sensitive.
             return 
                 (
                     this.Fqdn == input.Fqdn ||

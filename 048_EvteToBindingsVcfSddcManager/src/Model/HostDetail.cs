@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
 
             // The network configuration uses that type's own Equals; the strings use ordinal
-            // comparison; the additional properties are compared by reference.
+            // comparison.
             return 
                 (
                     this.Id == input.Id ||

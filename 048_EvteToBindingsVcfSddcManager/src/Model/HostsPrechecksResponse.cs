@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // Strings compare by value and the list compares element by element in order, so [a,
             // b] and [b, a] are unequal. Two null lists are equal, but one null and one empty list
-            // are not. AdditionalProperties compare by reference, so two separately deserialized
-            // objects with identical extra fields are only equal if both have none (both null).
+            // are not.
             return 
 
                 (

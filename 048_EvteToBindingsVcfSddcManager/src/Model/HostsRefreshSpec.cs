@@ -185,7 +185,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
 
             // Set state is ignored: an unset spec and one explicitly set to false are equal.
-            // AdditionalProperties compare by reference.
             return 
 
                 (

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // HostIds compare in order, so the same hosts in a different order are unequal, and
             // null is not equal to an empty list. The nested spec uses its own Equals, which
-            // ignores its set flag. AdditionalProperties compare by reference.
+            // ignores its set flag.
             return 
 
                 (

@@ -251,8 +251,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
 
-                // Equals compares this object by reference, so two instances that both hold extra
-                // members never compare equal.
                 return _jsonExtensionExpandoObject;
             }
         }

@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
 
-                // Equals compares this by reference, so two instances that both hold extra members
-                // are never equal.
                 return _jsonExtensionExpandoObject;
             }
         }

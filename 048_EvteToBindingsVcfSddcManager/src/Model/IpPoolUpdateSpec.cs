@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// Old and new pools compare through IpPool.Equals, null equal to null;
-        /// AdditionalProperties compares by reference, so separately deserialized specs with extra
-        /// fields never match.
+        /// Old and new pools compare through IpPool.Equals, null equal to null.
         /// </summary>
         public bool Equals(IpPoolUpdateSpec input)
         {

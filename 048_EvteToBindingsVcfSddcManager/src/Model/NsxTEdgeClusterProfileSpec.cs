@@ -287,8 +287,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
                 hashCode = (hashCode * 59) + this.StandbyRelocationThreshold.GetHashCode();
 
-                // Reference hash of the expando object, so equal contents need not give equal
-                // hashes.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

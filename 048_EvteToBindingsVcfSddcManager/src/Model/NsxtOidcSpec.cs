@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                     hashCode = hashCode * 59 + this.EntityInventoryId.GetHashCode();
                 // OidcType is always hashed, even when unset, because it is never null.
                 hashCode = hashCode * 59 + this.OidcType.GetHashCode();
-                // Extension data is hashed by reference, which is consistent with the reference
-                // comparison in Equals.
                 if(this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             // Elements match when both refer to the same list, including both null, or when they
-            // hold equal items in the same order, compared through each Bundle's Equals. Extension
-            // fields are compared by reference.
+            // hold equal items in the same order, compared through each Bundle's Equals.
             return 
                 (
                     this.Elements == input.Elements ||

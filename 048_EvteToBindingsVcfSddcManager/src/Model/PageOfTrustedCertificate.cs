@@ -100,8 +100,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model{
 
         /// <summary>
         /// Elements match when both are null, or item by item in order. PageMetadata uses its own
-        /// Equals. AdditionalProperties is compared by reference, so it matches only when both
-        /// sides are null or hold the same object.
+        /// Equals.
         /// </summary>
         public bool Equals(PageOfTrustedCertificate input)
         {
